@@ -1,0 +1,452 @@
+#pragma warning disable CS0108
+#pragma warning disable CS1591
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Attributes;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using UnityEngine;
+namespace Valdalin.Utilities
+{
+    public static partial class MathEx
+    {
+        public unsafe partial class ContourState : Il2CppSystem.Object
+        {
+            public Il2CppObjectBase verticesUp
+            {
+                get
+                {
+                    nint valuePointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticesUp));
+                    if (!(valuePointer == 0))
+                    {
+                        return new Il2CppObjectBase(valuePointer);
+                    }
+                    
+                    return null;
+                }
+                set
+                {
+                    nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_verticesUp), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+            
+            public Il2CppSystem.Collections.Generic.List<Vector2> vertices
+            {
+                get
+                {
+                    nint valuePointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertices));
+                    if (!(valuePointer == 0))
+                    {
+                        return new Il2CppSystem.Collections.Generic.List<Vector2>(valuePointer);
+                    }
+                    
+                    return null;
+                }
+                set
+                {
+                    nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertices), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public Il2CppSystem.Collections.Generic.List<Vector2> perimeter
+            {
+                get
+                {
+                    nint valuePointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_perimeter));
+                    if (!(valuePointer == 0))
+                    {
+                        return new Il2CppSystem.Collections.Generic.List<Vector2>(valuePointer);
+                    }
+                    
+                    return null;
+                }
+                set
+                {
+                    nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_perimeter), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            public Rect bounds
+            {
+                get
+                {
+                    return *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bounds));
+                }
+                set
+                {
+                    *(Rect*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bounds)) = value;
+                }
+            }
+
+            public int pointGridSize
+            {
+                get
+                {
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointGridSize));
+                }
+                set
+                {
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pointGridSize)) = value;
+                }
+            }
+
+            public int cellGridSize
+            {
+                get
+                {
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellGridSize));
+                }
+                set
+                {
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cellGridSize)) = value;
+                }
+            }
+
+            public float threshold
+            {
+                get
+                {
+                    return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_threshold));
+                }
+                set
+                {
+                    *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_threshold)) = value;
+                }
+            }
+            
+            public Il2CppSystem.Func<Vector2, float> Sample
+            {
+                get
+                {
+                    nint valuePointer = *(nint*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sample));
+                    if (!(valuePointer == 0))
+                    {
+                        return new Il2CppSystem.Func<Vector2, float>(valuePointer);
+                    }
+                    
+                    return null;
+                }
+                set
+                {
+                    nint objectPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    IL2CPP.il2cpp_gc_wbarrier_set_field(objectPointer, objectPointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Sample), IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            [Flags]
+            public enum CellType : byte
+            {
+                None = 0b0000,
+                BottomLeft = 0b0001,
+                BottomRight = 0b0010,
+                TopRight = 0b0100,
+                TopLeft = 0b1000,
+                InverseBottomLeft = 0b1110,
+                InverseBottomRight = 0b1101,
+                InverseTopRight = 0b1011,
+                InverseTopLeft = 0b0111,
+                Left = 0b1001,
+                Right = 0b0110,
+                Top = 0b1100,
+                Bottom = 0b0011,
+                SaddleUpRight = 0b0101,
+                SaddleUpLeft = 0b1010,
+                All = 0b1111
+            }
+
+            public enum PointStatus : byte
+            {
+                Above,
+                Below,
+                Outside
+            }
+        }
+
+        public unsafe class ErasureSpan : Il2CppSystem.Object
+        {
+            private static readonly nint NativeFieldInfoPtr__start_k__BackingField;
+            
+            private static readonly nint NativeFieldInfoPtr__end_k__BackingField;
+            
+            private static readonly nint NativeFieldInfoPtr__maximumError_k__BackingField;
+            
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_IList_1_Vector2_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_start_Public_get_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_start_Private_set_Void_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_end_Public_get_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_end_Private_set_Void_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_maximumError_Public_get_Single_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_maximumError_Private_set_Void_Single_0;
+            
+            private static readonly nint NativeMethodInfoPtr_SetStart_Public_Void_Int32_IList_1_Vector2_0;
+            
+            private static readonly nint NativeMethodInfoPtr_SetEnd_Public_Void_Int32_IList_1_Vector2_0;
+            
+            private static readonly nint NativeMethodInfoPtr_CalculateMaximumError_Private_Void_IList_1_Vector2_0;
+            
+            public int start
+            {
+                [CallerCount(5)]
+                [CachedScanResults(RefRangeStart = 6027, RefRangeEnd = 6032, XrefRangeStart = 6027, XrefRangeEnd = 6032, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_start_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+            
+            public int end
+            {
+                [CallerCount(0)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_end_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+            
+            public float maximumError
+            {
+                [CallerCount(0)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_maximumError_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+
+            [CallerCount(6)]
+            [CachedScanResults(RefRangeStart = 180895, RefRangeEnd = 180901, XrefRangeStart = 180873, XrefRangeEnd = 180895, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public void CalculateMaximumError(Il2CppSystem.Collections.Generic.IList<Vector2> polygon)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint* ptr = stackalloc nint[1];
+                *ptr = IL2CPP.Il2CppObjectBaseToPtr(polygon);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateMaximumError_Private_Void_IList_1_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+            
+            public ErasureSpan(nint pointer)
+                : base(pointer)
+            {
+            }
+            
+            public int _start_k__BackingField
+            {
+                get
+                {
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__start_k__BackingField));
+                }
+                set
+                {
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__start_k__BackingField)) = value;
+                }
+            }
+            
+            public int _end_k__BackingField
+            {
+                get
+                {
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__end_k__BackingField));
+                }
+                set
+                {
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__end_k__BackingField)) = value;
+                }
+            }
+            
+            public float _maximumError_k__BackingField
+            {
+                get
+                {
+                    return *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maximumError_k__BackingField));
+                }
+                set
+                {
+                    *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maximumError_k__BackingField)) = value;
+                }
+            }
+        }
+
+        public unsafe partial class MergeSpan : Il2CppSystem.Object
+        {
+            private static readonly nint NativeFieldInfoPtr__start_k__BackingField;
+            
+            private static readonly nint NativeFieldInfoPtr__mergeStart_k__BackingField;
+            
+            private static readonly nint NativeFieldInfoPtr__mergeEnd_k__BackingField;
+            
+            private static readonly nint NativeFieldInfoPtr__end_k__BackingField;
+            
+            private static readonly nint NativeFieldInfoPtr__mergePoint_k__BackingField;
+            
+            private static readonly nint NativeFieldInfoPtr__error_k__BackingField;
+            
+            private static readonly nint NativeMethodInfoPtr_Create_Public_Static_MergeSpan_Int32_Int32_List_1_Vector2_IList_1_Vector2_List_1_Int32_Single_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_start_Public_get_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_start_Private_set_Void_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_mergeStart_Public_get_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_mergeStart_Private_set_Void_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_mergeEnd_Public_get_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_mergeEnd_Private_set_Void_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_end_Public_get_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_end_Private_set_Void_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_mergePoint_Public_get_Vector2_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_mergePoint_Private_set_Void_Vector2_0;
+            
+            private static readonly nint NativeMethodInfoPtr_get_error_Public_get_Single_0;
+            
+            private static readonly nint NativeMethodInfoPtr_set_error_Private_set_Void_Single_0;
+            
+            private static readonly nint NativeMethodInfoPtr_MergeRegionContains_Public_Boolean_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_HandleRemovedPoints_Public_Void_Int32_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr_CalculateMergePoint_Private_Static_Boolean_Int32_Int32_Int32_Int32_List_1_Vector2_byref_Vector2_0;
+            
+            private static readonly nint NativeMethodInfoPtr_CalculateError_Private_Static_Single_Int32_Int32_Vector2_List_1_Vector2_IList_1_Vector2_List_1_Int32_0;
+            
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+            
+            public int start
+            {
+                [CallerCount(5)]
+                [CachedScanResults(RefRangeStart = 6027, RefRangeEnd = 6032, XrefRangeStart = 6027, XrefRangeEnd = 6032, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_start_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+            
+            public int mergeStart
+            {
+                [CallerCount(0)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mergeStart_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+            
+            public int mergeEnd
+            {
+                [CallerCount(1)]
+                [CachedScanResults(RefRangeStart = 19533, RefRangeEnd = 19534, XrefRangeStart = 19533, XrefRangeEnd = 19534, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mergeEnd_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+            
+            public int end
+            {
+                [CallerCount(8)]
+                [CachedScanResults(RefRangeStart = 19429, RefRangeEnd = 19437, XrefRangeStart = 19429, XrefRangeEnd = 19437, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_end_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(int*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+            
+            public Vector2 mergePoint
+            {
+                [CallerCount(0)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_mergePoint_Public_get_Vector2_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(Vector2*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+            
+            public float error
+            {
+                [CallerCount(0)]
+                get
+                {
+                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_error_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                    Il2CppException.RaiseExceptionIfNecessary(exc);
+                    return *(float*)IL2CPP.il2cpp_object_unbox(result);
+                }
+            }
+
+            [CallerCount(247)]
+            [CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+            public MergeSpan()
+                : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MergeSpan>.NativeClassPtr))
+            {
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+            
+            public MergeSpan(nint pointer)
+                : base(pointer)
+            {
+            }
+            
+            public int _start_k__BackingField
+            {
+                get
+                {
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__start_k__BackingField));
+                }
+                set
+                {
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__start_k__BackingField)) = value;
+                }
+            }
+            
+            public int _mergeStart_k__BackingField
+            {
+                get
+                {
+                    return *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mergeStart_k__BackingField));
+                }
+                set
+                {
+                    *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mergeStart_k__BackingField)) = value;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,14 @@
+#pragma warning disable CS1591
+
+using Il2CppInterop.Runtime.InteropTypes.Fields;
+
+namespace TheForest.Commons.Enums;
+
+/// <summary>
+/// Ordinal values start at 0 and must stay in native order.
+/// </summary>
+public enum PlayerModes
+{
+	SinglePlayer,
+	Multiplayer
+}

@@ -1,0 +1,47 @@
+using Unity.Collections.LowLevel.Unsafe;
+using System;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Unity.Collections.LowLevel.Unsafe;
+using Unity.Burst;
+using Unity.Burst.CompilerServices;
+
+namespace Unity.Collections
+{
+    [Serializable]
+    [StructLayout(LayoutKind.Explicit)]
+    public partial struct FixedString4096Bytes
+    {
+        /// <summary>
+        /// Byte count of the UTF-8 text in bytes, not a character count; it shares the 4096-byte
+        /// total with the storage.
+        /// </summary>
+        [FieldOffset(0)] public ushort utf8LengthInBytes;
+
+        /// <summary>
+        /// The 2-byte length prefix plus 4094 storage bytes makes the struct exactly 4096 bytes, so
+        /// the Enumerator's offset field sits at 4096.
+        /// </summary>
+        [FieldOffset(2)] public FixedBytes4094 bytes; // Length is UTF8MaxLengthInBytes - 2, ensuring proper alignment of FixedString and representing 4096-2 of usable storage
+
+        public static unsafe int UTF8MaxLengthInBytes => 4096;
+
+        public static ushort utf8MaxLengthInBytes => (ushort)UTF8MaxLengthInBytes;
+
+        public static implicit operator FixedString4096Bytes(string b) => new FixedString4096Bytes(b);
+
+        [StructLayout(LayoutKind.Explicit)]
+        public struct Enumerator
+        {
+            // The fixed string from which characters are read
+            [FieldOffset(0)] public FixedString4096Bytes target;
+
+            // Current index
+            [FieldOffset(4096)] public int offset;
+
+            // Decoded character at current index
+            [FieldOffset(4100)] public Unicode.Rune current;
+        }
+    }
+}

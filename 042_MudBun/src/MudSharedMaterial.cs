@@ -1,0 +1,8 @@
+namespace MudBun;
+
+/// <summary>
+/// Adds no members; all behaviour comes from MudSharedMaterialBase.
+/// </summary>
+public class MudSharedMaterial : MudSharedMaterialBase
+{
+}

@@ -1,0 +1,15 @@
+namespace g3
+{
+	/// <summary>
+	/// Parameters only; BaseRadius and Height default to zero until set.
+	/// </summary>
+	public class ConeGenerator : MeshGenerator
+	{
+		public float BaseRadius;
+		public float Height;
+		public float StartAngleDeg = 0.0f;
+		public float EndAngleDeg = 360.0f;
+		public int Slices = 16;
+		public bool NoSharedVertices = false;
+	}
+}

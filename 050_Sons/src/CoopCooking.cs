@@ -1,0 +1,19 @@
+using ModNetwork.Game;
+using ModNetwork.Packets;
+using RedLoader;
+using Sons;
+using Sons.Item;
+using Sons.Weapon;
+using ModNetwork;
+using UnityEngine;
+
+public class CoopCooking : global::Bolt.EntityBehaviour<global::ICookingState>
+{
+	/// <summary>
+	/// Bolt calls this once the entity attaches; keep the base call first.
+	/// </summary>
+	public override void Attached()
+	{
+		base.Attached();
+	}
+}

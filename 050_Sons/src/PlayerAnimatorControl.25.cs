@@ -1,0 +1,171 @@
+using System.ComponentModel;
+using HarmonyLib;
+using RedLoader;
+using RedLoader.Utils;
+using Sons;
+using Sons.Gameplay;
+using Sons.Input;
+using Sons.Item;
+using Sons.Physics;
+using Sons.Weapon;
+using SonsSdk;
+using SUI;
+using Unity.IntegerTime;
+using UnityEngine;
+using UnityEngine.AI;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.HighDefinition;
+
+public partial class PlayerAnimatorControl : MonoBehaviour
+{
+	public static partial class Hooks
+	{
+		/// <summary>
+		/// Prefix delegates return bool in the Harmony style, where returning false skips the
+		/// game's own method and any later prefixes; the void delegates of the same name are
+		/// postfixes that run after it.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_resetComboBlockPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_resetComboBlock(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_resetComboPrefix(PlayerAnimatorControl self);
+
+		/// <summary>
+		/// Each game method gets a pair of delegates, a postfix without the suffix and a prefix
+		/// with "Prefix", so both can be subscribed separately.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_resetLegInt(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_resetLegIntPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_resetPushSled(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_resetPushSledPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_runReset2Scripts(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_runReset2ScriptsPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_runWaitForInputScripts(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_runWaitForInputScriptsPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_sendEnableSledTrigger(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_sendEnableSledTriggerPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_setBlockParams(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_setBlockParamsPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_setComboOne(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_setComboOnePrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_setDeathState(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_setDeathStatePrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_setStickAttack(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_setStickAttackPrefix(PlayerAnimatorControl self);
+
+		/// <summary>
+		/// Overloads of one game method are told apart by appending the parameter types, as in the
+		/// _int and _int_float names, since delegate names must be unique.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_smoothDisableLayer(PlayerAnimatorControl self, int l, float s);
+
+		/// <summary>
+		/// smoothDisableLayerNew has two overloads, one taking only the layer and one also taking a
+		/// speed, so each has its own postfix and prefix delegate.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_smoothDisableLayerNew_int(PlayerAnimatorControl self, int l);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_smoothDisableLayerNew_intPrefix(PlayerAnimatorControl self, int l);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_smoothDisableLayerNew_int_float(PlayerAnimatorControl self, int l, float speed);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_smoothDisableLayerNew_int_floatPrefix(PlayerAnimatorControl self, int l, float speed);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_smoothDisableLayerPrefix(PlayerAnimatorControl self, int l, float s);
+
+		/// <summary>
+		/// The enable-layer delegates follow the same naming as the disable-layer ones; l and s
+		/// keep the game's own parameter names.
+		/// </summary>
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_smoothEnableLayer(PlayerAnimatorControl self, int l, float s);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_smoothEnableLayerNew_int(PlayerAnimatorControl self, int l);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_smoothEnableLayerNew_intPrefix(PlayerAnimatorControl self, int l);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_smoothEnableLayerNew_int_float(PlayerAnimatorControl self, int l, float speed);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_smoothEnableLayerNew_int_floatPrefix(PlayerAnimatorControl self, int l, float speed);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_smoothEnableLayerPrefix(PlayerAnimatorControl self, int l, float s);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_stopSmoothEnableRoutines(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_stopSmoothEnableRoutinesPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_unlockPlayerParams(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_unlockPlayerParamsPrefix(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate void hook_updateCliffClimb(PlayerAnimatorControl self);
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		public delegate bool hook_updateCliffClimbPrefix(PlayerAnimatorControl self);
+	}
+
+	/// <summary>
+	/// Knockdown kinds as defined by the game; the order fixes the underlying values, HitKnockdown
+	/// 0 and Crash 1, so members must not be reordered.
+	/// </summary>
+	public enum KnockdownType
+	{
+		HitKnockdown,
+		Crash
+	}
+}

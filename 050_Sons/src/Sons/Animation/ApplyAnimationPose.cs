@@ -1,0 +1,40 @@
+using System;
+using Il2CppSystem.Collections.Generic;
+using UnityEngine;
+
+namespace Sons.Animation;
+
+/// <summary>
+/// MonoBehaviour holding snapshot, bind and stored poses; the pointer constructor wraps an existing
+/// native object rather than creating one.
+/// </summary>
+public class ApplyAnimationPose(IntPtr pointer) : MonoBehaviour(pointer)
+{
+	public static string IgnoreTagString;
+
+	public List<AnimationClipSnapshot> _snapshots;
+
+	public List<Transform> _skipFromBindPose;
+
+	public List<LinkedObjectTransform> _bindPose;
+
+	public List<LinkedObjectTransform> _storedPose;
+
+	public ApplyAnimationPose _switchToPoser;
+
+	public bool _drawSelectionGizmo;
+
+	public float _gizmoScale;
+
+	[Serializable]
+	public class LinkedObjectTransform(IntPtr pointer) : Il2CppSystem.Object(pointer)
+	{
+		public Transform Target { get; set; }
+
+		public Vector3 Position { get; set; }
+
+		public Quaternion Rotation { get; set; }
+
+		public Vector3 Scale { get; set; }
+	}
+}

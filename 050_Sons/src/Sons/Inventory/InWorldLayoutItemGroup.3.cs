@@ -1,0 +1,568 @@
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+
+namespace Sons.Inventory
+{
+    public partial class InWorldLayoutItemGroup : LayoutItemGroup<InWorldLayoutItem>
+    {
+        [ObfuscatedName("Sons.Inventory.InWorldLayoutItemGroup/<>c__DisplayClass49_0")]
+        public sealed class __c__DisplayClass49_0 : Il2CppSystem.Object
+        {
+            public unsafe global::Sons.Items.Core.ItemInstance itemInstance
+            {
+                get
+                {
+                    Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase instance = this;
+                    global::Sons.Items.Core.ItemInstance ilCppReturn = default;
+                    // Reads the raw native reference stored at the field's runtime offset. The
+                    // offset is looked up on each call, so the read always follows the layout the
+                    // loaded game reports.
+                    nint ilCppValue = *(nint*)((nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass49_0.NativeFieldInfoPtr_itemInstance)));
+                    // Zero means the native field holds no object, so the getter returns null
+                    // instead of wrapping an empty pointer.
+                    if (ilCppValue == 0)
+                    {
+                        ilCppReturn = null;
+                    }
+                    else
+                    {
+                        // Each read builds a new managed wrapper around the same native pointer.
+                        // Two reads of an unchanged field therefore give different wrapper
+                        // objects, so compare the native pointers, not the wrappers' references.
+                        ilCppReturn = new global::Sons.Items.Core.ItemInstance(ilCppValue);
+                    }
+                    return ilCppReturn;
+                }
+                set
+                {
+                    Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase instance = this;
+                    // The store goes through the runtime's write barrier so the native garbage
+                    // collector records the new reference. A plain pointer store would skip that
+                    // record. The non-NotNull conversion is used on the value, so assigning null
+                    // writes zero and clears the field.
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass49_0.NativeFieldInfoPtr_itemInstance)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            /// <summary>
+            /// The order here matters. The class pointer must be resolved and the class initialised
+            /// before the field and method lookups, because every lookup below reads that stored
+            /// class pointer.
+            /// </summary>
+            static __c__DisplayClass49_0()
+            {
+                // The nested type is found by name inside the outer class. This requires the outer
+                // class pointer to be set up already.
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass49_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup>.NativeClassPtr, "<>c__DisplayClass49_0");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass49_0>.NativeClassPtr);
+                // The field handle is cached once here. The property accessors only add the
+                // per-call offset lookup on top of it.
+                NativeFieldInfoPtr_itemInstance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass49_0>.NativeClassPtr, "itemInstance");
+                // Methods are resolved by metadata token, not by name, so these numbers hold only
+                // for the exact game build they were taken from.
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass49_0>.NativeClassPtr, 100674401);
+                NativeMethodInfoPtr__RefreshItems_b__0_Internal_Boolean_InWorldLayoutItem_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass49_0>.NativeClassPtr, 100674402);
+            }
+
+            /// <summary>
+            /// Wraps an existing native object without running any native constructor. The
+            /// pointer's lifetime stays with the native side.
+            /// </summary>
+            public __c__DisplayClass49_0(nint pointer) : base(pointer)
+            {
+            }
+
+            private static readonly nint NativeFieldInfoPtr_itemInstance;
+
+            [CallerCount(247)]
+            [CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            public unsafe __c__DisplayClass49_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass49_0>.NativeClassPtr)) {unsafe{
+                // Starts at zero so that any non-zero value after the call means the native side
+                // raised an exception.
+                nint ilCppException = default;
+                // The constructor takes no parameters, so a null argument array is passed.
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ilCppException);
+                // Turns a native exception into a managed throw. Skipping this would let a failed
+                // construction continue silently.
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ilCppException);
+            }}
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            [CallerCount(0)]
+            public unsafe bool _RefreshItems_b__0(global::Sons.Inventory.InWorldLayoutItem x)
+            {Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // One slot for the single parameter. The stack buffer lives only for this call.
+                nint* ilCppArgs = stackalloc nint[1];
+                *ilCppArgs = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
+                nint ilCppException = default;
+                nint ilCppValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshItems_b__0_Internal_Boolean_InWorldLayoutItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ilCppArgs, ref ilCppException);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ilCppException);
+                // The runtime returns the bool boxed, so it is unboxed and read in place. This
+                // relies on the invoke having succeeded, which the check above guarantees by
+                // throwing first.
+                return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ilCppValue);
+            }
+
+            private static readonly nint NativeMethodInfoPtr__RefreshItems_b__0_Internal_Boolean_InWorldLayoutItem_0;
+        }
+
+        public sealed partial class __c__DisplayClass39_0 : Il2CppSystem.Object
+        {
+            public unsafe global::Sons.Items.Core.ArrowUpgradeItemData.Type arrowType
+            {
+                get
+                {
+                    Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase instance = this;
+                    // The enum is a value type stored inline, so it is read directly at the field
+                    // offset with no null check and no wrapper.
+                    return *(global::Sons.Items.Core.ArrowUpgradeItemData.Type*)((nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass39_0.NativeFieldInfoPtr_arrowType)));
+                }
+                set
+                {
+                    Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase instance = this;
+                    *(global::Sons.Items.Core.ArrowUpgradeItemData.Type*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass39_0.NativeFieldInfoPtr_arrowType)) = value;
+                }
+            }
+        }
+
+        [ObfuscatedName("Sons.Inventory.InWorldLayoutItemGroup/<>c__DisplayClass43_0")]
+        public sealed class __c__DisplayClass43_0 : Il2CppSystem.Object
+        {
+            public unsafe global::Sons.Items.Core.ItemInstance itemInstance
+            {
+                get
+                {
+                    Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase instance = this;
+                    global::Sons.Items.Core.ItemInstance ilCppReturn = default;
+                    // Same pattern as the other closure: the raw reference at the runtime field
+                    // offset, where zero maps to null.
+                    nint ilCppValue = *(nint*)((nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0.NativeFieldInfoPtr_itemInstance)));
+                    if (ilCppValue == 0)
+                    {
+                        ilCppReturn = null;
+                    }
+                    else
+                    {
+                        // Also returns a new wrapper on every read, so wrapper identity is not
+                        // stable across reads.
+                        ilCppReturn = new global::Sons.Items.Core.ItemInstance(ilCppValue);
+                    }
+                    return ilCppReturn;
+                }
+                set
+                {
+                    Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase instance = this;
+                    // The write barrier is required for reference fields. Null is allowed and
+                    // clears the field.
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_gc_wbarrier_set_field(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance), (nint)((byte*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0.NativeFieldInfoPtr_itemInstance)), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+                }
+            }
+
+            /// <summary>
+            /// Class pointer first, then class init, then field and method handles. All later
+            /// lookups depend on the first line.
+            /// </summary>
+            static __c__DisplayClass43_0()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup>.NativeClassPtr, "<>c__DisplayClass43_0");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0>.NativeClassPtr);
+                NativeFieldInfoPtr_itemInstance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0>.NativeClassPtr, "itemInstance");
+                // Token-based lookups are tied to the build the tokens came from.
+                NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0>.NativeClassPtr, 100674399);
+                NativeMethodInfoPtr__ValidateItemPlacement_b__0_Internal_Boolean_InWorldLayoutItem_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0>.NativeClassPtr, 100674400);
+            }
+
+            public __c__DisplayClass43_0(nint pointer) : base(pointer)
+            {
+            }
+
+            private static readonly nint NativeFieldInfoPtr_itemInstance;
+
+            [CallerCount(247)]
+            [CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+            public unsafe __c__DisplayClass43_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0>.NativeClassPtr)) {unsafe{
+                nint ilCppException = default;
+                // A parameterless native constructor, so the argument array is null.
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ilCppException);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ilCppException);
+            }}
+
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            [CallerCount(0)]
+            public unsafe bool _ValidateItemPlacement_b__0(global::Sons.Inventory.InWorldLayoutItem x)
+            {Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                // A single argument slot that matches the one parameter of the predicate.
+                nint* ilCppArgs = stackalloc nint[1];
+                *ilCppArgs = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
+                nint ilCppException = default;
+                nint ilCppValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ValidateItemPlacement_b__0_Internal_Boolean_InWorldLayoutItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ilCppArgs, ref ilCppException);
+                global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ilCppException);
+                // Unboxes the boolean result. Any native exception has already been rethrown
+                // above.
+                return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ilCppValue);
+            }
+
+            private static readonly nint NativeMethodInfoPtr__ValidateItemPlacement_b__0_Internal_Boolean_InWorldLayoutItem_0;
+        }
+
+        public static partial class Hooks
+        {
+            /// <summary>
+            /// A postfix hook runs after the game's method. Adding a handler patches the target
+            /// method and removing it unpatches it.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_SetDisableInteraction SetDisableInteraction
+            {
+                add
+                {
+                    // The target is found by name alone, with no parameter types given, so the
+                    // lookup relies on the name naming a single method.
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetDisableInteraction", null, null), value);
+                }
+                remove
+                {
+                    // Removal looks up the same method and passes the same delegate. Both the
+                    // prefix and postfix events use this one remove call, so the delegate is what
+                    // identifies which patch to drop.
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetDisableInteraction", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// A prefix hook runs before the game's method, in contrast to the event above, which
+            /// attaches after it.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_SetDisableInteractionPrefix SetDisableInteractionPrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetDisableInteraction", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetDisableInteraction", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Postfix on Awake runs after the game's own Awake has set up the layout.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_Awake Awake
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Awake", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Awake", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Prefix on Awake runs before the game's setup, so the layout's own state may not be
+            /// ready yet.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_AwakePrefix AwakePrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Awake", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Awake", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Runs after OnEnable. Like every hook here, it applies to all instances of the class,
+            /// not to a single layout.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_OnEnable OnEnable
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnEnable", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnEnable", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_OnEnablePrefix OnEnablePrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnEnable", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnEnable", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_OnDisable OnDisable
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnDisable", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnDisable", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_OnDisablePrefix OnDisablePrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnDisable", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnDisable", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Update hooks fire every frame for every active layout, so handlers should be cheap.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_Update Update
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Update", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Update", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_UpdatePrefix UpdatePrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Update", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Update", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Postfix on the facing check, placed after the game's own check.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_ValidateFacing ValidateFacing
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "ValidateFacing", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "ValidateFacing", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_ValidateFacingPrefix ValidateFacingPrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "ValidateFacing", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "ValidateFacing", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Postfix on SetStorage runs once the storage has been assigned.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_SetStorage SetStorage
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetStorage", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetStorage", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Prefix on SetStorage sees the layout before the storage changes.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_SetStoragePrefix SetStoragePrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetStorage", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetStorage", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Postfix on the count method runs after the game has produced its count.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_GetCurrentCount GetCurrentCount
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetCurrentCount", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetCurrentCount", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_GetCurrentCountPrefix GetCurrentCountPrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetCurrentCount", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetCurrentCount", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Postfix on the space query follows the same pattern as the count hook.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_GetAvailableSpace GetAvailableSpace
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetAvailableSpace", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetAvailableSpace", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_GetAvailableSpacePrefix GetAvailableSpacePrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetAvailableSpace", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetAvailableSpace", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Postfix on Clear runs after the layout's items have been cleared.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_Clear Clear
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Clear", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Clear", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_ClearPrefix ClearPrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Clear", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Clear", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Postfix on AddItem runs after the game's add logic has finished.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_AddItem AddItem
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "AddItem", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "AddItem", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_AddItemPrefix AddItemPrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "AddItem", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "AddItem", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Postfix on RemoveItem, the counterpart of the AddItem hook.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_RemoveItem RemoveItem
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "RemoveItem", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "RemoveItem", null, null), value);
+                }
+            }
+
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_RemoveItemPrefix RemoveItemPrefix
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "RemoveItem", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "RemoveItem", null, null), value);
+                }
+            }
+
+            /// <summary>
+            /// Only a postfix is shown for this method. It attaches after the game's lookup has
+            /// run.
+            /// </summary>
+            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_TryGetLastAddedItem TryGetLastAddedItem
+            {
+                add
+                {
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "TryGetLastAddedItem", null, null), value);
+                }
+                remove
+                {
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "TryGetLastAddedItem", null, null), value);
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,501 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.Runtime;
+using System;
+using System.Collections.Generic;
+using Il2CppSystem;
+using Il2CppSystem.Reflection;
+using PathologicalGames;
+using Sons.Ai.Vail;
+using Sons.Areas;
+using Sons.Gameplay.StatusEffects;
+using Sons.Gui;
+using Sons.Gui.Input;
+using Sons.Item;
+using Sons.Lodding;
+using Sons.Multiplayer.Api;
+using Sons.Multiplayer.Game;
+using Sons.Utils.Math;
+using Sons.VFX;
+using Sons.Weapon;
+using Sons.Weapon.Burst;
+using Sons.Weapon.Projectiles;
+using Sons.Weapon.Special;
+using Sons.Weapon.WeaponTypes;
+using Sons.Weapon.Special.Types;
+using Sons.Weapon.WeaponTypes.Rifle;
+using Sons.Weapon.WeaponTypes.Shotgun;
+using UnityEngine;
+using Sons.Weapon.WeaponTypes.HandGun;
+using Il2CppSystem.Threading.Tasks;
+using System.Threading.Channels;
+using Obi;
+using Random = UnityEngine.Random;
+using Obj = Il2CppSystem.Object;
+using Type = Il2CppSystem.Type;
+
+
+namespace Sons.Weapon.Special.Types
+{
+    public partial class ShovelAnimController : HeldControllerBase
+    {
+        /// <summary>
+        /// Each property reads or writes a field of the native object at PtrMain, at the offset
+        /// given by its field info pointer. Nothing is cached on the managed side, so a get always
+        /// returns the native value current at that moment, and a set is seen by native code at
+        /// once.
+        /// </summary>
+        public bool _skipDigEffects
+        {
+            get
+            {
+                return NativeData.ReadBool(base.PtrMain!, NativeFieldInfoPtr__skipDigEffects);
+            }
+
+            set
+            {
+                NativeData.WriteBool(base.PtrMain!, NativeFieldInfoPtr__skipDigEffects, value);
+            }
+        }
+
+        public float _diggingTileMaxDistance
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__diggingTileMaxDistance);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__diggingTileMaxDistance, value);
+            }
+        }
+
+        public float _groundAimThreshold
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__groundAimThreshold);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__groundAimThreshold, value);
+            }
+        }
+
+        public float _movementSlowSpeed
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__movementSlowSpeed);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__movementSlowSpeed, value);
+            }
+        }
+
+        public float _diggingMovementSlowSpeed
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__diggingMovementSlowSpeed);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__diggingMovementSlowSpeed, value);
+            }
+        }
+
+        public float _rotationSlowSpeed
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__rotationSlowSpeed);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__rotationSlowSpeed, value);
+            }
+        }
+
+        public LinkUiElement? _uiTarget
+        {
+            get
+            {
+                // This follows the same null rule as every object field. When the native field
+                // holds zero, the getter returns null rather than a wrapper around a null pointer.
+                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__uiTarget);
+                return ptr == 0 ? null : new LinkUiElement(ptr);
+            }
+
+            set
+            {
+                // Assigning null writes zero to the native field. Any other value stores the
+                // pointer of the wrapped native object, not a managed copy of it.
+                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__uiTarget, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+
+        public float _uiTargetOffset
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__uiTargetOffset);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__uiTargetOffset, value);
+            }
+        }
+
+        /// <summary>
+        /// Float fields such as cost, distances, thresholds and slow speeds accept any single
+        /// value, including zero, negatives and NaN. None of them is clamped on this side.
+        /// </summary>
+        public float _digStaminaCost
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__digStaminaCost);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__digStaminaCost, value);
+            }
+        }
+
+        /// <summary>
+        /// The returned weaponInfo wraps the native object held by the controller. Editing its
+        /// fields affects every holder of that same native instance.
+        /// </summary>
+        public weaponInfo? _weaponInfo
+        {
+            get
+            {
+                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__weaponInfo);
+                return ptr == 0 ? null : new weaponInfo(ptr);
+            }
+
+            set
+            {
+                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__weaponInfo, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+
+        public float _groundAimDetection
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__groundAimDetection);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__groundAimDetection, value);
+            }
+        }
+
+        /// <summary>
+        /// Bool fields are read and written as single native booleans. The setter writes straight
+        /// to the field and raises no events.
+        /// </summary>
+        public bool _isDigAimActive
+        {
+            get
+            {
+                return NativeData.ReadBool(base.PtrMain!, NativeFieldInfoPtr__isDigAimActive);
+            }
+
+            set
+            {
+                NativeData.WriteBool(base.PtrMain!, NativeFieldInfoPtr__isDigAimActive, value);
+            }
+        }
+
+        /// <summary>
+        /// The queue is returned as a wrapper over the native collection. Enqueueing or dequeueing
+        /// through it changes the controller's own queue, and no snapshot is taken.
+        /// </summary>
+        public Il2CppSystem.Collections.Generic.Queue<UnityEngine.Vector3>? _attachedObjectVelocityFrames
+        {
+            get
+            {
+                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__attachedObjectVelocityFrames);
+                // A new wrapper is made on each read, so keeping it across frames still refers to
+                // the same native queue, as long as that queue stays the one stored in the field.
+                return ptr == 0 ? null : new Il2CppSystem.Collections.Generic.Queue<UnityEngine.Vector3>(ptr);
+            }
+
+            set
+            {
+                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__attachedObjectVelocityFrames, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+
+        public Transform? _alignTr
+        {
+            get
+            {
+                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__alignTr);
+                return ptr == 0 ? null : new Transform(ptr);
+            }
+
+            set
+            {
+                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__alignTr, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+
+        public bool _isDigging
+        {
+            get
+            {
+                return NativeData.ReadBool(base.PtrMain!, NativeFieldInfoPtr__isDigging);
+            }
+
+            set
+            {
+                NativeData.WriteBool(base.PtrMain!, NativeFieldInfoPtr__isDigging, value);
+            }
+        }
+
+        /// <summary>
+        /// Vector3 and Quaternion are read by value. Changing a component of the returned struct
+        /// does not touch native memory, so to change it, read the whole struct, modify it, and
+        /// assign it back.
+        /// </summary>
+        public UnityEngine.Vector3 smoothPos
+        {
+            get
+            {
+                return NativeData.ReadStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr_smoothPos);
+            }
+
+            set
+            {
+                NativeData.WriteStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr_smoothPos, value);
+            }
+        }
+
+        /// <summary>
+        /// A quaternion written here goes in as given. Nothing in this setter normalizes it.
+        /// </summary>
+        public UnityEngine.Quaternion smoothRot
+        {
+            get
+            {
+                return NativeData.ReadStruct<UnityEngine.Quaternion>(base.PtrMain!, NativeFieldInfoPtr_smoothRot);
+            }
+
+            set
+            {
+                NativeData.WriteStruct<UnityEngine.Quaternion>(base.PtrMain!, NativeFieldInfoPtr_smoothRot, value);
+            }
+        }
+
+        public UnityEngine.Vector3 lastShovelPos
+        {
+            get
+            {
+                return NativeData.ReadStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr_lastShovelPos);
+            }
+
+            set
+            {
+                NativeData.WriteStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr_lastShovelPos, value);
+            }
+        }
+
+        public UnityEngine.Vector3 _lastTargetPos
+        {
+            get
+            {
+                return NativeData.ReadStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr__lastTargetPos);
+            }
+
+            set
+            {
+                NativeData.WriteStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr__lastTargetPos, value);
+            }
+        }
+
+        /// <summary>
+        /// This property is static. It goes through the static field storage and not PtrMain, so
+        /// one value is shared by every instance, and a set from any controller replaces it for all
+        /// of them.
+        /// </summary>
+        public static GameObject? _terrainHoleParent
+        {
+            get
+            {
+                // A zero pointer means the native field is empty, and the getter returns null
+                // instead of wrapping it. Each non-zero read builds a new wrapper, so two reads
+                // give distinct managed objects over the same native object.
+                nint ptr = NativeData.ReadStaticObjectField(NativeFieldInfoPtr__terrainHoleParent);
+                return ptr == 0 ? null : new GameObject(ptr);
+            }
+
+            set
+            {
+                // Passing null stores a zero pointer and clears the native reference. The cast to
+                // Il2CppObjectBase only reaches for Pointer, and the null-conditional keeps null
+                // values from throwing.
+                NativeData.WriteStaticObjectField(NativeFieldInfoPtr__terrainHoleParent, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+
+        /// <summary>
+        /// Both counts are plain 32-bit fields with no range check on write. Negative or very large
+        /// values reach native code unchanged.
+        /// </summary>
+        public int _terrainHoleCount
+        {
+            get
+            {
+                return NativeData.ReadInt32(base.PtrMain!, NativeFieldInfoPtr__terrainHoleCount);
+            }
+
+            set
+            {
+                NativeData.WriteInt32(base.PtrMain!, NativeFieldInfoPtr__terrainHoleCount, value);
+            }
+        }
+
+        public int _terrainLineCount
+        {
+            get
+            {
+                return NativeData.ReadInt32(base.PtrMain!, NativeFieldInfoPtr__terrainLineCount);
+            }
+
+            set
+            {
+                NativeData.WriteInt32(base.PtrMain!, NativeFieldInfoPtr__terrainLineCount, value);
+            }
+        }
+
+        public float _attachedTime
+        {
+            get
+            {
+                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__attachedTime);
+            }
+
+            set
+            {
+                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__attachedTime, value);
+            }
+        }
+
+        public UnityEngine.Vector3 _attachedLocalPosition
+        {
+            get
+            {
+                return NativeData.ReadStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr__attachedLocalPosition);
+            }
+
+            set
+            {
+                NativeData.WriteStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr__attachedLocalPosition, value);
+            }
+        }
+
+        public UnityEngine.Quaternion _attachedLocalRotation
+        {
+            get
+            {
+                return NativeData.ReadStruct<UnityEngine.Quaternion>(base.PtrMain!, NativeFieldInfoPtr__attachedLocalRotation);
+            }
+
+            set
+            {
+                NativeData.WriteStruct<UnityEngine.Quaternion>(base.PtrMain!, NativeFieldInfoPtr__attachedLocalRotation, value);
+            }
+        }
+
+        public bool _canDigAgain
+        {
+            get
+            {
+                return NativeData.ReadBool(base.PtrMain!, NativeFieldInfoPtr__canDigAgain);
+            }
+
+            set
+            {
+                NativeData.WriteBool(base.PtrMain!, NativeFieldInfoPtr__canDigAgain, value);
+            }
+        }
+
+        /// <summary>
+        /// These coroutine fields hold only a handle. Setting one to null clears the stored
+        /// reference, but nothing in this setter stops a routine that is already running.
+        /// </summary>
+        public UnityEngine.Coroutine? _existingRoutine
+        {
+            get
+            {
+                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__existingRoutine);
+                return ptr == 0 ? null : new UnityEngine.Coroutine(ptr);
+            }
+
+            set
+            {
+                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__existingRoutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+
+        public UnityEngine.Coroutine? _alignRoutine
+        {
+            get
+            {
+                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__alignRoutine);
+                return ptr == 0 ? null : new UnityEngine.Coroutine(ptr);
+            }
+
+            set
+            {
+                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__alignRoutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+
+        /// <summary>
+        /// The enable and disable layer coroutines are separate fields. Writing one has no effect
+        /// on the other.
+        /// </summary>
+        public UnityEngine.Coroutine? _disableLayerCoroutine
+        {
+            get
+            {
+                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__disableLayerCoroutine);
+                return ptr == 0 ? null : new UnityEngine.Coroutine(ptr);
+            }
+
+            set
+            {
+                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__disableLayerCoroutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+
+        public UnityEngine.Coroutine? _enableLayerCoroutine
+        {
+            get
+            {
+                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__enableLayerCoroutine);
+                return ptr == 0 ? null : new UnityEngine.Coroutine(ptr);
+            }
+
+            set
+            {
+                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__enableLayerCoroutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+            }
+        }
+    }
+}

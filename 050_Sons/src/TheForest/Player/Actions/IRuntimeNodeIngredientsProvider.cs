@@ -1,0 +1,77 @@
+// TheForest.Player.Actions.IRuntimeNodeIngredientsProvider
+using System;
+using ComponentModel = System.ComponentModel;
+
+using RedLoader;
+using RedLoader.Utils;
+using HarmonyLib;
+
+using Il2CppInterop;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.Injection;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace TheForest.Player.Actions;
+
+/// <summary>
+/// Wraps a native game object; RegisterProcessor is forwarded to the IL2CPP runtime.
+/// </summary>
+public class IRuntimeNodeIngredientsProvider : Il2CppObjectBase
+{
+    public static class Hooks
+    {
+        public static event hook_RegisterProcessor RegisterProcessor
+        {
+            // The name string must match the wrapper method, or the lookup fails. Postfix handlers
+            // get the instance and the processor argument.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IRuntimeNodeIngredientsProvider), "RegisterProcessor"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IRuntimeNodeIngredientsProvider), "RegisterProcessor"), value);
+        }
+        
+        [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RegisterProcessor(IRuntimeNodeIngredientsProvider self, IRuntimeNodeIngredientsProcessor processor);
+        
+        public static event hook_RegisterProcessorPrefix RegisterProcessorPrefix
+        {
+            // Prefix handlers run before the native call and see the same arguments.
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IRuntimeNodeIngredientsProvider), "RegisterProcessor"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IRuntimeNodeIngredientsProvider), "RegisterProcessor"), value);
+        }
+        
+        [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_RegisterProcessorPrefix(IRuntimeNodeIngredientsProvider self, IRuntimeNodeIngredientsProcessor processor);
+    }
+    
+    
+    private static readonly IntPtr NativeMethodInfoPtr_RegisterProcessor_Public_Abstract_Virtual_New_Void_IRuntimeNodeIngredientsProcessor_0;
+    
+    // Node 'System.Void TheForest.Player.Actions.IRuntimeNodeIngredientsProvider::RegisterProcessor(TheForest.Player.Actions.IRuntimeNodeIngredientsProcessor processor)'
+    [CallerCount(0)]
+    public virtual unsafe void RegisterProcessor(IRuntimeNodeIngredientsProcessor processor)
+    {
+        // Ensure that this object is not null, throws NullReferenceException if it is
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr gcHandlePtr;
+        // One native pointer per parameter, in declaration order. The buffer is on the stack and
+        // lives only for this call.
+        var __params = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtr(processor) };
+        // Virtual lookup on the object picks the implementing class's method. The parameter buffer
+        // is passed as the argument array.
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RegisterProcessor_Public_Abstract_Virtual_New_Void_IRuntimeNodeIngredientsProcessor_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out gcHandlePtr);
+        // Rethrows a native exception as a managed one.
+        Il2CppException.RaiseExceptionIfNecessary(gcHandlePtr);
+    }
+
+	static IRuntimeNodeIngredientsProvider()
+    {
+        Il2CppClassPointerStore<IRuntimeNodeIngredientsProvider>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "TheForest.Player.Actions", "IRuntimeNodeIngredientsProvider");
+		// Depends on the class pointer stored on the line above.
+		NativeMethodInfoPtr_RegisterProcessor_Public_Abstract_Virtual_New_Void_IRuntimeNodeIngredientsProcessor_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IRuntimeNodeIngredientsProvider>.NativeClassPtr, 100671448);
+    }
+    
+    public IRuntimeNodeIngredientsProvider(IntPtr pointer) : base(pointer) { }
+}

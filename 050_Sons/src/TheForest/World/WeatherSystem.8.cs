@@ -1,0 +1,468 @@
+using System.Collections.Generic;
+using FMODUnity;
+using HarmonyLib;
+using PathologicalGames;
+using Pathfinding;
+using RedLoader;
+using RedLoader.Utils;
+using Sons.Save;
+using Sons.Settings;
+using TheForest.Utils;
+using TheForest.Utils.Settings;
+using UnityEngine;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.HighDefinition;
+
+namespace TheForest.World
+{
+	public partial class WeatherSystem : MonoBehaviour
+	{
+		public static partial class Hooks
+		{
+			/// <summary>
+			/// The delegates below are signatures that HookManager passes to its prefix and postfix
+			/// registration calls. Parameter names such as __instance and __result follow
+			/// HarmonyLib's naming for injected arguments, so renaming them may stop the values
+			/// from being bound. Each parameter is passed by ref, so a handler can replace an
+			/// argument or the result the patched method sees.
+			/// </summary>
+			public delegate void hook_StartRaining_RainTypePrefix(ref WeatherSystem __instance, ref WeatherType newType, ref WeatherSystem.RainType rainType);
+			/// <summary>
+			/// Postfix shape for a method with a bool result. __result comes after __instance here,
+			/// but it comes first in SetRainTypeActive and WatchCleanInRain. Keep each delegate's
+			/// order as declared and don't normalise them.
+			/// </summary>
+			public delegate void hook_ShouldSnow(ref WeatherSystem __instance, ref bool __result);
+			/// <summary>
+			/// Prefix delegates return bool, like HarmonyLib prefixes whose return value decides
+			/// whether the original method body runs. This one has no __result, so a handler that
+			/// returns false can't set the value that ShouldSnow reports.
+			/// </summary>
+			public delegate bool hook_ShouldSnowPrefix(ref WeatherSystem __instance);
+			/// <summary>
+			/// __result is first here, ahead of __instance and the arguments. The names, not the
+			/// positions, tie each parameter to its value.
+			/// </summary>
+			public delegate void hook_SetRainTypeActive(ref bool __result, ref WeatherSystem __instance, ref WeatherSystem.RainType type, ref bool active);
+			public delegate bool hook_SetRainTypeActivePrefix(ref WeatherSystem __instance, ref WeatherSystem.RainType type, ref bool active);
+			public delegate void hook_WatchCleanInRain(ref bool __result, ref WeatherSystem __instance, ref Vector3 point, ref VehicleCore vehicle);
+			public delegate bool hook_WatchCleanInRainPrefix(ref WeatherSystem __instance, ref Vector3 point, ref VehicleCore vehicle);
+			/// <summary>
+			/// The postfix takes the receiver as ref object, but the matching prefix takes the
+			/// typed interface. A handler added here has to cast the receiver before using it.
+			/// </summary>
+			public delegate void hook_Register_IEnvironmentWetnessAndRainReceiver(ref WeatherSystem __instance, ref object receiver);
+			public delegate bool hook_Register_IEnvironmentWetnessAndRainReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
+			/// <summary>
+			/// Unlike Register and the other Unregister postfixes, this one and the
+			/// UnregisterInternal postfixes take the typed receiver rather than object.
+			/// </summary>
+			public delegate void hook_Unregister_IEnvironmentWetnessAndRainReceiver(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
+			public delegate bool hook_Unregister_IEnvironmentWetnessAndRainReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
+			public delegate void hook_UnregisterInternal_IEnvironmentWetnessAndRainReceiver(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
+			public delegate bool hook_UnregisterInternal_IEnvironmentWetnessAndRainReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
+			/// <summary>
+			/// The Register, Unregister and UnregisterInternal delegates for the four receiver
+			/// interfaces differ only in the receiver type. The events further down still look up
+			/// the target by method name alone.
+			/// </summary>
+			public delegate void hook_Register_IRainAndSnowingReceiver(ref WeatherSystem __instance, ref object _receiver);
+			public delegate bool hook_Register_IRainAndSnowingReceiverPrefix(ref WeatherSystem __instance, ref IRainAndSnowingReceiver receiver);
+			public delegate void hook_Unregister_IRainAndSnowingReceiver(ref WeatherSystem __instance, ref object _receiver);
+			public delegate bool hook_Unregister_IRainAndSnowingReceiverPrefix(ref WeatherSystem __instance, ref IRainAndSnowingReceiver receiver);
+			public delegate void hook_UnregisterInternal_IRainAndSnowingReceiver(ref WeatherSystem __instance, ref IRainAndSnowingReceiver receiver);
+			public delegate bool hook_UnregisterInternal_IRainAndSnowingReceiverPrefix(ref WeatherSystem __instance, ref IRainAndSnowingReceiver receiver);
+			public delegate void hook_Register_IRainReceiver(ref WeatherSystem __instance, ref object _receiver);
+			public delegate bool hook_Register_IRainReceiverPrefix(ref WeatherSystem __instance, ref IRainReceiver receiver);
+			public delegate void hook_Unregister_IRainReceiver(ref WeatherSystem __instance, ref object _receiver);
+			public delegate bool hook_Unregister_IRainReceiverPrefix(ref WeatherSystem __instance, ref IRainReceiver receiver);
+			public delegate void hook_UnregisterInternal_IRainReceiver(ref WeatherSystem __instance, ref IRainReceiver receiver);
+			public delegate bool hook_UnregisterInternal_IRainReceiverPrefix(ref WeatherSystem __instance, ref IRainReceiver receiver);
+			public delegate void hook_Register_IEnvironmentWetnessReceiver(ref WeatherSystem __instance, ref object _receiver);
+			public delegate bool hook_Register_IEnvironmentWetnessReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessReceiver receiver);
+			public delegate void hook_Unregister_IEnvironmentWetnessReceiver(ref WeatherSystem __instance, ref object _receiver);
+			public delegate bool hook_Unregister_IEnvironmentWetnessReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessReceiver receiver);
+			public delegate void hook_UnregisterInternal_IEnvironmentWetnessReceiver(ref WeatherSystem __instance, ref IEnvironmentWetnessReceiver receiver);
+			public delegate bool hook_UnregisterInternal_IEnvironmentWetnessReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessReceiver receiver);
+			public delegate void hook_CheckForRainToSnow(ref WeatherSystem __instance, ref WeatherSystem.RainType oldType, ref WeatherSystem.RainType newType, ref float length);
+			public delegate bool hook_CheckForRainToSnowPrefix(ref WeatherSystem __instance, ref WeatherSystem.RainType oldType, ref WeatherSystem.RainType newType, ref float length);
+			public delegate void hook_SetLeavesOnTerrain(ref WeatherSystem __instance, ref float value);
+			public delegate bool hook_SetLeavesOnTerrainPrefix(ref WeatherSystem __instance, ref float value);
+			public delegate void hook_SetupDebugCommands(ref WeatherSystem __instance);
+			public delegate bool hook_SetupDebugCommandsPrefix(ref WeatherSystem __instance);
+			/// <summary>
+			/// The prefix is declared before its postfix here, the reverse of every other pair.
+			/// Order in the file has no effect on registration.
+			/// </summary>
+			public delegate bool hook_DebugCommandSetLightningIntervalPrefix(ref WeatherSystem __instance, ref int min, ref int max);
+			/// <summary>
+			/// min and max are passed by ref, so a prefix can clamp or swap them before the command
+			/// uses them. Nothing shown here checks that min is not greater than max.
+			/// </summary>
+			public delegate void hook_DebugCommandSetLightningInterval(ref WeatherSystem __instance, ref int min, ref int max);
+			public delegate void hook_SetRainBlocked(ref WeatherSystem __instance, ref bool blocked);
+			public delegate bool hook_SetRainBlockedPrefix(ref WeatherSystem __instance, ref bool blocked);
+			public delegate void hook_OnQuit(ref WeatherSystem __instance);
+			public delegate bool hook_OnQuitPrefix(ref WeatherSystem __instance);
+			public delegate void hook_ClearReferences(ref WeatherSystem __instance);
+			public delegate bool hook_ClearReferencesPrefix(ref WeatherSystem __instance);
+			/// <summary>
+			/// Only a postfix is exposed for IsMultiplayerClient; there is no
+			/// IsMultiplayerClientPrefix event. A handler can overwrite __result after the original
+			/// has computed it.
+			/// </summary>
+			public delegate void hook_IsMultiplayerClient(ref WeatherSystem __instance, ref bool __result);
+
+			/// <summary>
+			/// Each event maps add and remove onto HookManager instead of storing a delegate field.
+			/// Subscribing with += patches the game method, and -= asks HookManager to detach the
+			/// same delegate. Unsubscribing with a new lambda instance won't match the one that was
+			/// added, so keep the delegate you added.
+			/// </summary>
+			public static event hook_StartRaining_RainTypePrefix StartRaining_RainTypePrefix
+			{
+				// StartRaining gets a prefix event only; there is no postfix counterpart. The
+				// delegate's newType and rainType parameters must match the names of the real
+				// method's parameters to bind.
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "StartRaining"), value); }
+				// Remove doesn't say whether it detaches a prefix or a postfix. It passes only the
+				// method and the delegate, so the delegate alone picks the hook to drop.
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining"), value); }
+			}
+
+			/// <summary>
+			/// The target is found by name through AccessTools.Method with no parameter types. If
+			/// WeatherSystem has more than one method with this name, the lookup can't choose
+			/// between them by signature.
+			/// </summary>
+			public static event hook_ShouldSnow ShouldSnow
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "ShouldSnow"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "ShouldSnow"), value); }
+			}
+
+			/// <summary>
+			/// The prefix and postfix for one method share the same lookup. Both can be attached at
+			/// once, and the prefix runs before the original and the postfix after it.
+			/// </summary>
+			public static event hook_ShouldSnowPrefix ShouldSnowPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "ShouldSnow"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "ShouldSnow"), value); }
+			}
+
+			public static event hook_SetRainTypeActive SetRainTypeActive
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "SetRainTypeActive"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "SetRainTypeActive"), value); }
+			}
+
+			public static event hook_SetRainTypeActivePrefix SetRainTypeActivePrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "SetRainTypeActive"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "SetRainTypeActive"), value); }
+			}
+
+			public static event hook_WatchCleanInRain WatchCleanInRain
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "WatchCleanInRain"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "WatchCleanInRain"), value); }
+			}
+
+			public static event hook_WatchCleanInRainPrefix WatchCleanInRainPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "WatchCleanInRain"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "WatchCleanInRain"), value); }
+			}
+
+			/// <summary>
+			/// Register, Unregister and UnregisterInternal are each looked up by bare name. So the
+			/// IEnvironmentWetnessAndRainReceiver, IRainAndSnowingReceiver, IRainReceiver and
+			/// IEnvironmentWetnessReceiver events all resolve the same way. The receiver type in
+			/// the event name is never passed to the lookup.
+			/// </summary>
+			public static event hook_Register_IEnvironmentWetnessAndRainReceiver Register_IEnvironmentWetnessAndRainReceiver
+			{
+				// The method name is repeated as a string in add and remove, so if you change one,
+				// change the other. A lookup that finds nothing passes no method on to
+				// HookManager.
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+			}
+
+			/// <summary>
+			/// The prefix receives the typed receiver by ref, so it can swap the object that is
+			/// about to be registered.
+			/// </summary>
+			public static event hook_Register_IEnvironmentWetnessAndRainReceiverPrefix Register_IEnvironmentWetnessAndRainReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+			}
+
+			public static event hook_Unregister_IEnvironmentWetnessAndRainReceiver Unregister_IEnvironmentWetnessAndRainReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+			}
+
+			public static event hook_Unregister_IEnvironmentWetnessAndRainReceiverPrefix Unregister_IEnvironmentWetnessAndRainReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+			}
+
+			/// <summary>
+			/// UnregisterInternal is a separate target from Unregister. Hooking one doesn't hook
+			/// the other, so a handler that must see every removal may need both.
+			/// </summary>
+			public static event hook_UnregisterInternal_IEnvironmentWetnessAndRainReceiver UnregisterInternal_IEnvironmentWetnessAndRainReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+			}
+
+			public static event hook_UnregisterInternal_IEnvironmentWetnessAndRainReceiverPrefix UnregisterInternal_IEnvironmentWetnessAndRainReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+			}
+
+			/// <summary>
+			/// Same "Register" lookup as the wetness-and-rain events above; only the delegate type
+			/// differs.
+			/// </summary>
+			public static event hook_Register_IRainAndSnowingReceiver Register_IRainAndSnowingReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+			}
+
+			public static event hook_Register_IRainAndSnowingReceiverPrefix Register_IRainAndSnowingReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+			}
+
+			public static event hook_Unregister_IRainAndSnowingReceiver Unregister_IRainAndSnowingReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+			}
+
+			public static event hook_Unregister_IRainAndSnowingReceiverPrefix Unregister_IRainAndSnowingReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+			}
+
+			public static event hook_UnregisterInternal_IRainAndSnowingReceiver UnregisterInternal_IRainAndSnowingReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+			}
+
+			public static event hook_UnregisterInternal_IRainAndSnowingReceiverPrefix UnregisterInternal_IRainAndSnowingReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+			}
+
+			/// <summary>
+			/// Same "Register" lookup again, for IRainReceiver.
+			/// </summary>
+			public static event hook_Register_IRainReceiver Register_IRainReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+			}
+
+			public static event hook_Register_IRainReceiverPrefix Register_IRainReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+			}
+
+			public static event hook_Unregister_IRainReceiver Unregister_IRainReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+			}
+
+			public static event hook_Unregister_IRainReceiverPrefix Unregister_IRainReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+			}
+
+			public static event hook_UnregisterInternal_IRainReceiver UnregisterInternal_IRainReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+			}
+
+			public static event hook_UnregisterInternal_IRainReceiverPrefix UnregisterInternal_IRainReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+			}
+
+			/// <summary>
+			/// Same "Register" lookup again, for IEnvironmentWetnessReceiver.
+			/// </summary>
+			public static event hook_Register_IEnvironmentWetnessReceiver Register_IEnvironmentWetnessReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+			}
+
+			public static event hook_Register_IEnvironmentWetnessReceiverPrefix Register_IEnvironmentWetnessReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+			}
+
+			public static event hook_Unregister_IEnvironmentWetnessReceiver Unregister_IEnvironmentWetnessReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+			}
+
+			public static event hook_Unregister_IEnvironmentWetnessReceiverPrefix Unregister_IEnvironmentWetnessReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+			}
+
+			public static event hook_UnregisterInternal_IEnvironmentWetnessReceiver UnregisterInternal_IEnvironmentWetnessReceiver
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+			}
+
+			public static event hook_UnregisterInternal_IEnvironmentWetnessReceiverPrefix UnregisterInternal_IEnvironmentWetnessReceiverPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+			}
+
+			/// <summary>
+			/// oldType, newType and length are all ref. A prefix can change the transition or its
+			/// length before CheckForRainToSnow acts on them.
+			/// </summary>
+			public static event hook_CheckForRainToSnow CheckForRainToSnow
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "CheckForRainToSnow"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "CheckForRainToSnow"), value); }
+			}
+
+			public static event hook_CheckForRainToSnowPrefix CheckForRainToSnowPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "CheckForRainToSnow"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "CheckForRainToSnow"), value); }
+			}
+
+			/// <summary>
+			/// value is a float passed by ref, so a prefix can rescale it before it is applied.
+			/// Nothing here bounds its range.
+			/// </summary>
+			public static event hook_SetLeavesOnTerrain SetLeavesOnTerrain
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "SetLeavesOnTerrain"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "SetLeavesOnTerrain"), value); }
+			}
+
+			public static event hook_SetLeavesOnTerrainPrefix SetLeavesOnTerrainPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "SetLeavesOnTerrain"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "SetLeavesOnTerrain"), value); }
+			}
+
+			/// <summary>
+			/// SetupDebugCommands and DebugCommandSetLightningInterval are hooked only once they
+			/// have been subscribed. A handler added after the commands are set up won't see that
+			/// earlier run.
+			/// </summary>
+			public static event hook_SetupDebugCommands SetupDebugCommands
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "SetupDebugCommands"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "SetupDebugCommands"), value); }
+			}
+
+			public static event hook_SetupDebugCommandsPrefix SetupDebugCommandsPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "SetupDebugCommands"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "SetupDebugCommands"), value); }
+			}
+
+			public static event hook_DebugCommandSetLightningInterval DebugCommandSetLightningInterval
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "DebugCommandSetLightningInterval"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "DebugCommandSetLightningInterval"), value); }
+			}
+
+			public static event hook_DebugCommandSetLightningIntervalPrefix DebugCommandSetLightningIntervalPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "DebugCommandSetLightningInterval"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "DebugCommandSetLightningInterval"), value); }
+			}
+
+			/// <summary>
+			/// blocked is passed by ref, so a prefix can force rain to be blocked or unblocked
+			/// whatever the caller asked for.
+			/// </summary>
+			public static event hook_SetRainBlocked SetRainBlocked
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "SetRainBlocked"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "SetRainBlocked"), value); }
+			}
+
+			public static event hook_SetRainBlockedPrefix SetRainBlockedPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "SetRainBlocked"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "SetRainBlocked"), value); }
+			}
+
+			/// <summary>
+			/// OnQuit and ClearReferences work on teardown. A postfix there runs after the
+			/// original, so it may find state on __instance already cleared.
+			/// </summary>
+			public static event hook_OnQuit OnQuit
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "OnQuit"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "OnQuit"), value); }
+			}
+
+			public static event hook_OnQuitPrefix OnQuitPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "OnQuit"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "OnQuit"), value); }
+			}
+
+			/// <summary>
+			/// A ClearReferences prefix that returns false may leave references in place, if
+			/// HookManager follows the HarmonyLib prefix rule.
+			/// </summary>
+			public static event hook_ClearReferences ClearReferences
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "ClearReferences"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "ClearReferences"), value); }
+			}
+
+			public static event hook_ClearReferencesPrefix ClearReferencesPrefix
+			{
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "ClearReferences"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "ClearReferences"), value); }
+			}
+
+			/// <summary>
+			/// This is the last event and, like the delegates, offers only a postfix.
+			/// </summary>
+			public static event hook_IsMultiplayerClient IsMultiplayerClient
+			{
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "IsMultiplayerClient"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "IsMultiplayerClient"), value); }
+			}
+		}
+	}
+}

@@ -1,0 +1,70 @@
+using Il2CppInterop.Runtime;
+
+namespace Sons.Animation.Obmenix
+{
+    public sealed partial class AnimationParameter : Il2CppSystem.ValueType
+    {
+        public abstract partial class State : Il2CppSystem.Object
+        {
+            public static unsafe AnimationParameter HitLegRight { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitLegRight, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitMolotov { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitMolotov, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitMolotovA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitMolotovA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitMolotovB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitMolotovB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponse { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponse, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseBehindFrontSmall { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseBehindFrontSmall, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseBehindLeftSmall { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseBehindLeftSmall, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseBehindRightSmall { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseBehindRightSmall, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseFallToTheGround { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseFallToTheGround, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseFront { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseFront, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseFrontSmall { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseFrontSmall, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseLeftBody { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseLeftBody, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseLeftFrontLegs { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseLeftFrontLegs, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseLeftSmall { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseLeftSmall, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseRightBody { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseRightBody, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseRightFrontLegs { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseRightFrontLegs, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseRightSmall { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseRightSmall, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitResponseStumbleBack { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitResponseStumbleBack, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitRightA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitRightA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitRightStaggerA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitRightStaggerA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitShotgunBack { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitShotgunBack, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitShotgunDeath { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitShotgunDeath, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitShotgunFront { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitShotgunFront, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitShotgunLeft { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitShotgunLeft, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitShotgunRight { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitShotgunRight, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitShotugun { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitShotugun, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitShotugunDeath { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitShotugunDeath, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitSmallBehind { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitSmallBehind, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitSmallFront { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitSmallFront, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitSmallLeft { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitSmallLeft, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitSmallRight { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitSmallRight, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerBackA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerBackA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerBackB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerBackB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerBehindA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerBehindA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerBehindB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerBehindB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerFrontA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerFrontA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerFrontB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerFrontB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerFrontC { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerFrontC, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerFrontD { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerFrontD, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerLeft { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerLeft, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerLeftA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerLeftA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerLeftArm { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerLeftArm, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerLeftB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerLeftB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerLeftLeg { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerLeftLeg, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerRight { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerRight, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerRightA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerRightA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerRightArm { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerRightArm, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerRightB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerRightB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerRightLeg { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerRightLeg, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerSpinLeftA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerSpinLeftA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerSpinLeftB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerSpinLeftB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStaggerSpinRightA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStaggerSpinRightA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStomach { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStomach, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitStomachSlowDeath { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitStomachSlowDeath, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitTranquilizerA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitTranquilizerA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitTranquilizerB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitTranquilizerB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitUpperbodyA { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitUpperbodyA, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitUpperbodyB { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitUpperbodyB, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+            public static unsafe AnimationParameter HitUpperbodyC { set => IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HitUpperbodyC, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); }
+        }
+    }
+}

@@ -1,0 +1,74 @@
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Sons.Input
+{
+    public partial class InputSystem : UnityEngine.MonoBehaviour
+    {
+        public abstract partial class Actions : Il2CppSystem.Object {
+            public Actions(IntPtr pointer) : base(pointer) { }
+            public static Il2CppSystem.Collections.Generic.Dictionary<System.Int32, Sons.Input.InputSystem.Action> _actionsByName { get { unsafe { IntPtr _a; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__actionsByName, (void*)&_a); var _bb = _a; var _bc = _bb == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<System.Int32, Sons.Input.InputSystem.Action>(_bb); return _bc; } } set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__actionsByName, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } } }
+            public static Il2CppSystem.Collections.Generic.Dictionary<Sons.Input.InputSystem.ActionId, Sons.Input.InputSystem.Action> _actionsByActionId { get { unsafe { IntPtr _a; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__actionsByActionId, (void*)&_a); var _bb = _a; var _bc = _bb == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<Sons.Input.InputSystem.ActionId, Sons.Input.InputSystem.Action>(_bb); return _bc; } } set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__actionsByActionId, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } } }
+            public static Il2CppSystem.Collections.Generic.List<Sons.Input.InputSystem.Action> _allActions { get { unsafe { IntPtr _a; IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__allActions, (void*)&_a); var _bb = _a; var _bc = _bb == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Sons.Input.InputSystem.Action>(_bb); return _bc; } } set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__allActions, (void*)IL2CPP.Il2CppObjectBaseToPtr(value)); } } }
+            public static Sons.Input.InputSystem.Action None { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_None, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action MouseX { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MouseX, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action MouseY { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_MouseY, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action JoyX { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_JoyX, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action JoyY { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_JoyY, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action ScrollY { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ScrollY, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action ScrollX { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_ScrollX, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Right { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Right, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Left { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Left, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Up { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Up, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Down { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Down, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action LookLeft { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LookLeft, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action LookRight { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LookRight, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action LookUp { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LookUp, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action LookDown { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_LookDown, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Esc { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Esc, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Select { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Select, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Submit { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Submit, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action HistoryBack { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HistoryBack, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action HistoryForward { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_HistoryForward, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action AutoComplete { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_AutoComplete, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action DebugOverlay { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DebugOverlay, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action DebugPlayerStats { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DebugPlayerStats, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action DebugVailStats { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DebugVailStats, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action DebugVailCamera { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DebugVailCamera, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action DebugBreak { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_DebugBreak, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Console { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Console, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Skip { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Skip, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action SetOption { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SetOption, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action CycleBack { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CycleBack, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action CycleForward { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_CycleForward, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Back { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Back, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Confirm { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Confirm, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Apply { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Apply, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Reset { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Reset, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Batch { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Batch, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action PrimaryAction { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PrimaryAction, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action SecondaryAction { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_SecondaryAction, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action TertiaryAction { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_TertiaryAction, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Vertical { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Vertical, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Horizontal { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Horizontal, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Run { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Run, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Take { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Take, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Interact { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Interact, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Place { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Place, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Drop { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Drop, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Crouch { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Crouch, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Jump { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Jump, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Craft { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Craft, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Build { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Build, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Reload { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Reload, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Open { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Open, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Use { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Use, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action Sleep { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_Sleep, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+            public static Sons.Input.InputSystem.Action RevivePlayer { set { unsafe { IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_RevivePlayer, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value))); } } }
+        }
+    }
+}
