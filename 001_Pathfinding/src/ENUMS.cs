@@ -1,4 +1,3 @@
-using Il2CppInterop.Runtime.Runtime;
 using System;
 
 namespace Pathfinding

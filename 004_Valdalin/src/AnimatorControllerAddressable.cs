@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using System;
 using System.Runtime.CompilerServices;

@@ -1,10 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine;
@@ -22,7 +20,7 @@ public class DebugLocalization : MonoBehaviour
         IntPtr intPtr = default(IntPtr);
         // A native exception is returned through intPtr instead of thrown, so the next line must
         // check it before the object is used.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -1,10 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;
 using System.Diagnostics.CodeAnalysis;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using RedLoader.Utils;
@@ -147,7 +145,7 @@ public partial class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyst
         IntPtr intPtr = default(IntPtr);
         // Static method, so the instance pointer is IntPtr.Zero; a pending native exception is
         // raised before the result is wrapped.
-        IntPtr item = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, null, ref intPtr);
+        IntPtr item = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The result is always wrapped, so a zero pointer yields a wrapper, never null.
         return new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData(item);
@@ -163,7 +161,7 @@ public partial class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSyst
         IntPtr intPtr = default(IntPtr);
         // Allocation and initialization are separate steps: the chained constructor allocates,
         // this call runs the native constructor on it.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 

@@ -189,7 +189,7 @@ public class PrefabStore : MonoBehaviour
         *param = IL2CPP.Il2CppObjectBaseToPtr(reference);
         // A static method takes IntPtr.Zero as the instance. The runtime fills zero with an
         // exception pointer if the call throws.
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefabStore_Internal_Static_PrefabStore_PrefabStoreReference_0, IntPtr.Zero, (void**)param, ref zero);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefabStore_Internal_Static_PrefabStore_PrefabStoreReference_0, IntPtr.Zero, (void**)param, out zero);
         // A native exception is rethrown here, before the result pointer is used.
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr num2 = num;
@@ -204,7 +204,7 @@ public class PrefabStore : MonoBehaviour
         IntPtr zero = IntPtr.Zero;
         IntPtr* param = stackalloc IntPtr[1];
         *param = IL2CPP.Il2CppObjectBaseToPtr(reference);
-        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefab_Internal_GameObject_PrefabReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
+        IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefab_Internal_GameObject_PrefabReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
         IntPtr num2 = num;
         return (num == IntPtr.Zero) ? null : new GameObject(num2);
@@ -217,7 +217,7 @@ public class PrefabStore : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -228,7 +228,7 @@ public class PrefabStore : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr zero = IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 
@@ -268,7 +268,7 @@ public class PrefabStore : MonoBehaviour
     {
         IntPtr zero = IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 }

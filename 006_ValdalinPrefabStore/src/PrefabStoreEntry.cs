@@ -60,7 +60,7 @@ public class PrefabStoreEntry : Il2CppSystem.Object
     {
         IntPtr zero = IntPtr.Zero;
         void** param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out zero);
         Il2CppException.RaiseExceptionIfNecessary(zero);
     }
 

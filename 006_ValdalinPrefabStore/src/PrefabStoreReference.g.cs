@@ -11,7 +11,7 @@ public class PrefabStoreReference : UniqueReference
         var il2cppException = default(System.IntPtr);
         var __args = stackalloc void*[1];
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(reference);
-        var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefab_Public_GameObject_PrefabReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref il2cppException);
+        var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrefab_Public_GameObject_PrefabReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         return __returnValue == System.IntPtr.Zero ? null : new UnityEngine.GameObject(__returnValue);
     }
@@ -22,7 +22,7 @@ public class PrefabStoreReference : UniqueReference
     {
         var il2cppException = default(System.IntPtr);
         var __args = (void**) null;
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref il2cppException);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

@@ -34,7 +34,7 @@ public class UniqueReference : UnityEngine.ScriptableObject
         var il2cppException = default(System.IntPtr);
         var __args = stackalloc void*[1];
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(other);
-        var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UniqueReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref il2cppException);
+        var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_UniqueReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         return *(System.Boolean*)(void*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
@@ -46,7 +46,7 @@ public class UniqueReference : UnityEngine.ScriptableObject
         var il2cppException = default(System.IntPtr);
         var __args = stackalloc void*[1];
         __args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(obj);
-        var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref il2cppException);
+        var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         return *(System.Boolean*)(void*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
@@ -57,7 +57,7 @@ public class UniqueReference : UnityEngine.ScriptableObject
     {
         var il2cppException = default(System.IntPtr);
         var __args = (void**) null;
-        var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref il2cppException);
+        var __returnValue = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
         return *(System.Int32*)(void*) IL2CPP.il2cpp_object_unbox(__returnValue);
     }
@@ -68,7 +68,7 @@ public class UniqueReference : UnityEngine.ScriptableObject
     {
         var il2cppException = default(System.IntPtr);
         var __args = (void**) null;
-        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, ref il2cppException);
+        var __returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), __args, out il2cppException);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using RedLoader;
 using RedLoader.Utils;
@@ -32,7 +31,7 @@ public sealed class WeakPrefabReference : Il2CppSystem.ValueType
         // The type is a value type, so the boxed object is unboxed and its raw data pointer is
         // passed as the native `this`; the method takes no arguments, so the argument array is
         // null.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WeakPrefabReference.NativeMethodInfoPtr_Get_Public_GameObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)intPtr, ref zero);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(WeakPrefabReference.NativeMethodInfoPtr_Get_Public_GameObject_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)intPtr, out zero);
         // A native exception comes back through `zero` and is rethrown here as a managed exception
         // before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(zero);

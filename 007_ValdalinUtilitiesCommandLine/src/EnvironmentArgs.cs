@@ -24,7 +24,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
             nint ptr = 0;
             // The property is static on the runtime side, so the call passes a zero instance
             // pointer and no argument array.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_EnvironmentArgs_0, IntPtr.Zero, null, ref ptr);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_EnvironmentArgs_0, IntPtr.Zero, null, out ptr);
             // Any exception thrown inside the runtime comes back through ptr rather than as a
             // managed throw. It must be checked before the returned pointer is used, because that
             // pointer means nothing when the call failed.
@@ -52,7 +52,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         nint ptr = 0;
         // The constructor is private on the runtime side; this call runs it directly, so calling
         // it here does not go through Instance.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -67,7 +67,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         // stack only for this call.
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddArgs_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddArgs_Public_Void_Il2CppStringArray_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -79,7 +79,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         void** ptr2 = stackalloc void*[2];
         *ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
         ptr2[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(defaultValue);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetArgOrDefault_Public_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetArgOrDefault_Public_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The returned runtime string is copied back into a managed string, so the result does not
         // change if the stored argument is changed later.
@@ -92,7 +92,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         nint ptr = 0;
         void** ptr2 = stackalloc void*[1];
         *ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasArg_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasArg_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The runtime returns a bool boxed as an object, so the result is unboxed and its first
         // byte read; any nonzero byte counts as true. Reading a wider type here would pick up
@@ -108,7 +108,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         *ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
         // Static on the runtime side, so no instance pointer is passed and the call works even
         // when Instance is null.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasArgDirect_Public_Static_Boolean_String_0, IntPtr.Zero, ptr2, ref ptr);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasArgDirect_Public_Static_Boolean_String_0, IntPtr.Zero, ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(sbyte*)((nint)IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
     }
@@ -122,7 +122,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         *ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(key);
         // The returned flag comes from the runtime method itself. This wrapper adds no check of
         // whether the key existed before the call.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveArg_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveArg_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(sbyte*)((nint)IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
     }
@@ -133,7 +133,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         nint ptr = 0;
         // The runtime override is invoked by its own method pointer, so the text comes from the
         // game's implementation and not from the managed base class.
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
         Il2CppException.RaiseExceptionIfNecessary(ptr);
         return IL2CPP.Il2CppStringToManaged(intPtr);
     }
@@ -519,7 +519,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
             nint ptr = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -530,7 +530,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
             nint ptr = 0;
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.ManagedStringToIl2Cpp(a);
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddArgs_b__5_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__AddArgs_b__5_0_Internal_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(sbyte*)((nint)IL2CPP.il2cpp_object_unbox(intPtr)) != 0;
         }

@@ -1,6 +1,5 @@
 #pragma warning disable CS1591
 
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace TheForest.Commons;
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Unity.Collections.LowLevel.Unsafe;
 
 public class __JobReflectionRegistrationOutput__1606518823 : Il2CppSystem.Object
@@ -15,7 +14,7 @@ public class __JobReflectionRegistrationOutput__1606518823 : Il2CppSystem.Object
     {
         IntPtr exc = IntPtr.Zero;
         // Static method with no arguments: null instance and null argument array.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         // exc stays zero unless the native call threw; a nonzero value is rethrown as a managed
         // exception.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +38,7 @@ public class __JobReflectionRegistrationOutput__1606518823 : Il2CppSystem.Object
     public unsafe static void EarlyInit()
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using System.Runtime.CompilerServices;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System.Collections.Generic;
 
 namespace TriangleNet

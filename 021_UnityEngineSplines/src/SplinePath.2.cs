@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;

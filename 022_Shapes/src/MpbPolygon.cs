@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -65,7 +64,7 @@ public class MpbPolygon : MetaMpb
     public unsafe MpbPolygon() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MpbPolygon>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         // A managed exception thrown by the native constructor is turned into an exception here.
         // Without this check, a failed construction would go unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -82,7 +81,7 @@ public class MpbPolygon : MetaMpb
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillColorEnd_Private_Virtual_Final_New_get_List_1_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillColorEnd_Private_Virtual_Final_New_get_List_1_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __resultPointer = (IntPtr)__result;
             // A new wrapper is created on every access. Compare the lists by their native
@@ -98,7 +97,7 @@ public class MpbPolygon : MetaMpb
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillEnd_Private_Virtual_Final_New_get_List_1_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillEnd_Private_Virtual_Final_New_get_List_1_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __resultPointer = (IntPtr)__result;
             return __resultPointer == IntPtr.Zero? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>(__resultPointer);
@@ -116,7 +115,7 @@ public class MpbPolygon : MetaMpb
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillSpace_Private_Virtual_Final_New_get_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillSpace_Private_Virtual_Final_New_get_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __resultPointer = (IntPtr)__result;
             return __resultPointer == IntPtr.Zero? null : new Il2CppSystem.Collections.Generic.List<float>(__resultPointer);
@@ -130,7 +129,7 @@ public class MpbPolygon : MetaMpb
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillStart_Private_Virtual_Final_New_get_List_1_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillStart_Private_Virtual_Final_New_get_List_1_Vector4_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __resultPointer = (IntPtr)__result;
             return __resultPointer == IntPtr.Zero? null : new Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>(__resultPointer);
@@ -144,7 +143,7 @@ public class MpbPolygon : MetaMpb
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillType_Private_Virtual_Final_New_get_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Shapes_IFillableMpb_get_fillType_Private_Virtual_Final_New_get_List_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             var __resultPointer = (IntPtr)__result;
             return __resultPointer == IntPtr.Zero? null : new Il2CppSystem.Collections.Generic.List<float>(__resultPointer);
@@ -163,7 +162,7 @@ public class MpbPolygon : MetaMpb
         IntPtr exc = IntPtr.Zero;
         // The method is resolved on the live object for each call, so a subclass override is
         // picked up even when the wrapper's static type is MpbPolygon.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TransferShapeProperties_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TransferShapeProperties_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

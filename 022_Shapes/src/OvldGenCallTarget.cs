@@ -18,7 +18,7 @@ public class OvldGenCallTarget : Il2CppSystem.Attribute
 		IntPtr* argsPtr = null;
 		// Runs the native parameterless constructor on the object the chained constructor
 		// allocated; it takes no arguments, so argsPtr stays null.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, ref exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPtr, out exceptionPtr);
 		// Rethrows any native constructor error as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}

@@ -6,14 +6,10 @@ using UnityEngine;
 using Unity;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Startup;
 #pragma warning disable CS0108
 namespace Unity.Collections
 {
@@ -83,7 +79,7 @@ namespace Unity.Collections
           IntPtr* Il2CppMethodArgs = (IntPtr*) (void*) 0;
           // ToString is invoked on the unboxed data because the native method of a value type
           // expects a pointer to the fields, not to the boxed object.
-          IntPtr Il2CppStringToManaged = IL2CPP.il2cpp_runtime_invoke(ListPair<Key, Value>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) Il2CppMethodArgs, ref intPtr);
+          IntPtr Il2CppStringToManaged = IL2CPP.il2cpp_runtime_invoke(ListPair<Key, Value>.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) Il2CppMethodArgs, out intPtr);
           // A native exception comes back through intPtr and is rethrown here before the result is
           // used.
           Il2CppException.RaiseExceptionIfNecessary(intPtr);

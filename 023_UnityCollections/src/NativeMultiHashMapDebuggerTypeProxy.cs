@@ -46,7 +46,7 @@ public sealed class NativeMultiHashMapDebuggerTypeProxy<TKey, TValue> : Il2CppSy
             NativeMethodInfoPtr__ctor_Public_Void_NativeMultiHashMap_2_TKey_TValue_0,
             Pointer,
             (void**)ptr,
-            ref exception
+            out exception
         );
         // A native exception is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -75,7 +75,7 @@ public sealed class NativeMultiHashMapDebuggerTypeProxy<TKey, TValue> : Il2CppSy
                     NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0,
                     Pointer,
                     ptr,
-                    ref exception
+                    out exception
                 );
             Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr num2 = num;

@@ -35,7 +35,7 @@ namespace Unity.Collections {
             var __1_egparams_1 = stackalloc IntPtr[1];
             *__1_egparams_1 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
             var __1_exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeHashSet_1_T_0, this.Pointer, (void**)__1_egparams_1, ref __1_exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeHashSet_1_T_0, this.Pointer, (void**)__1_egparams_1, out __1_exception);
             // A native exception is turned into a managed throw here instead of being silently
             // dropped.
             Il2CppException.RaiseExceptionIfNecessary(__1_exception);
@@ -55,7 +55,7 @@ namespace Unity.Collections {
             [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1415805, XrefRangeEnd = 1415812, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
             get {
                 var __1_exception = default(IntPtr);
-                var __1_retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0, this.Pointer, null, ref __1_exception);
+                var __1_retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0, this.Pointer, null, out __1_exception);
                 Il2CppException.RaiseExceptionIfNecessary(__1_exception);
                 // A null native result becomes a managed null rather than a wrapper around a zero
                 // pointer.

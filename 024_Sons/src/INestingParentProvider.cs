@@ -4,8 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
@@ -25,7 +23,7 @@ public class INestingParentProvider : Il2CppInterop.Runtime.InteropTypes.Il2CppO
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetParentTransform_Public_Abstract_Virtual_New_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetParentTransform_Public_Abstract_Virtual_New_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // Either transform may come back zero from the native side, and callers get null for it.
         return (intPtr == System.IntPtr.Zero) ? null : new UnityEngine.Transform(intPtr);
@@ -36,7 +34,7 @@ public class INestingParentProvider : Il2CppInterop.Runtime.InteropTypes.Il2CppO
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex = 0;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetTransform_Public_Abstract_Virtual_New_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetTransform_Public_Abstract_Virtual_New_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return (intPtr == System.IntPtr.Zero) ? null : new UnityEngine.Transform(intPtr);
     }
@@ -48,7 +46,7 @@ public class INestingParentProvider : Il2CppInterop.Runtime.InteropTypes.Il2CppO
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ex = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_RootLinker_Public_Abstract_Virtual_New_get_INestingParentProvider_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_RootLinker_Public_Abstract_Virtual_New_get_INestingParentProvider_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // The root is wrapped as the base interface type whatever its concrete native class; a
             // zero pointer gives null.

@@ -4,8 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
@@ -29,7 +27,7 @@ public class IMonoBehaviour : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
             // fails in managed code instead of passing null into the runtime.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ex = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_gameObject_Public_Abstract_Virtual_New_get_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_gameObject_Public_Abstract_Virtual_New_get_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A zero result becomes a managed null; otherwise a new wrapper is built on each call,
             // so two reads do not give the same managed instance.
@@ -44,7 +42,7 @@ public class IMonoBehaviour : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBas
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint ex = 0;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_transform_Public_Abstract_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_transform_Public_Abstract_Virtual_New_get_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             return (intPtr == System.IntPtr.Zero) ? null : new UnityEngine.Transform(intPtr);
         }
@@ -102,7 +100,7 @@ public static class MonoBehaviourExtensions
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(structure);
         nint ex = 0;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoBehaviourExtensions.NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_IMonoBehaviour_0, IntPtr.Zero, (void**)ptr, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MonoBehaviourExtensions.NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_IMonoBehaviour_0, IntPtr.Zero, (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
     }

@@ -13,7 +13,7 @@ public abstract class BurstDirectCallInitializer : Il2CppSystem.Object
     {
         IntPtr exception = IntPtr.Zero;
         // Static and parameterless, so the instance pointer and argument list are both empty.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Static_Void_0, IntPtr.Zero, null, out exception);
         // A native exception is only reported through this out value, so it must be checked here.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

@@ -16,7 +16,7 @@ public class __JobReflectionRegistrationOutput__74814542 : Il2CppSystem.Object
         // The method takes no arguments and is static, so both the argument list and the instance
         // are null.
         void** param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, param, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateJobReflectionData_Public_Static_Void_0, IntPtr.Zero, param, out obj);
         // Rethrows a native exception as a managed one. Without this, a failure would pass
         // unnoticed.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -29,7 +29,7 @@ public class __JobReflectionRegistrationOutput__74814542 : Il2CppSystem.Object
     public static unsafe void EarlyInit() {
         IntPtr obj = default;
         void** param = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, param, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EarlyInit_Public_Static_Void_0, IntPtr.Zero, param, out obj);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
     }
     

@@ -5,7 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Unity.Burst.Intrinsics
 {
@@ -40,7 +39,7 @@ namespace Unity.Burst.Intrinsics
         {
           IntPtr exception = IntPtr.Zero;
           // Static getter, so the instance pointer is zero and no argument array is passed.
-          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref exception);
+          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exception);
           // Must run before the unbox: if the native getter threw, the result pointer is not a
           // valid boxed bool.
           Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -56,7 +55,7 @@ namespace Unity.Burst.Intrinsics
         get
         {
           IntPtr exception = IntPtr.Zero;
-          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonArmv82FeaturesSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref exception);
+          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonArmv82FeaturesSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -68,7 +67,7 @@ namespace Unity.Burst.Intrinsics
         get
         {
           IntPtr exception = IntPtr.Zero;
-          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonCryptoSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref exception);
+          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonCryptoSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -80,7 +79,7 @@ namespace Unity.Burst.Intrinsics
         get
         {
           IntPtr exception = IntPtr.Zero;
-          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonDotProdSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref exception);
+          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonDotProdSupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -92,7 +91,7 @@ namespace Unity.Burst.Intrinsics
         get
         {
           IntPtr exception = IntPtr.Zero;
-          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref exception);
+          IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exception);
           Il2CppException.RaiseExceptionIfNecessary(exception);
           return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -105,7 +104,7 @@ namespace Unity.Burst.Intrinsics
       {
         IntPtr exception = IntPtr.Zero;
         // Throws if this wrapper has no native object, so the allocation above must come first.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
       }
     }

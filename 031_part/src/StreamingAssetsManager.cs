@@ -69,7 +69,7 @@ public abstract class StreamingAssetsManager : Il2CppSystem.Object
         IntPtr* method = null;
         // A static method takes no instance, so the instance pointer is zero, and the null
         // argument array means no parameters are passed.
-        IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Public_Static_String_0, IntPtr.Zero, (void**)method, ref num);
+        IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPath_Public_Static_String_0, IntPtr.Zero, (void**)method, out num);
         // Any native exception is reported through num and rethrown here, before the result is
         // converted.
         Il2CppException.RaiseExceptionIfNecessary(num);
@@ -84,7 +84,7 @@ public abstract class StreamingAssetsManager : Il2CppSystem.Object
     {
         IntPtr num = default;
         IntPtr* method = null;
-        IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEditorPath_Public_Static_String_0, IntPtr.Zero, (void**)method, ref num);
+        IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEditorPath_Public_Static_String_0, IntPtr.Zero, (void**)method, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return IL2CPP.Il2CppStringToManaged(gCHandle);
     }

@@ -121,7 +121,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
         IntPtr* method = null;
         // The native method returns the struct through the invoke result, and it is wrapped
         // without a null check, so a zero result gives a wrapper over a zero pointer.
-        IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)method, ref num);
+        IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**)method, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
         return new MonoScriptData(gCHandle);
     }
@@ -134,7 +134,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
     {
         IntPtr num = default;
         IntPtr* method = null;
-        IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)method, ref num);
+        IntPtr gCHandle = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)method, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using System;
@@ -24,7 +23,7 @@ public class  UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Obje
         IntPtr ptr4 = IntPtr.Zero;
         // A static native method takes a null instance pointer and no argument array; the native
         // exception slot is passed by reference so a failure can be raised in managed code.
-        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, ref ptr4);
+        IntPtr ptr3 = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, (void**) null, out ptr4);
         // Raising here, before the result pointer is wrapped, keeps a failed call from being
         // returned as a proxy over an invalid pointer.
         Il2CppException.RaiseExceptionIfNecessary(ptr4);
@@ -36,7 +35,7 @@ public class  UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Obje
     public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
     {
         IntPtr ptr3 = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref ptr3);
+        IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out ptr3);
         Il2CppException.RaiseExceptionIfNecessary(ptr3);
     }
 

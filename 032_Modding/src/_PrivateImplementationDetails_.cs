@@ -2,7 +2,6 @@ using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// The attribute keeps the native name, which is not a valid C# identifier.

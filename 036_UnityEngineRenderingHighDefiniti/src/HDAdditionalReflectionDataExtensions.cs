@@ -27,7 +27,7 @@ namespace UnityEngine.Rendering.HighDefinition
             var probe_Ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)probe);
             // Static method, so the instance argument is zero; the single argument is passed as a
             // pointer to the probe's native pointer.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HDAdditionalReflectionDataExtensions.NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0, IntPtr.Zero, (void**)&probe_Ptr, ref *exc);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(HDAdditionalReflectionDataExtensions.NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0, IntPtr.Zero, (void**)&probe_Ptr, out *exc);
             // Rethrows a native exception as a managed one, so failures surface to the caller.
             Il2CppException.RaiseExceptionIfNecessary(*exc);
         }

@@ -148,7 +148,7 @@ public class FSR3_POST_PROCESS_PASS : CustomPostProcessVolumeComponent
 		IntPtr* intPtr2 = (System.IntPtr*)null;
 		// Unlike the other calls, this invokes the stored method directly without a virtual
 		// lookup, so a native override in a subclass is never reached from here.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
 		// A native exception reported through exc is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime hands back the result boxed, so the bool is read out of the unboxed object
@@ -167,7 +167,7 @@ public class FSR3_POST_PROCESS_PASS : CustomPostProcessVolumeComponent
 			IntPtr* intPtr2 = (System.IntPtr*)null;
 			// Resolving through the object's virtual table means a native subclass override of the
 			// getter is the one called.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_get_injectionPoint_Public_Virtual_get_CustomPostProcessInjectionPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_get_injectionPoint_Public_Virtual_get_CustomPostProcessInjectionPoint_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(CustomPostProcessInjectionPoint*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
 
@@ -181,7 +181,7 @@ public class FSR3_POST_PROCESS_PASS : CustomPostProcessVolumeComponent
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr3 = (System.IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_Setup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	}
@@ -199,7 +199,7 @@ public class FSR3_POST_PROCESS_PASS : CustomPostProcessVolumeComponent
 		intPtr6[1] = IL2CPP.Il2CppObjectBaseToPtr(camera);
 		intPtr6[2] = IL2CPP.Il2CppObjectBaseToPtr(source);
 		intPtr6[3] = IL2CPP.Il2CppObjectBaseToPtr(destination);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_Render_Public_Virtual_Void_CommandBuffer_HDCamera_RTHandle_RTHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr6, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_Render_Public_Virtual_Void_CommandBuffer_HDCamera_RTHandle_RTHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr6, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	}
@@ -211,7 +211,7 @@ public class FSR3_POST_PROCESS_PASS : CustomPostProcessVolumeComponent
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr2 = (System.IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_Cleanup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr_Cleanup_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	}
@@ -222,7 +222,7 @@ public class FSR3_POST_PROCESS_PASS : CustomPostProcessVolumeComponent
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr2 = (System.IntPtr*)null;
-		IL2CPP.il2cpp_runtime_invoke(FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(FSR3_POST_PROCESS_PASS.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 
 	}

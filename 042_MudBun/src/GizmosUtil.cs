@@ -46,7 +46,7 @@ namespace MudBun
                 IntPtr exception = IntPtr.Zero;
                 // A static native getter takes no instance, so the target is IntPtr.Zero and the
                 // argument list is null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GizmosUtil.NativeMethodInfoPtr_get_CylinderMesh_Private_Static_get_Mesh_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GizmosUtil.NativeMethodInfoPtr_get_CylinderMesh_Private_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out exception);
                 // Any managed exception thrown on the native side is rethrown here, before the
                 // returned pointer is used.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -63,7 +63,7 @@ namespace MudBun
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GizmosUtil.NativeMethodInfoPtr_get_ConeMesh_Private_Static_get_Mesh_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(GizmosUtil.NativeMethodInfoPtr_get_ConeMesh_Private_Static_get_Mesh_0, IntPtr.Zero, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer maps to null, matching CylinderMesh.
                 return ((intPtr == IntPtr.Zero) ? null : new Mesh(intPtr));
@@ -77,7 +77,7 @@ namespace MudBun
             IntPtr exception = IntPtr.Zero;
             // The instance pointer is taken with the not-null variant, so a failed allocation
             // throws here rather than invoking the constructor on zero.
-            IL2CPP.il2cpp_runtime_invoke(GizmosUtil.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GizmosUtil.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

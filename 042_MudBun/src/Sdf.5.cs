@@ -9,7 +9,6 @@ using Unity.Jobs;
 using Unity.Mathematics;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace MudBun

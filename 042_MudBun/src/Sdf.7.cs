@@ -8,7 +8,6 @@ using global::System.Linq;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using System.Linq.Expressions;
 using global::Unity.Mathematics;

@@ -4,7 +4,6 @@ using Unity;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace MudBun
 {

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 
 namespace g3;
@@ -31,7 +30,7 @@ public class ImplicitNaryIntersection3d : Il2CppSystem.Object
 		// Throws if the wrapper has no native object, before anything is invoked.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bounds_Public_Virtual_Final_New_AxisAlignedBox3d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bounds_Public_Virtual_Final_New_AxisAlignedBox3d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// A native exception is rethrown here, ahead of the unbox that would otherwise read an
 		// invalid pointer.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +46,7 @@ public class ImplicitNaryIntersection3d : Il2CppSystem.Object
 		IntPtr exc = default(IntPtr);
 		// The native constructor must run after allocation so the object starts in its initialized
 		// state.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

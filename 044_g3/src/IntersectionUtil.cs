@@ -1,7 +1,6 @@
 namespace g3;
 
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// Abstract proxy for a native helper class of static methods. Managed code cannot create one

@@ -72,7 +72,7 @@ public class MemoryPool<T> : Il2CppSystem.Object where T : class, new()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MemoryPool<T>>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		// A native exception comes back through the out pointer and is rethrown here, so failures
 		// surface after the call.
 		Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -84,7 +84,7 @@ public class MemoryPool<T> : Il2CppSystem.Object where T : class, new()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Allocate_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Allocate_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The native result pointer is turned into a managed T.
 		return IL2CPP.PointerToValueGeneric<T>(intPtr, false, true);
@@ -96,7 +96,7 @@ public class MemoryPool<T> : Il2CppSystem.Object where T : class, new()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReturnAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReturnAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -106,7 +106,7 @@ public class MemoryPool<T> : Il2CppSystem.Object where T : class, new()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FreeAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FreeAll_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using System;

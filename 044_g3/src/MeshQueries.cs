@@ -2,7 +2,6 @@ namespace g3;
 
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// Abstract proxy for the native MeshQueries helper class. Every query is static, so it is reached

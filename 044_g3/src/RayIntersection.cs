@@ -2,7 +2,6 @@ namespace g3;
 
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// Managed proxy for the native g3 RayIntersection class. An instance only holds a pointer to a

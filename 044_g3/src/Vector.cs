@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 #pragma warning disable 168
 #pragma warning disable 219
 #pragma warning disable 414
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace g3
 {
@@ -33,7 +32,7 @@ namespace g3
 			IntPtr* arguments = stackalloc IntPtr[1];
 			*arguments = IL2CPP.Il2CppObjectBaseToPtr(data);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(VectorArray2d.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(VectorArray2d.NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 			// This must run before the constructor returns so that a native failure surfaces as a
 			// managed exception instead of leaving a half-built wrapper in use.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -47,7 +46,7 @@ namespace g3
 			// and throws early otherwise; its result is discarded.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d.NativeMethodInfoPtr_AsVector2d_Public_IEnumerable_1_Vector2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d.NativeMethodInfoPtr_AsVector2d_Public_IEnumerable_1_Vector2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			IntPtr objectPointer = result;
 			Il2CppSystem.Collections.Generic.IEnumerable<Vector2d> result2;
@@ -126,7 +125,7 @@ namespace g3
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -136,7 +135,7 @@ namespace g3
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The native invoke returns the bool boxed, so it is unboxed and dereferenced; a
 				// null result here would fault, which relies on MoveNext always returning a value
@@ -151,7 +150,7 @@ namespace g3
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_g3_Vector2d__get_Current_Private_Virtual_Final_New_get_Vector2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_g3_Vector2d__get_Current_Private_Virtual_Final_New_get_Vector2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The Vector2d arrives boxed from the native side and is copied out by value,
 					// so later changes to the enumerator do not affect the returned struct.
@@ -165,7 +164,7 @@ namespace g3
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -177,7 +176,7 @@ namespace g3
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					IntPtr objectPointer = result;
 					Il2CppSystem.Object result2;
@@ -201,7 +200,7 @@ namespace g3
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_g3_Vector2d__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Vector2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_g3_Vector2d__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Vector2d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr objectPointer = result;
 				Il2CppSystem.Collections.Generic.IEnumerator<Vector2d> result2;
@@ -222,7 +221,7 @@ namespace g3
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(VectorArray2d._AsVector2d_d__5.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr objectPointer = result;
 				Il2CppSystem.Collections.IEnumerator result2;

@@ -17,7 +17,7 @@ public partial class iTween : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // No arguments are passed, so the argument array is null. The native method returns an
         // enumerator object that a caller would run as a coroutine.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenDelay_Private_IEnumerator_0, self, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenDelay_Private_IEnumerator_0, self, null, out exception);
         // Any native exception must be raised before the result is used. Otherwise a failed call
         // would be wrapped as if it had succeeded.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -34,7 +34,7 @@ public partial class iTween : MonoBehaviour
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         // The return value of a void native method carries nothing and is discarded.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenStart_Private_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenStart_Private_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -45,7 +45,7 @@ public partial class iTween : MonoBehaviour
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         // Same pattern as TweenDelay: the returned enumerator is wrapped only when non-null.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenRestart_Private_IEnumerator_0, self, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenRestart_Private_IEnumerator_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
     }
@@ -58,7 +58,7 @@ public partial class iTween : MonoBehaviour
         // differs.
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenUpdate_Private_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenUpdate_Private_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -68,7 +68,7 @@ public partial class iTween : MonoBehaviour
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenComplete_Private_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenComplete_Private_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -78,7 +78,7 @@ public partial class iTween : MonoBehaviour
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenLoop_Private_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TweenLoop_Private_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -252,7 +252,7 @@ public partial class iTween : MonoBehaviour
         arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
         arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -268,7 +268,7 @@ public partial class iTween : MonoBehaviour
         // Static methods are invoked with a zero instance pointer. A pending native exception is
         // turned into a managed one before the pointer is handed back, so a caller never sees a
         // result from a failed call.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

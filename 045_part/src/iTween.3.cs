@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Reflection;
@@ -22,7 +21,7 @@ public partial class iTween : MonoBehaviour
 		nint exception = 0;
 		// Static methods pass 0 as the instance pointer. The method-info pointer selects this
 		// exact native overload, so changing the parameter list also needs the matching pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawPathHandles_Public_Static_Void_Il2CppReferenceArray_1_Transform_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawPathHandles_Public_Static_Void_Il2CppReferenceArray_1_Transform_0, 0, (void**)arguments, out exception);
 		// Rethrows any exception raised in native code as a managed exception. Without this check
 		// the failure would only be written to the exception slot and then ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -31,7 +30,7 @@ public partial class iTween : MonoBehaviour
 	public static unsafe void CameraFadeDestroy()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeDestroy_Public_Static_Void_0, 0, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeDestroy_Public_Static_Void_0, 0, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -40,7 +39,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(texture);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeSwap_Public_Static_Void_Texture2D_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeSwap_Public_Static_Void_Texture2D_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -52,7 +51,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(texture);
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeAdd_Public_Static_GameObject_Texture2D_0, 0, (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeAdd_Public_Static_GameObject_Texture2D_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// A zero pointer means the native method returned null. It becomes a managed null instead
 		// of a wrapper around address 0.
@@ -67,7 +66,7 @@ public partial class iTween : MonoBehaviour
 	public static unsafe GameObject CameraFadeAdd()
 	{
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeAdd_Public_Static_GameObject_0, 0, null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeAdd_Public_Static_GameObject_0, 0, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		GameObject gameObject = result == 0 ? null : new GameObject(result);
 		return gameObject;
@@ -78,7 +77,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume_Public_Static_Void_GameObject_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume_Public_Static_Void_GameObject_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -92,14 +91,14 @@ public partial class iTween : MonoBehaviour
 		// native method cannot take a managed string.
 		arguments[1] = IL2CPP.ManagedStringToIl2Cpp(type);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume_Public_Static_Void_GameObject_String_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume_Public_Static_Void_GameObject_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public static unsafe void Resume()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume_Public_Static_Void_0, 0, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume_Public_Static_Void_0, 0, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -108,7 +107,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(type);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume_Public_Static_Void_String_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Resume_Public_Static_Void_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -117,7 +116,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Static_Void_GameObject_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Static_Void_GameObject_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -127,14 +126,14 @@ public partial class iTween : MonoBehaviour
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		arguments[1] = IL2CPP.ManagedStringToIl2Cpp(type);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Static_Void_GameObject_String_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Static_Void_GameObject_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public static unsafe void Pause()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Static_Void_0, 0, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Static_Void_0, 0, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -143,7 +142,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(type);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Static_Void_String_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pause_Public_Static_Void_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -153,7 +152,7 @@ public partial class iTween : MonoBehaviour
 	public static unsafe int Count()
 	{
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Static_Int32_0, 0, null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Static_Int32_0, 0, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native runtime returns value types boxed, so the int is read through the unboxed
 		// data pointer. The read width must stay Int32 to match the native return type.
@@ -165,7 +164,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(type);
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Static_Int32_String_0, 0, (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Static_Int32_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -175,7 +174,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Static_Int32_GameObject_0, 0, (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Static_Int32_GameObject_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -186,7 +185,7 @@ public partial class iTween : MonoBehaviour
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		arguments[1] = IL2CPP.ManagedStringToIl2Cpp(type);
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Static_Int32_GameObject_String_0, 0, (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Static_Int32_GameObject_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -194,7 +193,7 @@ public partial class iTween : MonoBehaviour
 	public static unsafe void Stop()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Static_Void_0, 0, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Static_Void_0, 0, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -203,7 +202,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(type);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Static_Void_String_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Static_Void_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -216,7 +215,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopByName_Public_Static_Void_String_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopByName_Public_Static_Void_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -225,7 +224,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Static_Void_GameObject_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Static_Void_GameObject_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -235,7 +234,7 @@ public partial class iTween : MonoBehaviour
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		arguments[1] = IL2CPP.ManagedStringToIl2Cpp(type);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Static_Void_GameObject_String_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Public_Static_Void_GameObject_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -245,7 +244,7 @@ public partial class iTween : MonoBehaviour
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(target);
 		arguments[1] = IL2CPP.ManagedStringToIl2Cpp(name);
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopByName_Public_Static_Void_GameObject_String_0, 0, (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopByName_Public_Static_Void_GameObject_String_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -264,7 +263,7 @@ public partial class iTween : MonoBehaviour
 		nint* arguments = stackalloc nint[1];
 		arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(args);
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hash_Public_Static_Hashtable_Il2CppReferenceArray_1_Object_0, 0, (void**)arguments, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Hash_Public_Static_Hashtable_Il2CppReferenceArray_1_Object_0, 0, (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		Hashtable env = result == 0 ? null : new Hashtable(result);
 		return env;
@@ -279,14 +278,14 @@ public partial class iTween : MonoBehaviour
 		nint exception = 0;
 		// Instance methods pass this component's native pointer. The NotNull conversion is used
 		// because an instance call always needs a live object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe IEnumerator Start()
 	{
 		nint exception = 0;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The coroutine is returned as an Il2CppSystem.Collections enumerator wrapper, or null
 		// when the native method returns none.
@@ -297,28 +296,28 @@ public partial class iTween : MonoBehaviour
 	public unsafe void Update()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe void FixedUpdate()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe void LateUpdate()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
 	public unsafe void OnEnable()
 	{
 		nint exception = 0;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -24,7 +24,7 @@ public partial class iTween : MonoBehaviour
         IntPtr* arguments = null;
         // Instance methods pass the native object as the receiver and a null argument block, since
         // the native method takes no parameters.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         // A managed exception raised on the native side comes back through the out pointer and is
         // rethrown here as a managed exception.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -41,7 +41,7 @@ public partial class iTween : MonoBehaviour
         IntPtr* arguments = stackalloc IntPtr[1];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(path);
         // Static methods pass IntPtr.Zero as the receiver.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PathControlPointGenerator_Private_Static_Il2CppStructArray_1_Vector3_Il2CppStructArray_1_Vector3_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PathControlPointGenerator_Private_Static_Il2CppStructArray_1_Vector3_Il2CppStructArray_1_Vector3_0, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr pointer = returned;
         Il2CppStructArray<Vector3> result;
@@ -68,7 +68,7 @@ public partial class iTween : MonoBehaviour
         IntPtr* arguments = stackalloc IntPtr[2];
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(target);
         *(arguments + 1) = IL2CPP.Il2CppObjectBaseToPtr(args);
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Launch_Private_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Launch_Private_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -81,7 +81,7 @@ public partial class iTween : MonoBehaviour
         *arguments = IL2CPP.Il2CppObjectBaseToPtr(args);
         // The table returned may or may not be the one passed in; callers should use the return
         // value.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanArgs_Private_Static_Hashtable_Hashtable_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanArgs_Private_Static_Hashtable_Hashtable_0, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         IntPtr pointer = returned;
         Il2CppSystem.Collections.Hashtable result;
@@ -103,7 +103,7 @@ public partial class iTween : MonoBehaviour
     {
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateID_Private_Static_String_0, IntPtr.Zero, (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateID_Private_Static_String_0, IntPtr.Zero, (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native string is converted to a managed copy, so later native changes do not affect
         // the returned value.
@@ -117,7 +117,7 @@ public partial class iTween : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetrieveArgs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetrieveArgs_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -128,7 +128,7 @@ public partial class iTween : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEasingFunction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEasingFunction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -139,7 +139,7 @@ public partial class iTween : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePercentage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePercentage_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -153,7 +153,7 @@ public partial class iTween : MonoBehaviour
         *arguments = IL2CPP.ManagedStringToIl2Cpp(callbackType);
         // The native method is chosen by callbackType; what each value does is decided on the
         // native side.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallBack_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CallBack_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -164,7 +164,7 @@ public partial class iTween : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -175,7 +175,7 @@ public partial class iTween : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConflictCheck_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConflictCheck_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -188,7 +188,7 @@ public partial class iTween : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableKinematic_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableKinematic_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -200,7 +200,7 @@ public partial class iTween : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableKinematic_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableKinematic_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -211,7 +211,7 @@ public partial class iTween : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResumeDelay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResumeDelay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -223,7 +223,7 @@ public partial class iTween : MonoBehaviour
         IntPtr* arguments = null;
         // If the native constructor throws, the native object has already been allocated before
         // the exception reaches managed code.
-        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr returned = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

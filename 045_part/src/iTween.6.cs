@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.Audio;
@@ -186,7 +185,7 @@ public partial class iTween : UnityEngine.MonoBehaviour
 		    // passed as their object pointers, so one slot holds the async result.
 		    IntPtr* intPtr2 = stackalloc IntPtr[1];
 		    *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-		    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		    IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Single_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		    // Turns a native exception reported through intPtr into a managed throw. It must run
 		    // before the return value is used, because the return pointer is not valid after a
 		    // failure.
@@ -252,7 +251,7 @@ public partial class iTween : UnityEngine.MonoBehaviour
 			IntPtr intPtr = default;
 			// The delegate takes no arguments, so a null argument array is passed.
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		
@@ -265,7 +264,7 @@ public partial class iTween : UnityEngine.MonoBehaviour
 			IntPtr* intPtr2 = stackalloc IntPtr[2];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(callback);
 			*(IntPtr*)((ulong)intPtr2 + (ulong)((long)1) * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(@object);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			IntPtr intPtr4 = intPtr3;
 			Il2CppSystem.IAsyncResult result;
@@ -290,7 +289,7 @@ public partial class iTween : UnityEngine.MonoBehaviour
 			IntPtr intPtr = default;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(result);
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		

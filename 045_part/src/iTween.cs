@@ -25,7 +25,7 @@ using Il2CppInterop.Runtime;
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             // Static method, so the instance argument is IntPtr.Zero; the return value is unused
             // because the native method returns void.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_GameObject_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Static_Void_GameObject_0, IntPtr.Zero, array, out ptr);
             // Must run immediately after the invoke so a native exception is rethrown as a managed
             // one before the caller continues; skipping it would silently swallow failures.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -43,7 +43,7 @@ using Il2CppInterop.Runtime;
             // The Hashtable must be an Il2Cpp Hashtable, not a managed System.Collections one,
             // since only Il2Cpp objects have a native pointer to pass.
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeFrom_Public_Static_Void_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeFrom_Public_Static_Void_Hashtable_0, IntPtr.Zero, array, out ptr);
             // Errors from bad keys or values in the table arrive here as Il2CppException rather
             // than at the point the table was built.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -57,7 +57,7 @@ using Il2CppInterop.Runtime;
             IntPtr ptr = default;
             var array = stackalloc void*[1];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeTo_Public_Static_Void_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CameraFadeTo_Public_Static_Void_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>
@@ -75,7 +75,7 @@ using Il2CppInterop.Runtime;
             // The table is passed by reference, so changes the caller makes to it after this call
             // are visible to anything on the native side that still holds it.
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValueTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValueTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             // Rethrows any native failure, including one raised for a missing or mistyped key in
             // args.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -92,7 +92,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275314, XrefRangeEnd = 275318, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -102,7 +102,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FadeTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>
@@ -117,7 +117,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ColorFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ColorFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(6), CachedScanResultsAttribute(RefRangeStart = 275710, RefRangeEnd = 275716, XrefRangeStart = 275650, XrefRangeEnd = 275710, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -127,7 +127,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ColorTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ColorTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>
@@ -140,7 +140,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 275878, XrefRangeEnd = 275900, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -150,7 +150,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AudioTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>
@@ -164,7 +164,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stab_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stab_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>
@@ -178,7 +178,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LookFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LookFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 276189, RefRangeEnd = 276190, XrefRangeStart = 276135, XrefRangeEnd = 276189, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -188,7 +188,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LookTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LookTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>
@@ -204,7 +204,7 @@ using Il2CppInterop.Runtime;
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
             // Null is passed for the instance because every bridge in this class is static.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 276554, RefRangeEnd = 276555, XrefRangeStart = 276334, XrefRangeEnd = 276554, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -214,7 +214,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276604, XrefRangeEnd = 276618, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -224,7 +224,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveAdd_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveAdd_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276668, XrefRangeEnd = 276682, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -234,7 +234,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveBy_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveBy_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>
@@ -247,7 +247,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScaleTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScaleTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 276905, RefRangeEnd = 276906, XrefRangeStart = 276825, XrefRangeEnd = 276905, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -257,7 +257,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScaleFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScaleFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 276955, XrefRangeEnd = 276969, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -267,7 +267,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScaleAdd_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScaleAdd_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 277018, XrefRangeEnd = 277032, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -277,7 +277,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScaleBy_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ScaleBy_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         /// <summary>
@@ -291,7 +291,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateTo_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(1), CachedScanResultsAttribute(RefRangeStart = 277276, RefRangeEnd = 277277, XrefRangeStart = 277176, XrefRangeEnd = 277276, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -301,7 +301,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateFrom_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
         [CallerCount(0), CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 277326, XrefRangeEnd = 277340, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -312,7 +312,7 @@ using Il2CppInterop.Runtime;
             var array = stackalloc void*[2];
             array[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
             array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(args);
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateAdd_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, ref ptr);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RotateAdd_Public_Static_Void_GameObject_Hashtable_0, IntPtr.Zero, array, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
     }

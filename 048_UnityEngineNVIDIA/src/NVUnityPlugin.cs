@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace UnityEngine.NVIDIA;
 public abstract class NVUnityPlugin : Il2CppSystem.Object {
@@ -34,7 +33,7 @@ public abstract class NVUnityPlugin : Il2CppSystem.Object {
 		IntPtr exception = IntPtr.Zero;
 		// Static method, so no instance pointer and no arguments; a thrown native exception comes
 		// back through exception, not as a managed throw.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLoaded_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLoaded_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned object is a boxed bool and must be unboxed.
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);

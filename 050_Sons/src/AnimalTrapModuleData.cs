@@ -82,7 +82,7 @@ public class AnimalTrapModuleData : ScrewStructureModuleData
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimalTrapModuleData>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception is rethrown here as a managed one rather than silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -4,7 +4,6 @@ using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using UnityEngine;
@@ -26,7 +25,7 @@ public class AnimationLoadManager : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Il2CppObjectBaseToPtrNotNull throws on a null wrapper before any native code runs. Start
         // takes no arguments, so the argument array is null.
-        IL2CPP.il2cpp_runtime_invoke(AnimationLoadManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(AnimationLoadManager.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         // Turns a non-zero exception pointer into a managed Il2CppException, so a native failure
         // surfaces here as an ordinary throw.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -48,7 +47,7 @@ public class AnimationLoadManager : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Returns the pointer of the native enumerator. The two strings placed above are its
         // arguments.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationLoadManager.NativeMethodInfoPtr_LoadAnimClip_Private_IEnumerator_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(AnimationLoadManager.NativeMethodInfoPtr_LoadAnimClip_Private_IEnumerator_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result maps to null rather than to a wrapper around a zero pointer, so callers
         // must check for null before stepping it.
@@ -68,7 +67,7 @@ public class AnimationLoadManager : MonoBehaviour
         // no error raised.
         ptr[(ulong)(long)sizeof(void*) / (ulong)sizeof(void*)] = IL2CPP.ManagedStringToIl2Cpp(animationBoolName);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(AnimationLoadManager.NativeMethodInfoPtr_LoadAnimation_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(AnimationLoadManager.NativeMethodInfoPtr_LoadAnimation_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -85,7 +84,7 @@ public class AnimationLoadManager : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // Runs the native constructor body on the object that was just allocated. No arguments are
         // passed.
-        IL2CPP.il2cpp_runtime_invoke(AnimationLoadManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(AnimationLoadManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -261,7 +260,7 @@ public class AnimationLoadManager : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -273,7 +272,7 @@ public class AnimationLoadManager : MonoBehaviour
         public unsafe bool MoveNext()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The runtime returns value-type results boxed, so the bool is read out of the box
             // instead of from the pointer itself.
@@ -291,7 +290,7 @@ public class AnimationLoadManager : MonoBehaviour
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (value == 0) ? null : new Object(value);
             }
@@ -302,7 +301,7 @@ public class AnimationLoadManager : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -313,7 +312,7 @@ public class AnimationLoadManager : MonoBehaviour
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(_LoadAnimClip_d__7.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (value == 0) ? null : new Object(value);
             }
@@ -442,7 +441,7 @@ public class AnimationLoadManager : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -454,7 +453,7 @@ public class AnimationLoadManager : MonoBehaviour
         public unsafe bool MoveNext()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -466,7 +465,7 @@ public class AnimationLoadManager : MonoBehaviour
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (value == 0) ? null : new Object(value);
             }
@@ -477,7 +476,7 @@ public class AnimationLoadManager : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -488,7 +487,7 @@ public class AnimationLoadManager : MonoBehaviour
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr value = IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr value = IL2CPP.il2cpp_runtime_invoke(_UnloadAnimation_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (value == 0) ? null : new Object(value);
             }

@@ -3,7 +3,6 @@ using RedLoader.Utils;
 using HarmonyLib;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.ComponentModel;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

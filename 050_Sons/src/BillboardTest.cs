@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using Valdalin;
 using UnityEngine;
 using RedLoader.Utils;
@@ -99,7 +98,7 @@ public class BillboardTest : MonoBehaviour
 		IntPtr exc_Awake151 = IntPtr.Zero;
 		// Awake is called through its fixed method info rather than a virtual lookup, so the
 		// BillboardTest body always runs even on a derived native object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc_Awake151);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc_Awake151);
 		// Converts a native exception from Awake into a managed throw after the call returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc_Awake151);
 	}
@@ -113,7 +112,7 @@ public class BillboardTest : MonoBehaviour
 		IntPtr exc__ctor180 = IntPtr.Zero;
 		// Runs the native constructor on the fresh object; it takes no arguments, hence the null
 		// argument array.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc__ctor180);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc__ctor180);
 		Il2CppException.RaiseExceptionIfNecessary(exc__ctor180);
 	}
 

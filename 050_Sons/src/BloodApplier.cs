@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -8,7 +7,6 @@ using System;
 using System.ComponentModel;
 using RedLoader.Utils;
 using RedLoader;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using System.Runtime.CompilerServices;
 
 public class BloodApplier : UnityEngine.MonoBehaviour

@@ -6,7 +6,6 @@ using Valdalin.Extensions;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Runtime.InteropServices;
 using Newtonsoft.Json;

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// Non-generic building type, found by name in the empty namespace of Sons.dll.

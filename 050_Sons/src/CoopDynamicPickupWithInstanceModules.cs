@@ -417,7 +417,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 			// is passed to the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// A native exception is returned through the out pointer and turned into a managed one
 			// only here. A failure inside the call therefore surfaces after the invoke returns.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -429,7 +429,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native invoke returns the bool boxed, so the result must be unboxed before it is
 			// read. Reading the returned pointer directly would read the box header instead of the
@@ -449,7 +449,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -471,7 +471,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -483,7 +483,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				IntPtr intPtr2 = intPtr;
 				Il2CppSystem.Object result;
@@ -530,7 +530,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr_CancelDespawn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr_CancelDespawn_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -543,7 +543,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 		// The method is resolved against the object's runtime class before the call, so an
 		// override in a subclass runs. The other methods here call their fixed method pointer
 		// directly and do not dispatch this way.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr_Attached_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr_Attached_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -558,7 +558,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(itemInstance);
 		// The argument array is passed here. Methods without parameters pass a null array instead.
-		IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr_PushItemInstanceToBolt_Public_Void_ItemInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr_PushItemInstanceToBolt_Public_Void_ItemInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -571,7 +571,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr_UpdateItemInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr_UpdateItemInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -580,7 +580,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 	public unsafe CoopDynamicPickupWithInstanceModules() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CoopDynamicPickupWithInstanceModules>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(CoopDynamicPickupWithInstanceModules.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

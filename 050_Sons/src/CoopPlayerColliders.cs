@@ -3,12 +3,10 @@ using System.Reflection;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 public class CoopPlayerColliders : MonoBehaviour

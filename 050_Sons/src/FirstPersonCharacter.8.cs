@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Events;
 

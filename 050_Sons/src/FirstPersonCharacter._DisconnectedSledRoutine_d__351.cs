@@ -19,7 +19,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
             nint val = 0;
             // The routine takes no arguments, so the argument array is null; val receives any
             // exception the native call throws.
-            nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+            nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
             // This must run before the unbox, because when an exception was thrown the returned
             // pointer has no boxed value to read.
             Il2CppException.RaiseExceptionIfNecessary(val);
@@ -37,7 +37,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint val = 0;
-                nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+                nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return val2 == 0 ? null : new Il2CppSystem.Object(val2);
             }
@@ -53,7 +53,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -65,7 +65,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint val = 0;
-                nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+                nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return val2 == 0 ? null : new Il2CppSystem.Object(val2);
             }

@@ -44,7 +44,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -59,7 +59,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val = 0;
             // A null argument array is passed because MoveNext takes no parameters.
-            nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+            nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(bool*)IL2CPP.il2cpp_object_unbox(val2);
         }
@@ -76,7 +76,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint val = 0;
-                nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+                nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return val2 == 0 ? null : new Il2CppSystem.Object(val2);
             }
@@ -91,7 +91,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint val = 0;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -103,7 +103,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint val = 0;
-                nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+                nint val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return val2 == 0 ? null : new Il2CppSystem.Object(val2);
             }

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using System.ComponentModel;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -8,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using HarmonyLib;
 using RedLoader.Utils;
 #pragma warning disable CS0109

@@ -3,11 +3,9 @@ using RedLoader;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 /// <summary>
 /// Managed proxy for the native GrassCut3 component. It has the same shape as GrassCut2 but its own

@@ -4,7 +4,6 @@ using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using PathologicalGames;
 using RedLoader;
 using RedLoader.Utils;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Gui.Input;
 using TheForest.Items.UI;
 using TMPro;
@@ -357,7 +356,7 @@ public partial class HudGui : MonoBehaviour
 			// native constructor threw.
 			IntPtr intPtr;
 			*(long*)(&intPtr) = (long)((ulong)0);
-			IL2CPP.il2cpp_runtime_invoke(HudGui.QuickSelectItemInfoView.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(HudGui.QuickSelectItemInfoView.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
 			// Turns a native exception left in the slot into a managed throw; without this call a
 			// failed constructor would go unnoticed.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -502,7 +501,7 @@ public partial class HudGui : MonoBehaviour
 		{
 			IntPtr intPtr;
 			*(long*)(&intPtr) = (long)((ulong)0);
-			IL2CPP.il2cpp_runtime_invoke(HudGui.ToolTipInfoView.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(HudGui.ToolTipInfoView.NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

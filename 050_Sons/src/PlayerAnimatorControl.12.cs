@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using System;
 using UnityEngine;
@@ -23,7 +22,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				// Current is read by invoking the native getter rather than reading the
 				// <>2__current field, so any logic in the native getter is kept; it takes no
 				// arguments, which is why the argument pointer is null.
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(_fixExitClimbPosition_d__256.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(_fixExitClimbPosition_d__256.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
 				// Any managed exception thrown inside the native call comes back through num and
 				// is rethrown here, before the returned pointer is used.
 				Il2CppException.RaiseExceptionIfNecessary(num);
@@ -57,7 +56,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			void* ptr = default(void*);
 			// Reset goes through the native method, so whatever the native coroutine does on
 			// Reset, including throwing, surfaces below.
-			IL2CPP.il2cpp_runtime_invoke(_fixExitClimbPosition_d__256.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(_fixExitClimbPosition_d__256.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -74,7 +73,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 				nint num = default(nint);
 				void* ptr = default(void*);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(_fixExitClimbPosition_d__256.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(_fixExitClimbPosition_d__256.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				Il2CppSystem.Object result;
@@ -282,7 +281,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			nint num = default(nint);
 			void* ptr = default(void*);
-			IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -296,7 +295,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			nint num = default(nint);
 			void* ptr = default(void*);
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// The native call returns a boxed bool, so the value is read by unboxing; a null
 			// return would make this read fail.
@@ -312,7 +311,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 				nint num = default(nint);
 				void* ptr = default(void*);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				Il2CppSystem.Object result;
@@ -335,7 +334,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			nint num = default(nint);
 			void* ptr = default(void*);
-			IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+			IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -348,7 +347,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 				nint num = default(nint);
 				void* ptr = default(void*);
-				nint num2 = IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, ref num);
+				nint num2 = IL2CPP.il2cpp_runtime_invoke(_smoothDisableLayer_d__279.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				nint num3 = num2;
 				Il2CppSystem.Object result;

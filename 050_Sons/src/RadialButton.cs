@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using RedLoader;
 using Il2CppInterop.Runtime.InteropTypes;

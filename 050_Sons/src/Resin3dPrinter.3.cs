@@ -121,7 +121,7 @@ public partial class Resin3dPrinter : BoltEntityBehaviourWrapper<IResin3dPrinter
 				IntPtr exception = IntPtr.Zero;
 				// Calls the native getter through the runtime; any native exception comes back
 				// through the out pointer rather than being thrown.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Rethrows that native exception as a managed one before the result is used, so a
 				// failed call never returns a stale pointer.
 				Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using System;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.Collections;
 using PathologicalGames;

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using Valdalin;
 using UnityEngine;
 using RedLoader.Utils;
@@ -89,7 +88,7 @@ public class ThrowMolotov : MonoBehaviour
 		IntPtr exc_Update121 = IntPtr.Zero;
 		// The method is looked up on the object's own class, so a native override of Update runs
 		// instead of the base body.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc_Update121);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Update_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc_Update121);
 		// A native exception is only reported through the out slot, so it is rethrown here as a
 		// managed one.
 		Il2CppException.RaiseExceptionIfNecessary(exc_Update121);
@@ -102,7 +101,7 @@ public class ThrowMolotov : MonoBehaviour
 	{
 		IntPtr* args = null;
 		IntPtr exc__ctor140 = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc__ctor140);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc__ctor140);
 		Il2CppException.RaiseExceptionIfNecessary(exc__ctor140);
 	}
 

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using HarmonyLib;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using HM = RedLoader.Utils.HookManager;
 

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.Callbacks;
 using Il2CppInterop.Runtime.XrefScans;
 using RedLoader;
@@ -147,7 +146,7 @@ public partial class animEventsManager : EntityEventListener
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
 			// Takes no arguments, so a null argument array is passed.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			// Rethrows in managed code any exception the native call reported through the out
 			// pointer. Callers see native failures as managed exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -160,7 +159,7 @@ public partial class animEventsManager : EntityEventListener
 			// Fails early on an unbound wrapper, before any native call.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native call returns a boxed bool. Unboxing it and testing the first byte turns
 			// it back into a managed bool, and any nonzero byte counts as true.
@@ -175,7 +174,7 @@ public partial class animEventsManager : EntityEventListener
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint num = intPtr;
 				// Returns null when the native current value is null.
@@ -192,7 +191,7 @@ public partial class animEventsManager : EntityEventListener
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = 0;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -204,7 +203,7 @@ public partial class animEventsManager : EntityEventListener
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = 0;
-				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				nint num = intPtr;
 				// Same null mapping as the generic Current getter.

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using HarmonyLib;
 using RedLoader.Utils;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
 using Il2CppSystem.ComponentModel;

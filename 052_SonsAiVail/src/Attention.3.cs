@@ -71,7 +71,7 @@ namespace Sons.Ai.Vail {
             public unsafe FrequencyByDistance() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FrequencyByDistance>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 // Any exception thrown inside the native constructor is rethrown here as a managed
                 // exception, so a half-built wrapper never returns silently.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -129,7 +129,7 @@ namespace Sons.Ai.Vail {
             {
                 IntPtr exception = IntPtr.Zero;
                 // The native constructor takes no arguments, so a null argument array is passed.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -138,7 +138,7 @@ namespace Sons.Ai.Vail {
                 IntPtr exception = IntPtr.Zero;
                 // The instance pointer must be non-null. The NotNull conversion guards against
                 // calling the native method on a destroyed or uncreated object.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWeight_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWeight_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native call returns a boxed float. It is unboxed and read directly, so this
                 // relies on the invoke result never being a null pointer.
@@ -148,7 +148,7 @@ namespace Sons.Ai.Vail {
             public unsafe bool IsOnCooldown()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOnCooldown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsOnCooldown_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boxed result is unboxed and read the same way as in GetWeight, so a native
                 // bool is read as one byte.
@@ -158,7 +158,7 @@ namespace Sons.Ai.Vail {
             public unsafe Il2CppSystem.Collections.IEnumerable AnimVarParameters()
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimVarParameters_Private_IEnumerable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AnimVarParameters_Private_IEnumerable_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A null native pointer comes back as a managed null rather than a wrapper around
                 // a zero pointer. Callers must check for null before enumerating.

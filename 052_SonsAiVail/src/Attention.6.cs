@@ -7,7 +7,6 @@ using Valdalin.Utilities;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using Object = UnityEngine.Object;

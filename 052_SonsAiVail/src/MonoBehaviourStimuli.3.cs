@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 
 namespace Sons.Ai.Vail;
@@ -18,7 +17,7 @@ public partial class MonoBehaviourStimuli : UnityEngine.MonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = ptr;
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseLocation_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReleaseLocation_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // A native exception is rethrown only after the call returns, so the native side may
         // already have changed state.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -28,7 +27,7 @@ public partial class MonoBehaviourStimuli : UnityEngine.MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewReservedLocation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NewReservedLocation_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -41,7 +40,7 @@ public partial class MonoBehaviourStimuli : UnityEngine.MonoBehaviour
         IntPtr exception = default;
         // Looks up the override on the object's runtime class, so a native subclass's version runs
         // instead of the base method.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidateReservableLocations_Public_Virtual_New_Void_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidateReservableLocations_Public_Virtual_New_Void_StringBuilder_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -52,7 +51,7 @@ public partial class MonoBehaviourStimuli : UnityEngine.MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviourStimuli>.NativeClassPtr))
     {
         IntPtr exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

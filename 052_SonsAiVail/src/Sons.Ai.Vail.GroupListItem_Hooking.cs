@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using HarmonyLib;

@@ -1,10 +1,7 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using UnityEngine;
 
 namespace Sons.Ai.Vail;
@@ -25,7 +22,7 @@ public partial class VailActor : MonoBehaviour
 		obj[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stimuli);
 		// Any managed exception raised natively is written into intPtr rather than thrown; the
 		// unused return is a void result.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToLastSeenStimuli_Private_Void_MonoBehaviourStimuli_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddToLastSeenStimuli_Private_Void_MonoBehaviourStimuli_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 		// Rethrows the captured native exception as a managed one, so callers see failures after
 		// the call completes.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -39,7 +36,7 @@ public partial class VailActor : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		obj[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetStimuli);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WasStimuliRecentlySeen_Private_Boolean_MonoBehaviourStimuli_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WasStimuliRecentlySeen_Private_Boolean_MonoBehaviourStimuli_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native call returns a boxed bool; unboxing gives a pointer to the value, which is
 		// read directly. A null result here would fault, so this relies on the native method
@@ -55,7 +52,7 @@ public partial class VailActor : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		void** obj = stackalloc void*[1];
 		obj[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetStimuli);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSeeCached_Private_Boolean_MonoBehaviourStimuli_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSeeCached_Private_Boolean_MonoBehaviourStimuli_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -68,7 +65,7 @@ public partial class VailActor : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// With no parameters a null argument array is passed instead of an empty stackalloc.
 		void** param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSeenCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSeenCache_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -79,7 +76,7 @@ public partial class VailActor : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateActorStimuli_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateActorStimuli_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -93,7 +90,7 @@ public partial class VailActor : MonoBehaviour
 		param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stimuli);
 		// A static native method takes IntPtr.Zero as the instance; both arguments travel in the
 		// two-slot array in declared order, actor first.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSeeFilterDelegate_Public_Static_Boolean_VailActor_IStimuli_0, IntPtr.Zero, (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanSeeFilterDelegate_Public_Static_Boolean_VailActor_IStimuli_0, IntPtr.Zero, (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -106,7 +103,7 @@ public partial class VailActor : MonoBehaviour
 		void** param = stackalloc void*[2];
 		*param = (void*)IL2CPP.Il2CppObjectBaseToPtr(actor);
 		param[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(stimuli);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotHiddenFilterDelegate_Public_Static_Boolean_VailActor_IStimuli_0, IntPtr.Zero, (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NotHiddenFilterDelegate_Public_Static_Boolean_VailActor_IStimuli_0, IntPtr.Zero, (void**)param, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 	}
@@ -118,7 +115,7 @@ public partial class VailActor : MonoBehaviour
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** param = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 		// Exceptions from the native constructor surface here, after the native object has already
 		// been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

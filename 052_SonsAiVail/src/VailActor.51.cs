@@ -4,7 +4,6 @@ using System.ComponentModel;
 using Valdalin.Animation;
 using Valdalin.Extensions;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using RedLoader;
 using Bolt;
 using Bolt.Collections;

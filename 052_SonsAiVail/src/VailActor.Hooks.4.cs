@@ -2,8 +2,6 @@ using RedLoader.Utils;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace Sons.Ai.Vail
 {

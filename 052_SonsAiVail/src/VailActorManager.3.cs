@@ -5,7 +5,6 @@ using Sons.Ai.Vail.StimuliTypes;
 using UnityEngine;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
-using Il2CppInterop.Runtime.Runtime;
 
 #pragma warning disable CS0067
 

@@ -17,7 +17,7 @@ namespace Sons.Ai.Vail
             IntPtr exception = IntPtr.Zero;
             // Runs the native parameterless constructor on the object just allocated by the
             // chained constructor; without it the native fields keep their zeroed defaults.
-            IL2CPP.il2cpp_runtime_invoke(VailControllerOverride.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(VailControllerOverride.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
             // Turns a native exception captured by the invoke into a managed exception here.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Ai.Utilities;
 using Sons.Ai.Vail.Memory;
 using Sons.Atmosphere;
@@ -335,7 +334,7 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 			// The parameterless constructor first allocates a native object, then runs the native
 			// constructor on it, so fields start with whatever that constructor assigns.
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Any exception thrown by the native constructor comes back through exc and is
 			// rethrown here as a managed exception; if this step is skipped, construction failures
 			// go unnoticed.
@@ -403,7 +402,7 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 		{
 			IntPtr exc = default(IntPtr);
 			// A null argument array is passed because the native constructor takes no parameters.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

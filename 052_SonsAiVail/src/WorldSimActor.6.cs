@@ -219,7 +219,7 @@ namespace Sons.Ai.Vail
 				IntPtr exception = IntPtr.Zero;
 				// The invoke reports a native exception through the out pointer instead of
 				// throwing, so it stays zero on success.
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Turns a non-zero exception pointer into a managed exception, so a failed native
 				// constructor is not silently ignored.
 				Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -4,7 +4,6 @@ using Valdalin.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Sons.Animation.Obmenix;
 using UnityEngine;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Valdalin.Utilities;
 using Il2CppSystem.Text;
 using Il2CppSystem.Collections.Generic;

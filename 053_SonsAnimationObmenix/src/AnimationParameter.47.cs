@@ -1,8 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 

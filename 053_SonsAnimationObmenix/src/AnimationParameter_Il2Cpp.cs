@@ -156,7 +156,7 @@ namespace Sons.Animation.Obmenix
                 // The native call reports failure through this pointer rather than by throwing. It
                 // must start at zero so that a leftover value is never mistaken for an exception.
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 // Turns any native exception into a managed one, so that a failed constructor does
                 // not hand back a half-built object.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -173,7 +173,7 @@ namespace Sons.Animation.Obmenix
                 IntPtr exception = IntPtr.Zero;
                 // Runs with this instance as the receiver, so the predicate sees the dataType
                 // stored on this object.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetTypeList_b__0_Internal_Boolean_AnimationParameter_0, instance, (void**) arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetTypeList_b__0_Internal_Boolean_AnimationParameter_0, instance, (void**) arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native result comes back boxed. Its payload is read as a bool, and the check
                 // for an exception above must come first, because after a failure the result
@@ -229,7 +229,7 @@ namespace Sons.Animation.Obmenix
             public unsafe __c__DisplayClass33_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
             
@@ -242,7 +242,7 @@ namespace Sons.Animation.Obmenix
                 IntPtr exception = IntPtr.Zero;
                 // This predicate reads both dataType and dateType2 from this instance, so set both
                 // before calling it.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetTypeList_b__0_Internal_Boolean_AnimationParameter_0, instance, (void**) arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetTypeList_b__0_Internal_Boolean_AnimationParameter_0, instance, (void**) arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A boxed bool result, unboxed only after the exception check.
                 return *(bool*) IL2CPP.il2cpp_object_unbox(result);

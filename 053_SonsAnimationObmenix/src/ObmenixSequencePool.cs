@@ -7,7 +7,6 @@ using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using static Il2CppInterop.Runtime.IL2CPP;
 namespace Sons.Animation.Obmenix;
 /// <summary>

@@ -3,7 +3,6 @@ namespace Sons.Animation.Obmenix;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 
 public sealed partial class AnimationParameter : Il2CppSystem.ValueType

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Animation.Obmenix;
 using UnityEngine;
 using Object = Il2CppSystem.Object;

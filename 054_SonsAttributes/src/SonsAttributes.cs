@@ -26,7 +26,7 @@ public class HeaderHelpURLAttribute : PropertyAttribute
 		// string must be converted to an IL2CPP string, because the native side cannot read a
 		// managed string.
 		IntPtr* intPtr = stackalloc IntPtr[]{IL2CPP.ManagedStringToIl2Cpp(url)};
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(HeaderHelpURLAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(HeaderHelpURLAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// If the native constructor threw, that exception is rethrown here as a managed one.
 		// Otherwise a failure would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -83,7 +83,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 	public static unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData Get()
 	{
 		IntPtr exc = default;
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, null, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped as it is.
 		return new UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData(ptr);
@@ -91,7 +91,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Il2CppSystem.Objec
 	public unsafe UnitySourceGeneratedAssemblyMonoScriptTypes_v1() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr))
 	{
 		IntPtr exc = default;
-		IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(UnitySourceGeneratedAssemblyMonoScriptTypes_v1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	static UnitySourceGeneratedAssemblyMonoScriptTypes_v1()
@@ -269,7 +269,7 @@ namespace Sons.Attributes
 		{
 			IntPtr exc = default;
 			IntPtr* intPtr = stackalloc IntPtr[]{IL2CPP.ManagedStringToIl2Cpp(ElementTitleVar)};
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TitleFromFieldAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(TitleFromFieldAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		public TitleFromFieldAttribute(IntPtr pointer) : base(pointer)
@@ -312,7 +312,7 @@ namespace Sons.Utilities.PropertyAttributes
 		public unsafe StructureType() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Sons.Utilities.PropertyAttributes.StructureType>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(Sons.Utilities.PropertyAttributes.StructureType.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Sons.Utilities.PropertyAttributes.StructureType.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		public StructureType(IntPtr pointer) : base(pointer)

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -83,7 +82,7 @@ public unsafe class AnimatorParamPreset : Il2CppSystem.Object
         IntPtr exception = IntPtr.Zero;
         // The native object is already allocated by the chained constructor; this call only runs
         // its native constructor body on that memory.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // Any native exception reported through the out pointer is rethrown here as a managed
         // exception; without this check a failed constructor would leave a half-built object with
         // no error.
@@ -96,7 +95,7 @@ public unsafe class AnimatorParamPreset : Il2CppSystem.Object
         // Throws if this wrapper has no native object behind it, before any native call is made.
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBool_Public_Boolean_0, thisPtr, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBool_Public_Boolean_0, thisPtr, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native invoke returns a boxed object even for a bool, so the result is unboxed and
         // read through a pointer; a missing or null result would make this read fault, which is
@@ -110,7 +109,7 @@ public unsafe class AnimatorParamPreset : Il2CppSystem.Object
     {
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParamName_Public_String_0, thisPtr, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParamName_Public_String_0, thisPtr, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The native string result is copied into a managed string; a null native result comes
         // back as null.
@@ -123,7 +122,7 @@ public unsafe class AnimatorParamPreset : Il2CppSystem.Object
     {
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParamId_Public_Int32_0, thisPtr, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetParamId_Public_Int32_0, thisPtr, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The int comes back boxed from the native call and is unboxed by pointer, as with the
         // bool results.
@@ -135,7 +134,7 @@ public unsafe class AnimatorParamPreset : Il2CppSystem.Object
     {
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultBool_Public_Boolean_0, thisPtr, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDefaultBool_Public_Boolean_0, thisPtr, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -145,7 +144,7 @@ public unsafe class AnimatorParamPreset : Il2CppSystem.Object
     {
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLayer_Public_Boolean_0, thisPtr, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLayer_Public_Boolean_0, thisPtr, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(result);
     }
@@ -156,7 +155,7 @@ public unsafe class AnimatorParamPreset : Il2CppSystem.Object
     {
         IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLayerId_Public_Int32_0, thisPtr, null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLayerId_Public_Int32_0, thisPtr, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(int*)IL2CPP.il2cpp_object_unbox(result);
     }

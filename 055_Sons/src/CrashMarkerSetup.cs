@@ -4,7 +4,6 @@ using RedLoader;
 using Il2CppInterop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
@@ -24,7 +23,7 @@ public class CrashMarkerSetup : UnityEngine.MonoBehaviour
 		void** param = null;
 		// Runs the native constructor on the object allocated by the chained call. A native
 		// exception lands in exc and is rethrown as managed.
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -7,7 +7,6 @@ using RedLoader.Utils;
 using Il2CppInterop;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
@@ -25,7 +24,7 @@ public class MainMenu : UnityEngine.MonoBehaviour
 	{
 		IntPtr exc = default;
 		void** param = null;
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -56,7 +55,7 @@ public class MainMenu : UnityEngine.MonoBehaviour
 		void** param = null;
 		// QuitGame takes no arguments, so the argument array stays null. A native exception is
 		// rethrown as managed.
-		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QuitGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QuitGame_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using UnityEngine;
@@ -83,7 +82,7 @@ public class SetAnimatorParam : MonoBehaviour
         nint exception = default;
         // Runs the native OnEnable with no arguments; hooks attached through Hooks.OnEnablePrefix
         // and Hooks.OnEnable run around this call.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         // A native exception is rethrown here as a managed one, so a failure inside the game code
         // surfaces to the caller.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -96,7 +95,7 @@ public class SetAnimatorParam : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
         // Runs the native OnDisable, which reverts what OnEnable applied.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -106,7 +105,7 @@ public class SetAnimatorParam : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetAnimatorParam>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

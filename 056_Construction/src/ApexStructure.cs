@@ -118,7 +118,7 @@ namespace Construction
             // call which does not throw is told apart from one that does.
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_CanHostNewBeam_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_CanHostNewBeam_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
             // Must run before the result is unboxed. When the native call throws, its return
             // pointer is not a valid boxed value, and reading it would fault.
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
@@ -138,7 +138,7 @@ namespace Construction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_GetAllBeamSnapPointsDirs_Private_Virtual_Final_New_Il2CppStructArray_1_Directions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_GetAllBeamSnapPointsDirs_Private_Virtual_Final_New_Il2CppStructArray_1_Directions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             IntPtr intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero ? null : new Il2CppStructArray<Directions>(intPtr3));
@@ -157,7 +157,7 @@ namespace Construction
             *intPtr = IntPtr.Zero;
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1 * (int)sizeof(IntPtr)];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(otherSupport);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_IsCompatibleWith_Private_Virtual_Final_New_Boolean_IBeamSupport_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref *intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_IsCompatibleWith_Private_Virtual_Final_New_Boolean_IBeamSupport_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr3));
         }
@@ -168,7 +168,7 @@ namespace Construction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_AllowsLiftingBeam_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_AllowsLiftingBeam_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
         }
@@ -179,7 +179,7 @@ namespace Construction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_CanHostNewDeckRail_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_CanHostNewDeckRail_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
         }
@@ -198,7 +198,7 @@ namespace Construction
                 *intPtr = IntPtr.Zero;
                 // The virtual lookup is made on this object's own pointer. Calling the handle
                 // directly instead would skip any native subclass override.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TypeID_Public_Virtual_get_UInt16_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TypeID_Public_Virtual_get_UInt16_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(ushort*)(IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -212,7 +212,7 @@ namespace Construction
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[(int)1];
                 *intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StackedElements_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_StackedElements_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -230,7 +230,7 @@ namespace Construction
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[(int)1];
                 *intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSupporting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSupporting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2));
             }
@@ -249,7 +249,7 @@ namespace Construction
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[(int)1];
                 *intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Supporting_Public_Virtual_get_Il2CppStructArray_1_Directions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Supporting_Public_Virtual_get_Il2CppStructArray_1_Directions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr3 == IntPtr.Zero ? null : new Il2CppStructArray<Directions>(intPtr3));
@@ -265,7 +265,7 @@ namespace Construction
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr* intPtr = stackalloc IntPtr[(int)1];
                 *intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SupportedBy_Public_Virtual_get_Il2CppStructArray_1_Directions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_SupportedBy_Public_Virtual_get_Il2CppStructArray_1_Directions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr3 == IntPtr.Zero ? null : new Il2CppStructArray<Directions>(intPtr3));
@@ -283,7 +283,7 @@ namespace Construction
             {
                 IntPtr* intPtr = stackalloc IntPtr[(int)1];
                 *intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Counter_Public_Static_get_Counter_0, IntPtr.Zero, null, ref *intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Counter_Public_Static_get_Counter_0, IntPtr.Zero, null, out *intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr);
                 IntPtr intPtr3 = intPtr2;
                 // Each read creates a new Counter wrapper around the same native object. Compare
@@ -305,7 +305,7 @@ namespace Construction
             *intPtr = IntPtr.Zero;
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1 * (int)sizeof(IntPtr)];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(repositionAnim);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryRepositionOnSupports_Public_Virtual_RepositionResults_ElementRepositionAnimationTool_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref *intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryRepositionOnSupports_Public_Virtual_RepositionResults_ElementRepositionAnimationTool_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             return *(RepositionResults*)(IL2CPP.il2cpp_object_unbox(intPtr3));
         }
@@ -322,7 +322,7 @@ namespace Construction
             *intPtr = IntPtr.Zero;
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1 * (int)sizeof(IntPtr)];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(prefab);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalcMaxElements_Public_Virtual_Int32_StructureElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref *intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalcMaxElements_Public_Virtual_Int32_StructureElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             return *(int*)(IL2CPP.il2cpp_object_unbox(intPtr3));
         }
@@ -339,7 +339,7 @@ namespace Construction
             *intPtr = IntPtr.Zero;
             IntPtr* intPtr2 = stackalloc IntPtr[(int)1 * (int)sizeof(IntPtr)];
             *intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(elementPrefab);
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalcNextElementPosition_Public_Virtual_Vector3_StructureElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref *intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CalcNextElementPosition_Public_Virtual_Vector3_StructureElement_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             return *(Vector3*)(IL2CPP.il2cpp_object_unbox(intPtr3));
         }
@@ -356,7 +356,7 @@ namespace Construction
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IntPtr.Zero;
             // The constructor's return value is ignored; only a thrown exception is checked for.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
         }
 
@@ -445,7 +445,7 @@ namespace Construction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IStructure_get_name_Private_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IStructure_get_name_Private_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             return IL2CPP.Il2CppStringToManaged(intPtr2);
         }
@@ -461,7 +461,7 @@ namespace Construction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             IntPtr intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero ? null : new GameObject(intPtr3));
@@ -474,7 +474,7 @@ namespace Construction
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr* intPtr = stackalloc IntPtr[(int)1];
             *intPtr = IntPtr.Zero;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref *intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out *intPtr);
             Il2CppException.RaiseExceptionIfNecessary(*intPtr);
             IntPtr intPtr3 = intPtr2;
             return (intPtr3 == IntPtr.Zero ? null : new Transform(intPtr3));
@@ -516,7 +516,7 @@ namespace Construction
                 IntPtr* intPtr2 = stackalloc IntPtr[(int)1];
                 *intPtr2 = IntPtr.Zero;
                 // Static native method, so the instance argument is IntPtr.Zero.
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ApexStructure.Utils.NativeMethodInfoPtr_CalcApexOnBeamSnapPos_Internal_Static_Vector3_StructureElement_StructureElement_0, IntPtr.Zero, (void**)intPtr, ref *intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ApexStructure.Utils.NativeMethodInfoPtr_CalcApexOnBeamSnapPos_Internal_Static_Vector3_StructureElement_StructureElement_0, IntPtr.Zero, (void**)intPtr, out *intPtr2);
                 Il2CppException.RaiseExceptionIfNecessary(*intPtr2);
                 return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }

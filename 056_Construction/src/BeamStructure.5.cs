@@ -2,7 +2,6 @@ using System;
 using Construction;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Sons.Items.Core;
 

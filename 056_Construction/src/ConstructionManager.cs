@@ -4,7 +4,6 @@ using Valdalin.Extensions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Construction;
 using Sons.Construction.Utils;
 using Sons.Multiplayer;

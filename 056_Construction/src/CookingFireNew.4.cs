@@ -415,7 +415,7 @@ namespace Construction
                     IntPtr* exc = null;
                     // Resolves the override on the actual native object first, so the implementing
                     // class's getter runs, not the abstract slot.
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CookingFireNew.IFireData.NativeMethodInfoPtr_get_IsLit_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CookingFireNew.IFireData.NativeMethodInfoPtr_get_IsLit_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
                     // Rethrows any exception raised on the native side as a managed exception
                     // before the boxed result is read.
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -432,7 +432,7 @@ namespace Construction
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     IntPtr* exc = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CookingFireNew.IFireData.NativeMethodInfoPtr_get_PutOutChance_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CookingFireNew.IFireData.NativeMethodInfoPtr_get_PutOutChance_Public_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // Unboxes the returned native int; the getter imposes no range on the chance.
                     return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -446,7 +446,7 @@ namespace Construction
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     IntPtr* exc = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CookingFireNew.IFireData.NativeMethodInfoPtr_get_Fuel_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CookingFireNew.IFireData.NativeMethodInfoPtr_get_Fuel_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // Unboxes the returned native float as is, with no clamping.
                     return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -460,7 +460,7 @@ namespace Construction
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr = IntPtr.Zero;
                     IntPtr* exc = null;
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CookingFireNew.IFireData.NativeMethodInfoPtr_get_FuelDrainRate_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, ref ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CookingFireNew.IFireData.NativeMethodInfoPtr_get_FuelDrainRate_Public_Abstract_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)exc, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
                     // Unboxes the drain rate as returned, with no sign or range check.
                     return *(float*)IL2CPP.il2cpp_object_unbox(intPtr);

@@ -256,7 +256,7 @@ namespace Construction
             {
                 nint self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = 0;
-                nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, self, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(float*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -293,7 +293,7 @@ namespace Construction
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(fire);
                 nint exception = 0;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_CookingFireNew_0, self, (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_CookingFireNew_0, self, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Items.Core;
 using UnityEngine;
 

@@ -56,7 +56,7 @@ public class FakeBeamStructure : BeamStructure
         // The native runtime writes any thrown exception into this slot. It starts at zero so that
         // a nonzero value afterwards means a throw.
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -74,7 +74,7 @@ public class FakeBeamStructure : BeamStructure
             IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_TypeID_Public_Virtual_get_UInt16_0);
             // Value-type results come back boxed as a native object, so the ushort is read out of
             // the box below.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
             // This has to run before the unbox. When the native call throws, the result pointer is
             // not a valid box, and this line rethrows the error as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -93,7 +93,7 @@ public class FakeBeamStructure : BeamStructure
         get
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Counter_Public_Static_get_Counter_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Counter_Public_Static_get_Counter_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result != IntPtr.Zero ? new Counter(result) : null;
         }
@@ -132,7 +132,7 @@ public class FakeBeamStructure : BeamStructure
         // with it is up to that method.
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(repositionAnim);
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryRepositionOnSupports_Public_Virtual_RepositionResults_ElementRepositionAnimationTool_0);
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // RepositionResults is a value type, so it is copied out of the boxed result. That is only
         // valid after the exception check above.
@@ -150,7 +150,7 @@ public class FakeBeamStructure : BeamStructure
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLinkedStructuresChanged_Public_Virtual_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -165,7 +165,7 @@ public class FakeBeamStructure : BeamStructure
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPostLoad_Public_Virtual_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -180,7 +180,7 @@ public class FakeBeamStructure : BeamStructure
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroyingStructure_Public_Virtual_Void_0);
-        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(method, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -195,7 +195,7 @@ public class FakeBeamStructure : BeamStructure
         IntPtr exception = IntPtr.Zero;
         // Invoked without a virtual lookup because the native method is final. The boolean result
         // comes back boxed and is unboxed after the exception check.
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_CanHostNewBeam_Private_Virtual_Final_New_Boolean_0, self, (void**)null, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IBeamSupport_CanHostNewBeam_Private_Virtual_Final_New_Boolean_0, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnval);
     }
@@ -205,7 +205,7 @@ public class FakeBeamStructure : BeamStructure
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IRampSupport_CanHostNewRamp_Private_Virtual_Final_New_Boolean_0, self, (void**)null, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IRampSupport_CanHostNewRamp_Private_Virtual_Final_New_Boolean_0, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnval);
     }
@@ -215,7 +215,7 @@ public class FakeBeamStructure : BeamStructure
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IApexSupport_CanHostNewApex_Private_Virtual_Final_New_Boolean_0, self, (void**)null, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IApexSupport_CanHostNewApex_Private_Virtual_Final_New_Boolean_0, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnval);
     }
@@ -225,7 +225,7 @@ public class FakeBeamStructure : BeamStructure
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IWallSupport_CanHostNewWall_Private_Virtual_Final_New_Boolean_0, self, (void**)null, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IWallSupport_CanHostNewWall_Private_Virtual_Final_New_Boolean_0, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnval);
     }
@@ -235,7 +235,7 @@ public class FakeBeamStructure : BeamStructure
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_ISingleStepSupport_CanHostSingleStep_Private_Virtual_Final_New_Boolean_0, self, (void**)null, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_ISingleStepSupport_CanHostSingleStep_Private_Virtual_Final_New_Boolean_0, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return *(bool*)IL2CPP.il2cpp_object_unbox(returnval);
     }
@@ -246,7 +246,7 @@ public class FakeBeamStructure : BeamStructure
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IStructure_get_name_Private_Virtual_Final_New_String_0, self, (void**)null, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Construction_IStructure_get_name_Private_Virtual_Final_New_String_0, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Copies the native string into a managed string. A zero pointer yields null.
         return IL2CPP.Il2CppStringToManaged(returnval);
@@ -258,7 +258,7 @@ public class FakeBeamStructure : BeamStructure
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_gameObject_Private_Virtual_Final_New_GameObject_0, self, (void**)null, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_gameObject_Private_Virtual_Final_New_GameObject_0, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // Each call creates a new managed wrapper, so reference equality between two results does
         // not show whether they wrap the same native object.
@@ -271,7 +271,7 @@ public class FakeBeamStructure : BeamStructure
     {
         IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
-        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_transform_Private_Virtual_Final_New_Transform_0, self, (void**)null, ref exception);
+        IntPtr returnval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_transform_Private_Virtual_Final_New_Transform_0, self, (void**)null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // As with gameObject, a zero pointer maps to null and each call creates a new wrapper.
         return returnval != IntPtr.Zero ? new UnityEngine.Transform(returnval) : null;

@@ -1,7 +1,6 @@
 using HarmonyLib;
 using RedLoader.Utils;
 using UnityEngine;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using System.ComponentModel;

@@ -81,7 +81,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IntPtr* intPtr = null;
 			// The method is resolved against the runtime object's own class first, so an override
 			// in a native subclass runs instead of this class's implementation.
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_ConsumesProfileItem_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_ConsumesProfileItem_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			// A native exception is reported only through num; this call rethrows it on the
 			// managed side before the return value is unboxed.
 			Il2CppException.RaiseExceptionIfNecessary(num);
@@ -99,7 +99,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_AllowInCaves_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_AllowInCaves_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(tempPtr);
 		}
@@ -113,7 +113,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_AllowPlacingOnBuiltGround_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_AllowPlacingOnBuiltGround_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(tempPtr);
 		}
@@ -127,7 +127,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_OnFlatGroundOnly_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_OnFlatGroundOnly_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(tempPtr);
 		}
@@ -141,7 +141,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_FlatGroundMinDot_Protected_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_FlatGroundMinDot_Protected_Virtual_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(tempPtr);
 		}
@@ -155,7 +155,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_StagedUiMessages_Public_Virtual_get_UiMessages_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_get_StagedUiMessages_Public_Virtual_get_UiMessages_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			// UiMessages comes back boxed like the other value results and is copied out of the
 			// box here.
@@ -175,7 +175,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(horizontalDB);
 		// Constructors are called directly rather than through the virtual method lookup, because
 		// constructors cannot be overridden.
-		IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.NativeMethodInfoPtr__ctor_Public_Void_ModuleProfileDatabase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.NativeMethodInfoPtr__ctor_Public_Void_ModuleProfileDatabase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -189,7 +189,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(targetInfo);
 		// Vector3 is a value type, so the result comes back boxed and is copied out by the unbox
 		// below.
-		IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_GetOnFlatGroundOnlyNormal_Protected_Virtual_Vector3_TargetInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_GetOnFlatGroundOnlyNormal_Protected_Virtual_Vector3_TargetInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(tempPtr);
 	}
@@ -202,7 +202,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 		IntPtr num = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_OnPlace_Public_Virtual_Void_ModulePlaceData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), PlaceTarpOnGroundModule.NativeMethodInfoPtr_OnPlace_Public_Virtual_Void_ModulePlaceData_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -215,7 +215,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(tarpC);
 		// The method is static, so the native instance argument is a zero pointer and no object
 		// check is made on this side.
-		IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.NativeMethodInfoPtr_LinkWithNearbyTarps_Private_Static_Void_TarpStructure_0, IntPtr.Zero, (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.NativeMethodInfoPtr_LinkWithNearbyTarps_Private_Static_Void_TarpStructure_0, IntPtr.Zero, (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 
@@ -232,7 +232,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(predictedSnapPointRepos);
 		// This call skips the virtual lookup that the other instance wrappers use, so the native
 		// implementation on this class always runs, even for a subclass instance.
-		IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.NativeMethodInfoPtr_TryGetPreComputedSnapPoints_Public_Virtual_Final_New_Boolean_TargetInfo_PredictedSnapPointRepository_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.NativeMethodInfoPtr_TryGetPreComputedSnapPoints_Public_Virtual_Final_New_Boolean_TargetInfo_PredictedSnapPointRepository_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(tempPtr);
 	}
@@ -312,7 +312,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				IntPtr intPtr2 = num2;
 				Il2CppSystem.Object result;
@@ -338,7 +338,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr num = default(IntPtr);
 				IntPtr* intPtr = null;
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				IntPtr intPtr2 = num2;
 				Il2CppSystem.Object result;
@@ -494,7 +494,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -505,7 +505,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(tempPtr);
 		}
@@ -517,7 +517,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule._TestTweenRoutine_d__17.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -683,7 +683,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 		{
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.__c__DisplayClass18_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.__c__DisplayClass18_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -761,7 +761,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 		{
 			IntPtr num = default(IntPtr);
 			IntPtr* intPtr = null;
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.__c__DisplayClass18_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.__c__DisplayClass18_1.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 
@@ -773,7 +773,7 @@ public class PlaceTarpOnGroundModule : PlaceOnGroundModule
 			IntPtr num = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(profile);
-			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.__c__DisplayClass18_1.NativeMethodInfoPtr__TryGetPreComputedSnapPoints_b__0_Internal_Void_ModuleProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+			IntPtr tempPtr = IL2CPP.il2cpp_runtime_invoke(PlaceTarpOnGroundModule.__c__DisplayClass18_1.NativeMethodInfoPtr__TryGetPreComputedSnapPoints_b__0_Internal_Void_ModuleProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 			Il2CppException.RaiseExceptionIfNecessary(num);
 		}
 

@@ -5,7 +5,6 @@ using Valdalin.Types;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem;
 
 namespace Construction;

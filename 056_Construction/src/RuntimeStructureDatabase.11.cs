@@ -8,9 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
@@ -75,7 +72,7 @@ namespace Construction
             public unsafe __c__DisplayClass60_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass60_0>.NativeClassPtr))
             {
                 nint exc = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -85,7 +82,7 @@ namespace Construction
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exc = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -138,7 +135,7 @@ namespace Construction
                 // pointer.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(g);
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ExportToSaveData_b__143_1_Internal_UInt16_IGrouping_2_UInt16_Structure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ExportToSaveData_b__143_1_Internal_UInt16_IGrouping_2_UInt16_Structure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The native invoke returns a boxed ushort, which is unboxed here. A zero result
                 // pointer is not checked for, so this relies on the closure always returning a
@@ -154,7 +151,7 @@ namespace Construction
                 nint* args = stackalloc nint[1];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(s);
                 nint exc = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ExportToSaveData_b__143_2_Internal_List_1_Structure_IGrouping_2_UInt16_Structure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ExportToSaveData_b__143_2_Internal_List_1_Structure_IGrouping_2_UInt16_Structure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A zero native pointer maps to null. Otherwise the result is a new wrapper over
                 // the same native list, not a copy.

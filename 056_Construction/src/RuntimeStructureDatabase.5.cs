@@ -5,7 +5,6 @@ using Valdalin.Types;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Sons.Construction.Utils;
 using Sons.Electricity;
 using Sons.Item;
@@ -199,7 +198,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr exc = default(IntPtr);
 		// Passing null as the argument array is valid only because the native constructor takes no
 		// parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		// Turns a native exception recorded in exc into a managed throw. Without this step a
 		// failing native call would return as if it had succeeded.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -223,7 +222,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(blobSyncDeserializeAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterBlobSyncDeserializeAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterBlobSyncDeserializeAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -232,7 +231,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(blobSyncDeserializeAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterBlobSyncDeserializeAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterBlobSyncDeserializeAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -246,7 +245,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)receiver);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterLargeActionBatchReceiver_Public_Static_Void_ILargeStructureActionBatchReceiver_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterLargeActionBatchReceiver_Public_Static_Void_ILargeStructureActionBatchReceiver_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -259,7 +258,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)receiver);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterLargeActionBatchReceiver_Public_Static_Void_ILargeStructureActionBatchReceiver_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterLargeActionBatchReceiver_Public_Static_Void_ILargeStructureActionBatchReceiver_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -272,7 +271,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureCreatedAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureCreatedAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureCreatedAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -281,7 +280,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureCreatedAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureCreatedAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureCreatedAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -290,7 +289,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedTransformAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedTransformAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedTransformAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -299,7 +298,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedTransformAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedTransformAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedTransformAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -308,7 +307,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedElementsAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedElementsAction_Public_Static_Void_Action_3_Structure_ElementPlaceAnimation_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedElementsAction_Public_Static_Void_Action_3_Structure_ElementPlaceAnimation_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -317,7 +316,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedElementsAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedElementsAction_Public_Static_Void_Action_3_Structure_ElementPlaceAnimation_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedElementsAction_Public_Static_Void_Action_3_Structure_ElementPlaceAnimation_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -326,7 +325,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureInsertedElementAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureInsertedElementAction_Public_Static_Void_Action_3_Structure_StructureElement_ElementPlaceAnimation_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureInsertedElementAction_Public_Static_Void_Action_3_Structure_StructureElement_ElementPlaceAnimation_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -335,7 +334,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureInsertedElementAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureInsertedElementAction_Public_Static_Void_Action_3_Structure_StructureElement_ElementPlaceAnimation_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureInsertedElementAction_Public_Static_Void_Action_3_Structure_StructureElement_ElementPlaceAnimation_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -344,7 +343,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedLinksAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedLinksAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedLinksAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -353,7 +352,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedLinksAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedLinksAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedLinksAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -365,7 +364,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cascadeStructuresAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCascadeRepositionSupportedAction_Public_Static_Void_Action_1_List_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCascadeRepositionSupportedAction_Public_Static_Void_Action_1_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -374,7 +373,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cascadeStructuresAction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCascadeRepositionSupportedAction_Public_Static_Void_Action_1_List_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCascadeRepositionSupportedAction_Public_Static_Void_Action_1_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -383,7 +382,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnDestroyingStructureAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnDestroyingStructureAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -392,7 +391,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnDestroyingStructureAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnDestroyingStructureAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -405,7 +404,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnModifyingStructureIdAction_Public_Static_Void_Action_2_Structure_UInt32_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnModifyingStructureIdAction_Public_Static_Void_Action_2_Structure_UInt32_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -414,7 +413,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnModifyingStructureIdAction_Public_Static_Void_Action_2_Structure_UInt32_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnModifyingStructureIdAction_Public_Static_Void_Action_2_Structure_UInt32_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -426,7 +425,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StructureTypeCount_Public_Static_get_Int32_0, IntPtr.Zero, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StructureTypeCount_Public_Static_get_Int32_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is unboxed only after RaiseExceptionIfNecessary, so a failing call throws
 			// before a possibly zero result pointer is dereferenced.
@@ -443,7 +442,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A native bool is one byte. Reading it as sbyte and comparing with zero keeps the
 			// read to that byte and treats any non-zero byte as true.
@@ -456,7 +455,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&value);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLocked_Private_set_Void_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLocked_Private_set_Void_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -470,7 +469,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Verbose_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Verbose_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
@@ -479,7 +478,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&value);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Verbose_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Verbose_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -489,7 +488,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IgnoreDestruction_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IgnoreDestruction_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
@@ -498,7 +497,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&value);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IgnoreDestruction_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IgnoreDestruction_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -510,7 +509,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	protected override unsafe void PostAwake()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -521,14 +520,14 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void LateUpdate()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	protected override unsafe void OnDestroy()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -541,7 +540,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)(&enabled);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogVersionChanges_Private_Void_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLogVersionChanges_Private_Void_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -555,14 +554,14 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)(&num);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIgnoreStructureTypeOnLoad_Private_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIgnoreStructureTypeOnLoad_Private_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public static unsafe void Prewarm()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Prewarm_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Prewarm_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -576,7 +575,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)(&num);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStructureGenerator_Public_Static_StructureGenerator_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStructureGenerator_Public_Static_StructureGenerator_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == IntPtr.Zero ? null : new StructureGenerator(result);
 	}
@@ -590,7 +589,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)(&isLocked);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsLocked_Public_Static_Void_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsLocked_Public_Static_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -599,7 +598,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)(&ignoreDestruction);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIgnoreDestruction_Public_Static_Void_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIgnoreDestruction_Public_Static_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -609,7 +608,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	public static unsafe void BeginLargeActionBatch()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginLargeActionBatch_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginLargeActionBatch_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -622,7 +621,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (IntPtr)(&num);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishLargeActionBatch_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishLargeActionBatch_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -635,7 +634,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCustomCallbackAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCustomCallbackAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -644,7 +643,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -653,7 +652,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CascadeRepositionSupportedStructures_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CascadeRepositionSupportedStructures_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -666,7 +665,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structures);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CascadeRepositionSupportedStructures_Public_Static_Void_List_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CascadeRepositionSupportedStructures_Public_Static_Void_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -675,7 +674,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureTransform_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureTransform_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -689,7 +688,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(elementPlaceAnimation);
 		*(ptr + 1) = (IntPtr)(&lastOnly);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActiveElementInsertAnimation_Public_Static_Void_ElementPlaceAnimation_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActiveElementInsertAnimation_Public_Static_Void_ElementPlaceAnimation_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -703,7 +702,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		*(ptr + 1) = (IntPtr)(&addDefaultSocketConnections);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureElements_Public_Static_Void_Structure_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureElements_Public_Static_Void_Structure_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -716,7 +715,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(structureElement);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertedStructureElement_Public_Static_Void_Structure_StructureElement_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertedStructureElement_Public_Static_Void_Structure_StructureElement_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -725,7 +724,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureLinks_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureLinks_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -734,7 +733,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -747,7 +746,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyAnticipatedStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyAnticipatedStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -763,7 +762,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = (IntPtr)(&num);
 		*(ptr + 1) = (IntPtr)(&num2);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStructure_Public_Static_Structure_Int32_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStructure_Public_Static_Structure_Int32_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == IntPtr.Zero ? null : new Structure(result);
 	}
@@ -783,7 +782,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*(ptr + 1) = (IntPtr)(&num2);
 		*(ptr + 2) = (IntPtr)(&structurePtr);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetStructure_Public_Static_Boolean_Int32_Int32_byref_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetStructure_Public_Static_Boolean_Int32_Int32_byref_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A new wrapper is built even when the native side left the pointer unchanged, so the
 		// caller does not get back the same managed wrapper it passed in. Compare structures by
@@ -806,7 +805,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*(ptr + 1) = (IntPtr)(&num2);
 		*(ptr + 2) = (IntPtr)(&structurePtr);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetStructure_Public_Static_Boolean_Int32_Int32_byref_T_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetStructure_Public_Static_Boolean_Int32_Int32_byref_T_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool below comes from the native call and is read on its own; it is not derived from
 		// whether the cast succeeded.
@@ -821,7 +820,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	public static unsafe int GetVersion()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVersion_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVersion_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -829,7 +828,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void Init()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -843,7 +842,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(action);
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BumpVersion_Private_Void_String_Structure_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BumpVersion_Private_Void_String_Structure_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -856,14 +855,14 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)newController);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVersionController_Public_Static_Void_IVersionController_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVersionController_Public_Static_Void_IVersionController_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	private unsafe void ClearAllStructures()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllStructures_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllStructures_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -877,14 +876,14 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)structure);
 		*(ptr + 1) = (IntPtr)(&dirty);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStructureDirty_Private_Static_Void_IStructure_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStructureDirty_Private_Static_Void_IStructure_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public static unsafe void ClearDirtiedStructuresCache()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearDirtiedStructuresCache_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearDirtiedStructuresCache_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -897,7 +896,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)receiver);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnStructureDirtyReceiver_Public_Static_Void_IStructureDirtyReceiver_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnStructureDirtyReceiver_Public_Static_Void_IStructureDirtyReceiver_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -906,14 +905,14 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)receiver);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnStructureDirtyReceiver_Public_Static_Void_IStructureDirtyReceiver_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnStructureDirtyReceiver_Public_Static_Void_IStructureDirtyReceiver_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	public static unsafe void ExecutePendingActions()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecutePendingActions_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecutePendingActions_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -927,7 +926,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(database);
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)action);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogRegisteringAction_Private_Static_Void_RuntimeStructureDatabase_IPendingAction_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogRegisteringAction_Private_Static_Void_RuntimeStructureDatabase_IPendingAction_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -936,7 +935,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -945,7 +944,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushStructureActions_Private_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushStructureActions_Private_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -954,7 +953,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structures);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushStructureActions_Private_Static_Void_List_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushStructureActions_Private_Static_Void_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -968,7 +967,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
 		*(ptr + 1) = (IntPtr)(&fromHost);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteAction_Private_Static_Void_Structure_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteAction_Private_Static_Void_Structure_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -982,7 +981,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parent);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_Structure_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_Structure_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -991,7 +990,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structures);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_List_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1004,7 +1003,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoadingSave_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoadingSave_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
@@ -1013,7 +1012,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&value);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLoadingSave_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLoadingSave_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -1023,7 +1022,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoadingPrefab_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoadingPrefab_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
@@ -1032,7 +1031,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = (IntPtr)(&value);
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLoadingPrefab_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLoadingPrefab_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -1047,7 +1046,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_SerializedName_Private_Virtual_Final_New_get_String_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_SerializedName_Private_Virtual_Final_New_get_String_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(result);
 		}
@@ -1058,7 +1057,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_UniqueFile_Private_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_UniqueFile_Private_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
@@ -1073,7 +1072,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_ShouldSerialize_Private_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_ShouldSerialize_Private_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
@@ -1084,7 +1083,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_IncludeInPlayerSave_Private_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_IncludeInPlayerSave_Private_Virtual_Final_New_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
 		}
@@ -1099,7 +1098,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_DeserializeOverrideAction_Private_Virtual_Final_New_get_Func_2_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__get_DeserializeOverrideAction_Private_Virtual_Final_New_get_Func_2_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return result == IntPtr.Zero ? null : new Il2CppSystem.Func<string, ConstructionSaveData>(result);
 		}
@@ -1112,7 +1111,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe ConstructionSaveData Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnSerialize()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnSerialize_Private_Virtual_Final_New_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnSerialize_Private_Virtual_Final_New_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == IntPtr.Zero ? null : new ConstructionSaveData(result);
 	}
@@ -1126,7 +1125,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnDeserialize_Private_Virtual_Final_New_Void_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnDeserialize_Private_Virtual_Final_New_Void_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1137,7 +1136,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	public static unsafe IBlobSerializer<ConstructionBlobData> GetBlobSerializer()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlobSerializer_Public_Static_IBlobSerializer_1_ConstructionBlobData_0, IntPtr.Zero, null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlobSerializer_Public_Static_IBlobSerializer_1_ConstructionBlobData_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == IntPtr.Zero ? null : new IBlobSerializer<ConstructionBlobData>(result);
 	}
@@ -1149,7 +1148,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe ConstructionBlobData Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnSerialize()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnSerialize_Private_Virtual_Final_New_ConstructionBlobData_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnSerialize_Private_Virtual_Final_New_ConstructionBlobData_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == IntPtr.Zero ? null : new ConstructionBlobData(result);
 	}
@@ -1159,7 +1158,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnDeserialize_Private_Virtual_Final_New_Void_ConstructionBlobData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnDeserialize_Private_Virtual_Final_New_Void_ConstructionBlobData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1172,7 +1171,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structures);
 		IntPtr exc = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportToSaveData_Public_Static_String_List_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportToSaveData_Public_Static_String_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(val);
 	}
@@ -1186,7 +1185,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(saveData);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ImportFromSaveData_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ImportFromSaveData_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1202,7 +1201,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(prefabName);
 		*(ptr + 2) = (IntPtr)(&prefabPtr);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryImportGhostPrefabFromSaveData_Public_Static_Boolean_String_String_byref_GameObject_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryImportGhostPrefabFromSaveData_Public_Static_Boolean_String_String_byref_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		generatedPrefab = prefabPtr == IntPtr.Zero ? null : new GameObject(prefabPtr);
 		return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
@@ -1220,7 +1219,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*(ptr + 1) = IL2CPP.ManagedStringToIl2Cpp(prefabName);
 		*(ptr + 2) = (IntPtr)(&prefabPtr);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryImportPrefabFromSaveData_Public_Static_Boolean_String_String_byref_GameObject_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryImportPrefabFromSaveData_Public_Static_Boolean_String_String_byref_GameObject_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		generatedPrefab = prefabPtr == IntPtr.Zero ? null : new GameObject(prefabPtr);
 		return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
@@ -1236,7 +1235,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(structuresPerType);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrefabFromStructures_Public_Static_GameObject_String_Il2CppReferenceArray_1_Il2CppReferenceArray_1_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrefabFromStructures_Public_Static_GameObject_String_Il2CppReferenceArray_1_Il2CppReferenceArray_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return result == IntPtr.Zero ? null : new GameObject(result);
 	}
@@ -1249,7 +1248,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(blob);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStructuresFromData_Private_Static_Void_Il2CppReferenceArray_1_List_1_StructureData_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStructuresFromData_Private_Static_Void_Il2CppReferenceArray_1_List_1_StructureData_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1265,7 +1264,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		ptr[1] = (IntPtr)(&structuresPerTypePtr);
 		*(ptr + 2) = (IntPtr)(&loadOnlyInactive);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStructuresFromData_Private_Static_Void_Il2CppReferenceArray_1_List_1_StructureData_byref_Il2CppReferenceArray_1_Il2CppReferenceArray_1_Structure_Boolean_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStructuresFromData_Private_Static_Void_Il2CppReferenceArray_1_List_1_StructureData_byref_Il2CppReferenceArray_1_Il2CppReferenceArray_1_Structure_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer after the call leaves structuresPerType null rather than an empty array.
 		structuresPerType = structuresPerTypePtr == IntPtr.Zero ? null : new Il2CppReferenceArray<Il2CppReferenceArray<Structure>>(structuresPerTypePtr);
@@ -1274,7 +1273,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void FirePostLoad()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirePostLoad_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirePostLoad_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1291,7 +1290,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		ptr[1] = (IntPtr)(&structureDataPtr);
 		*(ptr + 2) = (IntPtr)(&num);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateSerializableStructureData_Private_Static_Void_Il2CppReferenceArray_1_List_1_Structure_byref_Il2CppReferenceArray_1_List_1_StructureData_byref_Int32_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateSerializableStructureData_Private_Static_Void_Il2CppReferenceArray_1_List_1_Structure_byref_Il2CppReferenceArray_1_List_1_StructureData_byref_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		structureData = structureDataPtr == IntPtr.Zero ? null : new Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<StructureData>>(structureDataPtr);
 		totalCount = num;
@@ -1303,7 +1302,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void InitVersionUpgrade()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitVersionUpgrade_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitVersionUpgrade_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1316,7 +1315,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckVersionUpgrade_Private_Void_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckVersionUpgrade_Private_Void_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1330,7 +1329,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(fromSerializedVersion);
 		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(saveDataMigrator);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterVersionUpgradeAction_Private_Void_String_Func_2_ConstructionSaveData_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterVersionUpgradeAction_Private_Void_String_Func_2_ConstructionSaveData_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1343,7 +1342,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch13ToPatch16_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch13ToPatch16_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -1355,7 +1354,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void UpdateBridgeFloorElements()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBridgeFloorElements_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBridgeFloorElements_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1364,7 +1363,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch12Hotfix2ToPatch13_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch12Hotfix2ToPatch13_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -1372,7 +1371,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void FixBrokenCombineLodRamps()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenCombineLodRamps_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenCombineLodRamps_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1381,7 +1380,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch12ToPatch12Hotfix2_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch12ToPatch12Hotfix2_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -1389,7 +1388,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void FixBrokenFloorLinks12Hotfix2()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenFloorLinks12Hotfix2_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenFloorLinks12Hotfix2_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1398,7 +1397,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch11Hotfix1ToPatch12_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch11Hotfix1ToPatch12_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -1406,7 +1405,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void FixBrokenFloorLinks12()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenFloorLinks12_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenFloorLinks12_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1415,7 +1414,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch11ToPatch11Hotfix1_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch11ToPatch11Hotfix1_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -1423,7 +1422,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void RemoveBrokenStoneFloors()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveBrokenStoneFloors_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveBrokenStoneFloors_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1432,7 +1431,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradeVersion1ToPatch11_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradeVersion1ToPatch11_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -1440,7 +1439,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	private unsafe void ReplaceSupportRefByFreeWires()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceSupportRefByFreeWires_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceSupportRefByFreeWires_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1453,7 +1452,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradeVersion0To1_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradeVersion0To1_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}

@@ -5,7 +5,6 @@ using Valdalin.Extensions;
 using FMODUnity;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.XrefScans;
 using Sons.AI.Vail;
 using Sons.Campfire;

@@ -1,7 +1,6 @@
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using System;
@@ -123,7 +122,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 				IntPtr ptr = default(IntPtr);
 				// A native exception is not thrown here. It is written into ptr, and the next line
 				// turns it into a managed throw.
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuperStructure_Public_get_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SuperStructure_Public_get_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// A zero result means the native property holds null, so callers must handle a
 				// null wrapper.
@@ -141,7 +140,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 				{
 					(void*)IL2CPP.Il2CppObjectBaseToPtr(value)
 				};
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SuperStructure_Private_set_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SuperStructure_Private_set_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 		}
@@ -153,7 +152,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			IntPtr ptr = default(IntPtr);
 			// A static method is invoked with a zero instance pointer. The native side decides
 			// whether an object is reused or newly made.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_DirtiedSuperStructure_0, IntPtr.Zero, null, ref ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstance_Public_Static_DirtiedSuperStructure_0, IntPtr.Zero, null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return (value == IntPtr.Zero) ? null : new DirtiedSuperStructure(value);
 		}
@@ -171,7 +170,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			};
 			// Wrappers keep only a pointer, so after this call any wrapper for the same instance
 			// may refer to a recycled object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Static_Void_DirtiedSuperStructure_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Static_Void_DirtiedSuperStructure_0, IntPtr.Zero, (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -185,7 +184,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(ss)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -195,7 +194,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshTimer_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshTimer_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -207,7 +206,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			IntPtr ptr = default(IntPtr);
 			// The invoke result for a value-type return is a boxed object. The unbox on the next
 			// line yields a pointer to the raw bool inside it.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldWait_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldWait_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// If the invoke failed, the line above has already thrown, so this unbox only ever
 			// runs on a real return value.
@@ -227,7 +226,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			// The method is looked up on the object's runtime class, so an override in a native
 			// subclass is the one that runs. Calling the base handle directly would skip that
 			// override.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -243,7 +242,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			};
 			// This overload is invoked through its handle without a virtual lookup, because the
 			// native method is not virtual.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Protected_Boolean_DirtiedSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Protected_Boolean_DirtiedSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -255,7 +254,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			IntPtr ptr = default(IntPtr);
 			// As with Equals, the virtual lookup picks up the runtime class override. The unboxed
 			// int is the native hash and has no link to the managed wrapper's identity.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -265,7 +264,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DirtiedSuperStructure>.NativeClassPtr))
 		{
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -363,7 +362,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = default(IntPtr);
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllSuperStructures_Public_get_IEnumerable_1_SuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AllSuperStructures_Public_get_IEnumerable_1_SuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return (value == IntPtr.Zero) ? null : new Il2CppSystem.Collections.Generic.IEnumerable<SuperStructure>(value);
 		}
@@ -411,7 +410,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		IntPtr ptr = default(IntPtr);
 		// The virtual lookup lets a native override of this lifecycle method run instead of the
 		// base one.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -421,7 +420,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -433,7 +432,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		IntPtr ptr = default(IntPtr);
 		// Private native methods can still be invoked through their handle. Access modifiers are
 		// not enforced across this boundary.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanUp_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -443,7 +442,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ptr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -464,7 +463,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			null
 		};
 		*(bool**)((byte*)intPtr + sizeof(IntPtr) * 2) = &allowDelay;
-		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessInList_Private_Boolean_List_1_DirtiedSuperStructure_Action_1_IProcessableSuperStructure_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessInList_Private_Boolean_List_1_DirtiedSuperStructure_Action_1_IProcessableSuperStructure_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The native bool result is unboxed and then dropped, so callers cannot tell from this
 		// wrapper whether anything was processed.
@@ -482,7 +481,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		};
 		// This is the SuperStructure overload. The receiver overload further down has the same
 		// name and is told apart only by its method handle.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_SuperStructure_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_SuperStructure_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -495,7 +494,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(superStructure)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_SuperStructure_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_SuperStructure_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -511,7 +510,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		// The node is passed by pointer. A null node reaches the native method as a zero pointer,
 		// and whatever the native side does with it surfaces as a managed exception from the line
 		// below.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAfterLoadSave_Public_Static_Void_ISuperStructureNode_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitAfterLoadSave_Public_Static_Void_ISuperStructureNode_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -527,7 +526,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(nodeA),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(nodeB)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Merge_Public_Static_Void_ISuperStructureNode_ISuperStructureNode_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Merge_Public_Static_Void_ISuperStructureNode_ISuperStructureNode_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -543,7 +542,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(list),
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(ss)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterDirtiedOrRefreshTimer_Private_Static_Void_List_1_DirtiedSuperStructure_IProcessableSuperStructure_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterDirtiedOrRefreshTimer_Private_Static_Void_List_1_DirtiedSuperStructure_IProcessableSuperStructure_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -562,7 +561,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		*(bool**)((byte*)intPtr + sizeof(IntPtr)) = &dirtyOcclusion;
 		// The default of false for dirtyOcclusion is applied on the managed side. The native call
 		// always receives an explicit value.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDirty_Public_Static_Void_IProcessableSuperStructure_Boolean_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDirty_Public_Static_Void_IProcessableSuperStructure_Boolean_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -575,7 +574,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(superStructure)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNavLinksDirty_Public_Static_Void_IProcessableSuperStructure_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNavLinksDirty_Public_Static_Void_IProcessableSuperStructure_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -588,7 +587,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(receiver)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_ISuperStructureRefreshedReceiver_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_ISuperStructureRefreshedReceiver_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -601,7 +600,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			(void*)IL2CPP.Il2CppObjectBaseToPtr(receiver)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_ISuperStructureRefreshedReceiver_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_ISuperStructureRefreshedReceiver_0, IntPtr.Zero, (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -613,7 +612,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		IntPtr ptr = default(IntPtr);
 		// Native allocation happens in the chained constructor call, and the native constructor
 		// then runs here on that object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -1728,7 +1727,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1744,7 +1743,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			};
 			// Each of these four methods forwards a single structure to its native method. A null
 			// structure is passed as a zero pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__14_0_Internal_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__14_0_Internal_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1758,7 +1757,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(ss)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__14_1_Internal_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__14_1_Internal_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1772,7 +1771,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(ss)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__14_2_Internal_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__14_2_Internal_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1786,7 +1785,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			{
 				(void*)IL2CPP.Il2CppObjectBaseToPtr(ss)
 			};
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__14_3_Internal_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Update_b__14_3_Internal_Void_IProcessableSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1850,7 +1849,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass20_0>.NativeClassPtr))
 		{
 			IntPtr ptr = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -1865,7 +1864,7 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			};
 			// The bool result is unboxed and returned to the caller, unlike the discarded result
 			// of ProcessInList.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterDirtiedOrRefreshTimer_b__0_Internal_Boolean_DirtiedSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RegisterDirtiedOrRefreshTimer_b__0_Internal_Boolean_DirtiedSuperStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}

@@ -35,7 +35,7 @@ namespace Construction.Utils
                 IntPtr* __args = null;
                 // Resolved through the object's vtable so a native subclass override of
                 // AllowBuildings is the one invoked.
-                IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowBuildings_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
+                IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowBuildings_Public_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns a boxed bool, which is unboxed and read directly.
                 return *((bool*) IL2CPP.il2cpp_object_unbox(__retval));
@@ -50,7 +50,7 @@ namespace Construction.Utils
             IntPtr* __args = null;
             // Runs the native constructor on the freshly allocated object, since allocation alone
             // does not initialise it.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, ref exception);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) __args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         

@@ -5,7 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Construction.Utils;
@@ -65,7 +64,7 @@ public partial class DebugUtils : MonoBehaviour
             IntPtr exc = default;
             // The call goes through the runtime invoker; any native exception is returned in exc
             // instead of unwinding through managed frames.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Turns a native exception captured by the invoke into a managed exception; without
             // this a failure in the game's Dispose would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -79,7 +78,7 @@ public partial class DebugUtils : MonoBehaviour
             IntPtr exc = default;
             // Runs the game's own constructor on the freshly allocated object so its fields get
             // the game's defaults; il2cpp_object_new alone only allocates zeroed memory.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -208,7 +207,7 @@ public partial class DebugUtils : MonoBehaviour
             // this shape runs, not a managed override.
             IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Draw_Public_Virtual_Void_0);
             IntPtr exc = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Surfaces any exception thrown by the game's Draw as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -219,7 +218,7 @@ public partial class DebugUtils : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0);
             IntPtr exc = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -231,7 +230,7 @@ public partial class DebugUtils : MonoBehaviour
             IntPtr exc = default;
             // Runs the game's constructor so the plane starts with the game's own default values
             // rather than zeroed memory.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -354,7 +353,7 @@ public partial class DebugUtils : MonoBehaviour
             // shape runs.
             IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Draw_Public_Virtual_Void_0);
             IntPtr exc = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         [CallerCount(0)]
@@ -364,7 +363,7 @@ public partial class DebugUtils : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0);
             IntPtr exc = default;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -376,7 +375,7 @@ public partial class DebugUtils : MonoBehaviour
             IntPtr exc = default;
             // Applies the game's constructor so fields hold the game's defaults, not zeroed
             // memory.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

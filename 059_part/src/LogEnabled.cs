@@ -30,7 +30,7 @@ public class LogEnabled : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Calls the native method on this object's pointer; a native exception comes back through
 		// intPtr rather than being thrown.
-		IL2CPP.il2cpp_runtime_invoke(LogEnabled.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LogEnabled.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		// Rethrows any native exception as a managed one, so it must follow the invoke.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -40,7 +40,7 @@ public class LogEnabled : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(LogEnabled.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LogEnabled.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -53,7 +53,7 @@ public class LogEnabled : MonoBehaviour
 	public unsafe LogEnabled() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LogEnabled>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(LogEnabled.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(LogEnabled.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

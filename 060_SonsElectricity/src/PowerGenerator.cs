@@ -84,7 +84,7 @@ public class PowerGenerator : PowerSource
         nint exception = 0;
         // The exception slot starts at zero. The runtime fills it if the routine throws, and the
         // next line turns that into a managed exception before any result is used.
-        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return result;
     }

@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using UnityEngine;
@@ -333,7 +332,7 @@ public class ElectricDevice : MonoBehaviour
 			// The getter takes no arguments, so a null argument array is passed.
 			IntPtr* param = null;
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PowerGrid_Public_get_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PowerGrid_Public_get_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			// A native exception is only reported through exc. It must be turned into a managed
 			// exception here, or the call would seem to succeed and return garbage.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -352,7 +351,7 @@ public class ElectricDevice : MonoBehaviour
 			IntPtr* param = stackalloc IntPtr[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PowerGrid_Private_set_Void_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PowerGrid_Private_set_Void_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -366,7 +365,7 @@ public class ElectricDevice : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wire_Public_get_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Wire_Public_get_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A null return means the device has no wire. Each read builds a new wrapper, as with
 			// PowerGrid.
@@ -380,7 +379,7 @@ public class ElectricDevice : MonoBehaviour
 			IntPtr* param = stackalloc IntPtr[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IntPtr exc = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Wire_Private_set_Void_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Wire_Private_set_Void_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}
@@ -393,7 +392,7 @@ public class ElectricDevice : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PowerDrain_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PowerDrain_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns value types boxed. The float is read out of the box, so this
 			// path allocates a native object on each read.
@@ -409,7 +408,7 @@ public class ElectricDevice : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr* param = null;
 			IntPtr exc = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOn_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsOn_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result is unboxed in the same way as PowerDrain, with one native allocation
 			// per read.
@@ -560,7 +559,7 @@ public class ElectricDevice : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// The method takes no arguments, so a null argument array is passed. Any native exception
 		// is rethrown on the next line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -576,7 +575,7 @@ public class ElectricDevice : MonoBehaviour
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(wire);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWire_Public_Void_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWire_Public_Void_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -592,7 +591,7 @@ public class ElectricDevice : MonoBehaviour
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(powerGrid);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPowerGrid_Public_Void_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPowerGrid_Public_Void_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -607,7 +606,7 @@ public class ElectricDevice : MonoBehaviour
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(stateReceiver);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateReceiver_Public_Void_IElectricDeviceStateReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateReceiver_Public_Void_IElectricDeviceStateReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -623,7 +622,7 @@ public class ElectricDevice : MonoBehaviour
 		IntPtr* param = stackalloc IntPtr[1];
 		*param = IL2CPP.Il2CppObjectBaseToPtr(receiver);
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDeviceHasPowerReceiver_Public_Void_IDeviceHasPowerReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDeviceHasPowerReceiver_Public_Void_IDeviceHasPowerReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -640,7 +639,7 @@ public class ElectricDevice : MonoBehaviour
 		IntPtr exc = IntPtr.Zero;
 		// No arguments are passed. Any native exception becomes a managed exception on the next
 		// line.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisconnectDevice_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisconnectDevice_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -655,7 +654,7 @@ public class ElectricDevice : MonoBehaviour
 	{
 		IntPtr* param = null;
 		IntPtr exc = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using RedLoader.Utils;
 using UnityEngine;
@@ -490,7 +489,7 @@ public class Wire : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// The last argument receives any native exception object. It stays zero on success.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_get_ConnectedWires_Private_Virtual_Final_New_get_IEnumerable_1_IPowerGridWire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_get_ConnectedWires_Private_Virtual_Final_New_get_IEnumerable_1_IPowerGridWire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			// Rethrows a native exception as a managed one. Without this, a failed call would
 			// return zero and look like a null result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -528,7 +527,7 @@ public class Wire : MonoBehaviour
 			IntPtr intPtr = default(IntPtr);
 			// Native getter call. Exceptions come back through intPtr and are raised on the next
 			// line.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_get_ConnectedPowerSources_Private_Virtual_Final_New_get_IEnumerable_1_PowerSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_get_ConnectedPowerSources_Private_Virtual_Final_New_get_IEnumerable_1_PowerSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			nint pointer = num;
 			return (num == IntPtr.Zero) ? null : new IEnumerable<PowerSource>(pointer);
@@ -561,7 +560,7 @@ public class Wire : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			// Native getter call. A zero return maps to null below.
-			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_get_ConnectedDevices_Private_Virtual_Final_New_get_IEnumerable_1_ElectricDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_get_ConnectedDevices_Private_Virtual_Final_New_get_IEnumerable_1_ElectricDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			nint pointer = num;
 			return (num == IntPtr.Zero) ? null : new IEnumerable<ElectricDevice>(pointer);
@@ -580,7 +579,7 @@ public class Wire : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PowerGrid_Public_Virtual_Final_New_get_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PowerGrid_Public_Virtual_Final_New_get_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			nint pointer = intPtr2;
 			// A zero pointer means the wire is in no grid and is returned as null.
@@ -596,7 +595,7 @@ public class Wire : MonoBehaviour
 			// single argument for the duration of the call.
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
 			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PowerGrid_Private_set_Void_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PowerGrid_Private_set_Void_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}
@@ -631,7 +630,7 @@ public class Wire : MonoBehaviour
 			IntPtr val = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// The getter takes no arguments, so a null argument array is passed.
 			IntPtr* intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConnectedWiresCount_Public_get_Int32_0, val, (void**)intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConnectedWiresCount_Public_get_Int32_0, val, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed int. Unboxing gives a pointer to its value, which is
 			// read as a 32-bit int. If the native call returned zero, this read would dereference
@@ -675,7 +674,7 @@ public class Wire : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -687,7 +686,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(powerGrid);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_SetPowerGrid_Private_Virtual_Final_New_Void_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_SetPowerGrid_Private_Virtual_Final_New_Void_PowerGrid_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -699,7 +698,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(powerSource);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPowerSource_Public_Void_PowerSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddPowerSource_Public_Void_PowerSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -711,7 +710,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(powerSource);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePowerSource_Public_Void_PowerSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemovePowerSource_Public_Void_PowerSource_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -723,7 +722,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(device);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDevice_Public_Void_ElectricDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDevice_Public_Void_ElectricDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -735,7 +734,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(device);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDevice_Public_Void_ElectricDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveDevice_Public_Void_ElectricDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -747,7 +746,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(wire);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectWith_Public_Void_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConnectWith_Public_Void_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -759,7 +758,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(wire);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_RemoveWire_Private_Virtual_Final_New_Void_IPowerGridWire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Electricity_IPowerGridWire_RemoveWire_Private_Virtual_Final_New_Void_IPowerGridWire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -771,7 +770,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(wire);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisconnectWire_Public_Void_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisconnectWire_Public_Void_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -784,7 +783,7 @@ public class Wire : MonoBehaviour
 		IntPtr* intPtr2 = stackalloc IntPtr[1];
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(wire);
 		// The result comes back boxed and is unboxed on the next line.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnectedWithWire_Public_Boolean_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsConnectedWithWire_Public_Boolean_Wire_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A native bool is one byte, and any nonzero value counts as true. A zero return pointer
 		// would make this read fault.
@@ -799,7 +798,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Runs the native parameterless constructor on the object just allocated. Until it
 		// returns, the native fields hold their default values.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -811,7 +810,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Calls the explicit interface implementation on the native side, not UnityEngine's own
 		// gameObject property.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_gameObject_Private_Virtual_Final_New_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint pointer = intPtr2;
 		// Null when the native call returns zero, for example when no GameObject is reachable.
@@ -826,7 +825,7 @@ public class Wire : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Calls the explicit interface implementation on the native side, not UnityEngine's own
 		// transform property.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IMonoBehaviour_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		nint pointer = intPtr2;
 		// A zero return maps to null rather than a Transform wrapper.

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
@@ -115,7 +114,7 @@ public class EventRegistry : Object
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -130,7 +129,7 @@ public class EventRegistry : Object
 			// the object header instead of the key and list.
 			void** intPtr = stackalloc void*[1];
 			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(es));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Clear_b__14_0_Internal_Void_KeyValuePair_2_Object_IList_1_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Clear_b__14_0_Internal_Void_KeyValuePair_2_Object_IList_1_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -142,7 +141,7 @@ public class EventRegistry : Object
 			nint exc = default(nint);
 			void** intPtr = stackalloc void*[1];
 			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(es));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Clear_b__14_1_Internal_Void_KeyValuePair_2_Object_IList_1_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Clear_b__14_1_Internal_Void_KeyValuePair_2_Object_IList_1_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -154,7 +153,7 @@ public class EventRegistry : Object
 			nint exc = default(nint);
 			void** intPtr = stackalloc void*[1];
 			*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(es));
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Clear_b__14_2_Internal_Void_KeyValuePair_2_Object_IList_1_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Clear_b__14_2_Internal_Void_KeyValuePair_2_Object_IList_1_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -206,7 +205,7 @@ public class EventRegistry : Object
 			nint exc = default(nint);
 			void** intPtr = stackalloc void*[1];
 			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventParameter);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -222,7 +221,7 @@ public class EventRegistry : Object
 			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventParameter);
 			intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(callback);
 			intPtr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(@object);
-			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Object_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			nint pointer = intPtr2;
 			// A zero result is returned as null instead of as a wrapper around nothing.
@@ -237,7 +236,7 @@ public class EventRegistry : Object
 			nint exc = default(nint);
 			void** intPtr = stackalloc void*[1];
 			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(result);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -866,7 +865,7 @@ public class EventRegistry : Object
 		// The global:: prefix is needed throughout this class because the static property named
 		// System hides the System namespace here; a bare System.IntPtr would resolve against that
 		// property. Static methods pass a zero instance pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_Object_SubscriberCallback_0, global::System.IntPtr.Zero, intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_Object_SubscriberCallback_0, global::System.IntPtr.Zero, intPtr, out exc);
 		// Rethrows any native exception captured in exc as a managed one. Without this, a failure
 		// inside the native call would go unnoticed by the caller.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -880,7 +879,7 @@ public class EventRegistry : Object
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventType);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unsubscriber);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_Object_SubscriberCallback_0, global::System.IntPtr.Zero, intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Static_Void_Object_SubscriberCallback_0, global::System.IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -896,7 +895,7 @@ public class EventRegistry : Object
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventType);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventParameter);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Static_Void_Object_Object_0, global::System.IntPtr.Zero, intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Static_Void_Object_Object_0, global::System.IntPtr.Zero, intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -911,7 +910,7 @@ public class EventRegistry : Object
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventType);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(newSubscriber);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Object_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Subscribe_Public_Void_Object_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -924,7 +923,7 @@ public class EventRegistry : Object
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventType);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(unsubscriber);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unsubscribe_Public_Void_Object_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unsubscribe_Public_Void_Object_SubscriberCallback_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -940,7 +939,7 @@ public class EventRegistry : Object
 		void** intPtr = stackalloc void*[2];
 		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventType);
 		intPtr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eventParameter);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Publish_Public_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Publish_Public_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -953,7 +952,7 @@ public class EventRegistry : Object
 	public unsafe static void Clear()
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, global::System.IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Static_Void_0, global::System.IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -968,7 +967,7 @@ public class EventRegistry : Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EventRegistry>.NativeClassPtr))
 	{
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

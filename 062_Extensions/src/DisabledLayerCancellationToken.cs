@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using Il2CppObject = Il2CppSystem.Object;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using UnityEngine;

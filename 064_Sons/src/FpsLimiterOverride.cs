@@ -37,7 +37,7 @@ public class FpsLimiterOverride : MonoBehaviour
     public unsafe FpsLimiterOverride() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FpsLimiterOverride>.NativeClassPtr))
     {
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -65,7 +65,7 @@ public class FpsLimiterOverride : MonoBehaviour
     {
         var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -75,7 +75,7 @@ public class FpsLimiterOverride : MonoBehaviour
     {
         var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, self, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, self, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -85,7 +85,7 @@ public class FpsLimiterOverride : MonoBehaviour
     {
         var self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = default;
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTargetFps_Public_Int32_0, self, null, ref exception);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTargetFps_Public_Int32_0, self, null, out exception);
         // This must run before unboxing: if the native call threw, the result pointer holds no
         // boxed int.
         Il2CppException.RaiseExceptionIfNecessary(exception);

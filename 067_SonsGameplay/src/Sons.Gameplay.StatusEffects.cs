@@ -129,7 +129,7 @@ namespace Sons.Gameplay
                 IntPtr intPtr = default;
                 // The getter takes no arguments, so a null argument array is passed.
                 void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_Type_Public_get_StatusEffectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_Type_Public_get_StatusEffectType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 // The native exception is checked before unboxing, so a failed call raises here
                 // instead of reading through the returned object pointer.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -149,7 +149,7 @@ namespace Sons.Gameplay
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_LifeTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_LifeTime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -170,7 +170,7 @@ namespace Sons.Gameplay
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_RemainingLifetime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_RemainingLifetime_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -187,7 +187,7 @@ namespace Sons.Gameplay
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_TimeAlive_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_TimeAlive_Private_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -204,7 +204,7 @@ namespace Sons.Gameplay
             // not left in its bare allocated state.
             IntPtr intPtr = default;
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -227,7 +227,7 @@ namespace Sons.Gameplay
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
             void** ptr = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_Start_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -246,7 +246,7 @@ namespace Sons.Gameplay
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default;
                 void** ptr = null;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_Alive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_get_Alive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }

@@ -460,7 +460,7 @@ public abstract class Geometry : Il2CppSystem.Object
             // native constructor is run on it. Skipping this call would leave the object allocated
             // but uninitialised.
             var num1 = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
             // A native exception is raised here as a managed one instead of being left unobserved.
             Il2CppException.RaiseExceptionIfNecessary(intPtr2);
         }

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using static Il2CppInterop.Runtime.Il2CppClassPointerStore<Sons.Gui.FreeCameraController>;
 namespace Sons.Gui;

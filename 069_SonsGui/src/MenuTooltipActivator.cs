@@ -190,7 +190,7 @@ public class MenuTooltipActivator : UnityEngine.MonoBehaviour
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         System.IntPtr exception = default(System.IntPtr);
         // No arguments are passed, so the argument array is null.
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr_Update_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exception);
         // Turns an exception raised in native code into a managed throw; without it a native
         // failure would pass silently.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -206,7 +206,7 @@ public class MenuTooltipActivator : UnityEngine.MonoBehaviour
         // The list is converted without a null check, so a null list reaches native code as a null
         // pointer.
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)potentialMatches);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr_RefreshToolTip_Private_Void_List_1_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr_RefreshToolTip_Private_Void_List_1_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -218,7 +218,7 @@ public class MenuTooltipActivator : UnityEngine.MonoBehaviour
         System.IntPtr exception = default(System.IntPtr);
         void** args = stackalloc void*[1];
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)potentialMatches);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr_GetTooltipPotentialMatches_Private_Void_List_1_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr_GetTooltipPotentialMatches_Private_Void_List_1_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -230,7 +230,7 @@ public class MenuTooltipActivator : UnityEngine.MonoBehaviour
         System.IntPtr exception = default(System.IntPtr);
         void** args = stackalloc void*[1];
         args[0] = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)hoveredObjects);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr_GetHoveredUiObjects_Private_Void_List_1_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr_GetHoveredUiObjects_Private_Void_List_1_GameObject_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -240,7 +240,7 @@ public class MenuTooltipActivator : UnityEngine.MonoBehaviour
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MenuTooltipActivator>.NativeClassPtr))
     {
         System.IntPtr exception = default(System.IntPtr);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipActivator.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -15,7 +15,7 @@ public class MenuTooltipLink : UnityEngine.MonoBehaviour
         : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<MenuTooltipLink>.NativeClassPtr))
     {
         System.IntPtr exception = default(System.IntPtr);
-        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipLink.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, ref exception);
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke((System.IntPtr)MenuTooltipLink.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)null, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

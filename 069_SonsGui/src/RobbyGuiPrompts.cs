@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using CallerCount = Il2CppInterop.Common.Attributes.CallerCountAttribute;
 using CachedScanResults = Il2CppInterop.Common.Attributes.CachedScanResultsAttribute;
@@ -25,7 +24,7 @@ public partial class RobbyGuiPrompts : MonoBehaviour
 		// The native call reports failure through this out pointer instead of throwing, so it
 		// starts as zero and is checked right after.
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(RobbyGuiPrompts.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(RobbyGuiPrompts.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// Turns a native exception from the constructor into a managed one; without this a failed
 		// construction would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

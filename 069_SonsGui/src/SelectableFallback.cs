@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Injection;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Gui;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using HarmonyLib;

@@ -1,11 +1,9 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common.Attributes;
 using System;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UnityEngine;
 using Il2CppSystem.Collections.Generic;
 

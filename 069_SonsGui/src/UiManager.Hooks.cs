@@ -3,7 +3,6 @@ using RedLoader;
 using HarmonyLib;
 using RedLoader.Utils;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Gui;
 using UnityEngine;
 using Il2CppInterop.Runtime.Injection;

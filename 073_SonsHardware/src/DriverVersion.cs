@@ -202,7 +202,7 @@ public class DriverVersion : Il2CppSystem.Object
         System.IntPtr intPtr = default;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(version);
-        IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // A native exception from parsing comes back in intPtr and is rethrown here as a managed
         // exception; the object is already allocated by then.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -219,7 +219,7 @@ public class DriverVersion : Il2CppSystem.Object
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
         // A static method, so the instance argument is zero. The result comes back as a boxed
         // native bool and is unboxed below.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_DriverVersion_DriverVersion_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_DriverVersion_DriverVersion_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -231,7 +231,7 @@ public class DriverVersion : Il2CppSystem.Object
         System.IntPtr* ptr = stackalloc System.IntPtr[2];
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_DriverVersion_DriverVersion_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_DriverVersion_DriverVersion_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -247,7 +247,7 @@ public class DriverVersion : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
         // The native method is called directly, with no virtual lookup, so an override on a
         // subclass is not reached through this path.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_DriverVersion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_DriverVersion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -262,7 +262,7 @@ public class DriverVersion : Il2CppSystem.Object
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The method is resolved through the object's virtual table, so a native override on the
         // runtime type is the one that runs.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -274,7 +274,7 @@ public class DriverVersion : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default;
         // No arguments are passed, so the argument array is null.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -285,7 +285,7 @@ public class DriverVersion : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr intPtr = default;
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native string is copied into a managed string.
         return IL2CPP.Il2CppStringToManaged(intPtr2);

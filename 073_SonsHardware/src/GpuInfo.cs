@@ -33,7 +33,7 @@ namespace Sons.Hardware {
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
 			ptr[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(version);
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr2);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr2);
 			// A native exception is rethrown here as a managed one, so a failed construction never
 			// returns silently.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -46,7 +46,7 @@ namespace Sons.Hardware {
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(name);
 			// Static method, so no instance pointer is passed.
-			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBrand_Private_Static_GpuBrand_String_0, IntPtr.Zero, (void**)ptr, ref intPtr2);
+			IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBrand_Private_Static_GpuBrand_String_0, IntPtr.Zero, (void**)ptr, out intPtr2);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// The result comes back boxed; unboxing reads the enum value straight from the box.
 			return *((GpuBrand*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr));

@@ -17,7 +17,7 @@ namespace Sons.Hardware {
 			IntPtr intPtr = default(IntPtr);
 			// The method takes no arguments, so a null argument array is passed.
 			void* obj = null;
-			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGpuInfos_Public_Static_Il2CppReferenceArray_1_GpuInfo_0, IntPtr.Zero, (void**)obj, ref intPtr);
+			IntPtr intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGpuInfos_Public_Static_Il2CppReferenceArray_1_GpuInfo_0, IntPtr.Zero, (void**)obj, out intPtr);
 			// Any native exception is raised before the result is looked at.
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A zero result yields null, not an empty array; callers must check both cases.

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppType = Il2CppInterop.Runtime.Il2CppType;
 
 namespace Sons.Input
@@ -146,7 +145,7 @@ namespace Sons.Input
                     // types take a pointer to the value, not to its box. It takes no arguments, so
                     // the argument array is null. A native exception comes back through intPtr,
                     // not as a managed throw.
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey1_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey1_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, out intPtr);
                     // A native exception is rethrown here as a managed one, before the returned
                     // pointer is used.
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -165,7 +164,7 @@ namespace Sons.Input
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey2_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey2_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     return (intPtr2 != IntPtr.Zero) ? new UnityEngine.InputSystem.InputAction(intPtr3) : null;
@@ -179,7 +178,7 @@ namespace Sons.Input
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey3_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey3_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     return (intPtr2 != IntPtr.Zero) ? new UnityEngine.InputSystem.InputAction(intPtr3) : null;
@@ -193,7 +192,7 @@ namespace Sons.Input
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey4_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey4_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     return (intPtr2 != IntPtr.Zero) ? new UnityEngine.InputSystem.InputAction(intPtr3) : null;
@@ -207,7 +206,7 @@ namespace Sons.Input
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey5_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey5_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     return (intPtr2 != IntPtr.Zero) ? new UnityEngine.InputSystem.InputAction(intPtr3) : null;
@@ -221,7 +220,7 @@ namespace Sons.Input
                 {
                     IntPtr pointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr = default(IntPtr);
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey6_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey6_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(pointer), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr intPtr3 = intPtr2;
                     return (intPtr2 != IntPtr.Zero) ? new UnityEngine.InputSystem.InputAction(intPtr3) : null;
@@ -297,7 +296,7 @@ namespace Sons.Input
                 // The chained this(...) has already allocated a new box, and the native
                 // constructor then runs on that box's unboxed data. If it throws, the managed
                 // object still exists and stays partly initialised.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ItemHotkeyActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
         }

@@ -369,7 +369,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
         // The returned pointer is unused, because the accessor returns void.
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPreviousPage_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPreviousPage_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -385,7 +385,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPreviousPage_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPreviousPage_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -397,7 +397,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnNextPage_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnNextPage_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -409,7 +409,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnNextPage_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnNextPage_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -421,7 +421,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPreviousChapter_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnPreviousChapter_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -433,7 +433,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPreviousChapter_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnPreviousChapter_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -445,7 +445,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnNextChapter_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnNextChapter_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -457,7 +457,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnNextChapter_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnNextChapter_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -469,7 +469,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnBack_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnBack_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -481,7 +481,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnBack_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnBack_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -493,7 +493,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnEsc_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnEsc_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -505,7 +505,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnEsc_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnEsc_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -521,7 +521,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnCycleBack_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnCycleBack_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -533,7 +533,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnCycleBack_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnCycleBack_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -545,7 +545,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnCycleForward_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnCycleForward_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -557,7 +557,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnCycleForward_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnCycleForward_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -569,7 +569,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnApply_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnApply_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -581,7 +581,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnApply_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnApply_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -593,7 +593,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnConfirm_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnConfirm_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -605,7 +605,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnConfirm_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnConfirm_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -617,7 +617,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnReset_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnReset_Public_Static_add_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -629,7 +629,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = stackalloc System.IntPtr[1];
         *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnReset_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnReset_Public_Static_rem_Void_Action_0, System.IntPtr.Zero, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -649,7 +649,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         System.IntPtr empty = System.IntPtr.Zero;
         // Update takes no arguments, so a null argument array is passed to the runtime.
         System.IntPtr* ptr = null;
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -675,7 +675,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
         // The target delegate is passed as a reference-type pointer, unlike eventAction; a null
         // eventTarget passes a zero pointer and the native method decides what that means.
         ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)eventTarget);
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EvaluateAction_Private_Void_Action_Action_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EvaluateAction_Private_Void_Action_Action_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this).Pointer, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
 
@@ -691,7 +691,7 @@ public unsafe class InputEventsManager : Valdalin.Types.SingletonBehaviour<Input
     {
         System.IntPtr empty = System.IntPtr.Zero;
         System.IntPtr* ptr = null;
-        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this).Pointer, (void**)ptr, ref empty);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this).Pointer, (void**)ptr, out empty);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(empty);
     }
     static InputEventsManager()

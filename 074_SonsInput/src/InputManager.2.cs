@@ -34,7 +34,7 @@ public partial class InputManager : SingletonBehaviour<InputManager>
 		IntPtr* param = null;
 		// Runs the native parameterless constructor on the object just allocated by the chained
 		// constructor, so native field initialisers take effect.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		// Turns a native exception reported through exc into a managed exception; without it a
 		// failure would pass unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -117,7 +117,7 @@ public partial class InputManager : SingletonBehaviour<InputManager>
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
 		// Static methods are invoked with a zero instance pointer and no arguments.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLookSensitivityX_Public_Static_Single_0, IntPtr.Zero, (void**)param, ref exc);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLookSensitivityX_Public_Static_Single_0, IntPtr.Zero, (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the float boxed, so the result is unboxed and read as a 4-byte
 		// float; a non-float return here would be misread silently.
@@ -133,7 +133,7 @@ public partial class InputManager : SingletonBehaviour<InputManager>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetRumble_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetRumble_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -290,7 +290,7 @@ public partial class InputManager : SingletonBehaviour<InputManager>
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* param = null;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RumbleEnabled_Private_Static_get_Boolean_0, IntPtr.Zero, (void**)param, ref exc);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RumbleEnabled_Private_Static_get_Boolean_0, IntPtr.Zero, (void**)param, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The getter is a native static method, not a field, so its boxed bool result must be
 			// unboxed before reading.

@@ -300,7 +300,7 @@ namespace Sons.Input
                 IntPtr exception = IntPtr.Zero;
                 // Native exceptions are not thrown across the boundary; the runtime writes them
                 // into exception, and the next line turns a non-zero value into a managed throw.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -310,7 +310,7 @@ namespace Sons.Input
             {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, self, (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 // MoveNext hands back a boxed Boolean; the unbox reads it in place, so result must
                 // be non-null, which holds only when no exception was raised on the line above.
@@ -325,7 +325,7 @@ namespace Sons.Input
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, (void**)null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, self, (void**)null, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     // Both Current getters call into native code instead of reading the current
                     // slot directly, so they return whatever the native accessor reports; a zero
@@ -342,7 +342,7 @@ namespace Sons.Input
                 IntPtr exception = IntPtr.Zero;
                 // Reset is forwarded to the native routine as is; any exception it raises is
                 // rethrown here as a managed exception.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, self, (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -354,7 +354,7 @@ namespace Sons.Input
                 {
                     IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exception = IntPtr.Zero;
-                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, (void**)null, ref exception);
+                    IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, self, (void**)null, out exception);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
                 }
@@ -387,7 +387,7 @@ namespace Sons.Input
                 IntPtr exception = IntPtr.Zero;
                 // Same pattern as the Dispose above: invoke with no arguments, then rethrow any
                 // native exception.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, self, (void**)null, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -19,7 +19,7 @@ namespace Sons.Input
             IntPtr exception = IntPtr.Zero;
             // The exception slot must start at zero. A non-zero value after the call is the only
             // sign that the native method threw.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

@@ -25,7 +25,7 @@ namespace Sons.Input
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
             // The exception slot intPtr must start at zero. The runtime writes a non-zero
             // exception pointer into it only on failure.
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetButtonPress_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetButtonPress_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The result comes back boxed, so it is unboxed and read as a bool. This depends on
             // the native return type staying Boolean, as encoded in the method-info name.
@@ -39,7 +39,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_IsPastButtonPress_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_IsPastButtonPress_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -51,7 +51,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetButton_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetButton_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -63,7 +63,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(action));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_MatchesDelayedAction_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_MatchesDelayedAction_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -76,7 +76,7 @@ namespace Sons.Input
             // Methods without parameters pass a null argument array, because the runtime reads no
             // slots from it.
             nint* ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ResetDelayedAction_Public_Static_Void_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ResetDelayedAction_Public_Static_Void_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -86,7 +86,7 @@ namespace Sons.Input
         {
             nint intPtr = 0;
             nint* ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_LogDebugInfo_Public_Static_Void_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_LogDebugInfo_Public_Static_Void_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -97,7 +97,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(axis));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetAxis_Public_Static_Single_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetAxis_Public_Static_Single_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The native return is Single, so the result is read as a 4-byte float. Reading it as
             // any other width would give a wrong value.
@@ -110,7 +110,7 @@ namespace Sons.Input
         {
             nint intPtr = 0;
             nint* ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_InitializeUnityMapping_Private_Static_Void_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_InitializeUnityMapping_Private_Static_Void_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -120,7 +120,7 @@ namespace Sons.Input
         {
             nint intPtr = 0;
             nint* ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_TryLoadUserInputBinding_Private_Static_Void_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_TryLoadUserInputBinding_Private_Static_Void_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -130,7 +130,7 @@ namespace Sons.Input
         {
             nint intPtr = 0;
             nint* ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_LoadInputBindingsSettings_Public_Static_Void_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_LoadInputBindingsSettings_Public_Static_Void_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -140,7 +140,7 @@ namespace Sons.Input
         {
             nint intPtr = 0;
             nint* ptr = null;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_SaveInputBindingsSettings_Public_Static_Void_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_SaveInputBindingsSettings_Public_Static_Void_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -156,7 +156,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(groups);
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ClearInputBindingsSettings_Public_Static_Void_Il2CppStringArray_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ClearInputBindingsSettings_Public_Static_Void_Il2CppStringArray_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -169,7 +169,7 @@ namespace Sons.Input
             // same as calling this one.
             nint intPtr = 0;
             nint* ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ClearInputBindingsSettings_Public_Static_Void_0, (nint)0, (void**)ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ClearInputBindingsSettings_Public_Static_Void_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -180,7 +180,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(axis));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetAxisDown_Public_Static_Single_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetAxisDown_Public_Static_Single_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -198,7 +198,7 @@ namespace Sons.Input
             {
                 nint intPtr = 0;
                 nint* ptr = null;
-                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_MousePosition_Public_Static_get_Vector3_0, (nint)0, (void**)ptr, ref intPtr);
+                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_MousePosition_Public_Static_get_Vector3_0, (nint)0, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(Vector3*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -212,7 +212,7 @@ namespace Sons.Input
             {
                 nint intPtr = 0;
                 nint* ptr = null;
-                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_TouchCount_Public_Static_get_Int32_0, (nint)0, (void**)ptr, ref intPtr);
+                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_TouchCount_Public_Static_get_Int32_0, (nint)0, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // The boxed Int32 result is read as a 4-byte int.
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -232,7 +232,7 @@ namespace Sons.Input
             *ptr = IL2CPP.ManagedStringToIl2Cpp(inputId);
             // This is an instance call, so the native object pointer goes in the second argument.
             // The static wrappers in this class pass zero there.
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_InputChanged_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_InputChanged_Public_Virtual_Final_New_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -244,7 +244,7 @@ namespace Sons.Input
             {
                 nint intPtr = 0;
                 nint* ptr = null;
-                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_Cursor_Public_Static_get_SoftwareCursor_0, (nint)0, (void**)ptr, ref intPtr);
+                nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_Cursor_Public_Static_get_SoftwareCursor_0, (nint)0, (void**)ptr, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // intPtr3 is a copy of the same pointer and is used only to build the wrapper.
                 nint intPtr3 = intPtr2;
@@ -271,7 +271,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetInputActionFromName_Public_Static_InputAction_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetInputActionFromName_Public_Static_InputAction_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             nint intPtr3 = intPtr2;
             InputAction inputAction;
@@ -296,7 +296,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetInputActionFromName_Public_Static_InputAction_String_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetInputActionFromName_Public_Static_InputAction_String_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             nint intPtr3 = intPtr2;
             InputAction inputAction;
@@ -319,7 +319,7 @@ namespace Sons.Input
             nint intPtr = 0;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetNewInputAction_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetNewInputAction_Public_Static_Boolean_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
@@ -341,7 +341,7 @@ namespace Sons.Input
             // callbacks are passed through as zero rather than rejected, since
             // Il2CppObjectBaseToPtr, unlike the NotNull variant, accepts null.
             ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(alreadyStartedCallback);
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_RegisterActionUpdate_Public_Static_Void_Action_Action_1_CallbackContext_Action_1_CallbackContext_Action_1_CallbackContext_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_RegisterActionUpdate_Public_Static_Void_Action_Action_1_CallbackContext_Action_1_CallbackContext_Action_1_CallbackContext_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -358,7 +358,7 @@ namespace Sons.Input
             // unboxing. This differs from the enum parameter in RegisterActionUpdate.
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(action);
             ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(alreadyStartedCallback);
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_RegisterActionUpdateInternal_Private_Static_Void_Action_1_CallbackContext_Action_1_CallbackContext_Action_1_CallbackContext_InputAction_Action_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_RegisterActionUpdateInternal_Private_Static_Void_Action_1_CallbackContext_Action_1_CallbackContext_Action_1_CallbackContext_InputAction_Action_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -375,7 +375,7 @@ namespace Sons.Input
             ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(startedCallback);
             ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(performedCallback);
             ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(cancelledCallback);
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_UnregisterActionUpdate_Public_Static_Void_Action_Action_1_CallbackContext_Action_1_CallbackContext_Action_1_CallbackContext_0, (nint)0, (void**)ptr, ref intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_UnregisterActionUpdate_Public_Static_Void_Action_Action_1_CallbackContext_Action_1_CallbackContext_Action_1_CallbackContext_0, (nint)0, (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -42,7 +42,7 @@ namespace Sons.Input
                 IntPtr* arguments = null;
                 // With no parameters the argument array stays null; a native exception comes back
                 // through the out slot and not as a managed throw.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildPaths_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildPaths_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 // Rethrows any native exception as a managed one, so callers see failures here and
                 // never a silently skipped call.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -55,7 +55,7 @@ namespace Sons.Input
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* arguments = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VRSanitizeActionName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VRSanitizeActionName_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Converts the returned native string to a managed string; a null native pointer
                 // comes back as null.
@@ -72,7 +72,7 @@ namespace Sons.Input
                 // by the box itself.
                 IntPtr* arguments = stackalloc IntPtr[1];
                 *arguments = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Public_Boolean_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Matches_Public_Boolean_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns a boxed bool, so the result is unboxed and dereferenced; a
                 // null result here would fault instead of returning false.
@@ -88,7 +88,7 @@ namespace Sons.Input
                 IntPtr* arguments = null;
                 // The method pointer comes from a per-type generic store, so each T resolves its
                 // own instantiation of the native generic method.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetSteamVRActions_Public_List_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetSteamVRActions_Public_List_1_T_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero pointer becomes null instead of a wrapper around nothing, so callers must
                 // handle a null list.
@@ -182,7 +182,7 @@ namespace Sons.Input
                     IntPtr exception = default;
                     IntPtr* arguments = stackalloc IntPtr[1];
                     *arguments = IL2CPP.Il2CppObjectBaseToPtr(result);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
                 /// <summary>
@@ -248,7 +248,7 @@ namespace Sons.Input
                     IntPtr exception = default;
                     IntPtr* arguments = stackalloc IntPtr[1];
                     *arguments = IL2CPP.Il2CppObjectBaseToPtr(result);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
                 /// <summary>
@@ -307,7 +307,7 @@ namespace Sons.Input
                     IntPtr exception = default;
                     IntPtr* arguments = stackalloc IntPtr[1];
                     *arguments = IL2CPP.Il2CppObjectBaseToPtr(result);
-                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
                 /// <summary>

@@ -22,7 +22,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			IntPtr* param = null;
 			// Action is a value type, so the instance handed to the native method is the unboxed
 			// payload, not the box. The method takes no arguments, so the argument array is null.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
 			// A native exception is reported through arg and rethrown here as a managed one. This
 			// must run before the result pointer is used.
 			Il2CppException.RaiseExceptionIfNecessary(arg);
@@ -40,7 +40,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			IntPtr arg = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(action));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_String_Action_0, IntPtr.Zero, (void**)ptr, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Explicit_Public_Static_String_Action_0, IntPtr.Zero, (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The native string result is copied into a new managed string.
 			return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -53,7 +53,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -64,7 +64,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNameHash_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNameHash_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -80,7 +80,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			IntPtr arg = default;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashFromName_Public_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashFromName_Public_Static_Int32_String_0, IntPtr.Zero, (void**)ptr, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -91,7 +91,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
 			IntPtr* param = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionId_Public_ActionId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref arg);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActionId_Public_ActionId_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(ActionId*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

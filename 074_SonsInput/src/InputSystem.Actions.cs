@@ -291,7 +291,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			// The method is static and takes no parameters, so both the instance and the argument
 			// array are null.
 			IntPtr exc = default;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuDropdown_Public_Static_List_1_String_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuDropdown_Public_Static_List_1_String_0, IntPtr.Zero, null, out exc);
 			// A native exception is rethrown here, before the result pointer is inspected.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr value = intPtr;
@@ -326,7 +326,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			// The struct is passed unboxed because the native parameter is a value type, and the
 			// instance is IntPtr.Zero for a static method. The returned pointer carries nothing
 			// for a void method and is not read.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
 			// A native failure during registration surfaces here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -343,7 +343,7 @@ public partial class InputSystem : UnityEngine.MonoBehaviour
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(actionName);
 			// The method is static, so the instance is IntPtr.Zero.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Find_Public_Static_Action_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Find_Public_Static_Action_String_0, IntPtr.Zero, (void**)ptr, out exc);
 			// A native exception is rethrown before the result is wrapped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Action is a value type, so the native return is a boxed struct. That box is wrapped

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using HarmonyLib;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Input;

@@ -4,7 +4,6 @@ using RedLoader.Utils;
 using Il2CppInterop.Runtime;
 using RedLoader;
 
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;

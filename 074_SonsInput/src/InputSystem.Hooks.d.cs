@@ -5,7 +5,6 @@ using System.ComponentModel;
 using RedLoader.Utils;
 using Il2CppInterop.Runtime;
 using RedLoader;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Sons.Input;
 

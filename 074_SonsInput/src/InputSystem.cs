@@ -4,8 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using UnityEngine;
 
 namespace Sons.Input;
@@ -388,7 +386,7 @@ public partial class InputSystem : MonoBehaviour
 			// The instance pointer is IntPtr.Zero because the getter is static, and the argument
 			// array is null because it takes no parameters. Any managed exception thrown inside
 			// the game is stored in exc rather than unwound through this frame.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DelayedActionFill_Public_Static_get_Single_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DelayedActionFill_Public_Static_get_Single_0, IntPtr.Zero, null, out exc);
 			// This check must come before the unbox. On failure the returned pointer is not a
 			// valid boxed float, and reading it would dereference garbage instead of surfacing the
 			// game's exception.
@@ -414,7 +412,7 @@ public partial class InputSystem : MonoBehaviour
 			// This call is static and takes no arguments, like every getter in this class. The
 			// value reflects the game's current state at the moment of the call, and nothing is
 			// cached on this side.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsingDualshock_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UsingDualshock_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed result is read as a one-byte bool, matching how the runtime boxes
 			// System.Boolean.
@@ -441,7 +439,7 @@ public partial class InputSystem : MonoBehaviour
 		// The handler is passed as a native object pointer, so it must be an
 		// Il2CppSystem.Action<string>, not a plain .NET delegate. A null handler becomes a zero
 		// pointer, and the game's own accessor decides what that does.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnUpdate_Public_Static_add_Void_Action_1_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnUpdate_Public_Static_add_Void_Action_1_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		// Rethrowing here keeps a failed subscription from passing silently. The caller then knows
 		// the handler was not added.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -462,7 +460,7 @@ public partial class InputSystem : MonoBehaviour
 		// Removal goes through the same native accessor, so the pointer must refer to the same
 		// native delegate object that was added. A fresh wrapper around the same managed method
 		// may not match and would leave the original handler attached.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnUpdate_Public_Static_rem_Void_Action_1_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnUpdate_Public_Static_rem_Void_Action_1_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -477,7 +475,7 @@ public partial class InputSystem : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvertLookY_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InvertLookY_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -493,7 +491,7 @@ public partial class InputSystem : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SprintToggle_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SprintToggle_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -510,7 +508,7 @@ public partial class InputSystem : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SprintForced_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SprintForced_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -526,7 +524,7 @@ public partial class InputSystem : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CrouchToggle_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CrouchToggle_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -542,7 +540,7 @@ public partial class InputSystem : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RumbleEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RumbleEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -559,7 +557,7 @@ public partial class InputSystem : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseXSensitivity_Public_Static_get_Single_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseXSensitivity_Public_Static_get_Single_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -576,7 +574,7 @@ public partial class InputSystem : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseYSensitivity_Public_Static_get_Single_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseYSensitivity_Public_Static_get_Single_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -593,7 +591,7 @@ public partial class InputSystem : MonoBehaviour
 		get
 		{
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GamePadXSensitivity_Public_Static_get_Single_0, IntPtr.Zero, null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GamePadXSensitivity_Public_Static_get_Single_0, IntPtr.Zero, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

@@ -122,7 +122,7 @@ public partial class InputSystem : MonoBehaviour
 				IntPtr exc = default(IntPtr);
 				// The native constructor runs on the object allocated in the chained constructor
 				// call; without it the native instance would stay uninitialised.
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -137,7 +137,7 @@ public partial class InputSystem : MonoBehaviour
 				IntPtr exc = default(IntPtr);
 				IntPtr* intPtr = stackalloc IntPtr[1];
 				*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(eachItem));
-				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMenuDropdown_b__128_0_Internal_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+				IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetMenuDropdown_b__128_0_Internal_String_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native return is an Il2Cpp string and is converted to a managed string here.
 				return IL2CPP.Il2CppStringToManaged(num);

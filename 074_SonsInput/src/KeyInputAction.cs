@@ -82,7 +82,7 @@ public unsafe class KeyInputAction : MonoBehaviour
 		// Fails early on a null native pointer before building the invoke call.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KeyInputAction.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KeyInputAction.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -91,7 +91,7 @@ public unsafe class KeyInputAction : MonoBehaviour
 	public KeyInputAction() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<KeyInputAction>.NativeClassPtr))
 	{
 		IntPtr intPtr = default;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KeyInputAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(KeyInputAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -24,7 +24,7 @@ public class SelectActiveControl : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectActiveControl.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectActiveControl.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         // A native exception is rethrown here as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -37,7 +37,7 @@ public class SelectActiveControl : MonoBehaviour
         // constructor on it.
         IntPtr exception = default;
         IntPtr* arguments = null;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectActiveControl.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(SelectActiveControl.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     static SelectActiveControl()

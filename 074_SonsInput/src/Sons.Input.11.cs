@@ -11,7 +11,6 @@ using RedLoader;
 using UnityEngine;
 using RedLoader.Utils;
 using UnityEngine.SceneManagement;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;

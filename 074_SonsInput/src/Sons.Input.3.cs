@@ -555,7 +555,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object {
             IntPtr exc = default(IntPtr);
             // The getter takes no arguments, so a null argument array is passed.
             void** intPtrs = (void**)null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_asset_Public_get_InputActionAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_asset_Public_get_InputActionAsset_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out exc);
             // Must run before the result pointer is used: when the native getter throws, the
             // returned pointer is not meaningful.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -586,7 +586,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** intPtrs = (void**)null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bindingMask_Public_Virtual_Final_New_get_Nullable_1_InputBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bindingMask_Public_Virtual_Final_New_get_Nullable_1_InputBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native invoke returns a boxed Nullable<InputBinding>, and the wrapper is built
             // straight over that pointer, so callers read HasValue and Value through the interop
@@ -611,7 +611,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object {
             *intPtrs = intPtr.ToPointer();
             // The returned pointer is ignored because the native setter returns void; only exc
             // matters.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bindingMask_Public_Virtual_Final_New_set_Void_Nullable_1_InputBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_bindingMask_Public_Virtual_Final_New_set_Void_Nullable_1_InputBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out exc);
             // A native exception is stored in exc rather than unwinding through the runtime, and
             // this rethrows it as a managed Il2CppException. Without this call native failures
             // would be silently swallowed.
@@ -635,7 +635,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object {
         // The native constructor builds the input asset and looks up each action; if it throws,
         // the managed wrapper still exists but points at a half-initialised object, so it should
         // not be used.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out exc);
         // Turns a failure in the native constructor into a managed exception so construction does
         // not appear to succeed.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -657,7 +657,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object {
         void** intPtrs = (void**)null;
         // Any exception raised while releasing native resources comes back in exc and is rethrown
         // on the next line, so a failed Dispose is visible to the caller.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtrs, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 }

@@ -204,7 +204,7 @@ namespace Sons.Input
                 IntPtr exception = default;
                 // Any native exception is written to the out slot rather than thrown across the
                 // native boundary, so it must be checked before the result is used.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, target, arguments, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, target, arguments, out exception);
                 // Re-raises a captured native exception as a managed one. The result pointer is
                 // returned only when no exception occurred.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Linq;
 using Il2CppInterop.Runtime;
@@ -37,7 +36,7 @@ namespace Sons.Input
                 // The native constructor runs against the unboxed data of the freshly allocated
                 // box, so m_Wrapper is written into this object's own storage rather than into a
                 // copy.
-                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                 // Rethrows a native exception as a managed one so a failed construction never
                 // returns silently.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -52,7 +51,7 @@ namespace Sons.Input
                     var intPtr = IntPtr.Zero;
                     // The native getter takes no arguments, so a null argument array is passed.
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Back_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Back_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     // A fresh managed wrapper is created on each call, so two reads of the same
@@ -65,7 +64,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseY_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseY_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : new InputAction(intPtr3);
@@ -76,7 +75,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseX_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MouseX_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : new InputAction(intPtr3);
@@ -87,7 +86,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Horizontal_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Horizontal_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : new InputAction(intPtr3);
@@ -98,7 +97,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Skip_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Skip_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : new InputAction(intPtr3);
@@ -109,7 +108,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Open_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Open_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : new InputAction(intPtr3);
@@ -120,7 +119,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Interact_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Interact_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : new InputAction(intPtr3);
@@ -135,7 +134,7 @@ namespace Sons.Input
             {
                 var intPtr = IntPtr.Zero;
                 var ptr = (void**)null;
-                var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 var intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : new InputActionMap(intPtr3);
@@ -151,7 +150,7 @@ namespace Sons.Input
             {
                 var intPtr = IntPtr.Zero;
                 var ptr = (void**)null;
-                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -164,7 +163,7 @@ namespace Sons.Input
             {
                 var intPtr = IntPtr.Zero;
                 var ptr = (void**)null;
-                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -175,7 +174,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The native getter returns a boxed Boolean, so the result is unboxed and read
                     // as a bool; a null result would be dereferenced here, unlike the reference
@@ -209,7 +208,7 @@ namespace Sons.Input
                 ptr[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(set));
                 // A static operator is invoked with a zero instance pointer; passing the unboxed
                 // struct as the instance would shift the argument list.
-                var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_CutsceneActions_0, IntPtr.Zero, ptr, ref intPtr);
+                var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_CutsceneActions_0, IntPtr.Zero, ptr, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 var intPtr3 = intPtr2;
                 return (intPtr2 == IntPtr.Zero) ? null : new InputActionMap(intPtr3);
@@ -228,7 +227,7 @@ namespace Sons.Input
                 // Interface instances are passed as object pointers, not unboxed, because they are
                 // reference types.
                 ptr[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance);
-                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_ICutsceneActions_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_ICutsceneActions_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -334,7 +333,7 @@ namespace Sons.Input
                 ptr[0] = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(wrapper);
                 // The constructor runs against the unboxed data of the new box, so the stored
                 // mapping lands in this object's storage.
-                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                var ptr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                 // A native failure during construction surfaces here as a managed exception.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
@@ -347,7 +346,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Boost_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Boost_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     // A zero pointer maps to null, so callers must check the result before use.
@@ -359,7 +358,7 @@ namespace Sons.Input
                 {
                     var intPtr = IntPtr.Zero;
                     var ptr = (void**)null;
-                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HandBrake_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, ref intPtr);
+                    var intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HandBrake_Public_get_InputAction_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(this.Pointer), ptr, out intPtr);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     var intPtr3 = intPtr2;
                     return (intPtr2 == IntPtr.Zero) ? null : new InputAction(intPtr3);

@@ -2,7 +2,6 @@ using System;
 using System.Security;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -105,7 +104,7 @@ namespace Sons.Input
 				// pointer is zero, the lookup has nothing to resolve and the forward fails. A
 				// native exception is not thrown here; it is written into ptr for the check that
 				// follows.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnNextPage_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnNextPage_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				// Rethrows a native exception from the handler as a managed one. Removing this
 				// line would make handler failures disappear silently, because ptr is the only
 				// place they are reported.
@@ -122,7 +121,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnTogglePauseMenu_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnTogglePauseMenu_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -136,7 +135,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnConfirm_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnConfirm_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -151,7 +150,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnHorizontal_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnHorizontal_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -166,7 +165,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnVertical_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnVertical_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -180,7 +179,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnPreviousPage_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnPreviousPage_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -194,7 +193,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnBack_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnBack_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -208,7 +207,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnApply_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnApply_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -222,7 +221,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnReset_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnReset_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -236,7 +235,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnCycleBack_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnCycleBack_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -250,7 +249,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnCycleForward_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnCycleForward_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -264,7 +263,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnConsole_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnConsole_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 
@@ -279,7 +278,7 @@ namespace Sons.Input
 				IntPtr ptr = IntPtr.Zero;
 				IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 				void** parameters = (void**)(&intPtr);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnPushToTalk_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, ref ptr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IMenuActions.NativeMethodInfoPtr_OnPushToTalk_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), parameters, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 			}
 		}

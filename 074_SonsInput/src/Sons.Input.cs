@@ -26,7 +26,7 @@ namespace Sons.Input
 			ptr[3] = IL2CPP.Il2CppObjectBaseToPtr(action);
 			// The method is static, so the instance pointer is zero. Any return value is ignored
 			// because the native method returns void.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_UnregisterActionUpdateInternal_Private_Static_Void_Action_1_CallbackContext_Action_1_CallbackContext_Action_1_CallbackContext_InputAction_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_UnregisterActionUpdateInternal_Private_Static_Void_Action_1_CallbackContext_Action_1_CallbackContext_Action_1_CallbackContext_InputAction_0, IntPtr.Zero, (void**)ptr, out exception);
 			// A native exception is captured in the out pointer and rethrown here as a managed
 			// exception. It must come before any use of the result, which is not valid when an
 			// exception was raised.
@@ -41,7 +41,7 @@ namespace Sons.Input
 			// A single slot is enough because the native method takes exactly one argument.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(find));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetTimeoutCompletionPercentage_Public_Static_Single_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_GetTimeoutCompletionPercentage_Public_Static_Single_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The runtime hands back the float boxed, so it is unboxed and read as a 4-byte float.
 			return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
@@ -53,7 +53,7 @@ namespace Sons.Input
 		{
 			IntPtr exception = IntPtr.Zero;
 			// With no parameters, the argument array is null rather than an empty buffer.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ForceUpdate_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ForceUpdate_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -64,7 +64,7 @@ namespace Sons.Input
 			get
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_VRMouseScreenPos_Public_Static_get_Vector3_0, IntPtr.Zero, null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_VRMouseScreenPos_Public_Static_get_Vector3_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The Vector3 comes back boxed and is copied out of the unboxed data as three
 				// floats.
@@ -77,7 +77,7 @@ namespace Sons.Input
 		public unsafe static void SetupVRInput()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_SetupVRInput_Private_Static_Void_0, IntPtr.Zero, null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_SetupVRInput_Private_Static_Void_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -91,7 +91,7 @@ namespace Sons.Input
 			IntPtr* ptr = stackalloc IntPtr[2];
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(set);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(actionQuery);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ActionSetReady_Public_Static_Boolean_SteamVR_ActionSet_SteamVR_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_ActionSetReady_Public_Static_Boolean_SteamVR_ActionSet_SteamVR_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A boxed bool is read through its unboxed data. The managed and native bool layouts
 			// must match for this read.
@@ -107,7 +107,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			// The method pointer is looked up per closed generic type T, so each T resolves its
 			// own native instantiation.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.MethodInfoStoreGeneric_GetOrCacheAction_Internal_Static_T_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.MethodInfoStoreGeneric_GetOrCacheAction_Internal_Static_T_String_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned pointer is turned into a managed T. T is constrained to SteamVR_Action
 			// types that have a parameterless constructor.
@@ -121,7 +121,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonDownTimeCached_Private_Static_Single_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonDownTimeCached_Private_Static_Single_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -133,7 +133,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetActionDownTime_Private_Static_Single_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetActionDownTime_Private_Static_Single_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -142,7 +142,7 @@ namespace Sons.Input
 		public unsafe static bool VrEnabled()
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VrEnabled_Private_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VrEnabled_Private_Static_Boolean_0, IntPtr.Zero, null, out exception);
 			// Same pattern as the other parameterless calls: static, no arguments, and a boxed
 			// bool result.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -156,7 +156,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetActionSourceAnyState_Private_Static_GameObject_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetActionSourceAnyState_Private_Static_GameObject_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero pointer from native code means there is no source object, so null is returned
 			// instead of wrapping a zero pointer in a GameObject.
@@ -170,7 +170,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonSource_Private_Static_GameObject_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonSource_Private_Static_GameObject_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// As above, a zero pointer maps to null rather than to a wrapper around nothing.
 			return intPtr == IntPtr.Zero ? null : new GameObject(intPtr);
@@ -183,7 +183,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButton_Private_Static_Boolean_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButton_Private_Static_Boolean_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -195,7 +195,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonUp_Private_Static_Boolean_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonUp_Private_Static_Boolean_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -207,7 +207,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonDownTime_Private_Static_Single_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonDownTime_Private_Static_Single_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -219,7 +219,7 @@ namespace Sons.Input
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(button));
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonDown_Private_Static_Boolean_Action_0, IntPtr.Zero, (void**)ptr, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_VRGetButtonDown_Private_Static_Boolean_Action_0, IntPtr.Zero, (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
@@ -231,7 +231,7 @@ namespace Sons.Input
 			get
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_VRThrowInput_Public_Static_get_Action_0, IntPtr.Zero, null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_VRThrowInput_Public_Static_get_Action_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// The returned pointer is wrapped directly, with no zero check, unlike the
 				// GameObject-returning methods.
@@ -246,7 +246,7 @@ namespace Sons.Input
 			get
 			{
 				IntPtr exception = IntPtr.Zero;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_VRArrowDrawInput_Public_Static_get_Action_0, IntPtr.Zero, null, ref exception);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_get_VRArrowDrawInput_Public_Static_get_Action_0, IntPtr.Zero, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// As with VRThrowInput, the result is wrapped without a zero check.
 				return new InputSystem.Action(intPtr);
@@ -258,7 +258,7 @@ namespace Sons.Input
 		public unsafe InputSystem() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<InputSystem>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.InputSystem;
 
 namespace Sons.Input;
@@ -56,7 +55,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             // A native exception is rethrown here as a managed exception. Without this check, a
             // failure in the callback would be silently ignored.
@@ -83,7 +82,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -108,7 +107,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -132,7 +131,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -156,7 +155,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -181,7 +180,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -205,7 +204,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -229,7 +228,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -254,7 +253,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -278,7 +277,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -302,7 +301,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -326,7 +325,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -351,7 +350,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 ),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this),
                 ptr,
-                ref exc
+                out exc
             );
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

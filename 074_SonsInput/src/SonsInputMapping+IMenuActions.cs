@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.InputSystem;
 
 namespace Sons.Input;

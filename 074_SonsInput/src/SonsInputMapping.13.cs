@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine.InputSystem;
@@ -35,7 +34,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				// DefaultActions is a value type in the native runtime, so the call gets the
 				// unboxed data pointer rather than the boxed object; passing the boxed pointer
 				// would make the getter read the object header as its fields.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Save_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Save_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				// A native exception comes back through exc rather than unwinding, so it must be
 				// rethrown before the return value is used; when exc is set, intPtr is not a
 				// usable object.
@@ -72,7 +71,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Use_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Use_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				// Rethrow first so a failed native call never yields a wrapper.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
@@ -102,7 +101,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResetTrap_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ResetTrap_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -131,7 +130,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Take_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Take_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -159,7 +158,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Interact_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Interact_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -187,7 +186,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Place_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Place_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -215,7 +214,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Drop_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Drop_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -243,7 +242,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IgniteObject_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IgniteObject_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -271,7 +270,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Jump_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Jump_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -299,7 +298,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crouch_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Crouch_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -327,7 +326,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Run_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Run_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -355,7 +354,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Lighter_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Lighter_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -383,7 +382,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Utility_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Utility_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -411,7 +410,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsTracker_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsTracker_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -439,7 +438,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceChat_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceChat_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -467,7 +466,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushToTalk_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PushToTalk_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -495,7 +494,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Book_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Book_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -523,7 +522,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rotate_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Rotate_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -555,7 +554,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Vertical_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Vertical_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;
 				InputAction result;
@@ -586,7 +585,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				void** ptr = null;
 				// Same unboxing rule as Save: the native getter runs on the struct data, not the
 				// box.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Horizontal_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Horizontal_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out exc);
 				// Rethrow first so a failed native call never yields a wrapper.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr intPtr2 = intPtr;

@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Utilities;
@@ -38,7 +37,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				// result is discarded and the same call is repeated inside the invoke.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShoulderTap_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShoulderTap_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				// A managed exception is raised only when the native call reported one through
 				// exc; otherwise exc stays zero and the return value is used.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -56,7 +55,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OpenInventory_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OpenInventory_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (num != 0L) ? new InputAction((nint)num) : null;
 			}
@@ -70,7 +69,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OpenQuickSelect_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OpenQuickSelect_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (num != 0L) ? new InputAction((nint)num) : null;
 			}
@@ -84,7 +83,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoToBuilding_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoToBuilding_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (num != 0L) ? new InputAction((nint)num) : null;
 			}
@@ -98,7 +97,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BookFlipPageNext_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BookFlipPageNext_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (num != 0L) ? new InputAction((nint)num) : null;
 			}
@@ -112,7 +111,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = default(nint);
-				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BookFlipPagePrevious_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BookFlipPagePrevious_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return (num != 0L) ? new InputAction((nint)num) : null;
 			}
@@ -125,7 +124,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			// pointer is non-zero, so callers must handle null.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint exc = default(nint);
-			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exc);
+			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num != 0L) ? new InputActionMap((nint)num) : null;
 		}
@@ -138,7 +137,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			nint exc = default(nint);
 			// The return value of a void native method is not used; only exc is checked
 			// afterwards.
-			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exc);
+			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -148,7 +147,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint exc = default(nint);
-			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exc);
+			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -159,7 +158,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 				nint exc = default(nint);
-				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, ref exc);
+				long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Native booleans come back boxed, so the result pointer is unboxed and read as a
 				// single bool. A zero result pointer here is not checked before unboxing.
@@ -179,7 +178,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			// operator; it lives only for this call.
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)set));
-			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_DefaultActions_0, (nint)0, (void**)ptr, ref exc);
+			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_DefaultActions_0, (nint)0, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return (num != 0L) ? new InputActionMap((nint)num) : null;
 		}
@@ -195,7 +194,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 			nint exc = default(nint);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)instance);
-			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IDefaultActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, ref exc);
+			long num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IDefaultActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -28,7 +28,7 @@ namespace Sons.Input
                     // that pointer, and passing the boxed pointer instead would make the native
                     // side read the object header as fields. A null wrapper is rejected before the
                     // call is made.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey7_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey7_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     // The native exception must be rethrown before num is used, because num is not
                     // a meaningful object pointer when the call failed.
                     Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -44,7 +44,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey8_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey8_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -56,7 +56,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey9_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey9_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -68,7 +68,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey0_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_Hotkey0_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -84,7 +84,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey1_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey1_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -96,7 +96,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey2_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey2_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -108,7 +108,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey3_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey3_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -120,7 +120,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey4_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey4_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -132,7 +132,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey5_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey5_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -144,7 +144,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey6_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey6_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -156,7 +156,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey7_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey7_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -168,7 +168,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey8_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey8_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -180,7 +180,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey9_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey9_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -192,7 +192,7 @@ namespace Sons.Input
                 get
                 {
                     IntPtr obj = default;
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey0_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_SetHotkey0_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     return (num == IntPtr.Zero) ? null : new InputAction(num);
                 }
@@ -204,7 +204,7 @@ namespace Sons.Input
                 // Get and the implicit conversion both return an InputActionMap. Get calls an
                 // instance method, while the conversion calls a static one.
                 IntPtr obj = default;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 return (num == IntPtr.Zero) ? null : new InputActionMap(num);
             }
@@ -215,7 +215,7 @@ namespace Sons.Input
             {
                 IntPtr obj = default;
                 // Enable and Disable return nothing, so only the exception slot is inspected.
-                IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
 
@@ -224,7 +224,7 @@ namespace Sons.Input
             public unsafe void Disable()
             {
                 IntPtr obj = default;
-                IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
 
@@ -236,7 +236,7 @@ namespace Sons.Input
                     IntPtr obj = default;
                     // The native boolean comes back boxed, so num points to an object and not to
                     // the value itself.
-                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref obj);
+                    IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out obj);
                     Il2CppException.RaiseExceptionIfNecessary(obj);
                     // Unboxing gives the address of the bool stored inside that boxed object, and
                     // this line reads the value from there.
@@ -254,7 +254,7 @@ namespace Sons.Input
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(set));
                 // IntPtr.Zero stands in for the instance because op_Implicit is static. The struct
                 // data pointer reaches the native side as its only argument.
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ItemHotkeyActions_0, IntPtr.Zero, (void**)ptr, ref obj);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ItemHotkeyActions_0, IntPtr.Zero, (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
                 return (num == IntPtr.Zero) ? null : new InputActionMap(num);
             }
@@ -269,7 +269,7 @@ namespace Sons.Input
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
                 // The struct is passed unboxed as the instance, following the same rule as the
                 // getters, while the handler travels in the argument array.
-                IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IItemHotkeyActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref obj);
+                IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ItemHotkeyActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IItemHotkeyActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out obj);
                 Il2CppException.RaiseExceptionIfNecessary(obj);
             }
         }

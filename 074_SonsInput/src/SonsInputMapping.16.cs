@@ -232,7 +232,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             // to the unboxed payload, not to the box. Passing the boxed pointer would make the
             // constructor write its fields at the wrong address. The return value is ignored
             // because the native constructor returns void.
-            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             // A native exception is surfaced as a managed exception at this point. If it were
             // skipped, a failed construction would leave a half-initialised value with no error.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -254,7 +254,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 nint intPtr = default(nint);
                 // The getter is invoked with no arguments on the unboxed payload, for the same
                 // value-type reason as in the constructor.
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextPage_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NextPage_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 // This must run before the result is used. On a native exception the returned
                 // pointer is not meaningful.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -288,7 +288,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TogglePauseMenu_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TogglePauseMenu_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -311,7 +311,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Confirm_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Confirm_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -338,7 +338,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Horizontal_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Horizontal_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -365,7 +365,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Vertical_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Vertical_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -388,7 +388,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousPage_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PreviousPage_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -411,7 +411,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Back_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Back_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -434,7 +434,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Apply_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Apply_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -457,7 +457,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reset_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Reset_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -480,7 +480,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CycleBack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CycleBack_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -503,7 +503,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CycleForward_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CycleForward_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;
@@ -530,7 +530,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint intPtr = default(nint);
-                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Console_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref intPtr);
+                nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Console_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 nint intPtr2 = num;
                 UnityEngine.InputSystem.InputAction result;

@@ -29,7 +29,7 @@ namespace Sons.Input
 					// before the call and the getter runs against the raw struct data rather than
 					// the box. No argument array is needed for a parameterless getter, hence the
 					// null pointer.
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_get_PushToTalk_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_get_PushToTalk_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 					// Any managed exception thrown inside the native method is reported through
 					// intPtr and rethrown here, before the return value is used.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -47,7 +47,7 @@ namespace Sons.Input
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				InputActionMap inputActionMap;
 				if (intPtr2 == IntPtr.Zero)
@@ -72,7 +72,7 @@ namespace Sons.Input
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -83,7 +83,7 @@ namespace Sons.Input
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -95,7 +95,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = IntPtr.Zero;
 					void** ptr = null;
-					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+					IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native getter returns a boxed Boolean, so the result is unboxed and read
 					// as a bool. This relies on the native call always returning a box; a zero
@@ -110,7 +110,7 @@ namespace Sons.Input
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(set));
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_MenuActions_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_MenuActions_0, IntPtr.Zero, (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				InputActionMap inputActionMap;
 				if (intPtr2 == IntPtr.Zero)
@@ -136,7 +136,7 @@ namespace Sons.Input
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(instance);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IMenuActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.MenuActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IMenuActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -278,7 +278,7 @@ namespace Sons.Input
 				IntPtr intPtr = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InventoryActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InventoryActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -306,7 +306,7 @@ namespace Sons.Input
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(methodInfoPtr, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// A zero result becomes null, so a caller must check for null before subscribing
 				// to the action.

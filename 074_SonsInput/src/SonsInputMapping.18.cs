@@ -22,7 +22,7 @@ namespace Sons.Input
 					// The target is a value type, so the native method receives the unboxed
 					// payload of this wrapper rather than the boxed object; passing the box itself
 					// would shift every field read.
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_RemoveItemFromMat_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_RemoveItemFromMat_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					// A native exception is left in this slot rather than thrown, so it must be
 					// rethrown before the return pointer is read or a failed call would look like
 					// a null result.
@@ -46,7 +46,7 @@ namespace Sons.Input
 					InputAction result = null;
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_Esc_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_Esc_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					bool hasResult = value != IntPtr.Zero;
 					if (hasResult)
@@ -65,7 +65,7 @@ namespace Sons.Input
 					InputAction result = null;
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_Console_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_Console_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					bool hasResult = value != IntPtr.Zero;
 					if (hasResult)
@@ -84,7 +84,7 @@ namespace Sons.Input
 					InputAction result = null;
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_ToggleQuickSelect_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_ToggleQuickSelect_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					bool hasResult = value != IntPtr.Zero;
 					if (hasResult)
@@ -103,7 +103,7 @@ namespace Sons.Input
 					InputAction result = null;
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_ToggleInventoryMode_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_ToggleInventoryMode_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					bool hasResult = value != IntPtr.Zero;
 					if (hasResult)
@@ -122,7 +122,7 @@ namespace Sons.Input
 					InputAction result = null;
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_PushToTalk_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_PushToTalk_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					bool hasResult = value != IntPtr.Zero;
 					if (hasResult)
@@ -143,7 +143,7 @@ namespace Sons.Input
 				InputActionMap result = null;
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				bool hasResult = value != IntPtr.Zero;
 				if (hasResult)
@@ -163,7 +163,7 @@ namespace Sons.Input
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -176,7 +176,7 @@ namespace Sons.Input
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -187,7 +187,7 @@ namespace Sons.Input
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					// The native getter returns a boxed bool; unboxing a zero pointer here is not
 					// guarded, unlike the object-returning members.
@@ -204,7 +204,7 @@ namespace Sons.Input
 				// argument and IntPtr.Zero goes in the instance slot.
 				IntPtr* param = stackalloc IntPtr[1];
 				*param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(set));
-				IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_InventoryActions_0, IntPtr.Zero, (void**)param, ref exception);
+				IntPtr value = IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_InventoryActions_0, IntPtr.Zero, (void**)param, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				bool hasResult = value != IntPtr.Zero;
 				if (hasResult)
@@ -222,7 +222,7 @@ namespace Sons.Input
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* param = stackalloc IntPtr[1];
 				*param = IL2CPP.Il2CppObjectBaseToPtr(instance);
-				IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IInventoryActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(InventoryActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IInventoryActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -308,7 +308,7 @@ namespace Sons.Input
 				IntPtr exception = IntPtr.Zero;
 				IntPtr* param = stackalloc IntPtr[1];
 				*param = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
-				IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)param, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
@@ -320,7 +320,7 @@ namespace Sons.Input
 					InputAction result = null;
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_PlaceElement_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_PlaceElement_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					bool hasResult = value != IntPtr.Zero;
 					if (hasResult)
@@ -339,7 +339,7 @@ namespace Sons.Input
 					InputAction result = null;
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_CutElement_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_CutElement_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					bool hasResult = value != IntPtr.Zero;
 					if (hasResult)
@@ -358,7 +358,7 @@ namespace Sons.Input
 					InputAction result = null;
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr exception = IntPtr.Zero;
-					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_RotateElement_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+					IntPtr value = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_RotateElement_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
 					Il2CppException.RaiseExceptionIfNecessary(exception);
 					bool hasResult = value != IntPtr.Zero;
 					if (hasResult)

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
@@ -27,7 +26,7 @@ namespace Sons.Input
 					// The struct is boxed on the managed side, so the native instance method gets
 					// the unboxed data pointer as its receiver; passing the box itself would make
 					// the method read the object header as fields.
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_CancelPlace_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_CancelPlace_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					// Any exception raised inside the native call is left in intPtr and rethrown
 					// here as a managed exception, so no result is used after a native failure.
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -55,7 +54,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_TogglePlaceMode_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_TogglePlaceMode_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -79,7 +78,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_DismantleElement_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_DismantleElement_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -101,7 +100,7 @@ namespace Sons.Input
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr4 = intPtr3;
 				InputActionMap inputActionMap;
@@ -123,7 +122,7 @@ namespace Sons.Input
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -134,7 +133,7 @@ namespace Sons.Input
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -150,7 +149,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					// The native getter returns a boxed Boolean, so the value is read by unboxing
 					// the result; this assumes the call never returns a null box, which would make
@@ -167,7 +166,7 @@ namespace Sons.Input
 				*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(set));
 				// The implicit conversion is static, so the receiver is IntPtr.Zero and the struct
 				// travels as the single argument in the one-slot stack buffer.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ConstructionActions_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ConstructionActions_0, IntPtr.Zero, (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				InputActionMap inputActionMap;
@@ -190,7 +189,7 @@ namespace Sons.Input
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)instance);
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IConstructionActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ConstructionActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IConstructionActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -281,7 +280,7 @@ namespace Sons.Input
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
 				// The constructor is invoked on the unboxed data, so it fills in the struct fields
 				// in place inside the box this wrapper holds.
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -293,7 +292,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_QuickSave_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_QuickSave_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -317,7 +316,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_QuickLoad_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_QuickLoad_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -341,7 +340,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugBreak_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugBreak_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -365,7 +364,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugOverlay_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugOverlay_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -389,7 +388,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugPlayerStats_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugPlayerStats_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -413,7 +412,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugVailStats_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugVailStats_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -437,7 +436,7 @@ namespace Sons.Input
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
 					IntPtr* ptr = null;
-					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugVailCamera_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+					IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_get_DebugVailCamera_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					IntPtr intPtr4 = intPtr3;
 					InputAction inputAction;
@@ -462,7 +461,7 @@ namespace Sons.Input
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				IntPtr* ptr = null;
-				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+				IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(DebugActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr4 = intPtr3;
 				InputActionMap inputActionMap;

@@ -54,7 +54,7 @@ namespace Sons.Input
                 IntPtr exc = default;
                 // The getter takes no arguments, so the argument array is null; the method-info
                 // pointer selects which native getter runs.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_ModalDialog_Public_get_ModalDialogActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_ModalDialog_Public_get_ModalDialogActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 // This check must run before the result is used, since after a native throw the
                 // result pointer is not a valid action group.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ namespace Sons.Input
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = default;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_Cutscene_Public_get_CutsceneActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_Cutscene_Public_get_CutsceneActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new CutsceneActions(result);
             }
@@ -86,7 +86,7 @@ namespace Sons.Input
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = default;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_Vehicle_Public_get_VehicleActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_Vehicle_Public_get_VehicleActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new VehicleActions(result);
             }
@@ -100,7 +100,7 @@ namespace Sons.Input
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = default;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_VirtualKeyboard_Public_get_VirtualKeyboardActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_VirtualKeyboard_Public_get_VirtualKeyboardActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new VirtualKeyboardActions(result);
             }
@@ -114,7 +114,7 @@ namespace Sons.Input
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = default;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_FreeCamera_Public_get_FreeCameraActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_FreeCamera_Public_get_FreeCameraActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new FreeCameraActions(result);
             }
@@ -135,7 +135,7 @@ namespace Sons.Input
                 IntPtr exc = default;
                 // If the native getter throws, the exception is raised on the next line and no
                 // InputControlScheme is built.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_MouseandKeyboardScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_MouseandKeyboardScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new InputControlScheme(result);
             }
@@ -151,7 +151,7 @@ namespace Sons.Input
                 IntPtr exc = default;
                 // Same invoke path as the keyboard-and-mouse scheme; only the method-info pointer
                 // differs.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_GamepadScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, ref exc);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.NativeMethodInfoPtr_get_GamepadScheme_Public_get_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return new InputControlScheme(result);
             }

@@ -41,7 +41,7 @@ namespace Sons.Input
                 // A null wrapper is forwarded as a zero pointer rather than rejected.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
                 // Instance calls on a value type take the unboxed data pointer, not the box.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 // Native exceptions are rethrown only after the box exists, so a failed
                 // constructor still leaves an allocated object.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -3,9 +3,7 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine.InputSystem;
 
@@ -119,7 +117,7 @@ namespace Sons.Input
                     nint exc = default;
                     // ConsoleActions is a native value type, so the boxed instance is unboxed and
                     // the call receives a pointer to the raw struct data as "this".
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     // Any native exception is rethrown as a managed exception before the return
                     // value is touched.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -141,7 +139,7 @@ namespace Sons.Input
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)@set));
                 // Static native method, so the instance argument is zero.
-                nint pointer = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ConsoleActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ConsoleActions_0, (IntPtr)0, (void**)ptr, ref exc);
+                nint pointer = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ConsoleActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ConsoleActions_0, (IntPtr)0, (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 nint num = pointer;
 
@@ -174,7 +172,7 @@ namespace Sons.Input
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)instance);
                 // The return value is discarded because the native method returns void.
-                var ret = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ConsoleActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IConsoleActions_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)ptr, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ConsoleActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IConsoleActions_0, IL2CPP.il2cpp_object_unbox(thisPtr), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
@@ -238,7 +236,7 @@ namespace Sons.Input
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)wrapper);
                 // The native constructor is an instance method on a value type, so it receives the
                 // unboxed data of the newly allocated box.
-                IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.StructureCraftingActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref exc);
+                IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.StructureCraftingActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 
@@ -254,7 +252,7 @@ namespace Sons.Input
                     // Throws for a null managed wrapper before touching native memory.
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddIngredient_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddIngredient_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -283,7 +281,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Back_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Back_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -308,7 +306,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Lighter_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Lighter_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -333,7 +331,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Utility_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Utility_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -358,7 +356,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsTracker_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GpsTracker_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -383,7 +381,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceChat_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VoiceChat_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -408,7 +406,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Drop_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Drop_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -433,7 +431,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Book_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Book_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -458,7 +456,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoToTutorials_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GoToTutorials_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -483,7 +481,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryAction_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PrimaryAction_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 
@@ -508,7 +506,7 @@ namespace Sons.Input
                 {
                     var thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exc = default;
-                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondaryAction_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, ref exc);
+                    var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SecondaryAction_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(thisPtr), null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     var ptr = ret;
 

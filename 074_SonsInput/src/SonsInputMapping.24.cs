@@ -158,7 +158,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             // First the object is allocated through the chained constructor, then the native
             // constructor runs on the unboxed value data rather than on the boxed object, as a
             // value-type instance method expects.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exception);
             // Rethrows any native exception as a managed one, so the constructor fails instead of
             // leaving a half-built wrapper.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -175,7 +175,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 nint exception = default(nint);
                 // The getter takes no arguments, so a null argument array is passed.
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Console_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Console_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num = intPtr;
                 // A null native action comes back as null rather than as a wrapper around zero.
@@ -191,7 +191,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint exception = default(nint);
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Back_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Back_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 nint num = intPtr;
                 return (num == 0) ? null : new global::UnityEngine.InputSystem.InputAction(num);
@@ -208,7 +208,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint exception = default(nint);
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint num = intPtr;
             return (num == 0) ? null : new global::UnityEngine.InputSystem.InputActionMap(num);
@@ -224,7 +224,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint exception = default(nint);
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -238,7 +238,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
             nint exception = default(nint);
             void** ptr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -253,7 +253,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
                 nint exception = default(nint);
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native bool comes back boxed, so it is unboxed and read in place; this
                 // assumes the call never returns null, since null would be unboxed.
@@ -275,7 +275,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             *ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(Il2CppSystem.ValueType)@set));
             // A zero instance pointer is passed because the operator is static and has no
             // receiver.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GameOverActions_0, (nint)0, (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GameOverActions_0, (nint)0, (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             nint num = intPtr;
             return (num == 0) ? null : new global::UnityEngine.InputSystem.InputActionMap(num);
@@ -293,7 +293,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             nint exception = default(nint);
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IGameOverActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IGameOverActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this)), (void**)ptr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -171,7 +171,7 @@ namespace Sons.Input
                 // The native constructor runs on the unboxed payload of the freshly allocated box,
                 // so the struct's fields are written inside the object this wrapper holds.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
                 // Any exception thrown on the native side comes back in this slot and is rethrown
                 // here as a managed exception.
                 Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -189,7 +189,7 @@ namespace Sons.Input
                     IntPtr zero = IntPtr.Zero;
                     void** parameters = null;
                     IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Use_Public_get_InputAction_0,
-                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref zero);
+                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     IntPtr zero2 = ptr;
                     // A zero result means the native property returned null, so null is returned
@@ -207,7 +207,7 @@ namespace Sons.Input
                     IntPtr zero = IntPtr.Zero;
                     void** parameters = null;
                     IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Console_Public_get_InputAction_0,
-                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref zero);
+                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     IntPtr zero2 = ptr;
                     return (zero2 == 0) ? null : new InputAction(zero2);
@@ -224,7 +224,7 @@ namespace Sons.Input
                     void** parameters = null;
                     IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_get_PushToTalk_Public_get_InputAction_0,
-                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref zero);
+                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     IntPtr zero2 = ptr;
                     return (zero2 == 0) ? null : new InputAction(zero2);
@@ -242,7 +242,7 @@ namespace Sons.Input
                 IntPtr zero = IntPtr.Zero;
                 void** parameters = null;
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref zero);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr zero2 = ptr;
                 return (zero2 == 0) ? null : new InputActionMap(zero2);
@@ -260,7 +260,7 @@ namespace Sons.Input
                 void** parameters = null;
                 // Turns on the whole map that these actions belong to, as the native Enable does.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref zero);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 
@@ -275,7 +275,7 @@ namespace Sons.Input
                 // Turns off the whole map, so none of this group's actions fire until Enable is
                 // called again.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref zero);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 
@@ -289,7 +289,7 @@ namespace Sons.Input
                     void** parameters = null;
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
                         NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                        parameters, ref zero);
+                        parameters, out zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     // The native getter returns a boxed bool, so the result pointer is unboxed and
                     // read in place; a null pointer here would fault rather than yield false.
@@ -305,7 +305,7 @@ namespace Sons.Input
                 *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(set)).ToPointer();
                 IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(
                     NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_FirstDeathActions_0, IntPtr.Zero,
-                    ptr, ref zero);
+                    ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr zero2 = ptr2;
                 return (zero2 == 0) ? null : new InputActionMap(zero2);
@@ -322,7 +322,7 @@ namespace Sons.Input
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(instance).ToPointer();
                 // The native call registers the given object's handlers on this group's actions.
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IFirstDeathActions_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
 
@@ -428,7 +428,7 @@ namespace Sons.Input
                 void** ptr = stackalloc void*[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(wrapper).ToPointer();
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, ref zero);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out zero);
                 // Native exceptions from the constructor surface here as managed exceptions.
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
@@ -442,7 +442,7 @@ namespace Sons.Input
                     IntPtr zero = IntPtr.Zero;
                     void** parameters = null;
                     IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Cancel_Public_get_InputAction_0,
-                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref zero);
+                        IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out zero);
                     Il2CppException.RaiseExceptionIfNecessary(zero);
                     IntPtr zero2 = ptr;
                     // A zero result maps to null, so callers must check before reading the action.
@@ -457,7 +457,7 @@ namespace Sons.Input
                 IntPtr zero = IntPtr.Zero;
                 void** parameters = null;
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0,
-                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, ref zero);
+                    IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), parameters, out zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
                 IntPtr zero2 = ptr;
                 // Returns null when the native call yields no map.

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -25,7 +23,7 @@ namespace Sons.Input
                 // The type is a value type, so the native method gets the unboxed struct data, not
                 // the boxed object header. Passing the boxed pointer would shift every field the
                 // method reads.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                 // A native exception is reported through intPtr, not thrown. This check turns it
                 // into a managed exception, so a failure never looks like a normal return.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -42,7 +40,7 @@ namespace Sons.Input
                 void* ptr = null;
                 // Same unboxed-instance rule as Enable: the method acts on the struct data inside
                 // the box.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                 // Native exceptions from Disable come back through intPtr and are rethrown here.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
@@ -56,7 +54,7 @@ namespace Sons.Input
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     System.IntPtr intPtr = default;
                     void* ptr = null;
-                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The runtime hands back the bool boxed as an object. Unboxing gives a pointer
                     // to its single value byte, which is read directly. A null result pointer is
@@ -78,7 +76,7 @@ namespace Sons.Input
                 *ptr = IL2CPP.il2cpp_object_unbox(intPtr2);
                 // The operator is static, so the instance pointer is zero and the struct travels
                 // as the first argument instead.
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_InputBindingActions_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_InputBindingActions_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 UnityEngine.InputSystem.InputActionMap result;
                 // A zero native result maps to null rather than a wrapper around a zero pointer.
@@ -104,7 +102,7 @@ namespace Sons.Input
                 System.IntPtr intPtr = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)instance);
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IInputBindingActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.InputBindingActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IInputBindingActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -216,7 +214,7 @@ namespace Sons.Input
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)wrapper);
                 // The constructor is invoked on the unboxed struct data, like the instance
                 // methods.
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                 // A failing native constructor raises here, after allocation. The managed wrapper
                 // still exists, but its state is only partly set.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -231,7 +229,7 @@ namespace Sons.Input
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     System.IntPtr intPtr = default;
                     void* ptr = null;
-                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_get_ConfirmModal_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_get_ConfirmModal_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Copy of the result pointer used to build the wrapper. It is the same value
                     // that is tested for zero.
@@ -259,7 +257,7 @@ namespace Sons.Input
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     System.IntPtr intPtr = default;
                     void* ptr = null;
-                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_get_CancelModal_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_get_CancelModal_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     System.IntPtr intPtr3 = intPtr2;
                     UnityEngine.InputSystem.InputAction result;
@@ -286,7 +284,7 @@ namespace Sons.Input
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 System.IntPtr intPtr = default;
                 void* ptr = null;
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 System.IntPtr intPtr3 = intPtr2;
                 UnityEngine.InputSystem.InputActionMap result;
@@ -312,7 +310,7 @@ namespace Sons.Input
                 void* ptr = null;
                 // The call acts on the unboxed struct data, as with every instance member of this
                 // value type.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -324,7 +322,7 @@ namespace Sons.Input
                 System.IntPtr intPtr = default;
                 void* ptr = null;
                 // The call acts on the unboxed struct data.
-                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -337,7 +335,7 @@ namespace Sons.Input
                     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                     System.IntPtr intPtr = default;
                     void* ptr = null;
-                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                    System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                     Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // Reads the value byte from the boxed bool the runtime returns. A null result
                     // pointer is not checked here.
@@ -354,7 +352,7 @@ namespace Sons.Input
                 *ptr = IL2CPP.il2cpp_object_unbox(intPtr2);
                 // Static operator: a zero instance pointer, with the unboxed struct as the only
                 // argument.
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ModalDialogActions_0, System.IntPtr.Zero, (void**)ptr, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ModalDialogActions_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 UnityEngine.InputSystem.InputActionMap result;
                 // A zero result becomes null.
@@ -377,7 +375,7 @@ namespace Sons.Input
                 System.IntPtr intPtr = default;
                 System.IntPtr* ptr = stackalloc System.IntPtr[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)instance);
-                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IModalDialogActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, ref intPtr);
+                System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(SonsInputMapping.ModalDialogActions.NativeMethodInfoPtr_SetCallbacks_Public_Void_IModalDialogActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this)), (void**)ptr, out intPtr);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 

@@ -103,7 +103,7 @@ namespace Sons.Input
                     // The abstract method info is looked up against the object's actual runtime
                     // class, so the game's overriding implementation is the one that runs.
                     // Invoking the abstract method directly would have no body to execute.
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlaceElement_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlaceElement_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     // Turns a captured native exception into a managed one after the call has
                     // fully returned. If this line were removed, a failure in the game's handler
                     // would go unnoticed by the caller.
@@ -122,7 +122,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCutElement_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCutElement_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -138,7 +138,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRotateElement_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnRotateElement_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -154,7 +154,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCancelPlace_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnCancelPlace_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -170,7 +170,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTogglePlaceMode_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnTogglePlaceMode_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -186,7 +186,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDismantleElement_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDismantleElement_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -255,7 +255,7 @@ namespace Sons.Input
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
                     // The call is virtual dispatch on the native side, so a subclass override in
                     // managed code is not consulted for the native call itself.
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnQuickSave_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnQuickSave_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -275,7 +275,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnQuickLoad_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnQuickLoad_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -295,7 +295,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugBreak_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugBreak_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -315,7 +315,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugOverlay_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugOverlay_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -335,7 +335,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugPlayerStats_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugPlayerStats_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -355,7 +355,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugVailStats_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugVailStats_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }
@@ -375,7 +375,7 @@ namespace Sons.Input
                     IntPtr argument1Source = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
                     IntPtr* argsPointers = stackalloc IntPtr[1];
                     argsPointers[0] = IL2CPP.il2cpp_object_unbox(argument1Source);
-                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugVailCamera_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, ref exc);
+                    returnValue = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDebugVailCamera_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsPointers, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                 }
             }

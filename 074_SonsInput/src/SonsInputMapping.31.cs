@@ -4,9 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using UnityEngine.InputSystem;
 
 namespace Sons.Input
@@ -40,7 +37,7 @@ namespace Sons.Input
 				// invoked directly. The declared method is abstract, so only the implementing
 				// class's override can run. The value-type argument is passed as a pointer to its
 				// unboxed data, which is what the runtime invoke expects for value types.
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnGoToTutorials_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnGoToTutorials_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				// This has to come straight after the invoke. Without it, a failure inside the
 				// game's handler would be silently lost, because the native call itself does not
 				// throw into managed code.
@@ -59,7 +56,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnPrimaryAction_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnPrimaryAction_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -74,7 +71,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnSecondaryAction_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnSecondaryAction_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -89,7 +86,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnMoveCursor_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnMoveCursor_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -104,7 +101,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnOpenQuickSelect_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnOpenQuickSelect_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -119,7 +116,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnOpenInventory_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnOpenInventory_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -134,7 +131,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnConsole_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnConsole_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -149,7 +146,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnUnequip_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnUnequip_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -164,7 +161,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnHorizontal_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnHorizontal_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -179,7 +176,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnVertical_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnVertical_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -194,7 +191,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnRun_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnRun_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -208,7 +205,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnCrouch_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnCrouch_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -223,7 +220,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnJump_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnJump_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -238,7 +235,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnMouseY_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnMouseY_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -253,7 +250,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnMouseX_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnMouseX_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -268,7 +265,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnRotate_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnRotate_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -283,7 +280,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnCancelStructure_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnCancelStructure_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -298,7 +295,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnSelectStructure_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnSelectStructure_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -313,7 +310,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnBatchPlace_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnBatchPlace_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -328,7 +325,7 @@ namespace Sons.Input
 				nint num = 0;
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnTogglePauseMenu_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref num);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsInputMapping.IStructureCraftingActions.NativeMethodInfoPtr_OnTogglePauseMenu_Public_Abstract_Virtual_New_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 		}

@@ -7,13 +7,7 @@ using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.Il2CppType;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.ObjectRef;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Pointer;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.TypeSignature;
 using Sons.Input;
 
 namespace Sons.Input;

@@ -6,7 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.LowLevel;
 using UnityEngine.InputSystem.Utilities;
@@ -32,7 +31,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             nint exc = default;
             // exc is filled by the runtime when the native code throws; it must be checked before
             // the result is used, since the result is not meaningful after a native exception.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_devices_Public_Virtual_Final_New_get_Nullable_1_ReadOnlyArray_1_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_devices_Public_Virtual_Final_New_get_Nullable_1_ReadOnlyArray_1_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native getter returns a boxed Nullable, so the pointer is wrapped as an object,
             // not read as a raw value; a missing device list comes back as a Nullable without a
@@ -47,7 +46,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             nint exc = default;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_devices_Public_Virtual_Final_New_set_Void_Nullable_1_ReadOnlyArray_1_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_devices_Public_Virtual_Final_New_set_Void_Nullable_1_ReadOnlyArray_1_InputDevice_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
@@ -60,7 +59,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controlSchemes_Public_Virtual_Final_New_get_ReadOnlyArray_1_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_controlSchemes_Public_Virtual_Final_New_get_ReadOnlyArray_1_InputControlScheme_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // ReadOnlyArray is built straight from the returned pointer with no zero check, unlike
             // the reference-typed results below.
@@ -76,7 +75,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         nint exc = default;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Virtual_Final_New_Boolean_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The bool comes back boxed; unboxing yields a pointer to its data. A zero result would be
         // dereferenced here, so this relies on the native method always returning a box.
@@ -89,7 +88,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Virtual_Final_New_IEnumerator_1_InputAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer means the native method returned null, so null is passed back rather than
         // a wrapper around a null pointer.
@@ -102,7 +101,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Same null rule as the generic enumerator: zero becomes null.
         return intPtr == 0 ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
@@ -114,7 +113,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -124,7 +123,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -136,7 +135,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bindings_Public_Virtual_Final_New_get_IEnumerable_1_InputBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_bindings_Public_Virtual_Final_New_get_IEnumerable_1_InputBinding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Zero becomes null; callers must check before enumerating.
             return intPtr == 0 ? null : new Il2CppSystem.Collections.Generic.IEnumerable<InputBinding>(intPtr);
@@ -151,7 +150,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_default_Public_get_DefaultActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_default_Public_get_DefaultActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // Each action group is a value wrapper built from the returned pointer with no zero
             // check, so a group is usable only while this map's native object lives.
@@ -167,7 +166,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemHotkey_Public_get_ItemHotkeyActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ItemHotkey_Public_get_ItemHotkeyActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ItemHotkeyActions(intPtr);
         }
@@ -181,7 +180,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Menu_Public_get_MenuActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Menu_Public_get_MenuActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new MenuActions(intPtr);
         }
@@ -195,7 +194,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Inventory_Public_get_InventoryActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Inventory_Public_get_InventoryActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new InventoryActions(intPtr);
         }
@@ -209,7 +208,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Construction_Public_get_ConstructionActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Construction_Public_get_ConstructionActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ConstructionActions(intPtr);
         }
@@ -223,7 +222,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Debug_Public_get_DebugActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Debug_Public_get_DebugActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new DebugActions(intPtr);
         }
@@ -237,7 +236,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GrabBag_Public_get_GrabBagActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GrabBag_Public_get_GrabBagActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GrabBagActions(intPtr);
         }
@@ -251,7 +250,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Multiplayer_Public_get_MultiplayerActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Multiplayer_Public_get_MultiplayerActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new MultiplayerActions(intPtr);
         }
@@ -265,7 +264,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextInput_Public_get_TextInputActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TextInput_Public_get_TextInputActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new TextInputActions(intPtr);
         }
@@ -279,7 +278,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Console_Public_get_ConsoleActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Console_Public_get_ConsoleActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new ConsoleActions(intPtr);
         }
@@ -293,7 +292,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StructureCrafting_Public_get_StructureCraftingActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StructureCrafting_Public_get_StructureCraftingActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new StructureCraftingActions(intPtr);
         }
@@ -307,7 +306,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameOver_Public_get_GameOverActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameOver_Public_get_GameOverActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new GameOverActions(intPtr);
         }
@@ -321,7 +320,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FirstDeath_Public_get_FirstDeathActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FirstDeath_Public_get_FirstDeathActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new FirstDeathActions(intPtr);
         }
@@ -335,7 +334,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default;
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputBinding_Public_get_InputBindingActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InputBinding_Public_get_InputBindingActions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new InputBindingActions(intPtr);
         }

@@ -26,7 +26,7 @@ namespace Sons.Input
                 // before any native call.
                 args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(@set));
                 // Static call, so no instance pointer is passed; IntPtr.Zero stands in for it.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GrabBagActions_0, IntPtr.Zero, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GrabBagActions_0, IntPtr.Zero, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : new UnityEngine.InputSystem.InputActionMap(result);
             }
@@ -47,7 +47,7 @@ namespace Sons.Input
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
                 // Instance methods on a value type expect a pointer to the unboxed data, not to
                 // the box, so every call here unboxes this first.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IGrabBagActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IGrabBagActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -44,7 +44,7 @@ namespace Sons.Input
                 // A null wrapper is passed as a zero pointer rather than rejected.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(wrapper);
                 // The constructor runs on the unboxed data inside the box allocated just above.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 // Any native exception is rethrown here, after the box has already been allocated.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
@@ -63,7 +63,7 @@ namespace Sons.Input
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
                     // Getters take no arguments, so a null argument array is passed.
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OpenChat_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OpenChat_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new UnityEngine.InputSystem.InputAction(result);
                 }
@@ -76,7 +76,7 @@ namespace Sons.Input
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerList_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerList_Public_get_InputAction_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new UnityEngine.InputSystem.InputAction(result);
                 }
@@ -90,7 +90,7 @@ namespace Sons.Input
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_InputActionMap_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : new UnityEngine.InputSystem.InputActionMap(result);
             }
@@ -104,7 +104,7 @@ namespace Sons.Input
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -117,7 +117,7 @@ namespace Sons.Input
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -131,7 +131,7 @@ namespace Sons.Input
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native call returns the bool boxed, so it is unboxed and read as a
                     // single byte; a zero result would be dereferenced here.
@@ -151,7 +151,7 @@ namespace Sons.Input
                 // the argument; a null @set throws here.
                 args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(@set));
                 // Static call, so IntPtr.Zero replaces the instance pointer.
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_MultiplayerActions_0, IntPtr.Zero, (void**)args, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_MultiplayerActions_0, IntPtr.Zero, (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result == 0 ? null : new UnityEngine.InputSystem.InputActionMap(result);
             }
@@ -169,7 +169,7 @@ namespace Sons.Input
                 nint* args = stackalloc nint[1];
                 // Not checked for null, so a null handler is forwarded as zero.
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(instance);
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IMultiplayerActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCallbacks_Public_Void_IMultiplayerActions_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

@@ -114,7 +114,7 @@ namespace Sons.Input
             private unsafe nint InvokeWithoutArguments(nint method)
             {
                 nint exception = 0;
-                nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return result;
             }

@@ -20,7 +20,7 @@ public class BillboardTester : UnityEngine.MonoBehaviour
         System.IntPtr* __args = null;
         // Awake takes no arguments, so a null argument array is passed. The native return value is
         // ignored because the method is void.
-        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BillboardTester.NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BillboardTester.NativeMethodInfoPtr_Awake_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         // Native exceptions come back through the out pointer rather than being thrown. This check
         // turns them into managed exceptions. Without it, a failure inside Awake would pass
         // silently.
@@ -33,7 +33,7 @@ public class BillboardTester : UnityEngine.MonoBehaviour
     {
         System.IntPtr exception = default;
         System.IntPtr* __args = null;
-        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BillboardTester.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+        System.IntPtr __retval = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(BillboardTester.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

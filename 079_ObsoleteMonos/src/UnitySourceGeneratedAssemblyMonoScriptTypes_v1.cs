@@ -235,7 +235,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Object
         // Get is static, so the instance pointer is 0. The returned pointer is wrapped directly as
         // MonoScriptData.
         nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Private_Static_MonoScriptData_0, 0, null,
-            ref exception);
+            out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return new MonoScriptData(intPtr);
     }
@@ -246,7 +246,7 @@ public class UnitySourceGeneratedAssemblyMonoScriptTypes_v1 : Object
     {
         nint exception = default;
         // Native failures are rethrown as managed exceptions once the call returns.
-        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        _ = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

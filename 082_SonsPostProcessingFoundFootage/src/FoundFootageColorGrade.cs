@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using Il2CppSystem.ComponentModel;
@@ -51,7 +50,7 @@ public class FoundFootageColorGrade : MonoBehaviour
 		void* intPtr = default(void*);
 		// The method takes no arguments, so the argument array is null; a native exception lands
 		// in the out slot.
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref value);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out value);
 		// Rethrows any captured native exception as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
@@ -62,7 +61,7 @@ public class FoundFootageColorGrade : MonoBehaviour
 	{
 		nint value = default(nint);
 		void* intPtr = default(void*);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref value);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 	}
 
@@ -73,7 +72,7 @@ public class FoundFootageColorGrade : MonoBehaviour
 	{
 		nint value2 = default(nint);
 		void* intPtr = default(void*);
-		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, ref value2);
+		nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, (void**)intPtr, out value2);
 		Il2CppException.RaiseExceptionIfNecessary(value2);
 	}
 

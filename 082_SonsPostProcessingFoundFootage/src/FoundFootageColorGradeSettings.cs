@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.ComponentModel;
 using UnityEngine;
@@ -308,7 +307,7 @@ public class FoundFootageColorGradeSettings : ScriptableObject
 		IntPtr intPtr = IntPtr.Zero;
 		// The native method takes no arguments, so null is passed. If the game throws, the
 		// exception pointer is filled and the next line rethrows it as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyEffectSettings_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyEffectSettings_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -355,7 +354,7 @@ public class FoundFootageColorGradeSettings : ScriptableObject
 		// The native object is allocated first in the chained constructor. Only then is its
 		// parameterless native .ctor invoked on it; these are two separate steps.
 		IntPtr intPtr = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using UnityEngine;
@@ -334,7 +333,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         // The runtime takes an argument array even for methods with no parameters, so an empty
         // stack array is passed. Its length must equal the native method's parameter count.
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         // A native exception does not propagate by itself. It is handed back in exc, and this
         // turns it into a managed exception; without it a failed call would return as if it had
         // succeeded.
@@ -348,7 +347,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -359,7 +358,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -370,7 +369,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideTextFromPauseMenu_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideTextFromPauseMenu_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns value results boxed, so the bool is read through the unboxed data
         // pointer. This dereferences ret and assumes the call produced a value once no exception
@@ -390,7 +389,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         // The managed string becomes a new runtime string, and the native method receives that
         // copy.
         param_1[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UdpdateShaderText_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UdpdateShaderText_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -402,7 +401,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         void** param_1 = stackalloc void*[0];
         // This is a static native method, so a zero instance pointer is passed and no wrapper
         // object is needed.
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearShaderText_Private_Static_Void_0, System.IntPtr.Zero, param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearShaderText_Private_Static_Void_0, System.IntPtr.Zero, param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -413,7 +412,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateCharactersMap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateCharactersMap_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -424,7 +423,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateCharactersLookup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateCharactersLookup_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -435,7 +434,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TestTimeOfDayText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TestTimeOfDayText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -446,7 +445,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceClearShaderText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceClearShaderText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -458,7 +457,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[1];
         param_1[0] = (void*)IL2CPP.ManagedStringToIl2Cpp(text);
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceUpdateShaderText_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceUpdateShaderText_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -470,7 +469,7 @@ public class FoundFootageColorGradeDateTimeDisplay : TimeOfDayBehaviour
         // invoke here.
         System.IntPtr exc = default;
         void** param_1 = stackalloc void*[0];
-        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, ref exc);
+        System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), param_1, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     

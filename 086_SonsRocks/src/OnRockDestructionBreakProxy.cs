@@ -34,7 +34,7 @@ public class OnRockDestructionBreakProxy : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // Any exception raised inside the native method is written to exc rather than thrown.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         // This turns a caught native exception into a managed one. Without it, failures in the
         // native method would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -50,7 +50,7 @@ public class OnRockDestructionBreakProxy : MonoBehaviour
         // uses the non-NotNull conversion, so native code receives null.
         void** array = stackalloc void*[1];
         *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(loadedRenderable);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderableLoaded_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRenderableLoaded_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -60,7 +60,7 @@ public class OnRockDestructionBreakProxy : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBreak_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBreak_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -74,7 +74,7 @@ public class OnRockDestructionBreakProxy : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnRockDestructionBreakProxy>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -353,7 +353,7 @@ public class RockDestructionChunk : DamageNode
 		// exc receives any exception thrown on the native side. The next line must follow the
 		// invoke directly: it turns a nonzero exc into a managed exception. Without it, a native
 		// failure would pass silently.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -366,7 +366,7 @@ public class RockDestructionChunk : DamageNode
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -381,7 +381,7 @@ public class RockDestructionChunk : DamageNode
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(impactData);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChunkImpact_Private_Void_IImpactSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChunkImpact_Private_Void_IImpactSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -394,7 +394,7 @@ public class RockDestructionChunk : DamageNode
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearChunk_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearChunk_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -408,7 +408,7 @@ public class RockDestructionChunk : DamageNode
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sender);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChunkBreak_Private_Void_IBreakSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnChunkBreak_Private_Void_IBreakSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -425,7 +425,7 @@ public class RockDestructionChunk : DamageNode
 		// takes.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(fractureController);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFractureController_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFractureController_Public_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -438,7 +438,7 @@ public class RockDestructionChunk : DamageNode
 		// The list is passed as a single pointer to the native list object.
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(fracturePartsGameObjects);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFractureParts_Public_Void_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFractureParts_Public_Void_List_1_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -454,7 +454,7 @@ public class RockDestructionChunk : DamageNode
 		nint exc = default(nint);
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(componentsToEnableOnBreak);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetComponentsToEnableOnBreak_Public_Void_List_1_Behaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetComponentsToEnableOnBreak_Public_Void_List_1_Behaviour_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -472,7 +472,7 @@ public class RockDestructionChunk : DamageNode
 		nint* ptr = stackalloc nint[2];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(fractureSource);
 		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(impactCollisionSource);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FractureImpact_Public_Void_RockDestructionFracture_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FractureImpact_Public_Void_RockDestructionFracture_Collision_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -488,7 +488,7 @@ public class RockDestructionChunk : DamageNode
 		nint exc = default(nint);
 		// The native constructor runs only after allocation has succeeded, and its exception is
 		// raised before the new wrapper is returned.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -4,10 +4,8 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 using RedLoader;
 using HarmonyLib;
@@ -68,7 +66,7 @@ namespace Sons.Rocks
             // Unlike the NotNull form, this turns a null source into a zero pointer, so null
             // reaches the native method as null.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDamageController_Public_Void_DamageController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDamageController_Public_Void_DamageController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A native exception comes back through exc instead of unwinding. This call turns it
             // into a managed exception, so it has to follow every invoke.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -88,7 +86,7 @@ namespace Sons.Rocks
             IntPtr* args = stackalloc IntPtr[1];
             // Each call allocates a new native string holding a copy of path for the invocation.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(path);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetImpactEventPath_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetImpactEventPath_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -105,7 +103,7 @@ namespace Sons.Rocks
             IntPtr exc = default(IntPtr);
             // Parameterless methods pass a null argument array.
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshChunks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshChunks_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -121,7 +119,7 @@ namespace Sons.Rocks
             // native method body
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -137,7 +135,7 @@ namespace Sons.Rocks
             // native method body
             IntPtr exc = default(IntPtr);
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -155,7 +153,7 @@ namespace Sons.Rocks
             // A null data becomes a zero pointer, so the native check receives null instead of
             // this wrapper throwing.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidateImpact_Private_Boolean_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidateImpact_Private_Boolean_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // il2cpp_runtime_invoke returns value-type results boxed, so the bool is read from the
             // unboxed data of the returned object. The exception check runs first, so a native
@@ -175,7 +173,7 @@ namespace Sons.Rocks
             // them would pass objects of the wrong type.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(sender);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBreak_Private_Void_IBreakSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBreak_Private_Void_IBreakSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -191,7 +189,7 @@ namespace Sons.Rocks
             // the second.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(sender);
             args[1] = IL2CPP.Il2CppObjectBaseToPtr(data);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnImpact_Private_Void_IImpactSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnImpact_Private_Void_IImpactSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -205,7 +203,7 @@ namespace Sons.Rocks
             // No arguments, so the array stays null. The boxed result is wrapped below after the
             // exception check.
             IntPtr* args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClearedStateValue_Public_Virtual_Final_New_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetClearedStateValue_Public_Virtual_Final_New_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The boxed Nullable<int> result is wrapped as is. The wrapper refers to the native
             // box, not to the component's field, so it does not follow later state changes.
@@ -222,7 +220,7 @@ namespace Sons.Rocks
             // No arguments, so the array stays null. The result is handled the same way as
             // GetClearedStateValue.
             IntPtr* args = null;
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateValue_Public_Virtual_Final_New_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStateValue_Public_Virtual_Final_New_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return new global::Il2CppSystem.Nullable<int>(ret);
         }
@@ -244,7 +242,7 @@ namespace Sons.Rocks
             // The NotNull conversion means a null wrapper throws here instead of passing a zero
             // pointer.
             args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState_Public_Virtual_Final_New_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState_Public_Virtual_Final_New_Void_Nullable_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -261,7 +259,7 @@ namespace Sons.Rocks
             IntPtr* args = stackalloc IntPtr[1];
             // A null listener is passed as a zero pointer instead of throwing here.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(listener);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStateChangeListener_Public_Virtual_Final_New_Void_Action_1_IObjectState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddStateChangeListener_Public_Virtual_Final_New_Void_Action_1_IObjectState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -276,7 +274,7 @@ namespace Sons.Rocks
             // The listener is passed by its native pointer. What counts as a match for removal is
             // decided by the native method.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(listener);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStateChangeListener_Public_Virtual_Final_New_Void_Action_1_IObjectState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveStateChangeListener_Public_Virtual_Final_New_Void_Action_1_IObjectState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -290,7 +288,7 @@ namespace Sons.Rocks
             IntPtr* args = null;
             // Without this invoke, the native fields keep the zeroed values of a fresh allocation
             // instead of whatever the native constructor sets.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -62,7 +62,7 @@ namespace Sons.Rocks
 			*param = IL2CPP.Il2CppObjectBaseToPtr(chunk);
 			// A native exception is written to intPtr rather than thrown. The return value is
 			// unused because the method is void.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RockDestructionFracture.NativeMethodInfoPtr_SetChunk_Public_Void_RockDestructionChunk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RockDestructionFracture.NativeMethodInfoPtr_SetChunk_Public_Void_RockDestructionChunk_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			// Turns a native exception into a managed one, so callers see failures as ordinary
 			// exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -75,7 +75,7 @@ namespace Sons.Rocks
 			IntPtr intPtr = default(IntPtr);
 			IntPtr* param = stackalloc IntPtr[1];
 			*param = IL2CPP.Il2CppObjectBaseToPtr(dynamicMaterials);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RockDestructionFracture.NativeMethodInfoPtr_SetDynamicMaterials_Public_Void_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RockDestructionFracture.NativeMethodInfoPtr_SetDynamicMaterials_Public_Void_Il2CppReferenceArray_1_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -89,7 +89,7 @@ namespace Sons.Rocks
 			// The method is looked up on the object's runtime class rather than called through the
 			// stored pointer, so an override in a native subclass runs instead of this class's
 			// version.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RockDestructionFracture.NativeMethodInfoPtr_OnImpact_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), RockDestructionFracture.NativeMethodInfoPtr_OnImpact_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -98,7 +98,7 @@ namespace Sons.Rocks
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** intPtr2 = null;
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(RockDestructionFracture.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(RockDestructionFracture.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -4,7 +4,6 @@ using HarmonyLib;
 using RedLoader.Utils;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;

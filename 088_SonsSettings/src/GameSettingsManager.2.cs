@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using System;
 using Object = Il2CppSystem.Object;
@@ -32,7 +31,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		// Il2CppObjectBaseToPtr passes null through as a zero pointer, so a null action reaches
 		// the native method unchanged and any null handling is left to it.
 		args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_FloatAction_0, IntPtr.Zero, (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_FloatAction_0, IntPtr.Zero, (void**)args, out zero);
 		// Native exceptions are not thrown across il2cpp_runtime_invoke; they come back through
 		// the out pointer, and this rethrows them as managed exceptions. Removing it would
 		// silently swallow failures.
@@ -47,7 +46,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr* args = stackalloc IntPtr[2];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(settingKey);
 		args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_StringAction_0, IntPtr.Zero, (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_StringAction_0, IntPtr.Zero, (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -62,7 +61,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pairs);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_Object_0, IntPtr.Zero, (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_Object_0, IntPtr.Zero, (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -73,7 +72,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pairs);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyBoolActionPair_0, IntPtr.Zero, (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyBoolActionPair_0, IntPtr.Zero, (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -84,7 +83,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pairs);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyIntActionPair_0, IntPtr.Zero, (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyIntActionPair_0, IntPtr.Zero, (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -95,7 +94,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pairs);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyFloatActionPair_0, IntPtr.Zero, (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyFloatActionPair_0, IntPtr.Zero, (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -106,7 +105,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(pairs);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyStringActionPair_0, IntPtr.Zero, (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyStringActionPair_0, IntPtr.Zero, (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -117,7 +116,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		// same check repeats as the instance argument.
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSettingVersion_Public_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSettingVersion_Public_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 		// The native call returns the int boxed as an object; il2cpp_object_unbox yields a pointer
 		// to its payload, which is read as a 32-bit int. A null return here would fault, so the
@@ -135,7 +134,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckUpgradeSettings_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckUpgradeSettings_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -149,7 +148,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eachItem);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSettingFromUpgradeAction_Private_Static_Void_SettingsUpgradeAction_0, IntPtr.Zero, (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSettingFromUpgradeAction_Private_Static_Void_SettingsUpgradeAction_0, IntPtr.Zero, (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -165,7 +164,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eachItem);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceSettingFromUpgradeAction_Private_Void_SettingsUpgradeAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceSettingFromUpgradeAction_Private_Void_SettingsUpgradeAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -183,7 +182,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eachItemKey);
 		args[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eachItemFloatArrayValue);
 		args[2] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eachItemFloatArrayReplaceValue);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceMatchingSetting_Private_Void_String_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceMatchingSetting_Private_Void_String_Il2CppStructArray_1_Single_Il2CppStructArray_1_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -201,7 +200,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eachItemKey);
 		args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eachItemStringValue);
 		args[2] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(eachItemStringReplaceValue);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceMatchingSetting_Private_Void_String_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceMatchingSetting_Private_Void_String_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -217,7 +216,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(upgradeActions);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunUpgradeActions_Private_Void_List_1_SettingsUpgradeAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunUpgradeActions_Private_Void_List_1_SettingsUpgradeAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -229,7 +228,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		IntPtr zero = IntPtr.Zero;
 		IntPtr* args = stackalloc IntPtr[1];
 		args[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eachItem);
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunUpgradeAction_Private_Void_SettingsUpgradeAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunUpgradeAction_Private_Void_SettingsUpgradeAction_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 
@@ -243,7 +242,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameSettingsManager>.NativeClassPtr))
 	{
 		IntPtr zero = IntPtr.Zero;
-		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref zero);
+		IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out zero);
 		Il2CppException.RaiseExceptionIfNecessary(zero);
 	}
 

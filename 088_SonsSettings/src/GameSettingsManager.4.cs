@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using Valdalin.Types;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace Sons.Settings

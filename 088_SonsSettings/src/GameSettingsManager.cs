@@ -4,7 +4,6 @@ using Valdalin.Types;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Settings;
 using UnityEngine;
 
@@ -156,7 +155,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		nint exc = default;
 		// PostAwake is virtual, so the slot is resolved against this object's runtime class first;
 		// invoking the base method pointer directly would skip any native override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
 		// Any exception thrown on the native side is only reported through exc; this rethrows it
 		// as a managed exception, so skipping the check would silently swallow native failures.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -176,7 +175,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		};
 		// Static native methods are invoked with a zero instance pointer; the two string arguments
 		// are passed as freshly made native strings in declaration order.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSetting_Public_Static_String_String_String_0, IntPtr.Zero, (void**)obj, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSetting_Public_Static_String_String_String_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is copied into a managed string, so the caller holds no reference into
 		// the native heap.
@@ -193,7 +192,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 			IL2CPP.ManagedStringToIl2Cpp(nameKey),
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSetting_Public_Static_Void_String_Il2CppStructArray_1_Single_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSetting_Public_Static_Void_String_Il2CppStructArray_1_Single_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -207,7 +206,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 			IL2CPP.ManagedStringToIl2Cpp(nameKey),
 			IL2CPP.ManagedStringToIl2Cpp(value)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSetting_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSetting_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -217,7 +216,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 	{
 		nint exc = default;
 		nint* obj = stackalloc nint[1] { IL2CPP.ManagedStringToIl2Cpp(nameKey) };
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryClearSetting_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)obj, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryClearSetting_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native method returns a boxed Boolean, so the result is unboxed and read in place; a
 		// zero return pointer would make this read fail.
@@ -232,7 +231,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		// PersistentValue is passed as its native object pointer; a null value becomes a zero
 		// pointer and the native method decides how to treat it.
 		nint* obj = stackalloc nint[1] { Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(eachPersistentValue) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSetting_Private_Static_Void_PersistentValue_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSetting_Private_Static_Void_PersistentValue_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -242,7 +241,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 	{
 		nint exc = default;
 		// Save takes no arguments, so a null argument block is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Save_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -252,7 +251,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 	{
 		nint exc = default;
 		// Reset takes no arguments, so a null argument block is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -262,7 +261,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 	{
 		nint exc = default;
 		// Load takes no arguments, so a null argument block is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Load_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -276,7 +275,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(instance),
 			IL2CPP.ManagedStringToIl2Cpp(settingsName)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBlankSettings_Private_Static_Void_GameSettingsManager_String_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateBlankSettings_Private_Static_Void_GameSettingsManager_String_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -289,7 +288,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((keys != null) ? ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)keys) : ((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)new Il2CppStringArray(0L)))
 		};
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildKey_Public_Static_String_Il2CppStringArray_0, IntPtr.Zero, (void**)obj, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BuildKey_Public_Static_String_Il2CppStringArray_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(num);
 	}
@@ -300,7 +299,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 	{
 		nint exc = default;
 		// Clears every stored value in one native call with no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllSettings_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllSettings_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -311,7 +310,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 		nint exc = default;
 		// Clears a single value by its key; the key is converted to a native string for the call.
 		nint* obj = stackalloc nint[1] { IL2CPP.ManagedStringToIl2Cpp(settingKey) };
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSetting_Public_Static_Void_String_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSetting_Public_Static_Void_String_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -327,7 +326,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(floatDefaults),
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(stringDefaults)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BatchResetSettingToDefaultValue_Public_Static_Void_Dictionary_2_String_Boolean_Dictionary_2_String_Int32_Dictionary_2_String_Single_Dictionary_2_String_String_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BatchResetSettingToDefaultValue_Public_Static_Void_Dictionary_2_String_Boolean_Dictionary_2_String_Int32_Dictionary_2_String_Single_Dictionary_2_String_String_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -343,7 +342,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 			IL2CPP.ManagedStringToIl2Cpp(settingDefault),
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(registeredActionPairs)
 		};
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCallbackAndRun_Public_Static_Boolean_String_StringAction_String_List_1_Object_0, IntPtr.Zero, (void**)obj, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupCallbackAndRun_Public_Static_Boolean_String_StringAction_String_List_1_Object_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// As with TryClearSetting, the returned bool arrives boxed and must be unboxed before
 		// reading.
@@ -361,7 +360,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action),
 			IL2CPP.ManagedStringToIl2Cpp(settingDefault)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterSettingChangeCallbackAndRun_Public_Static_Void_String_StringAction_String_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterSettingChangeCallbackAndRun_Public_Static_Void_String_StringAction_String_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -375,7 +374,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 			IL2CPP.ManagedStringToIl2Cpp(settingKey),
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_BoolAction_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_BoolAction_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -389,7 +388,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
 			IL2CPP.ManagedStringToIl2Cpp(settingKey),
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(action)
 		};
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_IntAction_0, IntPtr.Zero, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_IntAction_0, IntPtr.Zero, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -760,7 +760,7 @@ namespace Sons.Settings
                 nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 nint exception = default(nint);
                 // A null argument array is passed because Invoke takes no parameters.
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.VoidAction.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, intPtr, null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.VoidAction.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, intPtr, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -773,7 +773,7 @@ namespace Sons.Settings
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(callback);
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(@object);
                 nint exception = default(nint);
-                nint pointer = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.VoidAction.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, intPtr, (void**)ptr, ref exception);
+                nint pointer = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.VoidAction.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_AsyncCallback_Object_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A zero result becomes null instead of a wrapper around a zero pointer.
                 return (pointer == 0) ? null : new Il2CppSystem.IAsyncResult(pointer);
@@ -787,7 +787,7 @@ namespace Sons.Settings
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.VoidAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.VoidAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -846,7 +846,7 @@ namespace Sons.Settings
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.ManagedStringToIl2Cpp(newValue);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.StringAction.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.StringAction.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -860,7 +860,7 @@ namespace Sons.Settings
                 ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(callback);
                 ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(@object);
                 nint exception = default(nint);
-                nint pointer = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.StringAction.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, intPtr, (void**)ptr, ref exception);
+                nint pointer = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.StringAction.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return (pointer == 0) ? null : new Il2CppSystem.IAsyncResult(pointer);
             }
@@ -873,7 +873,7 @@ namespace Sons.Settings
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.StringAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.StringAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -932,7 +932,7 @@ namespace Sons.Settings
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.IntAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.IntAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -990,7 +990,7 @@ namespace Sons.Settings
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.FloatAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.FloatAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1044,7 +1044,7 @@ namespace Sons.Settings
                 nint* ptr = stackalloc nint[1];
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.BoolAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.BoolAction.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1102,7 +1102,7 @@ namespace Sons.Settings
                 // order.
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(key);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.KeyStringActionPair.NativeMethodInfoPtr__ctor_Public_Void_StringAction_String_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.KeyStringActionPair.NativeMethodInfoPtr__ctor_Public_Void_StringAction_String_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1135,7 +1135,7 @@ namespace Sons.Settings
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(key);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.KeyBoolActionPair.NativeMethodInfoPtr__ctor_Public_Void_BoolAction_String_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.KeyBoolActionPair.NativeMethodInfoPtr__ctor_Public_Void_BoolAction_String_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1168,7 +1168,7 @@ namespace Sons.Settings
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(key);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.KeyIntActionPair.NativeMethodInfoPtr__ctor_Public_Void_IntAction_String_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.KeyIntActionPair.NativeMethodInfoPtr__ctor_Public_Void_IntAction_String_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1201,7 +1201,7 @@ namespace Sons.Settings
                 *ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
                 ptr[1] = IL2CPP.ManagedStringToIl2Cpp(key);
                 nint exception = default(nint);
-                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.KeyFloatActionPair.NativeMethodInfoPtr__ctor_Public_Void_FloatAction_String_0, intPtr, (void**)ptr, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.KeyFloatActionPair.NativeMethodInfoPtr__ctor_Public_Void_FloatAction_String_0, intPtr, (void**)ptr, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -1227,7 +1227,7 @@ namespace Sons.Settings
             // The returned pointer is ignored because the native method returns nothing. Both
             // strings are converted to native strings before the call, so a null key or value
             // reaches the native side as a zero pointer.
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_RunCallbacks_Public_Static_Void_String_String_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_RunCallbacks_Public_Static_Void_String_String_0, 0, (void**)parameters, out exception);
             // A managed exception is raised only after the native call has returned. Anything the
             // native callbacks did before they threw has already taken effect.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -1241,7 +1241,7 @@ namespace Sons.Settings
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(action);
             // Static native methods are invoked with a zero instance pointer. The parameter block
             // holds exactly one slot, matching the single parameter the native method takes.
-            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_RegisterAnySettingChangeCallback_Public_Static_Boolean_VoidAction_0, 0, (void**)parameters, ref exception);
+            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_RegisterAnySettingChangeCallback_Public_Static_Boolean_VoidAction_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns the boolean boxed as an object, so it is unboxed and read in
             // place. A zero pointer is not checked here, so this line relies on the native method
@@ -1255,7 +1255,7 @@ namespace Sons.Settings
             nint exception = default(nint);
             nint* parameters = stackalloc nint[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(action);
-            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterAnySettingChangeCallback_Public_Static_Boolean_VoidAction_0, 0, (void**)parameters, ref exception);
+            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterAnySettingChangeCallback_Public_Static_Boolean_VoidAction_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -1275,7 +1275,7 @@ namespace Sons.Settings
             // The delegate is passed by its native object pointer. A null action becomes a zero
             // pointer rather than raising on the managed side.
             parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_BoolAction_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_BoolAction_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(5)]
@@ -1286,7 +1286,7 @@ namespace Sons.Settings
             nint* parameters = stackalloc nint[2];
             *parameters = IL2CPP.ManagedStringToIl2Cpp(nameKey);
             parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_IntAction_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_IntAction_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1298,7 +1298,7 @@ namespace Sons.Settings
             nint* parameters = stackalloc nint[2];
             *parameters = IL2CPP.ManagedStringToIl2Cpp(nameKey);
             parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_FloatAction_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_FloatAction_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         /// <summary>
@@ -1318,7 +1318,7 @@ namespace Sons.Settings
             parameters[3] = IL2CPP.Il2CppObjectBaseToPtr(getSettingAction);
             // The result tells whether the native registration took place. Its exact meaning is
             // set by the native method.
-            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_RegisterSettingChangeCallback_Public_Static_Boolean_String_StringAction_String_Func_3_String_String_String_0, 0, (void**)parameters, ref exception);
+            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_RegisterSettingChangeCallback_Public_Static_Boolean_String_StringAction_String_Func_3_String_String_String_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -1336,7 +1336,7 @@ namespace Sons.Settings
             parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
             parameters[2] = IL2CPP.ManagedStringToIl2Cpp(defaultValue);
             parameters[3] = IL2CPP.Il2CppObjectBaseToPtr(getSettingAction);
-            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_RegisterSettingChangeCallbackAndRunAction_Public_Static_Boolean_String_StringAction_String_Func_3_String_String_String_0, 0, (void**)parameters, ref exception);
+            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_RegisterSettingChangeCallbackAndRunAction_Public_Static_Boolean_String_StringAction_String_Func_3_String_String_String_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -1348,7 +1348,7 @@ namespace Sons.Settings
             nint* parameters = stackalloc nint[2];
             *parameters = IL2CPP.ManagedStringToIl2Cpp(nameKey);
             parameters[1] = IL2CPP.Il2CppObjectBaseToPtr(action);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_StringAction_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_StringAction_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1369,7 +1369,7 @@ namespace Sons.Settings
             // directly.
             parameters[3] = IL2CPP.Il2CppObjectBaseToPtr(registeredActionPairs);
             parameters[4] = IL2CPP.Il2CppObjectBaseToPtr(getSettingAction);
-            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_SetupCallbackAndRunAction_Public_Static_Boolean_String_StringAction_String_List_1_Object_Func_3_String_String_String_0, 0, (void**)parameters, ref exception);
+            nint value = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_SetupCallbackAndRunAction_Public_Static_Boolean_String_StringAction_String_List_1_Object_Func_3_String_String_String_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -1384,7 +1384,7 @@ namespace Sons.Settings
             nint exception = default(nint);
             nint* parameters = stackalloc nint[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(pairs);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_Object_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_Object_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(2)]
@@ -1394,7 +1394,7 @@ namespace Sons.Settings
             nint exception = default(nint);
             nint* parameters = stackalloc nint[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(pairs);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyBoolActionPair_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyBoolActionPair_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1405,7 +1405,7 @@ namespace Sons.Settings
             nint exception = default(nint);
             nint* parameters = stackalloc nint[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(pairs);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyStringActionPair_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyStringActionPair_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         [CallerCount(2)]
@@ -1415,7 +1415,7 @@ namespace Sons.Settings
             nint exception = default(nint);
             nint* parameters = stackalloc nint[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(pairs);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyIntActionPair_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyIntActionPair_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1426,7 +1426,7 @@ namespace Sons.Settings
             nint exception = default(nint);
             nint* parameters = stackalloc nint[1];
             *parameters = IL2CPP.Il2CppObjectBaseToPtr(pairs);
-            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyFloatActionPair_0, 0, (void**)parameters, ref exception);
+            nint ptr = IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyFloatActionPair_0, 0, (void**)parameters, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -1439,7 +1439,7 @@ namespace Sons.Settings
         public unsafe SettingCallbacks() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SettingCallbacks>.NativeClassPtr))
         {
             nint exception = default(nint);
-            IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(SettingCallbacks.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using HarmonyLib;
 using RedLoader;
@@ -45,7 +44,7 @@ public class SettingsUpgradeAction : Il2CppSystem.Object
         IntPtr ret = default;
         // The argument list is null because the method takes no parameters. A native exception is
         // not thrown here; it is written into ret instead.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogActionString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogActionString_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         // This must run before the string conversion. It turns a native exception into a managed
         // throw, so intPtr is never read after a failed call.
         Il2CppException.RaiseExceptionIfNecessary(ret);
@@ -63,7 +62,7 @@ public class SettingsUpgradeAction : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ret = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogReplaceActionStringInternal_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogReplaceActionStringInternal_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         return IL2CPP.Il2CppStringToManaged(intPtr);
     }
@@ -77,7 +76,7 @@ public class SettingsUpgradeAction : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ret = default;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogSetActionStringInternal_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogSetActionStringInternal_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         return IL2CPP.Il2CppStringToManaged(intPtr);
     }
@@ -88,7 +87,7 @@ public class SettingsUpgradeAction : Il2CppSystem.Object
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SettingsUpgradeAction>.NativeClassPtr))
     {
         IntPtr ret = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

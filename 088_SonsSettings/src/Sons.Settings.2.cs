@@ -5,11 +5,9 @@ using UnityEngine.Events;
 using UnityEngine;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using HarmonyLib;
@@ -53,7 +51,7 @@ namespace Sons.Settings
             IntPtr Exception = IntPtr.Zero;
             // Runs the native constructor on the object allocated by the chained call; it takes no
             // arguments, so the argument array is null.
-            var il2cpp_runtime_invoke_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref Exception);
+            var il2cpp_runtime_invoke_ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out Exception);
             Il2CppException.RaiseExceptionIfNecessary(Exception);
         }
 
@@ -95,7 +93,7 @@ namespace Sons.Settings
             IntPtr Exception = IntPtr.Zero;
             // Static method, so the instance pointer is zero; the native result is a string
             // pointer that is converted back below.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SettingsJoin_Public_Static_String_String_String_0, IntPtr.Zero, (void**) args, ref Exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SettingsJoin_Public_Static_String_String_String_0, IntPtr.Zero, (void**) args, out Exception);
             // Rethrows a native exception as a managed one before the result pointer is read.
             Il2CppException.RaiseExceptionIfNecessary(Exception);
             return IL2CPP.Il2CppStringToManaged(result);

@@ -4,10 +4,8 @@ using System.Reflection;
 using System.Collections.Generic;
 using Il2CppSystem.Text;
 using Il2CppSystem.Linq.Expressions;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime;
 using HarmonyLib;
 using RedLoader.Utils;
@@ -53,7 +51,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
                     // Fails early on a null native pointer before the exception slot is prepared.
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     // A native exception is returned through exc rather than thrown, so it must be
                     // rethrown here before the boxed result is unboxed.
                     Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -71,7 +69,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InfiniteEnergy_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InfiniteEnergy_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -85,7 +83,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoSurvival_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoSurvival_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -99,7 +97,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr exc = default(IntPtr);
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OneHitTreeCutting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OneHitTreeCutting_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -110,7 +108,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
         public static unsafe void Reset()
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Static_Void_0, IntPtr.Zero, (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
@@ -125,7 +123,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
             {
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodModeEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, ref exc);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GodModeEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -139,7 +137,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
             {
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InfiniteEnergyEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, ref exc);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_InfiniteEnergyEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -153,7 +151,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
             {
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoSurvivalEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, ref exc);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_NoSurvivalEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -167,7 +165,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
             {
                 {
                     IntPtr exc = default(IntPtr);
-                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OneHitTreeCuttingEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, ref exc);
+                    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OneHitTreeCuttingEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, (void**) null, out exc);
                     Il2CppException.RaiseExceptionIfNecessary(exc);
                     return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(obj);
                 }
@@ -178,7 +176,7 @@ unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() +
         public unsafe Cheats() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Cheats>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         private static readonly IntPtr NativeFieldInfoPtr__GodMode_k__BackingField;

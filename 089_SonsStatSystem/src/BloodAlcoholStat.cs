@@ -30,7 +30,7 @@ namespace Sons.StatSystem {
 			// The method is resolved against the object's runtime class, so a native override in a
 			// subclass is the one that runs. No arguments are passed, hence the null argument
 			// array.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BloodAlcoholStat.NativeMethodInfoPtr_GetToolTip_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BloodAlcoholStat.NativeMethodInfoPtr_GetToolTip_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			// A native exception comes back through intPtr and is rethrown here as a managed one;
 			// without this the call would seem to succeed with a meaningless result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -43,7 +43,7 @@ namespace Sons.StatSystem {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			void** ptr = null;
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BloodAlcoholStat.NativeMethodInfoPtr_GetId_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BloodAlcoholStat.NativeMethodInfoPtr_GetId_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return IL2CPP.Il2CppStringToManaged(obj);
 		}
@@ -52,7 +52,7 @@ namespace Sons.StatSystem {
 		{
 			IntPtr intPtr = default;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(BloodAlcoholStat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(BloodAlcoholStat.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		[CallerCount(0)]
@@ -61,7 +61,7 @@ namespace Sons.StatSystem {
 			IntPtr intPtr = default;
 			void** ptr = null;
 			// Static method, so no instance pointer is passed.
-			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BloodAlcoholStat.NativeMethodInfoPtr_GUIColor_Public_Static_Color_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(BloodAlcoholStat.NativeMethodInfoPtr_GUIColor_Public_Static_Color_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The colour arrives boxed; it is unboxed and copied out by value.
 			return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -72,7 +72,7 @@ namespace Sons.StatSystem {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default;
 			void** ptr = null;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BloodAlcoholStat.NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), BloodAlcoholStat.NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		/// <summary>

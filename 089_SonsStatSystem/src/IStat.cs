@@ -7,7 +7,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using HarmonyLib;
 
@@ -24,7 +23,7 @@ namespace Sons.StatSystem
             // Looks up the override on the object's actual native class, so a concrete stat's own
             // GetId runs rather than the abstract slot.
             IntPtr method = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetId_Public_Abstract_Virtual_New_String_0);
-            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(method, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // A native exception is rethrown here, before the result pointer is read as a string.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(result);

@@ -2,13 +2,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
 using Il2CppInterop.Common;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
@@ -54,7 +48,7 @@ namespace Sons.StatSystem
             // The stat type is passed as a generic argument, so there are no call arguments and a
             // null argument array is passed. The method is looked up on the object itself, so an
             // override in the concrete class is the one that runs.
-            System.IntPtr* intPtr = null; System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetStat_Public_Abstract_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception );;
+            System.IntPtr* intPtr = null; System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), MethodInfoStoreGeneric_GetStat_Public_Abstract_Virtual_New_T_0<T>.Pointer), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exception );;
             // A native exception caught during the invoke is raised here as a managed exception,
             // before the result is read.
             Il2CppException.RaiseExceptionIfNecessary(exception);;
@@ -73,7 +67,7 @@ namespace Sons.StatSystem
             System.IntPtr exception = default;
             // A single stack slot holds the native pointer for targetType. A null targetType
             // passes a zero pointer, and the managed side does not check for it.
-            System.IntPtr* intPtr = stackalloc System.IntPtr[1]; *intPtr = IL2CPP.Il2CppObjectBaseToPtr(targetType);; System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStat_Public_Abstract_Virtual_New_Stat_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, ref exception );;
+            System.IntPtr* intPtr = stackalloc System.IntPtr[1]; *intPtr = IL2CPP.Il2CppObjectBaseToPtr(targetType);; System.IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetStat_Public_Abstract_Virtual_New_Stat_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) intPtr, out exception );;
             Il2CppException.RaiseExceptionIfNecessary(exception);;
             // A zero result becomes null. Any other result is wrapped in a new Stat object on
             // every call, so two calls for the same stat return different wrapper instances.

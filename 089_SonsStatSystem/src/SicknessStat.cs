@@ -24,7 +24,7 @@ public partial class SicknessStat : Stat
         IntPtr ___exception = default;
         // The method is looked up on the native object's own class at call time, so a native
         // subclass override runs instead of this class's implementation.
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(___thisPointer, NativeMethodInfoPtr_GetToolTip_Public_Virtual_String_0), ___thisPointer, (void**)null, ref ___exception);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(___thisPointer, NativeMethodInfoPtr_GetToolTip_Public_Virtual_String_0), ___thisPointer, (void**)null, out ___exception);
         // A native exception is rethrown as a managed one here, before the result pointer is read.
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         // The native string is converted to a managed string. A null native result gives null.
@@ -37,7 +37,7 @@ public partial class SicknessStat : Stat
     {
         var ___thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception = default;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(___thisPointer, NativeMethodInfoPtr_GetId_Public_Virtual_String_0), ___thisPointer, (void**)null, ref ___exception);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(___thisPointer, NativeMethodInfoPtr_GetId_Public_Virtual_String_0), ___thisPointer, (void**)null, out ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         return IL2CPP.Il2CppStringToManaged(___result);
     }
@@ -48,7 +48,7 @@ public partial class SicknessStat : Stat
     {
         var ___thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception = default;
-        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(___thisPointer, NativeMethodInfoPtr_EditorGuiIconPath_Public_Virtual_String_0), ___thisPointer, (void**)null, ref ___exception);
+        var ___result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(___thisPointer, NativeMethodInfoPtr_EditorGuiIconPath_Public_Virtual_String_0), ___thisPointer, (void**)null, out ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
         return IL2CPP.Il2CppStringToManaged(___result);
     }
@@ -60,7 +60,7 @@ public partial class SicknessStat : Stat
         IntPtr ___exception = default;
         // The constructor is invoked directly rather than through a virtual lookup, because it
         // must run this exact class's constructor on the object just allocated.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___thisPointer, (void**)null, ref ___exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ___thisPointer, (void**)null, out ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
 
@@ -70,7 +70,7 @@ public partial class SicknessStat : Stat
     {
         var ___thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ___exception = default;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(___thisPointer, NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_0), ___thisPointer, (void**)null, ref ___exception);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(___thisPointer, NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_0), ___thisPointer, (void**)null, out ___exception);
         Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
 

@@ -21,7 +21,7 @@ public class StaminaStat : global::Sons.StatSystem.Stat
         // The call is dispatched through il2cpp_object_get_virtual_method rather than the stored
         // pointer directly. This lets a native subclass override run, matching managed virtual
         // dispatch.
-        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), StaminaStat.NativeMethodInfoPtr_GetToolTip_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), StaminaStat.NativeMethodInfoPtr_GetToolTip_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
         // The native exception slot is checked before the return value is touched. If the call
         // threw, ret is not a valid string, and converting it first would be wrong.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,7 +38,7 @@ public class StaminaStat : global::Sons.StatSystem.Stat
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exc = default(global::System.IntPtr);
         global::System.IntPtr* ptr = (global::System.IntPtr*) 0;
-        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), StaminaStat.NativeMethodInfoPtr_GetId_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), StaminaStat.NativeMethodInfoPtr_GetId_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
     }
@@ -51,7 +51,7 @@ public class StaminaStat : global::Sons.StatSystem.Stat
         global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         global::System.IntPtr exc = default(global::System.IntPtr);
         global::System.IntPtr* ptr = (global::System.IntPtr*) 0;
-        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), StaminaStat.NativeMethodInfoPtr_EditorGuiIconPath_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+        var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), StaminaStat.NativeMethodInfoPtr_EditorGuiIconPath_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
     }
@@ -61,7 +61,7 @@ public class StaminaStat : global::Sons.StatSystem.Stat
         global::System.IntPtr exc = default(global::System.IntPtr);
         global::System.IntPtr* ptr = (global::System.IntPtr*) 0;
         // Invoked directly, not virtually: constructors are not dispatched through the vtable.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaminaStat.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaminaStat.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -77,7 +77,7 @@ public class StaminaStat : global::Sons.StatSystem.Stat
         global::System.IntPtr* ptr = (global::System.IntPtr*) 0;
         // No return value is read, but the exception slot is still checked, so native failures
         // during validation surface as managed exceptions.
-        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), StaminaStat.NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), StaminaStat.NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
@@ -137,7 +137,7 @@ public class StaminaStat : global::Sons.StatSystem.Stat
         public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.StatSystem.StaminaStat.__c>.NativeClassPtr)) {
             global::System.IntPtr exc = default(global::System.IntPtr);
             global::System.IntPtr* ptr = (global::System.IntPtr*) 0;
-            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.StatSystem.StaminaStat.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.StatSystem.StaminaStat.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         
@@ -166,7 +166,7 @@ public class StaminaStat : global::Sons.StatSystem.Stat
             global::System.IntPtr* ptr = (global::System.IntPtr*) 0;
             // The native method returns a boxed float. It must be unboxed before reading, and the
             // pointer is read as exactly four bytes.
-            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.StatSystem.StaminaStat.__c.NativeMethodInfoPtr__OnValidate_b__4_0_Internal_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, ref exc);
+            var ret = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.StatSystem.StaminaStat.__c.NativeMethodInfoPtr__OnValidate_b__4_0_Internal_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*) (global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ret));
         }

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using RedLoader;
 using RedLoader.Utils;
@@ -51,7 +50,7 @@ public class SubtitlesPlayerInterface : Il2CppSystem.Object
             IntPtr intPtr = default;
             void** args = null;
             // A getter takes no arguments, so a null argument array is passed.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_get_HasProvider_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_get_HasProvider_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The runtime returns value types boxed, so the bool is read from the unboxed payload
             // rather than from the returned pointer.
@@ -73,7 +72,7 @@ public class SubtitlesPlayerInterface : Il2CppSystem.Object
         *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
         // Any native exception is written to intPtr rather than thrown, so the next line must run
         // after every invoke.
-        IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     [CallerCount(0)]
@@ -84,7 +83,7 @@ public class SubtitlesPlayerInterface : Il2CppSystem.Object
         IntPtr intPtr = default;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(provider);
-        IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_AddProvider_Public_Void_ISubtitlesProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_AddProvider_Public_Void_ISubtitlesProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     [CallerCount(0)]
@@ -95,7 +94,7 @@ public class SubtitlesPlayerInterface : Il2CppSystem.Object
         IntPtr intPtr = default;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(provider);
-        IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_RemoveProvider_Public_Void_ISubtitlesProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_RemoveProvider_Public_Void_ISubtitlesProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     /// <summary>
@@ -110,7 +109,7 @@ public class SubtitlesPlayerInterface : Il2CppSystem.Object
         void** args = null;
         // The native method is resolved through the object's vtable, so an override in a native
         // subclass is the one that runs.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SubtitlesPlayerInterface.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SubtitlesPlayerInterface.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // A zero string pointer converts to a null managed string.
         return IL2CPP.Il2CppStringToManaged(intPtr2);
@@ -126,7 +125,7 @@ public class SubtitlesPlayerInterface : Il2CppSystem.Object
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(provider);
         // IntPtr.Zero stands in for the instance because the target is static.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_IsProviderNull_Private_Static_Boolean_ISubtitlesProvider_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_IsProviderNull_Private_Static_Boolean_ISubtitlesProvider_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr2)).ToPointer();
     }
@@ -140,7 +139,7 @@ public class SubtitlesPlayerInterface : Il2CppSystem.Object
         IntPtr intPtr = default;
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(provider);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_NullCheck_Private_Static_ISubtitlesProvider_ISubtitlesProvider_0, IntPtr.Zero, ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterface.NativeMethodInfoPtr_NullCheck_Private_Static_ISubtitlesProvider_ISubtitlesProvider_0, IntPtr.Zero, ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         ISubtitlesProvider result;

@@ -33,7 +33,7 @@ public class SubtitlesSequence : UnityEngine.ScriptableObject
 		IntPtr exc = default(IntPtr);
 		// SortAndAutoFill is private on the native side; this wrapper invokes it anyway through
 		// its method pointer. Any native exception is rethrown as a managed one just after.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SortAndAutoFill_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SortAndAutoFill_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	
@@ -48,7 +48,7 @@ public class SubtitlesSequence : UnityEngine.ScriptableObject
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubtitlesSequence>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -132,7 +132,7 @@ public class SubtitlesSequence : UnityEngine.ScriptableObject
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubtitlesSequence.__c>.NativeClassPtr))
 		{
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -149,7 +149,7 @@ public class SubtitlesSequence : UnityEngine.ScriptableObject
 			void** ptr2 = stackalloc void*[(int)checked(unchecked((nuint)2u) * unchecked((nuint)sizeof(IntPtr)))];
 			*(IntPtr*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(a);
 			*(IntPtr*)((byte*)ptr2 + 1u * unchecked((nuint)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(b);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortAndAutoFill_b__2_0_Internal_Int32_SubtitleEntry_SubtitleEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, ref ptr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortAndAutoFill_b__2_0_Internal_Int32_SubtitleEntry_SubtitleEntry_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr2, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native call returns the int boxed, so it must be unboxed before reading; the
 			// result follows Comparison rules (negative, zero or positive).

@@ -21,7 +21,7 @@ public abstract class SubtitlesUtils : Il2CppSystem.Object
         // the native parameter order.
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
         // The instance pointer is IntPtr.Zero because the target is static and has no receiver.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
         // If the native call threw, exc is no longer zero, and this rethrows the error on the
         // managed side. Without it, a native failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -34,7 +34,7 @@ public abstract class SubtitlesUtils : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -45,7 +45,7 @@ public abstract class SubtitlesUtils : Il2CppSystem.Object
         IntPtr exc = default(IntPtr);
         IntPtr* ptr = stackalloc IntPtr[1];
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -62,7 +62,7 @@ public abstract class SubtitlesUtils : Il2CppSystem.Object
         // The context goes in as the pointer of its wrapped native object, not as a managed
         // reference.
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_String_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Public_Static_Void_String_Object_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -74,7 +74,7 @@ public abstract class SubtitlesUtils : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_String_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogWarning_Public_Static_Void_String_Object_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -86,7 +86,7 @@ public abstract class SubtitlesUtils : Il2CppSystem.Object
         IntPtr* ptr = stackalloc IntPtr[2];
         ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(context);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_String_Object_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogError_Public_Static_Void_String_Object_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

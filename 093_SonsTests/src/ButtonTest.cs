@@ -12,7 +12,6 @@ using Sons.Audio;
 using UnityEngine.UI;
 using RedLoader.Utils;
 using RedLoader.Unity.IL2CPP.Utils.Collections;
-using Il2CppInterop.Runtime.Runtime;
 using TheForest.Utils;
 using Valdalin.Utilities;
 using Sons.Gui;

@@ -69,7 +69,7 @@ namespace Sons.Tests {
                 IntPtr* argsConverted = default;
                 // The getter takes no arguments, so a null argument array is passed. The int comes
                 // back boxed and is unboxed below.
-                var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, ref exc_cls0);
+                var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Count_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, out exc_cls0);
                 // A native exception is only reported through exc_cls0. It must be checked before
                 // the result is touched, because ret is not valid when the call threw.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_cls0);
@@ -83,7 +83,7 @@ namespace Sons.Tests {
             var _cls0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc_cls0 = default;
             IntPtr* argsConverted = default;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, ref exc_cls0);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, out exc_cls0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_cls0);
         }
         [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -92,7 +92,7 @@ namespace Sons.Tests {
         {
             IntPtr exc_cls0 = default;
             IntPtr* argsConverted = default;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, ref exc_cls0);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, out exc_cls0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_cls0);
         }
         static MouseInputDataStream()

@@ -72,7 +72,7 @@ namespace Sons.Tests
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				// Converts any exception raised in native code into a managed exception; the
 				// return value is ignored because Dispose returns nothing.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -84,7 +84,7 @@ namespace Sons.Tests
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns a boxed boolean, which is unboxed here; true means the
 				// coroutine has another step and Current holds its value.
@@ -99,7 +99,7 @@ namespace Sons.Tests
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (result == default(IntPtr)) ? null : new Il2CppSystem.Object(result);
 				}
@@ -111,7 +111,7 @@ namespace Sons.Tests
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -123,7 +123,7 @@ namespace Sons.Tests
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr = default(IntPtr);
-					IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr);
 					return (result == default(IntPtr)) ? null : new Il2CppSystem.Object(result);
 				}
@@ -331,7 +331,7 @@ namespace Sons.Tests
 		public unsafe OpenCloseInventoryTest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OpenCloseInventoryTest>.NativeClassPtr))
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(OpenCloseInventoryTest.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -345,7 +345,7 @@ namespace Sons.Tests
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(args);
 			// The method is resolved through the object's virtual table, so a subclass override in
 			// native code runs instead of this class's own RunWorker.
-			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenCloseInventoryTest.NativeMethodInfoPtr_RunWorker_Public_Virtual_IEnumerator_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), OpenCloseInventoryTest.NativeMethodInfoPtr_RunWorker_Public_Virtual_IEnumerator_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// A null native pointer becomes null rather than a wrapper around address zero, so
 			// callers must check for null before iterating.

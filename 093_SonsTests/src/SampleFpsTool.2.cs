@@ -31,7 +31,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(arg);
 		// The managed string is copied into a new IL2CPP string, and its pointer is passed as the
 		// only element of the argument array the runtime call reads.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_DebugRecordCommand_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_DebugRecordCommand_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Any exception thrown inside the IL2CPP method is passed back through exc, not thrown
 		// across the native boundary. This line rethrows it on the managed side before the result
 		// is used.
@@ -50,7 +50,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		IntPtr* param = null;
 		// The method takes no parameters, so a null argument array is passed and nothing is read
 		// through it.
-		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_StopRecording_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_StopRecording_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -62,7 +62,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(recordSet);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_RecordWorker_Private_IEnumerator_SampleTransformSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_RecordWorker_Private_IEnumerator_SampleTransformSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null IL2CPP pointer maps to a managed null rather than to a wrapper around pointer
 		// zero. Callers must check for null before starting the enumerator as a coroutine.
@@ -77,7 +77,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_RemoveRecordSet_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_RemoveRecordSet_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -89,7 +89,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(arg);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_DebugPlayCommand_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_DebugPlayCommand_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -106,7 +106,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(recordSet);
-		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_Play_Private_Void_SampleTransformSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_Play_Private_Void_SampleTransformSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +117,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_StopPlayback_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_StopPlayback_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -129,7 +129,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(recordSet);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_PlayWorker_Private_IEnumerator_SampleTransformSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_PlayWorker_Private_IEnumerator_SampleTransformSet_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return (intPtr == 0) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr);
 	}
@@ -142,7 +142,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(result);
-		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_ApplySampleTransform_Private_Void_SampleTransformKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr_ApplySampleTransform_Private_Void_SampleTransformKey_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -159,7 +159,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		// been allocated.
 		IntPtr exc = default(IntPtr);
 		IntPtr* param = null;
-		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(SampleFpsTool.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

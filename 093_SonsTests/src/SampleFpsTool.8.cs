@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.Internal;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Concurrent;

@@ -68,7 +68,7 @@ namespace Sons.Tests
             IntPtr intPtr = default;
             // The native constructor takes no arguments, so a null argument array is passed.
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SampleTransformKey.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(SampleTransformKey.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // A native exception is raised here as a managed one, so a failed constructor never
             // returns normally.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);

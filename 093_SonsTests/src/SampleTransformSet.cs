@@ -253,7 +253,7 @@ namespace Sons.Tests {
             IntPtr exception = IntPtr.Zero;
             // The runtime reports a managed exception through the out parameter rather than by
             // throwing, so it must start as zero and be checked after every call.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // This turns a native exception into a managed one. Without it, a failure in native
             // code would be ignored and the result pointer would be read as if valid.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -264,7 +264,7 @@ namespace Sons.Tests {
             IntPtr exception = IntPtr.Zero;
             // Static methods are invoked with a zero instance pointer. The exception handling
             // matches the instance path.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

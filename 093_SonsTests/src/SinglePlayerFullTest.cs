@@ -15,7 +15,7 @@ namespace Sons.Tests
 		public unsafe SinglePlayerFullTest() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SinglePlayerFullTest>.NativeClassPtr))
 		{
 			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest.NativeMethodInfoPtr__ctor_Public_Void_0, this.Pointer, null, out intPtr);
 			// A non-zero exception pointer after the call means the native constructor threw. It
 			// is rethrown here as a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -30,7 +30,7 @@ namespace Sons.Tests
 			// The method is resolved against the object's runtime class, so a native override in a
 			// subclass is the one invoked. The argument array is the address of the single
 			// converted string pointer, and its order must match the native signature.
-			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, SinglePlayerFullTest.NativeMethodInfoPtr_RunWorker_Public_Virtual_IEnumerator_String_0), this.Pointer, (void**)(&intPtr), ref intPtr2);
+			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(this.Pointer, SinglePlayerFullTest.NativeMethodInfoPtr_RunWorker_Public_Virtual_IEnumerator_String_0), this.Pointer, (void**)(&intPtr), out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			// A zero return becomes null rather than a wrapper around a null pointer.
 			return (intPtr3 == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3);
@@ -72,7 +72,7 @@ namespace Sons.Tests
 			public unsafe void System_IDisposable_Dispose()
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -81,7 +81,7 @@ namespace Sons.Tests
 			public unsafe bool MoveNext()
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, ref intPtr);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				// The native call returns a boxed bool. The exception check comes first, so a
 				// failed call throws instead of unboxing a null result.
@@ -98,7 +98,7 @@ namespace Sons.Tests
 					// This getter and System_Collections_IEnumerator_Current call separate native
 					// methods. The generic and non-generic Current views are each resolved on
 					// their own.
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref intPtr2);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 				}
@@ -109,7 +109,7 @@ namespace Sons.Tests
 			public unsafe void System_Collections_IEnumerator_Reset()
 			{
 				IntPtr intPtr = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, this.Pointer, null, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
@@ -120,7 +120,7 @@ namespace Sons.Tests
 				get
 				{
 					IntPtr intPtr2 = IntPtr.Zero;
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, ref intPtr2);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SinglePlayerFullTest._RunWorker_d__1.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, this.Pointer, null, out intPtr2);
 					Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 					return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
 				}

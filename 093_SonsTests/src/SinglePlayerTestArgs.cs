@@ -57,7 +57,7 @@ namespace Sons.Tests {
                 var _cls0 = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc_cls0 = default;
                 IntPtr* argsConverted = default;
-                var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameMode_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, ref exc_cls0);
+                var ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_GameMode_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, out exc_cls0);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_cls0);
                 return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(ret);
             }
@@ -73,7 +73,7 @@ namespace Sons.Tests {
                 argsConverted[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
                 fixed (IntPtr* intPtrPtr0 = argsConverted)
                 {
-                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GameMode_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr0, ref exc_cls0);
+                    Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_GameMode_Public_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtrPtr0, out exc_cls0);
                 }
                 // The exception is checked after the fixed block ends, so the pin is released even
                 // when the call threw.
@@ -118,7 +118,7 @@ namespace Sons.Tests {
         {
             IntPtr exc_cls0 = default;
             IntPtr* argsConverted = default;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, ref exc_cls0);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, out exc_cls0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_cls0);
         }
         static SinglePlayerTestArgs()

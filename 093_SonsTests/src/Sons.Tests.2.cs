@@ -1,10 +1,8 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System.ComponentModel;
 using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using HarmonyLib;
 using RedLoader.Utils;
@@ -121,7 +119,7 @@ public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
         // The native method is resolved against the runtime object's own class, so a native
         // subclass override of CanConvert runs instead of this base entry.
         var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0);
-        var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, out __exception);
         // A managed exception raised on the native side comes back through this pointer and is
         // rethrown here, so the return value is never read after a failure.
         Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -146,7 +144,7 @@ public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
         __args[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
         IntPtr __exception = IntPtr.Zero;
         var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0);
-        IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -166,7 +164,7 @@ public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
         __args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
         IntPtr __exception = IntPtr.Zero;
         var __method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0);
-        var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), __args, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // A zero native result maps to null instead of wrapping an empty pointer.
         return __result == IntPtr.Zero ? null : new Il2CppSystem.Object(__result);
@@ -181,7 +179,7 @@ public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
         IntPtr __exception = IntPtr.Zero;
         // The constructor is invoked directly rather than looked up virtually, because
         // constructors are not dispatched by the runtime type.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 

@@ -289,7 +289,7 @@ namespace Sons.Tests
             var __this = this;
             var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             IntPtr __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __thisPtr, null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __thisPtr, null, out __exception);
             // A native exception is rethrown as a managed exception after the call returns.
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
@@ -301,7 +301,7 @@ namespace Sons.Tests
             var __this = this;
             var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             IntPtr __exception = default(IntPtr);
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TestCommandLine_Private_Void_0, __thisPtr, null, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TestCommandLine_Private_Void_0, __thisPtr, null, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -315,7 +315,7 @@ namespace Sons.Tests
             IntPtr* __args = stackalloc IntPtr[1]{ Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(args)};
             // The method is resolved through the object's vtable, so an override in a derived
             // native class runs instead of this base method.
-            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_RunWorker_Public_Virtual_IEnumerator_String_0), __thisPtr, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(__this), NativeMethodInfoPtr_RunWorker_Public_Virtual_IEnumerator_String_0), __thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A null native enumerator maps to a null wrapper rather than a wrapper around a zero
             // pointer.
@@ -391,7 +391,7 @@ namespace Sons.Tests
             IntPtr* __args = stackalloc IntPtr[2]{ Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(args), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(processArguments)};
             IntPtr __exception = default(IntPtr);
             // The call passes a zero instance pointer because the target is static.
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseArgs_Internal_Static_Boolean_String_Action_1_AutomatedFpsTestArgs_0, (IntPtr)0, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ParseArgs_Internal_Static_Boolean_String_Action_1_AutomatedFpsTestArgs_0, (IntPtr)0, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
             // The native result comes back boxed, so it must be unboxed before it is read. A null
             // result would fail here.
@@ -405,7 +405,7 @@ namespace Sons.Tests
             var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             IntPtr __exception = default(IntPtr);
             IntPtr* __args = stackalloc IntPtr[1]{ Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj)};
-            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessArguments_Private_Void_AutomatedFpsTestArgs_0, __thisPtr, (void**)__args, ref __exception);
+            var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessArguments_Private_Void_AutomatedFpsTestArgs_0, __thisPtr, (void**)__args, out __exception);
             Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -522,7 +522,7 @@ namespace Sons.Tests
                 var __this = this;
                 var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                 IntPtr __exception = default(IntPtr);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __thisPtr, null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, __thisPtr, null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -534,7 +534,7 @@ namespace Sons.Tests
                 var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                 IntPtr __exception = default(IntPtr);
                 IntPtr* __args = stackalloc IntPtr[1]{ Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(m)};
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseArgs_b__8_0_Internal_String_Match_0, __thisPtr, (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseArgs_b__8_0_Internal_String_Match_0, __thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return IL2CPP.Il2CppStringToManaged(__result);
             }
@@ -547,7 +547,7 @@ namespace Sons.Tests
                 var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                 IntPtr __exception = default(IntPtr);
                 IntPtr* __args = stackalloc IntPtr[1]{ Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(c)};
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseArgs_b__8_1_Internal_Void_ParserSettings_0, __thisPtr, (void**)__args, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ParseArgs_b__8_1_Internal_Void_ParserSettings_0, __thisPtr, (void**)__args, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -677,7 +677,7 @@ namespace Sons.Tests
                 var __this = this;
                 var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                 IntPtr __exception = default(IntPtr);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __thisPtr, null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, __thisPtr, null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -688,7 +688,7 @@ namespace Sons.Tests
                 var __this = this;
                 var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                 IntPtr __exception = default(IntPtr);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __thisPtr, null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, __thisPtr, null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // True while the coroutine has more steps to run. False once it has finished.
                 return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
@@ -703,7 +703,7 @@ namespace Sons.Tests
                     var __this = this;
                     var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                     IntPtr __exception = default(IntPtr);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, __thisPtr, null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, __thisPtr, null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return __result == IntPtr.Zero ? null : new Il2CppSystem.Object(__result);
                 }
@@ -715,7 +715,7 @@ namespace Sons.Tests
                 var __this = this;
                 var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                 IntPtr __exception = default(IntPtr);
-                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __thisPtr, null, ref __exception);
+                var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, __thisPtr, null, out __exception);
                 Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -728,7 +728,7 @@ namespace Sons.Tests
                     var __this = this;
                     var __thisPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
                     IntPtr __exception = default(IntPtr);
-                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __thisPtr, null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, __thisPtr, null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return __result == IntPtr.Zero ? null : new Il2CppSystem.Object(__result);
                 }

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Valdalin.Extensions;
 
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.SceneManagement;
 using Sons.Input;
 using UnityEngine.EventSystems;

@@ -191,7 +191,7 @@ namespace Sons.Tests
             // receiver into an instance method.
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
             // Any managed exception thrown on the native side is rethrown here as a managed
             // exception, so callers see failures instead of a zero result.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -208,7 +208,7 @@ namespace Sons.Tests
             IntPtr exception = IntPtr.Zero;
             // The virtual lookup must use the same self pointer that is passed as the receiver, or
             // the resolved method would not match the object it runs on.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(self, method), self, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }
@@ -217,7 +217,7 @@ namespace Sons.Tests
         {
             IntPtr exception = IntPtr.Zero;
             // Static methods take no receiver, so a zero instance pointer is passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

@@ -110,7 +110,7 @@ namespace Sons.Tests
         {
             nint exception = default;
             // The native constructor takes no arguments, so a null argument array is passed.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             // Any exception thrown on the native side comes back through this out pointer and is
             // rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -210,7 +210,7 @@ namespace Sons.Tests
             // The managed name is copied into a newly allocated native string before the call; a
             // null name is passed as a null pointer.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(testName);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunSubTestActionWorker_Internal_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunSubTestActionWorker_Internal_IEnumerator_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result means the native method returned null, which maps to a managed null
             // instead of a wrapper around a zero pointer.
@@ -225,7 +225,7 @@ namespace Sons.Tests
             // The source response may be null; it is passed as a zero pointer rather than
             // rejected, leaving the native method to decide what a null response means.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(source);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsurePassed_Internal_Boolean_TestResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnsurePassed_Internal_Boolean_TestResponse_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // il2cpp_runtime_invoke returns a boxed object for a bool return, so the value is read
             // by unboxing the result pointer; the result is assumed non-null here, unlike the
@@ -240,7 +240,7 @@ namespace Sons.Tests
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReceivedTimeout_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReceivedTimeout_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

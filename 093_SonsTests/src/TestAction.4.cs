@@ -56,7 +56,7 @@ namespace Sons.Tests
                 nint exception = default;
                 // A native exception comes back through the out pointer rather than being thrown.
                 // The next line turns a non-zero value into a managed exception.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -304,7 +304,7 @@ namespace Sons.Tests
             public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TestAction.__c>.NativeClassPtr))
             {
                 nint exception = default;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -330,7 +330,7 @@ namespace Sons.Tests
                 nint exception = default;
                 // Called on this instance with no arguments. A native exception is rethrown on the
                 // next line.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__WaitForAllScenesLoadingComplete_b__53_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__WaitForAllScenesLoadingComplete_b__53_0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -371,7 +371,7 @@ namespace Sons.Tests
             {
                 nint exception = default;
                 // Forwards to the native Dispose of the enumerator.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -380,7 +380,7 @@ namespace Sons.Tests
             public unsafe bool MoveNext()
             {
                 nint exception = default;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native bool comes back boxed, and it is unboxed and read in place. This line
                 // runs only when no exception was raised, so the result is not read after a failed
@@ -395,7 +395,7 @@ namespace Sons.Tests
                 get
                 {
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // A zero result maps to null. Otherwise a new wrapper is created on each read.
                     return result == 0 ? null : new Il2CppSystem.Object(result);
@@ -408,7 +408,7 @@ namespace Sons.Tests
             {
                 nint exception = default;
                 // Forwards to the native Reset. Any exception it raises surfaces on the next line.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -419,7 +419,7 @@ namespace Sons.Tests
                 get
                 {
                     nint exception = default;
-                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                    nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     return result == 0 ? null : new Il2CppSystem.Object(result);
                 }

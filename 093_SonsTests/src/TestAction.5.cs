@@ -158,7 +158,7 @@ namespace Sons.Tests
 				nint exception = default;
 				// The native methods called here take no arguments, so the argument array is null.
 				// Any native exception comes back through the out value.
-				nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 				// Rethrows a native exception as a managed one before the result is used.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result;

@@ -275,7 +275,7 @@ namespace Sons.Tests
 				IntPtr intPtr3 = IntPtr.Zero;
 				// Calls the native Dispose with no arguments. Any native exception is written into
 				// intPtr2 rather than thrown.
-				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				// Rethrows a captured native exception as a managed one. This must follow every
 				// invoke, or native failures pass silently.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -289,7 +289,7 @@ namespace Sons.Tests
 				IntPtr intPtr2 = IntPtr.Zero;
 				IntPtr intPtr3 = IntPtr.Zero;
 				// Advances the native routine by one step.
-				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				// The exception check comes before the unbox, because when the native call has
 				// failed, the returned pointer is not a valid boxed bool.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
@@ -311,7 +311,7 @@ namespace Sons.Tests
 					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr2 = IntPtr.Zero;
 					IntPtr intPtr3 = IntPtr.Zero;
-					IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+					IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 					IntPtr intPtr5 = intPtr4;
 					Il2CppSystem.Object result;
@@ -338,7 +338,7 @@ namespace Sons.Tests
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = IntPtr.Zero;
 				IntPtr intPtr3 = IntPtr.Zero;
-				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 
@@ -351,7 +351,7 @@ namespace Sons.Tests
 					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr2 = IntPtr.Zero;
 					IntPtr intPtr3 = IntPtr.Zero;
-					IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+					IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__48.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 					IntPtr intPtr5 = intPtr4;
 					Il2CppSystem.Object result;
@@ -410,7 +410,7 @@ namespace Sons.Tests
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = IntPtr.Zero;
 				IntPtr intPtr3 = IntPtr.Zero;
-				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__49.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__49.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			}
 
@@ -421,7 +421,7 @@ namespace Sons.Tests
 				IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr2 = IntPtr.Zero;
 				IntPtr intPtr3 = IntPtr.Zero;
-				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__49.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+				IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__49.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 				// Same ordering rule as the untimed routine: raise any native exception first,
 				// then unbox the returned bool.
@@ -437,7 +437,7 @@ namespace Sons.Tests
 					IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					IntPtr intPtr2 = IntPtr.Zero;
 					IntPtr intPtr3 = IntPtr.Zero;
-					IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__49.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr2);
+					IntPtr intPtr4 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(_WaitForSceneLoaded_d__49.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 					IntPtr intPtr5 = intPtr4;
 					Il2CppSystem.Object result;

@@ -15,7 +15,7 @@ namespace Sons.Tests
 			// The native call reports a failure through this out slot instead of throwing. It must
 			// start at zero so a stale value is never read as an exception.
 			IntPtr ___exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_InfoBoxDummy_Private_Void_0, this.Pointer, null, ref ___exception);
+			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_InfoBoxDummy_Private_Void_0, this.Pointer, null, out ___exception);
 			// This turns a native exception into a managed throw. It has to come before any use of
 			// a return value, since that value is meaningless after a failed call.
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
@@ -27,7 +27,7 @@ namespace Sons.Tests
 			// GetName is dispatched through the object's own vtable entry, so a native subclass
 			// override runs instead of the base body. Calling the base method pointer directly
 			// would skip that override.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TestAction.NativeMethodInfoPtr_GetName_Public_Virtual_New_String_0), this.Pointer, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TestAction.NativeMethodInfoPtr_GetName_Public_Virtual_New_String_0), this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The native string is copied into a managed string. A null native string comes back
 			// as null.
@@ -37,7 +37,7 @@ namespace Sons.Tests
 		public virtual unsafe float GetDelay()
 		{
 			IntPtr ___exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GetDelay_Public_Virtual_Final_New_Single_0, this.Pointer, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GetDelay_Public_Virtual_Final_New_Single_0, this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// runtime_invoke returns value types boxed. The float is read from the unboxed
 			// payload, so the cast type must match the native return type exactly.
@@ -54,7 +54,7 @@ namespace Sons.Tests
 			IntPtr ___exception = IntPtr.Zero;
 			// The argument array is passed in declaration order. Changing the native signature
 			// means changing this slot layout as well.
-			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_SetCoroutine_Public_Virtual_Final_New_Void_Coroutine_0, this.Pointer, (void**)ptr, ref ___exception);
+			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_SetCoroutine_Public_Virtual_Final_New_Void_Coroutine_0, this.Pointer, (void**)ptr, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -63,7 +63,7 @@ namespace Sons.Tests
 			get
 			{
 				IntPtr ___exception = IntPtr.Zero;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_get_IsRunningMessage_Private_get_String_0, this.Pointer, null, ref ___exception);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_get_IsRunningMessage_Private_get_String_0, this.Pointer, null, out ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
 				return IL2CPP.Il2CppStringToManaged(val);
 			}
@@ -74,7 +74,7 @@ namespace Sons.Tests
 			get
 			{
 				IntPtr ___exception = IntPtr.Zero;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_get_IsRunningColor_Private_get_Color_0, this.Pointer, null, ref ___exception);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_get_IsRunningColor_Private_get_Color_0, this.Pointer, null, out ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
 				// The Color struct is copied out of the boxed payload. The managed Color layout
 				// has to match the native one for this read to be correct.
@@ -90,14 +90,14 @@ namespace Sons.Tests
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(val);
 			IntPtr ___exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_CaptureSubActionResponse_Private_Void_TestResponse_0, this.Pointer, (void**)ptr, ref ___exception);
+			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_CaptureSubActionResponse_Private_Void_TestResponse_0, this.Pointer, (void**)ptr, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
 		public unsafe TestResponse GetSubActionResponse()
 		{
 			IntPtr ___exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GetSubActionResponse_Internal_TestResponse_0, this.Pointer, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GetSubActionResponse_Internal_TestResponse_0, this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// A zero pointer means the native side holds no sub-action response. It maps to null
 			// rather than to a wrapper around a null object.
@@ -107,7 +107,7 @@ namespace Sons.Tests
 		public virtual unsafe string GetStage()
 		{
 			IntPtr ___exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GetStage_Public_Virtual_Final_New_String_0, this.Pointer, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GetStage_Public_Virtual_Final_New_String_0, this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -115,14 +115,14 @@ namespace Sons.Tests
 		public virtual unsafe void StopTest()
 		{
 			IntPtr ___exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_StopTest_Public_Virtual_Final_New_Void_0, this.Pointer, null, ref ___exception);
+			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_StopTest_Public_Virtual_Final_New_Void_0, this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
 		public unsafe void SanitizeName()
 		{
 			IntPtr ___exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_SanitizeName_Private_Void_0, this.Pointer, null, ref ___exception);
+			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_SanitizeName_Private_Void_0, this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -131,7 +131,7 @@ namespace Sons.Tests
 			get
 			{
 				IntPtr ___exception = IntPtr.Zero;
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_get_ShutdownOnComplete_Public_Virtual_Final_New_get_Boolean_0, this.Pointer, null, ref ___exception);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_get_ShutdownOnComplete_Public_Virtual_Final_New_get_Boolean_0, this.Pointer, null, out ___exception);
 				Il2CppException.RaiseExceptionIfNecessary(___exception);
 				// The bool is read from one byte of the unboxed payload, the same way as in
 				// IsRunning, IsComplete and VerifyManager.
@@ -144,7 +144,7 @@ namespace Sons.Tests
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(stage);
 			IntPtr ___exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_SetStage_Public_Virtual_Final_New_Void_String_0, this.Pointer, (void**)ptr, ref ___exception);
+			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_SetStage_Public_Virtual_Final_New_Void_String_0, this.Pointer, (void**)ptr, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -153,14 +153,14 @@ namespace Sons.Tests
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
 			IntPtr ___exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_SetName_Internal_Void_String_0, this.Pointer, (void**)ptr, ref ___exception);
+			IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_SetName_Internal_Void_String_0, this.Pointer, (void**)ptr, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
 		public virtual unsafe bool IsRunning()
 		{
 			IntPtr ___exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_IsRunning_Public_Virtual_Final_New_Boolean_0, this.Pointer, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_IsRunning_Public_Virtual_Final_New_Boolean_0, this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -168,7 +168,7 @@ namespace Sons.Tests
 		public virtual unsafe TestResponse GetResult()
 		{
 			IntPtr ___exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GetResult_Public_Virtual_Final_New_TestResponse_0, this.Pointer, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GetResult_Public_Virtual_Final_New_TestResponse_0, this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			// The same null mapping is used for the result. Callers must check for null when no
 			// result has been recorded yet.
@@ -180,7 +180,7 @@ namespace Sons.Tests
 			IntPtr ___exception = IntPtr.Zero;
 			// IsComplete is also looked up per instance, like GetName and Run. The methods marked
 			// Final call their pointer directly, because no override can exist for them.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TestAction.NativeMethodInfoPtr_IsComplete_Public_Virtual_New_Boolean_0), this.Pointer, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TestAction.NativeMethodInfoPtr_IsComplete_Public_Virtual_New_Boolean_0), this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}
@@ -192,7 +192,7 @@ namespace Sons.Tests
 			IntPtr ___exception = IntPtr.Zero;
 			// Run uses per-instance dispatch, so each concrete test action runs its own body. The
 			// args string is passed through unchanged, and it may be null.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TestAction.NativeMethodInfoPtr_Run_Public_Virtual_New_Void_String_0), this.Pointer, (void**)ptr, ref ___exception);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), TestAction.NativeMethodInfoPtr_Run_Public_Virtual_New_Void_String_0), this.Pointer, (void**)ptr, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 		}
 
@@ -201,7 +201,7 @@ namespace Sons.Tests
 			IntPtr ___exception = IntPtr.Zero;
 			// This is a static method, so no instance pointer is passed and zero stands in for the
 			// target.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GenerateTimeStamp_Private_Static_String_0, IntPtr.Zero, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_GenerateTimeStamp_Private_Static_String_0, IntPtr.Zero, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return IL2CPP.Il2CppStringToManaged(val);
 		}
@@ -209,7 +209,7 @@ namespace Sons.Tests
 		public unsafe bool VerifyManager()
 		{
 			IntPtr ___exception = IntPtr.Zero;
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_VerifyManager_Private_Boolean_0, this.Pointer, null, ref ___exception);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(TestAction.NativeMethodInfoPtr_VerifyManager_Private_Boolean_0, this.Pointer, null, out ___exception);
 			Il2CppException.RaiseExceptionIfNecessary(___exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
 		}

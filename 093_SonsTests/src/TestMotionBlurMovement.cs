@@ -154,7 +154,7 @@ namespace Sons.Tests {
         {
             IntPtr exc_cls0 = default;
             IntPtr* argsConverted = default;
-            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, ref exc_cls0);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)argsConverted, out exc_cls0);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc_cls0);
         }
         static TestMotionBlurMovement()

@@ -94,7 +94,7 @@ namespace Sons.Tests
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
             // The method is resolved on the runtime class of this object, so a native subclass
             // override is the one that runs.
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Vector3Converter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Vector3Converter.NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The bool comes back boxed and is read by unboxing the returned object.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -111,7 +111,7 @@ namespace Sons.Tests
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(writer);
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
             ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Vector3Converter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Vector3Converter.NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Raises any native exception as managed; the void result needs no unboxing.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
@@ -129,7 +129,7 @@ namespace Sons.Tests
             ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(objectType);
             ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(existingValue);
             ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Vector3Converter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Vector3Converter.NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // The exception check must come before the result is used, since the result pointer is
             // not meaningful after a native throw.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -144,7 +144,7 @@ namespace Sons.Tests
         {
             IntPtr intPtr = default;
             void** ptr = null;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Vector3Converter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(Vector3Converter.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         static Vector3Converter()

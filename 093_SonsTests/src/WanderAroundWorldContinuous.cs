@@ -18,7 +18,7 @@ namespace Sons.Tests
             // The native constructor runs on the object allocated by the chained this(IntPtr)
             // call, so the managed wrapper and native instance are paired before any native
             // initialisation happens.
-            IL2CPP.il2cpp_runtime_invoke(VirtualMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(VirtualMethodPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             // Native exceptions come back through ex rather than unwinding; this turns them into a
             // managed throw.
             Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -2,7 +2,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using System;
 using System.Reflection;
@@ -142,7 +141,7 @@ namespace Sons.Utilities
             // The native call reports a thrown exception through this pointer instead of unwinding
             // into managed code.
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(FollowTargetLateUpdate.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(FollowTargetLateUpdate.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
             // This raises a managed exception when the pointer is non-zero. Without it, native
             // failures would be silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -159,7 +158,7 @@ namespace Sons.Utilities
             *intPtrPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) target);
             // The instance pointer uses the NotNull conversion, while the argument in the slot
             // above uses the plain one, so only the target may be null.
-            IL2CPP.il2cpp_runtime_invoke(FollowTargetLateUpdate.NativeMethodInfoPtr_SetTarget_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(FollowTargetLateUpdate.NativeMethodInfoPtr_SetTarget_Public_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) intPtrPtr, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -168,7 +167,7 @@ namespace Sons.Utilities
         public unsafe FollowTargetLateUpdate() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FollowTargetLateUpdate>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(FollowTargetLateUpdate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(FollowTargetLateUpdate.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using HarmonyLib;
 using UnityEngine;
@@ -170,7 +169,7 @@ public class BloodImpact : MonoBehaviour
 		var __exception = default(IntPtr);
     	// Calls the game's private method through the runtime, so the native body runs and not a
     	// managed copy. The null argument list matches its empty parameter list.
-    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
     	// Turns a native exception into a managed throw. Without this, a failure inside the game's
     	// code would pass silently.
     	Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -182,7 +181,7 @@ public class BloodImpact : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var __exception = default(IntPtr);
-    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
     	Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -192,7 +191,7 @@ public class BloodImpact : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var __exception = default(IntPtr);
-    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
     	Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -202,7 +201,7 @@ public class BloodImpact : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		var __exception = default(IntPtr);
-    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
     	Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 
@@ -319,7 +318,7 @@ public class BloodImpact : MonoBehaviour
 		var __exception = default(IntPtr);
     	// Runs the native constructor on the object that was just allocated, so its fields get
     	// their game defaults before use.
-    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+    	var __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
     	Il2CppException.RaiseExceptionIfNecessary(__exception);
 	}
 }

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using static Il2CppInterop.Runtime.IL2CPP;
 #pragma warning disable CS0618
@@ -132,7 +131,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
         IntPtr __exception = default;
         // A native exception is returned through __exception and is not thrown directly. The next
         // line rethrows it as a managed exception.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
 
@@ -180,7 +179,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
     public unsafe bool IsActive()
     {
         IntPtr __exception = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsActive_Public_Virtual_Final_New_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         // The native call returns the bool boxed. RaiseExceptionIfNecessary throws before this
         // line is reached, so the unbox never runs on a failed call.
@@ -193,7 +192,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
     /// </summary>
     public override unsafe global::UnityEngine.Rendering.HighDefinition.CustomPostProcessInjectionPoint injectionPoint { [CallerCount(0)] get {
         IntPtr __exception = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_injectionPoint_Public_Virtual_get_CustomPostProcessInjectionPoint_0, Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_injectionPoint_Public_Virtual_get_CustomPostProcessInjectionPoint_0, Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(global::UnityEngine.Rendering.HighDefinition.CustomPostProcessInjectionPoint*)(IL2CPP.il2cpp_object_unbox(__result));
     } }
@@ -202,7 +201,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
     public override unsafe void Setup()
     {
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Virtual_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Setup_Public_Virtual_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -210,7 +209,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
     public unsafe void CreateMaterial()
     {
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMaterial_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMaterial_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -218,7 +217,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
     public unsafe void UpdateProperties()
     {
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProperties_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateProperties_Private_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -233,7 +232,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
         __arg1[2] = Il2CppObjectBaseToPtr(source);
         __arg1[3] = Il2CppObjectBaseToPtr(destination);
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Render_Public_Virtual_Void_CommandBuffer_HDCamera_RTHandle_RTHandle_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__arg1, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Render_Public_Virtual_Void_CommandBuffer_HDCamera_RTHandle_RTHandle_0, Il2CppObjectBaseToPtrNotNull(this), (void**)__arg1, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -241,7 +240,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
     public override unsafe void Cleanup()
     {
         IntPtr __exception = default;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Public_Virtual_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Cleanup_Public_Virtual_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
     }
     
@@ -249,7 +248,7 @@ public sealed unsafe class SonsVHSTimecodePostProcess : global::UnityEngine.Rend
     public unsafe bool HasParametersChanged()
     {
         IntPtr __exception = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasParametersChanged_Private_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, ref __exception);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasParametersChanged_Private_Boolean_0, Il2CppObjectBaseToPtrNotNull(this), null, out __exception);
         Il2CppException.RaiseExceptionIfNecessary(__exception);
         return *(Boolean*)(IL2CPP.il2cpp_object_unbox(__result));
     }

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Pathfinding.Util;
 using UnityEngine;
 namespace Pathfinding.Util;
@@ -104,7 +103,7 @@ public class Draw : Il2CppSystem.Object
 		IntPtr zero = IntPtr.Zero;
 		// Allocation and running the native constructor are separate steps; the base call only
 		// allocates, and this invokes the native parameterless constructor on that object.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref zero);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out zero);
 		// A native exception comes back through the out pointer and is rethrown here, so a failed
 		// constructor does not return silently.
 		Il2CppException.RaiseExceptionIfNecessary(zero);

@@ -4,7 +4,6 @@ using System.Reflection;
 using HarmonyLib;
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 
 namespace Valdalin.Animation

@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
 using Type = Il2CppSystem.Type;

@@ -3,7 +3,6 @@ using HarmonyLib;
 using RedLoader.Utils;
 using Valdalin.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppSystem;
 using Sirenix.OdinInspector;

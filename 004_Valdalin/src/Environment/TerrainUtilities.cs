@@ -1,7 +1,6 @@
 #pragma warning disable CS0618
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Valdalin.Environment;
 

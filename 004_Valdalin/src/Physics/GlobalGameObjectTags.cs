@@ -1,11 +1,9 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using IL2CPP = Il2CppInterop.Runtime.IL2CPP;
 
 namespace Valdalin.Physics

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using RedLoader;
 using RedLoader.Utils;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using HarmonyLib;
 using System.ComponentModel;

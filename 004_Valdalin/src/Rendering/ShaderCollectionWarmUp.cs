@@ -6,7 +6,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using UnityEngine;
 
@@ -31,7 +30,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // There are no arguments, so the argument array is null. The receiver must be a live
         // native object, or the call throws before reaching native code.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_IsWarmUpComplete_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_IsWarmUpComplete_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         // This must run before the result is touched. When the native side threw, the returned
         // pointer is not a valid boxed value, and the managed exception is raised here instead.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -45,7 +44,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
     public unsafe bool FailedWarmUp()
     {
         IntPtr intPtr = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_FailedWarmUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_FailedWarmUp_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The bool comes back boxed and is read from the unboxed payload, the same as in
         // IsWarmUpComplete.
@@ -56,7 +55,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
     public unsafe float GetCompleteFactor()
     {
         IntPtr intPtr = IntPtr.Zero;
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_GetCompleteFactor_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_GetCompleteFactor_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The float comes back boxed. Reading it as another width would give a garbage value.
         return *(float*)(void*)IL2CPP.il2cpp_object_unbox(obj);
@@ -67,7 +66,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
     public unsafe void OnEnable()
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -76,7 +75,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
     public unsafe void OnDisable()
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -87,7 +86,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
         IntPtr intPtr = IntPtr.Zero;
         // The native method only builds the coroutine enumerator. Nothing runs until something
         // iterates it, for example by passing it to StartCoroutine.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_StartWarmUpRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr_StartWarmUpRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         IntPtr intPtr3 = intPtr2;
         Il2CppSystem.Collections.IEnumerator result;
@@ -111,7 +110,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ShaderCollectionWarmUp>.NativeClassPtr))
     {
         IntPtr intPtr = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -572,7 +571,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -581,7 +580,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
         public unsafe bool MoveNext()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IntPtr obj = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
         }
@@ -596,7 +595,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
             get
             {
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;
@@ -618,7 +617,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IntPtr intPtr = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -632,7 +631,7 @@ public class ShaderCollectionWarmUp : MonoBehaviour
             get
             {
                 IntPtr intPtr = IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(ShaderCollectionWarmUp._StartWarmUpRoutine_d__29.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 Il2CppSystem.Object result;

@@ -5,8 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Text.RegularExpressions;
@@ -140,7 +138,7 @@ public abstract class SceneTools : Il2CppSystem.Object
 		void** args = stackalloc void*[1];
 		*args = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(sceneName);
 		// The instance argument is zero because the target method is static.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSceneValid_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSceneValid_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, out exception);
 		// A nonzero exception pointer means the native method threw. It is rethrown as a managed
 		// exception before the result is touched.
 		if ((nint)exception != 0)
@@ -159,7 +157,7 @@ public abstract class SceneTools : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(scene);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSceneIndexFromName_Public_Static_Int32_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSceneIndexFromName_Public_Static_Int32_String_0, IntPtr.Zero, (void**)args, out exception);
 		if ((nint)exception != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -177,7 +175,7 @@ public abstract class SceneTools : Il2CppSystem.Object
 		void** args = null;
 		// The return pointer is ignored because the native method is void. Only the exception
 		// check matters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheSceneNames_Private_Static_Void_0, IntPtr.Zero, args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CacheSceneNames_Private_Static_Void_0, IntPtr.Zero, args, out exception);
 		if ((nint)exception != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -191,7 +189,7 @@ public abstract class SceneTools : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(eachScenePath);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertPathToSceneName_Private_Static_String_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ConvertPathToSceneName_Private_Static_String_String_0, IntPtr.Zero, (void**)args, out exception);
 		if ((nint)exception != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -208,7 +206,7 @@ public abstract class SceneTools : Il2CppSystem.Object
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
 		*args = (void*)(nint)IL2CPP.ManagedStringToIl2Cpp(scene);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSceneLoaded_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsSceneLoaded_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, out exception);
 		if ((nint)exception != 0)
 		{
 			Il2CppException.RaiseExceptionIfNecessary(exception);

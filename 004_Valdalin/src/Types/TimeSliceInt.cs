@@ -1,9 +1,7 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using System;
 using System.ComponentModel;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 namespace Valdalin.Types;
 
 /// <summary>

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Valdalin.Utilities;
@@ -28,7 +27,7 @@ public class EnumFlagsAttribute : PropertyAttribute
 	{
 		nint num = IntPtr.Zero;
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(EnumFlagsAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+		IL2CPP.il2cpp_runtime_invoke(EnumFlagsAttribute.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
 		// Rethrows any native exception reported through num as a managed one.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}

@@ -1,6 +1,5 @@
 using Valdalin.Utilities;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Buffers;
 using System.Collections.Concurrent;

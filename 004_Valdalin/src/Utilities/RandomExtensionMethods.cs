@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using Random = Il2CppSystem.Random;
 
@@ -22,7 +21,7 @@ public static class RandomExtensionMethods
 	{
 		nint num = IntPtr.Zero;
 		void* ptr = null;
-		nint returned = IL2CPP.il2cpp_runtime_invoke(RandomExtensionMethods.NativeMethodInfoPtr_GetNewSystemRandom_Public_Static_Random_0, (IntPtr)0, (void**)ptr, ref num);
+		nint returned = IL2CPP.il2cpp_runtime_invoke(RandomExtensionMethods.NativeMethodInfoPtr_GetNewSystemRandom_Public_Static_Random_0, (IntPtr)0, (void**)ptr, out num);
 		// Throws before anything is wrapped if the native call failed.
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		nint num2 = returned;

@@ -687,7 +687,7 @@ namespace FidelityFX
                 System.IntPtr exception = default;
                 // The native constructor takes no parameters, so no argument array is passed.
                 System.IntPtr* __args = null;
-                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 // A native exception is reported through the out pointer and rethrown here as a
                 // managed exception, so a failed constructor never returns silently.
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -860,7 +860,7 @@ namespace FidelityFX
             {
                 System.IntPtr exception = default;
                 System.IntPtr* __args = null;
-                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exception);
+                System.IntPtr ___ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }

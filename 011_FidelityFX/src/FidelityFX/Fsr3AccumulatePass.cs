@@ -53,7 +53,7 @@ namespace FidelityFX
 				void* ptr2 = null;
 				// Resolved through the object's virtual table so that an override in a derived
 				// native class runs; the method takes no arguments.
-				var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3AccumulatePass.NativeMethodInfoPtr_get_AllowFP16_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+				var intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3AccumulatePass.NativeMethodInfoPtr_get_AllowFP16_Protected_Virtual_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
 				// The native call returns a boxed bool, which is read through its unboxed data.
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -73,7 +73,7 @@ namespace FidelityFX
 			*array = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(contextDescription));
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(resources);
 			array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(constants);
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(Fsr3AccumulatePass.NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ptr);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(Fsr3AccumulatePass.NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

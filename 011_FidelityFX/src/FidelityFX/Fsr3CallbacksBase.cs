@@ -80,7 +80,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
     {
         IntPtr value = IntPtr.Zero;
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(Fsr3CallbacksBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(Fsr3CallbacksBase.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value);
         // A failure in the native constructor is rethrown here, leaving this wrapper bound to the
         // allocated but unconstructed object.
         Il2CppException.RaiseExceptionIfNecessary(value);
@@ -97,7 +97,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         IntPtr value2 = IntPtr.Zero;
         // Dispatch goes through the object's virtual table, so a derived native class's override
         // runs instead of this base implementation.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_LoadShader_Public_Virtual_New_Shader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_LoadShader_Public_Virtual_New_Shader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
         IntPtr obj = intPtr;
 
@@ -114,7 +114,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         void** ptr = (void**)(&value);
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
         IntPtr value2 = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_UnloadShader_Public_Virtual_New_Void_Shader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_UnloadShader_Public_Virtual_New_Void_Shader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
     }
 
@@ -127,7 +127,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         void** ptr = (void**)(&value);
         *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr value2 = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_LoadComputeShader_Public_Virtual_New_ComputeShader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_LoadComputeShader_Public_Virtual_New_ComputeShader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
         IntPtr obj = intPtr;
 
@@ -144,7 +144,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         void** ptr = (void**)(&value);
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
         IntPtr value2 = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_UnloadComputeShader_Public_Virtual_New_Void_ComputeShader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_UnloadComputeShader_Public_Virtual_New_Void_ComputeShader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
     }
 
@@ -156,7 +156,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         IntPtr value = IntPtr.Zero;
         // Unlike the loaders, this invokes the method handle directly with no virtual lookup, so
         // it always runs this class's own implementation.
-        IL2CPP.il2cpp_runtime_invoke(Fsr3CallbacksBase.NativeMethodInfoPtr_OnResetAllMipMaps_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+        IL2CPP.il2cpp_runtime_invoke(Fsr3CallbacksBase.NativeMethodInfoPtr_OnResetAllMipMaps_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

@@ -29,7 +29,7 @@ public class Fsr3ComputeLuminancePyramidPass : Fsr3Pipeline
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(resources);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(constants);
         intPtr[3] = IL2CPP.Il2CppObjectBaseToPtr(spdConstants);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

@@ -29,7 +29,7 @@ namespace FidelityFX
 			*array = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(contextDescription));
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(resources);
 			array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(constants);
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ptr);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

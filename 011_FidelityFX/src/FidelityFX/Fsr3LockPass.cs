@@ -32,7 +32,7 @@ namespace FidelityFX
 			// be non-null.
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(resources);
 			array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(constants);
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ptr);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
 			// Rethrows, as a managed exception, anything the native constructor threw.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}

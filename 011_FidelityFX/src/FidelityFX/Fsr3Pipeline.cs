@@ -52,7 +52,7 @@ public class Fsr3Pipeline : Il2CppSystem.Object
             IntPtr* intPtr = null;
             // The getter is virtual natively, so the override is resolved on the actual object; a
             // subclass that overrides it is honoured even through this base wrapper.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowFP16_Protected_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowFP16_Protected_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             // The runtime returns a boxed bool, which is unboxed here; a null result would be
             // dereferenced.
@@ -70,7 +70,7 @@ public class Fsr3Pipeline : Il2CppSystem.Object
         *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(contextDescription));
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(resources);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(constants);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         // A managed exception thrown natively is rethrown here, after the native object has
         // already been allocated.
         Il2CppException.RaiseExceptionIfNecessary(value);
@@ -84,7 +84,7 @@ public class Fsr3Pipeline : Il2CppSystem.Object
         IntPtr value = default(IntPtr);
         IntPtr* intPtr = null;
         // Dispatched virtually so a derived pass's own cleanup runs.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -96,7 +96,7 @@ public class Fsr3Pipeline : Il2CppSystem.Object
         IntPtr value = default(IntPtr);
         IntPtr* intPtr = stackalloc IntPtr[1];
         *intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadComputeShader_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadComputeShader_Protected_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 
@@ -108,7 +108,7 @@ public class Fsr3Pipeline : Il2CppSystem.Object
         IntPtr value = default(IntPtr);
         IntPtr* intPtr = null;
         // Takes no arguments, so a null argument array is passed.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadComputeShader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnloadComputeShader_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

@@ -55,7 +55,7 @@ namespace FidelityFX
 			array[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(resources);
 			array[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(constants);
 			array[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(rcasConstants);
-			var intPtr = IL2CPP.il2cpp_runtime_invoke(Fsr3RcasPass.NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref ptr);
+			var intPtr = IL2CPP.il2cpp_runtime_invoke(Fsr3RcasPass.NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

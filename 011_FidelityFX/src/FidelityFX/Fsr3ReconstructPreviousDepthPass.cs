@@ -26,7 +26,7 @@ public class Fsr3ReconstructPreviousDepthPass : Fsr3Pipeline
         *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(contextDescription));
         intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(resources);
         intPtr[2] = IL2CPP.Il2CppObjectBaseToPtr(constants);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ContextDescription_Fsr3Resources_ComputeBuffer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

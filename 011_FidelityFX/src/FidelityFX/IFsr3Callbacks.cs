@@ -47,7 +47,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         IntPtr value2 = IntPtr.Zero;
         // Virtual lookup on the live object makes the call reach the implementing class's override
         // rather than the interface slot itself.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_LoadShader_Public_Abstract_Virtual_New_Shader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_LoadShader_Public_Abstract_Virtual_New_Shader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         // A native exception comes back through value2 rather than unwinding, so it must be
         // rethrown here before the result is used.
         Il2CppException.RaiseExceptionIfNecessary(value2);
@@ -67,7 +67,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         void** ptr = (void**)(&value);
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
         IntPtr value2 = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_UnloadShader_Public_Abstract_Virtual_New_Void_Shader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_UnloadShader_Public_Abstract_Virtual_New_Void_Shader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
     }
 
@@ -79,7 +79,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         void** ptr = (void**)(&value);
         *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr value2 = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_LoadComputeShader_Public_Abstract_Virtual_New_ComputeShader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_LoadComputeShader_Public_Abstract_Virtual_New_ComputeShader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
         IntPtr obj = intPtr;
 
@@ -95,7 +95,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         void** ptr = (void**)(&value);
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
         IntPtr value2 = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_UnloadComputeShader_Public_Abstract_Virtual_New_Void_ComputeShader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref value2);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_UnloadComputeShader_Public_Abstract_Virtual_New_Void_ComputeShader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
     }
 
@@ -105,7 +105,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value = IntPtr.Zero;
         // With no parameters, the argument array is passed as null.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_OnResetAllMipMaps_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_OnResetAllMipMaps_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Pathfinding.Drawing;
 using Pathfinding.Util;
 using UnityEngine;
@@ -76,7 +75,7 @@ namespace Pathfinding
             // invoked here with no arguments. A native exception is rethrown as a managed one.
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -126,7 +125,7 @@ namespace Pathfinding
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
                 IntPtr exc = IntPtr.Zero;
                 IntPtr* args = null;
-                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_Pathfinding_Util_IEntityIndex_get_EntityIndex_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exc);
+                IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_Pathfinding_Util_IEntityIndex_get_EntityIndex_Private_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // The int comes back boxed from the invoke, so it is unboxed to read the value.
                 return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr);
@@ -144,7 +143,7 @@ namespace Pathfinding
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_UnityEngine_ISerializationCallbackReceiver_OnBeforeSerialize_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_UnityEngine_ISerializationCallbackReceiver_OnBeforeSerialize_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -155,7 +154,7 @@ namespace Pathfinding
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_UnityEngine_ISerializationCallbackReceiver_OnAfterDeserialize_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_UnityEngine_ISerializationCallbackReceiver_OnAfterDeserialize_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -166,7 +165,7 @@ namespace Pathfinding
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_Pathfinding_IVersionedMonoBehaviourInternal_UpgradeFromUnityThread_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_Pathfinding_IVersionedMonoBehaviourInternal_UpgradeFromUnityThread_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -183,7 +182,7 @@ namespace Pathfinding
             IntPtr* args = null;
             // The unchecked pointer is used for the lookup only after the line above has already
             // rejected a missing object.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), VersionedMonoBehaviour.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), VersionedMonoBehaviour.NativeMethodInfoPtr_Awake_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -193,7 +192,7 @@ namespace Pathfinding
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), VersionedMonoBehaviour.NativeMethodInfoPtr_Reset_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), VersionedMonoBehaviour.NativeMethodInfoPtr_Reset_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -208,7 +207,7 @@ namespace Pathfinding
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_DisableGizmosIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(VersionedMonoBehaviour.NativeMethodInfoPtr_DisableGizmosIcon_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }

@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 
 using System;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace TheForest.Commons.Enums;
 

@@ -1,5 +1,4 @@
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
@@ -86,7 +85,7 @@ public class Contour : Il2CppSystem.Object
 			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::TriangleNet.Geometry.Contour.__c>.NativeClassPtr))
 		{
 			global::System.IntPtr exception = default(global::System.IntPtr);
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -97,7 +96,7 @@ public class Contour : Il2CppSystem.Object
 			global::System.IntPtr exception = default(global::System.IntPtr);
 			global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 			*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.__c.NativeMethodInfoPtr__FindPointInPolygon_b__12_0_Internal_Point_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(args), ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.__c.NativeMethodInfoPtr__FindPointInPolygon_b__12_0_Internal_Point_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(args), out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::System.IntPtr resultPtr = result;
 			if (result == global::System.IntPtr.Zero)
@@ -215,7 +214,7 @@ public class Contour : Il2CppSystem.Object
 		{
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			global::System.IntPtr exception = default(global::System.IntPtr);
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_get_Points_Public_get_List_1_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_get_Points_Public_get_List_1_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			global::System.IntPtr resultPtr = result;
 			if (result == global::System.IntPtr.Zero)
@@ -234,7 +233,7 @@ public class Contour : Il2CppSystem.Object
 			// setter does with it applies.
 			global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 			*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value);
-			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_set_Points_Public_set_Void_List_1_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(args), ref exception);
+			global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_set_Points_Public_set_Void_List_1_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(args), out exception);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}
@@ -247,7 +246,7 @@ public class Contour : Il2CppSystem.Object
 		global::System.IntPtr exception = default(global::System.IntPtr);
 		global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 		*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(points);
-		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(args), ref exception);
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr__ctor_Public_Void_IEnumerable_1_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(args), out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -257,7 +256,7 @@ public class Contour : Il2CppSystem.Object
 	{
 		global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		global::System.IntPtr exception = default(global::System.IntPtr);
-		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_GetSegments_Public_List_1_ISegment_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_GetSegments_Public_List_1_ISegment_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		global::System.IntPtr resultPtr = result;
 		if (result == global::System.IntPtr.Zero)
@@ -275,7 +274,7 @@ public class Contour : Il2CppSystem.Object
 		global::System.IntPtr exception = default(global::System.IntPtr);
 		global::System.IntPtr* args = stackalloc global::System.IntPtr[1];
 		*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(points);
-		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_AddPoints_Private_Void_IEnumerable_1_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(args), ref exception);
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_AddPoints_Private_Void_IEnumerable_1_Vertex_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(args), out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -287,7 +286,7 @@ public class Contour : Il2CppSystem.Object
 		global::System.IntPtr* args = stackalloc global::System.IntPtr[2];
 		*args = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(point);
 		*(nint*)((nuint)args + checked((nuint)1u * (nuint)sizeof(global::System.IntPtr))) = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(poly);
-		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_IsPointInPolygon_Private_Static_Boolean_Point_List_1_Vertex_0, global::System.IntPtr.Zero, (void**)(args), ref exception);
+		global::System.IntPtr result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::TriangleNet.Geometry.Contour.NativeMethodInfoPtr_IsPointInPolygon_Private_Static_Boolean_Point_List_1_Vertex_0, global::System.IntPtr.Zero, (void**)(args), out exception);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native bool comes back boxed and is unboxed before reading; a zero result pointer
 		// here would fault instead of returning false.

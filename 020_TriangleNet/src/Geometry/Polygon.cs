@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using TriangleNet.Tools;
 using UnityEngine;
 

@@ -24,7 +24,7 @@ namespace TriangleNet.Voronoi
 			// the wrong pointers to the native constructor.
 			void** value = stackalloc void*[1];
 			*value = (void*)IL2CPP.Il2CppObjectBaseToPtr(mesh);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mesh_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			// The native call reports failure only through intPtr; this rethrows it as a managed
 			// exception, so a failed build never comes back as a half-built object.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -39,7 +39,7 @@ namespace TriangleNet.Voronoi
 			void** value = stackalloc void*[2];
 			*value = (void*)IL2CPP.Il2CppObjectBaseToPtr(mesh);
 			value[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(box);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mesh_Rectangle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mesh_Rectangle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -58,7 +58,7 @@ namespace TriangleNet.Voronoi
 			value[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(box);
 			value[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(factory);
 			value[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(predicates);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mesh_Rectangle_IVoronoiFactory_IPredicates_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Mesh_Rectangle_IVoronoiFactory_IPredicates_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -72,7 +72,7 @@ namespace TriangleNet.Voronoi
 			*value = (void*)IL2CPP.Il2CppObjectBaseToPtr(box);
 			// The target is private on the native side, yet it is invoked directly through its
 			// method pointer.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostProcess_Private_Void_Rectangle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostProcess_Private_Void_Rectangle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)value, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 

@@ -1,7 +1,6 @@
 using System;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Collections;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -54,7 +53,7 @@ namespace Unity.Collections
             IntPtr __exceptionPtr = default;
             // Value-type instance methods expect a pointer to the unboxed data, so the box is
             // unboxed first. Passing the box itself would shift every field the method reads.
-            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, ref __exceptionPtr);
+            IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)__args, out __exceptionPtr);
             // A native exception caught by the invoke is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         }

@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -29,7 +28,7 @@ namespace Unity.Collections
                 IntPtr* __args = null;
                 IntPtr __exceptionPtr = default;
                 // The object pointer is passed as is because this class is not a boxed value type.
-                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bits_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
+                IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bits_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
                 // A native exception from the getter is rethrown here as a managed one.
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 var __resultPointer = __result;

@@ -1,6 +1,5 @@
 using System;
 using Unity.Collections.LowLevel.Unsafe;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;

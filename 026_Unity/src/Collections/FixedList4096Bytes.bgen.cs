@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Unity.Collections;
 

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Unity.Collections
 {

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Unity.Collections;
 
@@ -29,7 +28,7 @@ public sealed class FixedListByte32DebugView : Il2CppSystem.Object
         {
             (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(list))
         };
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FixedList32Bytes_1_Byte_0, ((Il2CppObjectBase)this).Pointer, (void**)ptrs, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FixedList32Bytes_1_Byte_0, ((Il2CppObjectBase)this).Pointer, (void**)ptrs, out intPtr);
         // Turns a native exception reported in intPtr into a managed throw. The native object has
         // already been allocated by this point.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -72,7 +71,7 @@ public sealed class FixedListByte32DebugView : Il2CppSystem.Object
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default(IntPtr);
             void** ptrs = null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_Il2CppStructArray_1_Byte_0, ((Il2CppObjectBase)this).Pointer, (void**)ptrs, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_Il2CppStructArray_1_Byte_0, ((Il2CppObjectBase)this).Pointer, (void**)ptrs, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr3 = intPtr2;
             Il2CppStructArray<byte> result;

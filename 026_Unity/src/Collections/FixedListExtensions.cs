@@ -1,7 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using Unity.Collections;
 
@@ -100,7 +99,7 @@ public static class FixedListExtensions
 		*obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
 		// Sort is static, so the instance pointer is zero. The method is looked up through the
 		// holder closed over T, never through the non-generic fields.
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList32Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList32Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, out exc);
 		// A native exception is rethrown here only after the native call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -114,7 +113,7 @@ public static class FixedListExtensions
 		*obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
 		// Same sequence as the 32-byte overload. Only the holder, and therefore the native method,
 		// differs.
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList64Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList64Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -127,7 +126,7 @@ public static class FixedListExtensions
 		*obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
 		// The 128-byte overload uses its own holder, so it never shares a method pointer with
 		// other capacities.
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList128Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList128Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -140,7 +139,7 @@ public static class FixedListExtensions
 		*obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
 		// Pointer values in the holders are separate for each T, so sorting a different element
 		// type resolves through a different slot.
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList512Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList512Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -153,7 +152,7 @@ public static class FixedListExtensions
 		*obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
 		// The 4096-byte overload follows the same steps: it passes the list's native object
 		// pointer, uses a zero instance, and rethrows any exception afterwards.
-		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList4096Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_byref_FixedList4096Bytes_1_T_0<T>.Pointer, (IntPtr)0, (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.InteropServices;
 using Unity.Collections;

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Unity.Collections;
 
@@ -41,7 +40,7 @@ public sealed class FixedListInt4096DebugView : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			// No arguments are passed; a native exception is reported through the ref value
 			// checked next.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_Il2CppStructArray_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
 			Il2CppException.RaiseExceptionIfNecessary(value);
 			// Null is returned when the native side gives back no array.
 			return (!(intPtr != ((IntPtr)0))) ? null : new Il2CppStructArray<int>(intPtr);
@@ -75,7 +74,7 @@ public sealed class FixedListInt4096DebugView : Il2CppSystem.Object
 		{
 			(void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(list))
 		};
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FixedList4096Bytes_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_FixedList4096Bytes_1_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Surfaces a native constructor failure as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}

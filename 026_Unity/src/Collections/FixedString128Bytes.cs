@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 
 namespace Unity.Collections;
 
@@ -119,7 +118,7 @@ public struct FixedString128Bytes
             // detected. No instance and no arguments are passed because the getter is static and
             // takes no parameters.
             IntPtr intPtr = default(IntPtr);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UTF8MaxLengthInBytes_Public_Static_get_Int32_0, IntPtr.Zero, null, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UTF8MaxLengthInBytes_Public_Static_get_Int32_0, IntPtr.Zero, null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The int comes back boxed, so it is unboxed and read as 4 bytes. This is done only
             // after the exception check above.
@@ -404,7 +403,7 @@ public struct FixedString128Bytes
         IntPtr intPtr = default(IntPtr);
         // The operator is static, so no instance is passed. The call returns the struct boxed as a
         // native object.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString128Bytes_String_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString128Bytes_String_0, IntPtr.Zero, (void**)ptr, out intPtr);
         // This check must run before the unbox. If the call threw, the return value is not a valid
         // boxed struct, and reading from it would copy garbage.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);

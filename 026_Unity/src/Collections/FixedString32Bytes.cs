@@ -179,7 +179,7 @@ namespace Unity.Collections
                 IntPtr exception = IntPtr.Zero;
                 // A zero instance pointer marks a static call; the runtime writes any thrown
                 // exception into exception instead of unwinding through managed code.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UTF8MaxLengthInBytes_Public_Static_get_Int32_0, IntPtr.Zero, null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UTF8MaxLengthInBytes_Public_Static_get_Int32_0, IntPtr.Zero, null, out exception);
                 // Turns a native exception into a managed one before the result is read, so a
                 // failed call never reaches the unbox below.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -218,7 +218,7 @@ namespace Unity.Collections
             // The managed string is copied into a native string object, since the runtime cannot
             // read managed strings directly.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(b);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString32Bytes_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString32Bytes_String_0, IntPtr.Zero, (void**)args, out exception);
             // Any native failure, such as text too long to fit, surfaces here as a managed
             // exception before the result is touched.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -7,7 +7,6 @@ using System.Text;
 using AOT;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Internal;
 using Unity;
 using Unity.Collections;
@@ -51,7 +50,7 @@ namespace Unity.Collections
 				// IntPtr.Zero stands in for the instance because the getter is static, and null is
 				// passed because it takes no arguments. The int comes back boxed as a native
 				// object.
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(FixedString64Bytes.NativeMethodInfoPtr_get_UTF8MaxLengthInBytes_Public_Static_get_Int32_0, IntPtr.Zero, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(FixedString64Bytes.NativeMethodInfoPtr_get_UTF8MaxLengthInBytes_Public_Static_get_Int32_0, IntPtr.Zero, null, out exception);
 				// Must come before the unbox below. When the native call throws, this rethrows it
 				// as a managed exception rather than letting a failed result be read.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -311,7 +310,7 @@ namespace Unity.Collections
 			*args = IL2CPP.ManagedStringToIl2Cpp(b);
 			// Static call, so the instance argument is IntPtr.Zero. The native result comes back
 			// boxed.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FixedString64Bytes.NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString64Bytes_String_0, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(FixedString64Bytes.NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString64Bytes_String_0, IntPtr.Zero, (void**)args, out exception);
 			// Must run before the unbox below. If the conversion threw, this raises it instead of
 			// reading a result that isn't there.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -46,7 +46,7 @@ namespace Unity.Collections
                 // anything is invoked.
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_Virtual_Final_New_get_Int32_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
                 // This must stay between the invoke and any use of result. When the native side
                 // throws, result is not a usable value, and the exception pointer is what carries
                 // the error back to be rethrown as a managed exception.
@@ -70,7 +70,7 @@ namespace Unity.Collections
                 IntPtr exception = default;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_Virtual_Final_New_get_Int32_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -85,7 +85,7 @@ namespace Unity.Collections
                 IntPtr exception = default;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_Virtual_Final_New_get_Boolean_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The boolean payload is a single byte read from the unboxed result.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -101,7 +101,7 @@ namespace Unity.Collections
                 IntPtr exception = default;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // IsCreated is checked natively. This getter only forwards the call and does not
                 // guard the other members; each of them calls into the native side regardless.
@@ -117,7 +117,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
             // Clear returns nothing. The only outcome checked is whether the native call threw.
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -140,7 +140,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_HeapString_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                (void**)args, ref exception);
+                (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -158,7 +158,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_HeapString_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                (void**)args, ref exception);
+                (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -172,7 +172,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
             // Releasing happens on the native side through this boxed value. The managed wrapper
             // stays usable as an object, but later calls still go to the native methods with
             // whatever state Dispose left.
@@ -188,7 +188,7 @@ namespace Unity.Collections
                 IntPtr exception = default;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_String_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native string is converted into a new managed string, so later changes to
                 // this HeapString do not affect the returned text.
@@ -206,7 +206,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method returns the enumerator already boxed, so it is wrapped as it is,
             // without running the managed constructor that allocates a new one.
@@ -227,7 +227,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_String_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                (void**)args, ref exception);
+                (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -245,7 +245,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_String_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                (void**)args, ref exception);
+                (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -264,7 +264,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The conversion yields a managed copy of the text the native ToString produced.
             return IL2CPP.Il2CppStringToManaged(result);
@@ -277,7 +277,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                null, ref exception);
+                null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The hash is computed on the native side from the value, so it agrees with the native
             // Equals.
@@ -300,7 +300,7 @@ namespace Unity.Collections
             IntPtr exception = default;
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0,
                 IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                (void**)args, ref exception);
+                (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The bool result comes back boxed like every other value result, and only its one
             // payload byte is read.
@@ -424,7 +424,7 @@ namespace Unity.Collections
                 IntPtr exception = default;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_HeapString_0,
                     IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                    (void**)args, ref exception);
+                    (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -435,7 +435,7 @@ namespace Unity.Collections
                 IntPtr exception = default;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0,
                     IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                    null, ref exception);
+                    null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -450,7 +450,7 @@ namespace Unity.Collections
                 IntPtr exception = default;
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0,
                     IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                    null, ref exception);
+                    null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // True means current now holds the next rune. False means the enumerator has
                 // reached the end, including at once when the string is empty.
@@ -467,7 +467,7 @@ namespace Unity.Collections
                 IntPtr exception = default;
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0,
                     IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                    null, ref exception);
+                    null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -484,7 +484,7 @@ namespace Unity.Collections
                     IntPtr exception = default;
                     var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0,
                         IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                        null, ref exception);
+                        null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The native getter hands back a boxed object, which is wrapped as a general
                     // object without unboxing.
@@ -516,7 +516,7 @@ namespace Unity.Collections
                     IntPtr exception = default;
                     IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_Rune_0,
                         IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)),
-                        null, ref exception);
+                        null, out exception);
                     Il2CppException.RaiseExceptionIfNecessary(exception);
                     // The rune is copied out of the boxed result, so the returned value does not
                     // follow later MoveNext calls.

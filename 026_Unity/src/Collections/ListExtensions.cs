@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.Playables;
 using UnityEngine.Rendering;
@@ -49,7 +48,7 @@ public static class ListExtensions
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(matcher);
 		// The target method is static, so the instance argument is 0. The pointer comes from the
 		// store closed over T, because each type argument maps to its own native method instance.
-		nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RemoveSwapBack_Public_Static_Boolean_List_1_T_Predicate_1_T_0<T>.Pointer, (nint)0, (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_RemoveSwapBack_Public_Static_Boolean_List_1_T_Predicate_1_T_0<T>.Pointer, (nint)0, (void**)args, out exception);
 		// Must run before the unboxing below: when the native call throws, result holds no boxed
 		// bool to read.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 namespace Unity.Collections
 {
     public sealed class NativeParallelHashMapDebuggerTypeProxy<TKey, TValue> : Il2CppSystem.Object where TKey : new() where TValue : new()
@@ -35,7 +34,7 @@ namespace Unity.Collections
             System.IntPtr __exceptionPtr = default(System.IntPtr);
             void** __args = stackalloc void*[1];
             __args[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(target));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeParallelHashMap_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeParallelHashMap_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
             Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
         }
         
@@ -59,7 +58,7 @@ namespace Unity.Collections
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr __exceptionPtr = default(System.IntPtr);
                 void** __args = null;
-                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_Pair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref __exceptionPtr);
+                System.IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_Pair_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out __exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(__exceptionPtr);
                 var __returnValue = __result == System.IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Pair<TKey, TValue>>(__result);
                 return __returnValue;

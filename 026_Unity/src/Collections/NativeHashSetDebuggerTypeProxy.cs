@@ -23,7 +23,7 @@ public sealed class NativeHashSetDebuggerTypeProxy<T> : Il2CppSystem.Object wher
 		// to reach its raw data.
 		arguments[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)data));
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeParallelHashSet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeParallelHashSet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		// A native exception is only reported through this out value; without the check it would
 		// be silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -37,7 +37,7 @@ public sealed class NativeHashSetDebuggerTypeProxy<T> : Il2CppSystem.Object wher
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A native null list comes back as zero and maps to a managed null rather than an
 			// empty wrapper.

@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;
 
@@ -79,7 +78,7 @@ namespace Unity.Collections
 			public unsafe void Dispose()
 			{
 				var __0 = (IntPtr)0;
-				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref __0);
+				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out __0);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 			}
 
@@ -90,7 +89,7 @@ namespace Unity.Collections
 				var __0 = (IntPtr)0;
 				// This returns false once the items are exhausted. Current should only be read
 				// after a true result.
-				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref __0);
+				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out __0);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(__result);
 			}
@@ -101,7 +100,7 @@ namespace Unity.Collections
 				var __0 = (IntPtr)0;
 				// Reset goes through the runtime like the other calls, and any exception it raises
 				// is rethrown here.
-				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref __0);
+				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out __0);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 			}
 
@@ -112,7 +111,7 @@ namespace Unity.Collections
 				get
 				{
 					var __0 = (IntPtr)0;
-					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref __0);
+					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out __0);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 					// The pointer is converted to T through the generic helper, because T may be a
 					// reference or a value type.
@@ -128,7 +127,7 @@ namespace Unity.Collections
 				{
 					var __0 = (IntPtr)0;
 					// This invokes the non-generic Current getter. A zero result becomes null.
-					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref __0);
+					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out __0);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 					return __result == IntPtr.Zero ? null : new Il2CppSystem.Object(__result);
 				}

@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;
 
@@ -40,7 +39,7 @@ namespace Unity.Collections
 					var __0 = (IntPtr)0;
 					// Like the outer getters, this passes the unboxed data pointer and checks for
 					// exceptions before reading the int.
-					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, ref __0);
+					var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this)), null, out __0);
 					Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 					return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(__result);
 				}

@@ -11,11 +11,9 @@ using Unity.Mathematics;
 using Unity.Collections;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;
 
@@ -58,7 +56,7 @@ namespace Unity.Collections
 				// Instance methods of a value type take a pointer to the unboxed data, so the
 				// boxed object is unboxed first. __0 receives any exception thrown inside the
 				// runtime and stays zero on success.
-				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 				// This must run before the result is read. On failure the result pointer is not a
 				// valid boxed bool, and this call turns the runtime exception into a managed one.
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
@@ -76,7 +74,7 @@ namespace Unity.Collections
 				var __0 = (IntPtr)0;
 				// This follows the same unbox, invoke and exception-check order as IsEmpty, with
 				// an int read from the boxed result.
-				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 				return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(__result);
 			}
@@ -91,7 +89,7 @@ namespace Unity.Collections
 				var __0 = (IntPtr)0;
 				// This follows the same pattern as IsEmpty. It reports whether the native storage
 				// exists, not whether the set is empty.
-				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+				var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(__result);
 			}
@@ -160,7 +158,7 @@ namespace Unity.Collections
 			var __0 = (IntPtr)0;
 			// Count is a method here, not a property. Each call goes through the runtime and may
 			// walk the whole set, so its value should be kept rather than re-read in a loop.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(__result);
 		}
@@ -172,7 +170,7 @@ namespace Unity.Collections
 			var __0 = (IntPtr)0;
 			// The result is ignored because the method returns nothing. The exception check still
 			// has to run.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 		}
 
@@ -182,7 +180,7 @@ namespace Unity.Collections
 		{
 			var __0 = (IntPtr)0;
 			// Clear keeps the set created. Dispose is the call that releases it.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 		}
 
@@ -193,7 +191,7 @@ namespace Unity.Collections
 			var __0 = (IntPtr)0;
 			// The returned writer is a separate boxed value that wraps the result pointer
 			// directly.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsParallelWriter_Public_ParallelWriter_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsParallelWriter_Public_ParallelWriter_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 			return new NativeHashSet<T>.ParallelWriter(__result);
 		}
@@ -204,7 +202,7 @@ namespace Unity.Collections
 			var __0 = (IntPtr)0;
 			// The enumerator comes back boxed, and the wrapper keeps that box. Advancing it leaves
 			// this set's own state unchanged.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 			return new NativeHashSet<T>.Enumerator(__result);
 		}
@@ -215,7 +213,7 @@ namespace Unity.Collections
 		{
 			var __0 = (IntPtr)0;
 			// A zero result is mapped to null instead of a wrapper around a null pointer.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 			return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.IEnumerator<T>(__result);
 		}
@@ -226,7 +224,7 @@ namespace Unity.Collections
 		{
 			var __0 = (IntPtr)0;
 			// This is the non-generic counterpart of the method above, with the same null mapping.
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref __0);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out __0);
 			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__0);
 			return __result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(__result);
 		}

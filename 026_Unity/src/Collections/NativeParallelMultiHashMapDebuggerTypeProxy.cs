@@ -5,7 +5,6 @@ using Unity.Collections.LowLevel.Unsafe;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
@@ -36,7 +35,7 @@ public sealed class NativeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue> : 
 		// The map is a native struct, so the argument slot gets a pointer to its unboxed data, not
 		// the boxed object. A null target throws here.
 		__args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(target));
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeParallelMultiHashMap_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref ret);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeParallelMultiHashMap_2_TKey_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
 		Il2CppException.RaiseExceptionIfNecessary(ret);
 	}
 	
@@ -63,7 +62,7 @@ public sealed class NativeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue> : 
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			var ret = default(Il2CppException);
 			var __args = (void**)null;
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0, ObjectPtr, (void**)__args, ref ret);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0, ObjectPtr, (void**)__args, out ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 			var __resultIl2CppObjectPtr = __result;
 			// A null native list comes back as null, not as a wrapper around a zero pointer.

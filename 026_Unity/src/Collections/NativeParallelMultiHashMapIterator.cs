@@ -20,7 +20,7 @@ public sealed class NativeParallelMultiHashMapIterator<TKey> : Il2CppSystem.Valu
 		void** args = null;
 		// The struct is passed unboxed because instance methods on native value types take a
 		// pointer to the raw fields, not to the boxed object header.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeParallelMultiHashMapIterator<TKey>.NativeMethodInfoPtr_GetEntryIndex_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeParallelMultiHashMapIterator<TKey>.NativeMethodInfoPtr_GetEntryIndex_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native call returns a boxed Int32, so the result is unboxed and read as an int.
 		return *(int*)IL2CPP.il2cpp_object_unbox(result);

@@ -81,7 +81,7 @@ namespace Unity.Collections
 				nint exc = IntPtr.Zero;
 				// The wrapper holds a boxed value, so instance calls pass the unboxed data pointer
 				// as the receiver, the way a native value-type method expects it.
-				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(ptr), null, ref exc);
+				nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(ptr), null, out exc);
 				// A native exception is rethrown here as a managed one, so the result pointer is
 				// never read after a failure.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -98,7 +98,7 @@ namespace Unity.Collections
 			{
 				nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exc = IntPtr.Zero;
-				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(ptr), null, ref exc);
+				nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(ptr), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The boolean comes back boxed; unboxing gives the address of its raw value.
 				return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -113,7 +113,7 @@ namespace Unity.Collections
 			nint exc = IntPtr.Zero;
 			// Releases the native allocation; a native error, such as on an already disposed
 			// holder, surfaces through the exception check below.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(ptr), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(ptr), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -127,7 +127,7 @@ namespace Unity.Collections
 			*(nint*)ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reference));
 			// The native method copies between the two holders' allocations, so both must be
 			// created with the same T.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_NativeReference_1_T_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)ptr2, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_NativeReference_1_T_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -140,7 +140,7 @@ namespace Unity.Collections
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			*(nint*)ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(reference));
 			// The copy runs from this holder into the argument, the reverse of CopyFrom.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyTo_Public_Void_NativeReference_1_T_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)ptr2, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyTo_Public_Void_NativeReference_1_T_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -153,7 +153,7 @@ namespace Unity.Collections
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			*(nint*)ptr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 			// Equality is decided natively; the managed side only unboxes the boolean result.
-			nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_NativeReference_1_T_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)ptr2, ref exc);
+			nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_NativeReference_1_T_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr3);
 		}
@@ -166,7 +166,7 @@ namespace Unity.Collections
 			nint exc = IntPtr.Zero;
 			IntPtr* ptr2 = stackalloc IntPtr[1];
 			*(nint*)ptr2 = IL2CPP.Il2CppObjectBaseToPtr(obj);
-			nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)ptr2, ref exc);
+			nint ptr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(ptr), (void**)ptr2, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr3);
 		}
@@ -177,7 +177,7 @@ namespace Unity.Collections
 		{
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = IntPtr.Zero;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(ptr), null, ref exc);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(ptr), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The hash is a boxed 32-bit integer computed by the native method.
 			return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -193,7 +193,7 @@ namespace Unity.Collections
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 			// Static methods receive a zero instance pointer; the two arguments must stay in the
 			// native parameter order, left then right.
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_NativeReference_1_T_NativeReference_1_T_0, IntPtr.Zero, (void**)ptr, ref exc);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_NativeReference_1_T_NativeReference_1_T_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
@@ -207,7 +207,7 @@ namespace Unity.Collections
 			*(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(left));
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 			// Inequality is a separate native method, not a negation of the equality call.
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_NativeReference_1_T_NativeReference_1_T_0, IntPtr.Zero, (void**)ptr, ref exc);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_NativeReference_1_T_NativeReference_1_T_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
@@ -220,7 +220,7 @@ namespace Unity.Collections
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*(nint*)ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(dst));
 			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(src));
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Static_Void_NativeReference_1_T_NativeReference_1_T_0, IntPtr.Zero, (void**)ptr, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Copy_Public_Static_Void_NativeReference_1_T_NativeReference_1_T_0, IntPtr.Zero, (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -230,7 +230,7 @@ namespace Unity.Collections
 		{
 			nint ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = IntPtr.Zero;
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsReadOnly_Public_ReadOnly_T_0, IL2CPP.il2cpp_object_unbox(ptr), null, ref exc);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsReadOnly_Public_ReadOnly_T_0, IL2CPP.il2cpp_object_unbox(ptr), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The returned boxed struct becomes the read-only view; no further native call is made
 			// to build it.
@@ -244,7 +244,7 @@ namespace Unity.Collections
 			nint exc = IntPtr.Zero;
 			// The native check throws when the holder has been disposed, and that exception is
 			// rethrown here.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckNotDisposed_Private_Void_0, IL2CPP.il2cpp_object_unbox(ptr), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckNotDisposed_Private_Void_0, IL2CPP.il2cpp_object_unbox(ptr), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -331,7 +331,7 @@ namespace Unity.Collections
 					nint exc = IntPtr.Zero;
 					// The same boxed-receiver and boxed-result rules as the outer getter apply
 					// here.
-					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(ptr), null, ref exc);
+					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(ptr), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
 					return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: false, valueTypeWasBoxed: true);
 				}

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -174,7 +173,7 @@ namespace Unity.Collections
             // The instance argument is IntPtr.Zero because the target is static. Each closed T
             // uses its own pointer store, so a Sort<int> pointer is never reused for a Sort<float>
             // call.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, out ptr);
             // Rethrows a native failure as a managed exception. Without this line, errors raised
             // inside the native sort would be silently lost.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -192,7 +191,7 @@ namespace Unity.Collections
             *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)array));
             // The result is a boxed native struct. The wrapper built from it refers to that box,
             // not to a managed copy.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, out ptr);
             // The check must come before the result is wrapped. After a failure, intPtr would not
             // point to a valid job.
             Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -209,7 +208,7 @@ namespace Unity.Collections
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)list));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -223,7 +222,7 @@ namespace Unity.Collections
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)list));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new SortJob<T, DefaultComparer<T>>(intPtr);
         }
@@ -239,7 +238,7 @@ namespace Unity.Collections
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)list));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -253,7 +252,7 @@ namespace Unity.Collections
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)list));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new SortJob<T, DefaultComparer<T>>(intPtr);
         }
@@ -268,7 +267,7 @@ namespace Unity.Collections
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeSlice_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Sort_Public_Static_Void_NativeSlice_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
 
@@ -282,7 +281,7 @@ namespace Unity.Collections
             IntPtr ptr = default(IntPtr);
             void** ptr2 = stackalloc void*[1];
             *ptr2 = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(slice));
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeSlice_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, ref ptr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SortJob_Public_Static_SortJob_2_T_DefaultComparer_1_T_NativeSlice_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr2, out ptr);
             Il2CppException.RaiseExceptionIfNecessary(ptr);
             return new SortJob<T, DefaultComparer<T>>(intPtr);
         }

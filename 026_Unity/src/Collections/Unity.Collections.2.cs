@@ -3,10 +3,8 @@ using System.Runtime.CompilerServices;
 using System.Reflection;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using UIntPtr = System.UIntPtr;
 namespace Unity.Collections
 {

@@ -78,7 +78,7 @@ public sealed class NativeKeyValueArrays<TKey, TValue> : Il2CppSystem.ValueType 
 			IntPtr* obj = null;
 			// Value-type instance methods take the unboxed data pointer as `this`, not the box.
 			// The null argument array matches the getter's zero parameters.
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exc);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native call returns the int boxed, so it is unboxed and read here. This runs
 			// only after any native exception has been rethrown.
@@ -93,7 +93,7 @@ public sealed class NativeKeyValueArrays<TKey, TValue> : Il2CppSystem.ValueType 
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		IntPtr* obj = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)obj, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

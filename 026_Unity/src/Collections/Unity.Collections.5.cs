@@ -22,7 +22,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
       nint exc = 0;
       // The receiver is passed unboxed because the native type is a value type, so the instance
       // method gets a pointer to the struct data, not to the boxed object header.
-      nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+      nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
       // A native exception is raised here as a managed one, so the unbox below never runs on a
       // failed call.
       Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -39,7 +39,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     nint exc = 0;
     // Count is a method on the native type rather than a property, so it is invoked through its
     // own method pointer like the getters.
-    nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_Count_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_Count_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return *(int*) IL2CPP.il2cpp_object_unbox(result);
   }
@@ -52,7 +52,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint exc = 0;
-      nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+      nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(int*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -66,7 +66,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     nint exc = 0;
     // Clear returns nothing, so the invoke result is ignored and only the exception slot is
     // checked.
-    IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -78,7 +78,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint exc = 0;
-      nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+      nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -92,7 +92,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     nint exc = 0;
     // After Dispose the native storage is released; IsCreated is the check to use before any
     // further call on this map.
-    IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -103,7 +103,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     nint exc = 0;
     // The returned pointer is a boxed native ParallelWriter that the wrapper takes over as is.
-    nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_AsParallelWriter_Public_ParallelWriter_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_AsParallelWriter_Public_ParallelWriter_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return new NativeParallelHashMap<TKey, TValue>.ParallelWriter(result);
   }
@@ -128,7 +128,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     nint exc = 0;
     // The Enumerator wraps the boxed struct returned by the runtime, so enumeration state lives in
     // native memory, not in this wrapper.
-    nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     return new NativeParallelHashMap<TKey, TValue>.Enumerator(result);
   }
@@ -141,7 +141,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     nint exc = 0;
     // This interface call can return a null reference, which becomes a managed null instead of a
     // wrapper around address zero.
-    nint num = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValue_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    nint num = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_KeyValue_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     Il2CppSystem.Collections.Generic.IEnumerator<KeyValue<TKey, TValue>> enumerator;
     // A zero pointer means the native call returned null; wrapping it would give an object over an
@@ -160,7 +160,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     nint exc = 0;
     // Same null handling as the generic enumerator above, for the non-generic interface.
-    nint num = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    nint num = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
     Il2CppSystem.Collections.IEnumerator enumerator;
     if (num != 0L)
@@ -255,7 +255,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
         // Fails early if the writer wrapper holds no native object.
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exc = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.ParallelWriter.NativeMethodInfoPtr_get_m_ThreadIndex_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.ParallelWriter.NativeMethodInfoPtr_get_m_ThreadIndex_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
@@ -269,7 +269,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exc = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.ParallelWriter.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.ParallelWriter.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*) IL2CPP.il2cpp_object_unbox(result);
       }
@@ -324,7 +324,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint exc = 0;
-      IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -335,7 +335,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint exc = 0;
       // Returns false once the map is exhausted, after which Current should not be read.
-      nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+      nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
       return *(bool*) IL2CPP.il2cpp_object_unbox(result);
     }
@@ -345,7 +345,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
     {
       IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
       nint exc = 0;
-      IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+      IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
       Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -357,7 +357,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
       {
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exc = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValue_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_KeyValue_2_TKey_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // Current comes back boxed, and the key/value wrapper takes over that boxed copy.
         return new KeyValue<TKey, TValue>(result);
@@ -373,7 +373,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
         IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
         nint exc = 0;
         // The non-generic Current can be null, so a zero pointer maps to managed null.
-        nint num = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+        nint num = IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.Enumerator.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         Il2CppSystem.Object @object;
         if (num != 0L)
@@ -440,7 +440,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     nint exc = 0;
-    IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_CheckRead_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_CheckRead_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 
@@ -450,7 +450,7 @@ public sealed class NativeParallelHashMap<TKey, TValue> : Il2CppSystem.ValueType
   {
     IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
     nint exc = 0;
-    IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_CheckWrite_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, ref exc);
+    IL2CPP.il2cpp_runtime_invoke(NativeParallelHashMap<TKey, TValue>.NativeMethodInfoPtr_CheckWrite_Private_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this)), (void**) null, out exc);
     Il2CppException.RaiseExceptionIfNecessary(exc);
   }
 }

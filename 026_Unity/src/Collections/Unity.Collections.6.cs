@@ -1,12 +1,10 @@
 using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Unity.Burst;
 using Unity.Mathematics;
 using UnityEngine;
@@ -96,7 +94,7 @@ public static class HashSetExtensions
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 		// The instance is IntPtr.Zero because the target is static. The pointer comes from the
 		// store class closed over T, so each element type calls its own native method.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		// Raises the native exception, if one was written, as a managed exception, so a native
 		// failure never passes silently.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -114,7 +112,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -130,7 +128,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -145,7 +143,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -161,7 +159,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -176,7 +174,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -192,7 +190,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -207,7 +205,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -222,7 +220,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -238,7 +236,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -253,7 +251,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -268,7 +266,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -283,7 +281,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -298,7 +296,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -313,7 +311,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -328,7 +326,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -343,7 +341,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -358,7 +356,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -374,7 +372,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -390,7 +388,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -406,7 +404,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -421,7 +419,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -436,7 +434,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -451,7 +449,7 @@ public static class HashSetExtensions
 		void** ptr = stackalloc void*[2];
 		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke((IntPtr)MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

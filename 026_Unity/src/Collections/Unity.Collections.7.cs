@@ -1,11 +1,9 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -48,7 +46,7 @@ namespace Unity.Collections
                 // Static getter, so the instance argument is a null pointer and there are no
                 // arguments; any managed exception thrown natively is written into intPtr rather
                 // than propagated.
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(Unicode.NativeMethodInfoPtr_get_ReplacementCharacter_Public_Static_get_Rune_0, default(IntPtr), null, ref intPtr);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(Unicode.NativeMethodInfoPtr_get_ReplacementCharacter_Public_Static_get_Rune_0, default(IntPtr), null, out intPtr);
                 // Must run before the return value is touched: when the native getter threw,
                 // returnValue is not a usable box and unboxing it would read invalid memory.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -67,7 +65,7 @@ namespace Unity.Collections
                 IntPtr intPtr = default(IntPtr);
                 // Null instance and null argument list because the getter is static and takes no
                 // parameters.
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(Unicode.NativeMethodInfoPtr_get_BadRune_Public_Static_get_Rune_0, default(IntPtr), null, ref intPtr);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(Unicode.NativeMethodInfoPtr_get_BadRune_Public_Static_get_Rune_0, default(IntPtr), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Same unbox-and-copy as ReplacementCharacter; the result is a copy, so changing
                 // it does not alter the native value.

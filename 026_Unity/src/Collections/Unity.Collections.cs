@@ -91,7 +91,7 @@ namespace Unity.Collections {
                 nint exception = default;
                 // The getter is static, so no instance pointer is passed. A null argument array
                 // fits a getter that takes no parameters.
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UTF8MaxLengthInBytes_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UTF8MaxLengthInBytes_Public_Static_get_Int32_0, IntPtr.Zero, (void**)null, out exception);
                 // Raising the exception first keeps the unbox below from running on a null or
                 // invalid result.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -204,7 +204,7 @@ namespace Unity.Collections {
             // A static native method takes no instance, so the target is IntPtr.Zero. The argument
             // array is the address of the single string pointer, in the order the native signature
             // expects.
-            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString512Bytes_String_0, IntPtr.Zero, (void**)&stringPtr, ref exception);
+            var returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString512Bytes_String_0, IntPtr.Zero, (void**)&stringPtr, out exception);
             // A native exception is surfaced here before the return value is touched. Unboxing a
             // result from a failed call would read memory that was never written.
             Il2CppException.RaiseExceptionIfNecessary(exception);

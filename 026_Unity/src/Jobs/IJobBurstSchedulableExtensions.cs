@@ -87,7 +87,7 @@ public static class IJobBurstSchedulableExtensions
 			global::System.IntPtr* intPtr2 = null;
 			// Static method, so the instance pointer is zero and no arguments are passed; a native
 			// exception is rethrown as a managed one after the call.
-			global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JobBurstSchedulableProducer<T>.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, (global::System.IntPtr)0, (void**)intPtr2, ref intPtr);
+			global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(JobBurstSchedulableProducer<T>.NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, (global::System.IntPtr)0, (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -114,7 +114,7 @@ public static class IJobBurstSchedulableExtensions
 	{
 		global::System.IntPtr intPtr = default(global::System.IntPtr);
 		global::System.IntPtr* intPtr2 = null;
-		global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IJobBurstSchedulableExtensions.MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, (global::System.IntPtr)0, (void**)intPtr2, ref intPtr);
+		global::System.IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IJobBurstSchedulableExtensions.MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, (global::System.IntPtr)0, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

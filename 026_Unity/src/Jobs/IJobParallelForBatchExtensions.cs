@@ -1,6 +1,5 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -40,7 +39,7 @@ public static class IJobParallelForBatchExtensions
             // Initialize takes no arguments, so a null argument array is passed.
             IntPtr* args = null;
             // Static method, so the instance pointer is zero.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // Turns a native exception into a managed throw; without it a failure in the native
             // initializer would be silently ignored.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -139,7 +138,7 @@ public static class IJobParallelForBatchExtensions
         IntPtr* args = null;
         // Uses the per-T generic pointer rather than the open method pointer, because a generic
         // method has to be invoked in its instantiated form.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, (void**)args, out exc);
         // Rethrows any exception raised by the native EarlyJobInit.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

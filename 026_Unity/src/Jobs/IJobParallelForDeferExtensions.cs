@@ -1,6 +1,5 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -38,7 +37,7 @@ public static class IJobParallelForDeferExtensions
             // Takes no arguments, so a null array is passed.
             IntPtr* args = null;
             // Zero instance pointer because the method is static.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // Without this check a native failure during initialisation would go unnoticed.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -159,7 +158,7 @@ public static class IJobParallelForDeferExtensions
         IntPtr* args = null;
         // Invoked through the per-T instantiated pointer, because an open generic method cannot be
         // run directly.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, (void**)args, out exc);
         // Rethrows any native exception from EarlyJobInit.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -39,7 +38,7 @@ public static class IJobParallelForExtensionsBurstSchedulable
             // No arguments, so a null argument array is passed.
             IntPtr* args = null;
             // Static call, so a zero instance pointer.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, (void**)args, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Internal_Static_Void_0, IntPtr.Zero, (void**)args, out exc);
             // Raises any native exception as a managed one so that initialisation failure is not
             // lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -135,7 +134,7 @@ public static class IJobParallelForExtensionsBurstSchedulable
         IntPtr* args = null;
         // Generic methods must be invoked through their instantiated pointer, hence the per-T
         // store.
-        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_EarlyJobInit_Public_Static_Void_0<T>.Pointer, IntPtr.Zero, (void**)args, out exc);
         // Rethrows native exceptions raised by EarlyJobInit.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }

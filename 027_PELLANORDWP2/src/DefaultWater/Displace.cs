@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace PELLANOR.DWP2.DefaultWater

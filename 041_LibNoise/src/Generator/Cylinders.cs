@@ -30,7 +30,7 @@ public class Cylinders : ModuleBase
 	{
 		nint exception = default(nint);
 		nint* args = default(nint*);
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A native exception raised by the constructor is rethrown here as a managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -43,7 +43,7 @@ public class Cylinders : ModuleBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			nint* args = default(nint*);
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Frequency_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Frequency_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter returns a boxed double; unboxing yields a pointer to its value.
 			return *(double*)(IntPtr)IL2CPP.il2cpp_object_unbox(result);

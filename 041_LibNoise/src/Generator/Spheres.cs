@@ -20,7 +20,7 @@ public class Spheres : ModuleBase
 			IntPtr* args = null;
 			// No arguments are passed (null args). The native getter returns a boxed double, which
 			// is unboxed below.
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Spheres.NativeMethodInfoPtr_get_Frequency_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(Spheres.NativeMethodInfoPtr_get_Frequency_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			// A native exception is rethrown here, so the unbox below runs only after a call that
 			// did not fail.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -38,7 +38,7 @@ public class Spheres : ModuleBase
 	{
 		IntPtr exception = default;
 		IntPtr* args = null;
-		IL2CPP.il2cpp_runtime_invoke(Spheres.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(Spheres.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -34,7 +33,7 @@ namespace LibNoise.Operator
             // Receives any native exception object; nonzero after the call means the native
             // constructor threw.
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(Abs.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Abs.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             // Rethrows a native exception as a managed one so a failed constructor never returns a
             // half-built object silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -50,7 +49,7 @@ namespace LibNoise.Operator
             // passes a zero pointer through unchecked here.
             void** ptr = stackalloc void*[1];
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(input);
-            IL2CPP.il2cpp_runtime_invoke(Abs.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Abs.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         

@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -28,7 +27,7 @@ namespace LibNoise.Operator
         {
             // Collects a native exception, if any, from the parameterless native constructor.
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(Add.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Add.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -45,7 +44,7 @@ namespace LibNoise.Operator
             *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(rhs);
             // Native object was already allocated by the chained constructor; this call only runs
             // its native constructor on it.
-            IL2CPP.il2cpp_runtime_invoke(Add.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Add.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // Turns a native exception into a managed throw before the constructor returns.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }

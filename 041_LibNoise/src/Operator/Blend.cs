@@ -2,7 +2,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Runtime.CompilerServices;
 
@@ -34,7 +33,7 @@ namespace LibNoise.Operator
         public unsafe Blend() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Blend>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(Blend.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Blend.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         
@@ -52,7 +51,7 @@ namespace LibNoise.Operator
             *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(lhs);
             *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(rhs);
             *(ptr + 2) = (void*)IL2CPP.Il2CppObjectBaseToPtr(controller);
-            IL2CPP.il2cpp_runtime_invoke(Blend.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(Blend.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             // A nonzero exception pointer is rethrown here so construction failure surfaces in
             // managed code.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -67,7 +66,7 @@ namespace LibNoise.Operator
                 // attempted.
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Blend.NativeMethodInfoPtr_get_Controller_Public_get_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Blend.NativeMethodInfoPtr_get_Controller_Public_get_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr intPtr3 = intPtr2;
                 ModuleBase result;
@@ -96,7 +95,7 @@ namespace LibNoise.Operator
                 IntPtr intPtr = default(IntPtr);
                 void** ptr = stackalloc void*[1];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-                IL2CPP.il2cpp_runtime_invoke(Blend.NativeMethodInfoPtr_set_Controller_Public_set_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+                IL2CPP.il2cpp_runtime_invoke(Blend.NativeMethodInfoPtr_set_Controller_Public_set_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
                 // Rethrows any exception raised by the native setter.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }

@@ -36,7 +36,7 @@ public class Cache : ModuleBase
         void** ptr = null;
         // The same native object allocated in the chained constructor is initialised here; the
         // return value is unused since constructors return nothing.
-        nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Cache.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, ref exception);
+        nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Cache.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, out exception);
         // Turns a native exception reported through the out pointer into a managed throw, so a
         // failed native constructor surfaces here.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -52,7 +52,7 @@ public class Cache : ModuleBase
         // only lives for this call.
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)input);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Cache.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Cache.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

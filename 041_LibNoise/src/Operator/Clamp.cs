@@ -40,7 +40,7 @@ public class Clamp : ModuleBase
         nint exception = default(nint);
         // Null argument array because the parameterless native constructor takes no arguments.
         void** ptr = null;
-        nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Clamp.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, ref exception);
+        nint ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Clamp.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, out exception);
         // Rethrows any exception the native constructor reported, after the native object already
         // exists.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -54,7 +54,7 @@ public class Clamp : ModuleBase
         nint exception = default(nint);
         void** intPtr = stackalloc void*[1];
         *intPtr = (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)input);
-        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Clamp.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref exception);
+        System.IntPtr ret = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Clamp.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out exception);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -70,7 +70,7 @@ public class Clamp : ModuleBase
             void** ptr = null;
             // The native getter returns a boxed double, so the result is a pointer to an object,
             // not the value itself.
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Clamp.NativeMethodInfoPtr_get_Maximum_Public_get_Double_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, ref exception);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Clamp.NativeMethodInfoPtr_get_Maximum_Public_get_Double_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxing yields a pointer to the payload; dereferencing it as a double relies on the
             // native getter returning a double.
@@ -87,7 +87,7 @@ public class Clamp : ModuleBase
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             nint exception = default(nint);
             void** ptr = null;
-            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Clamp.NativeMethodInfoPtr_get_Minimum_Public_get_Double_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, ref exception);
+            nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Clamp.NativeMethodInfoPtr_get_Minimum_Public_get_Double_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), ptr, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Boxed result unboxed as a double, as in Maximum.
             return *(double*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);

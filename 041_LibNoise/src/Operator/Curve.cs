@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 
@@ -36,7 +35,7 @@ public class Curve : ModuleBase
 		{
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -52,7 +51,7 @@ public class Curve : ModuleBase
 			void** args = (void**)ptr;
 			// Both pairs are unboxed to raw value pointers first, because the runtime invoke
 			// expects value-type arguments as pointers to their data, not as boxed objects.
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Add_b__7_0_Internal_Int32_KeyValuePair_2_Double_Double_KeyValuePair_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__Add_b__7_0_Internal_Int32_KeyValuePair_2_Double_Double_KeyValuePair_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The returned object is a boxed Int32; unboxing and reading it yields the comparison
 			// result, negative, zero or positive like any Comparison.
@@ -182,7 +181,7 @@ public class Curve : ModuleBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControlPointCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControlPointCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(returnValue);
 		}
@@ -197,7 +196,7 @@ public class Curve : ModuleBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default(nint);
 			void** ptr = null;
-			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControlPoints_Public_get_List_1_KeyValuePair_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ControlPoints_Public_get_List_1_KeyValuePair_2_Double_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			nint num = returnValue;
 			List<KeyValuePair<double, double>> result;
@@ -220,7 +219,7 @@ public class Curve : ModuleBase
 	{
 		nint exception = default(nint);
 		void** ptr = null;
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -233,7 +232,7 @@ public class Curve : ModuleBase
 		nint* ptr = stackalloc nint[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(input);
 		void** args = (void**)ptr;
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -244,7 +243,7 @@ public class Curve : ModuleBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default(nint);
 		void** ptr = null;
-		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// Any exception thrown by the runtime method is rethrown as a managed exception here,
 		// after the call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

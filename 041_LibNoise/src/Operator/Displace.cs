@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace LibNoise.Operator
 {
@@ -49,7 +48,7 @@ namespace LibNoise.Operator
 			void** value = null;
 			// The managed wrapper was already bound to a freshly allocated native object by the
 			// chained constructor, so this call only runs the native constructor body on it.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 			// Rethrows a native exception as a managed one, so a failed construction never returns
 			// silently.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -71,7 +70,7 @@ namespace LibNoise.Operator
 			ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(z);
 			// Any check for null sources happens inside the native constructor, and a failure
 			// arrives through intPtr.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -84,7 +83,7 @@ namespace LibNoise.Operator
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** value = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				// A zero pointer from the runtime becomes null; otherwise a new ModuleBase wrapper
@@ -100,7 +99,7 @@ namespace LibNoise.Operator
 				// One slot holds the single argument of the native setter.
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_X_Public_set_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_X_Public_set_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -113,7 +112,7 @@ namespace LibNoise.Operator
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** value = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 != (IntPtr)0) ? new ModuleBase(intPtr3) : null;
@@ -126,7 +125,7 @@ namespace LibNoise.Operator
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Y_Public_set_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Y_Public_set_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}
@@ -139,7 +138,7 @@ namespace LibNoise.Operator
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr intPtr = default(IntPtr);
 				void** value = null;
-				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Z_Public_get_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, ref intPtr);
+				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Z_Public_get_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 != (IntPtr)0) ? new ModuleBase(intPtr3) : null;
@@ -152,7 +151,7 @@ namespace LibNoise.Operator
 				IntPtr intPtr = default(IntPtr);
 				void** ptr = stackalloc void*[1];
 				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Z_Public_set_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Z_Public_set_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 		}

@@ -18,7 +18,7 @@ namespace LibNoise.Operator
             IntPtr exception = default;
             IntPtr* args = null;
             // No arguments are passed, so the argument array is null.
-            IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // A native exception is only captured into the out pointer; this call turns it into a
             // managed throw, so it must follow every invoke.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -32,7 +32,7 @@ namespace LibNoise.Operator
             // One slot holds the native pointer of the input module for the call.
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)input);
-            IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -45,7 +45,7 @@ namespace LibNoise.Operator
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr_get_X_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr_get_X_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native getter returns a boxed double; unboxing yields a pointer to its
                 // payload, so reading it as double gives the value. A null result here would
@@ -61,7 +61,7 @@ namespace LibNoise.Operator
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr_get_Y_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr_get_Y_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
             }
@@ -76,7 +76,7 @@ namespace LibNoise.Operator
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr_get_Z_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(Scale.NativeMethodInfoPtr_get_Z_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
             }
@@ -195,7 +195,7 @@ namespace LibNoise.Operator
         {
             IntPtr exception = default;
             IntPtr* args = null;
-            IL2CPP.il2cpp_runtime_invoke(ScaleBias.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ScaleBias.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -206,7 +206,7 @@ namespace LibNoise.Operator
             IntPtr exception = default;
             IntPtr* args = stackalloc IntPtr[1];
             *args = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)input);
-            IL2CPP.il2cpp_runtime_invoke(ScaleBias.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ScaleBias.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -217,7 +217,7 @@ namespace LibNoise.Operator
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScaleBias.NativeMethodInfoPtr_get_Bias_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScaleBias.NativeMethodInfoPtr_get_Bias_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Unboxes the returned double; a null result would fault.
                 return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
@@ -231,7 +231,7 @@ namespace LibNoise.Operator
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = default;
                 IntPtr* args = null;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScaleBias.NativeMethodInfoPtr_get_Scale_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScaleBias.NativeMethodInfoPtr_get_Scale_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(double*)((IntPtr)IL2CPP.il2cpp_object_unbox(result));
             }

@@ -23,7 +23,7 @@ namespace LibNoise.Operator
 			IntPtr exception = IntPtr.Zero;
 			// Runs the native parameterless constructor on the object just allocated by the base
 			// call; the allocation alone leaves it unconstructed.
-			IL2CPP.il2cpp_runtime_invoke(Min.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Min.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			// Rethrows any exception the native constructor reported, so a failed construction
 			// surfaces in managed code.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -39,7 +39,7 @@ namespace LibNoise.Operator
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(lhs);
 			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(rhs);
-			IL2CPP.il2cpp_runtime_invoke(Min.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Min.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

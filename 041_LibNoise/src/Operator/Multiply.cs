@@ -21,7 +21,7 @@ namespace LibNoise.Operator
 		public unsafe Multiply() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Multiply>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -37,7 +37,7 @@ namespace LibNoise.Operator
 			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(rhs);
 			// The receiver must be non-null here, because the base constructor has already
 			// allocated the native object this call initialises.
-			IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Multiply.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// Without this check a native exception would be swallowed and the object left
 			// half-built.
 			Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -21,7 +21,7 @@ namespace LibNoise.Operator
 		public unsafe Power() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Power>.NativeClassPtr))
 		{
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(Power.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Power.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -34,7 +34,7 @@ namespace LibNoise.Operator
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(lhs);
 			*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(rhs);
-			IL2CPP.il2cpp_runtime_invoke(Power.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(Power.NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 			// Turns an exception raised during native construction into a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}

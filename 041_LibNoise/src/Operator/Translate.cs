@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace LibNoise.Operator;
 
@@ -47,7 +46,7 @@ public class Translate : ModuleBase
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* ptr = null;
 		// A null argument array is valid here because the native constructor takes no parameters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// Turns a native exception reported through the out pointer into a managed throw.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -62,7 +61,7 @@ public class Translate : ModuleBase
 		// pointers, and a null input becomes a null pointer.
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(input);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_ModuleBase_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 		// Raises any native exception written into result during the constructor call.
 		Il2CppException.RaiseExceptionIfNecessary(result);
 	}
@@ -75,7 +74,7 @@ public class Translate : ModuleBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_X_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			// Value-type results come back boxed. Unboxing yields a pointer to the raw double,
 			// which is read directly.
@@ -91,7 +90,7 @@ public class Translate : ModuleBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Y_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -106,7 +105,7 @@ public class Translate : ModuleBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr result = default(IntPtr);
 			IntPtr* ptr = null;
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Z_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Z_Public_get_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 			return *(double*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}

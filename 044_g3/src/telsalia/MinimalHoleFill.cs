@@ -1,6 +1,4 @@
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Common.Attributes;

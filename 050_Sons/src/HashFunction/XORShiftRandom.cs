@@ -2,7 +2,6 @@ using System;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using UnityEngine;
 

@@ -12,7 +12,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppMono.Security;
 using Il2CppMscorlib;
 using Il2CppNewtonsoft.Json;

@@ -1,7 +1,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.XrefScans;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;

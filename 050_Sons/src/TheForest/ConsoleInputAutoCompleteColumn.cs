@@ -16,7 +16,6 @@ using TheForest;
 using RedLoader;
 using RedLoader.Utils;
 using HarmonyLib;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine.UI;
 namespace TheForest;

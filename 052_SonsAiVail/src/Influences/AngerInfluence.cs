@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using RedLoader.Utils;
 using UnityEngine;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Sons.Ai.Vail.Influences
 {

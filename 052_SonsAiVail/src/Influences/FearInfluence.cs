@@ -3,7 +3,6 @@ using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using RedLoader.Utils;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Sons.Ai.Vail.Influences
 {

@@ -3,15 +3,11 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using RedLoader;
 using RedLoader.Utils;
 using Il2CppSystem.ComponentModel;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodBase;
 using HarmonyLib;
 
 namespace Sons.Ai.Vail.StimuliTypes

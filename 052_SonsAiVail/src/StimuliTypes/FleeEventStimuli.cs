@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.ComponentModel;
 using Sons.Ai.Vail.StimuliTypes;
@@ -81,7 +80,7 @@ public class FleeEventStimuli : EventStimuli
         IntPtr exc = default(IntPtr);
         // Static native method, so the instance argument is IntPtr.Zero and no arguments are
         // passed.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, null, out exc);
         // Must run before the result is read: if the native call threw, intPtr is not a valid
         // string.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -92,7 +91,7 @@ public class FleeEventStimuli : EventStimuli
     public unsafe static int GridType()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native runtime returns value types boxed, so the int is read from the unboxed data
         // rather than from the pointer itself.
@@ -105,7 +104,7 @@ public class FleeEventStimuli : EventStimuli
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FleeEventStimuli>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using UnityEngine;
@@ -172,7 +171,7 @@ public class GroupStimuli : Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
         // GetLog takes no arguments, so no argument array is passed.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLog_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLog_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         // Must come before the result is converted. If the native call threw, this throws instead,
         // so a failed call's result is never read as a string.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -185,7 +184,7 @@ public class GroupStimuli : Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
         // IsValid takes no arguments either, so the argument array is null.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValid_Public_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The native call returns the bool boxed, so it is unboxed and read through a pointer.
         // This relies on the exception check above having passed.
@@ -201,7 +200,7 @@ public class GroupStimuli : Object
         // method's parameters.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(vailActor);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Virtual_Final_New_Boolean_VailActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ex);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Validate_Public_Virtual_Final_New_Boolean_VailActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // As in IsValid, the bool comes back boxed and is only unboxed after the exception check.
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -214,7 +213,7 @@ public class GroupStimuli : Object
     {
         IntPtr ex = default;
         // Without this call the native object stays allocated but its constructor never runs.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 

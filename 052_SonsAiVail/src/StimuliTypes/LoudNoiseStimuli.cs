@@ -4,7 +4,6 @@ using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.ComponentModel;
@@ -97,7 +96,7 @@ public class LoudNoiseStimuli : EventStimuli
     {
         IntPtr exc = default(IntPtr);
         // No instance and no arguments, because the native method is static.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, null, out exc);
         // Throws a managed exception carrying the native one when exc is set, so a failed call
         // never reaches the conversion.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -110,7 +109,7 @@ public class LoudNoiseStimuli : EventStimuli
     {
         IntPtr exc = default(IntPtr);
         // Same static call pattern; the result is a native string array pointer.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, null, out exc);
         // Checked before the pointer is wrapped, so a failed call never produces an array over an
         // invalid pointer.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -124,7 +123,7 @@ public class LoudNoiseStimuli : EventStimuli
     public unsafe static int GridType()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The int result arrives boxed; unboxing gives a pointer to its data, which is read as a
         // 32-bit value.
@@ -137,7 +136,7 @@ public class LoudNoiseStimuli : EventStimuli
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LoudNoiseStimuli>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -3,7 +3,6 @@ using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Sons.Ai.Vail.StimuliTypes;
 using Il2CppSystem.ComponentModel;
@@ -71,7 +70,7 @@ public class MaskStimuli : EventStimuli
     {
         IntPtr exc = default(IntPtr);
         // Static native call: no instance pointer and no argument array.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, null, out exc);
         // Raises any native exception before the returned pointer is converted.
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -81,7 +80,7 @@ public class MaskStimuli : EventStimuli
     public unsafe static int GridType()
     {
         IntPtr exc = default(IntPtr);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The boxed int returned by the runtime is unboxed and dereferenced as a 32-bit value.
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -93,7 +92,7 @@ public class MaskStimuli : EventStimuli
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MaskStimuli>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, base.Pointer, null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,23 +1,15 @@
 using HarmonyLib;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using Sons.Ai.Utilities;
 using Sons.Ai.Vail.StimuliTypes;
 using System;
 using UnityEngine;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.PropertyInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Type;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Assembly;
 using Il2CppSystem.ComponentModel;
 
 namespace Sons.Ai.Vail.StimuliTypes;

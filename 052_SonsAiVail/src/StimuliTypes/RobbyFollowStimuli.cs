@@ -7,7 +7,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using UnityEngine;
@@ -143,7 +142,7 @@ public class RobbyFollowStimuli : RobbyOrderStimuliBase
 	{
 		IntPtr val = default(IntPtr);
 		// Static native method, so the instance pointer is zero and there are no arguments.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyFollowStimuli.NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, (void**)null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyFollowStimuli.NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, (void**)null, out val);
 		// Must come before the string conversion so a native failure is thrown rather than
 		// converting a bad result.
 		Il2CppException.RaiseExceptionIfNecessary(val);
@@ -155,7 +154,7 @@ public class RobbyFollowStimuli : RobbyOrderStimuliBase
 	public unsafe static Il2CppStringArray GetMenuIds()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyFollowStimuli.NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, (void**)null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyFollowStimuli.NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A zero native pointer maps to null instead of wrapping an empty handle, so callers must
 		// check for null.
@@ -166,7 +165,7 @@ public class RobbyFollowStimuli : RobbyOrderStimuliBase
 	public unsafe static int GridType()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyFollowStimuli.NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyFollowStimuli.NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The int comes back boxed and is read straight from the unboxed memory.
 		return *(int*)IL2CPP.il2cpp_object_unbox(val2);
@@ -178,7 +177,7 @@ public class RobbyFollowStimuli : RobbyOrderStimuliBase
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RobbyFollowStimuli>.NativeClassPtr))
 	{
 		IntPtr val = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(RobbyFollowStimuli.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(RobbyFollowStimuli.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

@@ -7,7 +7,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using UnityEngine;
@@ -142,7 +141,7 @@ public class RobbyMaintainAreaStimuli : RobbyOrderStimuliBase
 	{
 		IntPtr val = default(IntPtr);
 		// Zero instance pointer and no argument array, since the native method is static.
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyMaintainAreaStimuli.NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, (void**)null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyMaintainAreaStimuli.NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, (void**)null, out val);
 		// Throws any captured native exception before the result is used.
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		return IL2CPP.Il2CppStringToManaged(val2);
@@ -153,7 +152,7 @@ public class RobbyMaintainAreaStimuli : RobbyOrderStimuliBase
 	public unsafe static Il2CppStringArray GetMenuIds()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyMaintainAreaStimuli.NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, (void**)null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyMaintainAreaStimuli.NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// Returns null, not an empty array, when the native side gives no array.
 		return (val2 == IntPtr.Zero) ? null : new Il2CppStringArray(val2);
@@ -163,7 +162,7 @@ public class RobbyMaintainAreaStimuli : RobbyOrderStimuliBase
 	public unsafe static int GridType()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyMaintainAreaStimuli.NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref val);
+		IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(RobbyMaintainAreaStimuli.NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// The native result is a boxed int; unboxing yields a pointer to its value.
 		return *(int*)IL2CPP.il2cpp_object_unbox(val2);
@@ -176,7 +175,7 @@ public class RobbyMaintainAreaStimuli : RobbyOrderStimuliBase
 	{
 		IntPtr val = default(IntPtr);
 		// Throws if the object pointer is null, before the native constructor is reached.
-		IL2CPP.il2cpp_runtime_invoke(RobbyMaintainAreaStimuli.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref val);
+		IL2CPP.il2cpp_runtime_invoke(RobbyMaintainAreaStimuli.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 	}
 

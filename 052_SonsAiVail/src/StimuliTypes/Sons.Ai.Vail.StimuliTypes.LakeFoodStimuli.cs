@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using Sons.Ai.Vail;
 using UnityEngine;
@@ -129,7 +128,7 @@ public class LakeFoodStimuli : ConsumableStimuli
 	{
 		IntPtr exc = default(IntPtr);
 		// Static call, so the instance is IntPtr.Zero and there are no arguments.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, null, out exc);
 		// A native exception is rethrown here as a managed one, before the result pointer is read.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -140,7 +139,7 @@ public class LakeFoodStimuli : ConsumableStimuli
 	public unsafe static Il2CppStringArray GetMenuIds()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null native array is returned as null rather than as a wrapper around IntPtr.Zero.
 		Il2CppStringArray result = ((!(intPtr == IntPtr.Zero)) ? new Il2CppStringArray(intPtr) : ((Il2CppStringArray)null));
@@ -151,7 +150,7 @@ public class LakeFoodStimuli : ConsumableStimuli
 	public unsafe static int GridType()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the int boxed, so it is unboxed and read as 4 bytes.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -163,7 +162,7 @@ public class LakeFoodStimuli : ConsumableStimuli
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LakeFoodStimuli>.NativeClassPtr))
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

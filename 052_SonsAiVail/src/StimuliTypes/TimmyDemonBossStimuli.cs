@@ -6,7 +6,6 @@ using RedLoader.Utils;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Ai.Vail.StimuliTypes;
 
 namespace Sons.Ai.Vail.StimuliTypes;

@@ -6,12 +6,10 @@ using System.Runtime.CompilerServices;
 using HarmonyLib;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 
 namespace Sons.Ai.Vail.StimuliTypes;
@@ -141,7 +139,7 @@ public class TrapBaitStimuli : ConsumableStimuli
 	{
 		IntPtr num = default(IntPtr);
 		// Static native method: no instance pointer and no argument array are passed.
-		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, (void**)null, ref num);
+		IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuId_Public_Static_String_0, IntPtr.Zero, (void**)null, out num);
 		// Any exception thrown inside the native method is reported only through this out pointer,
 		// so it must be checked before the result is read or wrapped.
 		Il2CppException.RaiseExceptionIfNecessary(num);
@@ -153,7 +151,7 @@ public class TrapBaitStimuli : ConsumableStimuli
 	public unsafe static Il2CppStringArray GetMenuIds()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMenuIds_Public_Static_Il2CppStringArray_0, IntPtr.Zero, (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		IntPtr intPtr2 = intPtr;
 		// A zero pointer from the native call means the game returned null; wrapping it would give
@@ -165,7 +163,7 @@ public class TrapBaitStimuli : ConsumableStimuli
 	public unsafe static int GridType()
 	{
 		IntPtr num = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref num);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GridType_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 		// il2cpp_runtime_invoke returns value-type results boxed, so the int is read from the
 		// unboxed payload rather than from the returned pointer itself.
@@ -178,7 +176,7 @@ public class TrapBaitStimuli : ConsumableStimuli
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrapBaitStimuli>.NativeClassPtr))
 	{
 		IntPtr num = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		Il2CppException.RaiseExceptionIfNecessary(num);
 	}
 

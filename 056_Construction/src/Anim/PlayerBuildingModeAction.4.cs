@@ -166,7 +166,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
             // rather than passing a zero pointer to the runtime.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Any exception reported by the native call is rethrown here as a managed exception.
             // For a void method the returned pointer is unused.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -178,7 +178,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The runtime returns the bool boxed, so the result is unboxed and dereferenced. If
             // the native call threw, the line above has already raised, so the unbox is never
@@ -194,7 +194,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default(System.IntPtr);
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // Current can legitimately be null between steps, so a zero pointer maps to null.
                 return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
@@ -207,7 +207,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default(System.IntPtr);
-            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -219,7 +219,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 System.IntPtr exc = default(System.IntPtr);
-                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return (intPtr != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr) : null;
             }

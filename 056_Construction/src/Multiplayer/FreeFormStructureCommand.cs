@@ -3,13 +3,11 @@ using System.ComponentModel;
 using HarmonyLib;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using UnityEngine;
 
@@ -50,7 +48,7 @@ public class FreeFormStructureCommand : Il2CppSystem.Object
             IntPtr* intPtr = null;
             // The getter takes no arguments, so a null argument array is passed. The result comes
             // back as a boxed Int32 object, not a raw int.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DBVersion_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DBVersion_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
             // A native exception is turned into a managed one and thrown here, before the result
             // is unboxed, so a failed call never reads from the returned pointer.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +70,7 @@ public class FreeFormStructureCommand : Il2CppSystem.Object
         // Execute is abstract on the native side, so the method is resolved through this object's
         // own class to reach the subclass override. Invoking the base method pointer directly
         // would target the abstract slot.
-        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_ConstructionManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Execute_Public_Abstract_Virtual_New_Void_ConstructionManager_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -86,7 +84,7 @@ public class FreeFormStructureCommand : Il2CppSystem.Object
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(structure);
         // The method is static, so a zero instance pointer is passed. The argument slots must keep
         // the native order: the list first, then the structure.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadLinks_Protected_Static_Void_List_1_StructureID_Structure_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadLinks_Protected_Static_Void_List_1_StructureID_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -98,7 +96,7 @@ public class FreeFormStructureCommand : Il2CppSystem.Object
         IntPtr* intPtr = null;
         // Dispose is resolved through the object's class for the same reason as Execute, so the
         // override of the concrete native subclass runs.
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -109,7 +107,7 @@ public class FreeFormStructureCommand : Il2CppSystem.Object
     {
         IntPtr exc = default(IntPtr);
         IntPtr* intPtr = null;
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

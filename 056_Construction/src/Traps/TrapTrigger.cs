@@ -4,11 +4,9 @@ using System.Collections.Generic;
 
 using UnityEngine;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using HarmonyLib;
 using RedLoader.Utils;
 
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;

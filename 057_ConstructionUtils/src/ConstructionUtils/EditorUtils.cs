@@ -30,7 +30,7 @@ namespace ConstructionUtils
             IntPtr* __args = null;
             // Static call, so the instance pointer is zero and no arguments are passed; the
             // generic instantiation for T comes from the nested store.
-            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAsset_Public_Static_T_0<T>.Pointer, (IntPtr) 0, (void**) __args, ref exception);
+            IntPtr __retval = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetAsset_Public_Static_T_0<T>.Pointer, (IntPtr) 0, (void**) __args, out exception);
             // Turns a native exception into a managed throw before the return value is read.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(__retval, false, true);

@@ -98,7 +98,7 @@ namespace Sons.Save
                 IntPtr exception = IntPtr.Zero;
                 // An instance call: the wrapper is converted to its native pointer, and a null or
                 // destroyed wrapper throws here before the call is made.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__get_SerializedName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__get_SerializedName_Private_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 // Turns a native exception into a managed one. It must come before the result is
                 // used, because the result is not meaningful after a throw.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -113,7 +113,7 @@ namespace Sons.Save
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__get_UniqueFile_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__get_UniqueFile_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns value types boxed, so the bool is read out of the box. This
                 // read assumes the call returned a box.
@@ -127,7 +127,7 @@ namespace Sons.Save
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__get_ShouldSerialize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__get_ShouldSerialize_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -139,7 +139,7 @@ namespace Sons.Save
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__get_IncludeInPlayerSave_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__get_IncludeInPlayerSave_Private_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -151,7 +151,7 @@ namespace Sons.Save
         {
             IntPtr exception = IntPtr.Zero;
             // A static method, so zero is passed as the instance pointer.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntDatas_Public_Static_IReadOnlyList_1_NamedIntData_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntDatas_Public_Static_IReadOnlyList_1_NamedIntData_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result becomes null instead of a wrapper around a null pointer. Callers must
             // handle an empty result.
@@ -168,7 +168,7 @@ namespace Sons.Save
             get
             {
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsQuitting_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsQuitting_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
@@ -179,7 +179,7 @@ namespace Sons.Save
         public void OnEnable()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -188,7 +188,7 @@ namespace Sons.Save
         public void OnDisable()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -200,7 +200,7 @@ namespace Sons.Save
             // Resolves the override on the object's runtime class before invoking, so a subclass's
             // PostAwake runs instead of always the base slot. Calling the stored method pointer
             // directly would skip any override.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -211,7 +211,7 @@ namespace Sons.Save
             IntPtr exception = IntPtr.Zero;
             // Same virtual resolution as PostAwake, so a subclass's PostOnDestroy is the one
             // invoked.
-            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -225,7 +225,7 @@ namespace Sons.Save
             // The managed string is copied into a newly allocated native string before it is
             // passed.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(gameName);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameName_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -233,7 +233,7 @@ namespace Sons.Save
         public string GetGameName()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -243,7 +243,7 @@ namespace Sons.Save
         public virtual GameStateData Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__OnSerialize()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__OnSerialize_Private_Virtual_Final_New_GameStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__OnSerialize_Private_Virtual_Final_New_GameStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Null when the native method returns no object.
             return result != IntPtr.Zero ? new(result) : null;
@@ -258,7 +258,7 @@ namespace Sons.Save
             // The name is passed as a native string. The result comes back boxed and is unboxed
             // below.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(gameSaveName);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsGeneratedSaveGameName_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ContainsGeneratedSaveGameName_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -270,7 +270,7 @@ namespace Sons.Save
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(gameSaveName);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGeneratedSaveGameName_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateGeneratedSaveGameName_Public_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -280,7 +280,7 @@ namespace Sons.Save
         public string GenerateSaveGameName()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateSaveGameName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateSaveGameName_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -290,7 +290,7 @@ namespace Sons.Save
         public static Sons.Gameplay.GameSetup.Mode GetGameMode()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameMode_Private_Static_Mode_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameMode_Private_Static_Mode_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The enum is returned boxed and read back as its underlying value.
             return *(Sons.Gameplay.GameSetup.Mode*)IL2CPP.il2cpp_object_unbox(result);
@@ -301,7 +301,7 @@ namespace Sons.Save
         public ITimeOfDay GetTimeOfDay()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTimeOfDay_Private_ITimeOfDay_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTimeOfDay_Private_ITimeOfDay_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Null when no time-of-day provider is available.
             return result != IntPtr.Zero ? new(result) : null;
@@ -315,7 +315,7 @@ namespace Sons.Save
         public void ValidateStoredData()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateStoredData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateStoredData_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -328,7 +328,7 @@ namespace Sons.Save
             // Reference arguments pass the object pointer itself. A null wrapper passes zero, and
             // the native method decides what that means.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(deserializedData);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__OnDeserialize_Private_Virtual_Final_New_Void_GameStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Save_GameStateData__OnDeserialize_Private_Virtual_Final_New_Void_GameStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -339,7 +339,7 @@ namespace Sons.Save
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(deserializedData);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateNamedIntInstances_Private_Void_GameStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateNamedIntInstances_Private_Void_GameStateData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -348,7 +348,7 @@ namespace Sons.Save
         public static string CrashSite()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrashSite_Public_Static_String_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CrashSite_Public_Static_String_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(result);
         }
@@ -358,7 +358,7 @@ namespace Sons.Save
         public static int ObjectRandomizerSeed()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObjectRandomizerSeed_Public_Static_Int32_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ObjectRandomizerSeed_Public_Static_Int32_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The int is returned boxed and unboxed here.
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
@@ -369,7 +369,7 @@ namespace Sons.Save
         public static bool IsRobbyDead()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRobbyDead_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRobbyDead_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -379,7 +379,7 @@ namespace Sons.Save
         public static bool IsVirginiaDead()
         {
             IntPtr exception = IntPtr.Zero;
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsVirginiaDead_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsVirginiaDead_Public_Static_Boolean_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -392,7 +392,7 @@ namespace Sons.Save
             IntPtr* args = stackalloc IntPtr[1];
             // The string is copied into native memory for the call.
             args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCrashSite_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCrashSite_Public_Static_Void_String_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -403,7 +403,7 @@ namespace Sons.Save
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.ManagedStringToIl2Cpp(namedIntData);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntData_Public_NamedIntData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntData_Public_NamedIntData_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Null when the native lookup returns nothing for this name.
             return result != IntPtr.Zero ? new(result) : null;
@@ -417,7 +417,7 @@ namespace Sons.Save
             IntPtr* args = stackalloc IntPtr[1];
             // Looks up an entry by an existing entry object rather than by its name.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(namedIntData);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntData_Public_NamedIntData_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntData_Public_NamedIntData_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result != IntPtr.Zero ? new(result) : null;
         }
@@ -430,7 +430,7 @@ namespace Sons.Save
             IntPtr* args = stackalloc IntPtr[1];
             // Writes the entry back into the native state.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(namedIntData);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNamedIntData_Public_Void_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNamedIntData_Public_Void_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -441,7 +441,7 @@ namespace Sons.Save
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(namedIntData);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNetworked_Public_Static_Boolean_NamedIntData_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsNetworked_Public_Static_Boolean_NamedIntData_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -453,7 +453,7 @@ namespace Sons.Save
             IntPtr exception = IntPtr.Zero;
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(obj);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SavedNamedIntData_Private_Static_Void_NamedIntData_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SavedNamedIntData_Private_Static_Void_NamedIntData_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -462,7 +462,7 @@ namespace Sons.Save
         public virtual void OnQuit()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnQuit_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnQuit_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -475,7 +475,7 @@ namespace Sons.Save
             // The managed delegate wrapper is passed by its native pointer. The native static
             // field then holds that delegate.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(getTimeOfDayAction);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveTimeOfDayMethod_Public_Static_Void_Func_1_ITimeOfDay_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSaveTimeOfDayMethod_Public_Static_Void_Func_1_ITimeOfDay_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -488,7 +488,7 @@ namespace Sons.Save
             // The callback receives five ints, in the order days, hours, minutes, seconds,
             // milliseconds, as the SetTimeOfDay hook's parameters show.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(loadTimeOfDay);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLoadTimeOfDayMethod_Public_Static_Void_Action_5_Int32_Int32_Int32_Int32_Int32_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLoadTimeOfDayMethod_Public_Static_Void_Action_5_Int32_Int32_Int32_Int32_Int32_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -501,7 +501,7 @@ namespace Sons.Save
             // Registers a plain action. The IQuitHandler overload below is a separate native
             // method with its own list.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(quitHandler);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterQuitHandler_Public_Static_Void_Action_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterQuitHandler_Public_Static_Void_Action_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -514,7 +514,7 @@ namespace Sons.Save
             // Must be given the same delegate object that was registered, or the native side
             // cannot match it.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(quitHandler);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterQuitHandler_Public_Static_Void_Action_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterQuitHandler_Public_Static_Void_Action_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -526,7 +526,7 @@ namespace Sons.Save
             IntPtr* args = stackalloc IntPtr[1];
             // Adds an object handler. The delegate overload above is a distinct native method.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(quitHandler);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterQuitHandler_Public_Static_Void_IQuitHandler_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterQuitHandler_Public_Static_Void_IQuitHandler_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -535,7 +535,7 @@ namespace Sons.Save
         public static void CleanUpQuitHandlers()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanUpQuitHandlers_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanUpQuitHandlers_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -547,7 +547,7 @@ namespace Sons.Save
             IntPtr* args = stackalloc IntPtr[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(quitHandler);
             // Removes an object handler that was added through the IQuitHandler overload.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterQuitHandler_Public_Static_Void_IQuitHandler_0, IntPtr.Zero, (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterQuitHandler_Public_Static_Void_IQuitHandler_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -556,7 +556,7 @@ namespace Sons.Save
         public static void RunQuittingGameCallbacks()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunQuittingGameCallbacks_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RunQuittingGameCallbacks_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -565,7 +565,7 @@ namespace Sons.Save
         public static void ProcessQuitHandlers()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessQuitHandlers_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessQuitHandlers_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -574,7 +574,7 @@ namespace Sons.Save
         public static void ProcessStaticQuitActions()
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessStaticQuitActions_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessStaticQuitActions_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -583,7 +583,7 @@ namespace Sons.Save
         public GameState() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GameState>.NativeClassPtr))
         {
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -6,7 +6,6 @@ using Il2CppInterop;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -615,7 +614,7 @@ namespace Sons.Save
                 IntPtr exception = IntPtr.Zero;
                 // Returns the native string, or zero for null, which is then converted to a
                 // managed string.
-                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_get_SaveObjectNameId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_get_SaveObjectNameId_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return IL2CPP.Il2CppStringToManaged(obj);
             }
@@ -629,7 +628,7 @@ namespace Sons.Save
                 // The managed string is copied into a new native string for each call. Arguments
                 // are passed as an array of pointers, here just the address of this one local.
                 IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
-                IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_set_SaveObjectNameId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_set_SaveObjectNameId_Private_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&intPtr), out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
@@ -646,7 +645,7 @@ namespace Sons.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_get_SaveValue_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_get_SaveValue_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A value-type result comes back boxed, so it is unboxed and read as an int.
                 return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -663,7 +662,7 @@ namespace Sons.Save
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_get_SaveValueBool_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_get_SaveValueBool_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // A boolean result comes back boxed and is read through the unboxed pointer.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -678,7 +677,7 @@ namespace Sons.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_GetInstanceId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_GetInstanceId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -689,7 +688,7 @@ namespace Sons.Save
         {
             IntPtr exception = IntPtr.Zero;
             // A static native method takes a zero instance pointer.
-            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_StaticInitialize_Private_Static_Void_0, IntPtr.Zero, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_StaticInitialize_Private_Static_Void_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -702,7 +701,7 @@ namespace Sons.Save
             // A null delegate becomes a zero pointer; what the native add does with it is left to
             // the game.
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_add_OnValueChanged_Public_add_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_add_OnValueChanged_Public_add_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -713,7 +712,7 @@ namespace Sons.Save
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_remove_OnValueChanged_Public_rem_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_remove_OnValueChanged_Public_rem_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -724,7 +723,7 @@ namespace Sons.Save
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_add_OnValueReinitialized_Public_add_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_add_OnValueReinitialized_Public_add_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -735,7 +734,7 @@ namespace Sons.Save
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_remove_OnValueReinitialized_Public_rem_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_remove_OnValueReinitialized_Public_rem_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -746,7 +745,7 @@ namespace Sons.Save
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_add_OnValueSaved_Public_add_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_add_OnValueSaved_Public_add_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -757,7 +756,7 @@ namespace Sons.Save
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
             IntPtr value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
-            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_remove_OnValueSaved_Public_rem_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_remove_OnValueSaved_Public_rem_Void_Action_1_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value2), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -766,7 +765,7 @@ namespace Sons.Save
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_SetHasSaved_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_SetHasSaved_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -779,7 +778,7 @@ namespace Sons.Save
             // A null argument is passed as a zero pointer; the outcome is whatever the native
             // Matches returns for it.
             IntPtr value = IL2CPP.Il2CppObjectBaseToPtr(namedIntData);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_Matches_Public_Boolean_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_Matches_Public_Boolean_NamedIntData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -792,7 +791,7 @@ namespace Sons.Save
             IntPtr exception = IntPtr.Zero;
             // The name is copied into a new native string for each call before the comparison.
             IntPtr value = IL2CPP.ManagedStringToIl2Cpp(saveObjectNameId);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_Matches_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), ref exception);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NamedIntData.NativeMethodInfoPtr_Matches_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)(&value), out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
         }

@@ -5,15 +5,11 @@ using System.Diagnostics.CodeAnalysis;
 using HarmonyLib;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using Il2CppSystem.Collections.Generic;
 using RedLoader.Utils;
 
@@ -49,7 +45,7 @@ public static class NamedIntDataExtensions
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(source);
         // Static method, so the instance pointer is zero; ptr holds exactly two arguments in the
         // order the native signature declares them.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindMatching_Public_Static_NamedIntData_List_1_NamedIntData_NamedIntData_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindMatching_Public_Static_NamedIntData_List_1_NamedIntData_NamedIntData_0, IntPtr.Zero, (void**)ptr, out exc);
         // Native exceptions are written into exc rather than thrown, so this check must follow
         // every invoke or a failure would pass as an empty result.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -68,7 +64,7 @@ public static class NamedIntDataExtensions
         // The managed string is converted to a native string before the call; the native side
         // never sees the .NET string object.
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(namedIntData);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntData_Public_Static_NamedIntData_List_1_NamedIntData_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntData_Public_Static_NamedIntData_List_1_NamedIntData_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return (intPtr == IntPtr.Zero) ? null : new NamedIntData(intPtr);
     }
@@ -81,7 +77,7 @@ public static class NamedIntDataExtensions
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(namedIntData);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntDataIndex_Public_Static_Int32_List_1_NamedIntData_NamedIntData_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntDataIndex_Public_Static_Int32_List_1_NamedIntData_NamedIntData_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native method returns a boxed int; unboxing reads it directly, so a zero pointer
         // here would not be caught as in the object-returning methods.
@@ -96,7 +92,7 @@ public static class NamedIntDataExtensions
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(source);
         ptr[1] = IL2CPP.ManagedStringToIl2Cpp(namedIntData);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntDataIndex_Public_Static_Int32_List_1_NamedIntData_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNamedIntDataIndex_Public_Static_Int32_List_1_NamedIntData_String_0, IntPtr.Zero, (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }

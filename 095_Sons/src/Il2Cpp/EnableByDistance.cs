@@ -28,7 +28,7 @@ public class EnableByDistance : MonoBehaviour {
   IntPtr exc = default;
   // The native method takes no arguments, so the argument array is null. A native exception is
   // written into exc instead of being thrown.
-  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
   // This turns a native exception caught during the call into a managed one, so callers can catch
   // it.
   Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -38,7 +38,7 @@ public class EnableByDistance : MonoBehaviour {
  public unsafe void OnEnable() {
   IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
   IntPtr exc = default;
-  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
   Il2CppException.RaiseExceptionIfNecessary(exc);
  }
  [CallerCount(0)]
@@ -46,7 +46,7 @@ public class EnableByDistance : MonoBehaviour {
  public unsafe void OnValidate() {
   IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
   IntPtr exc = default;
-  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
   Il2CppException.RaiseExceptionIfNecessary(exc);
  }
  [CallerCount(2)]
@@ -54,14 +54,14 @@ public class EnableByDistance : MonoBehaviour {
  public unsafe void CheckForDestroy() {
   IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
   IntPtr exc = default;
-  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckForDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckForDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
   Il2CppException.RaiseExceptionIfNecessary(exc);
  }
  [CallerCount(0)]
  [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1160594, XrefRangeEnd = 1160603, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
  public unsafe EnableByDistance() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EnableByDistance>.NativeClassPtr)) {
   IntPtr exc = default;
-  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+  IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
   Il2CppException.RaiseExceptionIfNecessary(exc);
  }
 

@@ -2,7 +2,6 @@ using CommandLine;
 using CommandLine.Core;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 
 namespace CommandLine.Core

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace CommandLine.Infrastructure
 {

@@ -75,7 +75,7 @@ namespace Valdalin.Rendering.LinkVisibility {
             nint exception = 0;
             // The null argument array matches every native method invoked here, which all take no
             // parameters; a method with parameters cannot be called through this helper.
-            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(instance), (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(instance), (void**)null, out exception);
             // Native exceptions come back through the out pointer rather than being thrown, so
             // they must be turned into a managed exception here or they would be silently lost.
             Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -3,7 +3,6 @@ using HarmonyLib;
 using RedLoader.Utils;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -29,7 +28,7 @@ namespace Valdalin.Localization
             *__args = IL2CPP.ManagedStringToIl2Cpp((string)title);
             // The argument array holds one pointer per native parameter, in declaration order; the
             // native string is built fresh for each call.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizationKey_Public_Static_String_String_0, IntPtr.Zero, (void**) __args, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizationKey_Public_Static_String_String_0, IntPtr.Zero, (void**) __args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(ret);
         }
@@ -50,7 +49,7 @@ namespace Valdalin.Localization
             __args[2] = IL2CPP.Il2CppObjectBaseToPtr(locale); ;
             // Static method, so the instance pointer is zero; any native exception is written to
             // the exception pointer rather than thrown.
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedString_Public_Static_String_TableReference_TableEntryReference_Locale_0, IntPtr.Zero, (void**) __args, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLocalizedString_Public_Static_String_TableReference_TableEntryReference_Locale_0, IntPtr.Zero, (void**) __args, out exception);
             // Turns a native exception into a managed one before the return value is read, since
             // ret is not meaningful when the call failed.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -68,7 +67,7 @@ namespace Valdalin.Localization
             __args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(itemsTableReference)); ;
             __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(getTranslationKey)); ;
             __args[2] = IL2CPP.Il2CppObjectBaseToPtr(locale); ;
-            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetryGetLocalizedStringInternal_Private_Static_String_TableReference_TableEntryReference_Locale_0, IntPtr.Zero, (void**) __args, ref exception);
+            IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RetryGetLocalizedStringInternal_Private_Static_String_TableReference_TableEntryReference_Locale_0, IntPtr.Zero, (void**) __args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(ret);
         }

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using UnityEngine;
 
 namespace Valdalin.Localization;
@@ -39,7 +38,7 @@ public class LocalizationArrayEx : ScriptableObject
         nint ex = default(nint);
         // The native constructor takes no arguments, so no argument array is passed.
         nint* intPtr = null;
-        nint num = IL2CPP.il2cpp_runtime_invoke(LocalizationArrayEx.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ex);
+        nint num = IL2CPP.il2cpp_runtime_invoke(LocalizationArrayEx.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
         // A native exception comes back through ex and is rethrown here, so a failing constructor
         // never returns a half-built wrapper.
         Il2CppException.RaiseExceptionIfNecessary(ex);

@@ -41,7 +41,7 @@ namespace Pathfinding.Util
                     // class, such as VersionedMonoBehaviour.
                     var __method = IL2CPP.il2cpp_object_get_virtual_method(__this, NativeMethodInfoPtr_get_EntityIndex_Public_Abstract_Virtual_New_get_Int32_0);
                     IntPtr __exception = IntPtr.Zero;
-                    var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref __exception);
+                    var __result = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out __exception);
                     Il2CppException.RaiseExceptionIfNecessary(__exception);
                     // Value-type results come back boxed.
                     return *(int*)(nint)IL2CPP.il2cpp_object_unbox(__result);

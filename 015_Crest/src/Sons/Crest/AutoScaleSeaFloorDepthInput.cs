@@ -64,7 +64,7 @@ namespace Sons.Crest
         {
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(methodInfo, self, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(methodInfo, self, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -123,7 +123,7 @@ namespace TriangleNet.Topology.DCEL
 				// Calls the native getter rather than reading the field, so any logic in that
 				// getter runs; a thrown native exception comes back through the out pointer
 				// instead of unwinding.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_ID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				// Must run before the result is used: when the native call threw, the returned
 				// pointer is not a valid boxed value.
 				Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -145,7 +145,7 @@ namespace TriangleNet.Topology.DCEL
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Boundary_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Boundary_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -160,7 +160,7 @@ namespace TriangleNet.Topology.DCEL
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Origin_Public_get_Vertex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Origin_Public_get_Vertex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				Vertex result;
@@ -186,7 +186,7 @@ namespace TriangleNet.Topology.DCEL
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Goes through the native setter, so any work it does beyond storing the reference
 				// also happens, unlike the raw origin field setter.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_set_Origin_Public_set_Void_Vertex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_set_Origin_Public_set_Void_Vertex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -200,7 +200,7 @@ namespace TriangleNet.Topology.DCEL
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Face_Public_get_Face_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Face_Public_get_Face_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				Face result;
@@ -222,7 +222,7 @@ namespace TriangleNet.Topology.DCEL
 				IntPtr zero = IntPtr.Zero;
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_set_Face_Public_set_Void_Face_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_set_Face_Public_set_Void_Face_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -236,7 +236,7 @@ namespace TriangleNet.Topology.DCEL
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Twin_Public_get_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Twin_Public_get_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				HalfEdge result;
@@ -260,7 +260,7 @@ namespace TriangleNet.Topology.DCEL
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Sets only this edge's twin link; the twin's own link back is left as it is
 				// unless the native setter changes it.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_set_Twin_Public_set_Void_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_set_Twin_Public_set_Void_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -274,7 +274,7 @@ namespace TriangleNet.Topology.DCEL
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr zero = IntPtr.Zero;
 				void** ptr = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Next_Public_get_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_get_Next_Public_get_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 				IntPtr intPtr2 = intPtr;
 				HalfEdge result;
@@ -298,7 +298,7 @@ namespace TriangleNet.Topology.DCEL
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Updates only this edge's next link; keeping the face cycle closed is up to the
 				// caller.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_set_Next_Public_set_Void_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr_set_Next_Public_set_Void_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 				Il2CppException.RaiseExceptionIfNecessary(zero);
 			}
 		}
@@ -310,7 +310,7 @@ namespace TriangleNet.Topology.DCEL
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(origin);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr__ctor_Public_Void_Vertex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr__ctor_Public_Void_Vertex_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -324,7 +324,7 @@ namespace TriangleNet.Topology.DCEL
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(origin);
 			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(face);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr__ctor_Public_Void_Vertex_Face_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(HalfEdge.NativeMethodInfoPtr__ctor_Public_Void_Vertex_Face_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}
 
@@ -337,7 +337,7 @@ namespace TriangleNet.Topology.DCEL
 			void** ptr = null;
 			// Resolves the override on the object's actual native class, so a derived native
 			// type's text form is used.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HalfEdge.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref zero);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), HalfEdge.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out zero);
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 			// Converts the native string into a managed string; a null native string is passed to
 			// the conversion unchecked.

@@ -25,7 +25,7 @@ public class Vertex : Point
 			IntPtr val = default(IntPtr);
 			// A native exception is not thrown here. It is returned in val and rethrown on the
 			// next line.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex.NativeMethodInfoPtr_get_Leaving_Public_get_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex.NativeMethodInfoPtr_get_Leaving_Public_get_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			// Rethrows any native exception as a managed one before the result is used. Without
 			// this step a failed call would look like a null edge.
 			Il2CppException.RaiseExceptionIfNecessary(val);
@@ -46,7 +46,7 @@ public class Vertex : Point
 			// parameter.
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
-			IL2CPP.il2cpp_runtime_invoke(Vertex.NativeMethodInfoPtr_set_Leaving_Public_set_Void_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, ref val);
+			IL2CPP.il2cpp_runtime_invoke(Vertex.NativeMethodInfoPtr_set_Leaving_Public_set_Void_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)ptr, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 	}
@@ -70,7 +70,7 @@ public class Vertex : Point
 	public unsafe Il2CppSystem.Collections.Generic.IEnumerable<HalfEdge> EnumerateEdges()
 	{
 		IntPtr val = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex.NativeMethodInfoPtr_EnumerateEdges_Public_IEnumerable_1_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex.NativeMethodInfoPtr_EnumerateEdges_Public_IEnumerable_1_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		if (!(intPtr == IntPtr.Zero))
 		{
@@ -86,7 +86,7 @@ public class Vertex : Point
 		IntPtr val = default(IntPtr);
 		// Resolves the override for the object's actual native class before invoking. This way a
 		// subclass's ToString runs instead of the base slot.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Vertex.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), Vertex.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 		Il2CppException.RaiseExceptionIfNecessary(val);
 		// A null native string converts to a null managed string.
 		return IL2CPP.Il2CppStringToManaged(result);
@@ -158,7 +158,7 @@ public class Vertex : Point
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -195,7 +195,7 @@ public class Vertex : Point
 		public unsafe bool MoveNext()
 		{
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The native call returns a boxed boolean. Only its first byte is read, and any
 			// nonzero value counts as true.
@@ -342,7 +342,7 @@ public class Vertex : Point
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_TriangleNet_Topology_DCEL_HalfEdge__get_Current_Private_Virtual_Final_New_get_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_TriangleNet_Topology_DCEL_HalfEdge__get_Current_Private_Virtual_Final_New_get_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				if (!(intPtr == IntPtr.Zero))
 				{
@@ -357,7 +357,7 @@ public class Vertex : Point
 		public unsafe void System_Collections_IEnumerator_Reset()
 		{
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -368,7 +368,7 @@ public class Vertex : Point
 			get
 			{
 				IntPtr val = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 				Il2CppException.RaiseExceptionIfNecessary(val);
 				if (!(intPtr == IntPtr.Zero))
 				{
@@ -383,7 +383,7 @@ public class Vertex : Point
 		public unsafe Il2CppSystem.Collections.Generic.IEnumerator<HalfEdge> System_Collections_Generic_IEnumerable_TriangleNet_Topology_DCEL_HalfEdge__GetEnumerator()
 		{
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TriangleNet_Topology_DCEL_HalfEdge__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TriangleNet_Topology_DCEL_HalfEdge__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_HalfEdge_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			if (!(intPtr == IntPtr.Zero))
 			{
@@ -397,7 +397,7 @@ public class Vertex : Point
 		public unsafe Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
 		{
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vertex._EnumerateEdges_d__6.NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			if (!(intPtr == IntPtr.Zero))
 			{

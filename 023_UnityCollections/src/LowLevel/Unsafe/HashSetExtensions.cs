@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -114,7 +113,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       // The store class is generic over T, so each element type reads its own static Pointer. For
       // example, the int and float closings are separate fields, and each must hold the method for
       // that closing. IntPtr.Zero is passed as the instance because the target is static.
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       // Must run before returning, so a failure inside the native method reaches the caller as a
       // managed exception rather than passing unnoticed.
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -137,7 +136,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       // The store name spells out both parameter types and must match this overload exactly. A
       // store for another overload would hand the native method a second slot laid out for a
       // different collection type.
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -156,7 +155,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -175,7 +174,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -193,7 +192,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
       // The element type of the list must equal that of the set. The shared T makes both closings
       // of the native method agree.
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -209,7 +208,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -227,7 +226,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -243,7 +242,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -259,7 +258,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -275,7 +274,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -291,7 +290,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -307,7 +306,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -325,7 +324,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -341,7 +340,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -357,7 +356,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -372,7 +371,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -388,7 +387,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -403,7 +402,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -418,7 +417,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -434,7 +433,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -449,7 +448,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -467,7 +466,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -483,7 +482,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -498,7 +497,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -514,7 +513,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -530,7 +529,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -545,7 +544,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -560,7 +559,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -576,7 +575,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -591,7 +590,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -607,7 +606,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -622,7 +621,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -637,7 +636,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -652,7 +651,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -668,7 +667,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -683,7 +682,7 @@ namespace Unity.Collections.LowLevel.Unsafe
       IntPtr* ptr = stackalloc IntPtr[2];
       *ptr = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
       *(IntPtr*)((ulong)(nint)ptr + (ulong)1u * (ulong)sizeof(IntPtr)) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref intPtr);
+      IntPtr intPtr2 = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out intPtr);
       UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
     

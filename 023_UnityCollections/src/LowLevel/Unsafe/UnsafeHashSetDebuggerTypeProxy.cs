@@ -5,7 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Unity.Collections.LowLevel.Unsafe
@@ -25,7 +24,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             var il2cppException = default(IntPtr);
             var parameters = stackalloc System.IntPtr[1];
             *parameters = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-            IL2CPP.il2cpp_runtime_invoke(UnsafeHashSetDebuggerTypeProxy<T>.NativeMethodInfoPtr__ctor_Public_Void_UnsafeHashSet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref il2cppException);
+            IL2CPP.il2cpp_runtime_invoke(UnsafeHashSetDebuggerTypeProxy<T>.NativeMethodInfoPtr__ctor_Public_Void_UnsafeHashSet_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, out il2cppException);
             // A native exception is rethrown here as a managed one instead of being silently
             // dropped.
             Il2CppException.RaiseExceptionIfNecessary(il2cppException);
@@ -38,7 +37,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 var il2cppException = default(IntPtr);
                 var parameters = (IntPtr*) null;
-                var returnValue = IL2CPP.il2cpp_runtime_invoke(UnsafeHashSetDebuggerTypeProxy<T>.NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, ref il2cppException);
+                var returnValue = IL2CPP.il2cpp_runtime_invoke(UnsafeHashSetDebuggerTypeProxy<T>.NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) parameters, out il2cppException);
                 Il2CppException.RaiseExceptionIfNecessary(il2cppException);
                 var __result = returnValue;
                 Il2CppSystem.Collections.Generic.List<T> returnValue2;

@@ -60,7 +60,7 @@ public sealed class UnsafeMultiHashMapDebuggerTypeProxy<TKey, TValue> : Il2CppSy
 		// a pointer to its unboxed data, hence the single slot holding the unboxed target.
 		nint* num = stackalloc nint[1];
 		*num = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(target));
-		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UnsafeMultiHashMap_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, ref exc);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UnsafeMultiHashMap_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)num, out exc);
 		// Rethrows any native exception as a managed one before the constructor returns.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
@@ -84,7 +84,7 @@ public sealed class UnsafeMultiHashMapDebuggerTypeProxy<TKey, TValue> : Il2CppSy
 			IntPtr exc = default(IntPtr);
 			// The getter takes no arguments, so a null argument array is passed.
 			void** intPtr = null;
-			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			IntPtr num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr ptr = num;
 			// A null native result maps to null rather than to a wrapper around a zero pointer.

@@ -3,8 +3,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 #nullable disable
@@ -31,7 +29,7 @@ namespace Sons.Gameplay
             void** systemVoidPtr1 = systemVoidPtr;
             // Dispatches to the runtime class's override with the argument array. A native
             // exception comes back in zero and is raised on the next line.
-            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ISpawnable.NativeMethodInfoPtr_SpawnInitialize_Public_Abstract_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), systemVoidPtr1, ref zero);
+            IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), ISpawnable.NativeMethodInfoPtr_SpawnInitialize_Public_Abstract_Virtual_New_Void_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), systemVoidPtr1, out zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }
 

@@ -4,8 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
@@ -32,7 +30,7 @@ public class IBurnable : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
             // Resolving through il2cpp_object_get_virtual_method before invoking is what reaches
             // the implementing class; invoking the interface method pointer directly would target
             // the abstract slot.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_IsBurning_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_IsBurning_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
             // A managed exception thrown natively comes back in ex rather than unwinding, so it
             // has to be rethrown here before the return value is trusted.
             Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -47,7 +45,7 @@ public class IBurnable : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint ex = 0;
-        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Burn_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ex);
+        System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_Burn_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ex);
         // Burn returns void, so the invoke result is unused and only the exception check matters.
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }

@@ -3,8 +3,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 #nullable disable
@@ -29,7 +27,7 @@ namespace Sons.Interfaces
             void** systemVoidPtr = (void**) null;
             // Resolves the override on the object's runtime class, so the implementing game mode's
             // version runs. It takes no arguments, so the argument array is null.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameMode.NativeMethodInfoPtr_RestoreSettings_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), systemVoidPtr, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameMode.NativeMethodInfoPtr_RestoreSettings_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), systemVoidPtr, out zero);
             // A native exception written into zero is rethrown here as a managed one.
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }

@@ -3,8 +3,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 #nullable disable
@@ -25,7 +23,7 @@ namespace Sons.Interfaces
             void** systemVoidPtr = (void**) null;
             // Dispatches to the override on the runtime class, so the implementing object's
             // GotClean runs. There are no parameters, hence the null argument array.
-            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IWetable.NativeMethodInfoPtr_GotClean_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), systemVoidPtr, ref zero);
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IWetable.NativeMethodInfoPtr_GotClean_Public_Abstract_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), systemVoidPtr, out zero);
             // Any native exception left in zero becomes a managed exception here.
             Il2CppException.RaiseExceptionIfNecessary(zero);
         }

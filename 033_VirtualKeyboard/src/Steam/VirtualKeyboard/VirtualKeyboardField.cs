@@ -30,7 +30,7 @@ public class VirtualKeyboardField : MonoBehaviour
         // invoke returns.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(title);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_SetTitle_Public_Void_LocalizedString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_SetTitle_Public_Void_LocalizedString_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         // Native exceptions arrive through result and are rethrown here. Without this check, a
         // failed call would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(result);
@@ -46,7 +46,7 @@ public class VirtualKeyboardField : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr result = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -57,7 +57,7 @@ public class VirtualKeyboardField : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr result = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -68,7 +68,7 @@ public class VirtualKeyboardField : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr result = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_TryShowVirtualKeyboard_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_TryShowVirtualKeyboard_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -82,7 +82,7 @@ public class VirtualKeyboardField : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr result = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_RegisterCallback_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_RegisterCallback_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -97,7 +97,7 @@ public class VirtualKeyboardField : MonoBehaviour
         IntPtr result = default(IntPtr);
         IntPtr* ptr = null;
         // No instance exists for a static call, so IntPtr.Zero is passed in its place.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_DisposeCallback_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr_DisposeCallback_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 
@@ -111,7 +111,7 @@ public class VirtualKeyboardField : MonoBehaviour
     {
         IntPtr result = default(IntPtr);
         IntPtr* ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VirtualKeyboardField.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
         Il2CppException.RaiseExceptionIfNecessary(result);
     }
 

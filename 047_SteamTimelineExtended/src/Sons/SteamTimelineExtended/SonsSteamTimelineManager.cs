@@ -306,7 +306,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		// The virtual method is looked up on the actual object, so an override in a native
 		// subclass runs instead of the base PostAwake.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsSteamTimelineManager.NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsSteamTimelineManager.NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// A native exception is rethrown as a managed one here. Without this line a failure inside
 		// the native call would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -319,7 +319,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		// This is an instance call, so the wrapper must still point at a live native object. The
 		// NotNull conversion rejects a wrapper whose native pointer is gone.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TryInitialize_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TryInitialize_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The runtime hands back the bool boxed. It is unboxed and read in place, which relies on
 		// the native return type staying bool.
@@ -333,7 +333,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		// As with PostAwake, the handle is resolved against the runtime type so that an override
 		// of PostOnDestroy is honoured.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsSteamTimelineManager.NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), SonsSteamTimelineManager.NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -342,7 +342,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 	public unsafe void Update()
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -352,7 +352,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 	{
 		IntPtr exception = default(IntPtr);
 		// Static native methods take a zero instance pointer.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_CheckBufferedState_Private_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_CheckBufferedState_Private_Static_Boolean_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The return value arrives boxed and is read as a bool. A change to the native return type
 		// would make this read wrong memory.
@@ -365,7 +365,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 	{
 		IntPtr exception = default(IntPtr);
 		// ClearState is static, so it acts on shared state and needs no instance.
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_ClearState_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_ClearState_Public_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -380,7 +380,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(keySuffix);
 		// A null keySuffix becomes a null native string. What the native method does with that is
 		// decided on the native side.
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerLoadGameEvent_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerLoadGameEvent_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -391,7 +391,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(keySuffix);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerDiedEvent_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerDiedEvent_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -402,7 +402,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(keySuffix);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerAchievementEvent_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerAchievementEvent_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -413,7 +413,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(keySuffix);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerEnterAreaEvent_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerEnterAreaEvent_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -426,7 +426,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(keySuffix);
 		// TriggerInventoryEvent is private on the native side. The runtime invoke reaches it all
 		// the same, bypassing the access check a direct call would make.
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerInventoryEvent_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerInventoryEvent_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -437,7 +437,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(keySuffix);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerCutsceneEvent_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerCutsceneEvent_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -448,7 +448,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(keySuffix);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerCraftedItemEvent_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerCraftedItemEvent_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -459,7 +459,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(keySuffix);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerBuiltStructureEvent_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TriggerBuiltStructureEvent_Private_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -472,7 +472,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(localizedKey);
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_GetTimelineStringLocalized_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_GetTimelineStringLocalized_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The native result is copied into a new managed string. A null native result gives null.
 		return IL2CPP.Il2CppStringToManaged(result);
@@ -487,7 +487,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		// SanitizeKeySuffix returns a new string and leaves the caller's keySuffix untouched,
 		// since managed strings are immutable.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_SanitizeKeySuffix_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_SanitizeKeySuffix_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.Il2CppStringToManaged(result);
 	}
@@ -501,7 +501,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 			IntPtr exception = default(IntPtr);
 			// The getter calls the native property method, which the runtime sees as a static
 			// method with no arguments.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_get_DebugActive_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_get_DebugActive_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -512,7 +512,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 	public unsafe void RefreshDebug()
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_RefreshDebug_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_RefreshDebug_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -527,7 +527,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(newEvent);
 		ptr[1] = IL2CPP.ManagedStringToIl2Cpp(titleKey);
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(descriptionKey);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TrackEvent_Private_Static_Void_String_String_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TrackEvent_Private_Static_Void_String_String_String_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -542,7 +542,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		ptr[2] = IL2CPP.ManagedStringToIl2Cpp(descriptionKey);
 		// TrackEventInternal is the instance counterpart of the static TrackEvent, and needs a
 		// live manager object.
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TrackEventInternal_Private_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_TrackEventInternal_Private_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -551,7 +551,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 	public unsafe void RegisterEvents()
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_RegisterEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_RegisterEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -560,7 +560,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 	public unsafe void UnregisterEvents()
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_UnregisterEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_UnregisterEvents_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -571,7 +571,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventparameter);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnBuiltStructure_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnBuiltStructure_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -582,7 +582,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventparameter);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnItemCrafted_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnItemCrafted_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -593,7 +593,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cutscene);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnCutsceneStarted_Private_Void_Cutscene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnCutsceneStarted_Private_Void_Cutscene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -604,7 +604,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cutscene);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnCutsceneEnded_Private_Void_Cutscene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnCutsceneEnded_Private_Void_Cutscene_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -615,7 +615,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(achievementKey);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnAchievementUnlocked_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnAchievementUnlocked_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -624,7 +624,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 	public unsafe void OnAfterLoad()
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnAfterLoad_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnAfterLoad_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -635,7 +635,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		IntPtr exception = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(eventparameter);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnLocalPlayerDied_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr_OnLocalPlayerDied_Private_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -645,7 +645,7 @@ public class SonsSteamTimelineManager : SingletonBehaviour<SonsSteamTimelineMana
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SonsSteamTimelineManager>.NativeClassPtr))
 	{
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(SonsSteamTimelineManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

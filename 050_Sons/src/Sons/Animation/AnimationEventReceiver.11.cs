@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using Sons.Weapon;
 using HarmonyLib;
 using UnityEngine;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 
 namespace Sons.Animation;
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Sons.Animation;
@@ -20,7 +19,7 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		nint exc = default(nint);
 		// Null argument array because the native method takes no parameters; any managed exception
 		// it raises comes back through exc, not as a throw.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TacticalAxeShow_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TacticalAxeShow_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		// Rethrows a native exception as managed; without this, a failure inside the native
 		// handler would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -31,7 +30,7 @@ public partial class AnimationEventReceiver : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TacticalAxeHide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TacticalAxeHide_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -43,7 +42,7 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = (nint)IL2CPP.Il2CppObjectBaseToPtr(action);
 		// Static method, so the instance pointer is zero.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogList_Private_Static_Void_Action_0, 0, (void**)ptr, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogList_Private_Static_Void_Action_0, 0, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -55,7 +54,7 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		nint exc = default(nint);
 		// Runs the native constructor on the object allocated by the chained constructor, so
 		// native fields are initialised.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Sons.Animation

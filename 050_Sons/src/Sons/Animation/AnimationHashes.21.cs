@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Animation;
 using UnityEngine;
 

@@ -2,7 +2,6 @@ using System;
 using Valdalin.Extensions;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Sons.Animation;

@@ -2,7 +2,6 @@ using System;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 
 #nullable enable
 namespace Sons.Animation;

@@ -10,7 +10,6 @@ using Time = UnityEngine.Time;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Sons.Characters
 {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 namespace Sons.Characters;

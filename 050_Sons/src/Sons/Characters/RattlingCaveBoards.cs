@@ -9,7 +9,6 @@ using RedLoader.Utils;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Sons.Characters
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Ai.Vail;
 using Sons.ObsoleteMonos.Cannibal;
 using Sons.Physics;

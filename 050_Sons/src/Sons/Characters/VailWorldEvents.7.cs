@@ -107,7 +107,7 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents>
 			// Any managed exception raised natively is reported through exc rather than unwinding
 			// across the native boundary. It is rethrown on the next line before the result is
 			// touched.
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(VailWorldEvents.__c.NativeMethodInfoPtr__OnWorldEventsGUIInternal_b__79_0_Internal_Single_QueuedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(VailWorldEvents.__c.NativeMethodInfoPtr__OnWorldEventsGUIInternal_b__79_0_Internal_Single_QueuedEvent_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The float result comes back boxed, so it is unboxed and read in place. This assumes
 			// the invoke returned a non-null boxed value, which holds once no exception was
@@ -399,7 +399,7 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents>
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass60_0>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(VailWorldEvents.__c__DisplayClass60_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(VailWorldEvents.__c__DisplayClass60_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows a native constructor failure as a managed exception, so a half-built
 			// wrapper never reaches the caller.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -435,7 +435,7 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents>
 			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass72_0>.NativeClassPtr))
 		{
 			nint exc = default(nint);
-			IL2CPP.il2cpp_runtime_invoke(VailWorldEvents.__c__DisplayClass72_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(VailWorldEvents.__c__DisplayClass72_0.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -79,7 +79,7 @@ public partial class CraftingSystem : MonoBehaviour
 			IntPtr ptr = default(IntPtr);
 			// The native object is allocated by the chained constructor before this runs; here the
 			// native constructor is invoked on it so its fields are set up as the runtime expects.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref ptr);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out ptr);
 			// A native exception comes back through ptr rather than being thrown, so it must be
 			// checked before the new object is used.
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -96,7 +96,7 @@ public partial class CraftingSystem : MonoBehaviour
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
 			// The argument array holds one pointer per parameter, in declaration order; a null
 			// recipe is passed as a zero pointer, while this instance must not be null.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HasSatisfiedRecipeWithCurrentIngredients_b__86_0_Internal_Boolean_CraftingRecipe_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HasSatisfiedRecipeWithCurrentIngredients_b__86_0_Internal_Boolean_CraftingRecipe_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native call returns a boxed Boolean; unboxing and reading it as bool is valid
 			// only while this method pointer keeps its Boolean return type.
@@ -110,7 +110,7 @@ public partial class CraftingSystem : MonoBehaviour
 			IntPtr ptr = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)x);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HasSatisfiedRecipeWithCurrentIngredients_b__86_1_Internal_Boolean_CraftingIngredient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__HasSatisfiedRecipeWithCurrentIngredients_b__86_1_Internal_Boolean_CraftingIngredient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -122,7 +122,7 @@ public partial class CraftingSystem : MonoBehaviour
 			IntPtr ptr = default(IntPtr);
 			IntPtr* intPtr = stackalloc IntPtr[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)ingredient);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetSatisfiedIngredientFactorAmountForRecipe_b__97_0_Internal_Int32_CraftingIngredient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__GetSatisfiedIngredientFactorAmountForRecipe_b__97_0_Internal_Int32_CraftingIngredient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The result comes back boxed; it is read as a 32-bit int, so the native method must
 			// keep returning Int32 or this read is wrong.

@@ -127,7 +127,7 @@ public unsafe class BreakableGroupExtras : UnityEngine.MonoBehaviour
     public unsafe BreakableGroupExtras() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<BreakableGroupExtras>.NativeClassPtr))
     {
         nint num = default(nint);
-        _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        _ = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

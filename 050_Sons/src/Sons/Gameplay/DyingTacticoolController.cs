@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;

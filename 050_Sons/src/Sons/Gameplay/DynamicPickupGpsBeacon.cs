@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Sons.Gameplay;
@@ -181,7 +180,7 @@ public class DynamicPickupGpsBeacon : MonoBehaviour
         IntPtr intPtr2 = default(IntPtr);
         // The method takes no arguments, so a null argument array is passed. A native exception
         // comes back through intPtr rather than being thrown.
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // Turns a native exception reported through intPtr into a managed throw. Without this
         // check a failure in the game's OnEnable would be ignored.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -194,7 +193,7 @@ public class DynamicPickupGpsBeacon : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr = default(IntPtr);
         IntPtr intPtr2 = default(IntPtr);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         // Rethrows any exception the game's OnDisable raised, as OnEnable does.
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
@@ -231,7 +230,7 @@ public class DynamicPickupGpsBeacon : MonoBehaviour
     {
         IntPtr intPtr = default(IntPtr);
         IntPtr intPtr2 = default(IntPtr);
-        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 }

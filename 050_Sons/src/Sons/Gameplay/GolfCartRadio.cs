@@ -156,7 +156,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void OnEnable()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         // Any exception thrown on the native side is captured in this out pointer and rethrown
         // here as a managed exception. That keeps failures from passing silently back to the
         // caller.
@@ -167,7 +167,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void OnDisable()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -179,7 +179,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void Update()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -191,7 +191,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe bool GetRadioControlsActive()
     {
         IntPtr exception = IntPtr.Zero;
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRadioControlsActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRadioControlsActive_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // The runtime returns value-type results boxed, so the bool is read through the unboxed
         // pointer. This relies on the native method returning a bool and never null.
@@ -202,7 +202,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void OnLocalDriverConnected()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalDriverConnected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalDriverConnected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -210,7 +210,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void OnLocalDriverDisconnected()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalDriverDisconnected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLocalDriverDisconnected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -223,7 +223,7 @@ public class GolfCartRadio : MonoBehaviour
         // method as a zero pointer instead of failing here.
         voidPtr[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(driverState);
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNetworkDriverConnected_Private_Void_IPlayerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNetworkDriverConnected_Private_Void_IPlayerState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -231,7 +231,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void OnNetworkDriverDisconnected()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNetworkDriverDisconnected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNetworkDriverDisconnected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -244,7 +244,7 @@ public class GolfCartRadio : MonoBehaviour
         // by-value struct argument. The NotNull conversion means the wrapper passed in must exist.
         voidPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNextTrackInput_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNextTrackInput_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -254,7 +254,7 @@ public class GolfCartRadio : MonoBehaviour
         void** voidPtr = stackalloc void*[1];
         voidPtr[0] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRadioOnOffInput_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRadioOnOffInput_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), voidPtr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -265,7 +265,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void PlayNextTrack()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayNextTrack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayNextTrack_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -277,7 +277,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void PushLocalPlayerRadioDataToNetwork()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PushLocalPlayerRadioDataToNetwork_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PushLocalPlayerRadioDataToNetwork_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -285,7 +285,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void OnNetworkRadioPowerStateChanged()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNetworkRadioPowerStateChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNetworkRadioPowerStateChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -293,7 +293,7 @@ public class GolfCartRadio : MonoBehaviour
     public unsafe void OnNetworkRadioTrackHashChanged()
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNetworkRadioTrackHashChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNetworkRadioTrackHashChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -302,7 +302,7 @@ public class GolfCartRadio : MonoBehaviour
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<GolfCartRadio>.NativeClassPtr))
     {
         IntPtr exception = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Il2CppImports;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.IL2CPP;

@@ -130,7 +130,7 @@ namespace Sons.Gameplay
 				// zero instance.
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 				// Any exception thrown on the native side is captured in this slot and rethrown
 				// here as a managed exception, so callers can catch it like any other.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -147,7 +147,7 @@ namespace Sons.Gameplay
 				// side therefore sees a value that lives only for the duration of this call.
 				args[0] = &value;
 				IntPtr exception = IntPtr.Zero;
-				IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+				IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 		}
@@ -162,7 +162,7 @@ namespace Sons.Gameplay
 				IntPtr method = LogSledController.NativeMethodInfoPtr_get_PlayerAttachPoint_Public_get_Transform_0;
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero pointer becomes null instead of a wrapper around address zero, so callers
 				// must null-check the returned Transform.
@@ -180,7 +180,7 @@ namespace Sons.Gameplay
 				IntPtr method = LogSledController.NativeMethodInfoPtr_get_PushPivot_Public_get_Transform_0;
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (result != (IntPtr)0) ? new Transform(result) : null;
 			}
@@ -197,7 +197,7 @@ namespace Sons.Gameplay
 				IntPtr method = LogSledController.NativeMethodInfoPtr_get_Definition_Public_get_LogSledControllerDefinition_0;
 				IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exception = IntPtr.Zero;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return (result != (IntPtr)0) ? new LogSledControllerDefinition(result) : null;
 			}
@@ -212,7 +212,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_GetPlayerIkLeftArmTargets_Public_List_1_GameObject_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result != (IntPtr)0) ? new Il2CppSystem.Collections.Generic.List<GameObject>(result) : null;
 		}
@@ -226,7 +226,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_GetPlayerIkRightArmTargets_Public_List_1_GameObject_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result != (IntPtr)0) ? new Il2CppSystem.Collections.Generic.List<GameObject>(result) : null;
 		}
@@ -241,7 +241,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = &isActive;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -258,7 +258,7 @@ namespace Sons.Gameplay
 			// rejected here.
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -271,7 +271,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_GetBoltEntity_Public_BoltEntity_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result != (IntPtr)0) ? new BoltEntity(result) : null;
 		}
@@ -284,7 +284,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_OnValidate_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -296,7 +296,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_InitializeComponents_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -308,7 +308,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_OnEnable_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -320,7 +320,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_OnGameLoaded_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -335,7 +335,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(go);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -349,7 +349,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(parent);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -364,7 +364,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(item);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -378,7 +378,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_Detached_Public_Virtual_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -393,7 +393,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(networkEntity);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -405,7 +405,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_SetupClientProxy_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -417,7 +417,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_DisableOnNetworkProxy_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -429,7 +429,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_OnDisable_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -445,7 +445,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = &logSledAction;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -458,7 +458,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_ConnectPlayer_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -470,7 +470,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_TryConnectInitialize_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -484,7 +484,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = &enabled;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -498,7 +498,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = &enable;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -510,7 +510,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_DisconnectPlayer_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -522,7 +522,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_TryDisconnectCleanup_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -534,7 +534,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_DisconnectLocalPlayerIk_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -546,7 +546,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_OnInteraction_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -558,7 +558,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -570,7 +570,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_UpdateAverageSpeed_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -583,7 +583,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_LateUpdate_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -595,7 +595,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_UpdateLeftHandIk_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -608,7 +608,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_TranslationControllerHasItemInLeftHand_Private_Boolean_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -621,7 +621,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_UpdateNetworkConnection_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -633,7 +633,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_IsOfflineOrConnectedToPlayer_Private_Boolean_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -646,7 +646,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_CheckFlipFixer_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -658,7 +658,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_IsFlipped_Private_Boolean_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -671,7 +671,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_IsLocalPlayerConnected_Private_Boolean_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -684,7 +684,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_IsPlayerConnected_Private_Boolean_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -698,7 +698,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_IsNetWorkPlayerConnected_Private_Boolean_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -711,7 +711,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_UpdateNetworkTranslationControl_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -725,7 +725,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = &enabled;
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -737,7 +737,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_UpdateBushBreaker_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -752,7 +752,7 @@ namespace Sons.Gameplay
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(offsets);
 			IntPtr exception = IntPtr.Zero;
 			// Zero instance because the target method is static.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -765,7 +765,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_UpdateWeight_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -778,7 +778,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_GetStorageFullFactor_Public_Single_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(float*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -791,7 +791,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_UpdatePosition_Private_Void_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -810,7 +810,7 @@ namespace Sons.Gameplay
 			args[1] = &targetPosition;
 			args[2] = &lerpPosition;
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Quaternion*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -823,7 +823,7 @@ namespace Sons.Gameplay
 			IntPtr method = LogSledController.NativeMethodInfoPtr_GetGroundCollisionMask_Public_LayerMask_0;
 			IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(LayerMask*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -841,7 +841,7 @@ namespace Sons.Gameplay
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(player);
 			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(dbgParent);
 			IntPtr exception = IntPtr.Zero;
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (result != (IntPtr)0) ? new GameObject(result) : null;
 		}
@@ -857,7 +857,7 @@ namespace Sons.Gameplay
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerObject);
 			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerColliders);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -872,7 +872,7 @@ namespace Sons.Gameplay
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerObject);
 			args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerCollider);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -887,7 +887,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerNetworkEntity);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -901,7 +901,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(playerNetworkEntity);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -915,7 +915,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(boltPlayer);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -929,7 +929,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(boltPlayer);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -943,7 +943,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetsController);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -958,7 +958,7 @@ namespace Sons.Gameplay
 			void** args = stackalloc void*[1];
 			args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetsController);
 			IntPtr exception = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(method, instance, args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(method, instance, args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Gameplay.StatusEffects;
 using Sons.Interfaces;
 using Sons.Player;
@@ -192,7 +191,7 @@ public partial class PlayerKnightVAction : MonoBehaviour
 		// The method takes no arguments, so the argument array is null. A managed exception raised
 		// on the native side is written into the exception slot instead of unwinding through
 		// native frames.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnKnockDownStarted_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnKnockDownStarted_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
 		// This rethrows the captured native exception as a managed one. Without it, a failure
 		// inside the native method would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -204,7 +203,7 @@ public partial class PlayerKnightVAction : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlayerKnightVAction>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

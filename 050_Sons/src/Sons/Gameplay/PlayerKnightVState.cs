@@ -191,7 +191,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             nint* ptr = null;
             // The object pointer is fetched again for the actual call. The earlier check only
             // validates it.
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_ShowVelocityIndicator_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_ShowVelocityIndicator_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // This must run before the result is read. After a native throw, intPtr does not hold
             // a usable boxed value, and unboxing it would read invalid memory.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -213,7 +213,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_CurrentInput_Public_get_Vector2_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_CurrentInput_Public_get_Vector2_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // Vector2 has the same layout in managed and native code, so the unboxed payload can
             // be reinterpreted directly as two floats.
@@ -234,7 +234,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_ControllerTransform_Public_get_Transform_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_ControllerTransform_Public_get_Transform_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The raw pointer is kept separately so the null test below and the wrapper
             // construction use the same value.
@@ -258,7 +258,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             nint* ptr = stackalloc nint[1];
             *ptr = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value);
             // The native setter returns void. intPtr is not read, and only num is checked.
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_set_ControllerTransform_Public_set_Void_Transform_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_set_ControllerTransform_Public_set_Void_Transform_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             // If the native setter throws, it is rethrown here as a managed exception, and the
             // field may be left unchanged.
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
@@ -279,7 +279,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_IsRiding_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_IsRiding_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) + 0);
         }
@@ -298,7 +298,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_Lean_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_Lean_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The float payload starts at offset 0 of the boxed object, the same as the other
             // unboxed results.
@@ -318,7 +318,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_Acceleration_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_Acceleration_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(float*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) + 0);
         }
@@ -332,7 +332,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_AccelerationFactor_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_AccelerationFactor_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(float*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) + 0);
         }
@@ -350,7 +350,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_HasAccelerationInput_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_HasAccelerationInput_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) + 0);
         }
@@ -364,7 +364,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_HasLeanInput_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_HasLeanInput_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(bool*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) + 0);
         }
@@ -382,7 +382,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_LocalVelocity_Public_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_LocalVelocity_Public_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(global::UnityEngine.Vector3*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) + 0);
         }
@@ -400,7 +400,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_PreviousTrackedVelocity_Public_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_PreviousTrackedVelocity_Public_get_Vector3_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             return *(global::UnityEngine.Vector3*)(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) + 0);
         }
@@ -420,7 +420,7 @@ public partial class PlayerKnightVState : global::Il2CppSystem.Object
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint num = 0;
             nint* ptr = null;
-            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_PreviousTrackedVelocityMagnitude_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref num);
+            nint intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerKnightVState.NativeMethodInfoPtr_get_PreviousTrackedVelocityMagnitude_Public_get_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
             // The value is read directly without a square root, so it costs one native call and no
             // vector math.

@@ -78,7 +78,7 @@ namespace Sons.Gameplay
 				// The native constructor runs after the object is allocated in the base call, so
 				// the wrapper never sees a native object whose fields were not initialised by the
 				// game's own constructor.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__c__DisplayClass182_0__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__c__DisplayClass182_0__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				// A native exception is reported through the out slot instead of unwinding; this
 				// turns it into a managed throw, and it must run before any result is used.
 				Il2CppException.RaiseExceptionIfNecessary(num);
@@ -237,7 +237,7 @@ namespace Sons.Gameplay
 				// attempted.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -247,7 +247,7 @@ namespace Sons.Gameplay
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 				// The native invoke returns a boxed bool; it is unboxed only after the exception
 				// check, because on failure the returned pointer cannot be read.
@@ -262,7 +262,7 @@ namespace Sons.Gameplay
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint num = default(nint);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 					nint intPtr2 = intPtr;
 					// A null current value stays null instead of being wrapped.
@@ -276,7 +276,7 @@ namespace Sons.Gameplay
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint num = default(nint);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 				Il2CppException.RaiseExceptionIfNecessary(num);
 			}
 
@@ -288,7 +288,7 @@ namespace Sons.Gameplay
 				{
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 					nint num = default(nint);
-					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+					IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
 					Il2CppException.RaiseExceptionIfNecessary(num);
 					nint intPtr2 = intPtr;
 					return (intPtr != 0) ? new Il2CppSystem.Object(intPtr2) : null;

@@ -26,7 +26,6 @@ using UnityEngine.Rendering.HighDefinition;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 
 namespace Sons.Gameplay;
 

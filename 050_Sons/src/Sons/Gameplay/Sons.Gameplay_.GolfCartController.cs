@@ -149,7 +149,7 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 			// Receives a pointer to any native exception that the call throws. It stays zero on
 			// success.
 			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			// Rethrows a captured native exception as a managed one, so failures are not silently
 			// dropped.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -162,7 +162,7 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 			IntPtr exc = default(IntPtr);
 			// The runtime returns the bool result boxed, so it is unboxed and read as one bool
 			// below.
-			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Reads the unboxed result. False means the routine has finished and will yield
 			// nothing more.
@@ -176,7 +176,7 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 			get
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr val2 = val;
 				// A null native result gives null instead of a wrapper.
@@ -191,7 +191,7 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 			IntPtr exc = default(IntPtr);
 			// Forwards to the native Reset. Any exception it throws comes back through the same
 			// exc path.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -202,7 +202,7 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 			get
 			{
 				IntPtr exc = default(IntPtr);
-				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+				IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr val2 = val;
 				return (val != (IntPtr)0) ? new Il2CppSystem.Object(val2) : null;

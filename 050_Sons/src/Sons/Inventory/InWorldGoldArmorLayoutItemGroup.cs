@@ -101,7 +101,7 @@ public class InWorldGoldArmorLayoutItemGroup : InWorldLayoutItemGroup
 		*obj = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)context));
 		// Resolves the override through the object's vtable, so a native subclass's AddItem runs
 		// rather than always this class's method.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref ptr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_AddItem_Public_Virtual_Void_CallbackContext_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out ptr);
 		// A native exception comes back through ptr rather than being thrown, so it must be
 		// checked here or it is silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -115,7 +115,7 @@ public class InWorldGoldArmorLayoutItemGroup : InWorldLayoutItemGroup
 		IntPtr intPtr = default(IntPtr);
 		void** obj = null;
 		// A parameterless constructor takes no arguments, so a null argument array is passed.
-		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, ref intPtr);
+		IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)obj, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

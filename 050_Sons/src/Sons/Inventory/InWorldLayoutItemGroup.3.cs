@@ -81,7 +81,7 @@ namespace Sons.Inventory
                 // raised an exception.
                 nint ilCppException = default;
                 // The constructor takes no parameters, so a null argument array is passed.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ilCppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out ilCppException);
                 // Turns a native exception into a managed throw. Skipping this would let a failed
                 // construction continue silently.
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ilCppException);
@@ -96,7 +96,7 @@ namespace Sons.Inventory
                 nint* ilCppArgs = stackalloc nint[1];
                 *ilCppArgs = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
                 nint ilCppException = default;
-                nint ilCppValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshItems_b__0_Internal_Boolean_InWorldLayoutItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ilCppArgs, ref ilCppException);
+                nint ilCppValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshItems_b__0_Internal_Boolean_InWorldLayoutItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ilCppArgs, out ilCppException);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ilCppException);
                 // The runtime returns the bool boxed, so it is unboxed and read in place. This
                 // relies on the invoke having succeeded, which the check above guarantees by
@@ -184,7 +184,7 @@ namespace Sons.Inventory
             public unsafe __c__DisplayClass43_0() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0>.NativeClassPtr)) {unsafe{
                 nint ilCppException = default;
                 // A parameterless native constructor, so the argument array is null.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, ref ilCppException);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)0, out ilCppException);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ilCppException);
             }}
 
@@ -197,7 +197,7 @@ namespace Sons.Inventory
                 nint* ilCppArgs = stackalloc nint[1];
                 *ilCppArgs = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(x);
                 nint ilCppException = default;
-                nint ilCppValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ValidateItemPlacement_b__0_Internal_Boolean_InWorldLayoutItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ilCppArgs, ref ilCppException);
+                nint ilCppValue = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ValidateItemPlacement_b__0_Internal_Boolean_InWorldLayoutItem_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ilCppArgs, out ilCppException);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ilCppException);
                 // Unboxes the boolean result. Any native exception has already been rethrown
                 // above.

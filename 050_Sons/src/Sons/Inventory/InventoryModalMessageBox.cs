@@ -2,13 +2,11 @@
 using Il2CppInterop.Runtime.Injection;
 using MonoMod.RuntimeDetour;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System.ComponentModel;
 using RedLoader.Utils;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;

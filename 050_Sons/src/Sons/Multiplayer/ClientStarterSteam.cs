@@ -138,7 +138,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 		IntPtr exception = IntPtr.Zero;
 		// Invoked non-virtually through the cached method handle, so an override in a derived
 		// native class would not be reached.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_GetMaxConnectionAttempts_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_GetMaxConnectionAttempts_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		// A native exception captured in the out slot is rethrown as a managed exception here,
 		// before the result is unboxed.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -152,7 +152,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_GetConnectionTimeout_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_GetConnectionTimeout_Public_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The float comes back boxed and is unboxed the same way as the int above.
 		return *(float*)(nint)IL2CPP.il2cpp_object_unbox(result);
@@ -168,7 +168,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_Start_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr2 = intPtr;
 		// The null check keeps callers from receiving a wrapper that points at address zero.
@@ -182,7 +182,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_Update_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_Update_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -195,7 +195,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_CancelOnDisconnected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_CancelOnDisconnected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -205,7 +205,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_OnDisconnected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_OnDisconnected_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -215,7 +215,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_RetryConnectingRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_RetryConnectingRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		IntPtr intPtr2 = intPtr;
 		Il2CppSystem.Collections.IEnumerator result = ((!(intPtr == IntPtr.Zero)) ? new Il2CppSystem.Collections.IEnumerator(intPtr2) : null);
@@ -234,7 +234,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 		IntPtr exception = IntPtr.Zero;
 		// The lookup uses the class of this object, not the declared type, which is what makes the
 		// virtual dispatch work.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ClientStarterSteam.NativeMethodInfoPtr_BoltStartDone_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ClientStarterSteam.NativeMethodInfoPtr_BoltStartDone_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -244,7 +244,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_InitBolt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_InitBolt_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -254,7 +254,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_Connect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr_Connect_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -274,7 +274,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(entity);
 		// A null entity is passed as a zero pointer, because Il2CppObjectBaseToPtr is used here
 		// and not the NotNull form.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ClientStarterSteam.NativeMethodInfoPtr_EntityAttached_Public_Virtual_Void_BoltEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ClientStarterSteam.NativeMethodInfoPtr_EntityAttached_Public_Virtual_Void_BoltEntity_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -288,7 +288,7 @@ public partial class ClientStarterSteam : SonsClientSteam
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ClientStarterSteam>.NativeClassPtr))
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ClientStarterSteam.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -6,7 +6,6 @@ using Valdalin.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Newtonsoft.Json;
 using PathologicalGames;
 using RtgLod;

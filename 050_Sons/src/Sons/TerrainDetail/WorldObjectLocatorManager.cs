@@ -191,7 +191,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 			// The runtime writes any thrown native exception into intPtr instead of unwinding
 			// through managed code, so it must start as zero and be checked straight after the
 			// call.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LodDebugMaterialsEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LodDebugMaterialsEnabled_Public_Static_get_Boolean_0, IntPtr.Zero, null, out intPtr);
 			// Rethrows a native exception as a managed one; skipping this would let the read below
 			// run on a null or invalid return pointer.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -213,7 +213,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Instance methods pass the wrapped native pointer as the target and null as the argument
 		// array because the native method takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDumpDebugDataInternal_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogDumpDebugDataInternal_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -230,7 +230,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)stringBuilder);
 		// The StringBuilder must be the runtime's own type, not System.Text.StringBuilder, since
 		// the native method can only write into a native object.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectDebugData_Public_Void_StringBuilder_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectDebugData_Public_Void_StringBuilder_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out intPtr);
 		// Any native exception raised while collecting the text surfaces here, after which the
 		// builder may hold partial output.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -246,7 +246,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindHLodGroups_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindHLodGroups_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -260,7 +260,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorEvalGroupDisabledField_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorEvalGroupDisabledField_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -273,7 +273,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorEvalGroupEnabledField_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditorEvalGroupEnabledField_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -287,7 +287,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitWorldObjectGridIfNeeded_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitWorldObjectGridIfNeeded_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -301,7 +301,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -311,7 +311,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -326,7 +326,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -340,7 +340,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -354,7 +354,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -368,7 +368,7 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr intPtr = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayedActivation_Private_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, null, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayedActivation_Private_IEnumerator_0, ((Il2CppObjectBase)this).Pointer, null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A zero return pointer maps to null so callers can test the result instead of receiving a
 		// wrapper around an invalid pointer.

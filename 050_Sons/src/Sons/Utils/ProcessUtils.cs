@@ -32,7 +32,7 @@ public abstract class ProcessUtils : Il2CppSystem.Object
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(completeAction);
 			// Both native methods are static, so the instance pointer is zero. A native exception
 			// is not thrown here; it is written into exc instead.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCommand_Public_Static_Void_String_String_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteCommand_Public_Static_Void_String_String_Action_0, IntPtr.Zero, (void**)ptr, out exc);
 		}
 		finally
 		{
@@ -53,7 +53,7 @@ public abstract class ProcessUtils : Il2CppSystem.Object
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(commandPath);
 			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(commandArgs);
 			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr(completeAction);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_Private_Static_Void_String_String_Action_0, IntPtr.Zero, (void**)ptr, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Command_Private_Static_Void_String_String_Action_0, IntPtr.Zero, (void**)ptr, out exc);
 		}
 		finally
 		{
@@ -105,7 +105,7 @@ public abstract class ProcessUtils : Il2CppSystem.Object
 			{
 				// The native constructor takes no parameters, so a null argument array is passed.
 				IntPtr* ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			}
 			finally
 			{
@@ -125,7 +125,7 @@ public abstract class ProcessUtils : Il2CppSystem.Object
 			{
 				// The native method takes no parameters, so a null argument array is passed.
 				IntPtr* ptr = null;
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ExecuteCommand_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ExecuteCommand_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 			}
 			finally
 			{

@@ -14,8 +14,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using RedLoader;
 using RedLoader.Il2Cpp.Utils;
@@ -216,7 +214,7 @@ namespace Sons.Weapon {
 			nint exc = default(nint);
 			void** intPtrs = null;
 			// No arguments are passed, so the argument array stays null.
-			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsItemIdle_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, intPtrs, ref exc);
+			nint intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_IsItemIdle_Public_Virtual_Boolean_0), ((Il2CppObjectBase)this).Pointer, intPtrs, out exc);
 			// A native exception is rethrown as a managed one here, before the return value is
 			// read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -232,7 +230,7 @@ namespace Sons.Weapon {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint exc = default(nint);
 			void** intPtrs = null;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_RegisterEvents_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, intPtrs, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_RegisterEvents_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, intPtrs, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -243,7 +241,7 @@ namespace Sons.Weapon {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint exc = default(nint);
 			void** intPtrs = null;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UnregisterEvents_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, intPtrs, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)this), NativeMethodInfoPtr_UnregisterEvents_Protected_Virtual_Void_0), ((Il2CppObjectBase)this).Pointer, intPtrs, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -256,7 +254,7 @@ namespace Sons.Weapon {
 			void** intPtrs = null;
 			// Private methods are not virtual, so the cached pointer is invoked directly, without
 			// a virtual lookup.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnActivated_Private_Void_0, ((Il2CppObjectBase)this).Pointer, intPtrs, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnActivated_Private_Void_0, ((Il2CppObjectBase)this).Pointer, intPtrs, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -267,7 +265,7 @@ namespace Sons.Weapon {
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint exc = default(nint);
 			void** intPtrs = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeactivated_Private_Void_0, ((Il2CppObjectBase)this).Pointer, intPtrs, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeactivated_Private_Void_0, ((Il2CppObjectBase)this).Pointer, intPtrs, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -282,7 +280,7 @@ namespace Sons.Weapon {
 		{
 			nint exc = default(nint);
 			void** intPtrs = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, intPtrs, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, intPtrs, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 

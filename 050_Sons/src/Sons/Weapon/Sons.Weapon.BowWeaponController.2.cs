@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using UnityEngine.InputSystem;
 using System.Collections.Generic;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
@@ -25,7 +24,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IntPtr exc = default(IntPtr);
 		// The method takes no arguments, so a null argument array is passed.
 		void* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextStateInfoFullBody_Private_AnimatorStateInfo_0, base.Pointer, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextStateInfoFullBody_Private_AnimatorStateInfo_0, base.Pointer, (void**)ptr, out exc);
 		// A native exception is captured in exc instead of unwinding through managed frames. This
 		// rethrows it as a managed exception, so nothing below runs when the call fails.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +46,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentStateInfoFullBody_Private_AnimatorStateInfo_0, base.Pointer, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentStateInfoFullBody_Private_AnimatorStateInfo_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// This uses the same unbox-and-copy as GetNextStateInfoFullBody, and it likewise runs only
 		// after the exception check.
@@ -62,7 +61,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
 		// The returned object pointer is discarded because a void method has nothing to unbox.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockPlayerMovement_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockPlayerMovement_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -73,7 +72,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockMovement_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockMovement_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -84,7 +83,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockMovement_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockMovement_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -95,7 +94,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMovementSlow_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMovementSlow_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -106,7 +105,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableMovementSlow_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableMovementSlow_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -117,7 +116,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizePrevious_Private_IEnumerator_0, base.Pointer, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizePrevious_Private_IEnumerator_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr2 = intPtr;
 		// A zero pointer maps to null rather than to a wrapper around nothing, so callers must
@@ -134,7 +133,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		void* ptr = null;
 		// The receiver check and the exception rethrow still apply, so a native failure while
 		// finishing a dig surfaces here as a managed exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizeDig_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizeDig_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -145,7 +144,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockPlayer_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockPlayer_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -156,7 +155,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReparentAlignTransform_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReparentAlignTransform_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -172,7 +171,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(sourceTransform);
 		IntPtr exc = default(IntPtr);
 		void* ptr2 = ptr;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignPlayerToTileRoutine_Private_IEnumerator_Transform_0, base.Pointer, (void**)ptr2, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignPlayerToTileRoutine_Private_IEnumerator_Transform_0, base.Pointer, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr ptr3 = intPtr;
 		// A zero pointer maps to null here as well, so the result needs a null check before use.
@@ -186,7 +185,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAttachRest_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAttachRest_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -197,7 +196,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetachPrefab_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetachPrefab_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -208,7 +207,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAttached_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAttached_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -223,7 +222,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(groupValue);
 		IntPtr exc = default(IntPtr);
 		void* ptr2 = ptr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveDiggingGroup_Public_Virtual_Final_New_Void_DiggingTileGroup_0, base.Pointer, (void**)ptr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddActiveDiggingGroup_Public_Virtual_Final_New_Void_DiggingTileGroup_0, base.Pointer, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -238,7 +237,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(groupValue);
 		IntPtr exc = default(IntPtr);
 		void* ptr2 = ptr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveDiggingGroup_Public_Virtual_Final_New_Void_DiggingTileGroup_0, base.Pointer, (void**)ptr2, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveActiveDiggingGroup_Public_Virtual_Final_New_Void_DiggingTileGroup_0, base.Pointer, (void**)ptr2, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -251,7 +250,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		void* ptr = null;
 		// The method info is first resolved against the object's actual native class, so an
 		// override in a derived class runs instead of this class's body.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsItemIdle_Public_Virtual_Boolean_0), base.Pointer, (void**)ptr, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsItemIdle_Public_Virtual_Boolean_0), base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native bool comes back boxed, and reading through bool* takes its single byte.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -264,7 +263,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupEvents_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupEvents_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -277,7 +276,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		void* ptr = null;
 		// This uses the same virtual lookup as IsItemIdle, so a derived controller's teardown is
 		// the one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0), base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -287,7 +286,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigDirtAttachEvent_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigDirtAttachEvent_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -297,7 +296,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigDirtDetachEvent_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigDirtDetachEvent_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -307,7 +306,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLockedStartEvent_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLockedStartEvent_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -317,7 +316,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLockedEndEvent_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLockedEndEvent_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -327,7 +326,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigEndEvent_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigEndEvent_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -338,7 +337,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigStartEvent_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigStartEvent_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -348,7 +347,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		void* ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCheckComboStart_Private_Void_0, base.Pointer, (void**)ptr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCheckComboStart_Private_Void_0, base.Pointer, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

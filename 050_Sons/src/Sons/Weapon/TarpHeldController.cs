@@ -21,7 +21,7 @@ public class TarpHeldController : HeldControllerBase
         // Dispatches through the native object's virtual table, so an override in a native
         // subclass runs rather than this class's body. No arguments are passed, and any native
         // exception lands in value.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_IsItemIdle_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref value);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_IsItemIdle_Public_Virtual_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out value);
         // This must come before unboxing, because a call that threw leaves no boxed result to
         // read.
         Il2CppException.RaiseExceptionIfNecessary(value);
@@ -35,7 +35,7 @@ public class TarpHeldController : HeldControllerBase
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TarpHeldController>.NativeClassPtr))
     {
         IntPtr value = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref value);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out value);
         Il2CppException.RaiseExceptionIfNecessary(value);
     }
 

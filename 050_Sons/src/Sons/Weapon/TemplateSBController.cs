@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 
 #pragma warning disable CS0109

@@ -291,7 +291,7 @@ public partial class WorkScheduler : MonoBehaviour
 			// This starts at zero so that a non-zero value after the call means the native side
 			// raised an exception.
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_WorkScheduler_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Instance_Public_Static_get_WorkScheduler_0, IntPtr.Zero, (void**)null, out exception);
 			// A native exception is reported through the out parameter instead of being thrown.
 			// This check turns it into a managed throw before the result pointer is touched, so
 			// the null mapping below only runs after a successful call.
@@ -311,7 +311,7 @@ public partial class WorkScheduler : MonoBehaviour
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Now_Public_Static_get_DateTime_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Now_Public_Static_get_DateTime_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native getter hands back a boxed value, so the struct is copied out of the box
 			// here. The caller owns that copy, and changing it does not affect the scheduler.
@@ -327,7 +327,7 @@ public partial class WorkScheduler : MonoBehaviour
 		// The engine message is invoked directly, so calling it by hand runs the game's setup
 		// logic again on top of the engine's own call. The same applies to the other lifecycle
 		// methods below.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -338,7 +338,7 @@ public partial class WorkScheduler : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// This is the check the native side uses to decide whether this object is the single
 		// scheduler. The result is only meaningful while the native object exists.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifySingleton_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifySingleton_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean arrives boxed like any other value-type result and is read straight from the
 		// unboxed memory. No conversion step is needed because the native and managed layouts of
@@ -353,7 +353,7 @@ public partial class WorkScheduler : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// Enable and disable are forwarded unchanged. Toggling the component through Unity already
 		// triggers them, so also calling these doubles the work.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -362,7 +362,7 @@ public partial class WorkScheduler : MonoBehaviour
 	public unsafe void OnDisable()
 	{
 		IntPtr exception = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -373,7 +373,7 @@ public partial class WorkScheduler : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// This is the per-frame entry point, and it runs on the caller's thread. Calling it
 		// outside the frame loop advances the scheduler an extra step.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -384,7 +384,7 @@ public partial class WorkScheduler : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// Late update is forwarded with no arguments and no result, so nothing about its outcome
 		// is visible on the managed side.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -395,7 +395,7 @@ public partial class WorkScheduler : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// After this runs, the native object may be gone while the wrapper remains. Later instance
 		// calls on this wrapper can then fail at the receiver conversion or in native code.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -406,7 +406,7 @@ public partial class WorkScheduler : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// The mutex work happens entirely natively. No managed lock is taken here, so managed
 		// callers still need their own ordering if they share state with the threaded update.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MutexSet_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MutexSet_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -416,7 +416,7 @@ public partial class WorkScheduler : MonoBehaviour
 	{
 		IntPtr exception = default(IntPtr);
 		// CheckConfig is static and takes no receiver, so it can run before any instance exists.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckConfig_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckConfig_Private_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -433,7 +433,7 @@ public partial class WorkScheduler : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)task);
 		// The receiver conversion throws if this wrapper has no native object, so the native
 		// method is never entered with a zero receiver.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_unregisterGlobal_Public_Virtual_Final_New_Void_WsTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_unregisterGlobal_Public_Virtual_Final_New_Void_WsTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -446,7 +446,7 @@ public partial class WorkScheduler : MonoBehaviour
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)task);
 		// As a static method it has no receiver, so a zero pointer is passed in that slot and only
 		// the argument block matters.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterGlobal_Public_Static_Void_WsTask_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterGlobal_Public_Static_Void_WsTask_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -460,7 +460,7 @@ public partial class WorkScheduler : MonoBehaviour
 		// This instance form passes the current object as the receiver. The native method needs a
 		// live scheduler, so calling it through a wrapper whose native side is gone fails at the
 		// receiver conversion or inside the native call.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_registerOneShot_Public_Virtual_Final_New_Void_WsTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_registerOneShot_Public_Virtual_Final_New_Void_WsTask_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -474,7 +474,7 @@ public partial class WorkScheduler : MonoBehaviour
 		// This static entry point resolves the scheduler itself, whereas the lowercase instance
 		// variant above needs a wrapper already in hand. The lowercase name is kept exactly as the
 		// native method is named.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOneShot_Public_Static_Void_WsTask_0, IntPtr.Zero, (void**)ptr, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOneShot_Public_Static_Void_WsTask_0, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -485,7 +485,7 @@ public partial class WorkScheduler : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// The static clear takes no receiver and works on whatever instance the native side
 		// tracks. Clear below acts only on this particular wrapper's object.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInstance_Public_Static_Void_0, IntPtr.Zero, (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearInstance_Public_Static_Void_0, IntPtr.Zero, (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -496,7 +496,7 @@ public partial class WorkScheduler : MonoBehaviour
 		IntPtr exception = default(IntPtr);
 		// Clearing runs on the native scheduler. Tasks that were registered through this wrapper
 		// hold no managed state here, so nothing on the managed side needs resetting afterwards.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -508,7 +508,7 @@ public partial class WorkScheduler : MonoBehaviour
 		// This runs the threaded work on the thread that calls it. Invoking it from the main
 		// thread does the secondary-thread work there, and the native side decides how it
 		// coordinates with the Unity update.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThreadedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ThreadedUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

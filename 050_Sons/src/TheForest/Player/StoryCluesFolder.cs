@@ -12,11 +12,9 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Security;
 using Il2CppSystem.Runtime.Serialization;
-using Il2CppInterop.Runtime.Runtime;
 namespace TheForest.Player
 {
     public class StoryCluesFolder : MonoBehaviour

@@ -48,7 +48,7 @@ public class LoadSaveSlotThumbnail : MonoBehaviour
         nint exception = 0;
         // A native exception is not thrown here but written into exception; the next line turns it
         // into a managed throw.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -101,7 +101,7 @@ public class LoadSaveSlotThumbnail : MonoBehaviour
         // throws if not; its result is discarded.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -113,7 +113,7 @@ public class LoadSaveSlotThumbnail : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
-        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadImageRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadImageRoutine_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         // A zero result means the native method returned null.
         return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
@@ -256,7 +256,7 @@ public class LoadSaveSlotThumbnail : MonoBehaviour
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = 0;
-            nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result;
         }

@@ -173,7 +173,7 @@ public class VailNavGraphModifier : GraphModifier
 		// The method is resolved through the object's virtual table before invoking, so a subclass
 		// override on the native side runs instead of this base slot; without that lookup a
 		// derived game class would have its override bypassed.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		// A managed exception is raised here when the native call reported one, so native failures
 		// surface as exceptions in the caller instead of being lost.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -186,7 +186,7 @@ public class VailNavGraphModifier : GraphModifier
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnDisable_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -197,7 +197,7 @@ public class VailNavGraphModifier : GraphModifier
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGraphsPostUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)this), NativeMethodInfoPtr_OnGraphsPostUpdate_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -210,7 +210,7 @@ public class VailNavGraphModifier : GraphModifier
 		IntPtr* arg = null;
 		// This private method is invoked directly by its handle, not through the virtual table, so
 		// it always runs this class's own implementation.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkIsolated_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MarkIsolated_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -221,7 +221,7 @@ public class VailNavGraphModifier : GraphModifier
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshNavMeshLinks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshNavMeshLinks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -232,7 +232,7 @@ public class VailNavGraphModifier : GraphModifier
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateLinks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActivateLinks_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -243,7 +243,7 @@ public class VailNavGraphModifier : GraphModifier
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueueMarkIsolated_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_QueueMarkIsolated_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -254,7 +254,7 @@ public class VailNavGraphModifier : GraphModifier
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Tick_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -269,7 +269,7 @@ public class VailNavGraphModifier : GraphModifier
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)cut);
 		IntPtr* arg = ptr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNavCutEnable_Private_Void_NavmeshClipper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNavCutEnable_Private_Void_NavmeshClipper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -282,7 +282,7 @@ public class VailNavGraphModifier : GraphModifier
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)cut);
 		IntPtr* arg = ptr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNavCutDisable_Private_Void_NavmeshClipper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNavCutDisable_Private_Void_NavmeshClipper_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -293,7 +293,7 @@ public class VailNavGraphModifier : GraphModifier
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateNavCuts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateNavCuts_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -305,7 +305,7 @@ public class VailNavGraphModifier : GraphModifier
 		IntPtr* arg = null;
 		// Static methods are invoked with a zero instance pointer, since there is no object to
 		// bind to.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNavLinksChanged_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetNavLinksChanged_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -317,7 +317,7 @@ public class VailNavGraphModifier : GraphModifier
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)customMeshAdd);
 		IntPtr* arg = ptr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCustomMeshAdd_Public_Static_Void_NavMeshCustomMeshAdd_0, IntPtr.Zero, (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCustomMeshAdd_Public_Static_Void_NavMeshCustomMeshAdd_0, IntPtr.Zero, (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -329,7 +329,7 @@ public class VailNavGraphModifier : GraphModifier
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)customMeshAdd);
 		IntPtr* arg = ptr;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterCustomMeshAdd_Public_Static_Void_NavMeshCustomMeshAdd_0, IntPtr.Zero, (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnRegisterCustomMeshAdd_Public_Static_Void_NavMeshCustomMeshAdd_0, IntPtr.Zero, (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -339,7 +339,7 @@ public class VailNavGraphModifier : GraphModifier
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAddedNavMeshList_Public_Static_List_1_NavMeshCustomMeshAdd_0, IntPtr.Zero, (void**)arg, ref exc);
+		IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAddedNavMeshList_Public_Static_List_1_NavMeshCustomMeshAdd_0, IntPtr.Zero, (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr nativeObject = obj;
 		// A null native result maps to null; otherwise the caller gets a fresh wrapper around the
@@ -353,7 +353,7 @@ public class VailNavGraphModifier : GraphModifier
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecalculateNavGraph_Public_Static_Void_0, IntPtr.Zero, (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RecalculateNavGraph_Public_Static_Void_0, IntPtr.Zero, (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -364,7 +364,7 @@ public class VailNavGraphModifier : GraphModifier
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* arg = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)arg, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -171,7 +171,7 @@ public class CutsceneEventHandler : SequenceEventHandler
         nint exception = 0;
         // The method takes no parameters, so the argument pointer is null. A native exception
         // comes back through the out value rather than as a thrown one.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, num, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, num, null, out exception);
         // Turns a non-zero native exception pointer into a managed throw. Without this line,
         // native failures would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -183,7 +183,7 @@ public class CutsceneEventHandler : SequenceEventHandler
     {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, num, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, num, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -192,7 +192,7 @@ public class CutsceneEventHandler : SequenceEventHandler
     {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActionEvent_Private_Void_0, num, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ActionEvent_Private_Void_0, num, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -201,7 +201,7 @@ public class CutsceneEventHandler : SequenceEventHandler
     {
         nint num = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exception = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CutEvent_Private_Void_0, num, null, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CutEvent_Private_Void_0, num, null, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -211,7 +211,7 @@ public class CutsceneEventHandler : SequenceEventHandler
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CutsceneEventHandler>.NativeClassPtr))
     {
         nint num = 0;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref num);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }
 

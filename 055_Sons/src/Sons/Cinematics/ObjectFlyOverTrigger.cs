@@ -24,7 +24,7 @@ namespace Sons.Cinematics
 			// The native runtime writes a non-zero exception object here if the call throws; it
 			// must start at zero so a clean call is not read as a failure.
 			IntPtr exceptionPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			// Turns a native exception into a managed one, so callers see failures from the native
 			// method as ordinary exceptions.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -36,7 +36,7 @@ namespace Sons.Cinematics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -46,7 +46,7 @@ namespace Sons.Cinematics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_RefreshTimeTillNextTriggerReady_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_RefreshTimeTillNextTriggerReady_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -56,7 +56,7 @@ namespace Sons.Cinematics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_CheckInitialization_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_CheckInitialization_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -66,7 +66,7 @@ namespace Sons.Cinematics
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_Trigger_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr_Trigger_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 
@@ -75,7 +75,7 @@ namespace Sons.Cinematics
 		public unsafe ObjectFlyOverTrigger() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectFlyOverTrigger>.NativeClassPtr))
 		{
 			IntPtr exceptionPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exceptionPtr);
+			IL2CPP.il2cpp_runtime_invoke(ObjectFlyOverTrigger.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 

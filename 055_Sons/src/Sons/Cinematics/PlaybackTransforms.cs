@@ -389,7 +389,7 @@ public class PlaybackTransforms : MonoBehaviour
 			// The call runs inside the native runtime; any native exception is returned through
 			// the out value instead of propagating, and is turned into a managed throw on the next
 			// line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -400,7 +400,7 @@ public class PlaybackTransforms : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			// The native call returns a boxed bool, which is unboxed and read directly below.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Unboxing assumes the call returned a non-null boxed value; it is only reached when
 			// no exception was raised.
@@ -415,7 +415,7 @@ public class PlaybackTransforms : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero result maps to null instead of a wrapper around a null pointer.
 				return result == 0 ? null : new global::Il2CppSystem.Object(result);
@@ -428,7 +428,7 @@ public class PlaybackTransforms : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -440,7 +440,7 @@ public class PlaybackTransforms : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
-				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+				nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return result == 0 ? null : new global::Il2CppSystem.Object(result);
 			}
@@ -624,7 +624,7 @@ public class PlaybackTransforms : MonoBehaviour
 		nint exception = default;
 		// Invokes the native method on the native object; exceptions thrown there come back
 		// through the out value and are rethrown as managed exceptions below.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -634,7 +634,7 @@ public class PlaybackTransforms : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -644,7 +644,7 @@ public class PlaybackTransforms : MonoBehaviour
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaybackWorker_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlaybackWorker_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The returned enumerator is wrapped as a native IEnumerator; a zero result becomes null.
 		return result == 0 ? null : new global::Il2CppSystem.Collections.IEnumerator(result);
@@ -660,7 +660,7 @@ public class PlaybackTransforms : MonoBehaviour
 		// pointers.
 		nint* arguments = stackalloc nint[1];
 		*arguments = IL2CPP.Il2CppObjectBaseToPtr(store);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStore_Public_Void_TransformSnapshots_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStore_Public_Void_TransformSnapshots_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -672,7 +672,7 @@ public class PlaybackTransforms : MonoBehaviour
 		nint exception = default;
 		nint* arguments = stackalloc nint[1];
 		*arguments = IL2CPP.ManagedStringToIl2Cpp(name);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStoreFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStoreFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -687,7 +687,7 @@ public class PlaybackTransforms : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PlaybackTransforms>.NativeClassPtr))
 	{
 		nint exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 }

@@ -43,7 +43,7 @@ public partial class ScreenshotCaptureSequence : MonoBehaviour
 			// before the native invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -57,7 +57,7 @@ public partial class ScreenshotCaptureSequence : MonoBehaviour
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 			// The result arrives as a boxed bool and is unboxed here only after the exception
 			// check. False means the enumeration has ended.
@@ -72,7 +72,7 @@ public partial class ScreenshotCaptureSequence : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr == default(IntPtr)) ? null : new Il2CppSystem.Object(intPtr2);
@@ -87,7 +87,7 @@ public partial class ScreenshotCaptureSequence : MonoBehaviour
 			// check below.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr val = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val);
 			Il2CppException.RaiseExceptionIfNecessary(val);
 		}
 
@@ -99,7 +99,7 @@ public partial class ScreenshotCaptureSequence : MonoBehaviour
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr val2 = default(IntPtr);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref val2);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out val2);
 				Il2CppException.RaiseExceptionIfNecessary(val2);
 				IntPtr intPtr2 = intPtr;
 				return (intPtr == default(IntPtr)) ? null : new Il2CppSystem.Object(intPtr2);

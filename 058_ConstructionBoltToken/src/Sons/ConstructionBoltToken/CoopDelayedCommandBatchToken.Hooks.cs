@@ -3,7 +3,6 @@ using RedLoader.Utils;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 
 namespace Sons.ConstructionBoltToken;

@@ -4,7 +4,6 @@ using System;
 using global::HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 
 public class @CoopDelayedSwapFixerToken : Il2CppSystem.Object
 {

@@ -181,7 +181,7 @@ public class ScreenResolutionManager : MonoBehaviour
 		IntPtr exception = IntPtr.Zero;
 		// The runtime writes a native exception pointer into exception if the call throws. It
 		// stays zero on success.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, self, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, self, null, out exception);
 		// This must follow the invoke directly. It turns a non-zero exception pointer into a
 		// managed exception, so native failures are not silently dropped.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -193,7 +193,7 @@ public class ScreenResolutionManager : MonoBehaviour
 	{
 		IntPtr exception = IntPtr.Zero;
 		// This is a static method, so the instance pointer is zero and there are no arguments.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBadResolution_Private_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBadResolution_Private_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -202,7 +202,7 @@ public class ScreenResolutionManager : MonoBehaviour
 	public unsafe static void LogScreenProperties()
 	{
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogScreenProperties_Private_Static_Void_0, IntPtr.Zero, null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogScreenProperties_Private_Static_Void_0, IntPtr.Zero, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -219,7 +219,7 @@ public class ScreenResolutionManager : MonoBehaviour
 		// to the native method as a zero pointer instead of throwing here.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(resolutions);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(stringBuilder);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Private_Static_Void_Il2CppStructArray_1_Resolution_StringBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Private_Static_Void_Il2CppStructArray_1_Resolution_StringBuilder_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -233,7 +233,7 @@ public class ScreenResolutionManager : MonoBehaviour
 		// and index 1 is the builder.
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(rects);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(stringBuilder);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Private_Static_Void_Il2CppStructArray_1_Rect_StringBuilder_0, IntPtr.Zero, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Private_Static_Void_Il2CppStructArray_1_Rect_StringBuilder_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -249,7 +249,7 @@ public class ScreenResolutionManager : MonoBehaviour
 	{
 		IntPtr exception = IntPtr.Zero;
 		// The NotNull conversion throws if allocation left this wrapper without a native pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader;
 using RedLoader.Utils;
 using UnityEngine;
@@ -24,7 +23,7 @@ public class DebugSystemManager : MonoBehaviour
         void** ptr = null;
         // Awake is an instance method, so the native object is passed as the target. It takes no
         // arguments, hence the null array.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::Sons.GameApplication.DebugSystemManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::Sons.GameApplication.DebugSystemManager.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         // Native exceptions come back through the out value and are rethrown here as managed ones.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
@@ -40,7 +39,7 @@ public class DebugSystemManager : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exception = IntPtr.Zero;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::Sons.GameApplication.DebugSystemManager.NativeMethodInfoPtr_LogSystemInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::Sons.GameApplication.DebugSystemManager.NativeMethodInfoPtr_LogSystemInfo_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
@@ -53,7 +52,7 @@ public class DebugSystemManager : MonoBehaviour
     {
         IntPtr exception = IntPtr.Zero;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::Sons.GameApplication.DebugSystemManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(global::Sons.GameApplication.DebugSystemManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 

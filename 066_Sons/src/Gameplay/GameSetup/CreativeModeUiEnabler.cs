@@ -35,7 +35,7 @@ public class CreativeModeUiEnabler : MonoBehaviour
     	IntPtr ___exception = IntPtr.Zero;
     	// Awake takes no arguments, so null is passed for the argument array; a native exception
     	// is returned through ___exception and rethrown on the managed side.
-    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exception);
+    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception);
     	Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
     
@@ -46,7 +46,7 @@ public class CreativeModeUiEnabler : MonoBehaviour
     public unsafe CreativeModeUiEnabler() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CreativeModeUiEnabler>.NativeClassPtr))
 {
     	IntPtr ___exception = IntPtr.Zero;
-    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ___exception);
+    	IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ___exception);
     	Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
     

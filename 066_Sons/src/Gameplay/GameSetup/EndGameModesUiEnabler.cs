@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Input;
 using UnityEngine;
 using UnityEngine.UI;
@@ -127,7 +126,7 @@ public class EndGameModesUiEnabler : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         // Forward to the native Awake; no arguments, so the argument array is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -139,7 +138,7 @@ public class EndGameModesUiEnabler : MonoBehaviour
         IntPtr exc = default(IntPtr);
         // Forward to the native ApplyState, which holds the real logic for enabling the end-game
         // mode buttons.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyState_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -156,7 +155,7 @@ public class EndGameModesUiEnabler : MonoBehaviour
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(prevButton);
         *(IntPtr*)((nint)ptr + (nint)1 * (nint)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(nextButton);
         // Any managed exception raised natively comes back through exc, not as a thrown exception.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChainNavigation_Private_Void_Button_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ChainNavigation_Private_Void_Button_Button_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Rethrow a native exception as a managed one so callers see failures from the native
         // method.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -168,7 +167,7 @@ public class EndGameModesUiEnabler : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EndGameModesUiEnabler>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

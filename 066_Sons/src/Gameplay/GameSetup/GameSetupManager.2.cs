@@ -16,7 +16,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // The method is static, so IntPtr.Zero stands in for the instance. The argument array
             // is null because the native method takes no parameters.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_ApplyHardGameModeSettings_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_ApplyHardGameModeSettings_Public_Static_Void_0, IntPtr.Zero, null, out exception);
             // Any exception thrown inside native code only lands in the out pointer. This line
             // turns it into a managed throw. Without it, a native failure would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -29,7 +29,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // This is a static call with no arguments. The exception check on the next line is
             // what surfaces native failures.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_ApplyHardSurvivalGameModeSettings_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_ApplyHardSurvivalGameModeSettings_Public_Static_Void_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -40,7 +40,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // This is a static call with no arguments, so both the instance and the argument array
             // are null.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetMultiplayerCheatsSetting_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetMultiplayerCheatsSetting_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is a boxed native bool. It is unboxed only after the exception check
             // above, because a failed call leaves nothing valid to read.
@@ -51,7 +51,7 @@ namespace Sons.Gameplay.GameSetup
         public unsafe static PvpDamageSetting GetPvpDamageSetting()
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPvpDamageSetting_Public_Static_PvpDamageSetting_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPvpDamageSetting_Public_Static_PvpDamageSetting_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The returned pointer is wrapped, not unboxed. This line must stay after the
             // exception check so that a failed call never produces a wrapper.
@@ -68,7 +68,7 @@ namespace Sons.Gameplay.GameSetup
             void** args = (void**)(&arg);
             *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
             IntPtr exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetPvpDamageSetting_Public_Static_Void_PvpDamageSetting_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetPvpDamageSetting_Public_Static_Void_PvpDamageSetting_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -79,7 +79,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // This is a static call with no arguments. Native exceptions only surface through the
             // check on the next line.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_ApplyPeacefulGameModeSettings_Public_Static_Void_0, IntPtr.Zero, null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_ApplyPeacefulGameModeSettings_Public_Static_Void_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -91,7 +91,7 @@ namespace Sons.Gameplay.GameSetup
             void** args = (void**)(&arg);
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_RegisterAnySettingChangeCallback_Public_Static_Boolean_VoidAction_0, IntPtr.Zero, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_RegisterAnySettingChangeCallback_Public_Static_Boolean_VoidAction_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native call returns a boxed bool reporting its own outcome. The check above must
             // stay first, because an exception leaves the result unusable.
@@ -106,7 +106,7 @@ namespace Sons.Gameplay.GameSetup
             void** args = (void**)(&arg);
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(action);
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterAnySettingChangeCallback_Public_Static_Boolean_VoidAction_0, IntPtr.Zero, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterAnySettingChangeCallback_Public_Static_Boolean_VoidAction_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This result comes from the native side in the same way as registration. Read it only
             // after the exception check.
@@ -128,7 +128,7 @@ namespace Sons.Gameplay.GameSetup
             // method makes to it are visible to the caller afterwards.
             args[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(registeredActionPairs);
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetupCallbackAndRun_Public_Static_Boolean_String_StringAction_String_List_1_Object_0, IntPtr.Zero, args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetupCallbackAndRun_Public_Static_Boolean_String_StringAction_String_List_1_Object_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native method's boolean result is unboxed only after exceptions have been
             // raised.
@@ -147,7 +147,7 @@ namespace Sons.Gameplay.GameSetup
             args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(settingDefault);
             IntPtr exception = default(IntPtr);
             // This call returns nothing. Failure shows up only as a raised exception.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_RegisterSettingChangeCallbackAndRun_Public_Static_Void_String_StringAction_String_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_RegisterSettingChangeCallbackAndRun_Public_Static_Void_String_StringAction_String_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -163,7 +163,7 @@ namespace Sons.Gameplay.GameSetup
             args[2] = (void*)IL2CPP.ManagedStringToIl2Cpp(settingDefault);
             IntPtr exception = default(IntPtr);
             // This call returns nothing. Failure shows up only as a raised exception.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_RegisterSettingChangeCallback_Public_Static_Void_String_StringAction_String_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_RegisterSettingChangeCallback_Public_Static_Void_String_StringAction_String_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -179,7 +179,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // This calls the BoolAction overload. Passing this delegate through another overload's
             // method pointer would give native code the wrong delegate type.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_BoolAction_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_BoolAction_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -193,7 +193,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // This calls the IntAction overload. The method pointer and the delegate type must
             // stay paired.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_IntAction_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_IntAction_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -207,7 +207,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // This calls the FloatAction overload. The method pointer and the delegate type must
             // stay paired.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_FloatAction_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_FloatAction_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -221,7 +221,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // This calls the StringAction overload. The method pointer and the delegate type must
             // stay paired.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_StringAction_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallback_Public_Static_Void_String_StringAction_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -235,7 +235,7 @@ namespace Sons.Gameplay.GameSetup
             IntPtr exception = default(IntPtr);
             // This calls the overload for a list of plain objects, which matches the list type
             // that SetupCallbackAndRun accepts for its registered pairs.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_Object_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_Object_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -248,7 +248,7 @@ namespace Sons.Gameplay.GameSetup
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(pairs);
             IntPtr exception = default(IntPtr);
             // This calls the KeyBoolActionPair list overload.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyBoolActionPair_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyBoolActionPair_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -261,7 +261,7 @@ namespace Sons.Gameplay.GameSetup
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(pairs);
             IntPtr exception = default(IntPtr);
             // This calls the KeyIntActionPair list overload.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyIntActionPair_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyIntActionPair_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -274,7 +274,7 @@ namespace Sons.Gameplay.GameSetup
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(pairs);
             IntPtr exception = default(IntPtr);
             // This calls the KeyFloatActionPair list overload.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyFloatActionPair_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyFloatActionPair_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -287,7 +287,7 @@ namespace Sons.Gameplay.GameSetup
             *args = (void*)IL2CPP.Il2CppObjectBaseToPtr(pairs);
             IntPtr exception = default(IntPtr);
             // This calls the KeyStringActionPair list overload.
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyStringActionPair_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_UnregisterSettingChangeCallbacks_Public_Static_Void_List_1_KeyStringActionPair_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -296,7 +296,7 @@ namespace Sons.Gameplay.GameSetup
         public unsafe static SurvivalSetting GetConsumableEffectsSetting()
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetConsumableEffectsSetting_Public_Static_SurvivalSetting_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetConsumableEffectsSetting_Public_Static_SurvivalSetting_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // SurvivalSetting is wrapped from the returned pointer, the same way as
             // PvpDamageSetting. The wrapper is built only after a successful call.
@@ -307,7 +307,7 @@ namespace Sons.Gameplay.GameSetup
         public unsafe static SurvivalSetting GetPlayerStatsDamageSetting()
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPlayerStatsDamageSetting_Public_Static_SurvivalSetting_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPlayerStatsDamageSetting_Public_Static_SurvivalSetting_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This uses the same wrapping as GetConsumableEffectsSetting, after the exception
             // check.
@@ -319,7 +319,7 @@ namespace Sons.Gameplay.GameSetup
         public unsafe static SurvivalSetting GetSleepingDelaySetting()
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetSleepingDelaySetting_Public_Static_SurvivalSetting_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetSleepingDelaySetting_Public_Static_SurvivalSetting_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This uses the same wrapping as GetConsumableEffectsSetting, after the exception
             // check.
@@ -331,7 +331,7 @@ namespace Sons.Gameplay.GameSetup
         public unsafe static SurvivalSetting GetColdPenaltiesSetting()
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetColdPenaltiesSetting_Public_Static_SurvivalSetting_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetColdPenaltiesSetting_Public_Static_SurvivalSetting_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // This uses the same wrapping as GetConsumableEffectsSetting, after the exception
             // check.
@@ -343,7 +343,7 @@ namespace Sons.Gameplay.GameSetup
         public unsafe static bool GetReducedFoodInContainersSetting()
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetReducedFoodInContainersSetting_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetReducedFoodInContainersSetting_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is a boxed native bool, read after the exception check.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -354,7 +354,7 @@ namespace Sons.Gameplay.GameSetup
         public unsafe static bool GetReducedAmmoInContainersSetting()
         {
             IntPtr exception = default(IntPtr);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetReducedAmmoInContainersSetting_Public_Static_Boolean_0, IntPtr.Zero, null, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetReducedAmmoInContainersSetting_Public_Static_Boolean_0, IntPtr.Zero, null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is a boxed native bool, read after the exception check.
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -368,7 +368,7 @@ namespace Sons.Gameplay.GameSetup
             void** args = (void**)(&arg);
             *args = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
             IntPtr exception = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetPrecipitationFrequencySetting_Public_Static_Void_LowDefaultHighSetting_0, IntPtr.Zero, args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetPrecipitationFrequencySetting_Public_Static_Void_LowDefaultHighSetting_0, IntPtr.Zero, args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

@@ -1,6 +1,5 @@
 using Valdalin.Types;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Input;
 using Sons.Loading;
 using Sons.Save;
@@ -24,7 +23,7 @@ namespace Sons.Gameplay.GameSetup
 			void** array = null;
 			// Static native methods are invoked with a null instance pointer. A null argument
 			// array is passed because the method takes no parameters.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetSingleUseContainersSetting_Public_Static_Boolean_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetSingleUseContainersSetting_Public_Static_Boolean_0, IntPtr.Zero, array, out intPtr);
 			// Any exception thrown inside the native method comes back through this out pointer
 			// instead of propagating. This check rethrows it as a managed exception before the
 			// return value is touched.
@@ -43,7 +42,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPausedInInventorySetting_Public_Static_Boolean_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPausedInInventorySetting_Public_Static_Boolean_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -55,7 +54,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPlayersTriggerTrapsSetting_Public_Static_Boolean_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPlayersTriggerTrapsSetting_Public_Static_Boolean_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -67,7 +66,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPlayersGodModeSetting_Public_Static_Boolean_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetPlayersGodModeSetting_Public_Static_Boolean_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -79,7 +78,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetOneHitToCutTreesSetting_Public_Static_Boolean_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetOneHitToCutTreesSetting_Public_Static_Boolean_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -91,7 +90,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetCreativeModeSetting_Public_Static_Boolean_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetCreativeModeSetting_Public_Static_Boolean_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -103,7 +102,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetBuildingResistanceSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetBuildingResistanceSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed LowNormalHighSetting. The wrapper is built around
 			// that boxed pointer without unboxing, so reads go through the wrapper to native
@@ -124,7 +123,7 @@ namespace Sons.Gameplay.GameSetup
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 			// The native return value of a void method is ignored. Only the exception slot matters
 			// here.
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetConsumableEffectsSetting_Public_Static_Void_SurvivalSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetConsumableEffectsSetting_Public_Static_Void_SurvivalSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -136,7 +135,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetPlayerStatsDamageSetting_Public_Static_Void_SurvivalSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetPlayerStatsDamageSetting_Public_Static_Void_SurvivalSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -148,7 +147,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetColdPenaltiesSetting_Public_Static_Void_SurvivalSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetColdPenaltiesSetting_Public_Static_Void_SurvivalSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -160,7 +159,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetBuildingResistanceSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetBuildingResistanceSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -171,7 +170,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemySpawnSetting_Public_Static_Boolean_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemySpawnSetting_Public_Static_Boolean_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
@@ -183,7 +182,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemyHealthSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemyHealthSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new LowNormalHighSetting(intPtr2);
 		}
@@ -195,7 +194,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemyDamageSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemyDamageSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new LowNormalHighSetting(intPtr2);
 		}
@@ -207,7 +206,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemyArmourSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemyArmourSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new LowNormalHighSetting(intPtr2);
 		}
@@ -219,7 +218,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemyAggressionSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemyAggressionSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new LowNormalHighSetting(intPtr2);
 		}
@@ -231,7 +230,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailAnimalSpawnRateSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailAnimalSpawnRateSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new LowNormalHighSetting(intPtr2);
 		}
@@ -243,7 +242,7 @@ namespace Sons.Gameplay.GameSetup
 		{
 			IntPtr intPtr = default(IntPtr);
 			void** array = null;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemySearchPartiesSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_GetVailEnemySearchPartiesSetting_Public_Static_LowNormalHighSetting_0, IntPtr.Zero, array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return new LowNormalHighSetting(intPtr2);
 		}
@@ -256,7 +255,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemyHealthSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemyHealthSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -268,7 +267,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemyDamageSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemyDamageSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -280,7 +279,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemyArmourSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemyArmourSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -292,7 +291,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemyAggressionSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemyAggressionSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -304,7 +303,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailAnimalSpawnRateSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailAnimalSpawnRateSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -316,7 +315,7 @@ namespace Sons.Gameplay.GameSetup
 			IntPtr intPtr = default(IntPtr);
 			void** ptr = stackalloc void*[1];
 			*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemySearchPartiesSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, ref intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr_SetVailEnemySearchPartiesSetting_Public_Static_Void_LowNormalHighSetting_0, IntPtr.Zero, ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -331,7 +330,7 @@ namespace Sons.Gameplay.GameSetup
 			void** array = null;
 			// This call passes the freshly allocated native pointer of this wrapper as the
 			// instance.
-			IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, ref intPtr);
+			IL2CPP.il2cpp_runtime_invoke(GameSetupManager.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), array, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 	}

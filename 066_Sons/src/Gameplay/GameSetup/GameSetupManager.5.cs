@@ -5,7 +5,6 @@ using Valdalin.Types;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Sons.Loading;
 using Sons.Save;

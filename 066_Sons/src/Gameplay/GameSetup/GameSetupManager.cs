@@ -5,7 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Save;
 using Sons.Settings;
 
@@ -23,7 +22,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 		IntPtr exc = default(IntPtr);
 		// Static methods are invoked with a zero instance pointer.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSeasonLengthSetting_Public_Static_Void_ShortDefaultLongRealisticSetting_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSeasonLengthSetting_Public_Static_Void_ShortDefaultLongRealisticSetting_0, IntPtr.Zero, (void**)intPtr, out exc);
 		// A native exception is reported through exc and rethrown here as a managed exception;
 		// without this check a failure would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -34,7 +33,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe bool GetInstantSleepSeasonSwitchSetting()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstantSleepSeasonSwitchSetting_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetInstantSleepSeasonSwitchSetting_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns the bool boxed, so the result is unboxed and read through a
 		// pointer; this assumes the call never returns a zero pointer.
@@ -46,7 +45,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe SeasonSetting GetStartingSeasonSetting()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartingSeasonSetting_Public_Static_SeasonSetting_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartingSeasonSetting_Public_Static_SeasonSetting_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The returned pointer is wrapped directly with no null check, unlike OnSerialize.
 		return new SeasonSetting(intPtr);
@@ -57,7 +56,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe bool GameLoadedFromSave()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GameLoadedFromSave_Public_Static_Boolean_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GameLoadedFromSave_Public_Static_Boolean_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
@@ -67,7 +66,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe SaveGameType GetSaveGameType()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSaveGameType_Public_Static_SaveGameType_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSaveGameType_Public_Static_SaveGameType_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// SaveGameType is read straight from the unboxed memory, so the managed enum must keep the
 		// same underlying size as the native one.
@@ -79,7 +78,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe LowDefaultHighSetting GetPrecipitationFrequencySetting()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrecipitationFrequencySetting_Public_Static_LowDefaultHighSetting_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPrecipitationFrequencySetting_Public_Static_LowDefaultHighSetting_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new LowDefaultHighSetting(intPtr);
 	}
@@ -89,7 +88,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe ShortDefaultLongRealisticSetting GetDayLengthSetting()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDayLengthSetting_Public_Static_ShortDefaultLongRealisticSetting_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDayLengthSetting_Public_Static_ShortDefaultLongRealisticSetting_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new ShortDefaultLongRealisticSetting(intPtr);
 	}
@@ -101,7 +100,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDayLengthSetting_Public_Static_Void_ShortDefaultLongRealisticSetting_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDayLengthSetting_Public_Static_Void_ShortDefaultLongRealisticSetting_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -110,7 +109,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe ShortDefaultLongRealisticSetting GetSeasonLengthSetting()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSeasonLengthSetting_Public_Static_ShortDefaultLongRealisticSetting_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSeasonLengthSetting_Public_Static_ShortDefaultLongRealisticSetting_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return new ShortDefaultLongRealisticSetting(intPtr);
 	}
@@ -122,7 +121,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value));
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStartingSeasonSetting_Public_Static_Void_SeasonSetting_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStartingSeasonSetting_Public_Static_Void_SeasonSetting_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -131,7 +130,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe string GenerateUniqueId()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateUniqueId_Private_Static_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateUniqueId_Private_Static_String_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -146,7 +145,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(value);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUid_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUid_Private_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -157,7 +156,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(guid);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameId_Public_Static_Void_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetGameId_Public_Static_Void_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -166,7 +165,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public unsafe static string GetGameId()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameId_Public_Static_String_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGameId_Public_Static_String_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return IL2CPP.Il2CppStringToManaged(intPtr);
 	}
@@ -178,7 +177,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(modeString);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMode_Public_Static_Void_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMode_Public_Static_Void_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -188,7 +187,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSetMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSetMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -198,7 +197,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSerialize_Public_Virtual_Final_New_GameSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSerialize_Public_Virtual_Final_New_GameSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A null native return maps to a null wrapper rather than a wrapper around a zero pointer,
 		// so callers must check for null before reading settings.
@@ -210,7 +209,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe void ClearSelectedLoadSlot()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSelectedLoadSlot_Public_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSelectedLoadSlot_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -222,7 +221,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerializedName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerializedName_Public_Virtual_Final_New_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -238,7 +237,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(nameKey);
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(value);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSetting_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSetting_Public_Static_Void_String_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -249,7 +248,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueFile_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueFile_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -263,7 +262,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(data);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeserialize_Public_Virtual_Final_New_Void_GameSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDeserialize_Public_Virtual_Final_New_Void_GameSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -274,7 +273,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShouldSerialize_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShouldSerialize_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -287,7 +286,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncludeInPlayerSave_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncludeInPlayerSave_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -298,7 +297,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public static unsafe void ClearGameModeSettings()
 	{
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearGameModeSettings_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearGameModeSettings_Private_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -311,7 +310,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(regexString);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSettingsMatching_Private_Static_Void_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSettingsMatching_Private_Static_Void_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -323,7 +322,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeserializeOverrideAction_Public_Virtual_Final_New_get_Func_2_String_GameSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DeserializeOverrideAction_Public_Virtual_Final_New_get_Func_2_String_GameSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
 			// The delegate is optional on the native side; zero means no override is set, and
@@ -338,7 +337,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -347,7 +346,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 	public unsafe static uint GetSelectedSaveId()
 	{
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSelectedSaveId_Public_Static_UInt32_0, IntPtr.Zero, null, ref exc);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSelectedSaveId_Public_Static_UInt32_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The save id is unboxed as a 32-bit unsigned value, so it keeps the full range of the
 		// native uint.
@@ -363,7 +362,7 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		*intPtr = IL2CPP.ManagedStringToIl2Cpp(nameKey);
 		intPtr[1] = IL2CPP.ManagedStringToIl2Cpp(defaultValue);
 		IntPtr exc = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSetting_Public_Static_String_String_String_0, IntPtr.Zero, (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSetting_Public_Static_String_String_String_0, IntPtr.Zero, (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native string is copied into a new managed string, so the result does not depend on
 		// the native object's lifetime.

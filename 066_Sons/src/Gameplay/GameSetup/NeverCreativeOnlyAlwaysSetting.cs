@@ -321,7 +321,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		// The native method runs on a value type, so the instance is passed as the unboxed data
 		// pointer rather than the boxed object; passing the box would shift every field read by
 		// the header size.
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_Equals_Private_Boolean_NeverCreativeOnlyAlwaysSetting_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_Equals_Private_Boolean_NeverCreativeOnlyAlwaysSetting_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out __exception);
 		// A native exception is rethrown as a managed one after the call returns, so the result is
 		// never read when the call fails.
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
@@ -341,7 +341,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		// reaches the native Equals as a zero pointer instead of failing on the managed side.
 		__params[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
 
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
 	}
@@ -355,7 +355,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		// Methods with no parameters pass a null argument array.
 		void* __params = null;
 
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		// The hash is unboxed from the returned object in the same way as the bool results.
 		return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
@@ -371,7 +371,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		__params[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 
 		// Static operators have no receiver, so a zero instance pointer is passed.
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_NeverCreativeOnlyAlwaysSetting_NeverCreativeOnlyAlwaysSetting_0, System.IntPtr.Zero, (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_NeverCreativeOnlyAlwaysSetting_NeverCreativeOnlyAlwaysSetting_0, System.IntPtr.Zero, (void**) __params, out __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
 	}
@@ -385,7 +385,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		__params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(left));
 		__params[1] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_NeverCreativeOnlyAlwaysSetting_NeverCreativeOnlyAlwaysSetting_0, System.IntPtr.Zero, (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_NeverCreativeOnlyAlwaysSetting_NeverCreativeOnlyAlwaysSetting_0, System.IntPtr.Zero, (void**) __params, out __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		return *(bool*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
 	}
@@ -402,7 +402,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		System.IntPtr* __params = stackalloc System.IntPtr[1];
 		__params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(spawnSetting));
 
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_NeverCreativeOnlyAlwaysSetting_0, System.IntPtr.Zero, (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_NeverCreativeOnlyAlwaysSetting_0, System.IntPtr.Zero, (void**) __params, out __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		return *(int*) Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(__result);
 	}
@@ -415,7 +415,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		System.IntPtr* __params = stackalloc System.IntPtr[1];
 		__params[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(spawnSetting));
 
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Implicit_Public_Static_String_NeverCreativeOnlyAlwaysSetting_0, System.IntPtr.Zero, (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Implicit_Public_Static_String_NeverCreativeOnlyAlwaysSetting_0, System.IntPtr.Zero, (void**) __params, out __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		// A reference-type result is not boxed, so the returned pointer is the native string
 		// itself.
@@ -430,7 +430,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 
 		void* __params = null;
 
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_ToString_Public_Virtual_String_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) __params, out __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(__result);
 	}
@@ -445,7 +445,7 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		// decided by the native operator.
 		__params[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value);
 
-		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Implicit_Public_Static_NeverCreativeOnlyAlwaysSetting_String_0, System.IntPtr.Zero, (void**) __params, ref __exception);
+		System.IntPtr __result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NeverCreativeOnlyAlwaysSetting.NativeMethodInfoPtr_op_Implicit_Public_Static_NeverCreativeOnlyAlwaysSetting_String_0, System.IntPtr.Zero, (void**) __params, out __exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
 		// The native result is a boxed value, and the wrapper takes ownership of that box pointer
 		// as its backing object.

@@ -839,7 +839,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
             void* intPtr = null;
             // runtime_invoke reports a native exception through ptr rather than by throwing. The
             // call itself always returns normally.
-            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerializedName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerializedName_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             // Rethrows any native exception as a managed one. Without this check a failed call
             // would go on to convert a meaningless return value.
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -861,7 +861,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr ptr = default;
             void* intPtr = null;
-            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerializedExtension_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SerializedExtension_Public_get_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
         }
@@ -879,7 +879,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
             IntPtr ptr = default;
             void* intPtr = null;
             // Value-type results come back boxed from runtime_invoke.
-            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueFile_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueFile_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Unboxes the native bool and reads it in place. This relies on the call having
             // succeeded, which the exception check above ensures.
@@ -898,7 +898,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr ptr = default;
             void* intPtr = null;
-            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShouldSerialize_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShouldSerialize_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
         }
@@ -915,7 +915,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
             IntPtr ptr = default;
             void* intPtr = null;
-            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncludeInPlayerSave_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+            IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IncludeInPlayerSave_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
             return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
         }
@@ -934,7 +934,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         void* intPtr = null;
         // The return value of a void native method is ignored. Only the exception pointer matters
         // here.
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveProfileData_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SaveProfileData_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -948,7 +948,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSavePath_Private_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSavePath_Private_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(val);
     }
@@ -964,7 +964,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -979,7 +979,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Private_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 
@@ -998,7 +998,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         IntPtr* ptr2 = stackalloc IntPtr[2];
         *ptr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(nameKey);
         ptr2[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(defaultResult);
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSettingInternal_Private_String_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSettingInternal_Private_String_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The result is converted back into a managed string. A zero pointer from the native side
         // becomes null.
@@ -1017,7 +1017,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         // A one-slot argument array for the single string parameter.
         IntPtr* ptr2 = stackalloc IntPtr[1];
         *ptr2 = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(coreGameCompletedKey);
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSettingInternal_Private_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearSettingInternal_Private_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
     }
@@ -1031,7 +1031,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
     {
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCoreGameCompleted_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCoreGameCompleted_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         // Unboxes the stored flag. Any native exception has already been rethrown, so val is a
         // valid boxed bool here.
@@ -1047,7 +1047,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
     {
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEscapedIsland_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEscapedIsland_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
     }
@@ -1061,7 +1061,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
     {
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStayedOnIsland_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStayedOnIsland_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
     }
@@ -1075,7 +1075,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
     {
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCreativeModeUnlocked_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCreativeModeUnlocked_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
     }
@@ -1089,7 +1089,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
     {
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCreativeModeItemUnlocked_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCreativeModeItemUnlocked_Public_Static_Boolean_0, IntPtr.Zero, (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         return *(bool*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
     }
@@ -1101,7 +1101,7 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
     {
         IntPtr ptr = default;
         void* intPtr = null;
-        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, ref ptr);
+        IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)intPtr, out ptr);
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
     }
 

@@ -71,7 +71,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		IntPtr exc = default(IntPtr);
 		// For a value-type method the instance argument is the unboxed data pointer, not the boxed
 		// object.
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Private_Boolean_PvpDamageSetting_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Private_Boolean_PvpDamageSetting_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// runtime_invoke always returns a boxed result, so the bool is read from the unboxed
 		// payload.
@@ -87,7 +87,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		IntPtr exc = default(IntPtr);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The result arrives boxed; the bool is read from its unboxed payload.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
@@ -100,7 +100,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		// Throws early when this wrapper has no native pointer.
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed int result is unboxed before reading.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ret);
@@ -116,7 +116,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 		IntPtr exc = default(IntPtr);
 		// A static method has no instance, so zero is passed in the instance slot.
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_PvpDamageSetting_PvpDamageSetting_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_PvpDamageSetting_PvpDamageSetting_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
 	}
@@ -130,7 +130,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(left));
 		ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right));
 		IntPtr exc = default(IntPtr);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_PvpDamageSetting_PvpDamageSetting_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_PvpDamageSetting_PvpDamageSetting_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ret);
 	}
@@ -143,7 +143,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setting));
 		IntPtr exc = default(IntPtr);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_PvpDamageSetting_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_PvpDamageSetting_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed int result is unboxed before reading.
 		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ret);
@@ -156,7 +156,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setting));
 		IntPtr exc = default(IntPtr);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_PvpDamageSetting_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_PvpDamageSetting_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A string result is a reference, so it is converted directly without unboxing. A null
 		// native string comes back as null.
@@ -169,7 +169,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		// The instance is passed as its unboxed data pointer.
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The string result is converted directly, with no unboxing.
 		return IL2CPP.Il2CppStringToManaged(ret);
@@ -183,7 +183,7 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		IntPtr* ptr = stackalloc IntPtr[1];
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(value);
 		IntPtr exc = default(IntPtr);
-		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_PvpDamageSetting_String_0, IntPtr.Zero, (void**)ptr, ref exc);
+		IntPtr ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_PvpDamageSetting_String_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The native call returns a boxed struct. The new wrapper holds that box and does not copy
 		// the value out.

@@ -12,7 +12,6 @@ using UnityEngine.AI;
 using UnityEngine.Animations;
 using UnityEngine.Assertions;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
@@ -61,7 +60,7 @@ namespace Sons.Gameplay.GameSetup
             // The method is looked up on the native object's own class, so an override in a native
             // subclass runs instead of the base one. It takes no arguments, and exc receives any
             // native exception.
-            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Completed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Completed_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows a native exception as a managed one, so a failure in the game's step is not
             // silently lost.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -75,7 +74,7 @@ namespace Sons.Gameplay.GameSetup
         {
             nint exc = default;
             // Runs the native constructor on the object just allocated by the chained constructor.
-            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            var ret = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using HarmonyLib;
 using RedLoader.Utils;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.ComponentModel;
 
@@ -23,7 +22,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 
 		*intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 		// Instance calls on a value type run against the unboxed data of this, not its box header.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Private_Boolean_SurvivalSetting_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Private_Boolean_SurvivalSetting_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 		// Native exceptions are rethrown as managed ones before the result pointer is touched. A
 		// failed call leaves that pointer unusable.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -43,7 +42,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 		*intPtr2 = IL2CPP.Il2CppObjectBaseToPtr(obj);
 		// Both Equals overloads look up the same method name. The native method the call reaches
 		// depends only on the token-resolved pointer, not on the managed overload.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -55,7 +54,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -72,7 +71,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right)),
 		};
 		// Static native methods take IntPtr.Zero as their instance.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_SurvivalSetting_SurvivalSetting_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_SurvivalSetting_SurvivalSetting_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -87,7 +86,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(left)),
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(right)),
 		};
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_SurvivalSetting_SurvivalSetting_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_SurvivalSetting_SurvivalSetting_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -102,7 +101,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 		*intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setting));
 		// The int comes from native conversion code, not from reading _intValue directly, so a
 		// hook on the native side is honoured.
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_SurvivalSetting_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_Int32_SurvivalSetting_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return *(int*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr3);
 	}
@@ -114,7 +113,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 		IntPtr* intPtr2 = stackalloc IntPtr[(int)(nuint)1];
 
 		*intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(setting));
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_SurvivalSetting_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_String_SurvivalSetting_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native string result is copied into a managed string. A null native result converts
 		// according to Il2CppStringToManaged.
@@ -127,7 +126,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToString_Public_Virtual_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return IL2CPP.Il2CppStringToManaged(intPtr3);
 	}
@@ -140,7 +139,7 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 		IntPtr* intPtr2 = stackalloc IntPtr[(int)(nuint)1];
 		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(value);
 
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SurvivalSetting_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_SurvivalSetting_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The returned boxed object is wrapped as is. What an unrecognised string produces is
 		// decided by native code, and any failure surfaces through the exception check above.

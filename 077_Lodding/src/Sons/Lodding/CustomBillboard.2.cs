@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem;
 using Sirenix.OdinInspector;
 using UnityEngine;

@@ -1,11 +1,9 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using HarmonyLib;
 using RedLoader.Utils;
 using System;
@@ -140,7 +138,7 @@ public class CustomBillboardMaterialTextureLookupCache : SingletonBehaviour<Cust
 		// The native call goes through il2cpp_object_get_virtual_method, so an override of
 		// PostOnDestroy in a native subclass runs instead of this class's own body. The null
 		// argument pointer is correct because the method takes no parameters.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomBillboardMaterialTextureLookupCache.NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), CustomBillboardMaterialTextureLookupCache.NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A native exception recorded in exc is rethrown here as a managed exception. Without this
 		// call a failure inside PostOnDestroy would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -153,7 +151,7 @@ public class CustomBillboardMaterialTextureLookupCache : SingletonBehaviour<Cust
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = (IntPtr*)(void*)null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomBillboardMaterialTextureLookupCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CustomBillboardMaterialTextureLookupCache.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -327,7 +327,7 @@ public class LodRangeDefinition : Il2CppSystem.Object
 		nint ptr = default(nint);
 		nint* intPtr = null;
 		// The argument pointer is null because the native constructor takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ptr);
 		// Turns a native exception into a managed throw, so a failed constructor never returns a
 		// half-built wrapper silently.
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -388,7 +388,7 @@ public class LodRangeDefinition : Il2CppSystem.Object
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			nint ptr = default(nint);
 			nint* intPtr = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowQualityRanges_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ptr);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShowQualityRanges_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -527,7 +527,7 @@ public class LodRangeDefinition : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint ptr = default(nint);
 		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGuiColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ptr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGuiColor_Public_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(Color*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -542,7 +542,7 @@ public class LodRangeDefinition : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint ptr = default(nint);
 		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateOverrides_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateOverrides_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -553,7 +553,7 @@ public class LodRangeDefinition : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint ptr = default(nint);
 		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLabel_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ptr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLabel_Public_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		// The native string result is copied into a managed string before returning.
 		return IL2CPP.Il2CppStringToManaged(result);
@@ -569,7 +569,7 @@ public class LodRangeDefinition : Il2CppSystem.Object
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 		nint ptr = default(nint);
 		nint* intPtr = null;
-		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ptr);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsEnabled_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 	}
@@ -586,7 +586,7 @@ public class LodRangeDefinition : Il2CppSystem.Object
 		// rejected here; only this must be non-null.
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(prev);
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(next);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Public_Void_LodRangeDefinition_LodRangeDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Public_Void_LodRangeDefinition_LodRangeDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -598,7 +598,7 @@ public class LodRangeDefinition : Il2CppSystem.Object
 		// Single argument slot for prev. As with OnValidate, null is not rejected here.
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(prev);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClampToPrevious_Private_Void_LodRangeDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClampToPrevious_Private_Void_LodRangeDefinition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)intPtr, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

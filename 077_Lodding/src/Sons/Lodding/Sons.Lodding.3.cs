@@ -114,7 +114,7 @@ namespace Sons.Lodding
             IntPtr value = default(IntPtr);
             // Calls the native method by its method-info pointer with no arguments. Any managed
             // exception thrown natively is returned through value instead of being raised.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod00GuiColor_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod00GuiColor_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             // This must run before the result is touched. If an exception occurred, intPtr is not
             // a valid boxed Color, and unboxing it would read garbage.
             Il2CppException.RaiseExceptionIfNecessary(value);
@@ -129,7 +129,7 @@ namespace Sons.Lodding
         {
             IntPtr value = default(IntPtr);
             // Same pattern as GetLod00GuiColor: invoke, then surface any exception, then unbox.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod01GuiColor_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod01GuiColor_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             
             return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -141,7 +141,7 @@ namespace Sons.Lodding
             IntPtr value = default(IntPtr);
             // Same pattern as the other colour getters, using the method pointer for the third
             // level.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod02GuiColor_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod02GuiColor_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             
             return *(Color*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -152,7 +152,7 @@ namespace Sons.Lodding
         {
             IntPtr value = default(IntPtr);
             // The label comes back as a native string pointer.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod00Label_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod00Label_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             
             // Converts the native string to a managed string.
@@ -164,7 +164,7 @@ namespace Sons.Lodding
         {
             IntPtr value = default(IntPtr);
             // Same as GetLod00Label but for the second level.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod01Label_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod01Label_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -175,7 +175,7 @@ namespace Sons.Lodding
         {
             IntPtr value = default(IntPtr);
             // Same as GetLod00Label but for the third level.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod02Label_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_GetLod02Label_Private_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
             
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -192,7 +192,7 @@ namespace Sons.Lodding
                 IntPtr value = default(IntPtr);
                 // The getter is invoked through the runtime like a method. Its boolean result
                 // comes back boxed.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_get_EnableLod02_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_get_EnableLod02_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
                 Il2CppException.RaiseExceptionIfNecessary(value);
                 
                 // The unboxed value is read as a single byte-sized bool.
@@ -206,7 +206,7 @@ namespace Sons.Lodding
             IntPtr value = default(IntPtr);
             // The return value is ignored because the native method returns void. Only the
             // exception slot matters.
-            IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_OnValidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr_OnValidate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 
@@ -214,7 +214,7 @@ namespace Sons.Lodding
         public unsafe LodRange() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<LodRange>.NativeClassPtr))
         {
             IntPtr value = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref value);
+            IL2CPP.il2cpp_runtime_invoke(LodRange.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value);
             Il2CppException.RaiseExceptionIfNecessary(value);
         }
 

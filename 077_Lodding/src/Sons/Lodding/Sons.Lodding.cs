@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem;
 using UnityEngine;
@@ -156,7 +155,7 @@ namespace Sons.Lodding
 			// No parameters are passed, so a null argument array is valid here. The invoke call
 			// never reads from it.
 			void** args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStipplingUpdateRate_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStipplingUpdateRate_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			// This must run before the result is touched. When the native call throws, the result
 			// handle is not a valid boxed value, and unboxing it would read invalid memory instead
 			// of raising the native error as a managed exception.
@@ -175,7 +174,7 @@ namespace Sons.Lodding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVisibilityUpdateRate_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVisibilityUpdateRate_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(int*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -186,7 +185,7 @@ namespace Sons.Lodding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasMeshDivisions_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasMeshDivisions_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Reads a single byte from the boxed Boolean. Any nonzero byte counts as true, which
 			// matches how the native runtime stores the flag.
@@ -201,7 +200,7 @@ namespace Sons.Lodding
 			void** args = null;
 			// Forwards to the native validation handler at once, regardless of whether the editor
 			// would have called it.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -214,7 +213,7 @@ namespace Sons.Lodding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -227,7 +226,7 @@ namespace Sons.Lodding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -240,7 +239,7 @@ namespace Sons.Lodding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** args = null;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -253,7 +252,7 @@ namespace Sons.Lodding
 			void** args = null;
 			// Runs the native material refresh on the current instance. Any material handle
 			// obtained earlier may stop being the one in use after this call.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshMaterialInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshMaterialInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -266,7 +265,7 @@ namespace Sons.Lodding
 			void** args = null;
 			// After this call, Material wrappers obtained earlier from the instanced getters may
 			// point at a destroyed native object.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyOldInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyOldInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -286,7 +285,7 @@ namespace Sons.Lodding
 			args[0] = IL2CPP.Il2CppObjectBaseToPtr(materialInstance);
 			// The nint slots are reinterpreted as the void** that il2cpp_runtime_invoke expects.
 			// Each slot holds one object pointer, in parameter order.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignMaterialToBuckets_Private_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AssignMaterialToBuckets_Private_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -299,7 +298,7 @@ namespace Sons.Lodding
 			void** args = null;
 			// Each call may create a new native material. The caller then holds the only managed
 			// reference to it.
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMaterialInstance_Private_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateMaterialInstance_Private_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero handle becomes null instead of a wrapper around a null pointer. Callers must
 			// null-check the result, because the native side may legitimately return no material.
@@ -313,7 +312,7 @@ namespace Sons.Lodding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstBucketInstancedMaterial_Private_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstBucketInstancedMaterial_Private_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// Same rule as above: a zero handle maps to null, so a missing first-bucket material
 			// shows up as null rather than as an exception.
@@ -327,7 +326,7 @@ namespace Sons.Lodding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedMaterial_Private_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSharedMaterial_Private_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero handle maps to null. Each nonzero result gets a fresh wrapper, so compare
 			// results by native identity, not by managed reference.
@@ -341,7 +340,7 @@ namespace Sons.Lodding
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			void** args = null;
-			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstBucketSharedMaterial_Private_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFirstBucketSharedMaterial_Private_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A zero handle maps to null, and a fresh wrapper is created for every call.
 			return result == 0 ? null : new Material(result);
@@ -356,7 +355,7 @@ namespace Sons.Lodding
 			void** args = null;
 			// Runs one native late-update step on demand. Calling it in addition to the game's own
 			// loop advances that per-frame work an extra time.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdateManaged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdateManaged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -369,7 +368,7 @@ namespace Sons.Lodding
 			void** args = null;
 			// Recomputes the stippling range right away instead of waiting for the native update
 			// rate to schedule it.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStipplingRange_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStipplingRange_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -382,7 +381,7 @@ namespace Sons.Lodding
 			void** args = null;
 			// The native gizmo handler draws only in contexts where Unity renders gizmos. Called
 			// elsewhere, it does native work with no visible effect.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 	}

@@ -25,7 +25,7 @@ public class AutoParentingWithLocalTransformAttachToken : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		// The out pointer receives any native exception, and the next line rethrows it as a
 		// managed one.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -40,7 +40,7 @@ public class AutoParentingWithLocalTransformAttachToken : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entityToAutoParent);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_AutoParentingWithLocalTransformAttachToken_GameObject_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_AutoParentingWithLocalTransformAttachToken_GameObject_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// A null native result maps to null rather than a wrapper around a zero pointer.
 		return (intPtr2 == IntPtr.Zero) ? null : new AutoParentingWithLocalTransformAttachToken(intPtr2);
@@ -57,7 +57,7 @@ public class AutoParentingWithLocalTransformAttachToken : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(entity);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsParented_Public_Static_Boolean_BoltEntity_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsParented_Public_Static_Boolean_BoltEntity_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// The native bool comes back boxed, so it is unboxed and read as a bool.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
@@ -73,7 +73,7 @@ public class AutoParentingWithLocalTransformAttachToken : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(entity);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessParentingForClients_Public_Static_Void_BoltEntity_0, IntPtr.Zero, (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ProcessParentingForClients_Public_Static_Void_BoltEntity_0, IntPtr.Zero, (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -89,7 +89,7 @@ public class AutoParentingWithLocalTransformAttachToken : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(e);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMonitoredEntityAttached_Public_Virtual_Final_New_Void_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMonitoredEntityAttached_Public_Virtual_Final_New_Void_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -105,7 +105,7 @@ public class AutoParentingWithLocalTransformAttachToken : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(packet);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bolt_IProtocolToken_Write_Private_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bolt_IProtocolToken_Write_Private_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -120,7 +120,7 @@ public class AutoParentingWithLocalTransformAttachToken : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		void** ptr2 = stackalloc void*[1];
 		*ptr2 = (void*)IL2CPP.Il2CppObjectBaseToPtr(packet);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bolt_IProtocolToken_Read_Private_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Bolt_IProtocolToken_Read_Private_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -132,7 +132,7 @@ public class AutoParentingWithLocalTransformAttachToken : Il2CppSystem.Object
 		IntPtr ptr = default(IntPtr);
 		// The method is resolved on the object's runtime class first, so an override in a native
 		// subclass is the one called.
-		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ptr);
+		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 		return IL2CPP.Il2CppStringToManaged(ptr2);
 	}

@@ -30,7 +30,7 @@ namespace Sons.Multiplayer
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
             // Start takes no arguments, so a null argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             // Any managed exception raised on the native side is turned into a managed throw here,
             // after the invoke returns.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -43,7 +43,7 @@ namespace Sons.Multiplayer
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
             // The method is static, so no instance pointer is passed.
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckGameJoinFromArgsAsync_Private_Static_Task_0, IntPtr.Zero, (void**)args, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckGameJoinFromArgsAsync_Private_Static_Task_0, IntPtr.Zero, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The task wraps the native task object. The null check keeps a zero result from being
             // wrapped.
@@ -56,7 +56,7 @@ namespace Sons.Multiplayer
         {
             IntPtr* args = null;
             IntPtr exception = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -100,7 +100,7 @@ namespace Sons.Multiplayer
             {
                 IntPtr* args = null;
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -115,7 +115,7 @@ namespace Sons.Multiplayer
                 // The managed string is copied into a new native string before the invoke.
                 args[0] = IL2CPP.ManagedStringToIl2Cpp(s);
                 IntPtr exception = IntPtr.Zero;
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckGameJoinFromArgsAsync_b__1_0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__CheckGameJoinFromArgsAsync_b__1_0_Internal_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native result string is converted back into a new managed string. A zero
                 // result yields null.
@@ -197,7 +197,7 @@ namespace Sons.Multiplayer
                 // The state machine is a value type, so the native method must receive a pointer
                 // to its unboxed data rather than to the box header. Passing the boxed pointer
                 // would make MoveNext read and write its fields at the wrong offset.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -212,7 +212,7 @@ namespace Sons.Multiplayer
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
                 IntPtr exception = IntPtr.Zero;
                 // SetStateMachine is invoked on the unboxed data for the same reason as MoveNext.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

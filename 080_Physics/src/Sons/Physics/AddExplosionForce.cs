@@ -6,7 +6,6 @@ using Valdalin.Extensions;
 using HarmonyLib;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -273,7 +272,7 @@ public class AddExplosionForce : MonoBehaviour
 			void** ptr = null;
 			// With no arguments the argument block stays null; the native call returns the Vector3
 			// boxed, so it is unboxed and copied out below.
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldCenter_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WorldCenter_Private_get_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 			// Any managed exception thrown inside the native method comes back through ex and is
 			// rethrown here, before the return value is touched.
 			Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -289,7 +288,7 @@ public class AddExplosionForce : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -301,7 +300,7 @@ public class AddExplosionForce : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyForce_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyForce_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -313,7 +312,7 @@ public class AddExplosionForce : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectChildren_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectChildren_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -325,7 +324,7 @@ public class AddExplosionForce : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -340,7 +339,7 @@ public class AddExplosionForce : MonoBehaviour
 		// instead of throwing, since Il2CppObjectBaseToPtr is used rather than the NotNull form.
 		void** ptr = stackalloc void*[1];
 		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rigidBodies);
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRigidBodies_Public_Void_List_1_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRigidBodies_Public_Void_List_1_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 
@@ -352,7 +351,7 @@ public class AddExplosionForce : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr ex = default;
 		void** ptr = null;
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRigidBodies_Public_IReadOnlyList_1_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRigidBodies_Public_IReadOnlyList_1_Rigidbody_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 		// A zero result means the native method returned null, and the wrapper keeps that as null
 		// instead of building a list around it.
@@ -366,7 +365,7 @@ public class AddExplosionForce : MonoBehaviour
 	{
 		IntPtr ex = default;
 		void** ptr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref ex);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out ex);
 		Il2CppException.RaiseExceptionIfNecessary(ex);
 	}
 

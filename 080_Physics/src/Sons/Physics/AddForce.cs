@@ -145,7 +145,7 @@ public unsafe class AddForce : MonoBehaviour
         // throws if not; the call below repeats it for the argument it actually needs.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ret = IntPtr.Zero;
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         // A managed exception thrown inside the native method comes back through ret rather than
         // unwinding; this turns it into a thrown exception here. Any caller, Unity or mod code,
         // must expect that.
@@ -156,7 +156,7 @@ public unsafe class AddForce : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ret = IntPtr.Zero;
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -164,7 +164,7 @@ public unsafe class AddForce : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ret = IntPtr.Zero;
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 
@@ -176,7 +176,7 @@ public unsafe class AddForce : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ret = IntPtr.Zero;
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFinalForce_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFinalForce_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // The runtime hands value-type results back boxed. Unboxing yields a pointer into that
         // box, and dereferencing it copies the three floats out before the box can be collected.
@@ -187,7 +187,7 @@ public unsafe class AddForce : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ret = IntPtr.Zero;
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetForceValue_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetForceValue_Public_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
         // Same boxed-return handling as GetFinalForce: copy the Vector3 out of the runtime's box.
         return *(UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(result);
@@ -200,7 +200,7 @@ public unsafe class AddForce : MonoBehaviour
     public AddForce() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AddForce>.NativeClassPtr))
     {
         IntPtr ret = IntPtr.Zero;
-        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ret);
+        var result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ret);
         Il2CppException.RaiseExceptionIfNecessary(ret);
     }
 

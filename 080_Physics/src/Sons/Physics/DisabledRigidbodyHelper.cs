@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using HarmonyLib;
 using RedLoader.Utils;
@@ -215,7 +214,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
                 IntPtr intPtr2 = default(IntPtr);
                 // The getter takes no arguments, so the argument array is left null.
                 IntPtr* param = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RigidBody_Public_get_Rigidbody_0, intPtr, (void**)param, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RigidBody_Public_get_Rigidbody_0, intPtr, (void**)param, out intPtr2);
                 // The native call reports failure through this out pointer instead of unwinding,
                 // so a non-zero value is turned into a managed exception; without this check a
                 // failed call would look like a normal null result.
@@ -250,7 +249,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
                 // pointer.
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RigidBody_Public_set_Void_Rigidbody_0, intPtr, (void**)ptr, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_RigidBody_Public_set_Void_Rigidbody_0, intPtr, (void**)ptr, out intPtr2);
                 if (intPtr2 != IntPtr.Zero)
                 {
                     throw new Il2CppException(intPtr2);
@@ -270,7 +269,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
                 IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsKinematic_Public_get_Boolean_0, intPtr, (void**)param, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsKinematic_Public_get_Boolean_0, intPtr, (void**)param, out intPtr2);
                 if (intPtr2 != IntPtr.Zero)
                 {
                     throw new Il2CppException(intPtr2);
@@ -290,7 +289,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
                 IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSleeping_Public_get_Boolean_0, intPtr, (void**)param, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsSleeping_Public_get_Boolean_0, intPtr, (void**)param, out intPtr2);
                 if (intPtr2 != IntPtr.Zero)
                 {
                     throw new Il2CppException(intPtr2);
@@ -373,7 +372,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
             IntPtr exc = default(IntPtr);
             // Until this native constructor has run, the fields of the object keep their zeroed
             // defaults; its failure is rethrown like any other native call.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             if (exc != IntPtr.Zero)
             {
                 throw new Il2CppException(exc);
@@ -411,7 +410,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
             IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_0, intPtr, (void**)param, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_0, intPtr, (void**)param, out intPtr2);
             if (intPtr2 != IntPtr.Zero)
             {
                 throw new Il2CppException(intPtr2);
@@ -426,7 +425,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
             IntPtr intPtr2 = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppObjectBaseToPtr(rigidbody);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_Rigidbody_0, intPtr, (void**)ptr, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_Rigidbody_0, intPtr, (void**)ptr, out intPtr2);
             if (intPtr2 != IntPtr.Zero)
             {
                 throw new Il2CppException(intPtr2);
@@ -483,7 +482,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
                 IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Collider_Public_get_Collider_0, intPtr, (void**)param, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Collider_Public_get_Collider_0, intPtr, (void**)param, out intPtr2);
                 if (intPtr2 != IntPtr.Zero)
                 {
                     throw new Il2CppException(intPtr2);
@@ -510,7 +509,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr* ptr = stackalloc IntPtr[1];
                 *ptr = Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Collider_Public_set_Void_Collider_0, intPtr, (void**)ptr, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Collider_Public_set_Void_Collider_0, intPtr, (void**)ptr, out intPtr2);
                 if (intPtr2 != IntPtr.Zero)
                 {
                     throw new Il2CppException(intPtr2);
@@ -526,7 +525,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
                 IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTrigger_Public_get_Boolean_0, intPtr, (void**)param, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTrigger_Public_get_Boolean_0, intPtr, (void**)param, out intPtr2);
                 if (intPtr2 != IntPtr.Zero)
                 {
                     throw new Il2CppException(intPtr2);
@@ -543,7 +542,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
                 IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr2 = default(IntPtr);
                 IntPtr* param = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, intPtr, (void**)param, ref intPtr2);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Enabled_Public_get_Boolean_0, intPtr, (void**)param, out intPtr2);
                 if (intPtr2 != IntPtr.Zero)
                 {
                     throw new Il2CppException(intPtr2);
@@ -618,7 +617,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
         public unsafe ColliderSettings() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DisabledRigidbodyHelper.ColliderSettings>.NativeClassPtr))
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             if (exc != IntPtr.Zero)
             {
                 throw new Il2CppException(exc);
@@ -656,7 +655,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
             IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr2 = default(IntPtr);
             IntPtr* param = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_0, intPtr, (void**)param, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Public_Void_0, intPtr, (void**)param, out intPtr2);
             if (intPtr2 != IntPtr.Zero)
             {
                 throw new Il2CppException(intPtr2);
@@ -671,7 +670,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
             IntPtr intPtr2 = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = Il2CppObjectBaseToPtr(eachCollider);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_Collider_0, intPtr, (void**)ptr, ref intPtr2);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Public_Void_Collider_0, intPtr, (void**)ptr, out intPtr2);
             if (intPtr2 != IntPtr.Zero)
             {
                 throw new Il2CppException(intPtr2);
@@ -727,7 +726,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
         IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = default(IntPtr);
         IntPtr* param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, intPtr, (void**)param, ref intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, intPtr, (void**)param, out intPtr2);
         if (intPtr2 != IntPtr.Zero)
         {
             throw new Il2CppException(intPtr2);
@@ -741,7 +740,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
         IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = default(IntPtr);
         IntPtr* param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, intPtr, (void**)param, ref intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, intPtr, (void**)param, out intPtr2);
         if (intPtr2 != IntPtr.Zero)
         {
             throw new Il2CppException(intPtr2);
@@ -755,7 +754,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
         IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
         IntPtr intPtr2 = default(IntPtr);
         IntPtr* param = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, intPtr, (void**)param, ref intPtr2);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, intPtr, (void**)param, out intPtr2);
         if (intPtr2 != IntPtr.Zero)
         {
             throw new Il2CppException(intPtr2);
@@ -767,7 +766,7 @@ public class DisabledRigidbodyHelper : MonoBehaviour
     public unsafe DisabledRigidbodyHelper() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DisabledRigidbodyHelper>.NativeClassPtr))
     {
         IntPtr exc = default(IntPtr);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         if (exc != IntPtr.Zero)
         {
             throw new Il2CppException(exc);

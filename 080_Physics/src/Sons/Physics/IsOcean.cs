@@ -1,8 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Sons.Physics;
@@ -19,7 +17,7 @@ public class IsOcean : MonoBehaviour
         nint* arguments = null;
         // Runs the native parameterless constructor on the object allocated by the chained pointer
         // constructor; no arguments are passed, so the argument array is null.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         // Native exceptions are only reported through this out value, so it must be checked here.
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }

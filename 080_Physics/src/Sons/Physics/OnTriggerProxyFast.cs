@@ -104,7 +104,7 @@ public class OnTriggerProxyFast : MonoBehaviour
 		nint exception = default(nint);
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(other);
-		IL2CPP.il2cpp_runtime_invoke(OnTriggerProxyFast.NativeMethodInfoPtr_OnTriggerEnter_Public_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(OnTriggerProxyFast.NativeMethodInfoPtr_OnTriggerEnter_Public_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// A native exception reported through the out pointer is rethrown here as a managed
 		// exception. Without this it would be silently lost.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -117,7 +117,7 @@ public class OnTriggerProxyFast : MonoBehaviour
 		nint exception = default(nint);
 		nint* args = stackalloc nint[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(other);
-		IL2CPP.il2cpp_runtime_invoke(OnTriggerProxyFast.NativeMethodInfoPtr_OnTriggerExit_Public_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(OnTriggerProxyFast.NativeMethodInfoPtr_OnTriggerExit_Public_Void_Collider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -127,7 +127,7 @@ public class OnTriggerProxyFast : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<OnTriggerProxyFast>.NativeClassPtr))
 	{
 		nint exception = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(OnTriggerProxyFast.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(OnTriggerProxyFast.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

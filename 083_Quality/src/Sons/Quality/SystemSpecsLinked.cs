@@ -5,8 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Startup;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using UnityEngine;
@@ -255,7 +253,7 @@ namespace Sons.Quality
             // native constructor is run on it, so the Il2Cpp side is fully initialised before the
             // object is used.
             retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             // A native exception is captured in exc rather than unwinding through native frames,
             // and is rethrown here as a managed exception.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -291,7 +289,7 @@ namespace Sons.Quality
             // Every native method here takes no arguments, so args stays null and nothing is
             // marshalled.
             retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -305,7 +303,7 @@ namespace Sons.Quality
             IntPtr exc = default;
             IntPtr* args = null;
             retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -319,7 +317,7 @@ namespace Sons.Quality
             IntPtr exc = default;
             IntPtr* args = null;
             retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ManagedUpdate_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -337,7 +335,7 @@ namespace Sons.Quality
             IntPtr exc = default;
             IntPtr* args = null;
             retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshState_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -351,7 +349,7 @@ namespace Sons.Quality
             IntPtr exc = default;
             IntPtr* args = null;
             retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyNotMatchingSettings_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -365,7 +363,7 @@ namespace Sons.Quality
             IntPtr exc = default;
             IntPtr* args = null;
             retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMatchingSettings_Private_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

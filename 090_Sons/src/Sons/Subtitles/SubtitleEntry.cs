@@ -1,7 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using RedLoader.Utils;
 using UnityEngine.Localization;
@@ -41,7 +39,7 @@ namespace Sons.Subtitles
             nint excNative = default;
             nint* intPtr = default(nint*);
             // No arguments are passed, so a null argument array is enough.
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsClearEntry_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref excNative);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsClearEntry_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out excNative);
             // A native exception is rethrown as a managed one here, so the unbox below only runs
             // on success.
             Il2CppException.RaiseExceptionIfNecessary(excNative);
@@ -55,7 +53,7 @@ namespace Sons.Subtitles
             : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SubtitleEntry>.NativeClassPtr))
         {
             nint excNative = default;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref excNative);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out excNative);
             Il2CppException.RaiseExceptionIfNecessary(excNative);
         }
 

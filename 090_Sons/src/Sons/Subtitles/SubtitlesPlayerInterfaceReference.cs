@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppSystem.Collections.Generic;
 
 namespace Sons.Subtitles
@@ -55,7 +54,7 @@ namespace Sons.Subtitles
 			// A native exception is not thrown across this call. It comes back through ptr, and
 			// the next line turns it into a managed exception. That check must come before any use
 			// of the result.
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr__ctor_Public_Void_String_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -68,7 +67,7 @@ namespace Sons.Subtitles
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = IntPtr.Zero;
 			void** args = null;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_Get_Private_SubtitlesPlayerInterface_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ptr);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_Get_Private_SubtitlesPlayerInterface_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			IntPtr il2CppMethodResult = intPtr;
 			SubtitlesPlayerInterface result;
@@ -93,7 +92,7 @@ namespace Sons.Subtitles
 			void** args = null;
 			// ToString goes through the object's virtual method table, so an override in a native
 			// subclass is the one that runs.
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ptr);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return global::Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(intPtr);
 		}
@@ -108,7 +107,7 @@ namespace Sons.Subtitles
 			*ptr2 = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(other);
 			// This overload is invoked directly, with no virtual lookup, unlike Equals(object) and
 			// GetHashCode.
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_SubtitlesPlayerInterfaceReference_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_SubtitlesPlayerInterfaceReference_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The native call returns a boxed bool, so the value is read by unboxing the returned
 			// object.
@@ -123,7 +122,7 @@ namespace Sons.Subtitles
 			IntPtr ptr = IntPtr.Zero;
 			void** ptr2 = stackalloc void*[(int)1 * (int)sizeof(void*) / (int)sizeof(void*)];
 			*ptr2 = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
 		}
@@ -134,7 +133,7 @@ namespace Sons.Subtitles
 			global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr ptr = IntPtr.Zero;
 			void** args = null;
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ptr);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(int*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
 		}
@@ -148,7 +147,7 @@ namespace Sons.Subtitles
 				IntPtr ptr = IntPtr.Zero;
 				void** args = null;
 				// Static native methods are invoked with a zero instance pointer.
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_get_Global_Public_Static_get_SubtitlesPlayerInterfaceReference_0, IntPtr.Zero, args, ref ptr);
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_get_Global_Public_Static_get_SubtitlesPlayerInterfaceReference_0, IntPtr.Zero, args, out ptr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				IntPtr il2CppMethodResult = intPtr;
 				SubtitlesPlayerInterfaceReference result;
@@ -177,7 +176,7 @@ namespace Sons.Subtitles
 				void** args = null;
 				// Like Global, this may return null when the native static has not produced a
 				// reference.
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_get_BunkerEntertainmentCinemaScreen_Public_Static_get_SubtitlesPlayerInterfaceReference_0, IntPtr.Zero, args, ref ptr);
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_get_BunkerEntertainmentCinemaScreen_Public_Static_get_SubtitlesPlayerInterfaceReference_0, IntPtr.Zero, args, out ptr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				IntPtr il2CppMethodResult = intPtr;
 				SubtitlesPlayerInterfaceReference result;
@@ -204,7 +203,7 @@ namespace Sons.Subtitles
 				global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr ptr = IntPtr.Zero;
 				void** args = null;
-				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_get_HasProvider_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref ptr);
+				IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_get_HasProvider_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out ptr);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 				return *(bool*)((IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
 			}
@@ -218,7 +217,7 @@ namespace Sons.Subtitles
 			IntPtr ptr = IntPtr.Zero;
 			void** ptr2 = stackalloc void*[(int)1 * (int)sizeof(void*) / (int)sizeof(void*)];
 			*ptr2 = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(provider);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_AddProvider_Public_Void_ISubtitlesProvider_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_AddProvider_Public_Void_ISubtitlesProvider_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 
@@ -230,7 +229,7 @@ namespace Sons.Subtitles
 			IntPtr ptr = IntPtr.Zero;
 			void** ptr2 = stackalloc void*[(int)1 * (int)sizeof(void*) / (int)sizeof(void*)];
 			*ptr2 = (void*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(provider);
-			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_RemoveProvider_Public_Void_ISubtitlesProvider_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, ref ptr);
+			IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(SubtitlesPlayerInterfaceReference.NativeMethodInfoPtr_RemoveProvider_Public_Void_ISubtitlesProvider_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 

@@ -7,10 +7,8 @@ using RedLoader.Utils;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 
 using UnityEngine;
 using Il2CppSystem;

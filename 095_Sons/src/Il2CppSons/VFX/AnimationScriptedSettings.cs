@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
@@ -212,7 +211,7 @@ public class AnimationScriptedSettings : ScriptableObject
 		IntPtr exception = default(IntPtr);
 		void** arguments = null;
 		// The parameterless constructor takes no arguments, so a null argument array is passed.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), arguments, out exception);
 		// Rethrows on the managed side any exception the native constructor raised, so a failed
 		// construction does not go on silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
@@ -27,7 +26,7 @@ namespace Sons.Lighting
             nint num = default(nint);
             nint* intPtr = null;
             // Awake takes no arguments, so a null argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             // Turns a native exception captured in num into a managed throw. Without this,
             // failures inside Awake would pass silently.
             Il2CppException.RaiseExceptionIfNecessary(num);
@@ -40,7 +39,7 @@ namespace Sons.Lighting
         {
             nint num = default(nint);
             nint* intPtr = null;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
             // Surfaces errors from the native constructor the same way as Awake.
             Il2CppException.RaiseExceptionIfNecessary(num);
         }

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -91,7 +90,7 @@ public class LightFlickerBase : MonoBehaviour
             IntPtr* parms = null;
             // The getter runs on the native side and its float comes back boxed, so the result is
             // unboxed and read as a float below.
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IntensityMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IntensityMultiplier_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
             // Any exception thrown inside the native call is captured in exc and rethrown here as
             // a managed exception, so the unbox below is reached only on success.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -111,7 +110,7 @@ public class LightFlickerBase : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             IntPtr* parms = null;
-            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+            IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxIntensity_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
         }
@@ -128,7 +127,7 @@ public class LightFlickerBase : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* parms = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -143,7 +142,7 @@ public class LightFlickerBase : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* parms = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -154,7 +153,7 @@ public class LightFlickerBase : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* parms = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRoutine_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateRoutine_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -169,7 +168,7 @@ public class LightFlickerBase : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
         IntPtr* parms = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -181,7 +180,7 @@ public class LightFlickerBase : MonoBehaviour
         IntPtr exc = default(IntPtr);
         IntPtr* parms = null;
         // With no parameters, a null argument array is passed to the runtime invoke.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

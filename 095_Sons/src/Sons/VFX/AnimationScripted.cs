@@ -79,7 +79,7 @@ public class AnimationScripted : MonoBehaviour
 		IntPtr exception = default;
 		// Runs the native OnEnable on this object with no arguments; any native exception is
 		// captured in the out pointer rather than thrown across the native boundary.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		// Turns a captured native exception into a managed one, so callers see failures only after
 		// the native call has returned.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -92,7 +92,7 @@ public class AnimationScripted : MonoBehaviour
 		IntPtr exception = default;
 		// Invokes the native StartLoop with no arguments, with the same exception capture and
 		// rethrow as OnEnable.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartLoop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartLoop_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -104,7 +104,7 @@ public class AnimationScripted : MonoBehaviour
 		IntPtr exception = default;
 		// Invokes the native per-frame Update, which drives the animation; it carries the same
 		// exception handling as the other calls.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -118,7 +118,7 @@ public class AnimationScripted : MonoBehaviour
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AnimationScripted>.NativeClassPtr))
 	{
 		IntPtr exception = default;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -34,7 +34,7 @@ public class HangingBody : UnityEngine.MonoBehaviour
         // The native call reports failure through the out pointer instead of unwinding. The next
         // line turns a non-zero value into a managed exception, so dropping it would hide
         // game-side errors.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignDisableTransforms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignDisableTransforms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -45,7 +45,7 @@ public class HangingBody : UnityEngine.MonoBehaviour
     public unsafe void AlignEnableTransforms()
     {
         var il2cppException = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignEnableTransforms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignEnableTransforms_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -56,7 +56,7 @@ public class HangingBody : UnityEngine.MonoBehaviour
     public unsafe void OnEnable()
     {
         var il2cppException = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -67,7 +67,7 @@ public class HangingBody : UnityEngine.MonoBehaviour
     public unsafe void OnDisable()
     {
         var il2cppException = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -92,7 +92,7 @@ public class HangingBody : UnityEngine.MonoBehaviour
         var il2cppException = IntPtr.Zero;
         // The instance uses the NotNull conversion, so calling on a wrapper without a native
         // object throws before anything is invoked.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoAlign_Private_Void_List_1_TransformPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoAlign_Private_Void_List_1_TransformPair_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 
@@ -103,7 +103,7 @@ public class HangingBody : UnityEngine.MonoBehaviour
     public unsafe HangingBody() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HangingBody>.NativeClassPtr))
     {
         var il2cppException = IntPtr.Zero;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref il2cppException);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out il2cppException);
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
 

@@ -30,7 +30,7 @@ public class SpawnDefinition : global::Il2CppSystem.Object
 		IntPtr* intPtr = null;
 		// Spawn takes no arguments, so a null argument array is passed. Any managed exception
 		// thrown natively is returned through ptr3 instead of unwinding.
-		IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.VFX.SpawnDefinition.NativeMethodInfoPtr_Spawn_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr3);
+		IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.VFX.SpawnDefinition.NativeMethodInfoPtr_Spawn_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr3);
 		// Rethrows a native exception on the managed side; without this a failed spawn would pass
 		// silently.
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr3);
@@ -42,7 +42,7 @@ public class SpawnDefinition : global::Il2CppSystem.Object
 	{
 		IntPtr ptr3 = default(IntPtr);
 		IntPtr* intPtr = null;
-		IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.VFX.SpawnDefinition.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr3);
+		IntPtr value2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.VFX.SpawnDefinition.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ptr3);
 		global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr3);
 	}
 	

@@ -2,7 +2,6 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using System.ComponentModel;
 using UnityEngine;
 
@@ -87,7 +86,7 @@ public class TransformPair : Il2CppSystem.Object
 		void* ptr2 = null;
 		// Native exceptions come back in ptr instead of unwinding, so the check on the next line
 		// must follow every invoke.
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoAlign_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr2, ref ptr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoAlign_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 
@@ -98,7 +97,7 @@ public class TransformPair : Il2CppSystem.Object
 	{
 		nint ptr = default(nint);
 		void* ptr2 = null;
-		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr2, ref ptr);
+		nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr2, out ptr);
 		Il2CppException.RaiseExceptionIfNecessary(ptr);
 	}
 

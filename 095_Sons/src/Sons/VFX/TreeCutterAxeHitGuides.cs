@@ -22,7 +22,7 @@ public class TreeCutterAxeHitGuides : MonoBehaviour
 		IntPtr exc = default(IntPtr);
 		// Start takes no arguments, so a null argument array is passed.
 		IntPtr* intPtr = (IntPtr*)0;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TreeCutterAxeHitGuides.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TreeCutterAxeHitGuides.NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// A native exception only lands in exc. This rethrows it as a managed exception, so a
 		// failing native Start is not silently ignored.
 		Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -35,7 +35,7 @@ public class TreeCutterAxeHitGuides : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = (IntPtr*)0;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TreeCutterAxeHitGuides.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TreeCutterAxeHitGuides.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -46,7 +46,7 @@ public class TreeCutterAxeHitGuides : MonoBehaviour
 	{
 		IntPtr exc = default(IntPtr);
 		IntPtr* intPtr = (IntPtr*)0;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TreeCutterAxeHitGuides.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TreeCutterAxeHitGuides.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -49,7 +49,7 @@ public class TreeExtrasLink : MonoBehaviour
 		IntPtr intPtr = default(IntPtr);
 		// Allocation does not run the native constructor, so it is invoked here; any native
 		// exception comes back through intPtr and is rethrown.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

@@ -20,7 +20,7 @@ public partial class CharacterBloodRevealProxy : MonoBehaviour
         IntPtr exception = IntPtr.Zero;
         // The getter takes no arguments, so the argument array is null. The virtual final method
         // pointer is resolved once in the static constructor, not on each call.
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.NativeMethodInfoPtr_IMonoBehaviour_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, ref exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.NativeMethodInfoPtr_IMonoBehaviour_get_transform_Private_Virtual_Final_New_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)null, out exception);
         // This turns a native exception into a managed one. It must run before the result is used,
         // because after a throw the result pointer is meaningless.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -146,7 +146,7 @@ namespace Sons.Weapon
 				IntPtr ptr = default(IntPtr);
 				// Allocation and construction are separate steps: the base constructor allocates
 				// the native object, then the native constructor runs on it with no arguments.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref ptr);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out ptr);
 				// A native exception is reported through this out pointer and is rethrown on the
 				// managed side here.
 				Il2CppException.RaiseExceptionIfNecessary(ptr);
@@ -161,7 +161,7 @@ namespace Sons.Weapon
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(section);
 				IntPtr ptr2 = default(IntPtr);
-				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__GetSectionOrDefault_b__40_0_Internal_Boolean_BloodArea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref ptr2);
+				IntPtr obj = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__GetSectionOrDefault_b__40_0_Internal_Boolean_BloodArea_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out ptr2);
 				Il2CppException.RaiseExceptionIfNecessary(ptr2);
 				// The runtime returns the bool boxed as an object, so it must be unboxed before it
 				// is read.

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Localization;
 using UnityEngine.Localization.Settings;
 
@@ -54,7 +53,7 @@ namespace Valdalin.Localization.Settings
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr ex = IntPtr.Zero;
                 // A getter takes no arguments, so the argument array is null.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerPreferenceKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerPreferenceKey_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
                 // Any exception thrown inside the native method is rethrown here as a managed
                 // exception, before the result is read.
                 Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -71,7 +70,7 @@ namespace Valdalin.Localization.Settings
                 IntPtr ex = IntPtr.Zero;
                 // The argument list is a pointer to arg0, which serves as a one-element argument
                 // array.
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayerPreferenceKey_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, ref ex);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_PlayerPreferenceKey_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, out ex);
                 Il2CppException.RaiseExceptionIfNecessary(ex);
             }
         }
@@ -85,7 +84,7 @@ namespace Valdalin.Localization.Settings
             // pointer instead of throwing.
             var arg0 = IL2CPP.Il2CppObjectBaseToPtr(settings);
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostInitialization_Public_Virtual_Final_New_Void_LocalizationSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostInitialization_Public_Virtual_Final_New_Void_LocalizationSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 
@@ -97,7 +96,7 @@ namespace Valdalin.Localization.Settings
             // A null argument is passed through as a null native pointer instead of throwing.
             var arg0 = IL2CPP.Il2CppObjectBaseToPtr(availableLocales);
             IntPtr ex = IntPtr.Zero;
-            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartupLocale_Public_Virtual_Final_New_Locale_ILocalesProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, ref ex);
+            IntPtr intPtr1 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStartupLocale_Public_Virtual_Final_New_Locale_ILocalesProvider_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)&arg0, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
             // A null native result becomes null rather than a wrapper around a zero pointer.
             if (intPtr1 == IntPtr.Zero)
@@ -180,7 +179,7 @@ namespace Valdalin.Localization.Settings
         public unsafe SettingsLocaleSelector() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SettingsLocaleSelector>.NativeClassPtr))
         {
             IntPtr ex = IntPtr.Zero;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
 

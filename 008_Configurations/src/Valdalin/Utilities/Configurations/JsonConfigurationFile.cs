@@ -56,7 +56,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
             // Throws on a wrapper whose native pointer is null before any native call is made.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            var methodInfoPtr_get_RootName_Public_Abstract_Virtual_New_get_String_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonConfigurationFile<T>.NativeMethodInfoPtr_get_RootName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            var methodInfoPtr_get_RootName_Public_Abstract_Virtual_New_get_String_ = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), JsonConfigurationFile<T>.NativeMethodInfoPtr_get_RootName_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             // Rethrows any native exception as a managed one; without it a failed call would
             // return a null pointer silently.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -74,7 +74,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
             // virtual.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
-            var methodInfoPtr_get_FileName_Public_get_String_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<T>.NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            var methodInfoPtr_get_FileName_Public_get_String_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<T>.NativeMethodInfoPtr_get_FileName_Public_get_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return IL2CPP.Il2CppStringToManaged(methodInfoPtr_get_FileName_Public_get_String_);
         }
@@ -92,7 +92,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
         {
             IntPtr intPtr = default;
             // Static getter, so the native call gets no target object.
-            var methodInfoPtr_get_Instance_Public_Static_get_T_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<T>.NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, (void**)null, ref intPtr);
+            var methodInfoPtr_get_Instance_Public_Static_get_T_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<T>.NativeMethodInfoPtr_get_Instance_Public_Static_get_T_0, IntPtr.Zero, (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // Wraps the returned pointer as T; a null pointer gives null.
             return IL2CPP.PointerToValueGeneric<T>(methodInfoPtr_get_Instance_Public_Static_get_T_, false, true);
@@ -106,7 +106,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
         IntPtr intPtr = default;
         // The pointer is built lazily on first use of the nested store class for U, then kept for
         // all later calls.
-        var methodInfoStoreGeneric_Create_Public_Static_Void_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<U>.MethodInfoStoreGeneric_Create_Public_Static_Void_0.Pointer, IntPtr.Zero, (void**)null, ref intPtr);
+        var methodInfoStoreGeneric_Create_Public_Static_Void_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<U>.MethodInfoStoreGeneric_Create_Public_Static_Void_0.Pointer, IntPtr.Zero, (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -115,7 +115,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
     public unsafe static bool Exists<U>() where U : JsonConfigurationFile<U>, new()
     {
         IntPtr intPtr = default;
-        var methodInfoStoreGeneric_Exists_Public_Static_Boolean_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<U>.MethodInfoStoreGeneric_Exists_Public_Static_Boolean_0.Pointer, IntPtr.Zero, (void**)null, ref intPtr);
+        var methodInfoStoreGeneric_Exists_Public_Static_Boolean_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<U>.MethodInfoStoreGeneric_Exists_Public_Static_Boolean_0.Pointer, IntPtr.Zero, (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native result is a boxed bool; unboxing gives a pointer to its one byte value.
         return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(methodInfoStoreGeneric_Exists_Public_Static_Boolean_)).ToPointer();
@@ -126,7 +126,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
     public unsafe static string GetPath<U>() where U : JsonConfigurationFile<U>, new()
     {
         IntPtr intPtr = default;
-        var methodInfoStoreGeneric_GetPath_Public_Static_String_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<U>.MethodInfoStoreGeneric_GetPath_Public_Static_String_0.Pointer, IntPtr.Zero, (void**)null, ref intPtr);
+        var methodInfoStoreGeneric_GetPath_Public_Static_String_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<U>.MethodInfoStoreGeneric_GetPath_Public_Static_String_0.Pointer, IntPtr.Zero, (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return IL2CPP.Il2CppStringToManaged(methodInfoStoreGeneric_GetPath_Public_Static_String_);
     }
@@ -136,7 +136,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
     public unsafe static bool CreateIfNotExist<U>() where U : JsonConfigurationFile<U>, new()
     {
         IntPtr intPtr = default;
-        var methodInfoStoreGeneric_CreateIfNotExist_Public_Static_Boolean_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<U>.MethodInfoStoreGeneric_CreateIfNotExist_Public_Static_Boolean_0.Pointer, IntPtr.Zero, (void**)null, ref intPtr);
+        var methodInfoStoreGeneric_CreateIfNotExist_Public_Static_Boolean_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<U>.MethodInfoStoreGeneric_CreateIfNotExist_Public_Static_Boolean_0.Pointer, IntPtr.Zero, (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(methodInfoStoreGeneric_CreateIfNotExist_Public_Static_Boolean_)).ToPointer();
     }
@@ -146,7 +146,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
     public unsafe JsonConfigurationFile() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonConfigurationFile<T>>.NativeClassPtr))
     {
         IntPtr intPtr = default;
-        var methodInfoPtr__ctor_Protected_Void_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+        var methodInfoPtr__ctor_Protected_Void_ = IL2CPP.il2cpp_runtime_invoke(JsonConfigurationFile<T>.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
@@ -298,7 +298,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
         public unsafe __c() : this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<JsonConfigurationFile<T>.__c>.NativeClassPtr))
         {
             global::System.IntPtr intPtr = default;
-            global::System.IntPtr methodInfoPtr__ctor_Public_Void_ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            global::System.IntPtr methodInfoPtr__ctor_Public_Void_ = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__ctor_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 
@@ -313,7 +313,7 @@ public class JsonConfigurationFile<T> : Il2CppSystem.Object where T : JsonConfig
             IntPtr* ptr = stackalloc IntPtr[2];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(sender);
             ptr[1] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(e);
-            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_Instance_b__6_0_Internal_Void_Object_FileSystemEventArgs_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
+            global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__get_Instance_b__6_0_Internal_Void_Object_FileSystemEventArgs_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
     }

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Newtonsoft.Json.Converters;
 
 namespace Valdalin.Utilities.Configurations;
@@ -38,7 +37,7 @@ public abstract unsafe class ConfigurationsUtils : Il2CppSystem.Object
             void** ptr = null;
             // A static method takes IntPtr.Zero as its instance, and a null argument array fits
             // because the getter takes no parameters.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigFolder_Private_Static_get_String_0, IntPtr.Zero, ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ConfigFolder_Private_Static_get_String_0, IntPtr.Zero, ptr, out exc);
             // A native exception is turned into a managed throw before the result is read, so a
             // failed call never reaches the string conversion.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -54,7 +53,7 @@ public abstract unsafe class ConfigurationsUtils : Il2CppSystem.Object
         void** ptr = null;
         // The open generic method cannot be invoked directly. The pointer comes from a per-T store
         // closed over T, so the first call for each T pays for MakeGenericMethod once.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Exists_Public_Static_Boolean_0<T>.Pointer, IntPtr.Zero, ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Exists_Public_Static_Boolean_0<T>.Pointer, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The runtime returns the bool boxed, so it is unboxed and dereferenced. A null result
         // would be dereferenced here without a check.
@@ -69,7 +68,7 @@ public abstract unsafe class ConfigurationsUtils : Il2CppSystem.Object
         void** ptr = null;
         // This uses the same per-T closed method as Exists, so T must have a native class pointer
         // registered, or closing the method fails.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetPath_Public_Static_String_0<T>.Pointer, IntPtr.Zero, ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetPath_Public_Static_String_0<T>.Pointer, IntPtr.Zero, ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         return IL2CPP.Il2CppStringToManaged(intPtr);
     }
@@ -165,7 +164,7 @@ public class StringEnumConverterEx<T> : StringEnumConverter
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultValue_Private_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DefaultValue_Private_get_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // PointerToValueGeneric handles both the case where T is a value type returned boxed
             // and the case where it is a reference.
@@ -189,7 +188,7 @@ public class StringEnumConverterEx<T> : StringEnumConverter
         ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtr(serializer);
         // ReadJson is virtual, so the method is resolved against the runtime type of this object.
         // A native subclass override gets called instead of this base entry.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ReadJson_Public_Virtual_Object_JsonReader_Type_Object_JsonSerializer_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // A zero pointer maps to null, so a null result never gets wrapped in an object.
         return (intPtr == IntPtr.Zero) ? null : new Il2CppSystem.Object(intPtr);
@@ -201,7 +200,7 @@ public class StringEnumConverterEx<T> : StringEnumConverter
     {
         IntPtr exc = default(IntPtr);
         void** ptr = null;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -1,5 +1,4 @@
 using System;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -307,7 +306,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
 			// The instance argument is IntPtr.Zero because the target method is static and has no
 			// receiver. The method returns void, so the returned object carries nothing useful.
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			// This must come after the invoke and before returning. Without it a failure inside
 			// the runtime would pass silently and leave container in whatever state the failed
 			// call produced.
@@ -327,7 +326,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -344,7 +343,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -361,7 +360,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -378,7 +377,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -395,7 +394,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_NativeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -412,7 +411,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -428,7 +427,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -444,7 +443,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList128Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -460,7 +459,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -476,7 +475,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -492,7 +491,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList32Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -508,7 +507,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -524,7 +523,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -540,7 +539,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList4096Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -555,7 +554,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -571,7 +570,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -587,7 +586,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList512Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -602,7 +601,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -618,7 +617,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -634,7 +633,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_FixedList64Bytes_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -651,7 +650,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -667,7 +666,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -683,7 +682,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -699,7 +698,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -715,7 +714,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -731,7 +730,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -747,7 +746,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -763,7 +762,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -779,7 +778,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -795,7 +794,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -811,7 +810,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -827,7 +826,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -843,7 +842,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_ExceptWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -859,7 +858,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_IntersectWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -875,7 +874,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr* args = stackalloc IntPtr[2];
 			*(IntPtr*)args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(container));
 			*(IntPtr*)((byte*)args + checked((nuint)1u * (nuint)(uint)sizeof(IntPtr))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(HashSetExtensions.MethodInfoStoreGeneric_UnionWith_Public_Static_Void_UnsafeParallelHashSet_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }

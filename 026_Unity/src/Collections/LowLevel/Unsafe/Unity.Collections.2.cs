@@ -1,7 +1,6 @@
 #pragma warning disable CS0109
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -136,7 +135,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 // Methods on a native value type take 'this' as a pointer to the raw struct data.
                 // So the box is unboxed first, and the method runs on the boxed copy itself. Any
                 // native exception is stored in val rather than thrown.
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                 // This must come before val2 is touched, because val2 holds no usable result when
                 // the call raised an exception.
                 Il2CppException.RaiseExceptionIfNecessary(val);
@@ -154,7 +153,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             IntPtr* ptr = (IntPtr*)(void*)null;
             // Same calling pattern as IsEmpty. The native int result is boxed, and it is read back
             // only after the exception check.
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
         }
@@ -170,7 +169,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr* ptr = (IntPtr*)(void*)null;
                 // This returns the native capacity, which can be larger than Count. This wrapper
                 // only reads it.
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
             }
@@ -187,7 +186,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr* ptr = (IntPtr*)(void*)null;
                 // A set built through the pointer constructor may still report false here. Calls
                 // that depend on allocated storage should check this first.
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val2);
             }
@@ -203,7 +202,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             // The native call runs on the boxed copy this wrapper points at. Other boxed copies of
             // the same struct are not updated by it. The result pointer is ignored because the
             // method returns void.
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -216,7 +215,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             IntPtr* ptr = (IntPtr*)(void*)null;
             // Empties the native set through the same boxed copy. Capacity is whatever the native
             // Clear leaves.
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
         }
 
@@ -229,7 +228,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             IntPtr* ptr = (IntPtr*)(void*)null;
             // The returned pointer is a box holding the native writer struct, and it is wrapped as
             // is.
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsParallelWriter_Public_ParallelWriter_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsParallelWriter_Public_ParallelWriter_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             // The writer is a separate boxed value. How it relates to this set's storage is
             // decided on the native side, not by this wrapper.
@@ -244,7 +243,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             IntPtr* ptr = (IntPtr*)(void*)null;
             // Each call returns a fresh enumerator box, so enumerators taken from the same set
             // keep separate positions.
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             return new Enumerator(val2);
         }
@@ -256,7 +255,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr val = default(IntPtr);
             IntPtr* ptr = (IntPtr*)(void*)null;
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr value = val2;
             Il2CppSystem.Collections.Generic.IEnumerator<T>? result;
@@ -281,7 +280,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr val = default(IntPtr);
             IntPtr* ptr = (IntPtr*)(void*)null;
-            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+            IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
             Il2CppException.RaiseExceptionIfNecessary(val);
             IntPtr value = val2;
             Il2CppSystem.Collections.IEnumerator? result;
@@ -333,7 +332,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                     IntPtr val = default(IntPtr);
                     IntPtr* ptr = (IntPtr*)(void*)null;
                     // Reads the capacity through the writer's own boxed copy.
-                    IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                    IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                     return *(int*)(void*)IL2CPP.il2cpp_object_unbox(val2);
                 }
@@ -407,7 +406,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                     IntPtr* ptr = (IntPtr*)(void*)null;
                     // Returns the element at the current position. Calling it before MoveNext has
                     // returned true gives whatever the native getter yields.
-                    IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                    IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                     // The returned pointer is converted to a managed T, and the flags control how
                     // that conversion treats it.
@@ -426,7 +425,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                     IntPtr* ptr = (IntPtr*)(void*)null;
                     // The object form of Current comes back as a native object reference, which
                     // may be a boxed element.
-                    IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                    IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                     Il2CppException.RaiseExceptionIfNecessary(val);
                     IntPtr value = val2;
                     Il2CppSystem.Object? result;
@@ -476,7 +475,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr val = default(IntPtr);
                 IntPtr* ptr = (IntPtr*)(void*)null;
                 // Ends enumeration on the native side for this boxed copy.
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
             }
 
@@ -489,7 +488,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr* ptr = (IntPtr*)(void*)null;
                 // Advances the boxed copy's position and returns the native result. False means
                 // there are no more elements.
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val2);
             }
@@ -501,7 +500,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr val = default(IntPtr);
                 IntPtr* ptr = (IntPtr*)(void*)null;
                 // Resets the position through the native method on the same boxed copy.
-                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref val);
+                IntPtr val2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out val);
                 Il2CppException.RaiseExceptionIfNecessary(val);
             }
         }

@@ -31,7 +31,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 				void** args = null;
 				// The getter takes no arguments, so args stays null; any native exception is
 				// written to obj rather than thrown, which is why it is checked next.
-				global::System.IntPtr obj2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, ref obj);
+				global::System.IntPtr obj2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out obj);
 				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 				global::System.IntPtr value = obj2;
 				// A zero pointer from the native getter maps to null instead of a wrapper around
@@ -50,7 +50,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			// Il2CppObjectBaseToPtrNotNull.
 			args[0] = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
 			global::System.IntPtr obj = default(global::System.IntPtr);
-			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UnsafeParallelHashSet_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref obj);
+			global::System.IntPtr intPtr = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UnsafeParallelHashSet_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out obj);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
 		}
 

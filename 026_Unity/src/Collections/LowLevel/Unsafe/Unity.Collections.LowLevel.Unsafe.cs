@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 
@@ -28,7 +27,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr intPtr = default(IntPtr);
                 // Errors raised on the native side come back through the last argument instead of
                 // unwinding into managed code.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnsafePtrListDebugView.NativeMethodInfoPtr_get_Items_Public_get_Il2CppStructArray_1_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(UnsafePtrListDebugView.NativeMethodInfoPtr_get_Items_Public_get_Il2CppStructArray_1_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
                 // Turns a native exception into a managed throw before the return value is used.
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 IntPtr obj = intPtr2;
@@ -84,7 +83,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public unsafe WordStorageStatic() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WordStorageStatic>.NativeClassPtr))
         {
             IntPtr intPtr = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(WordStorageStatic.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+            IL2CPP.il2cpp_runtime_invoke(WordStorageStatic.NativeMethodInfoPtr__ctor_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
 

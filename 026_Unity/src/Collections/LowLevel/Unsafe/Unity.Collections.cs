@@ -8,13 +8,11 @@ using Unity.Jobs;
 using AOT;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
@@ -96,7 +94,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             // The native constructor takes the map by value, so the invoke is given a pointer to
             // the unboxed struct data; target must not be null.
             argsPtr[0] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(target));
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UnsafeParallelHashMap_2_TKey_TValue_0, Pointer, (void**)argsPtr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_UnsafeParallelHashMap_2_TKey_TValue_0, Pointer, (void**)argsPtr, out exc);
             // Turns any exception raised by the native code into a managed throw.
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -120,7 +118,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             get
             {
                 IntPtr exc = default(IntPtr);
-                IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_Pair_2_TKey_TValue_0, Pointer, null, ref exc);
+                IntPtr obj0 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_Pair_2_TKey_TValue_0, Pointer, null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 // A null native list becomes null instead of a wrapper around a zero pointer.
                 return obj0 == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.List<Pair<TKey, TValue>>(obj0);

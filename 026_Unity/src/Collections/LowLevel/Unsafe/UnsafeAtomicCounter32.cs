@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 namespace Unity.Collections.LowLevel.Unsafe;
 /// <summary>
 /// Mirrors the native struct's explicit layout so it can be passed to native code by value; its

@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 namespace Unity.Collections.LowLevel.Unsafe;
 /// <summary>
 /// Same shape as the 32-bit counter. Only the native class and method tokens differ.

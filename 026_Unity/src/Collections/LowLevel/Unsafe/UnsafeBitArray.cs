@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 namespace Unity.Collections.LowLevel.Unsafe;
 /// <summary>
 /// A copy of this struct copies Ptr, so both copies refer to the same native bit storage. Disposing

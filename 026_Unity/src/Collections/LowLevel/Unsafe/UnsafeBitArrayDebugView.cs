@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 namespace Unity.Collections.LowLevel.Unsafe;
 /// <summary>
 /// Reference wrapper: the managed instance holds only a pointer to the native object. All state
@@ -30,7 +29,7 @@ public sealed class UnsafeBitArrayDebugView : Il2CppSystem.Object
 			IntPtr value = default(IntPtr);
 			// The getter takes no arguments, so the argument array passed to invoke stays null.
 			void* intPtr = default(void*);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bits_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref value);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Bits_Public_get_Il2CppStructArray_1_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);
 			// An exception reported by the native call is rethrown as managed before the result is
 			// touched.
 			Il2CppException.RaiseExceptionIfNecessary(value);

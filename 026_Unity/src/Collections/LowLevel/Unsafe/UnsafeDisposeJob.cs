@@ -2,7 +2,6 @@ using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 namespace Unity.Collections.LowLevel.Unsafe;
 /// <summary>
 /// Offsets assume an 8-byte pointer: Ptr fills bytes 0–7 and Allocator starts at 8.

@@ -30,7 +30,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             get
             {
                 global::System.IntPtr __exception = default;
-                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(bool*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_runtime_invoke_result);
             }
@@ -41,7 +41,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public global::System.Int32 Count()
         {
             global::System.IntPtr __exception = default;
-            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Count_Public_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return *(int*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_runtime_invoke_result);
         }
@@ -53,7 +53,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             get
             {
                 global::System.IntPtr __exception = default;
-                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(int*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_runtime_invoke_result);
             }
@@ -66,7 +66,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             get
             {
                 global::System.IntPtr __exception = default;
-                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(bool*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_runtime_invoke_result);
             }
@@ -77,7 +77,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public void Dispose()
         {
             global::System.IntPtr __exception = default;
-            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -86,7 +86,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public void Clear()
         {
             global::System.IntPtr __exception = default;
-            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Clear_Public_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }
 
@@ -95,7 +95,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public global::Unity.Collections.LowLevel.Unsafe.UnsafeHashSet<T>.ParallelWriter AsParallelWriter()
         {
             global::System.IntPtr __exception = default;
-            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsParallelWriter_Public_ParallelWriter_T_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsParallelWriter_Public_ParallelWriter_T_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return new global::Unity.Collections.LowLevel.Unsafe.UnsafeHashSet<T>.ParallelWriter(il2cpp_runtime_invoke_result);
         }
@@ -104,7 +104,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public global::Unity.Collections.LowLevel.Unsafe.UnsafeHashSet<T>.Enumerator GetEnumerator()
         {
             global::System.IntPtr __exception = default;
-            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEnumerator_Public_Enumerator_T_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             return new global::Unity.Collections.LowLevel.Unsafe.UnsafeHashSet<T>.Enumerator(il2cpp_runtime_invoke_result);
         }
@@ -114,7 +114,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public global::Il2CppSystem.Collections.Generic.IEnumerator<T> System_Collections_Generic_IEnumerable_T__GetEnumerator()
         {
             global::System.IntPtr __exception = default;
-            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var ptr = il2cpp_runtime_invoke_result;
             return ptr == global::System.IntPtr.Zero ? null : new global::Il2CppSystem.Collections.Generic.IEnumerator<T>(ptr);
@@ -125,7 +125,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public global::Il2CppSystem.Collections.IEnumerator System_Collections_IEnumerable_GetEnumerator()
         {
             global::System.IntPtr __exception = default;
-            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+            var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
             global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             var ptr = il2cpp_runtime_invoke_result;
             return ptr == global::System.IntPtr.Zero ? null : new global::Il2CppSystem.Collections.IEnumerator(ptr);
@@ -182,7 +182,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 get
                 {
                     global::System.IntPtr __exception = default;
-                    var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                    var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return *(int*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_runtime_invoke_result);
                 }
@@ -226,7 +226,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             public void Dispose()
             {
                 global::System.IntPtr __exception = default;
-                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -235,7 +235,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             public global::System.Boolean MoveNext()
             {
                 global::System.IntPtr __exception = default;
-                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Public_Virtual_Final_New_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 return *(bool*)(global::System.IntPtr)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(il2cpp_runtime_invoke_result);
             }
@@ -244,7 +244,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             public void Reset()
             {
                 global::System.IntPtr __exception = default;
-                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Reset_Public_Virtual_Final_New_Void_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                 global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
             }
 
@@ -255,7 +255,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 get
                 {
                     global::System.IntPtr __exception = default;
-                    var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                    var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_T_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     return global::Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(il2cpp_runtime_invoke_result, false, true);
                 }
@@ -268,7 +268,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 get
                 {
                     global::System.IntPtr __exception = default;
-                    var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, ref __exception);
+                    var il2cpp_runtime_invoke_result = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out __exception);
                     global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(__exception);
                     var ptr = il2cpp_runtime_invoke_result;
                     return ptr == global::System.IntPtr.Zero ? null : new global::Il2CppSystem.Object(ptr);

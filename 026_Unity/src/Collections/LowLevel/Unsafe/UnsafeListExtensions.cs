@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.Scripting;
 
 namespace Unity.Collections.LowLevel.Unsafe;
@@ -29,7 +28,7 @@ public static class UnsafeListExtensions
         ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
         // Static method, so the instance pointer is IntPtr.Zero. Arguments are read from the
         // buffer by parameter position.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeListExtensions.MethodInfoStoreGeneric_ArraysEqual_Public_Static_Boolean_UnsafeList_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, ref exception);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeListExtensions.MethodInfoStoreGeneric_ArraysEqual_Public_Static_Boolean_UnsafeList_1_T_UnsafeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exception);
         // Must run before the result is read: when the native call fails, intPtr holds no valid
         // boxed result.
         Il2CppException.RaiseExceptionIfNecessary(exception);

@@ -95,7 +95,7 @@ public sealed class UnsafeParallelHashMapBase<TKey, TValue> : Il2CppSystem.Value
 		IntPtr intPtr = default(IntPtr);
 		// A static call passes IntPtr.Zero as the instance. The argument array is null because the
 		// native method takes no parameters.
-		IL2CPP.il2cpp_runtime_invoke(UnsafeParallelHashMapBase<TKey, TValue>.NativeMethodInfoPtr_ThrowFull_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UnsafeParallelHashMapBase<TKey, TValue>.NativeMethodInfoPtr_ThrowFull_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 		// If the native method raised an exception, the pointer written into intPtr is rethrown
 		// here as a managed exception. A zero pointer means the call returned normally.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -108,7 +108,7 @@ public sealed class UnsafeParallelHashMapBase<TKey, TValue> : Il2CppSystem.Value
 		IntPtr intPtr = default(IntPtr);
 		// This uses the same static, no-argument invoke pattern as ThrowFull, with the handle for
 		// the invalid-iterator method.
-		IL2CPP.il2cpp_runtime_invoke(UnsafeParallelHashMapBase<TKey, TValue>.NativeMethodInfoPtr_ThrowInvalidIterator_Private_Static_Void_0, IntPtr.Zero, (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(UnsafeParallelHashMapBase<TKey, TValue>.NativeMethodInfoPtr_ThrowInvalidIterator_Private_Static_Void_0, IntPtr.Zero, (void**)null, out intPtr);
 		// A native exception from the call is surfaced here. Any handling must wrap the call to
 		// this method, because the native method does no handling of its own.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

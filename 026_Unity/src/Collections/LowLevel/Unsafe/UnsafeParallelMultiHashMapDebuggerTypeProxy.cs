@@ -21,7 +21,7 @@ public sealed class UnsafeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue> : 
         *arguments = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(target));
         // The native object is allocated first by the chained constructor; this call then runs the
         // native constructor on it, so "this" must already point at that allocation.
-        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnsafeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue>.NativeMethodInfoPtr__ctor_Public_Void_UnsafeParallelMultiHashMap_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+        nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnsafeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue>.NativeMethodInfoPtr__ctor_Public_Void_UnsafeParallelMultiHashMap_2_TKey_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
         // A native exception is rethrown here as a managed one; without this check a failed
         // constructor would leave a half-built object looking valid.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -36,7 +36,7 @@ public sealed class UnsafeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue> : 
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception = default;
             nint* arguments = null;
-            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnsafeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue>.NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(UnsafeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue>.NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             nint pointer = result;
             Il2CppSystem.Collections.Generic.List<ListPair<TKey, Il2CppSystem.Collections.Generic.List<TValue>>> items;

@@ -143,7 +143,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             // Unboxing gives the address of the struct's data. That is the form of 'this' the
             // runtime expects when invoking an instance method on a value type, so the native
             // method works on this boxed copy in place.
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), args, out exception);
             // A native exception comes back through the out pointer, not as a throw. It is
             // rethrown here as a managed exception before any result is used.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -432,7 +432,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 // The source list is passed by the address of its unboxed data and must stay alive
                 // for the duration of the call.
                 args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(list));
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRangeNoResize_Public_Void_UnsafePtrList_1_T_0, IL2CPP.il2cpp_object_unbox(self), (void**)args, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRangeNoResize_Public_Void_UnsafePtrList_1_T_0, IL2CPP.il2cpp_object_unbox(self), (void**)args, out exception);
                 // Any native exception becomes a managed one only here, after the invoke has
                 // returned.
                 Il2CppException.RaiseExceptionIfNecessary(exception);

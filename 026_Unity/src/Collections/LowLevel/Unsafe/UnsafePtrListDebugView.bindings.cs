@@ -14,7 +14,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 			IntPtr zero = IntPtr.Zero;
 			IntPtr* ptr = stackalloc IntPtr[1];
 			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnsafePtrListTDebugView<T>.NativeMethodInfoPtr__ctor_Public_Void_UnsafePtrList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(UnsafePtrListTDebugView<T>.NativeMethodInfoPtr__ctor_Public_Void_UnsafePtrList_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out zero);
 			// zero receives any native exception, which is rethrown here as a managed one.
 			Il2CppException.RaiseExceptionIfNecessary(zero);
 		}

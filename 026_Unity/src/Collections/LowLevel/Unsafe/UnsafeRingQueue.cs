@@ -105,7 +105,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr exc = default(IntPtr);
                 // Instance methods of a value type take a pointer to the unboxed data, so the box
                 // is unboxed first. The null argument list means the method takes no parameters.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_get_IsEmpty_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 // A native exception leaves exc non-zero and is rethrown here, before the boxed
                 // result is read.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -121,7 +121,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_get_Length_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
             }
@@ -134,7 +134,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_get_Capacity_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(int*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
             }
@@ -148,7 +148,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr exc = default(IntPtr);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr));
             }
@@ -197,7 +197,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -208,7 +208,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             IntPtr exc = default(IntPtr);
             // Static native methods are invoked with a zero instance pointer. Whatever the native
             // side throws is rethrown as a managed exception by the next line.
-            IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_ThrowQueueFull_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_ThrowQueueFull_Private_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -217,7 +217,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         public unsafe static void ThrowQueueEmpty()
         {
             IntPtr exc = default(IntPtr);
-            IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_ThrowQueueEmpty_Private_Static_Void_0, IntPtr.Zero, null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_ThrowQueueEmpty_Private_Static_Void_0, IntPtr.Zero, null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -227,7 +227,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_Dequeue_Public_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueue<T>.NativeMethodInfoPtr_Dequeue_Public_T_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The returned object is converted to a T. If the native call threw, the line before
             // has already rethrown it and no value is built.

@@ -31,7 +31,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(data));
             // The view is a reference type, so its own object pointer is passed as the instance
             // without unboxing.
-            IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueueDebugView<T>.NativeMethodInfoPtr__ctor_Public_Void_UnsafeRingQueue_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueueDebugView<T>.NativeMethodInfoPtr__ctor_Public_Void_UnsafeRingQueue_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -59,7 +59,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr exc = default(IntPtr);
                 // The getter is invoked on the object itself, not on unboxed data, and any native
                 // exception is rethrown before the array pointer is wrapped.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueueDebugView<T>.NativeMethodInfoPtr_get_Items_Public_get_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(UnsafeRingQueueDebugView<T>.NativeMethodInfoPtr_get_Items_Public_get_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr);
             }

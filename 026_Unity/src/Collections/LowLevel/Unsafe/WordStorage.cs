@@ -118,7 +118,7 @@ namespace Unity.Collections.LowLevel.Unsafe
         {
             IntPtr exception = IntPtr.Zero;
             // A static call passes no instance and no argument array.
-            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(method, IntPtr.Zero, (void**)null, out exception);
             // A native exception is turned into a managed one here, so callers see the failure
             // rather than a silent return.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -191,7 +191,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 IntPtr exception = IntPtr.Zero;
                 // Instance methods of a value type expect a pointer to the raw struct data as
                 // 'this', so the box is unboxed first rather than passed whole.
-                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entries_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(instance), (void**)null, ref exception);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entries_Public_get_Int32_0, IL2CPP.il2cpp_object_unbox(instance), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The runtime returns the int boxed. Unboxing gives a pointer to the four value
                 // bytes, which are read directly.
@@ -240,7 +240,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             // Each call builds a new runtime string from the managed one. Passing null yields a
             // null argument to the native method.
             arguments[0] = IL2CPP.ManagedStringToIl2Cpp(value);
-            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_String_0, IL2CPP.il2cpp_object_unbox(instance), (void**)arguments, ref exception);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_String_0, IL2CPP.il2cpp_object_unbox(instance), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The bool comes back boxed and is read from the unboxed data.
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -275,7 +275,7 @@ namespace Unity.Collections.LowLevel.Unsafe
             public __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
             {
                 IntPtr exception = IntPtr.Zero;
-                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
@@ -294,7 +294,7 @@ namespace Unity.Collections.LowLevel.Unsafe
                 // to the handler as zero pointers.
                 arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(sender);
                 arguments[1] = IL2CPP.Il2CppObjectBaseToPtr(args);
-                IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+                IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 

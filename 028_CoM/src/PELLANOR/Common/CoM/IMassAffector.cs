@@ -30,7 +30,7 @@ namespace PELLANOR.Common.CoM
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetName_Public_Abstract_Virtual_New_String_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exc);
+                out exc);
             // A native exception is reported through exc and rethrown here, before any result is
             // used.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -47,7 +47,7 @@ namespace PELLANOR.Common.CoM
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetMass_Public_Abstract_Virtual_New_Single_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exc);
+                out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The float comes back boxed; it is unboxed and read in place.
             return *(float*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj)).ToPointer();
@@ -63,7 +63,7 @@ namespace PELLANOR.Common.CoM
                 IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this),
                     NativeMethodInfoPtr_GetPosition_Public_Abstract_Virtual_New_Vector3_0),
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr,
-                ref exc);
+                out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The Vector3 is likewise boxed, and its fields are copied out as one struct.
             return *(Vector3*)((IntPtr)IL2CPP.il2cpp_object_unbox(obj)).ToPointer();

@@ -29,7 +29,7 @@ namespace PELLANOR.Common.CoM
             // The method is final, so its method pointer is invoked directly with no virtual-slot
             // lookup.
             nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetName_Public_Virtual_Final_New_String_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return IL2CPP.Il2CppStringToManaged(obj);
         }
@@ -41,7 +41,7 @@ namespace PELLANOR.Common.CoM
             nint* ptr = null;
             nint exc = default;
             nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMass_Public_Virtual_Final_New_Single_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native result is a boxed float, which is unboxed and read here.
             return *(float*)((nint)IL2CPP.il2cpp_object_unbox(obj)).ToPointer();
@@ -56,7 +56,7 @@ namespace PELLANOR.Common.CoM
             nint* ptr = null;
             nint exc = default;
             nint obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetPosition_Public_Virtual_Final_New_Vector3_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The Vector3 is unboxed and copied out as one struct.
             return *(Vector3*)((nint)IL2CPP.il2cpp_object_unbox(obj)).ToPointer();
@@ -75,7 +75,7 @@ namespace PELLANOR.Common.CoM
             nint* ptr = null;
             nint exc = default;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

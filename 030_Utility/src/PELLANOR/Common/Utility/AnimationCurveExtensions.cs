@@ -25,7 +25,7 @@ public static class AnimationCurveExtensions
     IntPtr* intPtrPtr = stackalloc IntPtr[1];
     *intPtrPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) inCurve);
     IntPtr num = default;
-    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AnimationCurveExtensions.NativeMethodInfoPtr_MakeSmooth_Public_Static_AnimationCurve_AnimationCurve_0, IntPtr.Zero, (void**) intPtrPtr, ref num);
+    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(AnimationCurveExtensions.NativeMethodInfoPtr_MakeSmooth_Public_Static_AnimationCurve_AnimationCurve_0, IntPtr.Zero, (void**) intPtrPtr, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
     // A zero result comes back as null rather than as a wrapper around nothing.
     return obj == IntPtr.Zero ? (AnimationCurve) null : new AnimationCurve(obj);

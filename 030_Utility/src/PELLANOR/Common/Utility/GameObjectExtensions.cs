@@ -26,7 +26,7 @@ public static class GameObjectExtensions
     IntPtr* intPtrPtr = stackalloc IntPtr[1];
     *intPtrPtr = (IntPtr) IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) gameObject);
     IntPtr num = default;
-    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GameObjectExtensions.NativeMethodInfoPtr_FindBoundsIncludeChildren_Public_Static_Bounds_GameObject_0, IntPtr.Zero, (void**) intPtrPtr, ref num);
+    IntPtr obj = IL2CPP.il2cpp_runtime_invoke(GameObjectExtensions.NativeMethodInfoPtr_FindBoundsIncludeChildren_Public_Static_Bounds_GameObject_0, IntPtr.Zero, (void**) intPtrPtr, out num);
     Il2CppException.RaiseExceptionIfNecessary(num);
     // Bounds is a value type, so the native call returns it boxed. The struct is copied out of the
     // box.

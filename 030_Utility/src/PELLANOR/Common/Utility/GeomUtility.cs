@@ -28,7 +28,7 @@ namespace PELLANOR.Common.Utility
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(mesh);
             // The instance argument is 0 because the target method is static; the argument array
             // must match the native signature exactly, one pointer per parameter, in order.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(GeomUtility.NativeMethodInfoPtr_FindMeshCenter_Public_Static_Vector3_Mesh_0, 0, (void**)args, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(GeomUtility.NativeMethodInfoPtr_FindMeshCenter_Public_Static_Vector3_Mesh_0, 0, (void**)args, out exception);
             // Must run before the result is unboxed: when the native call throws, the returned
             // pointer is not a valid boxed Vector3, so reading it first would dereference garbage.
             Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -46,7 +46,7 @@ namespace PELLANOR.Common.Utility
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(mesh);
             // Same invoke pattern as FindMeshCenter; only the method-info pointer and the unboxed
             // return type differ.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(GeomUtility.NativeMethodInfoPtr_VolumeOfMesh_Public_Static_Single_Mesh_0, 0, (void**)args, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(GeomUtility.NativeMethodInfoPtr_VolumeOfMesh_Public_Static_Single_Mesh_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native float comes back boxed, so it is unboxed before being dereferenced.
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -60,7 +60,7 @@ namespace PELLANOR.Common.Utility
             nint* args = stackalloc nint[1];
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(mesh);
             // Same invoke pattern as VolumeOfMesh, against the MeshArea entry.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(GeomUtility.NativeMethodInfoPtr_MeshArea_Public_Static_Single_Mesh_0, 0, (void**)args, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(GeomUtility.NativeMethodInfoPtr_MeshArea_Public_Static_Single_Mesh_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
@@ -79,7 +79,7 @@ namespace PELLANOR.Common.Utility
             args[1] = IL2CPP.ManagedStringToIl2Cpp(name);
             // The native method returns void, so the returned pointer is ignored and only the
             // exception slot is checked.
-            nint intPtr = IL2CPP.il2cpp_runtime_invoke(GeomUtility.NativeMethodInfoPtr_ChangeLayersRecursively_Public_Static_Void_Transform_String_0, 0, (void**)args, ref exception);
+            nint intPtr = IL2CPP.il2cpp_runtime_invoke(GeomUtility.NativeMethodInfoPtr_ChangeLayersRecursively_Public_Static_Void_Transform_String_0, 0, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

@@ -24,7 +24,7 @@ namespace TheForest.Modding.Bridge
         {
             var exc = default(System.IntPtr);
             // The native constructor takes no arguments, so a null argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
             // A native exception only sets exc; without this check it would be silently lost and
             // the object left half built.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -185,7 +185,7 @@ namespace TheForest.Modding.Bridge.Interfaces
                 // directly. The runtime object's own implementation is resolved here on every
                 // call.
                 var nativeMethodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get___ModTimer_Public_Abstract_Virtual_New_get_IModTimerView_0);
-                var ret = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
+                var ret = IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);
                 // The returned pointer is checked only after any native exception is raised, so a
                 // failed call never yields a wrapper.
                 Il2CppException.RaiseExceptionIfNecessary(exc); intPtr = ret;
@@ -232,7 +232,7 @@ namespace TheForest.Modding.Bridge.Interfaces
             // handle, so the two must not be swapped.
             var nativeMethodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Goto_Public_Abstract_Virtual_New_Void_Transform_0);
             // Argument order in __args must match the native parameter order.
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, ref exc);     
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out exc);     
             Il2CppException.RaiseExceptionIfNecessary(exc);      
         }
 
@@ -290,7 +290,7 @@ namespace TheForest.Modding.Bridge.Interfaces
             var exc = default(System.IntPtr);
             var nativeMethodInfo = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DisablePlaneCrash_Public_Abstract_Virtual_New_Void_0);
             // Takes no arguments, so a null argument array is passed.
-            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);     
+            IL2CPP.il2cpp_runtime_invoke(nativeMethodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exc);     
             Il2CppException.RaiseExceptionIfNecessary(exc);      
         }
 

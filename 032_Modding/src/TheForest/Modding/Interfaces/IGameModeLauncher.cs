@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 using System;
@@ -33,7 +32,7 @@ namespace TheForest.Modding.Interfaces
                 IntPtr ptr3 = IntPtr.Zero;
                 // il2cpp_object_get_virtual_method maps the interface slot to the concrete
                 // implementation before the call.
-                IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_get_StarterPrefab_Public_Abstract_Virtual_New_get_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ptr3);
+                IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_get_StarterPrefab_Public_Abstract_Virtual_New_get_GameObject_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ptr3);
                 Il2CppException.RaiseExceptionIfNecessary(ptr3);
                 IntPtr num2 = num1;
                 UnityEngine.GameObject gameObject;
@@ -56,7 +55,7 @@ namespace TheForest.Modding.Interfaces
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                 IntPtr ptr3 = IntPtr.Zero;
-                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_get_StarterScript_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ptr3);
+                IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_get_StarterScript_Public_Abstract_Virtual_New_get_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ptr3);
                 Il2CppException.RaiseExceptionIfNecessary(ptr3);
                 // The native string is converted to a managed string.
                 return IL2CPP.Il2CppStringToManaged(num);
@@ -69,7 +68,7 @@ namespace TheForest.Modding.Interfaces
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                 IntPtr ptr2 = IntPtr.Zero;
-                IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_get_CanLaunchInSingleplayer_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ptr2);
+                IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_get_CanLaunchInSingleplayer_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ptr2);
                 Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 // Boolean results come back boxed, so the pointer is unboxed and read; the
                 // exception check above has to run first, because a failed call leaves nothing to
@@ -84,7 +83,7 @@ namespace TheForest.Modding.Interfaces
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
                 IntPtr ptr2 = IntPtr.Zero;
-                IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_get_CanLaunchInMultilayer_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ptr2);
+                IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_get_CanLaunchInMultilayer_Public_Abstract_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ptr2);
                 Il2CppException.RaiseExceptionIfNecessary(ptr2);
                 return *(bool*) IL2CPP.il2cpp_object_unbox(ptr1);
             }
@@ -117,7 +116,7 @@ namespace TheForest.Modding.Interfaces
             IntPtr ptr2 = IntPtr.Zero;
             // Launch takes no arguments; the boolean result it returns is the only success signal
             // the caller gets.
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_LaunchInSingleplayer_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ptr2);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_LaunchInSingleplayer_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             return *(bool*) IL2CPP.il2cpp_object_unbox(ptr1);
         }
@@ -127,7 +126,7 @@ namespace TheForest.Modding.Interfaces
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this);
             IntPtr ptr2 = IntPtr.Zero;
-            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_LaunchInMultilayer_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, ref ptr2);
+            IntPtr ptr1 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), IGameModeLauncher.NativeMethodInfoPtr_LaunchInMultilayer_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) null, out ptr2);
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
             return *(bool*) IL2CPP.il2cpp_object_unbox(ptr1);
         }

@@ -240,7 +240,7 @@ namespace Sons.Animation.PlayerControl
                 *(long*)(&intPtr) = (long)IntPtr.Zero;
                 // Native exceptions come back through the out pointer and are rethrown as managed
                 // exceptions on the next line instead of being lost.
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -250,7 +250,7 @@ namespace Sons.Animation.PlayerControl
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = (long)IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
             }
@@ -263,7 +263,7 @@ namespace Sons.Animation.PlayerControl
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr;
                     *(long*)(&intPtr) = (long)IntPtr.Zero;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr value = intPtr2;
                     Il2CppSystem.Object @object;
@@ -287,7 +287,7 @@ namespace Sons.Animation.PlayerControl
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr;
                 *(long*)(&intPtr) = (long)IntPtr.Zero;
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
@@ -299,7 +299,7 @@ namespace Sons.Animation.PlayerControl
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr intPtr;
                     *(long*)(&intPtr) = (long)IntPtr.Zero;
-                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
+                    IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(BossMutantIntroCutscene._OnBossKilledSequence_d__59.NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     IntPtr value = intPtr2;
                     Il2CppSystem.Object @object;

@@ -4,7 +4,6 @@ using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using Sons.Ai.Vail.Test;
 using Sons.Cutscenes;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Sons.Animation.PlayerControl;
@@ -23,7 +22,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IntPtr* intPtr2 = null;
 		// The native method is resolved against the object's runtime class first, so an override
 		// in a derived Il2Cpp class runs instead of this base version.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostDenyEntryPlayerSequence_Protected_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostDenyEntryPlayerSequence_Protected_Virtual_New_IEnumerator_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		// Any exception raised inside the native method is stored in intPtr and rethrown here as a
 		// managed exception.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -41,7 +40,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IntPtr* intPtr2 = null;
 		// Non-virtual private method: the method pointer is used directly, so no override lookup
 		// takes place.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartDenyEntryDoorAnimation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartDenyEntryDoorAnimation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -52,7 +51,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartOpenDoorAnimation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartOpenDoorAnimation_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -63,7 +62,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlayerAnimatorMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnPlayerAnimatorMove_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -78,7 +77,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		*intPtr2 = IL2CPP.ManagedStringToIl2Cpp(source);
 		// The native string is created just before the call and is only referenced from this stack
 		// slot for the duration of the invoke.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWaitTimeout_Protected_Static_Void_String_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnWaitTimeout_Protected_Static_Void_String_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -89,7 +88,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
 		// Static and parameterless, so both the instance and the argument array are null pointers.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StashHeldItems_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StashHeldItems_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -100,7 +99,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryStashKeyItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryStashKeyItem_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -110,7 +109,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsHoldingKeyItem_Internal_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsHoldingKeyItem_Internal_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		// IL2CPP returns value types boxed, so the bool is read back by unboxing the result; this
 		// assumes the native method never hands back a null box.
@@ -126,7 +125,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IntPtr* intPtr2 = null;
 		// Dispatched through the runtime class so derived cutscenes can supply their own equip
 		// behaviour.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoEquipKeyItem_Internal_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_DoEquipKeyItem_Internal_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -139,7 +138,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IntPtr* intPtr2 = null;
 		// Takes no arguments, so the argument array stays null; the same pattern holds for every
 		// parameterless instance call here.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFovChange_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterFovChange_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -152,7 +151,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IntPtr* intPtr2 = null;
 		// Meant to be paired with RegisterFovChange; the wrapper itself keeps no count and passes
 		// every call straight through.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterFovChange_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterFovChange_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -165,7 +164,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IntPtr* intPtr2 = null;
 		// Returns the native coroutine object; nothing runs until the caller iterates or schedules
 		// it.
-		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayCameraLock_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IntPtr num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayCameraLock_Private_IEnumerator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		return (num == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(num);
 	}
@@ -177,7 +176,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayerAlign_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdatePlayerAlign_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -188,7 +187,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr = default(IntPtr);
 		IntPtr* intPtr2 = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAnimatorSync_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAnimatorSync_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -201,7 +200,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		IntPtr* intPtr2 = null;
 		// Virtual dispatch, as in DoEquipKeyItem, so a subclass override of FinalizePlayer is the
 		// one that runs.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FinalizePlayer_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_FinalizePlayer_Protected_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -216,7 +215,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		// The native object is allocated by the chained constructor first, then its native
 		// constructor runs on that fresh pointer; skipping this leaves the fields at their native
 		// defaults.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 }

@@ -1,8 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.Dispatch;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppSystem.ComponentModel;
 using HarmonyLib;
 using RedLoader.Utils;

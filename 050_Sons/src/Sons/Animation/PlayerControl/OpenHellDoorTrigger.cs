@@ -56,7 +56,7 @@ public class OpenHellDoorTrigger : OpenSecurityDoorTrigger
 	private static unsafe IntPtr InvokeNative(IntPtr methodInfo, IntPtr instance, void** arguments)
 	{
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, arguments, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, instance, arguments, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return result;
 	}

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using Sons.Crafting.Structures;
 using UnityEngine;
@@ -232,7 +231,7 @@ public abstract class GoldPlatingMaterialSwapper : Il2CppSystem.Object
 		IntPtr intPtr2 = default(IntPtr);
 		// A static call, so the instance pointer is zero; the native return value comes back as a
 		// raw object pointer.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGoldPlatedShader_Private_Static_Shader_0, IntPtr.Zero, null, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGoldPlatedShader_Private_Static_Shader_0, IntPtr.Zero, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr3 = intPtr;
 		Shader val;
@@ -256,7 +255,7 @@ public abstract class GoldPlatingMaterialSwapper : Il2CppSystem.Object
 		IntPtr intPtr = default(IntPtr);
 		// Any exception raised inside the native method lands in intPtr and is rethrown on the
 		// next line, so partial native work may already have happened.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTo_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)ptr, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTo_Public_Static_Void_Renderer_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 
@@ -267,7 +266,7 @@ public abstract class GoldPlatingMaterialSwapper : Il2CppSystem.Object
 		IntPtr intPtr2 = default(IntPtr);
 		// Returns a fresh managed wrapper around the native dictionary; edits made through it
 		// change the shared native data.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGoldMaterials_Public_Static_Dictionary_2_Material_Material_0, IntPtr.Zero, null, ref intPtr2);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetGoldMaterials_Public_Static_Dictionary_2_Material_Material_0, IntPtr.Zero, null, out intPtr2);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 		IntPtr intPtr3 = intPtr;
 		Il2CppSystem.Collections.Generic.Dictionary<Material, Material> val;

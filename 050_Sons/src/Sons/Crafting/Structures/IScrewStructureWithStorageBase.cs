@@ -2,8 +2,6 @@ using System;
 using System.ComponentModel;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using Sons.Inventory;
 using UnityEngine;
 

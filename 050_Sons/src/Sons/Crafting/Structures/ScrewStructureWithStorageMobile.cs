@@ -515,7 +515,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exception = IntPtr.Zero;
 		// This is a direct call on a non-virtual handle, so no override lookup happens.
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_add_OnNetworkTranslationControllerChanged_Internal_add_Void_Action_1_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_add_OnNetworkTranslationControllerChanged_Internal_add_Void_Action_1_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		// Rethrows any exception raised inside the native call as a managed exception. Without
 		// this, native failures would pass silently.
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -531,7 +531,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_remove_OnNetworkTranslationControllerChanged_Internal_rem_Void_Action_1_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_remove_OnNetworkTranslationControllerChanged_Internal_rem_Void_Action_1_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -547,7 +547,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		// The method is resolved through the object's own virtual table first, so a native
 		// subclass override runs instead of this class's body. Calling the handle directly would
 		// bypass that override.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScrewStructureWithStorageMobile.NativeMethodInfoPtr_AttachedBaseStructure_Protected_Virtual_New_Void_IScrewStructureWithStorageMobileState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScrewStructureWithStorageMobile.NativeMethodInfoPtr_AttachedBaseStructure_Protected_Virtual_New_Void_IScrewStructureWithStorageMobileState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -559,7 +559,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr exception = IntPtr.Zero;
 		// Virtual dispatch, as in AttachedBaseStructure. No arguments are passed, so the argument
 		// pointer is null.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScrewStructureWithStorageMobile.NativeMethodInfoPtr_Attached_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ScrewStructureWithStorageMobile.NativeMethodInfoPtr_Attached_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -571,7 +571,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr exception = IntPtr.Zero;
 		// Private native method called directly by handle. This wrapper calls it when invoked; the
 		// engine's own per-frame call does not go through this wrapper.
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -583,7 +583,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr exception = IntPtr.Zero;
 		// Called directly by handle with no arguments. Failures surface through the exception
 		// check that follows.
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_UpdateTranslationConstraint_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_UpdateTranslationConstraint_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -594,7 +594,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		// A native bool return comes back as a boxed object pointer, not as a raw value.
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_HasTranslationController_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_HasTranslationController_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// Unboxing gives a pointer to the bool payload, which is then read. This assumes the call
 		// succeeded, since a failure has already thrown on the previous line.
@@ -609,7 +609,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr exception = IntPtr.Zero;
 		// Private native handler invoked directly. Calling it from managed code runs the same
 		// logic the native side runs on a state change.
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_OnTranslationControllerChangedFromState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_OnTranslationControllerChangedFromState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -621,7 +621,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(sourceEntity);
 		IntPtr exception = IntPtr.Zero;
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_SetTranslationController_Public_Boolean_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_SetTranslationController_Public_Boolean_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The success flag is unboxed the same way as in HasTranslationController.
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
@@ -635,7 +635,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(controllerEntity);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_SetTranslationConstraint_Private_Void_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_SetTranslationConstraint_Private_Void_BoltEntity_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -647,7 +647,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = IL2CPP.Il2CppObjectBaseToPtr(targetTransform);
 		IntPtr exception = IntPtr.Zero;
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_SetTranslationConstraint_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_SetTranslationConstraint_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -658,7 +658,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exception = IntPtr.Zero;
 		// Parameterless private call, dispatched directly.
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_ClearTranslationConstraint_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr_ClearTranslationConstraint_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -670,7 +670,7 @@ public class ScrewStructureWithStorageMobile : ScrewStructureWithStorageBase<ISc
 		IntPtr exception = IntPtr.Zero;
 		// Runs the native parameterless constructor on the freshly allocated object. Until this
 		// call returns, the object's fields hold their default native values.
-		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(ScrewStructureWithStorageMobile.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 

@@ -13,7 +13,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 		// Native code writes an exception pointer here. It stays zero if the call returned
 		// normally.
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrabEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrabEnter_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		// A nonzero value means the native method threw, so that exception is raised as a managed
 		// exception here.
 		if (num != 0)
@@ -27,7 +27,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 	public unsafe void GrabStay()
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrabStay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrabStay_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -39,7 +39,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 	public unsafe void GrabExit()
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrabExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrabExit_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -51,7 +51,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 	public unsafe void OnInteractAction()
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnInteractAction_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -64,7 +64,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 	{
 		nint num = default(nint);
 		// Counts ingredients already added to this node; the count is computed natively.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountAddedIngredients_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CountAddedIngredients_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		// The native call returns the int boxed, so the result is a pointer to a boxed object that
 		// must be unboxed before it is read. The exception check has to come first, because a
 		// failed call leaves no boxed value to read.
@@ -83,7 +83,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 	{
 		nint num = default(nint);
 		// The remaining log count comes from native state. No range check is applied here.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRemainingAmountOfLogs_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRemainingAmountOfLogs_Private_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -98,7 +98,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 		nint num = default(nint);
 		// The returned ingredient id is passed through as given; no value is treated specially
 		// here.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextRequiredIngredientId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextRequiredIngredientId_Public_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -112,7 +112,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 	{
 		nint num = default(nint);
 		// The display is updated natively from the node's current state and returns nothing.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshIngredientUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshIngredientUI_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -124,7 +124,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 	public unsafe Il2CppSystem.Collections.Generic.List<StructureCraftingRecipeIngredient> GetIngredientsList()
 	{
 		nint num = default(nint);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIngredientsList_Private_List_1_StructureCraftingRecipeIngredient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetIngredientsList_Private_List_1_StructureCraftingRecipeIngredient_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -141,7 +141,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 		nint num = default(nint);
 		// The method is looked up on the object's own native class, so an override in a native
 		// subclass runs instead of this base implementation.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Attached_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Attached_Public_Virtual_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -155,7 +155,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 		nint num = default(nint);
 		// This runs the node update when a network state change is received, using the node's
 		// current state.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NetworkTriggeredNodeUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_NetworkTriggeredNodeUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -168,7 +168,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StructureCraftingNode>.NativeClassPtr))
 	{
 		nint num = default(nint);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref num);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -182,7 +182,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 		nint num = default(nint);
 		nint* intPtr = stackalloc nint[1];
 		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(x);
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnDestroy_b__41_0_Private_Boolean_StructureCraftingNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__OnDestroy_b__41_0_Private_Boolean_StructureCraftingNode_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);
@@ -202,7 +202,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 		// is.
 		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
 		// The method is static, so zero is passed in place of an instance pointer.
-		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_StructureCraftingRecipeIngredient_byref___c__DisplayClass69_0_0, 0, (void**)intPtr, ref num);
+		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_StructureCraftingRecipeIngredient_byref___c__DisplayClass69_0_0, 0, (void**)intPtr, out num);
 		if (num != 0)
 		{
 			throw new Il2CppException(num);

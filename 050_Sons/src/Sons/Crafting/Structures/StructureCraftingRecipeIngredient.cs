@@ -3,8 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.InteropTypes.Fields;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Sons.Crafting.Structures;
@@ -37,7 +35,7 @@ public class StructureCraftingRecipeIngredient : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StructureCraftingRecipeIngredient.NativeMethodInfoPtr_get_DisabledCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StructureCraftingRecipeIngredient.NativeMethodInfoPtr_get_DisabledCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			// Checked before the unbox so a native exception surfaces as a managed one instead of
 			// reading a failed result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -57,7 +55,7 @@ public class StructureCraftingRecipeIngredient : Il2CppSystem.Object
 		get
 		{
 			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StructureCraftingRecipeIngredient.NativeMethodInfoPtr_get_ActiveCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(StructureCraftingRecipeIngredient.NativeMethodInfoPtr_get_ActiveCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
@@ -69,7 +67,7 @@ public class StructureCraftingRecipeIngredient : Il2CppSystem.Object
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<StructureCraftingRecipeIngredient>.NativeClassPtr))
 	{
 		IntPtr intPtr = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(StructureCraftingRecipeIngredient.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref intPtr);
+		IL2CPP.il2cpp_runtime_invoke(StructureCraftingRecipeIngredient.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
 

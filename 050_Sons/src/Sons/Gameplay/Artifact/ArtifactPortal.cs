@@ -4,7 +4,6 @@ using Valdalin.Utilities;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using RedLoader;
 using RedLoader.Utils;

@@ -6,7 +6,6 @@ using UnityEngine.Rendering;
 using FMOD.Studio;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine.SceneManagement;
 using static Il2CppInterop.Runtime.IL2CPP;
 

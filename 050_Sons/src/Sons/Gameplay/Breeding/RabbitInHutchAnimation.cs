@@ -3,9 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Common;
-using Il2CppInterop.Common.XrefScans;
 using Il2CppInterop.Runtime.Attributes;
 namespace Sons.Gameplay.Breeding;
 

@@ -344,7 +344,7 @@ namespace Sons.Gameplay.Traps
             nint exception = 0;
             // Native exceptions are not thrown across this call; they come back through the
             // exception out-pointer and stay zero on success.
-            nint result = IL2CPP.il2cpp_runtime_invoke(method, self, args, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
             // Turns a captured native exception into a managed one, so callers see failures as
             // normal exceptions after the native call has returned.
             Il2CppException.RaiseExceptionIfNecessary(exception);

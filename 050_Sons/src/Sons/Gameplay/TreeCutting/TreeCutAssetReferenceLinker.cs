@@ -4,7 +4,6 @@ using Valdalin.Extensions;
 using Valdalin.Rendering;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using UnityEngine;
 

@@ -2,7 +2,6 @@ using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System.Collections.Generic;

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppInterop.Runtime.Runtime.Debugging;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
@@ -61,7 +60,7 @@ public class ActivePlayerList : PlayerListBase
 			nint exc = default(nint);
 			// The constructor takes no arguments, so a null argument array is passed.
 			nint* intPtr = null;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -106,7 +105,7 @@ public class ActivePlayerList : PlayerListBase
 			// form.
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(id);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_0_Internal_Boolean_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_0_Internal_Boolean_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result comes back boxed and is read through the unboxed data pointer. The
 			// ulong methods below read 8 bytes the same way.
@@ -121,7 +120,7 @@ public class ActivePlayerList : PlayerListBase
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(id);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_1_Internal_UInt64_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_1_Internal_UInt64_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ulong*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -134,7 +133,7 @@ public class ActivePlayerList : PlayerListBase
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(id);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_2_Internal_Boolean_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_2_Internal_Boolean_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -147,7 +146,7 @@ public class ActivePlayerList : PlayerListBase
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[1];
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(id);
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_3_Internal_UInt64_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_3_Internal_UInt64_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ulong*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
 		}
@@ -266,7 +265,7 @@ public class ActivePlayerList : PlayerListBase
 		{
 			nint exc = default(nint);
 			nint* intPtr = null;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -422,7 +421,7 @@ public class ActivePlayerList : PlayerListBase
 			// The state machine is a value type, so the native MoveNext expects a pointer to the
 			// raw struct data, not to the boxed object. il2cpp_object_unbox supplies that. Passing
 			// the boxed pointer would make the method read the object header as fields.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -436,7 +435,7 @@ public class ActivePlayerList : PlayerListBase
 			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
 			// As in MoveNext, the receiver is unboxed so the native method sees the struct fields
 			// directly.
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -1137,7 +1136,7 @@ public class ActivePlayerList : PlayerListBase
 		// The method is resolved through the object's own virtual table first, so a subclass
 		// override of RefreshList runs instead of this class's body. Passing the base method
 		// pointer straight to il2cpp_runtime_invoke would skip that override.
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RefreshList_Protected_Virtual_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_RefreshList_Protected_Virtual_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		// Any managed exception raised on the native side is stored in exc and rethrown here. Code
 		// after this line therefore only runs on success, and the returned pointer is only read
 		// then.
@@ -1160,7 +1159,7 @@ public class ActivePlayerList : PlayerListBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exc = default(nint);
 		nint* intPtr = null;
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPlayerCountText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshPlayerCountText_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1171,7 +1170,7 @@ public class ActivePlayerList : PlayerListBase
 	{
 		nint exc = default(nint);
 		nint* intPtr = null;
-		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+		nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -1275,7 +1274,7 @@ public class ActivePlayerList : PlayerListBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = null;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime returns the int boxed. Unboxing gives a pointer to its 4 bytes, which
 			// are read as the result.
@@ -1291,7 +1290,7 @@ public class ActivePlayerList : PlayerListBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = null;
-			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerLimit_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
+			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PlayerLimit_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(int*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
 		}

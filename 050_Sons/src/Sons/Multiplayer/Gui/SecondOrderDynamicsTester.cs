@@ -98,7 +98,7 @@ namespace Sons.Multiplayer.Gui
             IntPtr exc = IntPtr.Zero;
             // Calls the native Update with no arguments; any native exception is returned through
             // exc instead of being thrown.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SecondOrderDynamicsTester.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SecondOrderDynamicsTester.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // Rethrows a native exception as a managed one so failures in the native Update are
             // not silently dropped.
             Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -109,7 +109,7 @@ namespace Sons.Multiplayer.Gui
         public unsafe SecondOrderDynamicsTester() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SecondOrderDynamicsTester>.NativeClassPtr))
         {
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SecondOrderDynamicsTester.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(SecondOrderDynamicsTester.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 

@@ -88,7 +88,7 @@ namespace Sons.Wearable.Clothing
 				// The exception slot starts at zero; the runtime fills it only when the native
 				// constructor throws.
 				IntPtr obj = default(IntPtr);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref obj);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out obj);
 				// Native exceptions do not propagate on their own; this turns a filled slot into a
 				// managed exception before the new object is used.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -105,7 +105,7 @@ namespace Sons.Wearable.Clothing
 				// arguments, and a reference-type argument is passed as its object pointer.
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(clothingPiece);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadClothing_b__0_Internal_Boolean_ClothingPiece_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadClothing_b__0_Internal_Boolean_ClothingPiece_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 				// The exception is raised before unboxing because a failed call returns no valid
 				// boxed result to read.
 				Il2CppException.RaiseExceptionIfNecessary(obj);
@@ -121,7 +121,7 @@ namespace Sons.Wearable.Clothing
 				IntPtr obj = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadClothing_b__1_Internal_Boolean_ClothingHookupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadClothing_b__1_Internal_Boolean_ClothingHookupData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -133,7 +133,7 @@ namespace Sons.Wearable.Clothing
 				IntPtr obj = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
 				*ptr = IL2CPP.Il2CppObjectBaseToPtr(x);
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadClothing_b__2_Internal_Boolean_DelayedBlendShapeDataToApply_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref obj);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LoadClothing_b__2_Internal_Boolean_DelayedBlendShapeDataToApply_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
 using Il2CppSystem.Collections.Generic;
@@ -30,7 +29,7 @@ public partial class PlayerInventory : MonoBehaviour
 			nint exceptionPtr = default(nint);
 			void** arguments = null;
 			// A null argument array is passed because the native getter takes no parameters.
-			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HeldOnlyItemController_Public_get_IHeldOnlyItemController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HeldOnlyItemController_Public_get_IHeldOnlyItemController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 			// Any exception raised inside the native call comes back through exceptionPtr and is
 			// rethrown here as a managed exception before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -52,7 +51,7 @@ public partial class PlayerInventory : MonoBehaviour
 			// Passing null as value is allowed: Il2CppObjectBaseToPtr, unlike the NotNull variant
 			// used for this, turns a null wrapper into a zero pointer, so the native setter
 			// receives null.
-			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HeldOnlyItemController_Public_set_Void_IHeldOnlyItemController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_HeldOnlyItemController_Public_set_Void_IHeldOnlyItemController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -74,7 +73,7 @@ public partial class PlayerInventory : MonoBehaviour
 		*arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
 		// To unsubscribe later, remove_OnStashHeldItems needs the same Action, so keep the
 		// reference that was added here.
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnStashHeldItems_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_OnStashHeldItems_Public_add_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -91,7 +90,7 @@ public partial class PlayerInventory : MonoBehaviour
 		nint exceptionPtr = default(nint);
 		void** arguments = stackalloc void*[1];
 		*arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnStashHeldItems_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_OnStashHeldItems_Public_rem_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -106,7 +105,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwakeEquipment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AwakeEquipment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -121,7 +120,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForgetAllStashedItems_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForgetAllStashedItems_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -135,7 +134,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Equipment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Equipment_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -150,7 +149,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MemorizeHeldItems_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MemorizeHeldItems_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -164,7 +163,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EquipPreviouslyHeldItems_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EquipPreviouslyHeldItems_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -179,7 +178,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRightHandEmpty_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsRightHandEmpty_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		// resultPtr is unboxed without a null check, which relies on the native method always
 		// returning a boxed value.
@@ -195,7 +194,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLeftHandEmpty_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsLeftHandEmpty_Public_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
@@ -212,7 +211,7 @@ public partial class PlayerInventory : MonoBehaviour
 		nint exceptionPtr = default(nint);
 		void** arguments = stackalloc void*[1];
 		*arguments = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)context));
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CycleUtility_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CycleUtility_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -227,7 +226,7 @@ public partial class PlayerInventory : MonoBehaviour
 		nint exceptionPtr = default(nint);
 		void** arguments = stackalloc void*[1];
 		*arguments = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)context));
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleGpsTracker_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleGpsTracker_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -243,7 +242,7 @@ public partial class PlayerInventory : MonoBehaviour
 		nint exceptionPtr = default(nint);
 		void** arguments = stackalloc void*[1];
 		*arguments = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)context));
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleBook_Public_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleBook_Public_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -258,7 +257,7 @@ public partial class PlayerInventory : MonoBehaviour
 		nint exceptionPtr = default(nint);
 		void** arguments = stackalloc void*[1];
 		*arguments = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)context));
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseBook_Public_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CloseBook_Public_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -273,7 +272,7 @@ public partial class PlayerInventory : MonoBehaviour
 		nint exceptionPtr = default(nint);
 		void** arguments = stackalloc void*[1];
 		*arguments = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)context));
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleVoiceChat_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleVoiceChat_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -288,7 +287,7 @@ public partial class PlayerInventory : MonoBehaviour
 		nint exceptionPtr = default(nint);
 		void** arguments = stackalloc void*[1];
 		*arguments = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)context));
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleLeftHandLight_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleLeftHandLight_Private_Void_CallbackContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -301,7 +300,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestartLeftHandWait_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestartLeftHandWait_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -314,7 +313,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestartRightHandWait_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RestartRightHandWait_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -328,7 +327,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BloodyWeapon_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BloodyWeapon_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -343,7 +342,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayAttackReset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayAttackReset_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -357,7 +356,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllItems_Public_IReadOnlyDictionary_2_Int32_Items_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAllItems_Public_IReadOnlyDictionary_2_Int32_Items_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		nint objectPtr = resultPtr;
 		// The wrapper is built only for a non-zero pointer, so callers must handle null.
@@ -375,7 +374,7 @@ public partial class PlayerInventory : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		nint exceptionPtr = default(nint);
 		void** arguments = null;
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllItemsOnDeath_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveAllItemsOnDeath_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -390,7 +389,7 @@ public partial class PlayerInventory : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			nint exceptionPtr = default(nint);
 			void** arguments = null;
-			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInQuickSelect_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+			nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsInQuickSelect_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The result is a boxed bool, read the same way as in IsRightHandEmpty.
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
@@ -408,7 +407,7 @@ public partial class PlayerInventory : MonoBehaviour
 		nint exceptionPtr = default(nint);
 		void** arguments = stackalloc void*[1];
 		*arguments = (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)itemData);
-		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsItemInAQuickSlot_Public_Boolean_ItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, ref exceptionPtr);
+		nint resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsItemInAQuickSlot_Public_Boolean_ItemData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)arguments, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}

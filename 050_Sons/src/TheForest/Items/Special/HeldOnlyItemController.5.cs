@@ -8,7 +8,6 @@ using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Security.Cryptography;

@@ -73,7 +73,7 @@ public class IOnPlaceStructureReceiver : Il2CppObjectBase
 		IntPtr exc = default(IntPtr);
 		// The method is resolved as a virtual method on the actual object, so the implementing
 		// class's override runs instead of the abstract interface slot.
-		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlaceStructure_Public_Abstract_Virtual_New_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnPlaceStructure_Public_Abstract_Virtual_New_Void_Transform_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
 		// Turns a native exception written into exc into a managed exception; without this a
 		// native failure would go unnoticed.
 		Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -9,8 +9,6 @@ using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo.NET6CE;
 using Il2CppSystem.Reflection;
 using Newtonsoft.Json;

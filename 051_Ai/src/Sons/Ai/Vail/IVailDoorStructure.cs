@@ -6,9 +6,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Class;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo;
 using RedLoader.Utils;
 using UnityEngine;
 using UnityEngine.Events;
@@ -74,7 +71,7 @@ public class IVailDoorStructure : Il2CppObjectBase
 		// Resolves the virtual slot on the actual native object, so an override in a native
 		// subclass runs instead of the base method. Any native exception lands in intPtr2 instead
 		// of being thrown.
-		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsLocked_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, ref intPtr2);
+		IntPtr intPtr4 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_IsLocked_Public_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr3, out intPtr2);
 		// This must come before unboxing. When the call failed, the returned pointer is not a
 		// usable boxed bool.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr2);

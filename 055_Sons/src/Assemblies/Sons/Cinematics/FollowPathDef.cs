@@ -28,7 +28,7 @@ public class FollowPathDef : Il2CppSystem.Object
             IntPtr exc = IntPtr.Zero;
             // A bool result comes back boxed as a native object pointer, so it has to be unboxed
             // and dereferenced rather than cast.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_get_IsEnabled_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             // This check must come before the unbox below. When the native getter throws, the
             // returned pointer is not a valid boxed value, so reading it first would dereference
             // garbage.
@@ -44,7 +44,7 @@ public class FollowPathDef : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_get_IsInitialized_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_get_IsInitialized_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -57,7 +57,7 @@ public class FollowPathDef : Il2CppSystem.Object
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exc = IntPtr.Zero;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_get_IsActive_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
         }
@@ -79,7 +79,7 @@ public class FollowPathDef : Il2CppSystem.Object
         *array = (void*)IL2CPP.Il2CppObjectBaseToPtr(timeMethod);
         // Any native exception is captured in exc rather than thrown, so the check on the next
         // line is what surfaces it as a managed exception.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Initialize_Public_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Initialize_Public_Void_Func_1_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -89,7 +89,7 @@ public class FollowPathDef : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Trigger_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Trigger_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -99,7 +99,7 @@ public class FollowPathDef : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Stop_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -109,7 +109,7 @@ public class FollowPathDef : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_ClearInitialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_ClearInitialize_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -119,7 +119,7 @@ public class FollowPathDef : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_ClearPrefabInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_ClearPrefabInstance_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -129,7 +129,7 @@ public class FollowPathDef : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Reinitialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Reinitialize_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -143,7 +143,7 @@ public class FollowPathDef : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -157,7 +157,7 @@ public class FollowPathDef : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_OnEnable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -167,7 +167,7 @@ public class FollowPathDef : Il2CppSystem.Object
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_OnDisable_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -185,7 +185,7 @@ public class FollowPathDef : Il2CppSystem.Object
         // the native method.
         void** array = stackalloc void*[1];
         *array = (void*)IL2CPP.ManagedStringToIl2Cpp(nameCheck);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_MatchesName_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_MatchesName_Public_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The result is read only after the exception check, for the same reason as in the
         // property getters.
@@ -201,7 +201,7 @@ public class FollowPathDef : Il2CppSystem.Object
     public unsafe FollowPathDef() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FollowPathDef>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -58,7 +58,7 @@ public partial class GenericSplineFloatInterpolator : Object
         // exception it throws comes back through this out value.
         nint exception = default;
         nint* args = null;
-        IL2CPP.il2cpp_runtime_invoke(GenericSplineFloatInterpolator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        IL2CPP.il2cpp_runtime_invoke(GenericSplineFloatInterpolator.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
         // Rethrows a native constructor failure as a managed exception instead of leaving a
         // half-built object unnoticed.
         Il2CppException.RaiseExceptionIfNecessary(exception);

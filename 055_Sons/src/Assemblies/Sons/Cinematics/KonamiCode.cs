@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using UnityEngine;
@@ -156,7 +155,7 @@ namespace Assemblies.Sons.Cinematics
 			// Static method, so the instance pointer is 0. It takes no arguments, so the argument
 			// array is null.
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Up_Private_Static_Boolean_0, (nint)0,
-				intPtr2, ref intPtr);
+				intPtr2, out intPtr);
 			// This must stay before the unbox. A non-zero exception pointer means the native call
 			// threw, and it is rethrown here so a failed call never reaches the result.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -175,7 +174,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Down_Private_Static_Boolean_0, (nint)0,
-				intPtr2, ref intPtr);
+				intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var unboxedObjectPointer = IL2CPP.il2cpp_object_unbox(intPtr3);
 			return *(bool*)(nint)unboxedObjectPointer;
@@ -190,7 +189,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Left_Private_Static_Boolean_0, (nint)0,
-				intPtr2, ref intPtr);
+				intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var unboxedObjectPointer = IL2CPP.il2cpp_object_unbox(intPtr3);
 			return *(bool*)(nint)unboxedObjectPointer;
@@ -205,7 +204,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Right_Private_Static_Boolean_0, (nint)0,
-				intPtr2, ref intPtr);
+				intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var unboxedObjectPointer = IL2CPP.il2cpp_object_unbox(intPtr3);
 			return *(bool*)(nint)unboxedObjectPointer;
@@ -220,7 +219,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_A_Private_Static_Boolean_0, (nint)0,
-				intPtr2, ref intPtr);
+				intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var unboxedObjectPointer = IL2CPP.il2cpp_object_unbox(intPtr3);
 			return *(bool*)(nint)unboxedObjectPointer;
@@ -235,7 +234,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_B_Private_Static_Boolean_0, (nint)0,
-				intPtr2, ref intPtr);
+				intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var unboxedObjectPointer = IL2CPP.il2cpp_object_unbox(intPtr3);
 			return *(bool*)(nint)unboxedObjectPointer;
@@ -251,7 +250,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			// Instance call: the native method runs on the object this wrapper points to.
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			// Void method, so there is no result to unbox. Only the exception pointer is checked.
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -265,7 +264,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanCheckNextStep_Private_Boolean_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var unboxedObjectPointer = IL2CPP.il2cpp_object_unbox(intPtr3);
 			return *(bool*)(nint)unboxedObjectPointer;
@@ -277,7 +276,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckNextStep_Private_Boolean_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var unboxedObjectPointer = IL2CPP.il2cpp_object_unbox(intPtr3);
 			return *(bool*)(nint)unboxedObjectPointer;
@@ -292,7 +291,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckCodeWasCompleted_Private_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -310,7 +309,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, ref intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
@@ -327,7 +326,7 @@ namespace Assemblies.Sons.Cinematics
 			var intPtr = (nint)0;
 			var intPtr2 = (void**)(void*)IntPtr.Zero;
 			var intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_0, (nint)0,
-				intPtr2, ref intPtr);
+				intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			var unboxedObjectPointer = IL2CPP.il2cpp_object_unbox(intPtr3);
 			return *(bool*)(nint)unboxedObjectPointer;

@@ -1,6 +1,5 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -305,7 +304,7 @@ public class ObjectFlyOversController : MonoBehaviour
         // Called first only so a wrapper with no native object throws here before the invoke runs.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         // A native exception raised inside the call is handed back through ex and rethrown here as
         // a managed exception, so the call never fails silently.
         Il2CppException.RaiseExceptionIfNecessary(ex);
@@ -317,7 +316,7 @@ public class ObjectFlyOversController : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -327,7 +326,7 @@ public class ObjectFlyOversController : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupDebugCommands_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupDebugCommands_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -337,7 +336,7 @@ public class ObjectFlyOversController : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearDebugCommands_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearDebugCommands_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -350,7 +349,7 @@ public class ObjectFlyOversController : MonoBehaviour
         // One argument slot on the stack; the native call reads it as an array of object pointers.
         IntPtr* args = stackalloc IntPtr[1];
         *args = IL2CPP.ManagedStringToIl2Cpp(arg);
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryTriggerInternal_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryTriggerInternal_Private_Boolean_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The boolean result comes back boxed as a native object and is unboxed here; this read
         // assumes the invoke returned a non-null result, which holds when no exception was raised.
@@ -363,7 +362,7 @@ public class ObjectFlyOversController : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 
@@ -372,7 +371,7 @@ public class ObjectFlyOversController : MonoBehaviour
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr ex = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTime_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetTime_Private_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         // The float result is unboxed the same way as the boolean results above.
         return *(Single*)IL2CPP.il2cpp_object_unbox(__result);
@@ -387,7 +386,7 @@ public class ObjectFlyOversController : MonoBehaviour
         *args = IL2CPP.ManagedStringToIl2Cpp(triggerName);
         // A zero instance pointer marks this as a static call, so no controller is needed to
         // trigger a fly-over.
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryTrigger_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryTrigger_Public_Static_Boolean_String_0, IntPtr.Zero, (void**)args, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)IL2CPP.il2cpp_object_unbox(__result);
     }
@@ -397,7 +396,7 @@ public class ObjectFlyOversController : MonoBehaviour
     public unsafe ObjectFlyOversController() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectFlyOversController>.NativeClassPtr))
     {
         IntPtr ex = default;
-        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref ex);
+        var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out ex);
         Il2CppException.RaiseExceptionIfNecessary(ex);
     }
 }

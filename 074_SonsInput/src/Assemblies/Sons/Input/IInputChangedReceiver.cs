@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppInterop.Runtime.Runtime;
 using RedLoader.Utils;
 using Il2CppAN = Il2CppInterop.Runtime.Runtime;
 
@@ -35,7 +34,7 @@ public class IInputChangedReceiver : Il2CppObjectBase
 		*ptr = IL2CPP.ManagedStringToIl2Cpp(inputId);
 		// The method is resolved virtually against the live object, so the implementing class's
 		// override runs and not the abstract slot.
-		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InputChanged_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_InputChanged_Public_Abstract_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
 		// A native exception is written into the exception pointer and re-raised here as a managed
 		// exception.
 		Il2CppException.RaiseExceptionIfNecessary(exception);

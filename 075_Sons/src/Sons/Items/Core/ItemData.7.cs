@@ -4,8 +4,6 @@ using Valdalin.Localization;
 using Valdalin.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.FieldInfo;
 using Il2CppSystem.Reflection;
 using UnityEngine;
 

@@ -211,7 +211,7 @@ namespace Sons.Items.Core
                 nint exception = 0;
                 // The instance argument is 0 because the target is static, and the argument array
                 // is null because the getter takes no parameters.
-                nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_get_DefaultConsumeAnimationTypeValue_Public_Static_get_Int32_0, 0, null, ref exception);
+                nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_get_DefaultConsumeAnimationTypeValue_Public_Static_get_Int32_0, 0, null, out exception);
                 // This check must come before the result is unboxed. When the call throws, the
                 // result is not a valid boxed int, so unboxing it first would read bad memory.
                 // With the check first, the native exception surfaces as a managed exception
@@ -239,7 +239,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // A null argument array means the native method is called with no parameters. Passing
             // a non-null array to a parameterless method would not match its signature.
-            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_UpdateInspector_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_UpdateInspector_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -252,7 +252,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // A non-null result is expected here. An exception is reported only through the
             // exception slot and raised on the next line, before the unbox.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_GetBlue_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_GetBlue_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The Color struct is copied out of the boxed result, so changing the returned value
             // never affects the object's native state.
@@ -268,7 +268,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // The Color is returned by value after the exception check, so a failed call never
             // yields a partial color.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_GetOrange_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_GetOrange_Private_Color_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(Color*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -285,7 +285,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // The call has no return value, so only the exception slot is checked. Any state
             // change happens on the native object.
-            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_TypeChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_TypeChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -296,7 +296,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // The result is a boxed bool produced by native logic from the item's stored settings.
             // Changing those settings between two calls can change the answer.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_InstantaneousOrShoot_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_InstantaneousOrShoot_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Dereferencing copies the unboxed bool, so no pointer into runtime memory escapes
             // this method.
@@ -310,7 +310,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // This is a separate native query, not built from InstantaneousOrShoot and Charged on
             // this side. Callers should not assume it equals their combination.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_InstantaneousOrShootOrCharged_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_InstantaneousOrShootOrCharged_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -322,7 +322,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // This is answered entirely by the native method. Nothing on this side decides which
             // weapon types count as thrown or projectile.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_ThrownOrProjectile_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_ThrownOrProjectile_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -334,7 +334,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // Like the other weapon queries, this evaluates on each call against the current
             // native state and is not cached.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_IsThrownWeapon_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_IsThrownWeapon_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -346,7 +346,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // The same pattern as the other bool queries applies: check for an exception first,
             // then unbox and copy.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_Charged_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_Charged_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
@@ -368,7 +368,7 @@ namespace Sons.Items.Core
             // The argument array is passed as void** because the runtime expects an array of
             // pointers to the parameters. For a reference-type parameter the slot holds the object
             // pointer itself.
-            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_SetAmmoProperties_Public_Void_AmmoProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_SetAmmoProperties_Public_Void_AmmoProperties_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -379,7 +379,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // As with TypeChanged, this acts on the weapon type already stored on the native
             // object, so the new value must be in place before the call.
-            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_WeaponTypeChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_WeaponTypeChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -396,7 +396,7 @@ namespace Sons.Items.Core
             // rejected here. The list is handed over by pointer, so the native side sees the same
             // list object the caller passed in.
             arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(ammoList);
-            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_SetCompatibleAmmo_Public_Void_List_1_CompatibleAmmoIdsForList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
+            IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_SetCompatibleAmmo_Public_Void_List_1_CompatibleAmmoIdsForList_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
@@ -407,7 +407,7 @@ namespace Sons.Items.Core
             nint exception = 0;
             // The melee classification comes from the native method on every call, so it follows
             // the item's current weapon type.
-            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_IsMeleeWeaponType_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exception);
+            nint result = IL2CPP.il2cpp_runtime_invoke(ItemData.NativeMethodInfoPtr_IsMeleeWeaponType_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }

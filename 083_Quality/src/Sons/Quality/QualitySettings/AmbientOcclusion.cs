@@ -22,7 +22,7 @@ public class AmbientOcclusion : PostProcessingQualitySetting<ScreenSpaceAmbientO
 		IntPtr exc = default(IntPtr);
 		// Runs the native constructor on the object allocated in the chained call; the native
 		// object is not initialised until this returns.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -21,7 +21,7 @@ public class Fog : PostProcessingQualitySetting<UnityEngine.Rendering.HighDefini
 		IntPtr exc = default(IntPtr);
 		// Invokes the native constructor on the freshly allocated object and rethrows any native
 		// exception.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref exc);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -53,7 +53,7 @@ public class MossVariantInstance : Il2CppSystem.Object
         // the invoke call, so it never outlives this frame.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(sourceMaterial);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Material_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Any exception thrown on the native side comes back in exc and is rethrown here as a
         // managed exception. Without this check, a native failure would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -72,7 +72,7 @@ public class MossVariantInstance : Il2CppSystem.Object
         IntPtr exc = (IntPtr)0;
         // Dispose takes no arguments, so a null argument array is passed.
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -41,7 +41,7 @@ public class TreeDetailDistribution : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -60,7 +60,7 @@ public class TreeDetailDistribution : MonoBehaviour
         void** ptr = stackalloc void*[2];
         *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
         *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(distribution);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDistribution_Public_Void_GameObject_MapDistributionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddDistribution_Public_Void_GameObject_MapDistributionData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         // Rethrows any native exception from AddDistribution as a managed one.
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -76,7 +76,7 @@ public class TreeDetailDistribution : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = (IntPtr)0;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -91,7 +91,7 @@ public class TreeDetailDistribution : MonoBehaviour
     {
         IntPtr exc = (IntPtr)0;
         void** ptr = null;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

@@ -71,7 +71,7 @@ namespace Sons.ScratchPad.VFX
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exception = default;
 			// Instance call with no arguments. A native exception is rethrown on the next line.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
@@ -82,7 +82,7 @@ namespace Sons.ScratchPad.VFX
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr __exception = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref __exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out __exception);
 			Il2CppException.RaiseExceptionIfNecessary(__exception);
 		}
 		private static readonly IntPtr NativeMethodInfoPtr_SpawnFX_Public_Void_Vector3_Vector3_Int32_0;
@@ -94,7 +94,7 @@ namespace Sons.ScratchPad.VFX
 		public unsafe SpawnFXSandyTemp() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SpawnFXSandyTemp>.NativeClassPtr))
 		{
 			IntPtr exc = default;
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 		static SpawnFXSandyTemp()

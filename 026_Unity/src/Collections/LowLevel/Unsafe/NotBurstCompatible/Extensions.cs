@@ -28,7 +28,7 @@ public static class Extensions
         *value = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(set));
         // Static method, so no instance is passed. A native exception comes back in obj rather
         // than being thrown.
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ToArray_Public_Static_Il2CppArrayBase_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)value, ref obj);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ToArray_Public_Static_Il2CppArrayBase_1_T_UnsafeParallelHashSet_1_T_0<T>.Pointer, IntPtr.Zero, (void**)value, out obj);
         // Throws the native exception, if any, before the returned pointer is wrapped.
         global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(obj);
         return global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr);

@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using TheForest.Commons.Delegates;
 using TheForest.Modding.Bridge.Interfaces;
 namespace TheForest.Modding.Bridge.Interfaces
@@ -25,7 +24,7 @@ namespace TheForest.Modding.Bridge.Interfaces
             IntPtr* intPtr2 = null;
             // Clear takes no arguments, so the argument array is null. The method is looked up on
             // the object's runtime class, so the game's own implementation of the interface runs.
-            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((IL2CPP.Il2CppObjectBaseToPtr(this)), IWorkScheduler.NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, ref intPtr);
+            IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((IL2CPP.Il2CppObjectBaseToPtr(this)), IWorkScheduler.NativeMethodInfoPtr_Clear_Public_Abstract_Virtual_New_Void_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
             // A native exception is reported through intPtr, not thrown. This call turns it into a
             // managed throw, so it must follow every invoke.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -39,7 +38,7 @@ namespace TheForest.Modding.Bridge.Interfaces
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(task);
             // The single argument slot is stack memory that lives only for this call, which is
             // enough because the invoke is synchronous.
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((IL2CPP.Il2CppObjectBaseToPtr(this)), IWorkScheduler.NativeMethodInfoPtr_registerOneShot_Public_Abstract_Virtual_New_Void_WsTask_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((IL2CPP.Il2CppObjectBaseToPtr(this)), IWorkScheduler.NativeMethodInfoPtr_registerOneShot_Public_Abstract_Virtual_New_Void_WsTask_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
         [CallerCount(0)]
@@ -49,7 +48,7 @@ namespace TheForest.Modding.Bridge.Interfaces
             IntPtr intPtr = default(IntPtr);
             IntPtr* ptr = stackalloc IntPtr[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(task);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((IL2CPP.Il2CppObjectBaseToPtr(this)), IWorkScheduler.NativeMethodInfoPtr_unregisterGlobal_Public_Abstract_Virtual_New_Void_WsTask_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, ref intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method((IL2CPP.Il2CppObjectBaseToPtr(this)), IWorkScheduler.NativeMethodInfoPtr_unregisterGlobal_Public_Abstract_Virtual_New_Void_WsTask_0), (IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
  

@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Runtime;
 using UnityEngine;
 
 namespace Sons.Legacy.ScionPostProcess.Scripts.InspectorAttributes.Decorations;
