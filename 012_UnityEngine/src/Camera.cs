@@ -7,6 +7,98 @@ namespace UnityEngine;
 
 public sealed partial class Camera : Behaviour
 {
+    private static readonly IntPtr NativeMethodInfoPtr_get_farClipPlane_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_fieldOfView_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_renderingPath_Public_get_RenderingPath_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_actualRenderingPath_Public_get_RenderingPath_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_allowHDR_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_allowMSAA_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_allowDynamicResolution_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_orthographicSize_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_orthographic_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_transparencySortMode_Public_get_TransparencySortMode_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_depth_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_aspect_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_cullingMask_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_eventMask_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_cameraType_Public_get_CameraType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetLayerCullDistances_Private_Void_Il2CppStructArray_1_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_useOcclusionCulling_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_backgroundColor_Public_get_Color_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_clearFlags_Public_get_CameraClearFlags_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_depthTextureMode_Public_get_DepthTextureMode_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_usePhysicalProperties_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_iso_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_shutterSpeed_Public_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_aperture_Public_get_Single_0;
+
+    private static readonly set_allowDynamicResolutionDelegate set_allowDynamicResolutionDelegateField;
+
+    private static readonly set_usePhysicalPropertiesDelegate set_usePhysicalPropertiesDelegateField;
+
+    private delegate void set_allowDynamicResolutionDelegate(IntPtr _this, bool value);
+
+    private delegate void set_usePhysicalPropertiesDelegate(IntPtr _this, bool value);
+
+    static Camera()
+    {
+        Il2CppClassPointerStore<Camera>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Camera");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Camera>.NativeClassPtr);
+        NativeMethodInfoPtr_get_farClipPlane_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_farClipPlane", "System.Single", new string[0]);
+        NativeMethodInfoPtr_get_fieldOfView_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_fieldOfView", "System.Single", new string[0]);
+        NativeMethodInfoPtr_get_renderingPath_Public_get_RenderingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_renderingPath", "UnityEngine.RenderingPath", new string[0]);
+        NativeMethodInfoPtr_get_actualRenderingPath_Public_get_RenderingPath_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_actualRenderingPath", "UnityEngine.RenderingPath", new string[0]);
+        NativeMethodInfoPtr_get_allowHDR_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_allowHDR", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_allowMSAA_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_allowMSAA", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_allowDynamicResolution_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_allowDynamicResolution", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_orthographicSize_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_orthographicSize", "System.Single", new string[0]);
+        NativeMethodInfoPtr_get_orthographic_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_orthographic", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_transparencySortMode_Public_get_TransparencySortMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_transparencySortMode", "UnityEngine.TransparencySortMode", new string[0]);
+        NativeMethodInfoPtr_get_depth_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_depth", "System.Single", new string[0]);
+        NativeMethodInfoPtr_get_aspect_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_aspect", "System.Single", new string[0]);
+        NativeMethodInfoPtr_get_cullingMask_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_cullingMask", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_eventMask_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_eventMask", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_cameraType_Public_get_CameraType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_cameraType", "UnityEngine.CameraType", new string[0]);
+        NativeMethodInfoPtr_SetLayerCullDistances_Private_Void_Il2CppStructArray_1_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "SetLayerCullDistances", "System.Void", new string[] { "System.Single[]" });
+        NativeMethodInfoPtr_get_useOcclusionCulling_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_useOcclusionCulling", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_backgroundColor_Public_get_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_backgroundColor", "UnityEngine.Color", new string[0]);
+        NativeMethodInfoPtr_get_clearFlags_Public_get_CameraClearFlags_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_clearFlags", "UnityEngine.CameraClearFlags", new string[0]);
+        NativeMethodInfoPtr_get_depthTextureMode_Public_get_DepthTextureMode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_depthTextureMode", "UnityEngine.DepthTextureMode", new string[0]);
+        NativeMethodInfoPtr_get_usePhysicalProperties_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_usePhysicalProperties", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_iso_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_iso", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_shutterSpeed_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_shutterSpeed", "System.Single", new string[0]);
+        NativeMethodInfoPtr_get_aperture_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_aperture", "System.Single", new string[0]);
+        set_allowDynamicResolutionDelegateField = IL2CPP.ResolveICall<set_allowDynamicResolutionDelegate>("UnityEngine.Camera::set_allowDynamicResolution");
+        set_usePhysicalPropertiesDelegateField = IL2CPP.ResolveICall<set_usePhysicalPropertiesDelegate>("UnityEngine.Camera::set_usePhysicalProperties");
+    }
+
+    public Camera(IntPtr pointer) : base(pointer)
+    {
+    }
+
     /// <summary>
     /// Clip distances, field of view and other values are read on each access rather than cached,
     /// so every read reflects the native state at that moment.

@@ -2,6 +2,163 @@ namespace UnityEngine;
 
 public sealed partial class Mesh : global::UnityEngine.Object
 {
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetBoneWeightBufferLayoutInternal_Private_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetAllBoneWeightsArray_Private_IntPtr_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetBonesPerVertexArray_Private_IntPtr_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_bindposeCount_Public_get_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_bindposes_Public_get_Il2CppStructArray_1_Matrix4x4_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_set_bindposes_Public_set_Void_Il2CppStructArray_1_Matrix4x4_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetBindposes_Public_NativeArray_1_Matrix4x4_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetBindposesArray_Private_IntPtr_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_isReadable_Public_get_Boolean_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_canAccess_Internal_get_Boolean_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_vertexCount_Public_get_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_subMeshCount_Public_get_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_MarkDynamicImpl_Private_Void_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_MarkModified_Public_Void_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OptimizeImpl_Private_Void_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OptimizeIndexBuffersImpl_Private_Void_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_OptimizeReorderVertexBufferImpl_Private_Void_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_vertices_Public_get_Il2CppStructArray_1_Vector3_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_set_vertices_Public_set_Void_Il2CppStructArray_1_Vector3_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_normals_Public_get_Il2CppStructArray_1_Vector3_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_set_normals_Public_set_Void_Il2CppStructArray_1_Vector3_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_get_tangents_Public_get_Il2CppStructArray_1_Vector4_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_set_tangents_Public_set_Void_Il2CppStructArray_1_Vector4_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetAllocArrayFromChannel_Private_Il2CppArrayBase_1_T_VertexAttribute_VertexAttributeFormat_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetAllocArrayFromChannel_Private_Il2CppArrayBase_1_T_VertexAttribute_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetArrayForChannel_Private_Void_VertexAttribute_VertexAttributeFormat_Int32_Il2CppArrayBase_1_T_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetArrayForChannel_Private_Void_VertexAttribute_Il2CppArrayBase_1_T_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetListForChannel_Private_Void_VertexAttribute_VertexAttributeFormat_Int32_List_1_T_Int32_Int32_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetListForChannel_Private_Void_VertexAttribute_List_1_T_Int32_Int32_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetListForChannel_Private_Void_List_1_T_Int32_VertexAttribute_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetListForChannel_Private_Void_List_1_T_Int32_VertexAttribute_Int32_VertexAttributeFormat_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetVertices_Public_Void_NativeArray_1_T_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetVertices_Public_Void_NativeArray_1_T_Int32_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetVertices_Public_Void_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetNormals_Public_Void_NativeArray_1_T_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetNormals_Public_Void_NativeArray_1_T_Int32_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetNormals_Public_Void_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetTangents_Public_Void_NativeArray_1_T_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetTangents_Public_Void_NativeArray_1_T_Int32_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetTangents_Public_Void_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetColors_Public_Void_NativeArray_1_T_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetColors_Public_Void_NativeArray_1_T_Int32_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetColors_Public_Void_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetUvsImpl_Private_Void_Int32_Int32_List_1_T_Int32_Int32_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetUVs_Public_Void_Int32_NativeArray_1_T_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetUVs_Public_Void_Int32_NativeArray_1_T_Int32_Int32_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_SetUVs_Public_Void_Int32_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0;
+
+    private static readonly global::System.IntPtr NativeMethodInfoPtr_GetUVsImpl_Private_Void_Int32_List_1_T_Int32_0;
+
+    static Mesh()
+    {
+        global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Mesh");
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr);
+        NativeMethodInfoPtr_GetBoneWeightBufferLayoutInternal_Private_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "GetBoneWeightBufferLayoutInternal", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_GetAllBoneWeightsArray_Private_IntPtr_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "GetAllBoneWeightsArray", "System.IntPtr", new string[0]);
+        NativeMethodInfoPtr_GetBonesPerVertexArray_Private_IntPtr_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "GetBonesPerVertexArray", "System.IntPtr", new string[0]);
+        NativeMethodInfoPtr_get_bindposeCount_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_bindposeCount", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_bindposes_Public_get_Il2CppStructArray_1_Matrix4x4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_bindposes", "UnityEngine.Matrix4x4[]", new string[0]);
+        NativeMethodInfoPtr_set_bindposes_Public_set_Void_Il2CppStructArray_1_Matrix4x4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "set_bindposes", "System.Void", new string[] { "UnityEngine.Matrix4x4[]" });
+        NativeMethodInfoPtr_GetBindposes_Public_NativeArray_1_Matrix4x4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "GetBindposes", "Unity.Collections.NativeArray<UnityEngine.Matrix4x4>", new string[0]);
+        NativeMethodInfoPtr_GetBindposesArray_Private_IntPtr_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "GetBindposesArray", "System.IntPtr", new string[0]);
+        NativeMethodInfoPtr_get_isReadable_Public_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_isReadable", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_canAccess_Internal_get_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_canAccess", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_vertexCount_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_vertexCount", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_subMeshCount_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_subMeshCount", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_bounds_Public_get_Bounds_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_bounds", "UnityEngine.Bounds", new string[0]);
+        NativeMethodInfoPtr_MarkDynamicImpl_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "MarkDynamicImpl", "System.Void", new string[0]);
+        NativeMethodInfoPtr_MarkModified_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "MarkModified", "System.Void", new string[0]);
+        NativeMethodInfoPtr_OptimizeImpl_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "OptimizeImpl", "System.Void", new string[0]);
+        NativeMethodInfoPtr_OptimizeIndexBuffersImpl_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "OptimizeIndexBuffersImpl", "System.Void", new string[0]);
+        NativeMethodInfoPtr_OptimizeReorderVertexBufferImpl_Private_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "OptimizeReorderVertexBufferImpl", "System.Void", new string[0]);
+        NativeMethodInfoPtr_get_vertices_Public_get_Il2CppStructArray_1_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_vertices", "UnityEngine.Vector3[]", new string[0]);
+        NativeMethodInfoPtr_set_vertices_Public_set_Void_Il2CppStructArray_1_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "set_vertices", "System.Void", new string[] { "UnityEngine.Vector3[]" });
+        NativeMethodInfoPtr_get_normals_Public_get_Il2CppStructArray_1_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_normals", "UnityEngine.Vector3[]", new string[0]);
+        NativeMethodInfoPtr_set_normals_Public_set_Void_Il2CppStructArray_1_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "set_normals", "System.Void", new string[] { "UnityEngine.Vector3[]" });
+        NativeMethodInfoPtr_get_tangents_Public_get_Il2CppStructArray_1_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "get_tangents", "UnityEngine.Vector4[]", new string[0]);
+        NativeMethodInfoPtr_set_tangents_Public_set_Void_Il2CppStructArray_1_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, false, "set_tangents", "System.Void", new string[] { "UnityEngine.Vector4[]" });
+        NativeMethodInfoPtr_GetAllocArrayFromChannel_Private_Il2CppArrayBase_1_T_VertexAttribute_VertexAttributeFormat_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "GetAllocArrayFromChannel", "T[]", new string[] { "UnityEngine.Rendering.VertexAttribute", "UnityEngine.Rendering.VertexAttributeFormat", "System.Int32" });
+        NativeMethodInfoPtr_GetAllocArrayFromChannel_Private_Il2CppArrayBase_1_T_VertexAttribute_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "GetAllocArrayFromChannel", "T[]", new string[] { "UnityEngine.Rendering.VertexAttribute" });
+        NativeMethodInfoPtr_SetArrayForChannel_Private_Void_VertexAttribute_VertexAttributeFormat_Int32_Il2CppArrayBase_1_T_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetArrayForChannel", "System.Void", new string[] { "UnityEngine.Rendering.VertexAttribute", "UnityEngine.Rendering.VertexAttributeFormat", "System.Int32", "T[]", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_SetArrayForChannel_Private_Void_VertexAttribute_Il2CppArrayBase_1_T_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetArrayForChannel", "System.Void", new string[] { "UnityEngine.Rendering.VertexAttribute", "T[]", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_SetListForChannel_Private_Void_VertexAttribute_VertexAttributeFormat_Int32_List_1_T_Int32_Int32_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetListForChannel", "System.Void", new string[] { "UnityEngine.Rendering.VertexAttribute", "UnityEngine.Rendering.VertexAttributeFormat", "System.Int32", "System.Collections.Generic.List<T>", "System.Int32", "System.Int32", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_SetListForChannel_Private_Void_VertexAttribute_List_1_T_Int32_Int32_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetListForChannel", "System.Void", new string[] { "UnityEngine.Rendering.VertexAttribute", "System.Collections.Generic.List<T>", "System.Int32", "System.Int32", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_GetListForChannel_Private_Void_List_1_T_Int32_VertexAttribute_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "GetListForChannel", "System.Void", new string[] { "System.Collections.Generic.List<T>", "System.Int32", "UnityEngine.Rendering.VertexAttribute", "System.Int32" });
+        NativeMethodInfoPtr_GetListForChannel_Private_Void_List_1_T_Int32_VertexAttribute_Int32_VertexAttributeFormat_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "GetListForChannel", "System.Void", new string[] { "System.Collections.Generic.List<T>", "System.Int32", "UnityEngine.Rendering.VertexAttribute", "System.Int32", "UnityEngine.Rendering.VertexAttributeFormat" });
+        NativeMethodInfoPtr_SetVertices_Public_Void_NativeArray_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetVertices", "System.Void", new string[] { "Unity.Collections.NativeArray<T>" });
+        NativeMethodInfoPtr_SetVertices_Public_Void_NativeArray_1_T_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetVertices", "System.Void", new string[] { "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32" });
+        NativeMethodInfoPtr_SetVertices_Public_Void_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetVertices", "System.Void", new string[] { "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_SetNormals_Public_Void_NativeArray_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetNormals", "System.Void", new string[] { "Unity.Collections.NativeArray<T>" });
+        NativeMethodInfoPtr_SetNormals_Public_Void_NativeArray_1_T_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetNormals", "System.Void", new string[] { "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32" });
+        NativeMethodInfoPtr_SetNormals_Public_Void_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetNormals", "System.Void", new string[] { "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_SetTangents_Public_Void_NativeArray_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetTangents", "System.Void", new string[] { "Unity.Collections.NativeArray<T>" });
+        NativeMethodInfoPtr_SetTangents_Public_Void_NativeArray_1_T_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetTangents", "System.Void", new string[] { "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32" });
+        NativeMethodInfoPtr_SetTangents_Public_Void_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetTangents", "System.Void", new string[] { "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_SetColors_Public_Void_NativeArray_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetColors", "System.Void", new string[] { "Unity.Collections.NativeArray<T>" });
+        NativeMethodInfoPtr_SetColors_Public_Void_NativeArray_1_T_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetColors", "System.Void", new string[] { "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32" });
+        NativeMethodInfoPtr_SetColors_Public_Void_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetColors", "System.Void", new string[] { "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_SetUvsImpl_Private_Void_Int32_Int32_List_1_T_Int32_Int32_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetUvsImpl", "System.Void", new string[] { "System.Int32", "System.Int32", "System.Collections.Generic.List<T>", "System.Int32", "System.Int32", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_SetUVs_Public_Void_Int32_NativeArray_1_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetUVs", "System.Void", new string[] { "System.Int32", "Unity.Collections.NativeArray<T>" });
+        NativeMethodInfoPtr_SetUVs_Public_Void_Int32_NativeArray_1_T_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetUVs", "System.Void", new string[] { "System.Int32", "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32" });
+        NativeMethodInfoPtr_SetUVs_Public_Void_Int32_NativeArray_1_T_Int32_Int32_MeshUpdateFlags_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "SetUVs", "System.Void", new string[] { "System.Int32", "Unity.Collections.NativeArray<T>", "System.Int32", "System.Int32", "UnityEngine.Rendering.MeshUpdateFlags" });
+        NativeMethodInfoPtr_GetUVsImpl_Private_Void_Int32_List_1_T_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::UnityEngine.Mesh>.NativeClassPtr, true, "GetUVsImpl", "System.Void", new string[] { "System.Int32", "System.Collections.Generic.List<T>", "System.Int32" });
+    }
+
+    public Mesh(global::System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
     [global::Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1674955, XrefRangeEnd = 1674959, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe int GetBoneWeightBufferLayoutInternal()

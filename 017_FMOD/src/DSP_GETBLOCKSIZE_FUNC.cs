@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UnityEngine.SceneManagement;
 using Object = UnityEngine.Object;
 
 namespace FMOD;

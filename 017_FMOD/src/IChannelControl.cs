@@ -94,7 +94,7 @@ public class IChannelControl : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBa
         // class. A channel or channel group therefore runs its own override of stop. The native
         // instance pointer is passed again as the call target, and a null argument array matches a
         // method that takes no parameters.
-        void* obj = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_stop_Public_Abstract_Virtual_New_RESULT_0), (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
+        void* obj = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_stop_Public_Abstract_Virtual_New_RESULT_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
         // A nonzero ptr means the native method threw. The exception is converted and raised here,
         // so a caller sees a managed exception instead of a RESULT code. A RESULT that reports
         // failure without throwing is returned unchanged, so callers still need to check it.
@@ -103,7 +103,7 @@ public class IChannelControl : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBa
         // its payload, which is read as the enum. This assumes the native method always returns a
         // boxed value. The read happens only after the exception check, so a thrown native error
         // never reaches this dereference.
-        return *(FMOD.RESULT*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+        return *(FMOD.RESULT*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)obj);
     }
 
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
@@ -120,12 +120,12 @@ public class IChannelControl : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBa
         // The invoke follows the same pattern as stop: resolve the override on the live object,
         // then call it with the one-slot argument array. Any exception raised natively is written
         // to ptr instead of being thrown across the native boundary.
-        void* obj = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_setCallback_Public_Abstract_Virtual_New_RESULT_CHANNELCONTROL_CALLBACK_0), (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
+        void* obj = (void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), NativeMethodInfoPtr_setCallback_Public_Abstract_Virtual_New_RESULT_CHANNELCONTROL_CALLBACK_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this), (void**)ptr2, out ptr);
         // Native exceptions are raised here, before the boxed return value is touched.
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ptr);
         // The result is read in the same way as in stop: the boxed RESULT from the runtime is
         // unboxed and copied out.
-        return *(FMOD.RESULT*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+        return *(FMOD.RESULT*)(nint)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox((nint)obj);
     }
 
     static IChannelControl()

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using UnityEngine.Scripting;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -50,7 +49,7 @@ namespace FMOD
 		}
 		
 		// Properties
-		public static unsafe System.Int32 number 
+		public static unsafe int number 
 		{
 			get
 			{
@@ -60,7 +59,7 @@ namespace FMOD
 			}
 		}
 		
-		public static unsafe System.String dll 
+		public static unsafe string dll 
 		{
 			get
 			{

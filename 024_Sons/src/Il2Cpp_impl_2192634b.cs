@@ -104,4 +104,12 @@ public static class MonoBehaviourExtensions
         Il2CppException.RaiseExceptionIfNecessary(ex);
         return *(bool*)((IntPtr)IL2CPP.il2cpp_object_unbox(intPtr)).ToPointer();
     }
+
+    static MonoBehaviourExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+        // is kept in a local.
+        nint nativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Interfaces.dll", "", "MonoBehaviourExtensions");
+        NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_IMonoBehaviour_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsNullOrDestroyed", "System.Boolean", new string[] { "IMonoBehaviour" });
+    }
 }

@@ -8,6 +8,44 @@ namespace TMPro;
 
 public unsafe partial class TMP_InputField : Selectable
 {
+    static TMP_InputField()
+    {
+        Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.TextMeshPro.dll", "TMPro", "TMP_InputField");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr);
+        // No metadata tokens are known for these methods, so they are looked up by name and signature.
+        NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "OnEnable", "System.Void", new string[0]);
+        NativeMethodInfoPtr_get_asteriskChar_Public_get_Char_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_asteriskChar", "System.Char", new string[0]);
+        NativeMethodInfoPtr_get_caretPositionInternal_Protected_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_caretPositionInternal", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_caretPosition_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_caretPosition", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_caretSelectPositionInternal_Protected_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_caretSelectPositionInternal", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_characterValidation_Public_get_CharacterValidation_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_characterValidation", "TMPro.TMP_InputField/CharacterValidation", new string[0]);
+        NativeMethodInfoPtr_get_contentType_Public_get_ContentType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_contentType", "TMPro.TMP_InputField/ContentType", new string[0]);
+        NativeMethodInfoPtr_get_hasSelection_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_hasSelection", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_inputType_Public_get_InputType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_inputType", "TMPro.TMP_InputField/InputType", new string[0]);
+        NativeMethodInfoPtr_get_inputValidator_Public_get_TMP_InputValidator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_inputValidator", "TMPro.TMP_InputValidator", new string[0]);
+        NativeMethodInfoPtr_get_isRichTextEditingAllowed_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_isRichTextEditingAllowed", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_keyboardType_Public_get_TouchScreenKeyboardType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_keyboardType", "UnityEngine.TouchScreenKeyboardType", new string[0]);
+        NativeMethodInfoPtr_get_lineLimit_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_lineLimit", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_lineType_Public_get_LineType_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_lineType", "TMPro.TMP_InputField/LineType", new string[0]);
+        NativeMethodInfoPtr_get_multiLine_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_multiLine", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_readOnly_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_readOnly", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_richText_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_richText", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_get_selectionAnchorPosition_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_selectionAnchorPosition", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_selectionFocusPosition_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_selectionFocusPosition", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_selectionStringAnchorPosition_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_selectionStringAnchorPosition", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_selectionStringFocusPosition_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_selectionStringFocusPosition", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_stringPositionInternal_Protected_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_stringPositionInternal", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_stringPosition_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_stringPosition", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_stringSelectPositionInternal_Protected_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_stringSelectPositionInternal", "System.Int32", new string[0]);
+        NativeMethodInfoPtr_get_touchScreenKeyboard_Public_get_TouchScreenKeyboard_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_touchScreenKeyboard", "UnityEngine.TouchScreenKeyboard", new string[0]);
+        NativeMethodInfoPtr_get_wasCanceled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "get_wasCanceled", "System.Boolean", new string[0]);
+        NativeMethodInfoPtr_set_inputValidator_Public_set_Void_TMP_InputValidator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TMP_InputField>.NativeClassPtr, false, "set_inputValidator", "System.Void", new string[] { "TMPro.TMP_InputValidator" });
+    }
+
+    public TMP_InputField(IntPtr pointer) : base(pointer)
+    {
+    }
+
     // Properties
     public bool isRichTextEditingAllowed
     {
@@ -433,4 +471,75 @@ public unsafe partial class TMP_InputField : Selectable
         // this check a failure inside native OnEnable would pass silently.
         Il2CppException.RaiseExceptionIfNecessary(il2cppException);
     }
+
+    // The input field's own enums, read by the getters above; no caller names a value.
+    public enum ContentType
+    {
+    }
+
+    public enum InputType
+    {
+    }
+
+    public enum CharacterValidation
+    {
+    }
+
+    public enum LineType
+    {
+    }
+
+    private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_asteriskChar_Public_get_Char_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_caretPositionInternal_Protected_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_caretPosition_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_caretSelectPositionInternal_Protected_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_characterValidation_Public_get_CharacterValidation_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_contentType_Public_get_ContentType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_hasSelection_Private_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_inputType_Public_get_InputType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_inputValidator_Public_get_TMP_InputValidator_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_isRichTextEditingAllowed_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_keyboardType_Public_get_TouchScreenKeyboardType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_lineLimit_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_lineType_Public_get_LineType_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_multiLine_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_readOnly_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_richText_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_selectionAnchorPosition_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_selectionFocusPosition_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_selectionStringAnchorPosition_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_selectionStringFocusPosition_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_stringPositionInternal_Protected_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_stringPosition_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_stringSelectPositionInternal_Protected_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_touchScreenKeyboard_Public_get_TouchScreenKeyboard_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_wasCanceled_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_set_inputValidator_Public_set_Void_TMP_InputValidator_0;
 }

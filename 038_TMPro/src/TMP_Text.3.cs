@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using UnityEngine.TextCore;
 using UnityEngine.UI;
 
 namespace TMPro;

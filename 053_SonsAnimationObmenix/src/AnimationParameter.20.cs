@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Valdalin.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

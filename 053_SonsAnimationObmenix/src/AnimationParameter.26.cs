@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace Sons.Animation.Obmenix;
 
-[Serializable]
 public sealed partial class AnimationParameter : Il2CppSystem.ValueType
 {
     public abstract partial class State : Il2CppSystem.Object
@@ -89,24 +88,5 @@ public sealed partial class AnimationParameter : Il2CppSystem.ValueType
         public static AnimationParameter ElectrocuteOnStomachStandup { set => NativeFieldInfoPtr_ElectrocuteOnStomachStandup.SetStaticValue(value); }
         public static AnimationParameter Electrocuted { set => NativeFieldInfoPtr_Electrocuted.SetStaticValue(value); }
         public static AnimationParameter ElectrocutedC { set => NativeFieldInfoPtr_ElectrocutedC.SetStaticValue(value); }
-    }
-}
-
-/// <summary>
-/// Shared helper for the write-only static properties below, so each one stays a single line.
-/// </summary>
-internal static class NativeFieldInfoPtrExtensions
-{
-    /// <summary>
-    /// Writes a value into the native static field that fieldInfoPtr describes. The pointer must be
-    /// an IL2CPP field info for a static field whose type matches the struct being passed; nothing
-    /// here checks either.
-    /// </summary>
-    public static unsafe void SetStaticValue(this IntPtr fieldInfoPtr, Il2CppObjectBase value)
-    {
-        // The value is boxed on the managed side, so it is unboxed to a pointer at the raw struct
-        // data; il2cpp_field_static_set_value copies from that address into the static field
-        // rather than storing the box reference.
-        IL2CPP.il2cpp_field_static_set_value(fieldInfoPtr, (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(value)));
     }
 }

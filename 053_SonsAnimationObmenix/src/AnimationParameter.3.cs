@@ -6,7 +6,6 @@ using UnityEngine;
 
 namespace Sons.Animation.Obmenix;
 
-[Serializable]
 public sealed partial class AnimationParameter : Il2CppSystem.ValueType
 {
 	public abstract partial class Parameter : Il2CppSystem.Object

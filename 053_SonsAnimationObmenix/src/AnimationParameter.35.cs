@@ -2,8 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Valdalin.Utilities;
-using Il2CppSystem.Text;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem;
 using UnityEngine;

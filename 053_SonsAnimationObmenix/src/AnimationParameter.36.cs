@@ -8,7 +8,6 @@ using UnityEngine;
 
 namespace Sons.Animation.Obmenix;
 
-[Serializable]
 public sealed partial class AnimationParameter : Il2CppSystem.ValueType
 {
     public abstract partial class State : Il2CppSystem.Object

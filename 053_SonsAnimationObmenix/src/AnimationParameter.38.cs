@@ -8,8 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Text;
 using UnityEngine;
 
 namespace Sons.Animation.Obmenix;

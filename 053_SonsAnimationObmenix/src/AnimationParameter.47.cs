@@ -5,7 +5,6 @@ using System.Runtime.CompilerServices;
 
 namespace Sons.Animation.Obmenix
 {
-    [System.Serializable]
     public sealed partial class AnimationParameter : global::Il2CppSystem.ValueType
     {
         public abstract partial class State : global::Il2CppSystem.Object

@@ -7,7 +7,6 @@ using UnityEngine;
 
 namespace Sons.Animation.Obmenix;
 
-[System.Serializable]
 public sealed partial class AnimationParameter : ValueType
 {
 	public abstract partial class State : Il2CppSystem.Object

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 
 namespace Sons.Animation.Obmenix;
 
-[Serializable]
 public sealed partial class AnimationParameter : Il2CppSystem.ValueType
 {
 	public abstract partial class State : Il2CppSystem.Object

@@ -6,7 +6,6 @@ using UnityEngine;
 #nullable disable
 namespace Sons.Animation.Obmenix
 {
-    [Serializable]
     public sealed partial class AnimationParameter : Il2CppSystem.ValueType
     {
         #region Inner Classes

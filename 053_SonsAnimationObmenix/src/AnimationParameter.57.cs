@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem;
 using System;
 using UnityEngine;
-using UnityEngine.Rendering;
 
 namespace Sons.Animation.Obmenix
 {

@@ -3,12 +3,11 @@ using Il2CppInterop.Runtime;
 
 namespace Sons.Animation.Obmenix
 {
-    [Serializable]
-    public sealed class AnimationParameter : Il2CppSystem.ValueType
+    public sealed partial class AnimationParameter : Il2CppSystem.ValueType
     {
-        public abstract class Parameter : Il2CppSystem.Object
+        public abstract partial class Parameter : Il2CppSystem.Object
         {
-            public abstract class Bool : Il2CppSystem.Object
+            public abstract partial class Bool : Il2CppSystem.Object
             {
                 static readonly IntPtr _Acrobat;
                 static readonly IntPtr _AcrobatCombo;

@@ -3,30 +3,10 @@ using System;
 
 namespace Sons.Animation.Obmenix;
 
-[Serializable]
 public sealed partial class AnimationParameter : Il2CppSystem.ValueType
 {
     public abstract partial class State : Il2CppSystem.Object
     {
-        /// <summary>
-        /// Writes one static AnimationParameter field of the native State class. fieldInfo is the
-        /// native field handle for that field, and it is used directly with no check. Every setter
-        /// below passes its own matching handle.
-        /// </summary>
-        private static unsafe void SetStaticParameter(IntPtr fieldInfo, AnimationParameter value)
-        {
-            // AnimationParameter is a value type, but on the managed side it is held as a boxed
-            // native object. The NotNull conversion throws on a null value instead of writing an
-            // empty entry. Without that, a null would reach the unbox call below and its result
-            // would be passed on as a memory address.
-            IntPtr boxed = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-            // il2cpp_field_static_set_value copies the raw struct bytes from the pointer it is
-            // given. That means it needs the address of the data inside the box, not the box
-            // itself. Passing the boxed pointer directly would copy the object header into the
-            // field instead of the parameter's contents.
-            IL2CPP.il2cpp_field_static_set_value(fieldInfo, (void*)IL2CPP.il2cpp_object_unbox(boxed));
-        }
-
         /// <summary>
         /// Each property is write-only and has no getter. Assigning to it overwrites the entry that
         /// the game's animation code reads for every character, because the field is static. Each

@@ -10,25 +10,6 @@ namespace Sons.Animation.Obmenix
     {
         public abstract partial class State : Il2CppSystem.Object
         {
-            /// <summary>
-            /// Shared body for every setter below: copies one AnimationParameter value into the
-            /// native static field identified by fieldInfo. The native field holds the struct
-            /// inline, so the raw value bytes must be passed, not a reference to a managed wrapper.
-            /// </summary>
-            private static unsafe void SetStaticParameter(IntPtr fieldInfo, AnimationParameter value)
-            {
-                // AnimationParameter derives from Il2CppSystem.ValueType, so the managed wrapper
-                // points at a boxed native object. The NotNull variant throws instead of handing a
-                // null pointer to the runtime, so assigning null to any setter below fails here
-                // before the native field is touched.
-                IntPtr boxed = IL2CPP.Il2CppObjectBaseToPtrNotNull(value);
-                // Unboxing gives the address of the struct data just past the box header;
-                // il2cpp_field_static_set_value copies the field's size in bytes from that
-                // address. Passing the boxed pointer itself would copy the header instead of the
-                // value. The copy leaves the static field independent of the managed wrapper, so
-                // later changes to value do not reach the field.
-                IL2CPP.il2cpp_field_static_set_value(fieldInfo, (void*)IL2CPP.il2cpp_object_unbox(boxed));
-            }
 
             /// <summary>
             /// Each setter writes through its own NativeFieldInfoPtr_ handle, so a property name

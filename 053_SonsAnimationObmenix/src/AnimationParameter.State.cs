@@ -3,7 +3,6 @@ namespace Sons.Animation.Obmenix;
 using System;
 using Il2CppInterop.Runtime;
 
-[Serializable]
 public sealed partial class AnimationParameter : Il2CppSystem.ValueType {
 	public abstract partial class State : Il2CppSystem.Object {
 		/// <summary>

@@ -8,6 +8,45 @@ namespace Sons.Animation.Obmenix;
 [Serializable]
 public sealed partial class AnimationParameter : Il2CppSystem.ValueType
 {
+    private static readonly IntPtr NativeFieldInfoPtr_Invalid;
+    private static readonly IntPtr NativeFieldInfoPtr__dataType;
+    private static readonly IntPtr NativeFieldInfoPtr__name;
+    private static readonly IntPtr NativeFieldInfoPtr__path;
+    private static readonly IntPtr NativeFieldInfoPtr__hash;
+    private static readonly IntPtr NativeFieldInfoPtr__paramType;
+    private static readonly IntPtr NativeFieldInfoPtr__all;
+    private static readonly IntPtr NativeFieldInfoPtr__allParameters;
+    private static readonly IntPtr NativeFieldInfoPtr__allStates;
+    private static readonly IntPtr NativeFieldInfoPtr__allLayers;
+    private static readonly IntPtr NativeFieldInfoPtr__allTags;
+    private static readonly IntPtr NativeFieldInfoPtr__allStatesAndTags;
+    private static readonly IntPtr NativeMethodInfoPtr_get_Name_Public_get_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_get_ParameterType_Public_get_AnimatorControllerParameterType_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_String_String_DataType_AnimatorControllerParameterType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_IsValid_Public_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetNameToHash_Public_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_CompareTo_Public_Virtual_Final_New_Int32_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_AnimationParameter_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_AnimationParameter_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_op_Explicit_Public_Static_Int32_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetPath_Public_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDataType_Public_DataType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetTag_Public_Static_String_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetState_Public_Static_String_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetDropdownList_Public_Static_IEnumerable_ReadOnlyCollection_1_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAll_Public_Static_ReadOnlyCollection_1_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_InitializeAll_Public_Static_Void_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetTypeList_Private_Static_ReadOnlyCollection_1_AnimationParameter_List_1_AnimationParameter_DataType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetTypeList_Private_Static_ReadOnlyCollection_1_AnimationParameter_List_1_AnimationParameter_DataType_DataType_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllParameters_Public_Static_ReadOnlyCollection_1_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllStates_Public_Static_ReadOnlyCollection_1_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllLayers_Public_Static_ReadOnlyCollection_1_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllTags_Public_Static_ReadOnlyCollection_1_AnimationParameter_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetAllStatesAndTags_Public_Static_ReadOnlyCollection_1_AnimationParameter_0;
+
     static AnimationParameter()
     {
         // Assembly file, namespace and class name must match the native metadata exactly; every
@@ -265,7 +304,7 @@ public sealed partial class AnimationParameter : Il2CppSystem.ValueType
         }
     }
 
-    public abstract class Parameter : Il2CppSystem.Object
+    public abstract partial class Parameter : Il2CppSystem.Object
     {
         static Parameter()
         {
@@ -285,7 +324,7 @@ public sealed partial class AnimationParameter : Il2CppSystem.ValueType
         /// such as AttackType and attackType or HitDir and hitDir, are separate native fields, so
         /// lookups must keep the exact case.
         /// </summary>
-        public abstract class Int : Il2CppSystem.Object
+        public abstract partial class Int : Il2CppSystem.Object
         {
             private static readonly nint NativeFieldInfoPtr_AnimationState;
             private static readonly nint NativeFieldInfoPtr_ArtifactAbilityIndex;

@@ -285,10 +285,8 @@ namespace Sons.Animation.Obmenix
         public static partial class Hooks
         {
             /// <summary>
-            /// Postfix hook: it runs after the original method and can read or overwrite the result
-            /// through __result.
+            /// Postfix hook: it runs after the original method.
             /// </summary>
-            public delegate void hook_Equals_AnimationParameter(AnimationParameter self, AnimationParameter animationParameter, out bool __result);
             public static event hook_Equals_AnimationParameter Equals_AnimationParameter
             {
                 // Each add registers the delegate as a Harmony postfix on the method found by
@@ -301,7 +299,6 @@ namespace Sons.Animation.Obmenix
             /// Prefix hook: with Harmony prefixes, returning false skips the original method, and
             /// returning true lets it run.
             /// </summary>
-            public delegate bool hook_Equals_AnimationParameterPrefix(AnimationParameter self, AnimationParameter animationParameter);
             public static event hook_Equals_AnimationParameterPrefix Equals_AnimationParameterPrefix
             {
                 // Registers as a prefix on the same method that the postfix event above uses.
@@ -313,14 +310,12 @@ namespace Sons.Animation.Obmenix
             /// This event and Equals_AnimationParameter both look up "Equals" by name only, with no
             /// parameter types. Both therefore attach to whichever method that lookup returns.
             /// </summary>
-            public delegate void hook_Equals_Object(AnimationParameter self, Il2CppSystem.Object obj, out bool __result);
             public static event hook_Equals_Object Equals_Object
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
             }
             
-            public delegate bool hook_Equals_ObjectPrefix(AnimationParameter self, Il2CppSystem.Object obj);
             public static event hook_Equals_ObjectPrefix Equals_ObjectPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
@@ -328,16 +323,14 @@ namespace Sons.Animation.Obmenix
             }
             
             /// <summary>
-            /// A postfix that can override the validity result the game sees.
+            /// A postfix that runs after the validity check.
             /// </summary>
-            public delegate void hook_IsValid(AnimationParameter self, out bool __result);
             public static event hook_IsValid IsValid
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "IsValid"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "IsValid"), value);
             }
             
-            public delegate bool hook_IsValidPrefix(AnimationParameter self);
             public static event hook_IsValidPrefix IsValidPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "IsValid"), value);
@@ -345,17 +338,14 @@ namespace Sons.Animation.Obmenix
             }
             
             /// <summary>
-            /// A postfix on the method that maps the name to a hash. A handler that changes
-            /// __result changes what callers get for this parameter.
+            /// A postfix on the method that maps the name to a hash.
             /// </summary>
-            public delegate void hook_GetNameToHash(AnimationParameter self, out int __result);
             public static event hook_GetNameToHash GetNameToHash
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "GetNameToHash"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "GetNameToHash"), value);
             }
             
-            public delegate bool hook_GetNameToHashPrefix(AnimationParameter self);
             public static event hook_GetNameToHashPrefix GetNameToHashPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "GetNameToHash"), value);
@@ -366,14 +356,12 @@ namespace Sons.Animation.Obmenix
             /// Handlers that change this hash should stay consistent with the Equals hooks.
             /// Otherwise hashed collections can treat equal parameters as different ones.
             /// </summary>
-            public delegate void hook_GetHashCode(AnimationParameter self, out int __result);
             public static event hook_GetHashCode GetHashCode
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "GetHashCode"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "GetHashCode"), value);
             }
             
-            public delegate bool hook_GetHashCodePrefix(AnimationParameter self);
             public static event hook_GetHashCodePrefix GetHashCodePrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "GetHashCode"), value);
@@ -384,14 +372,12 @@ namespace Sons.Animation.Obmenix
             /// The same reasoning applies to CompareTo: a changed result should stay consistent
             /// with Equals, so that ordering and equality agree.
             /// </summary>
-            public delegate void hook_CompareTo(AnimationParameter self, AnimationParameter animationParameter, out int __result);
             public static event hook_CompareTo CompareTo
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "CompareTo"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "CompareTo"), value);
             }
             
-            public delegate bool hook_CompareToPrefix(AnimationParameter self, AnimationParameter animationParameter);
             public static event hook_CompareToPrefix CompareToPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "CompareTo"), value);
@@ -399,10 +385,8 @@ namespace Sons.Animation.Obmenix
             }
 
             /// <summary>
-            /// A postfix that can replace the path string returned to the caller, including with
-            /// null.
+            /// A postfix that runs after the path string is returned.
             /// </summary>
-            public delegate void hook_GetPath(AnimationParameter self, out Il2CppSystem.String __result);
             public static event hook_GetPath GetPath
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "GetPath"), value);
@@ -413,7 +397,6 @@ namespace Sons.Animation.Obmenix
             /// Returning false skips the original GetPath, so a prefix that does this must leave a
             /// usable result for callers.
             /// </summary>
-            public delegate bool hook_GetPathPrefix(AnimationParameter self);
             public static event hook_GetPathPrefix GetPathPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "GetPath"), value);

@@ -4,8 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using System;
 using Sons.Extensions;
-using UnityEngine.Playables;
-using UnityEngine.Scripting;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime;

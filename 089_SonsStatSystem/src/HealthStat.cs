@@ -89,6 +89,17 @@ namespace Sons.StatSystem
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
+		[CallerCount(0)]
+		public unsafe void SetMax(float value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[1];
+			args[0] = (IntPtr)(&value);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMax_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
 		static HealthStat()
 		{
 			// The class pointer must be resolved and the class initialized before any method is
@@ -258,8 +269,7 @@ namespace Sons.StatSystem
 			{
 				add
 				{
-					// SetMax is found by name only and has no wrapper here, so the hook applies to
-					// whichever SetMax this lookup finds for HealthStat.
+					// SetMax is found by name only, so the hook applies to HealthStat's own SetMax.
 					HookManager.AddPostfix(AccessTools.Method(typeof(HealthStat), "SetMax", null, null), value);
 				}
 				remove

@@ -74,6 +74,17 @@ public partial class SicknessStat : Stat
         Il2CppException.RaiseExceptionIfNecessary(___exception);
     }
 
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public unsafe void SetMax(float value)
+    {
+        var ___thisPointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* ___args = stackalloc IntPtr[1];
+        ___args[0] = (IntPtr)(&value);
+        IntPtr ___exception = default;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMax_Public_Void_Single_0, ___thisPointer, (void**)___args, out ___exception);
+        Il2CppException.RaiseExceptionIfNecessary(___exception);
+    }
+
 	static SicknessStat()
 	{
 		// The class pointer must be resolved first. The runtime init and every method lookup below
@@ -87,7 +98,6 @@ public partial class SicknessStat : Stat
 		NativeMethodInfoPtr_EditorGuiIconPath_Public_Virtual_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SicknessStat>.NativeClassPtr, 100663464);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SicknessStat>.NativeClassPtr, 100663465);
 		NativeMethodInfoPtr_OnValidate_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SicknessStat>.NativeClassPtr, 100663466);
-		// A pointer for SetMax is kept even though no wrapper in this class calls it.
 		NativeMethodInfoPtr_SetMax_Public_Void_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SicknessStat>.NativeClassPtr, 100663467);
 	}
 

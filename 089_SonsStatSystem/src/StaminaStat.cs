@@ -82,6 +82,17 @@ public class StaminaStat : global::Sons.StatSystem.Stat
     }
     
     private static readonly global::System.IntPtr NativeMethodInfoPtr_SetMax_Public_Void_Single_0;
+    
+    [global::Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public unsafe void SetMax(float value) {
+        global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        global::System.IntPtr exc = default(global::System.IntPtr);
+        global::System.IntPtr* ptr = stackalloc global::System.IntPtr[1];
+        ptr[0] = (global::System.IntPtr)(&value);
+        global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(StaminaStat.NativeMethodInfoPtr_SetMax_Public_Void_Single_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) ptr, out exc);
+        global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
     static StaminaStat() {
         // The class pointer must be stored and the class initialized before any method token is
         // looked up. Every lookup below reads NativeClassPtr, so moving these two lines later

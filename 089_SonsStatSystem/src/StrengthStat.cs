@@ -257,6 +257,17 @@ public class StrengthStat : Stat
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
+	[CallerCount(0)]
+	public unsafe void SetMax(float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* args = stackalloc nint[1];
+		args[0] = (nint)(&value);
+		nint exc = default;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetMax_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	static StrengthStat()
 	{
 		// The native class pointer must be resolved and stored first, because every method lookup

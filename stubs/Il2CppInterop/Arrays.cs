@@ -93,7 +93,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStructArray(T[] array) : this(array.Length)
+        /// <summary>An int size would otherwise bind to the pointer constructor.</summary>
+        public Il2CppStructArray(int size) : this((long)size)
+        {
+        }
+
+        public Il2CppStructArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
@@ -126,7 +131,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppReferenceArray(T[] array) : this(array.Length)
+        /// <summary>An int size would otherwise bind to the pointer constructor.</summary>
+        public Il2CppReferenceArray(int size) : this((long)size)
+        {
+        }
+
+        public Il2CppReferenceArray(T[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];
@@ -159,7 +169,12 @@ namespace Il2CppInterop.Runtime.InteropTypes.Arrays
         {
         }
 
-        public Il2CppStringArray(string[] array) : this(array.Length)
+        /// <summary>An int size would otherwise bind to the pointer constructor.</summary>
+        public Il2CppStringArray(int size) : this((long)size)
+        {
+        }
+
+        public Il2CppStringArray(string[] array) : this((long)array.Length)
         {
             for (int i = 0; i < array.Length; i++)
                 this[i] = array[i];

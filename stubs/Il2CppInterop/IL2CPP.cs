@@ -15,6 +15,9 @@ public static unsafe class IL2CPP
 
     public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, int token) => NativeRuntime.MethodByToken(clazz, token);
 
+    // Some dumped files write the token as a uint literal (100663347u); same lookup.
+    public static IntPtr GetIl2CppMethodByToken(IntPtr clazz, uint token) => NativeRuntime.MethodByToken(clazz, unchecked((int)token));
+
     public static IntPtr GetIl2CppMethod(IntPtr clazz, bool isGeneric, string methodName, string returnTypeName, params string[] argTypes)
         => NativeRuntime.MethodByName(clazz, methodName, returnTypeName + ":" + string.Join(",", argTypes ?? Array.Empty<string>()));
 

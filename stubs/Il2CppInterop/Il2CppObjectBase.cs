@@ -135,15 +135,16 @@ namespace Il2CppInterop.Common.Attributes
         public long Count { get; }
     }
 
+    // Fields are ulong so that every literal form the dump writes (int, L, uL; none negative) converts.
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]
     public sealed class CachedScanResultsAttribute : Attribute
     {
-        public long RefRangeStart;
-        public long RefRangeEnd;
-        public long XrefRangeStart;
-        public long XrefRangeEnd;
-        public long MetadataInitTokenRva;
-        public long MetadataInitFlagRva;
+        public ulong RefRangeStart;
+        public ulong RefRangeEnd;
+        public ulong XrefRangeStart;
+        public ulong XrefRangeEnd;
+        public ulong MetadataInitTokenRva;
+        public ulong MetadataInitFlagRva;
     }
 
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true, Inherited = false)]

@@ -71,6 +71,7 @@ public static unsafe class NativeRuntime
         public ClassData Class;
         public string Name;
         public int Size, Offset = -1;
+        public bool IsReference;
         public IntPtr Static;
     }
 
@@ -247,13 +248,14 @@ public static unsafe class NativeRuntime
                 if (f.Name == name)
                     return f.Handle;
         }
-        int size = FieldSize(c.Managed, name);
+        var type = FieldType(c.Managed, name);
+        int size = type == null ? -1 : ValueSize(type);
         lock (Gate)
         {
             foreach (var f in c.Fields)
                 if (f.Name == name)
                     return f.Handle;
-            var field = new FieldData { Handle = Handle(), Class = c, Name = name, Size = size };
+            var field = new FieldData { Handle = Handle(), Class = c, Name = name, Size = size, IsReference = type != null && IsReference(type) };
             if (c.LaidOut)
             {
                 // A field asked for after the layout was fixed goes into the class's slack.
@@ -266,15 +268,15 @@ public static unsafe class NativeRuntime
         }
     }
 
-    /// <summary>The size of a field's value, from the type of the wrapper's property of that name.</summary>
-    static int FieldSize(Type managed, string name)
+    /// <summary>The type of a field's value: the type of the wrapper's property of that name.</summary>
+    static Type FieldType(Type managed, string name)
     {
-        if (managed == null)
-            return -1;
         const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static | BindingFlags.DeclaredOnly;
-        var property = managed.GetProperty(name, all);
-        return property == null ? -1 : ValueSize(property.PropertyType);
+        return managed?.GetProperty(name, all)?.PropertyType;
     }
+
+    /// <summary>A field of this type holds an object pointer (a string, array or class instance).</summary>
+    static bool IsReference(Type t) => !t.IsValueType && !t.IsPointer && !t.IsSubclassOf(typeof(Il2CppSystem.ValueType));
 
     /// <summary>Bytes a value of this managed type takes in a field or a box.</summary>
     internal static int ValueSize(Type t)
@@ -365,12 +367,22 @@ public static unsafe class NativeRuntime
     internal static void StaticGet(IntPtr field, void* value)
     {
         var f = FieldOf(field);
-        Buffer.MemoryCopy((void*)StaticStorage(f), value, f.Size > 0 ? f.Size : IntPtr.Size, f.Size > 0 ? f.Size : IntPtr.Size);
+        int size = f.Size > 0 ? f.Size : IntPtr.Size;
+        Buffer.MemoryCopy((void*)StaticStorage(f), value, size, size);
     }
 
+    /// <summary>
+    /// Sets a static field: a reference field takes the object pointer itself as the value, any other
+    /// field a pointer to the value's bytes.
+    /// </summary>
     internal static void StaticSet(IntPtr field, void* value)
     {
         var f = FieldOf(field);
+        if (f.IsReference)
+        {
+            *(IntPtr*)StaticStorage(f) = (IntPtr)value;
+            return;
+        }
         int size = f.Size > 0 ? f.Size : IntPtr.Size;
         Buffer.MemoryCopy(value, (void*)StaticStorage(f), size, size);
     }
@@ -535,7 +547,8 @@ public static unsafe class NativeRuntime
             if (i > 0 && i < cut)
                 cut = i;
         }
-        return rest.Substring(0, cut);
+        string name = rest.Substring(0, cut);
+        return name == "_ctor" || name == "_cctor" ? "." + name.Substring(1) : name;
     }
 
     internal static IntPtr VirtualMethod(IntPtr obj, IntPtr method)
@@ -620,6 +633,8 @@ public static unsafe class NativeRuntime
         exception = IntPtr.Zero;
         var m = MethodOf(method);
         var body = m.Body ?? m.GenericDefinition?.Body;
+        if (body == null && obj != IntPtr.Zero && DelegateOf(obj) is Delegate managed && NameOf(m) == "Invoke")
+            body = call => InvokeDelegate(managed, call.Args);
         if (body == null)
             return IntPtr.Zero;
         try
@@ -689,6 +704,32 @@ public static unsafe class NativeRuntime
         lock (Gate)
             return Delegates.TryGetValue(obj, out var d) ? d : null;
     }
+
+    /// <summary>A delegate object's Invoke with no body runs the managed delegate it was made from.</summary>
+    static object InvokeDelegate(Delegate managed, void** args)
+    {
+        var parameters = managed.GetType().GetMethod("Invoke").GetParameters();
+        var values = new object[parameters.Length];
+        for (int i = 0; i < parameters.Length; i++)
+            values[i] = ArgValue(parameters[i].ParameterType, (IntPtr)args[i]);
+        return managed.DynamicInvoke(values);
+    }
+
+    /// <summary>An argument slot as the managed type: object pointer, string, or pointer to a value.</summary>
+    static object ArgValue(Type t, IntPtr slot)
+    {
+        if (typeof(Il2CppObjectBase).IsAssignableFrom(t))
+            return Wrap(t, slot);
+        if (t == typeof(string))
+            return ReadString(slot);
+        if (t == typeof(IntPtr) || t.IsPointer)
+            return slot;
+        if (!t.IsValueType)
+            return null;
+        return typeof(NativeRuntime).GetMethod(nameof(ReadValue), BindingFlags.NonPublic | BindingFlags.Static).MakeGenericMethod(t).Invoke(null, new object[] { slot });
+    }
+
+    static object ReadValue<T>(IntPtr slot) where T : unmanaged => slot == IntPtr.Zero ? default(T) : *(T*)slot;
 
     // ---- internal calls ----
 

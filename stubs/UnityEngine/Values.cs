@@ -185,10 +185,14 @@ namespace UnityEngine
         public override int GetHashCode() => HashCode.Combine(r, g, b, a);
     }
 
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
     public struct Color32
     {
-        public int rgba;
-        public byte r, g, b, a;
+        [System.Runtime.InteropServices.FieldOffset(0)] public int rgba;
+        [System.Runtime.InteropServices.FieldOffset(0)] public byte r;
+        [System.Runtime.InteropServices.FieldOffset(1)] public byte g;
+        [System.Runtime.InteropServices.FieldOffset(2)] public byte b;
+        [System.Runtime.InteropServices.FieldOffset(3)] public byte a;
     }
 
     public struct Rect

@@ -93,7 +93,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value;
         void** ptr = (void**)(&value);
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr value2 = IntPtr.Zero;
         // Dispatch goes through the object's virtual table, so a derived native class's override
         // runs instead of this base implementation.
@@ -112,7 +112,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value;
         void** ptr = (void**)(&value);
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(shader);
         IntPtr value2 = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_UnloadShader_Public_Virtual_New_Void_Shader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
@@ -125,7 +125,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value;
         void** ptr = (void**)(&value);
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr value2 = IntPtr.Zero;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_LoadComputeShader_Public_Virtual_New_ComputeShader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
@@ -142,7 +142,7 @@ public class Fsr3CallbacksBase : Il2CppSystem.Object
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value;
         void** ptr = (void**)(&value);
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(shader);
         IntPtr value2 = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Fsr3CallbacksBase.NativeMethodInfoPtr_UnloadComputeShader_Public_Virtual_New_Void_ComputeShader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);

@@ -43,7 +43,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         // The single-argument array is one stack slot; the native invoke reads argument zero from
         // it.
         void** ptr = (void**)(&value);
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr value2 = IntPtr.Zero;
         // Virtual lookup on the live object makes the call reach the implementing class's override
         // rather than the interface slot itself.
@@ -65,7 +65,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value;
         void** ptr = (void**)(&value);
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(shader);
         IntPtr value2 = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_UnloadShader_Public_Abstract_Virtual_New_Void_Shader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
@@ -77,7 +77,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value;
         void** ptr = (void**)(&value);
-        *ptr = IL2CPP.ManagedStringToIl2Cpp(name);
+        *ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
         IntPtr value2 = IntPtr.Zero;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_LoadComputeShader_Public_Abstract_Virtual_New_ComputeShader_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);
@@ -93,7 +93,7 @@ public class IFsr3Callbacks : Il2CppObjectBase
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr value;
         void** ptr = (void**)(&value);
-        *ptr = IL2CPP.Il2CppObjectBaseToPtr(shader);
+        *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(shader);
         IntPtr value2 = IntPtr.Zero;
         IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IFsr3Callbacks.NativeMethodInfoPtr_UnloadComputeShader_Public_Abstract_Virtual_New_Void_ComputeShader_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
         Il2CppException.RaiseExceptionIfNecessary(value2);

@@ -34,7 +34,7 @@ namespace FMOD.Studio
         /// Wraps an existing native delegate object at this pointer; nothing new is created on the
         /// native side.
         /// </summary>
-        public COMMANDREPLAY_CREATE_INSTANCE_CALLBACK(System.IntPtr pointer) : base(pointer)
+        public COMMANDREPLAY_CREATE_INSTANCE_CALLBACK(IntPtr pointer) : base(pointer)
         {
         }
     }

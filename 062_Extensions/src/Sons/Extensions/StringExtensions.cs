@@ -6,8 +6,6 @@ using Il2CppInterop.Common.Attributes;
 using RedLoader.Utils;
 using System;
 using Sons.Extensions;
-using UnityEngine.Playables;
-using UnityEngine.Scripting;
 using System.ComponentModel;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime;

@@ -1,0 +1,16 @@
+using System;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Runtime;
+
+namespace FMOD
+{
+	[StructLayout(LayoutKind.Explicit)]
+	public struct DSP_PARAMETER_FLOAT_MAPPING_PIECEWISE_LINEAR
+	{
+		static DSP_PARAMETER_FLOAT_MAPPING_PIECEWISE_LINEAR()
+		{
+			Il2CppClassPointerStore<DSP_PARAMETER_FLOAT_MAPPING_PIECEWISE_LINEAR>.NativeClassPtr = IL2CPP.GetIl2CppClass("FMOD.Unity.dll", "FMOD", "DSP_PARAMETER_FLOAT_MAPPING_PIECEWISE_LINEAR");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DSP_PARAMETER_FLOAT_MAPPING_PIECEWISE_LINEAR>.NativeClassPtr);
+		}
+	}
+}

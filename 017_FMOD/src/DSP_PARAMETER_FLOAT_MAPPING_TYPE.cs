@@ -1,0 +1,6 @@
+namespace FMOD
+{
+	public enum DSP_PARAMETER_FLOAT_MAPPING_TYPE
+	{
+	}
+}

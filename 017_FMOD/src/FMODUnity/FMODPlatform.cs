@@ -1,0 +1,6 @@
+namespace FMODUnity
+{
+	public enum FMODPlatform
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace FMOD
+{
+	public enum MEMORY_TYPE
+	{
+	}
+}

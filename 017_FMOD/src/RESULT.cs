@@ -1,0 +1,9 @@
+namespace FMOD
+{
+	public enum RESULT
+	{
+		OK,
+		ERR_UNINITIALIZED,
+		ERR_BANK_MISSING
+	}
+}

@@ -1,0 +1,6 @@
+namespace FMOD.Studio
+{
+	public enum PARAMETER_FLAGS
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace FMOD.Studio
+{
+	public enum USER_PROPERTY_TYPE
+	{
+	}
+}

@@ -1,0 +1,35 @@
+// Stand-in for the game's mscorlib System.Action and System.Action<T> (Il2CppSystem.Action, Action<T>):
+// delegate wrappers on the runtime stand-in.
+using System;
+using Il2CppInterop.Runtime;
+
+namespace Il2CppSystem
+{
+    public class Action : MulticastDelegate
+    {
+        static Action()
+        {
+            Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem
+{
+    // System.Action<T>: a delegate wrapper, its class the generic Action`1 closed over T.
+    public class Action<T> : MulticastDelegate
+    {
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

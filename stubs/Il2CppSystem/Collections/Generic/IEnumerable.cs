@@ -1,0 +1,24 @@
+// Stand-in for the game's mscorlib System.Collections.Generic.IEnumerable<T> (Il2CppSystem.Collections
+// .Generic.IEnumerable<T>): an interface wrapper on the runtime stand-in (Il2CppInterop emits interfaces
+// as classes), its class the generic IEnumerable`1 closed over T.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem.Collections.Generic
+{
+    public class IEnumerable<T> : Il2CppSystem.Object
+    {
+        static IEnumerable()
+        {
+            Il2CppClassPointerStore<IEnumerable<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "IEnumerable`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+            })).TypeHandle.value);
+        }
+
+        public IEnumerable(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

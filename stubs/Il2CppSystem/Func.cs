@@ -1,0 +1,40 @@
+// Stand-in for the game's mscorlib System.Func<TResult> (Il2CppSystem.Func<TResult>): a delegate wrapper
+// on the runtime stand-in, its class the generic Func`1 closed over TResult; Func<T, TResult> likewise.
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace Il2CppSystem
+{
+    public class Func<TResult> : MulticastDelegate
+    {
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+        }
+
+        public Func(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem
+{
+    // System.Func<T, TResult>: a delegate wrapper, its class the generic Func`2 closed over T and TResult.
+    public class Func<T, TResult> : MulticastDelegate
+    {
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<T, TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`2"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)),
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
+            })).TypeHandle.value);
+        }
+
+        public Func(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

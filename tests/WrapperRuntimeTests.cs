@@ -1,0 +1,88 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Sons.Interfaces;
+using TMPro;
+using UnityEngine;
+using Xunit;
+
+namespace Tests;
+
+/// <summary>The parts' wrapper classes running on the native runtime stand-in.</summary>
+public unsafe class WrapperRuntimeTests
+{
+    [Fact]
+    public void StaticMethodGetsItsArgumentAndReturnsTheResult()
+    {
+        var structure = NativeRuntime.New<IMonoBehaviour>();
+        NativeRuntime.SetBody(typeof(MonoBehaviourExtensions), "IsNullOrDestroyed", call => call.ArgObject(0) == structure.Pointer);
+
+        Assert.True(structure.IsNullOrDestroyed());
+        Assert.False(NativeRuntime.New<IMonoBehaviour>().IsNullOrDestroyed());
+    }
+
+    [Fact]
+    public void ConstructedObjectKeepsItsInstanceFields()
+    {
+        bool constructed = false;
+        NativeRuntime.SetBody(typeof(UnitySourceGeneratedAssemblyMonoScriptTypes_v1), ".ctor", call => constructed = true);
+        var holder = new UnitySourceGeneratedAssemblyMonoScriptTypes_v1();
+        Assert.True(constructed);
+        Assert.Equal(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr, holder.ObjectClass);
+
+        var data = NativeRuntime.New<UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData>();
+        data.TotalTypes = 7;
+        data.TotalFiles = 3;
+        data.IsEditorOnly = true;
+        data.FilePathsData = new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 });
+        Assert.Equal((7, 3, true), (data.TotalTypes, data.TotalFiles, data.IsEditorOnly));
+        Assert.Equal(new byte[] { 1, 2, 3 }, data.FilePathsData.ToArray());
+    }
+
+    [Fact]
+    public void StaticFieldReadsWhatTheRuntimeHolds()
+    {
+        int value = 42;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LastUpdatePriorities>.NativeClassPtr, "UiManager"), &value);
+        Assert.Equal(42, LastUpdatePriorities.UiManager);
+        Assert.Equal(0, LastUpdatePriorities.RaftController);
+    }
+
+    [Fact]
+    public void StringGoesInAndComesBack()
+    {
+        string stored = null;
+        NativeRuntime.SetBody(typeof(TMP_Text), "set_text", call => stored = call.ArgString(0));
+        NativeRuntime.SetBody(typeof(TMP_Text), "get_text", call => stored);
+        var text = NativeRuntime.New<TMP_Text>();
+        text.text = "héllo";
+        Assert.Equal("héllo", stored);
+        Assert.Equal("héllo", text.text);
+    }
+
+    [Fact]
+    public void ArrayGoesInAndComesBack()
+    {
+        IntPtr kept = IntPtr.Zero;
+        NativeRuntime.SetBody(typeof(Mesh), "set_vertices", call => kept = call.ArgObject(0));
+        NativeRuntime.SetBody(typeof(Mesh), "get_vertices", call => kept);
+        var mesh = NativeRuntime.New<Mesh>();
+        mesh.vertices = new[] { Vector3.up, Vector3.right };
+        Assert.Equal(new[] { Vector3.up, Vector3.right }, mesh.vertices.ToArray());
+    }
+
+    [Fact]
+    public void NativeExceptionSurfacesAsIl2CppException()
+    {
+        NativeRuntime.SetBody(typeof(Camera), "get_farClipPlane", call => throw new InvalidOperationException("no far plane"));
+        var camera = NativeRuntime.New<Camera>();
+        var e = Assert.Throws<Il2CppException>(() => camera.farClipPlane);
+        Assert.Contains("no far plane", e.Message);
+    }
+
+    [Fact]
+    public void MethodWithoutBodyReturnsZero()
+    {
+        Assert.Equal(0f, NativeRuntime.New<Camera>().fieldOfView);
+    }
+}
