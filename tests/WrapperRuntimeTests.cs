@@ -2,6 +2,7 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Interfaces;
+using Sons.StatSystem;
 using TMPro;
 using UnityEngine;
 using Xunit;
@@ -78,6 +79,28 @@ public unsafe class WrapperRuntimeTests
         var camera = NativeRuntime.New<Camera>();
         var e = Assert.Throws<Il2CppException>(() => camera.farClipPlane);
         Assert.Contains("no far plane", e.Message);
+    }
+
+    [Fact]
+    public void HookHandlersRunUntilRemovedAndPrefixCanSkipTheOriginal()
+    {
+        int originals = 0;
+        var seen = new System.Collections.Generic.List<float>();
+        NativeRuntime.SetBody(typeof(SicknessStat), "SetMax", call => originals++);
+        var stat = NativeRuntime.New<SicknessStat>();
+        SicknessStat.Hooks.hook_SetMax after = (self, value) => seen.Add(self.Pointer == stat.Pointer ? value : -1);
+        SicknessStat.Hooks.hook_SetMaxPrefix skip = (self, value) => false;
+
+        SicknessStat.Hooks.SetMax += after;
+        stat.SetMax(5f);
+        SicknessStat.Hooks.SetMaxPrefix += skip;
+        stat.SetMax(6f);
+        SicknessStat.Hooks.SetMax -= after;
+        SicknessStat.Hooks.SetMaxPrefix -= skip;
+        stat.SetMax(7f);
+
+        Assert.Equal(new[] { 5f, 6f }, seen);
+        Assert.Equal(2, originals);
     }
 
     [Fact]

@@ -4,6 +4,30 @@ public static partial class AnimatorExtensions
 {
     private static readonly nint NativeMethodInfoPtr_WaitForStateTime_Public_Static_IEnumerator_Animator_Int32_Int32_Single_Boolean_ICancellationToken_0;
 
+    [Il2CppInterop.Common.Attributes.CallerCount(0)]
+    public static unsafe Il2CppSystem.Collections.IEnumerator WaitForStateTime(this UnityEngine.Animator animator, int layer, int targetHash, float targetNormTime, bool forceLayer, ICancellationToken cancellationToken)
+    {
+        nint* args = stackalloc nint[6];
+        args[0] = IL2CPP.Il2CppObjectBaseToPtr(animator);
+        args[1] = (nint)(&layer);
+        args[2] = (nint)(&targetHash);
+        args[3] = (nint)(&targetNormTime);
+        args[4] = (nint)(&forceLayer);
+        args[5] = IL2CPP.Il2CppObjectBaseToPtr(cancellationToken);
+        nint exception;
+        nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForStateTime_Public_Static_IEnumerator_Animator_Int32_Int32_Single_Boolean_ICancellationToken_0, 0, (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return result == 0 ? null : new Il2CppSystem.Collections.IEnumerator(result);
+    }
+
+    static AnimatorExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+        // is kept in a local.
+        nint nativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Extensions.dll", "", "AnimatorExtensions");
+        NativeMethodInfoPtr_WaitForStateTime_Public_Static_IEnumerator_Animator_Int32_Int32_Single_Boolean_ICancellationToken_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "WaitForStateTime", "System.Collections.IEnumerator", new string[] { "UnityEngine.Animator", "System.Int32", "System.Int32", "System.Single", "System.Boolean", "ICancellationToken" });
+    }
+
     /// <summary>
     /// Each event below patches the managed wrapper method through RedLoader's HookManager, so
     /// handlers run around the wrapper call and not inside native code. The patch target is found
@@ -204,6 +228,27 @@ public static partial class AnimatorExtensions
         /// <summary>
         /// Wraps an existing native object; the wrapper does not allocate one.
         /// </summary>
+
+        static _WaitForStateTime_d__0()
+        {
+            Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sons.Extensions.dll", "", "AnimatorExtensions"), "<WaitForStateTime>d__0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_forceLayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, "forceLayer");
+            NativeFieldInfoPtr_animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, "animator");
+            NativeFieldInfoPtr_layer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, "layer");
+            NativeFieldInfoPtr_targetHash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, "targetHash");
+            NativeFieldInfoPtr_targetNormTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, "targetNormTime");
+            NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, "cancellationToken");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void", new string[] { });
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[] { });
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object", new string[] { });
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[] { });
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateTime_d__0>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object", new string[] { });
+        }
+
         public _WaitForStateTime_d__0(nint pointer) : base(pointer) { }
 
         /// <summary>

@@ -95,4 +95,37 @@ public static class TransformExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_TransformPointUnscaled_Public_Static_Vector3_Transform_Vector3_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_InverseTransformPointUnscaled_Public_Static_Vector3_Transform_Vector3_0;
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe static Vector3 TransformPointUnscaled(this Transform transform, Vector3 position)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
+		ptr[1] = (IntPtr)(&position);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TransformPointUnscaled_Public_Static_Vector3_Transform_Vector3_0, IntPtr.Zero, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe static Vector3 InverseTransformPointUnscaled(this Transform transform, Vector3 position)
+	{
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(transform);
+		ptr[1] = (IntPtr)(&position);
+		IntPtr exc;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InverseTransformPointUnscaled_Public_Static_Vector3_Transform_Vector3_0, IntPtr.Zero, (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	static TransformExtensions()
+	{
+		// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+		// is kept in a local.
+		IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Extensions.dll", "", "TransformExtensions");
+		NativeMethodInfoPtr_TransformPointUnscaled_Public_Static_Vector3_Transform_Vector3_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "TransformPointUnscaled", "UnityEngine.Vector3", new string[] { "UnityEngine.Transform", "UnityEngine.Vector3" });
+		NativeMethodInfoPtr_InverseTransformPointUnscaled_Public_Static_Vector3_Transform_Vector3_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "InverseTransformPointUnscaled", "UnityEngine.Vector3", new string[] { "UnityEngine.Transform", "UnityEngine.Vector3" });
+	}
 }

@@ -5,12 +5,5 @@ namespace Steamworks
     public struct CSteamID
     {
         public ulong m_SteamID;
-
-        public CSteamID(ulong id)
-        {
-            m_SteamID = id;
-        }
-
-        public override string ToString() => m_SteamID.ToString();
     }
 }

@@ -241,11 +241,59 @@ namespace Sons.Extensions
 			{
 				
 			}
+
+			static __c__DisplayClass0_0()
+			{
+				Il2CppClassPointerStore<StringExtensions.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Sons.Extensions.dll", "Sons.Extensions", "StringExtensions"), "<>c__DisplayClass0_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass0_0>.NativeClassPtr);
+				__c__DisplayClass0_0.NativeFieldInfoPtr_search = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass0_0>.NativeClassPtr, "search");
+				__c__DisplayClass0_0.NativeFieldInfoPtr_comparisonType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass0_0>.NativeClassPtr, "comparisonType");
+				__c__DisplayClass0_0.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+				__c__DisplayClass0_0.NativeMethodInfoPtr__Matches_b__0_Internal_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<StringExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, "<Matches>b__0", "System.Boolean", new string[] { "System.String" });
+			}
 		}
 		private static readonly IntPtr NativeMethodInfoPtr_Matches_Public_Static_Boolean_IEnumerable_1_String_String_StringComparison_0;
 		private static readonly IntPtr NativeMethodInfoPtr_ToPascalCase_Public_Static_String_String_0;
 		private static readonly IntPtr NativeMethodInfoPtr_SanitizeFilename_Public_Static_String_String_0;
 		private static readonly IntPtr NativeMethodInfoPtr_IndexOf_Public_Static_Int32_StringBuilder_String_Int32_Boolean_0;
+		static StringExtensions()
+		{
+			// A static class cannot be a type argument of Il2CppClassPointerStore, so its class
+			// pointer is kept in a local.
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Extensions.dll", "Sons.Extensions", "StringExtensions");
+			StringExtensions.NativeMethodInfoPtr_Matches_Public_Static_Boolean_IEnumerable_1_String_String_StringComparison_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "Matches", "System.Boolean", new string[] { "System.Collections.Generic.IEnumerable<System.String>", "System.String", "System.StringComparison" });
+			StringExtensions.NativeMethodInfoPtr_ToPascalCase_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToPascalCase", "System.String", new string[] { "System.String" });
+			StringExtensions.NativeMethodInfoPtr_SanitizeFilename_Public_Static_String_String_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SanitizeFilename", "System.String", new string[] { "System.String" });
+			StringExtensions.NativeMethodInfoPtr_IndexOf_Public_Static_Int32_StringBuilder_String_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IndexOf", "System.Int32", new string[] { "System.Text.StringBuilder", "System.String", "System.Int32", "System.Boolean" });
+		}
+
+		[CallerCount(0)]
+		public static unsafe bool Matches(this Il2CppSystem.Collections.Generic.IEnumerable<string> labels, System.String search, Il2CppSystem.StringComparison comparisonType)
+		{
+			IntPtr intPtr;
+			IntPtr* ptr = stackalloc IntPtr[3];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(labels);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(search);
+			ptr[2] = (IntPtr)(&comparisonType);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StringExtensions.NativeMethodInfoPtr_Matches_Public_Static_Boolean_IEnumerable_1_String_String_StringComparison_0, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		}
+
+		[CallerCount(0)]
+		public static unsafe int IndexOf(this Il2CppSystem.Text.StringBuilder sb, System.String value, int startIndex, bool ignoreCase)
+		{
+			IntPtr intPtr;
+			IntPtr* ptr = stackalloc IntPtr[4];
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(sb);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(value);
+			ptr[2] = (IntPtr)(&startIndex);
+			ptr[3] = (IntPtr)(&ignoreCase);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StringExtensions.NativeMethodInfoPtr_IndexOf_Public_Static_Int32_StringBuilder_String_Int32_Boolean_0, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1081920, XrefRangeEnd = 1081945, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public static unsafe System.String ToPascalCase(this System.String str)
