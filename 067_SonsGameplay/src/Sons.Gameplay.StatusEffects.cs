@@ -212,9 +212,42 @@ namespace Sons.Gameplay
 
         private static readonly IntPtr NativeMethodInfoPtr_AddLifetime_Public_Void_Single_0;
 
+        [CallerCount(0)]
+        public unsafe void AddLifetime(float lifeTime)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&lifeTime);
+            IntPtr intPtr = default;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_AddLifetime_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_SetRemainingLifetime_Public_Void_Single_0;
 
+        [CallerCount(0)]
+        public unsafe void SetRemainingLifetime(float lifeTime)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&lifeTime);
+            IntPtr intPtr = default;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_SetRemainingLifetime_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_Refresh_Public_Void_Single_0;
+
+        [CallerCount(0)]
+        public unsafe void Refresh(float lifetime)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&lifetime);
+            IntPtr intPtr = default;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_Refresh_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
 
         private static readonly IntPtr NativeMethodInfoPtr_Start_Public_Void_0;
 
@@ -253,6 +286,20 @@ namespace Sons.Gameplay
         }
 
         private static readonly IntPtr NativeMethodInfoPtr_ListContains_Public_Static_Boolean_IReadOnlyList_1_StatusEffect_StatusEffectType_byref_Single_0;
+
+        [CallerCount(0)]
+        public unsafe static bool ListContains(Il2CppSystem.Collections.Generic.IReadOnlyList<StatusEffect> list, StatusEffectType statusEffectType, out float lifeTime)
+        {
+            lifeTime = default;
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(list);
+            *(IntPtr*)((byte*)ptr + checked(1 * sizeof(IntPtr))) = (IntPtr)(&statusEffectType);
+            *(IntPtr*)((byte*)ptr + checked(2 * sizeof(IntPtr))) = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref lifeTime);
+            IntPtr intPtr = default;
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(StatusEffect.NativeMethodInfoPtr_ListContains_Public_Static_Boolean_IReadOnlyList_1_StatusEffect_StatusEffectType_byref_Single_0, (IntPtr)0, (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
 
         #region Hooks
 

@@ -57,6 +57,62 @@ public unsafe class StatusEffectManager : Il2CppSystem.Object
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
     
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public void Add(StatusEffectType type, float lifetime)
+    {
+        nint* ptr = stackalloc nint[2];
+        *ptr = (nint)(&type);
+        ptr[1] = (nint)(&lifetime);
+        nint exc = default;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Void_StatusEffectType_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public void AdjustLifetime(StatusEffectType type, float deltaLifetime)
+    {
+        nint* ptr = stackalloc nint[2];
+        *ptr = (nint)(&type);
+        ptr[1] = (nint)(&deltaLifetime);
+        nint exc = default;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AdjustLifetime_Public_Void_StatusEffectType_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public void SetRemainingLifetime(StatusEffectType type, float remainingLifetime)
+    {
+        nint* ptr = stackalloc nint[2];
+        *ptr = (nint)(&type);
+        ptr[1] = (nint)(&remainingLifetime);
+        nint exc = default;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetRemainingLifetime_Public_Void_StatusEffectType_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public void Remove(StatusEffectType type)
+    {
+        nint* ptr = stackalloc nint[1];
+        *ptr = (nint)(&type);
+        nint exc = default;
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_StatusEffectType_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+    
+    [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+    public float GetRemainingLifetime(StatusEffectType type, out int count)
+    {
+        count = default;
+        nint* ptr = stackalloc nint[2];
+        *ptr = (nint)(&type);
+        ptr[1] = (nint)Unsafe.AsPointer(ref count);
+        nint exc = default;
+        nint intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRemainingLifetime_Public_Single_StatusEffectType_byref_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
+    }
+    
     [Il2CppInterop.Common.Attributes.CallerCountAttribute(3)]
     [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 1091728, RefRangeEnd = 1091731, XrefRangeStart = 1091714, XrefRangeEnd = 1091728, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public void GetStatusEffectAmounts(Il2CppSystem.Collections.Generic.List<int> amounts)

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Bolt;
 using UnityEngine;
-using Sons.Multiplayer.Constants;
 
 public class AttachedEntityMonitor
 {

@@ -13,79 +13,6 @@ namespace Sons.Settings
 		public static partial class Hooks
 		{
 			/// <summary>
-			/// Harmony binds parameters by name. __instance receives the object the patched method
-			/// runs on, so these parameter names must stay exactly as written.
-			/// </summary>
-			public delegate void hook_PostAwake(GameSettingsManager __instance);
-			public delegate void hook_PostAwakePrefix(IntPtr __instance);
-			/// <summary>
-			/// In postfix delegates, __result receives the value the game method returned. Prefix
-			/// delegates have no __result because the method has not run yet.
-			/// </summary>
-			public delegate void hook_GetSetting_string_bool(GameSettingsManager __instance, String key, Boolean defaultValue, out Boolean __result);
-			public delegate void hook_GetSetting_string_boolPrefix(IntPtr __instance, IntPtr key, Boolean defaultValue);
-			public delegate void hook_GetSetting_string_int(GameSettingsManager __instance, String key, Int32 defaultValue, out Int32 __result);
-			public delegate void hook_GetSetting_string_intPrefix(IntPtr __instance, IntPtr key, Int32 defaultValue);
-			public delegate void hook_GetSetting_string_float(GameSettingsManager __instance, String key, Single defaultValue, out Single __result);
-			public delegate void hook_GetSetting_string_floatPrefix(IntPtr __instance, IntPtr key, Single defaultValue);
-			public delegate void hook_GetSetting_string_string(GameSettingsManager __instance, String key, String defaultValue, out String __result);
-			public delegate void hook_GetSetting_string_stringPrefix(IntPtr __instance, IntPtr key, IntPtr defaultValue);
-			public delegate void hook_GetSetting_int_string(GameSettingsManager __instance, Int32 key, String defaultValue, out String __result);
-			public delegate void hook_GetSetting_int_stringPrefix(IntPtr __instance, Int32 key, IntPtr defaultValue);
-			public delegate void hook_SetSetting_string_bool(GameSettingsManager __instance, String key, Boolean value);
-			public delegate void hook_SetSetting_string_boolPrefix(IntPtr __instance, IntPtr key, Boolean value);
-			public delegate void hook_SetSetting_string_bool_refBoolean(GameSettingsManager __instance, String key, Boolean value, out Boolean __result);
-			public delegate void hook_SetSetting_string_bool_refBooleanPrefix(IntPtr __instance, IntPtr key, Boolean value);
-			public delegate void hook_SetSetting_string_int(GameSettingsManager __instance, String key, Int32 value);
-			public delegate void hook_SetSetting_string_intPrefix(IntPtr __instance, IntPtr key, Int32 value);
-			public delegate void hook_SetSetting_string_int_refBoolean(GameSettingsManager __instance, String key, Int32 value, out Boolean __result);
-			public delegate void hook_SetSetting_string_int_refBooleanPrefix(IntPtr __instance, IntPtr key, Int32 value);
-			public delegate void hook_SetSetting_string_Il2CppStructArray1(GameSettingsManager __instance, String key, Int32[] values);
-			public delegate void hook_SetSetting_string_Il2CppStructArray1Prefix(IntPtr __instance, IntPtr key, IntPtr values);
-			public delegate void hook_SetSetting_string_Il2CppStructArray1_refBoolean(GameSettingsManager __instance, String key, Int32[] values, out Boolean __result);
-			public delegate void hook_SetSetting_string_Il2CppStructArray1_refBooleanPrefix(IntPtr __instance, IntPtr key, IntPtr values);
-			public delegate void hook_SetSetting_string_float(GameSettingsManager __instance, String key, Single value);
-			public delegate void hook_SetSetting_string_floatPrefix(IntPtr __instance, IntPtr key, Single value);
-			public delegate void hook_SetSetting_string_float_refBoolean(GameSettingsManager __instance, String key, Single value, out Boolean __result);
-			public delegate void hook_SetSetting_string_float_refBooleanPrefix(IntPtr __instance, IntPtr key, Single value);
-			public delegate void hook_SetSetting_string_string(GameSettingsManager __instance, String key, String value);
-			public delegate void hook_SetSetting_string_stringPrefix(IntPtr __instance, IntPtr key, IntPtr value);
-			public delegate void hook_SetSetting_string_string_refBoolean(GameSettingsManager __instance, String key, String value, out Boolean __result);
-			public delegate void hook_SetSetting_string_string_refBooleanPrefix(IntPtr __instance, IntPtr key, IntPtr value);
-			public delegate void hook_TryClearSetting(GameSettingsManager __instance, String key);
-			public delegate void hook_TryClearSettingPrefix(IntPtr __instance, IntPtr key);
-			/// <summary>
-			/// The names __3 and __0 use Harmony's index form, which binds the argument at that
-			/// position rather than binding by name. Renaming them changes which argument is passed
-			/// in.
-			/// </summary>
-			public delegate void hook_SetSetting_PersistentValue(GameSettingsManager __instance, PersistentValue __3);
-			public delegate void hook_SetSetting_PersistentValuePrefix(IntPtr __instance, IntPtr __3);
-			public delegate void hook_Save(GameSettingsManager __instance);
-			public delegate void hook_SavePrefix(IntPtr __instance);
-			public delegate void hook_Reset(GameSettingsManager __instance);
-			public delegate void hook_ResetPrefix(IntPtr __instance);
-			public delegate void hook_Load(GameSettingsManager __instance);
-			public delegate void hook_LoadPrefix(IntPtr __instance);
-			/// <summary>
-			/// The prefix for CreateBlankSettings only gets the instance pointer. The
-			/// PersistentSettings it produces is visible only to the postfix, through __result.
-			/// </summary>
-			public delegate void hook_CreateBlankSettings(GameSettingsManager __instance, out PersistentSettings __result);
-			public delegate void hook_CreateBlankSettingsPrefix(IntPtr __instance);
-			/// <summary>
-			/// The array argument is bound by position (__0) rather than by name. In the prefix
-			/// form it arrives as an IntPtr to the IL2CPP array.
-			/// </summary>
-			public delegate void hook_BuildKey_Il2CppStringArray(GameSettingsManager __instance, String[] __0, out String __result);
-			public delegate void hook_BuildKey_Il2CppStringArrayPrefix(IntPtr __instance, IntPtr __0);
-			/// <summary>
-			/// ClearAllSettings has a postfix delegate only. This file declares no prefix delegate
-			/// or prefix event for it.
-			/// </summary>
-			public delegate void hook_ClearAllSettings(GameSettingsManager __instance);
-
-			/// <summary>
 			/// Every event below follows the same pattern. "add" looks up the game method by name
 			/// with AccessTools and hands the handler to RedLoader's HookManager as a postfix or a
 			/// prefix. "remove" looks up the same method and detaches that handler. Since the
@@ -127,8 +54,8 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// A prefix here sees the key as an IntPtr. Reading it as text requires converting the
-			/// IL2CPP string pointer first.
+			/// A prefix here sees the key before the game reads it, and returning false skips the
+			/// original method.
 			/// </summary>
 			public static event hook_GetSetting_string_boolPrefix GetSetting_string_boolPrefix
 			{
@@ -173,8 +100,8 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// This overload takes an Int32 key rather than a string. The prefix therefore gets the
-			/// key as a plain int, and only the default value arrives as an IntPtr.
+			/// This overload takes an Int32 key rather than a string, so the handlers get the key as
+			/// a plain int.
 			/// </summary>
 			public static event hook_GetSetting_int_string GetSetting_int_string
 			{
@@ -205,8 +132,8 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// The refBoolean variants take a delegate whose out __result is a Boolean. This
-			/// differs from the void variants above, even though both target the name "SetSetting".
+			/// The refBoolean variants take a delegate with an out bool changed. This differs from
+			/// the void variants above, even though both target the name "SetSetting".
 			/// </summary>
 			public static event hook_SetSetting_string_bool_refBoolean SetSetting_string_bool_refBoolean
 			{
@@ -245,8 +172,8 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// In the postfix the values arrive as a managed Int32[]. In the matching prefix they
-			/// arrive as an IntPtr to the IL2CPP array.
+			/// In both the postfix and the matching prefix the values arrive as an
+			/// Il2CppStructArray&lt;float&gt;.
 			/// </summary>
 			public static event hook_SetSetting_string_Il2CppStructArray1 SetSetting_string_Il2CppStructArray1
 			{
@@ -321,7 +248,7 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// TryClearSetting receives only the key. In the prefix form it arrives as an IntPtr.
+			/// TryClearSetting receives only the key.
 			/// </summary>
 			public static event hook_TryClearSetting TryClearSetting
 			{
@@ -336,8 +263,7 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// This SetSetting form takes a PersistentValue bound by position __3. The prefix
-			/// receives it as a raw pointer.
+			/// This SetSetting form takes a single PersistentValue, which both handlers receive.
 			/// </summary>
 			public static event hook_SetSetting_PersistentValue SetSetting_PersistentValue
 			{
@@ -392,8 +318,7 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// The postfix can read the PersistentSettings object created by the game through
-			/// __result.
+			/// The handlers receive the manager instance and the name of the blank settings.
 			/// </summary>
 			public static event hook_CreateBlankSettings CreateBlankSettings
 			{
@@ -408,8 +333,7 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// The postfix receives the key the game built in __result. The string array it was
-			/// built from arrives as __0.
+			/// The handlers receive the string array the key is built from.
 			/// </summary>
 			public static event hook_BuildKey_Il2CppStringArray BuildKey_Il2CppStringArray
 			{
@@ -424,8 +348,8 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// Only a postfix can be attached for ClearAllSettings, since no prefix event is
-			/// declared for it.
+			/// The postfix for ClearAllSettings; its prefix event, ClearAllSettingsPrefix, sits with
+			/// the other prefix events.
 			/// </summary>
 			public static event hook_ClearAllSettings ClearAllSettings
 			{

@@ -10,8 +10,8 @@ namespace Sons.Settings
         {
             /// <summary>
             /// Each add and remove resolves the target again by reflection, so the cost comes on
-            /// every subscribe and unsubscribe. Only a prefix is offered for ClearAllSettings, so
-            /// nothing here can run after it.
+            /// every subscribe and unsubscribe. This is the prefix for ClearAllSettings; the
+            /// postfix is the ClearAllSettings event.
             /// </summary>
             public static event hook_ClearAllSettingsPrefix ClearAllSettingsPrefix
             {

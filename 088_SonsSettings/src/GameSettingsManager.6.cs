@@ -97,8 +97,8 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
             remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
         }
         /// <summary>
-        /// The int variant has a declared prefix event, but no hook_..._int_intPrefix delegate
-        /// appears among the declarations in this class.
+        /// The int variant's prefix delegate, hook_..._int_intPrefix, is declared with the other
+        /// prefix delegates of this group.
         /// </summary>
         public static event hook_ReplaceMatchingSetting_string_int_int ReplaceMatchingSetting_string_int_int
         {
@@ -258,8 +258,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
         public delegate bool hook_LoadUpgradeActionsPrefix(GameSettingsManager self, int current, int next);
         /// <summary>
         /// This and the following delegates, from ClearAllSettings through GetSetting_int_string,
-        /// have no matching event in this class. They take no self because their target methods are
-        /// static.
+        /// take no self where their target methods are static.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ClearAllSettings();
@@ -291,7 +290,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
         public delegate bool hook_BatchResetSettingToDefaultValuePrefix(object boolDefaults, object intDefaults, object floatDefaults, object stringDefaults);
         /// <summary>
         /// Two BuildKey shapes exist: Il2CppStringArray for the native array form and string[] for
-        /// the managed one. Only the string[] pair is wired to an event above.
+        /// the managed one. Each pair is wired to its own event.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_BuildKey_Il2CppStringArray(Il2CppStringArray keys);

@@ -3,7 +3,6 @@ using UnityEngine;
 using System.Reflection;
 using System.Collections.Generic;
 using Il2CppSystem.Text;
-using Il2CppSystem.Linq.Expressions;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
@@ -22,21 +21,21 @@ namespace Sons.Settings
 // Reads the native backing field directly at the object's base address plus the field's offset,
 // skipping the native getter. The write path below does the same, so setting it changes the value
 // without any logic the native property would run.
-unsafe{void* _cachedStaticField = (void*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GodMode_k__BackingField));return *(bool*)_cachedStaticField;}} set {
+unsafe{void* _cachedStaticField = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GodMode_k__BackingField));return *(bool*)_cachedStaticField;}} set {
 // Writes straight into native memory; the offset is looked up on every access rather than cached.
-unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GodMode_k__BackingField)) = value;}}
+unsafe{*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__GodMode_k__BackingField)) = value;}}
         }
         public bool _InfiniteEnergy_k__BackingField { get {
-unsafe{void* _cachedStaticField = (void*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InfiniteEnergy_k__BackingField));return *(bool*)_cachedStaticField;}} set {
-unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InfiniteEnergy_k__BackingField)) = value;}}
+unsafe{void* _cachedStaticField = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InfiniteEnergy_k__BackingField));return *(bool*)_cachedStaticField;}} set {
+unsafe{*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__InfiniteEnergy_k__BackingField)) = value;}}
         }
         public bool _NoSurvival_k__BackingField { get {
-unsafe{void* _cachedStaticField = (void*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoSurvival_k__BackingField));return *(bool*)_cachedStaticField;}} set {
-unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoSurvival_k__BackingField)) = value;}}
+unsafe{void* _cachedStaticField = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoSurvival_k__BackingField));return *(bool*)_cachedStaticField;}} set {
+unsafe{*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__NoSurvival_k__BackingField)) = value;}}
         }
         public bool _OneHitTreeCutting_k__BackingField { get {
-unsafe{void* _cachedStaticField = (void*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OneHitTreeCutting_k__BackingField));return *(bool*)_cachedStaticField;}} set {
-unsafe{*(bool*)((UIntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OneHitTreeCutting_k__BackingField)) = value;}}
+unsafe{void* _cachedStaticField = (void*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OneHitTreeCutting_k__BackingField));return *(bool*)_cachedStaticField;}} set {
+unsafe{*(bool*)((IntPtr)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__OneHitTreeCutting_k__BackingField)) = value;}}
         }
         /// <summary>
         /// Instance value read through the native getter, as opposed to the raw backing-field

@@ -180,6 +180,7 @@ namespace UnityEngine
         public static Color green => new(0, 1, 0, 1);
         public static Color blue => new(0, 0, 1, 1);
         public static Color yellow => new(1, 0.92156863f, 0.015686275f, 1);
+        public static Color cyan => new(0, 1, 1, 1);
         public bool Equals(Color other) => r == other.r && g == other.g && b == other.b && a == other.a;
         public override bool Equals(object obj) => obj is Color c && Equals(c);
         public override int GetHashCode() => HashCode.Combine(r, g, b, a);

@@ -1,4 +1,3 @@
-using Valdalin.Utilities;
 using UnityEngine;
 
 namespace Sons.Ai

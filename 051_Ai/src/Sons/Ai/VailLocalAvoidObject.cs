@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using UnityEngine;
-using UnityEngine.Jobs;
 
 namespace Sons.Ai;
 

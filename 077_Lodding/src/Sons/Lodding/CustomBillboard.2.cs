@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Il2CppSystem;
-using Sirenix.OdinInspector;
 using UnityEngine;
 
 namespace Sons.Lodding;

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.ComponentModel;
 using RedLoader;
-using Sirenix.OdinInspector;
 using UnityEngine;
 
 namespace Sons.Lodding;

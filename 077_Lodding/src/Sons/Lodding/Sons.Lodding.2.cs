@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Valdalin.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;

@@ -111,37 +111,21 @@ namespace Sons.Lodding
 		private static readonly nint NativeMethodInfoPtr_CalculateDistanceToBucketCenter_Private_Single_Int32_Vector3_0;
 		private static readonly nint NativeMethodInfoPtr_SetShaderStippleRange_Private_Void_Vector4_0;
 		private static readonly nint NativeMethodInfoPtr_OnDrawGizmosSelected_Private_Void_0;
-		private static readonly nint NativeMethodInfoPtr_OnDestroy_Private_Void_0;
-		private static readonly nint NativeMethodInfoPtr_ClearAsset_Internal_Static_Void_Object_0;
 		private static readonly nint NativeMethodInfoPtr_Register_Public_Int32_Vector3_Quaternion_Single_0;
 		private static readonly nint NativeMethodInfoPtr_RegisterCache_Public_Int32_Vector3_Quaternion_Single_0;
 		private static readonly nint NativeMethodInfoPtr_GetPackedIndex_Private_Int32_Int32_Int32_0;
 		private static readonly nint NativeMethodInfoPtr_GetUnpackedIndexes_Private_Void_Int32_byref_Int32_byref_Int32_0;
 		private static readonly nint NativeMethodInfoPtr_GetBucketIndex_Private_Int32_Vector3_0;
-		private static readonly nint NativeMethodInfoPtr_CalculateBucketSize_Private_Single_0;
-		private static readonly nint NativeMethodInfoPtr_CreateMissingBucketObjects_Private_Void_0;
 		private static readonly nint NativeMethodInfoPtr_InitializeBuckets_Private_Void_Boolean_0;
 		private static readonly nint NativeMethodInfoPtr_FixBucketCount_Private_Void_Int32_0;
 		private static readonly nint NativeMethodInfoPtr_SetPosition_Public_Void_Int32_Vector3_0;
 		private static readonly nint NativeMethodInfoPtr_GetYRotation_Internal_Static_Single_Quaternion_0;
 		private static readonly nint NativeMethodInfoPtr_SetAlive_Public_Void_Int32_Boolean_0;
-		private static readonly nint NativeMethodInfoPtr_GetLightProbeAnchorOverride_Public_Transform_0;
-		private static readonly nint NativeMethodInfoPtr_GetUsesHorizontal_Public_Boolean_0;
-		private static readonly nint NativeMethodInfoPtr_GetHorizontalOffset_Public_Single_0;
-		private static readonly nint NativeMethodInfoPtr_GetHorizontalSize_Public_Single_0;
-		private static readonly nint NativeMethodInfoPtr_GetBillboardType_Public_LodSettingsTypeEnum_0;
 		private static readonly nint NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
 		private static readonly nint NativeMethodInfoPtr_SetSkipBuildCount_Public_Void_Int32_0;
-		private static readonly nint NativeMethodInfoPtr_ClearCacheData_Public_Void_0;
-		private static readonly nint NativeMethodInfoPtr_InitializeCacheData_Public_Void_0;
-		private static readonly nint NativeMethodInfoPtr_SetDirty_Public_Void_0;
-		private static readonly nint NativeMethodInfoPtr_GetFrameCount_Public_Static_Int32_0;
 		private static readonly nint NativeMethodInfoPtr_GetTexturesFromMaterialCache_Private_Static_Void_Material_byref_IReadOnlyList_1_Texture2D_0;
 		private static readonly nint NativeMethodInfoPtr_SetTextureResolution_Public_Void_Int32_0;
 		private static readonly nint NativeMethodInfoPtr_ForceRefreshRequestedMipMaps_Private_Void_Int32_0;
-		private static readonly nint NativeMethodInfoPtr_RefreshRequestedMipMaps_Private_Void_Material_0;
-		private static readonly nint NativeMethodInfoPtr_DisposeCurrentRequestedMipMapMaterial_Private_Void_0;
-		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1126269, XrefRangeEnd = 1126270, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -190,6 +174,51 @@ namespace Sons.Lodding
 			// Reads a single byte from the boxed Boolean. Any nonzero byte counts as true, which
 			// matches how the native runtime stores the flag.
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		[CallerCount(0)]
+		public static unsafe void SetIgnoreBillboardChanges(bool value)
+		{
+			nint exception = default;
+			// Static method: the instance pointer is zero and the one slot holds the address of
+			// the bool argument.
+			nint* args = stackalloc nint[1];
+			args[0] = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIgnoreBillboardChanges_Public_Static_Void_Boolean_0, 0, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public static unsafe void SetDebugBillboardAliveChanges(bool value)
+		{
+			nint exception = default;
+			nint* args = stackalloc nint[1];
+			args[0] = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDebugBillboardAliveChanges_Public_Static_Void_Boolean_0, 0, (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe void SetFadeNearDistance(float value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception = default;
+			// Value-type arguments are passed by address: the slot holds a pointer to the float.
+			nint* args = stackalloc nint[1];
+			args[0] = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFadeNearDistance_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe void SetFadeFarDistance(float value)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint exception = default;
+			nint* args = stackalloc nint[1];
+			args[0] = (nint)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFadeFarDistance_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]

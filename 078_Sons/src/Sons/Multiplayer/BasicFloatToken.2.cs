@@ -3,7 +3,7 @@ using UdpKit;
 
 namespace Sons.Multiplayer
 {
-	public class BasicFloatToken : IProtocolToken
+	public partial class BasicFloatToken : IProtocolToken
 	{
 		/// <summary>
 		/// Writes nothing, so Read must also read nothing or later packet fields misalign.

@@ -8,7 +8,7 @@ using UdpKit;
 
 namespace Sons.Multiplayer;
 
-public class BasicFloatToken : Il2CppSystem.Object
+public partial class BasicFloatToken : Il2CppSystem.Object
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1135657, XrefRangeEnd = 1135659, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

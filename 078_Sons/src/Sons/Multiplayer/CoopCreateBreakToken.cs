@@ -5,7 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using RedLoader.Utils;
-using Sons.Save;
 using UdpKit;
 
 namespace Sons.Multiplayer;

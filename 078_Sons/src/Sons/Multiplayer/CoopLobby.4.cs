@@ -269,6 +269,33 @@ namespace Sons.Multiplayer
 
 			private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
 
+			static _GetMembersData_d__51()
+			{
+				Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CoopLobby>.NativeClassPtr, "<GetMembersData>d__51");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr);
+				NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, "<>2__current");
+				NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, "<>l__initialThreadId");
+				NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, "<>4__this");
+				NativeFieldInfoPtr_key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, "key");
+				NativeFieldInfoPtr___3__key = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, "<>3__key");
+				NativeFieldInfoPtr__i_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, "<i>5__2");
+				// No metadata tokens are known for this iterator's methods, so they are looked up by name.
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void", new string[0]);
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_String__get_Current_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.String>.get_Current", "System.String", new string[0]);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[0]);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object", new string[0]);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_String__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, false, "System.Collections.Generic.IEnumerable<System.String>.GetEnumerator", "System.Collections.Generic.IEnumerator<System.String>", new string[0]);
+				NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_GetMembersData_d__51>.NativeClassPtr, false, "System.Collections.IEnumerable.GetEnumerator", "System.Collections.IEnumerator", new string[0]);
+			}
+
+			public _GetMembersData_d__51(IntPtr pointer)
+				: base(pointer)
+			{
+			}
+
 			[CallerCount(247)]
 			[CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 			public unsafe void System_IDisposable_Dispose()
@@ -361,6 +388,49 @@ namespace Sons.Multiplayer
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 				IntPtr intPtr3 = intPtr2;
 				return (intPtr2 == default(System.IntPtr)) ? null : new Il2CppSystem.Collections.IEnumerator(intPtr3);
+			}
+		}
+
+		/// <summary>
+		/// Async state machine behind RequestDataAsync, a value type on the native side; its methods
+		/// run on the unboxed data. No metadata tokens are known, so the methods are looked up by name.
+		/// </summary>
+		[ObfuscatedName("Sons.Multiplayer.CoopLobby/<RequestDataAsync>d__82")]
+		public sealed class _RequestDataAsync_d__82 : Il2CppSystem.ValueType
+		{
+			private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+			private static readonly nint NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+			[CallerCount(0)]
+			public unsafe void MoveNext()
+			{
+				System.IntPtr intPtr = default(System.IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			[CallerCount(0)]
+			public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+			{
+				System.IntPtr intPtr = default(System.IntPtr);
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			static _RequestDataAsync_d__82()
+			{
+				Il2CppClassPointerStore<_RequestDataAsync_d__82>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CoopLobby>.NativeClassPtr, "<RequestDataAsync>d__82");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_RequestDataAsync_d__82>.NativeClassPtr);
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RequestDataAsync_d__82>.NativeClassPtr, false, "MoveNext", "System.Void", new string[0]);
+				NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_RequestDataAsync_d__82>.NativeClassPtr, false, "SetStateMachine", "System.Void", new string[] { "System.Runtime.CompilerServices.IAsyncStateMachine" });
+			}
+
+			public _RequestDataAsync_d__82(IntPtr pointer)
+				: base(pointer)
+			{
 			}
 		}
 	}

@@ -13,6 +13,32 @@ namespace Sons.Multiplayer
     {
         public sealed partial class _get_AllMembers_d__53 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            private static readonly IntPtr NativeFieldInfoPtr__i_5__2;
+
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_Steamworks_CSteamID__get_Current_Private_Virtual_Final_New_get_CSteamID_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_Steamworks_CSteamID__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_CSteamID_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+
             /// <summary>
             /// Advances the native member walk one step; returns false once the list is exhausted,
             /// and each true result makes CurrentSteamId valid for that step.

@@ -3,7 +3,6 @@ using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Runtime.InteropServices.ComTypes;
 
 namespace Sons.Multiplayer
 {

@@ -2,12 +2,10 @@ namespace Sons.Multiplayer;
 
 using global::System.Collections.Generic;
 using global::System.Text;
-using global::BoltInternal;
 using global::RedLoader.Utils;
 using global::RedLoader;
 using global::UdpKit;
 using global::UnityEngine;
-using global::UnityEngine.Device;
 using global::Il2CppSystem;
 
 using Steamworks;

@@ -7,7 +7,6 @@ using System;
 using System.ComponentModel;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
 using RedLoader;
 using RedLoader.Utils;
 using HarmonyLib;

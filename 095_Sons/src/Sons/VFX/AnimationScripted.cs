@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
-using Valdalin.VFX;
+using Il2CppSons.VFX;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
@@ -12,7 +12,6 @@ using RedLoader.Utils;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using UnityEngine.Scripting;
 
 namespace Sons.VFX;
 

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 
 namespace Sons.Ai.Vail;
 

@@ -1,0 +1,18 @@
+// Stand-in for the engine's UnityEngine.Renderer (UnityEngine.CoreModule): a component wrapper on the runtime stand-in, held and passed by the wrappers (no members are called).
+using System;
+using Il2CppInterop.Runtime;
+
+namespace UnityEngine
+{
+    public class Renderer : Component
+    {
+        static Renderer()
+        {
+            Il2CppClassPointerStore<Renderer>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine", "Renderer");
+        }
+
+        public Renderer(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
