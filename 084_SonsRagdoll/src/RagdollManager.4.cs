@@ -1,32 +1,12 @@
 using HarmonyLib;
-using LLHandlers;
 using Pathfinding;
-using Pathfinding.RVO;
 using RedLoader.Utils;
-using Sons.Ai.Vail;
-using Sons.Animation;
-using Sons.Ai.Audiology;
-using Sons.Ai.Vail.Sense;
-using Sons.Creativity;
-using Sons.Input;
-using Sons.Weapon;
-using Sons.Multiplayer;
-using Sons.Multiplayer.Yoda;
-using Sons.Sledding;
-using Sons.Sound;
-using Sons.SteamVR;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using TheForest.Items.Utils;
-using TheForest.Networking;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.SceneManagement;
-using TheForest.Utils;
-using TheForest.Save;
 using Sons.Ragdoll;
 using RedLoader;
-using Pathfinding.RVO.Sampled;
 namespace Sons.Ragdoll
 {
 	public partial class RagdollManager : MonoBehaviour
