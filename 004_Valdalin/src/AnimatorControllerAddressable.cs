@@ -13,7 +13,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using UnityEngine.Events;
-using UnityEngine.Serialization;
 using UnityEngine.AddressableAssets;
 using UnityEngine.ResourceManagement.AsyncOperations;
 using static Il2CppInterop.Runtime.IL2CPP;

@@ -9,11 +9,11 @@ using IntPtr = System.IntPtr;
 #nullable disable
 namespace Sons.Electricity;
 
-public partial class PowerGrid : Object
+public partial class PowerGrid : Il2CppSystem.Object
 {
   [ObfuscatedName("Sons.Electricity.PowerGrid/<>c")]
   [System.Serializable]
-  public sealed class __c : Object
+  public sealed class __c : Il2CppSystem.Object
   {
     private static readonly IntPtr NativeFieldInfoPtr___9;
     private static readonly IntPtr NativeFieldInfoPtr___9__45_0;

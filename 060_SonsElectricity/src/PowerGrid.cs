@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
-using Il2CppSystem.Linq;
-using Sons.Atmosphere;
 using Sons.Gui;
 using UnityEngine;
 

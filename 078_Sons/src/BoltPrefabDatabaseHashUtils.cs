@@ -28,6 +28,17 @@ public abstract partial class BoltPrefabDatabaseHashUtils : Il2CppSystem.Object
     /// </summary>
     public BoltPrefabDatabaseHashUtils(IntPtr pointer) : base(pointer) { }
 
+    public static unsafe string Combine(int version, string value)
+    {
+        IntPtr* args = stackalloc IntPtr[2];
+        // The int goes by address; the string as a new native string.
+        args[0] = (IntPtr)(&version);
+        args[1] = IL2CPP.ManagedStringToIl2Cpp(value);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Combine_Public_Static_String_Int32_String_0, IntPtr.Zero, (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return IL2CPP.Il2CppStringToManaged(result);
+    }
+
     public static class Hooks
     {
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]

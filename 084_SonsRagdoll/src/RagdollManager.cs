@@ -12,6 +12,209 @@ namespace Sons.Ragdoll;
 
 public partial class RagdollManager : MonoBehaviour
 {
+	public unsafe bool IsRagdollEnabled
+	{
+		get
+		{
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsRagdollEnabled_Public_get_Boolean_0, thisPtr, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public unsafe RagdollState RagdollType
+	{
+		get
+		{
+			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_RagdollType_Public_get_RagdollState_0, thisPtr, null, out IntPtr exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(RagdollState*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public unsafe void SetInCave(bool value)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInCave_Public_Void_Boolean_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void OnValidate()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void OnDisable()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void OnDestroy()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void CollectFromRigidBodies()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CollectFromRigidBodies_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Enable()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Enable_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void Disable()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Disable_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void FindRootRigidBody()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindRootRigidBody_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe Transform TryFind(string ragdollSection)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(ragdollSection);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryFind_Public_Transform_String_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : new Transform(result);
+	}
+
+	public unsafe void Start()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetEnabledStatic(bool value)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabledStatic_Private_Void_Boolean_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void VerifyAnimator()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_VerifyAnimator_Public_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe Il2CppSystem.Collections.IEnumerator DelayEnable(float enableAfter)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &enableAfter;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DelayEnable_Private_IEnumerator_Single_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
+	}
+
+	public unsafe void InitBaseTransformsIfNeeded()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitBaseTransformsIfNeeded_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe static void DestroyAllComponents()
+	{
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyAllComponents_Public_Static_Void_0, IntPtr.Zero, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void DestroyComponents()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyComponents_Public_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void DestroyComponent(GameObject eachObject)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eachObject);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyComponent_Private_Void_GameObject_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void InitPreviousLocations()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitPreviousLocations_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ClearPreviousLocations()
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearPreviousLocations_Public_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void UpdateVelocities(float deltaTime)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &deltaTime;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateVelocities_Public_Void_Single_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetEnabledObjectOn(string objectName)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(objectName);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabledObjectOn_Public_Void_String_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetEnabledObjectOff(string objectName)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(objectName);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabledObjectOff_Public_Void_String_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetEnabledObject(string objectName, bool value)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[2];
+		*intPtr = (void*)IL2CPP.ManagedStringToIl2Cpp(objectName);
+		intPtr[1] = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabledObject_Public_Void_String_Boolean_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 1142769, RefRangeEnd = 1142771, XrefRangeStart = 1142751, XrefRangeEnd = 1142769, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void HideNamedObjects()
@@ -51,6 +254,26 @@ public partial class RagdollManager : MonoBehaviour
 		return result == IntPtr.Zero ? null : new Transform(result);
 	}
 
+	public unsafe Vector3 GetRootPosition(Vector3 defaultPos)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &defaultPos;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRootPosition_Public_Vector3_Vector3_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	public unsafe void SetEnabled(bool value, RagdollState state)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[2];
+		*intPtr = &value;
+		intPtr[1] = &state;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabled_Public_Void_Boolean_RagdollState_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 1142963, RefRangeEnd = 1142965, XrefRangeStart = 1142955, XrefRangeEnd = 1142963, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe Vector3 GetVelocityForObject(Transform objTr)
@@ -79,6 +302,16 @@ public partial class RagdollManager : MonoBehaviour
 		return result == IntPtr.Zero ? null : new List<GameObject>(result);
 	}
 
+	public unsafe void AddVelocityToAll(Vector3 velocity, bool clearFirst)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[2];
+		*intPtr = &velocity;
+		intPtr[1] = &clearFirst;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddVelocityToAll_Public_Void_Vector3_Boolean_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 1143077, RefRangeEnd = 1143079, XrefRangeStart = 1143027, XrefRangeEnd = 1143077, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static Il2CppReferenceArray<Collider> GetCompoundColliders(GameObject go)
@@ -91,6 +324,67 @@ public partial class RagdollManager : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero result yields null, not an empty array; callers should handle both.
 		return result == IntPtr.Zero ? null : new Il2CppReferenceArray<Collider>(result);
+	}
+
+	public unsafe void SetEnabled(GameObject eachObject, bool value, Vector3 initialVelocity)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[3];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eachObject);
+		intPtr[1] = &value;
+		intPtr[2] = &initialVelocity;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabled_Private_Void_GameObject_Boolean_Vector3_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetEnabledBuoyancy(Buoyancy targetComponent, bool value)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[2];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(targetComponent);
+		intPtr[1] = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabledBuoyancy_Private_Void_Buoyancy_Boolean_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe static void SetEnabledColliders(GameObject eachObject, bool value)
+	{
+		void** intPtr = stackalloc void*[2];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(eachObject);
+		intPtr[1] = &value;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabledColliders_Private_Static_Void_GameObject_Boolean_0, IntPtr.Zero, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetEnabledRigidBody(bool value, Vector3 initialVelocity, Rigidbody rigidBodyTarget)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[3];
+		*intPtr = &value;
+		intPtr[1] = &initialVelocity;
+		intPtr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(rigidBodyTarget);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetEnabledRigidBody_Private_Void_Boolean_Vector3_Rigidbody_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe static void ApplyInitialVelocity(Rigidbody rigidbody, Vector3 velocity, float downForce)
+	{
+		void** intPtr = stackalloc void*[3];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(rigidbody);
+		intPtr[1] = &velocity;
+		intPtr[2] = &downForce;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyInitialVelocity_Public_Static_Void_Rigidbody_Vector3_Single_0, IntPtr.Zero, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void IgnoreCollision(Collider ignoreCollider, bool ignore)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[2];
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(ignoreCollider);
+		intPtr[1] = &ignore;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IgnoreCollision_Public_Void_Collider_Boolean_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CallerCount(0)]
@@ -108,6 +402,58 @@ public partial class RagdollManager : MonoBehaviour
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostApplyPose_Public_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ApplyForceAtPosition(Vector3 hitPosition, Vector3 velocity, float forceMultiplier)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[3];
+		*intPtr = &hitPosition;
+		intPtr[1] = &velocity;
+		intPtr[2] = &forceMultiplier;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyForceAtPosition_Public_Void_Vector3_Vector3_Single_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ApplyExplosionForce(Vector3 center, float radius, float forceMultiplier, float upModifier)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[4];
+		*intPtr = &center;
+		intPtr[1] = &radius;
+		intPtr[2] = &forceMultiplier;
+		intPtr[3] = &upModifier;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyExplosionForce_Public_Void_Vector3_Single_Single_Single_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ApplyElectrocute(Vector3 center)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &center;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyElectrocute_Public_Void_Vector3_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ApplyTorque(Vector3 torque)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &torque;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyTorque_Public_Void_Vector3_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void ApplyRotationalVelocities(float velocityChange, Vector3 forwards, Vector3 right)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[3];
+		*intPtr = &velocityChange;
+		intPtr[1] = &forwards;
+		intPtr[2] = &right;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyRotationalVelocities_Public_Void_Single_Vector3_Vector3_0, thisPtr, intPtr, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -153,6 +499,26 @@ public partial class RagdollManager : MonoBehaviour
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AutoConfigureAnchors_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SetAllProperties(bool setDrag, bool setMass, bool setProjection)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[3];
+		*intPtr = &setDrag;
+		intPtr[1] = &setMass;
+		intPtr[2] = &setProjection;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAllProperties_Private_Void_Boolean_Boolean_Boolean_0, thisPtr, intPtr, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void SyncPosition(Vector3 targetPosition)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &targetPosition;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SyncPosition_Public_Void_Vector3_0, thisPtr, intPtr, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -217,6 +583,15 @@ public partial class RagdollManager : MonoBehaviour
 	{
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateSyncJoint_Private_Void_0, thisPtr, null, out IntPtr exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe void DoJointSync(Vector3 targetPosition)
+	{
+		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		void** intPtr = stackalloc void*[1];
+		*intPtr = &targetPosition;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoJointSync_Private_Void_Vector3_0, thisPtr, intPtr, out IntPtr exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

@@ -16,10 +16,10 @@ namespace Sons.Save
 			get
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(RegisteredSerializer<T>.NativeFieldInfoPtr_WeakRefSerializer);
+				IntPtr @field = intPtr + (int)IL2CPP.il2cpp_field_get_offset(RegisteredSerializer<T>.NativeFieldInfoPtr_WeakRefSerializer);
 				// The field holds a raw native reference; a zero pointer maps to null instead of
 				// wrapping an empty proxy.
-				IntPtr intPtr2 = *(IntPtr*)((void*)field);
+				IntPtr intPtr2 = *(IntPtr*)((void*)@field);
 				IntPtr intPtr3 = intPtr2;
 				Il2CppSystem.WeakReference<ISaveGameSerializer<T>> result;
 				if (intPtr3 == IntPtr.Zero)

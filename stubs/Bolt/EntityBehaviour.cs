@@ -15,6 +15,11 @@ namespace Bolt
         public EntityBehaviour(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Bolt calls this once the entity is attached; wrappers override it.
+        public virtual void Attached()
+        {
+        }
     }
 }
 

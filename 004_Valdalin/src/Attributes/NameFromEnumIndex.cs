@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppSystem;
 using Sirenix.OdinInspector;
 using UnityEngine;
-using UnityEngine.Serialization;
 
 namespace Valdalin.Attributes;
 

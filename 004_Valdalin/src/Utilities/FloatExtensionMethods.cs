@@ -12,7 +12,6 @@ using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using System.Runtime.CompilerServices;
-using BoltInternal;
 
 namespace Valdalin.Utilities
 {

@@ -13,7 +13,6 @@ using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using System.Runtime.CompilerServices;
-using BoltInternal;
 
 namespace Valdalin.Utilities
 {

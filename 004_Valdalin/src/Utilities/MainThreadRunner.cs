@@ -62,9 +62,9 @@ namespace Valdalin.Utilities
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_OnDisablePrefix(MainThreadRunner self);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_SceneLoadedCallback(MainThreadRunner self, Scene scene, LoadSceneMode mode);
+            public delegate void hook_SceneLoadedCallback(MainThreadRunner self, UnityEngine.SceneManagement.Scene scene, LoadSceneMode mode);
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_SceneLoadedCallbackPrefix(MainThreadRunner self, Scene scene, LoadSceneMode mode);
+            public delegate bool hook_SceneLoadedCallbackPrefix(MainThreadRunner self, UnityEngine.SceneManagement.Scene scene, LoadSceneMode mode);
             /// <summary>
             /// List arguments are typed as object here, so handlers receive the collections untyped
             /// and must cast them to the Il2Cpp list types themselves.

@@ -3,16 +3,13 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Scripting;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using RedLoader;
-using Il2CppInterop.Runtime.Runtime.Debugging;
 using UnityEngine.Events;
-using UnityEngine.Serialization;
 namespace Valdalin.Utilities
 {
     /// <summary>

@@ -3,15 +3,12 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.SceneManagement;
-using UnityEngine.Scripting;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using RedLoader;
-using Il2CppInterop.Runtime.Runtime.Debugging;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Diagnostics;
 using Il2CppSystem.IO;
 using Il2CppSystem.Threading;
 namespace Valdalin.Utilities

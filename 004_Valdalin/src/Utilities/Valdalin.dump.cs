@@ -13,7 +13,6 @@ using UnityEngine;
 using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;
 using Type = Il2CppSystem.Type;
-using Array = Il2CppSystem.Array;
 
 namespace Valdalin.Utilities
 {

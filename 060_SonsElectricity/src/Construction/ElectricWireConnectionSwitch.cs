@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Injection;
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.Scripting;
 using UnityEngine.UI;
 using Sons.Gui;
 using Sons.Gui.Input;

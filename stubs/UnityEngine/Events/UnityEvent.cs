@@ -17,3 +17,35 @@ namespace UnityEngine.Events
         }
     }
 }
+
+namespace UnityEngine.Events
+{
+    // UnityEngine.Events.UnityEvent<T0>: a wrapper, its class the generic UnityEvent`1 closed over T0.
+    public class UnityEvent<T0> : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent<T0>>.NativeClassPtr = NativeRuntime.MakeGeneric(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`1"), new IntPtr[] { Il2CppClassPointerStore<T0>.NativeClassPtr });
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace UnityEngine.Events
+{
+    // UnityEngine.Events.UnityEvent<T0, T1>: a wrapper, its class the generic UnityEvent`2 closed over T0 and T1.
+    public class UnityEvent<T0, T1> : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent<T0, T1>>.NativeClassPtr = NativeRuntime.MakeGeneric(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`2"), new IntPtr[] { Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr });
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

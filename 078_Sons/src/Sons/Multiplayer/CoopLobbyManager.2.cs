@@ -83,6 +83,53 @@ namespace Sons.Multiplayer
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        [CallerCount(0)]
+        public static unsafe CoopLobby FindLobby(ulong id)
+        {
+            nint* arguments = stackalloc nint[1];
+            // Value-type arguments are passed by address.
+            arguments[0] = (nint)(&id);
+            nint exception;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindLobby_Public_Static_CoopLobby_UInt64_0, 0, (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : new CoopLobby(result);
+        }
+
+        [CallerCount(0)]
+        public static unsafe CoopLobby FindLobby(Steamworks.CSteamID id)
+        {
+            nint* arguments = stackalloc nint[1];
+            arguments[0] = (nint)(&id);
+            nint exception;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindLobby_Public_Static_CoopLobby_CSteamID_0, 0, (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : new CoopLobby(result);
+        }
+
+        [CallerCount(0)]
+        public static unsafe CoopLobby GetOrAddLobby(ulong id, bool update)
+        {
+            nint* arguments = stackalloc nint[2];
+            arguments[0] = (nint)(&id);
+            arguments[1] = (nint)(&update);
+            nint exception;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrAddLobby_Public_Static_CoopLobby_UInt64_Boolean_0, 0, (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : new CoopLobby(result);
+        }
+
+        [CallerCount(0)]
+        public static unsafe CoopLobby GetOrAddLobby(Steamworks.CSteamID id, bool update)
+        {
+            nint* arguments = stackalloc nint[2];
+            arguments[0] = (nint)(&id);
+            arguments[1] = (nint)(&update);
+            nint exception;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetOrAddLobby_Public_Static_CoopLobby_CSteamID_Boolean_0, 0, (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return result == 0 ? null : new CoopLobby(result);
+        }
+
         [CallerCount(9)]
         [CachedScanResults(RefRangeStart = 1132699, RefRangeEnd = 1132708, XrefRangeStart = 1132572, XrefRangeEnd = 1132699, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void Initialize()

@@ -15,5 +15,19 @@ namespace Il2CppSystem.Collections.Generic
         public List(IntPtr pointer) : base(pointer)
         {
         }
+
+        // List<T>.Enumerator: a generic value type, wrapped as a boxed class; its class the nested
+        // List`1/Enumerator closed over T.
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = NativeRuntime.MakeGeneric(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "List`1"), "Enumerator"), new IntPtr[] { Il2CppClassPointerStore<T>.NativeClassPtr });
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }
