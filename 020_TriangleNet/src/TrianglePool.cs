@@ -1,16 +1,32 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 using TriangleNet.Topology;
 namespace TriangleNet
 {
-    public class TrianglePool : ICollection<Triangle>
+    /// <summary>
+    /// The pool's bookkeeping is managed and kept by this wrapper; the native TrianglePool object
+    /// it stands on is what the configuration's factory delegates hand out.
+    /// </summary>
+    public class TrianglePool : Il2CppSystem.Object, ICollection<Triangle>
     {
         private static readonly int BLOCKSIZE;
         private int size;
         private int count;
         private Triangle[][] pool;
         private Stack<Triangle> stack = new Stack<Triangle>();
+        static TrianglePool()
+        {
+            Il2CppClassPointerStore<TrianglePool>.NativeClassPtr = IL2CPP.GetIl2CppClass("VelraNor.SplineSystem.dll", "TriangleNet", "TrianglePool");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TrianglePool>.NativeClassPtr);
+        }
+        public TrianglePool() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TrianglePool>.NativeClassPtr))
+        {
+        }
+        public TrianglePool(IntPtr pointer) : base(pointer)
+        {
+        }
         /// <summary>
         /// Hands out the most recently released triangle first, or a new one when none are held. A
         /// recycled triangle keeps whatever state it had when released.

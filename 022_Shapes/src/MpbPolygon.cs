@@ -60,7 +60,7 @@ public class MpbPolygon : MetaMpb
     }
 
     [CallerCount(0)]
-    [CachedScanResults(RefRangeStart:0, RefRangeEnd:0, XrefRangeStart:1147107, XrefRangeEnd:1147115, MetadataInitTokenRva:0L, MetadataInitFlagRva:0L)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1147107, XrefRangeEnd = 1147115, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe MpbPolygon() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MpbPolygon>.NativeClassPtr))
     {
         IntPtr exc = IntPtr.Zero;
@@ -155,7 +155,7 @@ public class MpbPolygon : MetaMpb
     /// in a native subclass therefore runs, not just this class's version.
     /// </summary>
     [CallerCount(250)]
-    [CachedScanResults(RefRangeStart:11, RefRangeEnd:261, XrefRangeStart:11, XrefRangeEnd:261, MetadataInitTokenRva:0L, MetadataInitFlagRva:0L)]
+    [CachedScanResults(RefRangeStart = 11, RefRangeEnd = 261, XrefRangeStart = 11, XrefRangeEnd = 261, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public override unsafe void TransferShapeProperties()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -126,26 +126,20 @@ namespace Shapes
 			}
 
 			/// <summary>
-			/// Shared state object for the iterator; it may be null until the native code fills it
-			/// in.
+			/// Shared state struct for the iterator, held inline in the native object and copied
+			/// whole on each access.
 			/// </summary>
 			public unsafe ShapesMath.__c__DisplayClass33_0 __8__1
 			{
 				get
 				{
 					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShapesMath._GetArcPoints_d__33.NativeFieldInfoPtr___8__1);
-					IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-					// A zero pointer in the native field comes back as null; any other value gets
-					// a new managed wrapper on each read, so two reads are not reference-equal.
-					return (intPtr2 != IntPtr.Zero) ? new ShapesMath.__c__DisplayClass33_0(intPtr2) : null;
+					return *(ShapesMath.__c__DisplayClass33_0*)(void*)intPtr;
 				}
 				set
 				{
-					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-					// A reference field must be stored through the GC write barrier rather than a
-					// raw pointer write, or the native collector can miss the new reference and
-					// free the object it points to. A null value stores a zero pointer.
-					IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, intPtr + (int)IL2CPP.il2cpp_field_get_offset(ShapesMath._GetArcPoints_d__33.NativeFieldInfoPtr___8__1), IL2CPP.Il2CppObjectBaseToPtr(value));
+					IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ShapesMath._GetArcPoints_d__33.NativeFieldInfoPtr___8__1);
+					*(ShapesMath.__c__DisplayClass33_0*)(void*)intPtr = value;
 				}
 			}
 

@@ -130,21 +130,10 @@ public abstract partial class ShapesMath : Il2CppSystem.Object
     /// </summary>
     public unsafe ShapesMath.__c__DisplayClass34_0 __8__1
     {
-      get
-      {
-        // Only the native pointer is read here. The managed wrapper is created afterwards, and a
-        // fresh one is built on every get, so two reads give separate wrapper objects for the same
-        // native object.
-        nint fieldPtr = *(nint*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ShapesMath._GetArcPoints_d__34.NativeFieldInfoPtr___8__1));
-        // A zero pointer means the native field holds no object, so null is returned instead of a
-        // wrapper around address zero.
-        return fieldPtr == 0 ? null : new ShapesMath.__c__DisplayClass34_0(fieldPtr);
-      }
-      // The reference field is stored through the runtime's write-barrier call rather than a raw
-      // pointer write, so the native garbage collector sees the new reference. A plain store here
-      // could let it miss or free the referenced object. A null value is passed through the
-      // non-throwing pointer conversion, which lets the field be cleared.
-      set => IL2CPP.il2cpp_gc_wbarrier_set_field(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ShapesMath._GetArcPoints_d__34.NativeFieldInfoPtr___8__1), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value));
+      // The display class is a struct held inline in the native object, so it is copied whole
+      // from and to the field's offset.
+      get => *(ShapesMath.__c__DisplayClass34_0*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ShapesMath._GetArcPoints_d__34.NativeFieldInfoPtr___8__1));
+      set => *(ShapesMath.__c__DisplayClass34_0*) ((nint) IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this) + (nint) IL2CPP.il2cpp_field_get_offset(ShapesMath._GetArcPoints_d__34.NativeFieldInfoPtr___8__1)) = value;
     }
 
     /// <summary>

@@ -5,8 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Shapes;
 using UnityEngine;
-using UnityEngine.Bindings;
-using UnityEngine.Scripting;
 using UnityEngine.SceneManagement;
 
 namespace Shapes;

@@ -8,7 +8,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using UnityEngine;
-using UnityEngine.Serialization;
 using Boolean = System.Boolean;
 using Exception = System.Exception;
 using IntPtr = System.IntPtr;

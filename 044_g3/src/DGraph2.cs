@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 
 namespace g3
 {
-    public class DGraph2 : DGraph
+    public partial class DGraph2 : DGraph
     {
         private static readonly IntPtr NativeFieldInfoPtr_InvalidVertex;
 

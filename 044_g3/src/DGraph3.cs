@@ -10,7 +10,7 @@ namespace g3
 {
     /// <summary> A DGraph with 3D vertices. If needed, adds support for per-vertex colors.
     /// </summary>
-    public class DGraph3 : DGraph
+    public partial class DGraph3 : DGraph
     {
         /// <summary>
         /// Creates a new native graph and runs its parameterless native constructor.

@@ -23,7 +23,7 @@ namespace g3
 	/// If you want to do things like sort triangles into a better memory ordering, use CompactCopy().
 	/// 
 	/// </summary>
-	public partial class DMesh3 : IDeformableMesh, ISpatial, IDynamicMesh, IIndexBuilder, ICloneable
+	public partial class DMesh3
 	{
         /// <summary>
         /// Number of edges in the mesh

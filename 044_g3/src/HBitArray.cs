@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
-using Boolean = Il2CppSystem.Boolean;
 using IntPtr = System.IntPtr;
 using String = Il2CppSystem.String;
 

@@ -3,7 +3,7 @@ using System.Numerics;
 
 namespace g3
 {
-    public class ImplicitHalfSpace3d : ImplicitValue3d, IImplicitBoundable3d
+    public class ImplicitHalfSpace3d : ImplicitValue3d
     {
         public Vector3d Origin;
         public Vector3d Normal;
@@ -25,7 +25,7 @@ namespace g3
 
 
 
-    public class ImplicitLine3d : ImplicitValue3d, IImplicitBoundable3d
+    public class ImplicitLine3d : ImplicitValue3d
     {
         public Segment3d Segment;
         public double Radius;

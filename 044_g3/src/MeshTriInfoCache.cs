@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using Il2CppSystem.Reflection;
-using AOT;
 using g3;
 using IntPtr = System.IntPtr;
 #pragma warning disable CS0109

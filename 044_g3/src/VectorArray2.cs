@@ -9,7 +9,7 @@ namespace g3
 	/// Note namely that JIT does not seem to inline method calls even when the
 	/// object type is a struct...
 	/// </summary>
-	public class VectorArray2<T> : IEnumerable<T>, IEnumerable
+	public partial class VectorArray2<T> : IEnumerable<T>, IEnumerable
 	{
 		/// <summary>
 		/// Components of element i sit at data[2*i] and data[2*i+1].

@@ -6,7 +6,7 @@ namespace g3
 	/// <summary>
 	/// Specialization of VectorArray for Vector2d
 	/// </summary>
-	public class VectorArray2d : VectorArray2<double>
+	public partial class VectorArray2d : VectorArray2<double>
 	{
 		public VectorArray2d( int length )
 		{
@@ -25,12 +25,5 @@ namespace g3
 			data[2 * i] = x; data[2 * i + 1] = y;
 		}
 
-		public IEnumerable<Vector2d> AsVector2d()
-		{
-			// size counts doubles, so halving it gives the vector count.
-			int N = size / 2;
-			for (int i = 0; i < N; ++i)
-				yield return new Vector2d(data[2 * i], data[2 * i + 1]);
-		}
 	}
 }

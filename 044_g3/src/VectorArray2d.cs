@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace g3
 {
-    public class VectorArray2d : VectorArray2<double>
+    public partial class VectorArray2d : VectorArray2<double>
     {
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 

@@ -6,7 +6,7 @@ namespace g3
 	/// <summary>
 	/// Specialization of VectorArray for Vector2f
 	/// </summary>
-	public class VectorArray2f : VectorArray2<float>
+	public partial class VectorArray2f : VectorArray2<float>
 	{
 		public VectorArray2f( int length )
 		{

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace g3
 {
-	public class VectorArray2f : VectorArray2<float>
+	public partial class VectorArray2f : VectorArray2<float>
 	{
 		public VectorArray2f(IntPtr pointer) : base(pointer) { }
 

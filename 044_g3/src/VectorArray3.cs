@@ -24,7 +24,7 @@ namespace g3
 	/// classes for each vector type.
 	/// 
 	/// </summary>
-	public class VectorArray3<T> : IEnumerable<T>, IEnumerable
+	public partial class VectorArray3<T>
 	{
 		/// <summary>
 		/// Flat backing store with the components of element i interleaved, so data[3*i],
@@ -51,24 +51,6 @@ namespace g3
 			set { data[i] = value; }
 		}
 
-
-		//
-		// iteration
-		// 
-
-
-		public IEnumerator<T> GetEnumerator()
-		{
-			// Yields every scalar in order, not one vector per step; use the typed As...
-			// enumerators for vectors.
-			for ( int i = 0; i < data.Length; ++i )
-				yield return data[i];
-		}
-
-		IEnumerator IEnumerable.GetEnumerator()
-		{
-			return this.GetEnumerator();
-		}
 
 	}
 }

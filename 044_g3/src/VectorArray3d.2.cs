@@ -6,7 +6,7 @@ namespace g3
 	/// <summary>
 	/// Specialization of VectorArray for Vector3d
 	/// </summary>
-	public class VectorArray3d : VectorArray3<double>
+	public partial class VectorArray3d : VectorArray3<double>
 	{
 		public VectorArray3d()
 		{
@@ -28,14 +28,6 @@ namespace g3
 			data[3 * i] = x; data[3 * i + 1] = y; data[3 * i + 2] = z;
 		}
 
-
-		public IEnumerable<Vector3d> AsVector3d()
-		{
-			// size counts doubles, so dividing by 3 gives the vector count.
-			int N = size / 3;
-			for (int i = 0; i < N; ++i)
-				yield return new Vector3d(data[3 * i], data[3 * i + 1], data[3 * i + 2]);
-		}
 
 	}
 }

@@ -11,7 +11,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace g3;
 
-public class VectorArray3d : VectorArray3<double>
+public partial class VectorArray3d : VectorArray3<double>
 {
     private static readonly nint NativeFieldInfoPtr_invalid_value;
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_Boolean_0;

@@ -15,7 +15,7 @@ namespace g3;
 /// Managed view of a native array of three-component vectors of T. Every member reads or calls into
 /// the native object, and none of them keeps state of its own.
 /// </summary>
-public class VectorArray3<T> : Il2CppSystem.Object
+public partial class VectorArray3<T> : Il2CppSystem.Object
 {
 	[ObfuscatedName("g3.VectorArray3`1/<GetEnumerator>d__5")]
 	public sealed class _GetEnumerator_d__5 : Il2CppSystem.Object
@@ -349,6 +349,15 @@ public class VectorArray3<T> : Il2CppSystem.Object
 	/// </summary>
 	public VectorArray3(IntPtr pointer)
 		: base(pointer)
+	{
+	}
+
+	/// <summary>
+	/// Allocates a native object of this class without running a native constructor; the
+	/// subclass constructors that fill the managed data chain here.
+	/// </summary>
+	public VectorArray3()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<VectorArray3<T>>.NativeClassPtr))
 	{
 	}
 }

@@ -8,7 +8,10 @@ public class BoltEntity : UnityEngine.MonoBehaviour
     static BoltEntity()
     {
         Il2CppClassPointerStore<BoltEntity>.NativeClassPtr = IL2CPP.GetIl2CppClass("bolt.dll", "", "BoltEntity");
+        NativeMethodInfoPtr_GetState_Public_TState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoltEntity>.NativeClassPtr, true, "GetState", "TState");
     }
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetState_Public_TState_0;
 
     public BoltEntity(IntPtr pointer) : base(pointer)
     {
@@ -16,8 +19,7 @@ public class BoltEntity : UnityEngine.MonoBehaviour
 
     public unsafe TState GetState<TState>() where TState : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
-        IntPtr method = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoltEntity>.NativeClassPtr, true, "GetState", "TState");
-        IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
+        IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetState_Public_TState_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out IntPtr exception);
         Il2CppException.RaiseExceptionIfNecessary(exception);
         return NativeRuntime.Wrap<TState>(result);
     }

@@ -59,3 +59,25 @@ namespace Il2CppSystem
         }
     }
 }
+
+namespace Il2CppSystem
+{
+    // System.Func<T1, T2, T3, TResult>: a delegate wrapper, its class the generic Func`4 closed over T1, T2, T3 and TResult.
+    public class Func<T1, T2, T3, TResult> : MulticastDelegate
+    {
+        static Func()
+        {
+            Il2CppClassPointerStore<Func<T1, T2, T3, TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Func`4"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)),
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr)),
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr))
+            })).TypeHandle.value);
+        }
+
+        public Func(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

@@ -20,6 +20,10 @@ namespace Il2CppSystem
         public Object() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Object>.NativeClassPtr))
         {
         }
+
+        // System.Object.Equals(object) as the game's mscorlib declares it, so wrappers can override
+        // it; the stand-in's own body compares the native objects.
+        public virtual bool Equals(Object obj) => obj is not null && obj.Pointer == Pointer;
     }
 
     public class ValueType : Object

@@ -4,6 +4,19 @@ using Il2CppInterop.Runtime;
 
 namespace Il2CppSystem
 {
+    // System.ValueTuple<T1, T2>: the generic ValueTuple`2 closed over T1 and T2, boxed as above.
+    public class ValueTuple<T1, T2> : Il2CppSystem.ValueType
+    {
+        static ValueTuple()
+        {
+            Il2CppClassPointerStore<ValueTuple<T1, T2>>.NativeClassPtr = NativeRuntime.MakeGeneric(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "ValueTuple`2"), new IntPtr[] { Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr });
+        }
+
+        public ValueTuple(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
     public class ValueTuple<T1, T2, T3> : Il2CppSystem.ValueType
     {
         static ValueTuple()

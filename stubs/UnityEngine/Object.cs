@@ -319,6 +319,9 @@ namespace UnityEngine
         public MonoBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
         {
         }
+
+        // The stand-in has no coroutine scheduler: the routine is not run and no Coroutine is returned.
+        public Coroutine StartCoroutine(System.Collections.IEnumerator routine) => null;
     }
 
     public class ScriptableObject : Object

@@ -392,7 +392,7 @@ public class MeshAddressable : MonoBehaviour
 			// Reference fields are written through the garbage collector's write barrier rather
 			// than a raw store, so the collector sees the new reference; a plain pointer write
 			// could let the referenced object be collected or moved unnoticed.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target), contents: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target), gcObj: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -408,7 +408,7 @@ public class MeshAddressable : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__assetReference), contents: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__assetReference), gcObj: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -436,7 +436,7 @@ public class MeshAddressable : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnLoadedCallback), contents: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnLoadedCallback), gcObj: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 
@@ -452,7 +452,7 @@ public class MeshAddressable : MonoBehaviour
 		set
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnUnloadedCallback), contents: IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnUnloadedCallback), gcObj: IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
 

@@ -106,6 +106,63 @@ public static partial class AnimatorExtensions
             }
         }
 
+        [CallerCount(0)]
+        public unsafe void System_IDisposable_Dispose()
+        {
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        [CallerCount(0)]
+        public unsafe bool MoveNext()
+        {
+            IntPtr intPtr;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        [CallerCount(0)]
+        public unsafe void System_Collections_IEnumerator_Reset()
+        {
+            IntPtr intPtr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public _WaitForStateOrTagStartWorker_d__19(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        static _WaitForStateOrTagStartWorker_d__19()
+        {
+            // The outer class is static, so its class pointer is looked up here rather than read
+            // from Il2CppClassPointerStore.
+            Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "AnimatorExtensions"), "<WaitForStateOrTagStartWorker>d__19");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr);
+            NativeFieldInfoPtr_timeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, "timeout");
+            NativeFieldInfoPtr_timeoutAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, "timeoutAction");
+            NativeFieldInfoPtr_updateAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, "updateAction");
+            NativeFieldInfoPtr_tagHash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, "tagHash");
+            NativeFieldInfoPtr_shortNameHash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, "shortNameHash");
+            NativeFieldInfoPtr_finishAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, "finishAction");
+            NativeFieldInfoPtr__startTime_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, "<startTime>5__2");
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void", new string[0]);
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForStateOrTagStartWorker_d__19>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[0]);
+        }
+
+        private static readonly IntPtr NativeFieldInfoPtr_timeout;
+        private static readonly IntPtr NativeFieldInfoPtr_timeoutAction;
+        private static readonly IntPtr NativeFieldInfoPtr_updateAction;
+        private static readonly IntPtr NativeFieldInfoPtr_tagHash;
+        private static readonly IntPtr NativeFieldInfoPtr_shortNameHash;
+        private static readonly IntPtr NativeFieldInfoPtr_finishAction;
+        private static readonly IntPtr NativeFieldInfoPtr__startTime_5__2;
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
     }
 
     /// <summary>

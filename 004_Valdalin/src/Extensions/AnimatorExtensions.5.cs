@@ -20,8 +20,8 @@ namespace Valdalin.Extensions
             public static event hook_IsName_Animator_int_int IsName_Animator_int_int {
                 // Add and remove each resolve the method again by name and parameter types, so
                 // both must stay in step if the overload signature changes.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimatorExtensions), nameof(IsName), [typeof(Animator), typeof(int), typeof(int)]), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimatorExtensions), nameof(IsName), [typeof(Animator), typeof(int), typeof(int)]), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimatorExtensions), "IsName", [typeof(Animator), typeof(int), typeof(int)]), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AnimatorExtensions), "IsName", [typeof(Animator), typeof(int), typeof(int)]), value);
             }
             
             /// <summary>
@@ -29,8 +29,8 @@ namespace Valdalin.Extensions
             /// event above runs after it.
             /// </summary>
             public static event hook_IsName_Animator_int_intPrefix IsName_Animator_int_intPrefix {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimatorExtensions), nameof(IsName), [typeof(Animator), typeof(int), typeof(int)]), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimatorExtensions), nameof(IsName), [typeof(Animator), typeof(int), typeof(int)]), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimatorExtensions), "IsName", [typeof(Animator), typeof(int), typeof(int)]), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AnimatorExtensions), "IsName", [typeof(Animator), typeof(int), typeof(int)]), value);
             }
             
             /// <summary>
@@ -38,8 +38,8 @@ namespace Valdalin.Extensions
             /// parameter list keeps it separate from the Animator-based hooks.
             /// </summary>
             public static event hook_IsName_AnimatorStateInfo_int IsName_AnimatorStateInfo_int {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimatorExtensions), nameof(IsName), [typeof(AnimatorStateInfo), typeof(int)]), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimatorExtensions), nameof(IsName), [typeof(AnimatorStateInfo), typeof(int)]), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimatorExtensions), "IsName", [typeof(AnimatorStateInfo), typeof(int)]), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AnimatorExtensions), "IsName", [typeof(AnimatorStateInfo), typeof(int)]), value);
             }
         }
         

@@ -1,5 +1,7 @@
 using System;
 using System.ComponentModel;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
 
 namespace Valdalin.Extensions
 {
@@ -15,6 +17,67 @@ namespace Valdalin.Extensions
         private static readonly IntPtr NativeMethodInfoPtr_CalculateRemap_Public_Static_Single_Single_Single_Single_0;
         private static readonly IntPtr NativeMethodInfoPtr_CalculateInverseRemap_Public_Static_Single_Single_Vector2_0;
         private static readonly IntPtr NativeMethodInfoPtr_CalculateInverseRemap_Public_Static_Single_Single_Single_Single_0;
+
+        [CallerCount(0)]
+        public static unsafe float CalculateRemap(this float factor, UnityEngine.Vector2 remap)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&factor);
+            args[1] = (IntPtr)(&remap);
+            IntPtr exceptionPtr;
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateRemap_Public_Static_Single_Single_Vector2_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+
+        [CallerCount(0)]
+        public static unsafe float CalculateRemap(this float factor, float remapMin, float remapMax)
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = (IntPtr)(&factor);
+            args[1] = (IntPtr)(&remapMin);
+            args[2] = (IntPtr)(&remapMax);
+            IntPtr exceptionPtr;
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateRemap_Public_Static_Single_Single_Single_Single_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+
+        [CallerCount(0)]
+        public static unsafe float CalculateInverseRemap(this float remapedValue, UnityEngine.Vector2 remap)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&remapedValue);
+            args[1] = (IntPtr)(&remap);
+            IntPtr exceptionPtr;
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateInverseRemap_Public_Static_Single_Single_Vector2_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+
+        [CallerCount(0)]
+        public static unsafe float CalculateInverseRemap(this float remapedValue, float remapMin, float remapMax)
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = (IntPtr)(&remapedValue);
+            args[1] = (IntPtr)(&remapMin);
+            args[2] = (IntPtr)(&remapMax);
+            IntPtr exceptionPtr;
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateInverseRemap_Public_Static_Single_Single_Single_Single_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+
+        static MathExtensions()
+        {
+            // A static class cannot be a type argument of Il2CppClassPointerStore, so its class
+            // pointer is kept in a local.
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "MathExtensions");
+            NativeMethodInfoPtr_CalculateRemap_Public_Static_Single_Single_Vector2_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CalculateRemap", "System.Single", new string[] { "System.Single", "UnityEngine.Vector2" });
+            NativeMethodInfoPtr_CalculateRemap_Public_Static_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CalculateRemap", "System.Single", new string[] { "System.Single", "System.Single", "System.Single" });
+            NativeMethodInfoPtr_CalculateInverseRemap_Public_Static_Single_Single_Vector2_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CalculateInverseRemap", "System.Single", new string[] { "System.Single", "UnityEngine.Vector2" });
+            NativeMethodInfoPtr_CalculateInverseRemap_Public_Static_Single_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "CalculateInverseRemap", "System.Single", new string[] { "System.Single", "System.Single", "System.Single" });
+        }
 
         /// <summary>
         /// Each event adds or removes a hook on the game method itself, so a handler runs for every

@@ -35,6 +35,39 @@ namespace Valdalin.Physics {
             NativeMethodInfoPtr_CalculateForwardFromRayHitNormal_Public_Static_Vector3_Transform_LayerMask_Vector3_Single_Single_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PhysicsUtilities>.NativeClassPtr, 100664391);
             NativeMethodInfoPtr_CalculateForwardFromRayHitNormal_Public_Static_Boolean_Vector3_Vector3_LayerMask_Single_Single_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PhysicsUtilities>.NativeClassPtr, 100664392);
         }
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public static unsafe Vector3 CalculateForwardFromRayHitNormal(Transform transformSource, LayerMask collisionMask, Vector3 rayDirection, float rayStartOffset, float maxRayDistance)
+        {
+            IntPtr* args = stackalloc IntPtr[5];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(transformSource);
+            args[1] = (IntPtr)(&collisionMask);
+            args[2] = (IntPtr)(&rayDirection);
+            args[3] = (IntPtr)(&rayStartOffset);
+            args[4] = (IntPtr)(&maxRayDistance);
+            IntPtr exceptionPtr;
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateForwardFromRayHitNormal_Public_Static_Vector3_Transform_LayerMask_Vector3_Single_Single_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public static unsafe bool CalculateForwardFromRayHitNormal(Vector3 rayStart, Vector3 rayDirection, LayerMask collisionMask, float rayStartOffset, float maxRayDistance, Vector3 transformRight, out Vector3 result)
+        {
+            result = default;
+            IntPtr* args = stackalloc IntPtr[7];
+            args[0] = (IntPtr)(&rayStart);
+            args[1] = (IntPtr)(&rayDirection);
+            args[2] = (IntPtr)(&collisionMask);
+            args[3] = (IntPtr)(&rayStartOffset);
+            args[4] = (IntPtr)(&maxRayDistance);
+            args[5] = (IntPtr)(&transformRight);
+            args[6] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref result);
+            IntPtr exceptionPtr;
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateForwardFromRayHitNormal_Public_Static_Boolean_Vector3_Vector3_LayerMask_Single_Single_Vector3_byref_Vector3_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+
         /// <summary>
         /// Wraps an existing native object by its pointer. No native object is created here.
         /// </summary>

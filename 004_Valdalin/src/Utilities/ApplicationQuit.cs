@@ -39,6 +39,18 @@ public partial class ApplicationQuit : MonoBehaviour
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
+    [CallerCount(0)]
+    public unsafe void DoQuitInternal(string message, int code)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[2];
+        args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
+        args[1] = (IntPtr)(&code);
+        IntPtr intPtr;
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoQuitInternal_Private_Void_String_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
     /// <summary>
     /// Allocates a fresh native object of this class, then runs its native constructor on it, so
     /// the managed and native sides share one instance.

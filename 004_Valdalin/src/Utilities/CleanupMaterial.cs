@@ -23,6 +23,17 @@ public partial class CleanupMaterial : MonoBehaviour
 
     private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
 
+    [CallerCount(0)]
+    public unsafe void ShouldDestroy(bool value)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&value);
+        IntPtr intPtr;
+        IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShouldDestroy_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
     [CallerCount(117)]
     [CachedScanResults(RefRangeStart = 1896, RefRangeEnd = 2013, XrefRangeStart = 1896, XrefRangeEnd = 2013, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void SetMaterial(Material material)
@@ -104,7 +115,7 @@ public partial class CleanupMaterial : MonoBehaviour
     {
         get
         {
-            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__material);
+            nint num = (nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__material);
             // A zero pointer in the field is returned as null; any other value gets a new wrapper
             // each read, so two reads are different managed objects.
             nint num2 = *(nint*)num;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
@@ -47,5 +48,26 @@ namespace Valdalin.Utilities
             }
         }
         private static readonly IntPtr NativeMethodInfoPtr_IsWithin_Public_Static_Boolean_Single_Single_Single_0;
+
+        [CallerCount(0)]
+        public static unsafe bool IsWithin(this float val, float min, float max)
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = (IntPtr)(&val);
+            args[1] = (IntPtr)(&min);
+            args[2] = (IntPtr)(&max);
+            IntPtr exceptionPtr;
+            IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsWithin_Public_Static_Boolean_Single_Single_Single_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+            Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
+        }
+
+        static FloatExtensionMethods()
+        {
+            // A static class cannot be a type argument of Il2CppClassPointerStore, so its class
+            // pointer is kept in a local.
+            IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Utilities", "FloatExtensionMethods");
+            NativeMethodInfoPtr_IsWithin_Public_Static_Boolean_Single_Single_Single_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsWithin", "System.Boolean", new string[] { "System.Single", "System.Single", "System.Single" });
+        }
     }
 }

@@ -91,6 +91,62 @@ namespace Valdalin.Utilities {
             /// </summary>
             private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+            [Il2CppInterop.Common.Attributes.CallerCount(0)]
+            public static unsafe float EaseInQuad(float time, float offset, float range, float duration)
+            {
+                System.IntPtr* args = stackalloc System.IntPtr[4];
+                args[0] = (System.IntPtr)(&time);
+                args[1] = (System.IntPtr)(&offset);
+                args[2] = (System.IntPtr)(&range);
+                args[3] = (System.IntPtr)(&duration);
+                System.IntPtr exceptionPtr;
+                System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EaseInQuad_Public_Static_Single_Single_Single_Single_Single_0, System.IntPtr.Zero, (void**)args, out exceptionPtr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+            }
+
+            [Il2CppInterop.Common.Attributes.CallerCount(0)]
+            public static unsafe float EaseInOutQuad(float time, float offset, float range, float duration)
+            {
+                System.IntPtr* args = stackalloc System.IntPtr[4];
+                args[0] = (System.IntPtr)(&time);
+                args[1] = (System.IntPtr)(&offset);
+                args[2] = (System.IntPtr)(&range);
+                args[3] = (System.IntPtr)(&duration);
+                System.IntPtr exceptionPtr;
+                System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EaseInOutQuad_Public_Static_Single_Single_Single_Single_Single_0, System.IntPtr.Zero, (void**)args, out exceptionPtr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+            }
+
+            [Il2CppInterop.Common.Attributes.CallerCount(0)]
+            public static unsafe float EaseInQuart(float time, float offset, float range, float duration)
+            {
+                System.IntPtr* args = stackalloc System.IntPtr[4];
+                args[0] = (System.IntPtr)(&time);
+                args[1] = (System.IntPtr)(&offset);
+                args[2] = (System.IntPtr)(&range);
+                args[3] = (System.IntPtr)(&duration);
+                System.IntPtr exceptionPtr;
+                System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EaseInQuart_Public_Static_Single_Single_Single_Single_Single_0, System.IntPtr.Zero, (void**)args, out exceptionPtr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+            }
+
+            [Il2CppInterop.Common.Attributes.CallerCount(0)]
+            public static unsafe float EaseOutQuart(float time, float offset, float range, float duration)
+            {
+                System.IntPtr* args = stackalloc System.IntPtr[4];
+                args[0] = (System.IntPtr)(&time);
+                args[1] = (System.IntPtr)(&offset);
+                args[2] = (System.IntPtr)(&range);
+                args[3] = (System.IntPtr)(&duration);
+                System.IntPtr exceptionPtr;
+                System.IntPtr resultPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EaseOutQuart_Public_Static_Single_Single_Single_Single_Single_0, System.IntPtr.Zero, (void**)args, out exceptionPtr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return *(float*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(resultPtr);
+            }
+
             /// <summary>
             /// Creates a new native Easing instance. The allocation in the chained constructor must
             /// happen first, because the native constructor is then invoked on the object that was

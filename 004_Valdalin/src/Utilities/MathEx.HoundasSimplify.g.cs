@@ -418,6 +418,79 @@ namespace Valdalin.Utilities
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             
+            [CallerCount(0)]
+            public static unsafe MergeSpan Create(int start, int end, Il2CppSystem.Collections.Generic.List<Vector2> polygon, Il2CppSystem.Collections.Generic.IList<Vector2> originalPolygon, Il2CppSystem.Collections.Generic.List<int> originalIndices, float maximumError)
+            {
+                IntPtr* args = stackalloc IntPtr[6];
+                args[0] = (IntPtr)(&start);
+                args[1] = (IntPtr)(&end);
+                args[2] = IL2CPP.Il2CppObjectBaseToPtr(polygon);
+                args[3] = IL2CPP.Il2CppObjectBaseToPtr(originalPolygon);
+                args[4] = IL2CPP.Il2CppObjectBaseToPtr(originalIndices);
+                args[5] = (IntPtr)(&maximumError);
+                IntPtr exceptionPtr;
+                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Create_Public_Static_MergeSpan_Int32_Int32_List_1_Vector2_IList_1_Vector2_List_1_Int32_Single_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return resultPtr == IntPtr.Zero ? null : new MergeSpan(resultPtr);
+            }
+
+            [CallerCount(0)]
+            public unsafe bool MergeRegionContains(int index)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = (IntPtr)(&index);
+                IntPtr exceptionPtr;
+                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MergeRegionContains_Public_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
+            }
+
+            [CallerCount(0)]
+            public unsafe void HandleRemovedPoints(int removeStart, int removeCount)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = (IntPtr)(&removeStart);
+                args[1] = (IntPtr)(&removeCount);
+                IntPtr exceptionPtr;
+                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleRemovedPoints_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+            }
+
+            [CallerCount(0)]
+            public static unsafe bool CalculateMergePoint(int start, int mergeStart, int mergeEnd, int end, Il2CppSystem.Collections.Generic.List<Vector2> polygon, out Vector2 mergePoint)
+            {
+                mergePoint = default;
+                IntPtr* args = stackalloc IntPtr[6];
+                args[0] = (IntPtr)(&start);
+                args[1] = (IntPtr)(&mergeStart);
+                args[2] = (IntPtr)(&mergeEnd);
+                args[3] = (IntPtr)(&end);
+                args[4] = IL2CPP.Il2CppObjectBaseToPtr(polygon);
+                args[5] = (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref mergePoint);
+                IntPtr exceptionPtr;
+                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateMergePoint_Private_Static_Boolean_Int32_Int32_Int32_Int32_List_1_Vector2_byref_Vector2_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(resultPtr);
+            }
+
+            [CallerCount(0)]
+            public static unsafe float CalculateError(int mergeStart, int mergeEnd, Vector2 mergePoint, Il2CppSystem.Collections.Generic.List<Vector2> polygon, Il2CppSystem.Collections.Generic.IList<Vector2> originalPolygon, Il2CppSystem.Collections.Generic.List<int> originalIndices)
+            {
+                IntPtr* args = stackalloc IntPtr[6];
+                args[0] = (IntPtr)(&mergeStart);
+                args[1] = (IntPtr)(&mergeEnd);
+                args[2] = (IntPtr)(&mergePoint);
+                args[3] = IL2CPP.Il2CppObjectBaseToPtr(polygon);
+                args[4] = IL2CPP.Il2CppObjectBaseToPtr(originalPolygon);
+                args[5] = IL2CPP.Il2CppObjectBaseToPtr(originalIndices);
+                IntPtr exceptionPtr;
+                IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateError_Private_Static_Single_Int32_Int32_Vector2_List_1_Vector2_IList_1_Vector2_List_1_Int32_0, IntPtr.Zero, (void**)args, out exceptionPtr);
+                Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
+                return *(float*)IL2CPP.il2cpp_object_unbox(resultPtr);
+            }
+
             public MergeSpan(nint pointer)
                 : base(pointer)
             {

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
-using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Collections.Generic;
 using TriangleNet.Geometry;
 

@@ -31,7 +31,7 @@ namespace TriangleNet.Meshing.Iterators
         
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1209031, XrefRangeEnd = 1209037, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public unsafe EdgeIterator(TriangleNet.Meshing.Mesh mesh) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EdgeIterator>.NativeClassPtr))
+        public unsafe EdgeIterator(TriangleNet.Mesh mesh) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EdgeIterator>.NativeClassPtr))
         {
             System.IntPtr exception;
             void** args = stackalloc void*[1];

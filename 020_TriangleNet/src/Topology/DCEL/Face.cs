@@ -1,14 +1,27 @@
+using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 using TriangleNet.Geometry;
 
 namespace TriangleNet.Topology.DCEL
 {
     /// <summary>
-    /// A face represents a Voronoi cell.
+    /// A face represents a Voronoi cell. Its state is managed and kept by this wrapper; the native
+    /// Face object it stands on is what half-edges store and hand back.
     /// </summary>
-    public class Face
+    public class Face : Il2CppSystem.Object
     {
         public static readonly Face Empty;
+
+        static Face()
+        {
+            Il2CppClassPointerStore<Face>.NativeClassPtr = IL2CPP.GetIl2CppClass("VelraNor.SplineSystem.dll", "TriangleNet.Topology.DCEL", "Face");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Face>.NativeClassPtr);
+        }
+
+        public Face(IntPtr pointer) : base(pointer)
+        {
+        }
 
         internal int id;
 
@@ -53,7 +66,7 @@ namespace TriangleNet.Topology.DCEL
         /// Initializes a new instance of the <see cref="Face" /> class.
         /// </summary>
         /// <param name="generator">The generating (input) geometry.</param>
-        public Face(Point generator)
+        public Face(Point generator) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Face>.NativeClassPtr))
         {
             this.generator = generator;
         }
@@ -63,7 +76,7 @@ namespace TriangleNet.Topology.DCEL
         /// </summary>
         /// <param name="generator">The generating (input) geometry.</param>
         /// <param name="edge">An incident edge.</param>
-        public Face(Point generator, HalfEdge edge)
+        public Face(Point generator, HalfEdge edge) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<Face>.NativeClassPtr))
         {
             this.generator = generator;
             this.edge = edge;

@@ -21,5 +21,19 @@ namespace Il2CppSystem.Collections.Generic
         public Dictionary(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Dictionary<TKey, TValue>.Enumerator: a generic value type, wrapped as a boxed class; its
+        // class the nested Dictionary`2/Enumerator closed over TKey and TValue.
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = NativeRuntime.MakeGeneric(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "Dictionary`2"), "Enumerator"), new IntPtr[] { Il2CppClassPointerStore<TKey>.NativeClassPtr, Il2CppClassPointerStore<TValue>.NativeClassPtr });
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -19,5 +19,19 @@ namespace Il2CppSystem.Collections.Generic
         public HashSet(IntPtr pointer) : base(pointer)
         {
         }
+
+        // HashSet<T>.Enumerator: a generic value type, wrapped as a boxed class; its class the nested
+        // HashSet`1/Enumerator closed over T.
+        public class Enumerator : Il2CppSystem.ValueType
+        {
+            static Enumerator()
+            {
+                Il2CppClassPointerStore<Enumerator>.NativeClassPtr = NativeRuntime.MakeGeneric(IL2CPP.GetIl2CppNestedType(IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Collections.Generic", "HashSet`1"), "Enumerator"), new IntPtr[] { Il2CppClassPointerStore<T>.NativeClassPtr });
+            }
+
+            public Enumerator(IntPtr pointer) : base(pointer)
+            {
+            }
+        }
     }
 }

@@ -97,7 +97,7 @@ public class ItemBase : Il2CppSystem.Object
         IntPtr intPtr = IL2CPP.ManagedStringToIl2Cpp(name);
         // The native invoke takes an array of argument pointers; one slot holds the converted
         // string.
-        void** obj = (void**)stackalloc void*[1];
+        void** obj = stackalloc void*[1];
         *obj = (void*)intPtr;
         // intPtr is reused as the out slot for the native exception, so the string pointer is no
         // longer held after this call.

@@ -1,12 +1,9 @@
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Host;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using StableNameDotNet;
-using StableNameDotNet.Attributes;
 using UnityEngine;
 
 namespace Sons.Items.Core;

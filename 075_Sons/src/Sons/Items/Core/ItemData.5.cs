@@ -1,7 +1,4 @@
-using BulletBallistics;
 using Valdalin.Localization;
-using Sons.Animations.Gameplay.Simple;
-using Sons.Gameplay.StatusEffects;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;

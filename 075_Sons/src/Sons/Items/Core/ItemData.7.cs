@@ -1,7 +1,4 @@
-using BulletBallistics;
-using Valdalin.Extensions;
 using Valdalin.Localization;
-using Valdalin.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;

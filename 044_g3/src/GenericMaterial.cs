@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace g3;
+
+public class GenericMaterial : Il2CppSystem.Object
+{
+	static GenericMaterial()
+	{
+		Il2CppClassPointerStore<GenericMaterial>.NativeClassPtr = IL2CPP.GetIl2CppClass("geometry3Sharp.dll", "g3", "GenericMaterial");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GenericMaterial>.NativeClassPtr);
+	}
+
+	public GenericMaterial(IntPtr pointer) : base(pointer)
+	{
+	}
+}

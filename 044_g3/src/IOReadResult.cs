@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace g3;
+
+/// <summary>
+/// A native struct holding a reference, so it is wrapped as a boxed value the way the dump wraps such structs.
+/// </summary>
+public sealed class IOReadResult : Il2CppSystem.ValueType
+{
+	static IOReadResult()
+	{
+		Il2CppClassPointerStore<IOReadResult>.NativeClassPtr = IL2CPP.GetIl2CppClass("geometry3Sharp.dll", "g3", "IOReadResult");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<IOReadResult>.NativeClassPtr);
+	}
+
+	public IOReadResult(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public IOReadResult() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IOReadResult>.NativeClassPtr))
+	{
+	}
+}

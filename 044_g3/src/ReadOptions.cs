@@ -1,0 +1,22 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace g3;
+
+public class ReadOptions : Il2CppSystem.Object
+{
+	static ReadOptions()
+	{
+		Il2CppClassPointerStore<ReadOptions>.NativeClassPtr = IL2CPP.GetIl2CppClass("geometry3Sharp.dll", "g3", "ReadOptions");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReadOptions>.NativeClassPtr);
+	}
+
+	public ReadOptions(IntPtr pointer) : base(pointer)
+	{
+	}
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace g3;
+
+/// <summary>
+/// A native struct holding references, so it is wrapped as a boxed value the way the dump wraps such structs.
+/// </summary>
+public sealed class WriteMesh : Il2CppSystem.ValueType
+{
+	static WriteMesh()
+	{
+		Il2CppClassPointerStore<WriteMesh>.NativeClassPtr = IL2CPP.GetIl2CppClass("geometry3Sharp.dll", "g3", "WriteMesh");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WriteMesh>.NativeClassPtr);
+	}
+
+	public WriteMesh(IntPtr pointer) : base(pointer)
+	{
+	}
+
+	public WriteMesh() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WriteMesh>.NativeClassPtr))
+	{
+	}
+}
