@@ -236,4 +236,16 @@ public class QuaternionExtensionMethods : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	static QuaternionExtensionMethods()
+	{
+		global::Il2CppInterop.Runtime.Il2CppClassPointerStore<QuaternionExtensionMethods>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "", "QuaternionExtensionMethods");
+		global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<QuaternionExtensionMethods>.NativeClassPtr);
+		NativeMethodInfoPtr_IsApproximately_Public_Static_Boolean_Quaternion_Quaternion_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<QuaternionExtensionMethods>.NativeClassPtr, false, "IsApproximately", "System.Boolean", new string[] { "UnityEngine.Quaternion", "UnityEngine.Quaternion", "System.Single" });
+		NativeMethodInfoPtr_ToVector4_Public_Static_Vector4_Quaternion_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<QuaternionExtensionMethods>.NativeClassPtr, false, "ToVector4", "UnityEngine.Vector4", new string[] { "UnityEngine.Quaternion" });
+		NativeMethodInfoPtr_CalculateShortestRotation_Public_Static_Quaternion_Quaternion_Quaternion_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<QuaternionExtensionMethods>.NativeClassPtr, false, "CalculateShortestRotation", "UnityEngine.Quaternion", new string[] { "UnityEngine.Quaternion", "UnityEngine.Quaternion" });
+		NativeMethodInfoPtr_RandomRotation_Public_Static_Quaternion_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<QuaternionExtensionMethods>.NativeClassPtr, false, "RandomRotation", "UnityEngine.Quaternion", new string[] { "System.Single" });
+		NativeMethodInfoPtr_RandomRotation_Public_Static_Quaternion_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<QuaternionExtensionMethods>.NativeClassPtr, false, "RandomRotation", "UnityEngine.Quaternion", new string[] { "UnityEngine.Vector3" });
+		NativeMethodInfoPtr_RandomRotation_Public_Static_Quaternion_Vector3_Vector3_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<QuaternionExtensionMethods>.NativeClassPtr, false, "RandomRotation", "UnityEngine.Quaternion", new string[] { "UnityEngine.Vector3", "UnityEngine.Vector3" });
+	}
 }

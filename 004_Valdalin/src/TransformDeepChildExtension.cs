@@ -185,4 +185,14 @@ public static class TransformDeepChildExtension
 			}
 		}
 	}
+
+	static TransformDeepChildExtension()
+	{
+		// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+		// is kept in a local.
+		global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "", "TransformDeepChildExtension");
+		NativeMethodInfoPtr_FindAllDeepChild_Public_Static_List_1_Transform_Transform_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindAllDeepChild", "System.Collections.Generic.List<UnityEngine.Transform>", new string[] { "UnityEngine.Transform", "System.String" });
+		NativeMethodInfoPtr_FindDeepChild_Public_Static_Transform_Transform_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindDeepChild", "UnityEngine.Transform", new string[] { "UnityEngine.Transform", "System.String" });
+		NativeMethodInfoPtr_FindDeepChildRegex_Public_Static_Transform_Transform_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "FindDeepChildRegex", "UnityEngine.Transform", new string[] { "UnityEngine.Transform", "System.String" });
+	}
 }

@@ -7,7 +7,7 @@ using Unity.Mathematics;
 namespace UnityEngine.Splines
 {    
     [System.Serializable]
-    public partial class SplineData<T> : IEnumerable<DataPoint<T>>, ISplineModificationHandler
+    public partial class SplineData<T> : ISplineModificationHandler, IEnumerable<DataPoint<T>>
     {
         [SerializeField]
         PathIndexUnit m_IndexUnit;
@@ -32,14 +32,34 @@ namespace UnityEngine.Splines
 
         public event Action Changed;
 
-        public SplineData()
+        /// <summary>
+        /// Closes the native generic class over T's native class, as DataPoint does.
+        /// </summary>
+        static SplineData()
+        {
+            Il2CppSystem.Type genericDefinition = Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Unity.Splines.dll", "UnityEngine.Splines", "SplineData`1")));
+            Il2CppSystem.Type argumentType = Il2CppSystem.Type.internal_from_handle(Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr));
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<SplineData<T>>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_class_from_type(genericDefinition.MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { argumentType })).TypeHandle.value);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<SplineData<T>>.NativeClassPtr);
+        }
+
+        /// <summary>
+        /// Wraps an existing native object; the managed fields above stay unset.
+        /// </summary>
+        public SplineData(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public DataPoint<T> this[int index] => m_DataPoints[index];
+
+        public SplineData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SplineData<T>>.NativeClassPtr))
         {
             m_DataPoints = new List<DataPoint<T>>();
             m_NeedsSort = true;
             SetDirty();
         }
 
-        public SplineData(IEnumerable<DataPoint<T>> dataPoints)
+        public SplineData(IEnumerable<DataPoint<T>> dataPoints) : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<SplineData<T>>.NativeClassPtr))
         {
             // The given points are copied into a new list and marked for sorting, since their
             // order is not checked.

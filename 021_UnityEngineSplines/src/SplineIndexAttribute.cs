@@ -25,7 +25,7 @@ public class SplineIndexAttribute : PropertyAttribute
 	{
 		IntPtr exception = default(IntPtr);
 		void** args = stackalloc void*[1];
-		*args = IL2CPP.ManagedStringToIl2Cpp(splineContainerProperty);
+		*args = (void*)IL2CPP.ManagedStringToIl2Cpp(splineContainerProperty);
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(SplineIndexAttribute.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -401,6 +401,26 @@ public static class SplineUtility
 	private static readonly IntPtr NativeMethodInfoPtr_AreTangentsModifiable_Internal_Static_Boolean_TangentMode_0;
 
 	/// <summary>
+	/// Looks up the handles the members below read. A static class cannot be a type argument, so the
+	/// class pointer is kept in a local rather than in Il2CppClassPointerStore.
+	/// </summary>
+	static SplineUtility()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("Unity.Splines.dll", "UnityEngine.Splines", "SplineUtility");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeFieldInfoPtr_k_SubdivisionCountMin = IL2CPP.GetIl2CppField(classPtr, "k_SubdivisionCountMin");
+		NativeFieldInfoPtr_k_SubdivisionCountMax = IL2CPP.GetIl2CppField(classPtr, "k_SubdivisionCountMax");
+		NativeFieldInfoPtr_DefaultTension = IL2CPP.GetIl2CppField(classPtr, "DefaultTension");
+		NativeFieldInfoPtr_CatmullRomTension = IL2CPP.GetIl2CppField(classPtr, "CatmullRomTension");
+		NativeFieldInfoPtr_PickResolutionMin = IL2CPP.GetIl2CppField(classPtr, "PickResolutionMin");
+		NativeFieldInfoPtr_PickResolutionDefault = IL2CPP.GetIl2CppField(classPtr, "PickResolutionDefault");
+		NativeFieldInfoPtr_PickResolutionMax = IL2CPP.GetIl2CppField(classPtr, "PickResolutionMax");
+		NativeFieldInfoPtr_DrawResolutionDefault = IL2CPP.GetIl2CppField(classPtr, "DrawResolutionDefault");
+		// No token is known for this method, so it is looked up by name and signature.
+		NativeMethodInfoPtr_ComputeMaxError_Private_Static_ValueTuple_2_Single_Int32_List_1_float3_Il2CppStructArray_1_float3_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "ComputeMaxError", "System.ValueTuple<System.Single,System.Int32>", new string[] { "System.Collections.Generic.List<Unity.Mathematics.float3>", "Unity.Mathematics.float3[]" });
+	}
+
+	/// <summary>
 	/// Each read calls into the runtime. Cache the value locally if it is used in a tight loop.
 	/// </summary>
 	public static unsafe int k_SubdivisionCountMin

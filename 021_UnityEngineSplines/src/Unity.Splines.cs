@@ -4,7 +4,7 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 
 namespace UnityEngine.Splines {
-public class DataPointComparer<T> : Il2CppSystem.Object {
+public class DataPointComparer<T> : Il2CppSystem.Object, System.Collections.Generic.IComparer<T> {
 
 	[Il2CppInterop.Common.Attributes.CallerCount(250)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 11, RefRangeEnd = 261, XrefRangeStart = 11, XrefRangeEnd = 261, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -31,6 +31,20 @@ public class DataPointComparer<T> : Il2CppSystem.Object {
 	/// Wraps an existing native object without running its constructor.
 	/// </summary>
 	public DataPointComparer(IntPtr pointer) : base(pointer) { }
+
+	/// <summary>
+	/// Compares two data points through the native comparer, so a managed list can sort with it.
+	/// </summary>
+	[Il2CppInterop.Common.Attributes.CallerCount(0)]
+	public unsafe int Compare(T x, T y) {
+		IntPtr* args = stackalloc IntPtr[2];
+		// Reference-type arguments pass their native object; value types pass a pointer to their data.
+		args[0] = !typeof(T).IsValueType ? IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)x) : (IntPtr)(&x);
+		args[1] = !typeof(T).IsValueType ? IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)y) : (IntPtr)(&y);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_T_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(int*)IL2CPP.il2cpp_object_unbox(result);
+	}
 	private static readonly IntPtr NativeMethodInfoPtr_Compare_Public_Virtual_Final_New_Int32_T_T_0;
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 }

@@ -83,7 +83,7 @@ public sealed class SplineSlice<T> : Il2CppSystem.ValueType
 			// T may be a reference or value type, so the generic helper decides how to turn the
 			// field slot into a managed T. The slot is a field inside an unboxed struct, not a
 			// boxed object.
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWasBoxed: false);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.Scripting;
 
 namespace Unity.Collections {
     // Unity.Collections.NativeHashSetDebuggerTypeProxy`1

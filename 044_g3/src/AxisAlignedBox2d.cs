@@ -17,6 +17,8 @@ public struct AxisAlignedBox2d
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Min;
 	private static readonly IntPtr NativeFieldInfoPtr_Max;
+	private static readonly IntPtr NativeFieldInfoPtr_Empty;
+	private static readonly IntPtr NativeMethodInfoPtr_Contain_Public_Void_Vector2d_0;
 
 	[FieldOffset(0)]
 	public Vector2d Min;
@@ -30,5 +32,27 @@ public struct AxisAlignedBox2d
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisAlignedBox2d>.NativeClassPtr);
 		AxisAlignedBox2d.NativeFieldInfoPtr_Min = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisAlignedBox2d>.NativeClassPtr, "Min");
 		AxisAlignedBox2d.NativeFieldInfoPtr_Max = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisAlignedBox2d>.NativeClassPtr, "Max");
+		AxisAlignedBox2d.NativeFieldInfoPtr_Empty = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisAlignedBox2d>.NativeClassPtr, "Empty");
+		AxisAlignedBox2d.NativeMethodInfoPtr_Contain_Public_Void_Vector2d_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisAlignedBox2d>.NativeClassPtr, false, "Contain", "System.Void", new string[] { "g3.Vector2d" });
+	}
+
+	public static unsafe AxisAlignedBox2d Empty
+	{
+		get
+		{
+			AxisAlignedBox2d result;
+			IL2CPP.il2cpp_field_static_get_value(AxisAlignedBox2d.NativeFieldInfoPtr_Empty, (void*)(&result));
+			return result;
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void Contain(Vector2d v)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&v);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(AxisAlignedBox2d.NativeMethodInfoPtr_Contain_Public_Void_Vector2d_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
@@ -65,6 +66,20 @@ namespace g3
         private static readonly IntPtr NativeMethodInfoPtr_IndicesInclusive_Public_IEnumerable_1_Vector2i_0;
         private static readonly IntPtr NativeMethodInfoPtr_IndicesExclusive_Public_IEnumerable_1_Vector2i_0;
         private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
+        [CallerCount(0)]
+        public unsafe AxisAlignedBox2i(int xmin, int ymin, int xmax, int ymax)
+        {
+            this = default(AxisAlignedBox2i);
+            IntPtr* ptr = stackalloc IntPtr[4];
+            *ptr = (IntPtr)(&xmin);
+            ptr[1] = (IntPtr)(&ymin);
+            ptr[2] = (IntPtr)(&xmax);
+            ptr[3] = (IntPtr)(&ymax);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(AxisAlignedBox2i.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         static AxisAlignedBox2i()
         {

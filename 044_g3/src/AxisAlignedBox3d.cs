@@ -17,6 +17,9 @@ public struct AxisAlignedBox3d
 {
 	private static readonly IntPtr NativeFieldInfoPtr_Min;
 	private static readonly IntPtr NativeFieldInfoPtr_Max;
+	private static readonly IntPtr NativeFieldInfoPtr_Infinite;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Vector3d_Vector3d_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Contain_Public_Void_Vector3d_0;
 
 	[FieldOffset(0)]
 	public Vector3d Min;
@@ -30,5 +33,40 @@ public struct AxisAlignedBox3d
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AxisAlignedBox3d>.NativeClassPtr);
 		AxisAlignedBox3d.NativeFieldInfoPtr_Min = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisAlignedBox3d>.NativeClassPtr, "Min");
 		AxisAlignedBox3d.NativeFieldInfoPtr_Max = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisAlignedBox3d>.NativeClassPtr, "Max");
+		AxisAlignedBox3d.NativeFieldInfoPtr_Infinite = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AxisAlignedBox3d>.NativeClassPtr, "Infinite");
+		AxisAlignedBox3d.NativeMethodInfoPtr__ctor_Public_Void_Vector3d_Vector3d_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisAlignedBox3d>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "g3.Vector3d", "g3.Vector3d" });
+		AxisAlignedBox3d.NativeMethodInfoPtr_Contain_Public_Void_Vector3d_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AxisAlignedBox3d>.NativeClassPtr, false, "Contain", "System.Void", new string[] { "g3.Vector3d" });
+	}
+
+	public static unsafe AxisAlignedBox3d Infinite
+	{
+		get
+		{
+			AxisAlignedBox3d result;
+			IL2CPP.il2cpp_field_static_get_value(AxisAlignedBox3d.NativeFieldInfoPtr_Infinite, (void*)(&result));
+			return result;
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe AxisAlignedBox3d(Vector3d vMin, Vector3d vMax)
+	{
+		this = default(AxisAlignedBox3d);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (IntPtr)(&vMin);
+		ptr[1] = (IntPtr)(&vMax);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(AxisAlignedBox3d.NativeMethodInfoPtr__ctor_Public_Void_Vector3d_Vector3d_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void Contain(Vector3d v)
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&v);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(AxisAlignedBox3d.NativeMethodInfoPtr_Contain_Public_Void_Vector3d_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

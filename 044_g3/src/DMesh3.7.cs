@@ -398,6 +398,25 @@ namespace g3
                 nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exceptionPtr);
                 Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
             }
+
+            /// <summary>
+            /// Binds the closure type to the nested native class by name; its methods carry no
+            /// known token here, so they are looked up by name and signature.
+            /// </summary>
+            static __c__DisplayClass241_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass241_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DMesh3>.NativeClassPtr, "<>c__DisplayClass241_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass241_0>.NativeClassPtr);
+                NativeFieldInfoPtr_is_ok = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass241_0>.NativeClassPtr, "is_ok");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass241_0>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr__CheckValidity_b__0_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass241_0>.NativeClassPtr, false, "<CheckValidity>b__0", "System.Void", new string[] { "System.Boolean" });
+                NativeMethodInfoPtr__CheckValidity_b__1_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass241_0>.NativeClassPtr, false, "<CheckValidity>b__1", "System.Void", new string[] { "System.Boolean" });
+                NativeMethodInfoPtr__CheckValidity_b__2_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass241_0>.NativeClassPtr, false, "<CheckValidity>b__2", "System.Void", new string[] { "System.Boolean" });
+            }
+
+            public __c__DisplayClass241_0(nint pointer) : base(pointer)
+            {
+            }
         }
 
         /// <summary>

@@ -11,6 +11,47 @@ namespace g3
 	{
 		public sealed partial class _VtxTrianglesItr_d__147 : Object
 		{
+			private static readonly nint NativeFieldInfoPtr___1__state;
+
+			private static readonly nint NativeFieldInfoPtr___2__current;
+
+			private static readonly nint NativeFieldInfoPtr___l__initialThreadId;
+
+			private static readonly nint NativeFieldInfoPtr___4__this;
+
+			private static readonly nint NativeFieldInfoPtr_vID;
+
+			private static readonly nint NativeFieldInfoPtr___3__vID;
+
+			private static readonly nint NativeFieldInfoPtr___7__wrap1;
+
+			private static readonly nint NativeFieldInfoPtr__vOther_5__3;
+
+			private static readonly nint NativeFieldInfoPtr__i_5__4;
+
+			/// <summary>
+			/// Binds the managed type to the nested native iterator class by its metadata name, then
+			/// looks up the compiler-generated fields the accessors below read.
+			/// </summary>
+			static _VtxTrianglesItr_d__147()
+			{
+				Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DMesh3>.NativeClassPtr, "<VtxTrianglesItr>d__147");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr);
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "<>1__state");
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "<>2__current");
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "<>l__initialThreadId");
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "<>4__this");
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr_vID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "vID");
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr___3__vID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "<>3__vID");
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "<>7__wrap1");
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr__vOther_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "<vOther>5__3");
+				DMesh3._VtxTrianglesItr_d__147.NativeFieldInfoPtr__i_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DMesh3._VtxTrianglesItr_d__147>.NativeClassPtr, "<i>5__4");
+			}
+
+			public _VtxTrianglesItr_d__147(nint pointer) : base(pointer)
+			{
+			}
+
 			/// <summary>
 			/// Iterator state machine position. Writing it directly bypasses MoveNext and can leave
 			/// the native iterator in a state it never reaches by itself.

@@ -299,7 +299,7 @@ public class DSparseGrid3<ElemType> : Object where ElemType : class
 		{
 			// The element type is a reference type, so the field holds a pointer that is converted
 			// to a managed wrapper, or null when unset.
-			return IL2CPP.PointerToValueGeneric<ElemType>((nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exemplar)), isFieldPointer: true, offsetFields: false);
+			return IL2CPP.PointerToValueGeneric<ElemType>((nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exemplar)), isFieldPointer: true, valueTypeWouldBeBoxed: false);
 		}
 	}
 

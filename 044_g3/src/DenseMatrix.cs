@@ -2,7 +2,7 @@ using System;
 namespace g3
 {
 	// a non-managed, flat-array matrix class
-	public class DenseMatrix
+	public partial class DenseMatrix
 	{
 		/// <summary>
 		/// Column-major storage: element (i,j) lives at d[j*N + i], so each column is a contiguous
@@ -85,7 +85,10 @@ namespace g3
 		/// </summary>
 		public DenseVector Column(int i)
 		{
-			return new DenseVector(d, i * N, N);
+			DenseVector col = new DenseVector(N);
+			for (int j = 0; j < N; ++j)
+				col.d[j] = d[i * N + j];
+			return col;
 		}
 
 
@@ -306,16 +309,16 @@ namespace g3
 				throw new Exception("DenseMatrix.Multiply: dimensions do not match: " + M + "x" + N + " vs " + M2.N + "x" + M2.M);
 			var Rt = new DenseMatrix(N, cols2);
 			if (parallel) {
-				// Each task writes only row r of Rt, so tasks never write the same element. The
-				// dot product for each (r,j) is summed in one local before the single store.
-				gParallel.ForEach(Interval1i.Range(N), (r) => {
+				// Each pass writes only row r of Rt. The dot product for each (r,j) is summed in
+				// one local before the single store.
+				for (int r = 0; r < N; ++r) {
 					for (int j = 0; j < cols2; j++) {
 						double rtrj = 0.0;
 						for (int i = 0; i < cols1; i++)
 							rtrj += this[r, i] * M2[i, j];
 						Rt[r, j] = rtrj;
 					}
-				});
+				}
 
 			} else {
 				for (int r = 0; r < N; ++r) {
@@ -348,17 +351,16 @@ namespace g3
 				throw new Exception("DenseMatrix.Multiply: output matrix is wrong size!");
 
 			if (parallel) {
-				// A ref parameter cannot be captured by a lambda, so it is copied to a local
-				// first. The local refers to the same matrix, so the writes still land in Rt.
+				// The local refers to the same matrix as Rt, so the writes still land in Rt.
 				DenseMatrix result = Rt;
-				gParallel.ForEach(Interval1i.Range(N), (r) => {
+				for (int r = 0; r < N; ++r) {
 					for (int j = 0; j < M2.M; j++) {
 						double rtrj = 0.0;
 						for (int i = 0; i < M; i++)
 							rtrj += this[r, i] * M2[i, j];
 						result[r, j] = rtrj;
 					}
-				});
+				}
 
 			} else {
 				for (int r = 0; r < N; ++r) {

@@ -12,6 +12,32 @@ namespace g3
     /// </summary>
     public class DenseVector : Il2CppSystem.Object
     {
+        public unsafe double this[int i]
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = (IntPtr)(&i);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DenseVector.NativeMethodInfoPtr_get_Item_Public_get_Double_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+            [CallerCount(0)]
+            set
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* ptr = stackalloc IntPtr[2];
+                *ptr = (IntPtr)(&i);
+                ptr[1] = (IntPtr)(&value);
+                IntPtr exc;
+                IL2CPP.il2cpp_runtime_invoke(DenseVector.NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_Double_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+        }
+
         /// <summary>
         /// Resolves the native class, field and method handles once; the class is initialised
         /// before any handle is looked up, so the statics are ready before any member runs.

@@ -113,6 +113,23 @@ namespace g3
             }
         }
         
+        public virtual unsafe double this[int r, int c]
+        {
+            [CallerCount(0)]
+            get
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr* param = stackalloc IntPtr[2];
+                param[0] = (IntPtr)(&r);
+                param[1] = (IntPtr)(&c);
+                IntPtr exc;
+                // Dispatched through the native object's vtable, like the getters above.
+                IntPtr ret = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Item_Public_Abstract_Virtual_New_get_Double_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(double*)IL2CPP.il2cpp_object_unbox(ret);
+            }
+        }
+        
         // Fields
         
         private static readonly IntPtr NativeMethodInfoPtr_get_Rows_Public_Abstract_Virtual_New_get_Int32_0;
@@ -123,8 +140,8 @@ namespace g3
         private static readonly IntPtr NativeMethodInfoPtr_get_Columns_Public_Abstract_Virtual_New_get_Int32_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Size_Public_Abstract_Virtual_New_get_Index2i_0;
         /// <summary>
-        /// The method pointers for Set and the indexer are cached here, though no wrapper member in
-        /// this class calls them.
+        /// The method pointers for Set and the indexer setter are cached here, though no wrapper
+        /// member in this class calls them.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_Set_Public_Abstract_Virtual_New_Void_Int32_Int32_Double_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_Item_Public_Abstract_Virtual_New_get_Double_Int32_Int32_0;

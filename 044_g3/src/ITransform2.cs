@@ -1,3 +1,4 @@
+using Il2CppInterop.Common.Attributes;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -15,6 +16,18 @@ public class ITransform2 : Il2CppObjectBase {
 	private static readonly IntPtr NativeMethodInfoPtr_TransformP_Public_Abstract_Virtual_New_Vector2d_Vector2d_0;
 	private static readonly IntPtr NativeMethodInfoPtr_TransformN_Public_Abstract_Virtual_New_Vector2d_Vector2d_0;
 	private static readonly IntPtr NativeMethodInfoPtr_TransformScalar_Public_Abstract_Virtual_New_Double_Double_0;
+
+	[CallerCount(0)]
+	public virtual unsafe Vector2d TransformP(Vector2d v)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&v);
+		IntPtr exc;
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ITransform2.NativeMethodInfoPtr_TransformP_Public_Abstract_Virtual_New_Vector2d_Vector2d_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(Vector2d*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
 
 	static ITransform2() {
 		// The class pointer is stored first because each method lookup below reads it, so moving

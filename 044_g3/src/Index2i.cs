@@ -1,3 +1,4 @@
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System;
@@ -101,6 +102,18 @@ namespace g3
         /// </summary>
         [FieldOffset(4)]
         public int b;
+
+        [CallerCount(0)]
+        public unsafe Index2i(int ii, int jj)
+        {
+            this = default(Index2i);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = (IntPtr)(&ii);
+            ptr[1] = (IntPtr)(&jj);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(Index2i.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         /// <summary>
         /// Runs once before the first static access. The handles it stores are read by the constant

@@ -1,3 +1,4 @@
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using System;
@@ -113,6 +114,19 @@ namespace g3
         /// </summary>
         [FieldOffset(8)]
         public int c;
+
+        [CallerCount(0)]
+        public unsafe Index3i(int ii, int jj, int kk)
+        {
+            this = default(Index3i);
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = (IntPtr)(&ii);
+            ptr[1] = (IntPtr)(&jj);
+            ptr[2] = (IntPtr)(&kk);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(Index3i.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
 
         /// <summary>
         /// Runs once, before the first use of any Index3i static. Every later native call depends

@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using System;
 using System.Runtime.InteropServices;
@@ -12,6 +14,20 @@ namespace g3;
 [StructLayout(LayoutKind.Explicit)]
 public struct Index4i
 {
+    [CallerCount(0)]
+    public unsafe Index4i(int a, int b, int c, int d)
+    {
+        this = default(Index4i);
+        IntPtr* ptr = stackalloc IntPtr[4];
+        *ptr = (IntPtr)(&a);
+        ptr[1] = (IntPtr)(&b);
+        ptr[2] = (IntPtr)(&c);
+        ptr[3] = (IntPtr)(&d);
+        IntPtr exc;
+        IL2CPP.il2cpp_runtime_invoke(Index4i.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+        Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
     /// <summary>
     /// Runs once, before the first use of any static member, and every native handle below is
     /// filled in here. If the assembly, namespace or class name does not match the loaded game, the

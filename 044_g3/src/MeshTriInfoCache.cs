@@ -27,7 +27,7 @@ public class MeshTriInfoCache : Object
 		// One slot holds the single constructor argument, in the order the native signature
 		// expects.
 		void** arg = stackalloc void*[1];
-		*arg = IL2CPP.Il2CppObjectBaseToPtr(mesh);
+		*arg = (void*)IL2CPP.Il2CppObjectBaseToPtr(mesh);
 		// Runs the native constructor on the object allocated in the initialiser above. A native
 		// exception comes back through exc rather than unwinding.
 		IL2CPP.il2cpp_runtime_invoke(nativeMethodInfoPtr__ctor_Public_Void_DMesh3_, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arg, out var exc);

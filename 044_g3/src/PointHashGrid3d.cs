@@ -63,7 +63,7 @@ public class PointHashGrid3d<T> : Il2CppSystem.Object
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The invoke result is an object pointer, boxed when T is a value type, so it is
             // unwrapped rather than read in place.
-            return IL2CPP.PointerToValueGeneric<T>(value, isObjectBacked: false, fieldWriteBarrier: true);
+            return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: false, valueTypeWouldBeBoxed: true);
         }
     }
 
@@ -153,7 +153,7 @@ public class PointHashGrid3d<T> : Il2CppSystem.Object
             IntPtr pointer = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_invalidValue));
             // Reads T straight from the field memory inside the object, without calling the native
             // InvalidValue getter. It has no setter.
-            return IL2CPP.PointerToValueGeneric<T>(pointer, isObjectBacked: true, fieldWriteBarrier: false);
+            return IL2CPP.PointerToValueGeneric<T>(pointer, isFieldPointer: true, valueTypeWouldBeBoxed: false);
         }
     }
 

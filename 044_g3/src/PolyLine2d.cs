@@ -134,14 +134,17 @@ namespace g3
         // AxisAlignedBox2d
         public AxisAlignedBox2d GetBounds()
         {
-            return vertices.GetBounds();
+            AxisAlignedBox2d box = AxisAlignedBox2d.Empty;
+            foreach (Vector2d v in vertices)
+                box.Contain(v);
+            return box;
         }
         /// <summary>
         /// Bounding box of curve
         /// </summary>
         // AxisAlignedBox2d
         public AxisAlignedBox2d Bounds {
-            get { return vertices.GetBounds(); }
+            get { return GetBounds(); }
         }
 
 		/// <summary>

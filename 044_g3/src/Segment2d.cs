@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
@@ -119,6 +121,30 @@ public struct Segment2d
 	private static readonly nint NativeMethodInfoPtr_Intersects_Public_Boolean_byref_Segment2d_Double_Double_0;
 
 	private static readonly nint NativeMethodInfoPtr_Intersects_Public_Boolean_Segment2d_Double_Double_0;
+
+	[CallerCount(0)]
+	public unsafe Segment2d(Vector2d p0, Vector2d p1)
+	{
+		this = default(Segment2d);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		*ptr = (IntPtr)(&p0);
+		ptr[1] = (IntPtr)(&p1);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Segment2d.NativeMethodInfoPtr__ctor_Public_Void_Vector2d_Vector2d_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	public unsafe Vector2d P0
+	{
+		[CallerCount(0)]
+		get
+		{
+			IntPtr exc;
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Segment2d.NativeMethodInfoPtr_get_P0_Public_get_Vector2d_0, (IntPtr)Unsafe.AsPointer(ref this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(Vector2d*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
 
 	/// <summary>
 	/// Order matters here. The class pointer is stored first, since every lookup below takes it.

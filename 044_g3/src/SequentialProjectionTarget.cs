@@ -57,6 +57,16 @@ public partial class SequentialProjectionTarget : Il2CppSystem.Object
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
+	[CallerCount(0)]
+	public unsafe SequentialProjectionTarget(Il2CppReferenceArray<IProjectionTarget> targets)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SequentialProjectionTarget>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = IL2CPP.Il2CppObjectBaseToPtr(targets);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppReferenceArray_1_IProjectionTarget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 	public SequentialProjectionTarget(params IProjectionTarget[] targets)
 		: this(new Il2CppReferenceArray<IProjectionTarget>(targets))
 	{

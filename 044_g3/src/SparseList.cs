@@ -34,10 +34,10 @@ namespace g3
                 // Field address is the object base plus the offset the runtime reports for the
                 // field; the NotNull conversion throws if this wrapper has no native object behind
                 // it, instead of reading from address zero plus an offset.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dense);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_dense);
                 // Reads the stored array reference at that address and wraps it as a managed view
                 // over the native array; elements are not copied out.
-                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)field);
+                return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(*(IntPtr*)@field);
             }
             set
             {
@@ -55,8 +55,8 @@ namespace g3
             {
                 // Same offset scheme as dense: the field slot holds a reference to the native
                 // dictionary.
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sparse);
-                IntPtr value = *(IntPtr*)field;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sparse);
+                IntPtr value = *(IntPtr*)@field;
                 // A zero reference maps to null, so callers must check for a missing dictionary
                 // before using it.
                 return value == IntPtr.Zero ? null : new Il2CppSystem.Collections.Generic.Dictionary<int, T>(value);
@@ -78,10 +78,10 @@ namespace g3
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zeroValue);
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_zeroValue);
                 // Converts the bytes stored at the field address into a managed T, which lets
                 // value types and reference types be read through the same path.
-                return IL2CPP.PointerToValueGeneric<T>(field, true, false);
+                return IL2CPP.PointerToValueGeneric<T>(@field, true, false);
             }
         }
 
@@ -201,8 +201,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -218,8 +218,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                    return new Il2CppSystem.Collections.Generic.KeyValuePair<int, T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, T>>.NativeClassPtr, field));
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    return new Il2CppSystem.Collections.Generic.KeyValuePair<int, T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, T>>.NativeClassPtr, @field));
                 }
             }
 
@@ -231,8 +231,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                    return *(int*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -248,8 +248,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    IntPtr value = *(IntPtr*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : new SparseList<T>(value);
                 }
                 set
@@ -266,8 +266,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
-                    return *(int*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -283,8 +283,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
-                    return new Il2CppSystem.Collections.Generic.Dictionary<int, T>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<int, T>.Enumerator>.NativeClassPtr, field));
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
+                    return new Il2CppSystem.Collections.Generic.Dictionary<int, T>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<int, T>.Enumerator>.NativeClassPtr, @field));
                 }
             }
 
@@ -455,8 +455,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                    return *(int*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -471,8 +471,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                    return new Il2CppSystem.Collections.Generic.KeyValuePair<int, T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, T>>.NativeClassPtr, field));
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                    return new Il2CppSystem.Collections.Generic.KeyValuePair<int, T>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.KeyValuePair<int, T>>.NativeClassPtr, @field));
                 }
             }
 
@@ -480,8 +480,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
-                    return *(int*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___l__initialThreadId);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -493,8 +493,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                    IntPtr value = *(IntPtr*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                    IntPtr value = *(IntPtr*)@field;
                     return value == IntPtr.Zero ? null : new SparseList<T>(value);
                 }
                 set
@@ -508,8 +508,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
-                    return *(int*)field;
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__i_5__2);
+                    return *(int*)@field;
                 }
                 set
                 {
@@ -525,8 +525,8 @@ namespace g3
             {
                 get
                 {
-                    IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
-                    return new Il2CppSystem.Collections.Generic.Dictionary<int, T>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<int, T>.Enumerator>.NativeClassPtr, field));
+                    IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___7__wrap2);
+                    return new Il2CppSystem.Collections.Generic.Dictionary<int, T>.Enumerator(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Collections.Generic.Dictionary<int, T>.Enumerator>.NativeClassPtr, @field));
                 }
             }
 

@@ -1,3 +1,4 @@
+using Il2CppInterop.Common.Attributes;
 using System;
 using System.Numerics;
 using System.Runtime.CompilerServices;
@@ -113,6 +114,32 @@ namespace g3
                 Vector2i result;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_AxisY, &result);
                 return result;
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe Vector2i(int x, int y)
+        {
+            this = default(Vector2i);
+            IntPtr* ptr = stackalloc IntPtr[2];
+            *ptr = (IntPtr)(&x);
+            ptr[1] = (IntPtr)(&y);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(Vector2i.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe int this[int i]
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = (IntPtr)(&i);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Vector2i.NativeMethodInfoPtr_get_Item_Public_get_Int32_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 

@@ -1,3 +1,4 @@
+using Il2CppInterop.Common.Attributes;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
@@ -321,6 +322,19 @@ public struct Vector3f
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_MinValue, (void*)(&result));
 			return result;
 		}
+	}
+
+	[CallerCount(0)]
+	public unsafe Vector3f(float x, float y, float z)
+	{
+		this = default(Vector3f);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = (IntPtr)(&x);
+		ptr[1] = (IntPtr)(&y);
+		ptr[2] = (IntPtr)(&z);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Vector3f.NativeMethodInfoPtr__ctor_Public_Void_Single_Single_Single_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>

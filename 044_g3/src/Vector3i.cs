@@ -18,6 +18,7 @@ public struct Vector3i
 	private static readonly IntPtr NativeFieldInfoPtr_x;
 	private static readonly IntPtr NativeFieldInfoPtr_y;
 	private static readonly IntPtr NativeFieldInfoPtr_z;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_0;
 
 	[FieldOffset(0)]
 	public int x;
@@ -35,5 +36,19 @@ public struct Vector3i
 		Vector3i.NativeFieldInfoPtr_x = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector3i>.NativeClassPtr, "x");
 		Vector3i.NativeFieldInfoPtr_y = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector3i>.NativeClassPtr, "y");
 		Vector3i.NativeFieldInfoPtr_z = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vector3i>.NativeClassPtr, "z");
+		Vector3i.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vector3i>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32", "System.Int32", "System.Int32" });
+	}
+
+	[CallerCount(0)]
+	public unsafe Vector3i(int x, int y, int z)
+	{
+		this = default(Vector3i);
+		IntPtr* ptr = stackalloc IntPtr[3];
+		*ptr = (IntPtr)(&x);
+		ptr[1] = (IntPtr)(&y);
+		ptr[2] = (IntPtr)(&z);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(Vector3i.NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

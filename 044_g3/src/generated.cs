@@ -1,3 +1,5 @@
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common.Attributes;
 using System;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
@@ -53,6 +55,41 @@ namespace g3 {
         /// the field order must stay Center, Direction, Extent.
         /// </summary>
         [FieldOffset(48)] public System.Double Extent;
+
+        public unsafe Vector3d P0
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Segment3d.NativeMethodInfoPtr_get_P0_Public_get_Vector3d_0, (IntPtr)Unsafe.AsPointer(ref this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(Vector3d*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        public unsafe Vector3d P1
+        {
+            [CallerCount(0)]
+            get
+            {
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Segment3d.NativeMethodInfoPtr_get_P1_Public_get_Vector3d_0, (IntPtr)Unsafe.AsPointer(ref this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(Vector3d*)IL2CPP.il2cpp_object_unbox(intPtr);
+            }
+        }
+
+        [CallerCount(0)]
+        public unsafe double DistanceSquared(Vector3d p)
+        {
+            IntPtr* ptr = stackalloc IntPtr[1];
+            *ptr = (IntPtr)(&p);
+            IntPtr exc;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Segment3d.NativeMethodInfoPtr_DistanceSquared_Public_Double_Vector3d_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)ptr, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(double*)IL2CPP.il2cpp_object_unbox(intPtr);
+        }
 
         /// <summary>
         /// The static constructor runs once, before first use of the type, and fills every cached

@@ -98,6 +98,19 @@ namespace UnityEngine
             return IntPtr.Zero;
         }
 
+        internal static void FindAllInChildren(IntPtr gameObject, IntPtr klass, List<IntPtr> found)
+        {
+            lock (Gate)
+                foreach (var c in Of(gameObject).Components)
+                    if (!Of(c).Destroyed && NativeRuntime.IsInstanceOf(c, klass))
+                        found.Add(c);
+            IntPtr[] children;
+            lock (Gate)
+                children = Of(Transform(gameObject)).Children.ToArray();
+            foreach (var child in children)
+                FindAllInChildren(Of(child).GameObject, klass, found);
+        }
+
         internal static IntPtr Transform(IntPtr gameObject)
         {
             lock (Gate)
@@ -209,6 +222,13 @@ namespace UnityEngine
 
         public T GetComponentInChildren<T>() where T : Il2CppObjectBase => NativeRuntime.Wrap<T>(Engine.FindInChildren(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Il2CppClassPointerStore<T>.NativeClassPtr));
 
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T> GetComponentsInChildren<T>() where T : Il2CppObjectBase
+        {
+            var found = new List<IntPtr>();
+            Engine.FindAllInChildren(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), Il2CppClassPointerStore<T>.NativeClassPtr, found);
+            return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<T>(found.ConvertAll(NativeRuntime.Wrap<T>).ToArray());
+        }
+
         public bool TryGetComponent<T>(out T component) where T : Il2CppObjectBase => (component = GetComponent<T>()) != null;
 
         public void SetActive(bool value) => Engine.Of(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).Active = value;
@@ -269,6 +289,8 @@ namespace UnityEngine
         public T GetComponent<T>() where T : Il2CppObjectBase => gameObject?.GetComponent<T>();
 
         public T GetComponentInChildren<T>() where T : Il2CppObjectBase => gameObject?.GetComponentInChildren<T>();
+
+        public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T> GetComponentsInChildren<T>() where T : Il2CppObjectBase => gameObject?.GetComponentsInChildren<T>();
 
         public bool TryGetComponent<T>(out T component) where T : Il2CppObjectBase => (component = GetComponent<T>()) != null;
 

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Renderer (UnityEngine.CoreModule): a component wrapper on the runtime stand-in, held and passed by the wrappers (no members are called).
+// Stand-in for the engine's UnityEngine.Renderer (UnityEngine.CoreModule): a component wrapper on the runtime stand-in, held and passed by the wrappers; enabled is kept by the engine state.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -13,6 +13,12 @@ namespace UnityEngine
 
         public Renderer(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public bool enabled
+        {
+            get => Engine.Of(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).Enabled;
+            set => Engine.Of(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).Enabled = value;
         }
     }
 }

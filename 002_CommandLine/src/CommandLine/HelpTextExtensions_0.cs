@@ -37,6 +37,6 @@ public static partial class HelpTextExtensions
     public static TextWriter Output(this IEnumerable<Error> errs)
     {
         // The error list is not read, so output always goes to the console writer.
-        return consoleOutWriter();
+        return Il2CppSystem.Console.Out;
     }
 }

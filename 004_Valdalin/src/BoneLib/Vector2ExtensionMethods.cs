@@ -381,5 +381,21 @@ namespace BoneLib
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return *(Vector2*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
 		}
+
+		static Vector2ExtensionMethods()
+		{
+			// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+			// is kept in a local.
+			global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "BoneLib", "Vector2ExtensionMethods");
+			NativeMethodInfoPtr_AverageVector2_Public_Static_Vector2_Il2CppStructArray_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AverageVector2", "UnityEngine.Vector2", new string[] { "UnityEngine.Vector2[]" });
+			NativeMethodInfoPtr_AverageVector2_Public_Static_Vector2_List_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AverageVector2", "UnityEngine.Vector2", new string[] { "System.Collections.Generic.List<UnityEngine.Vector2>" });
+			NativeMethodInfoPtr_AverageVector2_Public_Static_Vector2_IEnumerable_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AverageVector2", "UnityEngine.Vector2", new string[] { "System.Collections.Generic.IEnumerable<UnityEngine.Vector2>" });
+			NativeMethodInfoPtr_SumVector2_Public_Static_Vector2_Il2CppStructArray_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SumVector2", "UnityEngine.Vector2", new string[] { "UnityEngine.Vector2[]" });
+			NativeMethodInfoPtr_SumVector2_Public_Static_Vector2_List_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SumVector2", "UnityEngine.Vector2", new string[] { "System.Collections.Generic.List<UnityEngine.Vector2>" });
+			NativeMethodInfoPtr_SumVector2_Public_Static_Vector2_IEnumerable_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SumVector2", "UnityEngine.Vector2", new string[] { "System.Collections.Generic.IEnumerable<UnityEngine.Vector2>" });
+			NativeMethodInfoPtr_GetXnY_Public_Static_Vector3_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetXnY", "UnityEngine.Vector3", new string[] { "UnityEngine.Vector2" });
+			NativeMethodInfoPtr_GetOffsetMagnitudeSqr_Public_Static_Single_Vector2_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetOffsetMagnitudeSqr", "System.Single", new string[] { "UnityEngine.Vector2", "UnityEngine.Vector2" });
+			NativeMethodInfoPtr_LerpFloat_Public_Static_Single_Vector2_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "LerpFloat", "System.Single", new string[] { "UnityEngine.Vector2", "System.Single" });
+		}
 	}
 }

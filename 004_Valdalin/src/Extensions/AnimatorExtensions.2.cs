@@ -456,5 +456,29 @@ public static partial class AnimatorExtensions
             }
         }
 
+
+        static _WaitForStateStartThenTransitionExitWorker_d__14()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "AnimatorExtensions"), "<WaitForStateStartThenTransitionExitWorker>d__14");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_animator = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "animator");
+            NativeFieldInfoPtr_timeout = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "timeout");
+            NativeFieldInfoPtr_layerIndex = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "layerIndex");
+            NativeFieldInfoPtr_shortNameHash = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "shortNameHash");
+            NativeFieldInfoPtr_breakAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "breakAction");
+            NativeFieldInfoPtr_timeoutAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "timeoutAction");
+            NativeFieldInfoPtr_finishAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "finishAction");
+            NativeFieldInfoPtr_updateAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "updateAction");
+            NativeFieldInfoPtr_includeNext = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "includeNext");
+            NativeFieldInfoPtr__startTime_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, "<startTime>5__2");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void", new string[0]);
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForStateStartThenTransitionExitWorker_d__14>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object", new string[0]);
+        }
     }
 }

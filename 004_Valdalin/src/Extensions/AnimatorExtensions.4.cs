@@ -824,5 +824,29 @@ public static partial class AnimatorExtensions
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        static _WaitForTagEndWorker_d__17()
+        {
+            global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "AnimatorExtensions"), "<WaitForTagEndWorker>d__17");
+            global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr_animator = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "animator");
+            NativeFieldInfoPtr_breakAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "breakAction");
+            NativeFieldInfoPtr_layerIndex = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "layerIndex");
+            NativeFieldInfoPtr_includeNext = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "includeNext");
+            NativeFieldInfoPtr_timeout = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "timeout");
+            NativeFieldInfoPtr_timeoutAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "timeoutAction");
+            NativeFieldInfoPtr_updateAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "updateAction");
+            NativeFieldInfoPtr_tagHash = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "tagHash");
+            NativeFieldInfoPtr_finishAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "finishAction");
+            NativeFieldInfoPtr__startTime_5__2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, "<startTime>5__2");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void", new string[0]);
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForTagEndWorker_d__17>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object", new string[0]);
+        }
     }
 }

@@ -71,6 +71,15 @@ public static class ColorExtensions
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ColorExtensions), nameof(ModifyAlpha)), value);
         }
     }
+
+    static ColorExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+        // is kept in a local.
+        global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "ColorExtensions");
+        NativeMethodInfoPtr_GetHexColor_Public_Static_String_Color_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetHexColor", "System.String", new string[] { "UnityEngine.Color" });
+        NativeMethodInfoPtr_ModifyAlpha_Public_Static_Color_Color_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ModifyAlpha", "UnityEngine.Color", new string[] { "UnityEngine.Color", "System.Single" });
+    }
 }
 #endregion
 }

@@ -841,5 +841,38 @@ namespace Valdalin.Extensions
         private readonly static IntPtr NativeMethodInfoPtr_SetActive_Public_Static_Void_List_1_GameObject_Boolean_0;
         private readonly static IntPtr NativeMethodInfoPtr_SetActiveSafe_Public_Static_Void_IEnumerable_1_GameObject_Boolean_0;
         #endregion
+
+        static GameObjectExtensions()
+        {
+            // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+            // is kept in a local.
+            global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "GameObjectExtensions");
+            NativeFieldInfoPtr_SetActiveTrueAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "SetActiveTrueAction");
+            NativeFieldInfoPtr_SetActiveFalseAction = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "SetActiveFalseAction");
+            NativeMethodInfoPtr_IsRuntimeInstance_Public_Static_Boolean_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsRuntimeInstance", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_IsPrefabStageOrPreview_Public_Static_Boolean_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsPrefabStageOrPreview", "System.Boolean", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_GetFullPath_Public_Static_String_Component_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetFullPath", "System.String", new string[] { "UnityEngine.Component" });
+            NativeMethodInfoPtr_GetFullPath_Public_Static_String_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetFullPath", "System.String", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_GetFullPath_Public_Static_String_Transform_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetFullPath", "System.String", new string[] { "UnityEngine.Transform" });
+            NativeMethodInfoPtr_GetFullPathInternal_Private_Static_Void_Transform_byref_StringBuilder_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetFullPathInternal", "System.Void", new string[] { "UnityEngine.Transform", "System.Text.StringBuilder&" });
+            NativeMethodInfoPtr_PassesLayerAndTag_Public_Static_Boolean_Component_LayerMask_List_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesLayerAndTag", "System.Boolean", new string[] { "UnityEngine.Component", "UnityEngine.LayerMask", "System.Collections.Generic.List<System.String>" });
+            NativeMethodInfoPtr_PassesLayer_Public_Static_Boolean_Component_LayerMask_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesLayer", "System.Boolean", new string[] { "UnityEngine.Component", "UnityEngine.LayerMask" });
+            NativeMethodInfoPtr_PassesTag_Public_Static_Boolean_Component_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesTag", "System.Boolean", new string[] { "UnityEngine.Component", "System.String" });
+            NativeMethodInfoPtr_PassesTag_Public_Static_Boolean_Component_List_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesTag", "System.Boolean", new string[] { "UnityEngine.Component", "System.Collections.Generic.List<System.String>" });
+            NativeMethodInfoPtr_PassesTagBlackList_Public_Static_Boolean_Component_List_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesTagBlackList", "System.Boolean", new string[] { "UnityEngine.Component", "System.Collections.Generic.List<System.String>" });
+            NativeMethodInfoPtr_PassesTagBlackList_Public_Static_Boolean_Component_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesTagBlackList", "System.Boolean", new string[] { "UnityEngine.Component", "System.String" });
+            NativeMethodInfoPtr_PassesLayerAndTag_Public_Static_Boolean_GameObject_LayerMask_List_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesLayerAndTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "UnityEngine.LayerMask", "System.Collections.Generic.List<System.String>" });
+            NativeMethodInfoPtr_PassesLayer_Public_Static_Boolean_GameObject_LayerMask_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesLayer", "System.Boolean", new string[] { "UnityEngine.GameObject", "UnityEngine.LayerMask" });
+            NativeMethodInfoPtr_PassesTag_Public_Static_Boolean_GameObject_List_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.Collections.Generic.List<System.String>" });
+            NativeMethodInfoPtr_PassesTagBlackList_Public_Static_Boolean_GameObject_List_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesTagBlackList", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.Collections.Generic.List<System.String>" });
+            NativeMethodInfoPtr_PassesTagBlackList_Public_Static_Boolean_GameObject_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesTagBlackList", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.String" });
+            NativeMethodInfoPtr_PassesTag_Public_Static_Boolean_GameObject_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "PassesTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.String" });
+            NativeMethodInfoPtr_SetActiveTrue_Private_Static_Void_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetActiveTrue", "System.Void", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_SetActiveFalse_Private_Static_Void_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetActiveFalse", "System.Void", new string[] { "UnityEngine.GameObject" });
+            NativeMethodInfoPtr_DestroySafe_Public_Static_Void_List_1_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "DestroySafe", "System.Void", new string[] { "System.Collections.Generic.List<UnityEngine.GameObject>" });
+            NativeMethodInfoPtr_DestroySafe_Public_Static_Void_IEnumerable_1_GameObject_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "DestroySafe", "System.Void", new string[] { "System.Collections.Generic.IEnumerable<UnityEngine.GameObject>" });
+            NativeMethodInfoPtr_SetActive_Public_Static_Void_List_1_GameObject_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetActive", "System.Void", new string[] { "System.Collections.Generic.List<UnityEngine.GameObject>", "System.Boolean" });
+            NativeMethodInfoPtr_SetActiveSafe_Public_Static_Void_IEnumerable_1_GameObject_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SetActiveSafe", "System.Void", new string[] { "System.Collections.Generic.IEnumerable<UnityEngine.GameObject>", "System.Boolean" });
+        }
     }
 }

@@ -45,5 +45,13 @@ namespace Valdalin.Extensions
                 remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerMaskExtensions), "ContainsLayer"), value);
             }
         }
+
+        static LayerMaskExtensions()
+        {
+            // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+            // is kept in a local.
+            global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "LayerMaskExtensions");
+            NativeMethodInfoPtr_ContainsLayer_Public_Static_Boolean_LayerMask_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ContainsLayer", "System.Boolean", new string[] { "UnityEngine.LayerMask", "System.Int32" });
+        }
     }
 }

@@ -55,4 +55,12 @@ public static class StringExtensions
             "IsNullOrWhitespace", null, null), value);
         }
     }
+
+    static StringExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+        // is kept in a local.
+        global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "StringExtensions");
+        NativeMethodInfoPtr_IsNullOrWhitespace_Public_Static_Boolean_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsNullOrWhitespace", "System.Boolean", new string[] { "System.String" });
+    }
 }

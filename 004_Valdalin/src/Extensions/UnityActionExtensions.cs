@@ -62,7 +62,7 @@ public static class UnityActionExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_SafeInvoke_Public_Static_Void_UnityEvent_1_T_T_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_UnityEvent_1_T_T_0, global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "UnityActionExtensions"))).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_List_1_Action_0;
@@ -86,7 +86,7 @@ public static class UnityActionExtensions
     /// </summary>
     private sealed class MethodInfoStoreGeneric_SafeInvoke_Public_Static_Void_Action_1_T_T_Boolean_0<T>
     {
-        internal static IntPtr Pointer;
+        internal static IntPtr Pointer = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_from_reflection(global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(new global::Il2CppSystem.Reflection.MethodInfo(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_Action_1_T_T_Boolean_0, global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "UnityActionExtensions"))).MakeGenericMethod(new global::Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Il2CppSystem.Type>(new global::Il2CppSystem.Type[] { global::Il2CppSystem.Type.internal_from_handle(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_class_get_type(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
     }
 
     private static readonly IntPtr NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_Action_Boolean_0;
@@ -167,5 +167,18 @@ public static class UnityActionExtensions
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
             null, null), value);
         }
+    }
+
+    static UnityActionExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+        // is kept in a local.
+        global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "UnityActionExtensions");
+        NativeFieldInfoPtr__eventDelegateCopyBuffer = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(nativeClassPtr, "_eventDelegateCopyBuffer");
+        NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_UnityEvent_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SafeInvoke", "System.Void", new string[] { "UnityEngine.Events.UnityEvent" });
+        NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_UnityEvent_1_T_T_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "SafeInvoke", "System.Void", new string[] { "UnityEngine.Events.UnityEvent<T>", "T" });
+        NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_List_1_Action_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SafeInvoke", "System.Void", new string[] { "System.Collections.Generic.List<System.Action>" });
+        NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_Action_1_T_T_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "SafeInvoke", "System.Void", new string[] { "System.Action<T>", "T", "System.Boolean" });
+        NativeMethodInfoPtr_SafeInvoke_Public_Static_Void_Action_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SafeInvoke", "System.Void", new string[] { "System.Action", "System.Boolean" });
     }
 }

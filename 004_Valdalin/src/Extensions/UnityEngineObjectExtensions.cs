@@ -101,4 +101,13 @@ public static class UnityEngineObjectExtensions
             "DestroyAll", null, null), value);
         }
     }
+
+    static UnityEngineObjectExtensions()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+        // is kept in a local.
+        global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions", "UnityEngineObjectExtensions");
+        NativeMethodInfoPtr_DestroyAll_Public_Static_Void_List_1_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "DestroyAll", "System.Void", new string[] { "System.Collections.Generic.List<System.Object>" });
+        NativeMethodInfoPtr_DestroyAll_Public_Static_Void_Il2CppReferenceArray_1_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "DestroyAll", "System.Void", new string[] { "System.Object[]" });
+    }
 }

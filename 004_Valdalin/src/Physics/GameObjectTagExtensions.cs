@@ -110,5 +110,19 @@ namespace Valdalin.Physics
 		{
 			return MatchesAnyGameObjectTag(target, new Il2CppStructArray<int>(tagsToCheck));
 		}
+
+		static GameObjectTagExtensions()
+		{
+			// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+			// is kept in a local.
+			global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Physics", "GameObjectTagExtensions");
+			NativeMethodInfoPtr_MatchesGameObjectTag_Public_Static_Boolean_GameObject_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "MatchesGameObjectTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.String" });
+			NativeMethodInfoPtr_MatchesGameObjectTag_Public_Static_Boolean_GameObject_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "MatchesGameObjectTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.Int32" });
+			NativeMethodInfoPtr_MatchesAnyGameObjectTag_Public_Static_Boolean_GameObject_IEnumerable_1_String_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "MatchesAnyGameObjectTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.Collections.Generic.IEnumerable<System.String>" });
+			NativeMethodInfoPtr_MatchesAnyGameObjectTag_Public_Static_Boolean_GameObject_Il2CppStringArray_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "MatchesAnyGameObjectTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.String[]" });
+			NativeMethodInfoPtr_MatchesAnyGameObjectTag_Public_Static_Boolean_GameObject_IEnumerable_1_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "MatchesAnyGameObjectTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.Collections.Generic.IEnumerable<System.Int32>" });
+			NativeMethodInfoPtr_MatchesAnyGameObjectTag_Public_Static_Boolean_GameObject_Il2CppStructArray_1_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "MatchesAnyGameObjectTag", "System.Boolean", new string[] { "UnityEngine.GameObject", "System.Int32[]" });
+			NativeMethodInfoPtr_GetTagComponent_Private_Static_Boolean_GameObject_byref_GameObjectTag_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetTagComponent", "System.Boolean", new string[] { "UnityEngine.GameObject", "GameObjectTag&" });
+		}
 	}
 }

@@ -17,6 +17,10 @@ public class SingletonBehaviour<T> : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_New_Void_0;
 
+	private static readonly IntPtr NativeMethodInfoPtr_PostAwake_Protected_Virtual_New_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0;
+
 	[CallerCount(0)]
 	public virtual unsafe bool GetDontDestroyOnLoad()
 	{
@@ -46,6 +50,24 @@ public class SingletonBehaviour<T> : MonoBehaviour
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
+	[CallerCount(0)]
+	public virtual unsafe void PostAwake()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_PostAwake_Protected_Virtual_New_Void_0);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+	public virtual unsafe void OnDestroy()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0);
+		IL2CPP.il2cpp_runtime_invoke(method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out IntPtr exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
 	static SingletonBehaviour()
 	{
 		Il2CppClassPointerStore<SingletonBehaviour<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Types", "SingletonBehaviour`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
@@ -53,6 +75,8 @@ public class SingletonBehaviour<T> : MonoBehaviour
 		NativeMethodInfoPtr_GetDontDestroyOnLoad_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonBehaviour<T>>.NativeClassPtr, false, "GetDontDestroyOnLoad", "System.Boolean", new string[0]);
 		NativeMethodInfoPtr_HideDontDestroyOnLoadProperty_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonBehaviour<T>>.NativeClassPtr, false, "HideDontDestroyOnLoadProperty", "System.Boolean", new string[0]);
 		NativeMethodInfoPtr_PostOnDestroy_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonBehaviour<T>>.NativeClassPtr, false, "PostOnDestroy", "System.Void", new string[0]);
+		NativeMethodInfoPtr_PostAwake_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonBehaviour<T>>.NativeClassPtr, false, "PostAwake", "System.Void", new string[0]);
+		NativeMethodInfoPtr_OnDestroy_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SingletonBehaviour<T>>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
 	}
 
 	public SingletonBehaviour(IntPtr pointer) : base(pointer)

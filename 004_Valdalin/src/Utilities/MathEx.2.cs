@@ -176,6 +176,17 @@ Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(d2);
 public Easing(System.IntPtr pointer) : base(pointer)
 {
 }
+
+            static Easing()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Easing>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Utilities", "MathEx"), "Easing");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Easing>.NativeClassPtr);
+                NativeMethodInfoPtr_EaseInQuad_Public_Static_Single_Single_Single_Single_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Easing>.NativeClassPtr, false, "EaseInQuad", "System.Single", new string[] { "System.Single", "System.Single", "System.Single", "System.Single" });
+                NativeMethodInfoPtr_EaseInOutQuad_Public_Static_Single_Single_Single_Single_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Easing>.NativeClassPtr, false, "EaseInOutQuad", "System.Single", new string[] { "System.Single", "System.Single", "System.Single", "System.Single" });
+                NativeMethodInfoPtr_EaseInQuart_Public_Static_Single_Single_Single_Single_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Easing>.NativeClassPtr, false, "EaseInQuart", "System.Single", new string[] { "System.Single", "System.Single", "System.Single", "System.Single" });
+                NativeMethodInfoPtr_EaseOutQuart_Public_Static_Single_Single_Single_Single_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Easing>.NativeClassPtr, false, "EaseOutQuart", "System.Single", new string[] { "System.Single", "System.Single", "System.Single", "System.Single" });
+                NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Easing>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            }
         }
         public static partial class Hooks {
             /// <summary>

@@ -339,6 +339,14 @@ namespace Valdalin.Utilities
             /// </summary>
             [FieldOffset(4)]
             public int b;
+
+            static IntPair()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IntPair>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Utilities", "MathEx"), "IntPair");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IntPair>.NativeClassPtr);
+                NativeFieldInfoPtr_a = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IntPair>.NativeClassPtr, "a");
+                NativeFieldInfoPtr_b = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<IntPair>.NativeClassPtr, "b");
+            }
         }
 
         /// <summary>
@@ -374,6 +382,15 @@ namespace Valdalin.Utilities
             /// </summary>
             [FieldOffset(4)]
             public int v2;
+
+            static Edge()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Edge>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Utilities", "MathEx"), "Edge");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Edge>.NativeClassPtr);
+                NativeFieldInfoPtr_v1 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Edge>.NativeClassPtr, "v1");
+                NativeFieldInfoPtr_v2 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Edge>.NativeClassPtr, "v2");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<Edge>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32", "System.Int32" });
+            }
         }
     }
 

@@ -282,6 +282,25 @@ namespace Valdalin.Utilities
                     *(float*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maximumError_k__BackingField)) = value;
                 }
             }
+
+            static ErasureSpan()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Utilities", "MathEx"), "ErasureSpan");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr);
+                NativeFieldInfoPtr__start_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, "<start>k__BackingField");
+                NativeFieldInfoPtr__end_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, "<end>k__BackingField");
+                NativeFieldInfoPtr__maximumError_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, "<maximumError>k__BackingField");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_IList_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32", "System.Collections.Generic.IList<UnityEngine.Vector2>" });
+                NativeMethodInfoPtr_get_start_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "get_start", "System.Int32", new string[0]);
+                NativeMethodInfoPtr_set_start_Private_set_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "set_start", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_get_end_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "get_end", "System.Int32", new string[0]);
+                NativeMethodInfoPtr_set_end_Private_set_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "set_end", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_get_maximumError_Public_get_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "get_maximumError", "System.Single", new string[0]);
+                NativeMethodInfoPtr_set_maximumError_Private_set_Void_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "set_maximumError", "System.Void", new string[] { "System.Single" });
+                NativeMethodInfoPtr_SetStart_Public_Void_Int32_IList_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "SetStart", "System.Void", new string[] { "System.Int32", "System.Collections.Generic.IList<UnityEngine.Vector2>" });
+                NativeMethodInfoPtr_SetEnd_Public_Void_Int32_IList_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "SetEnd", "System.Void", new string[] { "System.Int32", "System.Collections.Generic.IList<UnityEngine.Vector2>" });
+                NativeMethodInfoPtr_CalculateMaximumError_Private_Void_IList_1_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<ErasureSpan>.NativeClassPtr, false, "CalculateMaximumError", "System.Void", new string[] { "System.Collections.Generic.IList<UnityEngine.Vector2>" });
+            }
         }
 
         public unsafe partial class MergeSpan : Il2CppSystem.Object
@@ -518,6 +537,36 @@ namespace Valdalin.Utilities
                 {
                     *(int*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__mergeStart_k__BackingField)) = value;
                 }
+            }
+
+            static MergeSpan()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Utilities", "MathEx"), "MergeSpan");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr);
+                NativeFieldInfoPtr__start_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, "<start>k__BackingField");
+                NativeFieldInfoPtr__mergeStart_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, "<mergeStart>k__BackingField");
+                NativeFieldInfoPtr__mergeEnd_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, "<mergeEnd>k__BackingField");
+                NativeFieldInfoPtr__end_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, "<end>k__BackingField");
+                NativeFieldInfoPtr__mergePoint_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, "<mergePoint>k__BackingField");
+                NativeFieldInfoPtr__error_k__BackingField = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, "<error>k__BackingField");
+                NativeMethodInfoPtr_Create_Public_Static_MergeSpan_Int32_Int32_List_1_Vector2_IList_1_Vector2_List_1_Int32_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "Create", "MergeSpan", new string[] { "System.Int32", "System.Int32", "System.Collections.Generic.List<UnityEngine.Vector2>", "System.Collections.Generic.IList<UnityEngine.Vector2>", "System.Collections.Generic.List<System.Int32>", "System.Single" });
+                NativeMethodInfoPtr_get_start_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "get_start", "System.Int32", new string[0]);
+                NativeMethodInfoPtr_set_start_Private_set_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "set_start", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_get_mergeStart_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "get_mergeStart", "System.Int32", new string[0]);
+                NativeMethodInfoPtr_set_mergeStart_Private_set_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "set_mergeStart", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_get_mergeEnd_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "get_mergeEnd", "System.Int32", new string[0]);
+                NativeMethodInfoPtr_set_mergeEnd_Private_set_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "set_mergeEnd", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_get_end_Public_get_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "get_end", "System.Int32", new string[0]);
+                NativeMethodInfoPtr_set_end_Private_set_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "set_end", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_get_mergePoint_Public_get_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "get_mergePoint", "UnityEngine.Vector2", new string[0]);
+                NativeMethodInfoPtr_set_mergePoint_Private_set_Void_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "set_mergePoint", "System.Void", new string[] { "UnityEngine.Vector2" });
+                NativeMethodInfoPtr_get_error_Public_get_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "get_error", "System.Single", new string[0]);
+                NativeMethodInfoPtr_set_error_Private_set_Void_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "set_error", "System.Void", new string[] { "System.Single" });
+                NativeMethodInfoPtr_MergeRegionContains_Public_Boolean_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "MergeRegionContains", "System.Boolean", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_HandleRemovedPoints_Public_Void_Int32_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "HandleRemovedPoints", "System.Void", new string[] { "System.Int32", "System.Int32" });
+                NativeMethodInfoPtr_CalculateMergePoint_Private_Static_Boolean_Int32_Int32_Int32_Int32_List_1_Vector2_byref_Vector2_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "CalculateMergePoint", "System.Boolean", new string[] { "System.Int32", "System.Int32", "System.Int32", "System.Int32", "System.Collections.Generic.List<UnityEngine.Vector2>", "UnityEngine.Vector2&" });
+                NativeMethodInfoPtr_CalculateError_Private_Static_Single_Int32_Int32_Vector2_List_1_Vector2_IList_1_Vector2_List_1_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, "CalculateError", "System.Single", new string[] { "System.Int32", "System.Int32", "UnityEngine.Vector2", "System.Collections.Generic.List<UnityEngine.Vector2>", "System.Collections.Generic.IList<UnityEngine.Vector2>", "System.Collections.Generic.List<System.Int32>" });
+                NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<MergeSpan>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
             }
         }
     }

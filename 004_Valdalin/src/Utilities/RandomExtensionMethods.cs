@@ -113,4 +113,13 @@ public static class RandomExtensionMethods
 	private static readonly nint NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_Single_Single_0;
 
 	private static readonly nint NativeMethodInfoPtr_GetNewSystemRandom_Public_Static_Random_0;
+
+	static RandomExtensionMethods()
+	{
+		// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+		// is kept in a local.
+		global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Utilities", "RandomExtensionMethods");
+		NativeMethodInfoPtr_NextFloat_Public_Static_Single_Random_Single_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "NextFloat", "System.Single", new string[] { "System.Random", "System.Single", "System.Single" });
+		NativeMethodInfoPtr_GetNewSystemRandom_Public_Static_Random_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "GetNewSystemRandom", "System.Random", new string[0]);
+	}
 }

@@ -8,7 +8,6 @@ using Pathfinding.Drawing;
 using Pathfinding.Util;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Serialization;
 
 namespace Pathfinding
 {

@@ -4,7 +4,7 @@ using Il2CppInterop.Runtime;
 
 namespace Unity.Collections;
 
-public static class AllocatorManager
+public abstract class AllocatorManager : Il2CppSystem.Object
 {
 	/// <summary>
 	/// Index and Version are two 2-byte fields, so the handle is 4 bytes wide.
@@ -35,5 +35,9 @@ public static class AllocatorManager
 	{
 		Il2CppClassPointerStore<AllocatorManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "AllocatorManager");
 		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AllocatorManager>.NativeClassPtr);
+	}
+
+	public AllocatorManager(IntPtr pointer) : base(pointer)
+	{
 	}
 }

@@ -91,7 +91,7 @@ public static class FixedListExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1092016, XrefRangeEnd = 1092017, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void Sort<T>(this ref FixedList32Bytes<T> list) where T : new()
+	public unsafe static void Sort<T>(this FixedList32Bytes<T> list) where T : new()
 	{
 		IntPtr exc = default(IntPtr);
 		// The native method takes a single argument, so the argument array has one slot.
@@ -106,7 +106,7 @@ public static class FixedListExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void Sort<T>(this ref FixedList64Bytes<T> list) where T : new()
+	public unsafe static void Sort<T>(this FixedList64Bytes<T> list) where T : new()
 	{
 		IntPtr exc = default(IntPtr);
 		nint* obj = stackalloc nint[1];
@@ -119,7 +119,7 @@ public static class FixedListExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void Sort<T>(this ref FixedList128Bytes<T> list) where T : new()
+	public unsafe static void Sort<T>(this FixedList128Bytes<T> list) where T : new()
 	{
 		IntPtr exc = default(IntPtr);
 		nint* obj = stackalloc nint[1];
@@ -132,7 +132,7 @@ public static class FixedListExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void Sort<T>(this ref FixedList512Bytes<T> list) where T : new()
+	public unsafe static void Sort<T>(this FixedList512Bytes<T> list) where T : new()
 	{
 		IntPtr exc = default(IntPtr);
 		nint* obj = stackalloc nint[1];
@@ -145,7 +145,7 @@ public static class FixedListExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void Sort<T>(this ref FixedList4096Bytes<T> list) where T : new()
+	public unsafe static void Sort<T>(this FixedList4096Bytes<T> list) where T : new()
 	{
 		IntPtr exc = default(IntPtr);
 		nint* obj = stackalloc nint[1];

@@ -5,7 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Burst;
-using Unity.Burst.CompilerServices;
+using Il2CppInterop.Runtime;
 
 namespace Unity.Collections
 {
@@ -29,7 +29,27 @@ namespace Unity.Collections
 
         public static ushort utf8MaxLengthInBytes => (ushort)UTF8MaxLengthInBytes;
 
-        public static implicit operator FixedString4096Bytes(string b) => new FixedString4096Bytes(b);
+        private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString4096Bytes_String_0;
+
+        static FixedString4096Bytes()
+        {
+            Il2CppClassPointerStore<FixedString4096Bytes>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Collections.dll", "Unity.Collections", "FixedString4096Bytes");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FixedString4096Bytes>.NativeClassPtr);
+            NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString4096Bytes_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FixedString4096Bytes>.NativeClassPtr, false, "op_Implicit", "Unity.Collections.FixedString4096Bytes", new string[] { "System.String" });
+        }
+
+        /// <summary>
+        /// The native conversion encodes the text; the 4096 bytes come back boxed and are copied out.
+        /// </summary>
+        public static unsafe implicit operator FixedString4096Bytes(string b)
+        {
+            IntPtr exception = IntPtr.Zero;
+            IntPtr* args = stackalloc IntPtr[1];
+            *args = IL2CPP.ManagedStringToIl2Cpp(b);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_FixedString4096Bytes_String_0, IntPtr.Zero, (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(FixedString4096Bytes*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+        }
 
         [StructLayout(LayoutKind.Explicit)]
         public struct Enumerator

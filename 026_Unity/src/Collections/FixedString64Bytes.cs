@@ -4,16 +4,13 @@ using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Text;
-using AOT;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using UnityEngine.Internal;
 using Unity;
 using Unity.Collections;
 using Unity.Burst;
 using Unity.Mathematics;
 using Unity.Collections.LowLevel.Unsafe;
-using UnityEngine.Scripting;
 
 namespace Unity.Collections
 {
@@ -344,11 +341,18 @@ namespace Unity.Collections
 		[StructLayout(LayoutKind.Explicit)]
 		public struct Enumerator
 		{
-			public Il2CppSystem.Object BoxedObject
+			public unsafe Il2CppSystem.Object BoxedObject
 			{
 				[CallerCount(0)]
 				[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1092210, XrefRangeEnd = 1092213, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-				get;
+				get
+				{
+					IntPtr exception = IntPtr.Zero;
+					// The enumerator is a plain struct here, so the native method gets its address.
+					IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (IntPtr)System.Runtime.CompilerServices.Unsafe.AsPointer(ref this), (void**)null, out exception);
+					Il2CppException.RaiseExceptionIfNecessary(exception);
+					return result == IntPtr.Zero ? null : new Il2CppSystem.Object(result);
+				}
 			}
 
 			/// <summary>

@@ -1,10 +1,7 @@
 using System;
-using UnityEngine.Scripting;
-using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
 using Unity.Burst;
-using Unity.Burst.Intrinsics;
 using Unity.Mathematics;
 using Unity.Collections;
 using Il2CppInterop.Common.Attributes;

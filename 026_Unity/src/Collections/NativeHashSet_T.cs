@@ -1,12 +1,9 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using UnityEngine.Scripting;
-using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
 using Unity.Burst;
-using Unity.Burst.Intrinsics;
 using Unity.Mathematics;
 using Unity.Collections;
 using Il2CppInterop.Common.Attributes;

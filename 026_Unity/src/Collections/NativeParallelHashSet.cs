@@ -10,13 +10,9 @@ using Il2CppSystem.Collections.Generic;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine;
-using UnityEngine.Bindings;
 using UnityEngine.Events;
-using UnityEngine.Playables;
-using UnityEngine.Scripting;
 using UnityEngine.SceneManagement;
 using UnityEngine.Rendering;
-using Unity.Burst.LowLevel;
 namespace Unity.Collections;
 
 /// <summary>

@@ -30,7 +30,7 @@ public sealed class NativeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue> : 
 	public unsafe NativeParallelMultiHashMapDebuggerTypeProxy(NativeParallelMultiHashMap<TKey, TValue> target)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue>>.NativeClassPtr))
 	{
-		var ret = default(Il2CppException);
+		var ret = default(nint);
 		var __args = stackalloc nint[1];
 		// The map is a native struct, so the argument slot gets a pointer to its unboxed data, not
 		// the boxed object. A null target throws here.
@@ -60,9 +60,9 @@ public sealed class NativeParallelMultiHashMapDebuggerTypeProxy<TKey, TValue> : 
 			// The result is discarded; the call is made so that a wrapper holding no native object
 			// throws before the invoke.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			var ret = default(Il2CppException);
+			var ret = default(nint);
 			var __args = (void**)null;
-			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0, ObjectPtr, (void**)__args, out ret);
+			var __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_List_1_ListPair_2_TKey_List_1_TValue_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out ret);
 			Il2CppException.RaiseExceptionIfNecessary(ret);
 			var __resultIl2CppObjectPtr = __result;
 			// A null native list comes back as null, not as a wrapper around a zero pointer.

@@ -7,21 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Burst;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Jobs;
-using Unity.Jobs.LowLevel.Unsafe;
 using Unity.Mathematics;
-using Unity.Burst.Intrinsics;
-using static Unity.Burst.Intrinsics.Arm.Neon;
-using static Unity.Burst.Intrinsics.X86.Avx;
-using static Unity.Burst.Intrinsics.X86.Fma;
-using static Unity.Burst.Intrinsics.X86.Sse;
-using static Unity.Burst.Intrinsics.X86.Sse2;
-using static Unity.Burst.Intrinsics.X86.Sse4_1;
-using static Unity.Burst.Intrinsics.X86.Sse4_2;
-using static Unity.Burst.Intrinsics.X86.Ssse3;
-using v64 = Unity.Burst.Intrinsics.v64;
-using v128 = Unity.Burst.Intrinsics.v128;
-using v256 = Unity.Burst.Intrinsics.v256;
-using v512 = Unity.Burst.Intrinsics.v512;
 using Unity.Collections;
 
 namespace Unity.Collections
@@ -85,8 +71,8 @@ namespace Unity.Collections
 				// A native exception is rethrown here as a managed one, so the result pointer is
 				// never read after a failure.
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				// runtime_invoke hands back a boxed result, hence valueTypeWasBoxed is true.
-				return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: false, valueTypeWasBoxed: true);
+				// runtime_invoke hands back a boxed result, hence valueTypeWouldBeBoxed is true.
+				return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 			}
 		}
 
@@ -333,7 +319,7 @@ namespace Unity.Collections
 					// here.
 					nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Value_Public_get_T_0, IL2CPP.il2cpp_object_unbox(ptr), null, out exc);
 					Il2CppException.RaiseExceptionIfNecessary(exc);
-					return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: false, valueTypeWasBoxed: true);
+					return IL2CPP.PointerToValueGeneric<T>(num, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 				}
 			}
 

@@ -6,7 +6,6 @@ namespace Unity.Collections;
 
 public sealed class SortJob<T, U> : Il2CppSystem.ValueType
 	where T : new()
-	where U : new()
 {
 	static SortJob()
 	{

@@ -11,12 +11,6 @@ namespace Unity.Collections
     public abstract partial class FixedString : Il2CppSystem.Object
     {
         /// <summary>
-        /// Wraps an existing native object pointer; the base class holds it, and this constructor
-        /// allocates nothing on the native side.
-        /// </summary>
-        public FixedString(IntPtr pointer) : base(pointer) { }
-
-        /// <summary>
         /// Turns the open generic method described by methodInfoPointer into the native method
         /// handle closed over the given type arguments. Each entry of typeArgumentClasses is a
         /// native class pointer, and their order must match the generic parameter order of the

@@ -7,8 +7,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.Injection;
-using UnityEngine.Playables;
-using UnityEngine.Scripting;
 
 #pragma warning disable CS0618
 
@@ -37,6 +35,10 @@ namespace Unity.Collections
 		}
 
 		public ListPair(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		public ListPair() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ListPair<Key, Value>>.NativeClassPtr))
 		{
 		}
 

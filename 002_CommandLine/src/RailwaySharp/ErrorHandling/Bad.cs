@@ -43,7 +43,7 @@ public sealed class Bad<TSuccess, TMessage> : Result<TSuccess, TMessage>
 		{
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			byte* ptr = (byte*)(void*)obj;
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__messages);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__messages);
 			// The offset is read from the native runtime on every access; a zero slot returns
 			// null.
 			nint num2 = *(nint*)(ptr + (int)num);
@@ -56,7 +56,7 @@ public sealed class Bad<TSuccess, TMessage> : Result<TSuccess, TMessage>
 		set
 		{
 			IntPtr obj2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			nint num3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__messages);
+			nint num3 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__messages);
 			IntPtr il2CppObjectBaseToPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The store uses the runtime's write barrier so the native garbage collector tracks
 			// the new messages reference.

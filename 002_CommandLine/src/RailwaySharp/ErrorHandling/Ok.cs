@@ -32,7 +32,7 @@ public sealed class Ok<TSuccess, TMessage> : Result<TSuccess, TMessage>
 			// whatever layout the native class has.
 			IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
 			byte* ptr = (byte*)(void*)obj;
-			nint num = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value);
+			nint num = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value);
 			nint num2 = *(nint*)(ptr + (int)num);
 			// A zero slot means the native field is null; the getter returns null rather than a
 			// wrapper around address zero.
@@ -45,7 +45,7 @@ public sealed class Ok<TSuccess, TMessage> : Result<TSuccess, TMessage>
 		set
 		{
 			IntPtr obj2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
-			nint num3 = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value);
+			nint num3 = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__value);
 			IntPtr il2CppObjectBaseToPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value);
 			// The write goes through the runtime's write barrier so the native garbage collector
 			// sees the new reference. A plain pointer store could leave the referenced tuple

@@ -186,6 +186,22 @@ namespace Valdalin.Extensions.Editor
                     IL2CPP.il2cpp_gc_wbarrier_set_field(instance, instance + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_blackScreen), IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
+
+            static _InvokeDelayedInternal_d__1()
+            {
+                global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions.Editor", "MonoBehaviourExtensions"), "<InvokeDelayedInternal>d__1");
+                global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr_delay = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, "delay");
+                NativeFieldInfoPtr_blackScreen = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, "blackScreen");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void", new string[0]);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<_InvokeDelayedInternal_d__1>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object", new string[0]);
+            }
         }
 
         /// <summary>
@@ -293,6 +309,15 @@ namespace Valdalin.Extensions.Editor
             public delegate void hook_ExplicitInvoke(MonoBehaviour owner, object blackScreen, float delay);
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_ExplicitInvokePrefix(MonoBehaviour owner, object blackScreen, float delay);
+        }
+
+        static MonoBehaviourExtensions()
+        {
+            // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+            // is kept in a local.
+            global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Extensions.Editor", "MonoBehaviourExtensions");
+            NativeMethodInfoPtr_ExplicitInvoke_Public_Static_Void_MonoBehaviour_Action_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ExplicitInvoke", "System.Void", new string[] { "UnityEngine.MonoBehaviour", "System.Action", "System.Single" });
+            NativeMethodInfoPtr_InvokeDelayedInternal_Private_Static_IEnumerator_Action_Single_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "InvokeDelayedInternal", "System.Collections.IEnumerator", new string[] { "System.Action", "System.Single" });
         }
     }
 }

@@ -176,6 +176,16 @@ public static class TaskExtensions
 			: base(pointer)
 		{
 		}
+
+		static __c()
+		{
+			global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Sons.Multiplayer", "TaskExtensions"), "<>c");
+			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__0_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__0_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			NativeMethodInfoPtr__LogExceptionIfFaulted_b__0_0_Internal_Void_Task_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<LogExceptionIfFaulted>b__0_0", "System.Void", new string[] { "System.Threading.Tasks.Task" });
+		}
 	}
 	
 	private static readonly global::System.IntPtr NativeMethodInfoPtr_LogExceptionIfFaulted_Public_Static_Void_Task_0;
@@ -193,5 +203,13 @@ public static class TaskExtensions
 			global::System.IntPtr intPtr2 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(global::Sons.Multiplayer.TaskExtensions.NativeMethodInfoPtr_LogExceptionIfFaulted_Public_Static_Void_Task_0, global::System.IntPtr.Zero, (void**)ptr, out intPtr);
 			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
+	}
+
+	static TaskExtensions()
+	{
+		// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+		// is kept in a local.
+		global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Sons.Multiplayer", "TaskExtensions");
+		NativeMethodInfoPtr_LogExceptionIfFaulted_Public_Static_Void_Task_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "LogExceptionIfFaulted", "System.Void", new string[] { "System.Threading.Tasks.Task" });
 	}
 }

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using UnityEngine;
-using UnityEngine.Diagnostics;
 
 namespace Unity.Collections.LowLevel.Unsafe;
 

@@ -522,4 +522,23 @@ public static class Vector4ExtensionMethods
             }
         }
     }
+
+    static Vector4ExtensionMethods()
+    {
+        // A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+        // is kept in a local.
+        global::System.IntPtr nativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Valdalin.dll", "Il2CppInterop.Runtime.NativeWrappers", "Vector4ExtensionMethods");
+        NativeMethodInfoPtr_ToXYZ_Public_Static_Vector3_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToXYZ", "UnityEngine.Vector3", new string[] { "UnityEngine.Vector4" });
+        NativeMethodInfoPtr_ToYZW_Public_Static_Vector3_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToYZW", "UnityEngine.Vector3", new string[] { "UnityEngine.Vector4" });
+        NativeMethodInfoPtr_ToXY_Public_Static_Vector2_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToXY", "UnityEngine.Vector2", new string[] { "UnityEngine.Vector4" });
+        NativeMethodInfoPtr_ToXZ_Public_Static_Vector2_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToXZ", "UnityEngine.Vector2", new string[] { "UnityEngine.Vector4" });
+        NativeMethodInfoPtr_ToYZ_Public_Static_Vector2_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToYZ", "UnityEngine.Vector2", new string[] { "UnityEngine.Vector4" });
+        NativeMethodInfoPtr_ToQuaternion_Public_Static_Quaternion_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "ToQuaternion", "UnityEngine.Quaternion", new string[] { "UnityEngine.Vector4" });
+        NativeMethodInfoPtr_AverageVector4_Public_Static_Vector4_Il2CppStructArray_1_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AverageVector4", "UnityEngine.Vector4", new string[] { "UnityEngine.Vector4[]" });
+        NativeMethodInfoPtr_AverageVector4_Public_Static_Vector4_List_1_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AverageVector4", "UnityEngine.Vector4", new string[] { "System.Collections.Generic.List<UnityEngine.Vector4>" });
+        NativeMethodInfoPtr_AverageVector4_Public_Static_Vector4_IEnumerable_1_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "AverageVector4", "UnityEngine.Vector4", new string[] { "System.Collections.Generic.IEnumerable<UnityEngine.Vector4>" });
+        NativeMethodInfoPtr_SumVector4_Public_Static_Vector4_Il2CppStructArray_1_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SumVector4", "UnityEngine.Vector4", new string[] { "UnityEngine.Vector4[]" });
+        NativeMethodInfoPtr_SumVector4_Public_Static_Vector4_List_1_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SumVector4", "UnityEngine.Vector4", new string[] { "System.Collections.Generic.List<UnityEngine.Vector4>" });
+        NativeMethodInfoPtr_SumVector4_Public_Static_Vector4_IEnumerable_1_Vector4_0 = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "SumVector4", "UnityEngine.Vector4", new string[] { "System.Collections.Generic.IEnumerable<UnityEngine.Vector4>" });
+    }
 }

@@ -9,12 +9,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using System.Runtime.CompilerServices;
 using Unity.Burst;
-using Unity.Burst.Intrinsics;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Scripting;
 using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;
 

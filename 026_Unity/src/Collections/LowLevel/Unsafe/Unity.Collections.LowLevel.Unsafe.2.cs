@@ -8,7 +8,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 
 		private static readonly global::System.IntPtr NativeMethodInfoPtr_get_Items_Public_get_List_1_T_0;
 
-		public unsafe global::Unity.Collections.UnsafeParallelHashSet<T> Data
+		public unsafe global::Unity.Collections.LowLevel.Unsafe.UnsafeParallelHashSet<T> Data
 		{
 			get
 			{
@@ -16,7 +16,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 				// object pointer plus the field offset; boxing copies the struct at that address
 				// into a new managed wrapper, and later changes to the field do not show in the
 				// returned value.
-				return new global::Unity.Collections.UnsafeParallelHashSet<T>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.UnsafeParallelHashSet<T>>.NativeClassPtr, (nint)(long)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data))));
+				return new global::Unity.Collections.LowLevel.Unsafe.UnsafeParallelHashSet<T>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.LowLevel.Unsafe.UnsafeParallelHashSet<T>>.NativeClassPtr, (nint)(long)((byte*)(nint)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Data))));
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace Unity.Collections.LowLevel.Unsafe
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
-		public unsafe UnsafeHashSetDebuggerTypeProxy(global::Unity.Collections.UnsafeParallelHashSet<T> data)
+		public unsafe UnsafeHashSetDebuggerTypeProxy(global::Unity.Collections.LowLevel.Unsafe.UnsafeParallelHashSet<T> data)
 			: this(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.LowLevel.Unsafe.UnsafeHashSetDebuggerTypeProxy<T>>.NativeClassPtr))
 		{
 			global::System.IntPtr* args = stackalloc global::System.IntPtr[1];

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using UnityEngine.Scripting;
 
 namespace Unity.Collections.LowLevel.Unsafe;
 

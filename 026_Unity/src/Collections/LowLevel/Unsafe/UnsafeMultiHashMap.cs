@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Burst;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.Jobs.LowLevel.Unsafe;
 using UnityEngine;
 
 namespace Unity.Collections.LowLevel.Unsafe;
@@ -60,9 +59,9 @@ public sealed class UnsafeMultiHashMap<TKey, TValue> : Il2CppSystem.ValueType wh
 		public unsafe TKey key {
 			get {
 				// The pointer addresses the field itself rather than a boxed object, so
-				// isFieldPointer is true and valueTypeWasBoxed is false.
+				// isFieldPointer is true and valueTypeWouldBeBoxed is false.
 				nint value_ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_key));
-				return IL2CPP.PointerToValueGeneric<TKey>(value_ptr, isFieldPointer: true, valueTypeWasBoxed: false);
+				return IL2CPP.PointerToValueGeneric<TKey>(value_ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 
@@ -84,7 +83,7 @@ public sealed class UnsafeMultiHashMap<TKey, TValue> : Il2CppSystem.ValueType wh
 		public unsafe TValue value {
 			get {
 				nint value_ptr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_value));
-				return IL2CPP.PointerToValueGeneric<TValue>(value_ptr, isFieldPointer: true, valueTypeWasBoxed: false);
+				return IL2CPP.PointerToValueGeneric<TValue>(value_ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 
@@ -170,9 +169,9 @@ public sealed class UnsafeMultiHashMap<TKey, TValue> : Il2CppSystem.ValueType wh
 				IntPtr* intPtr = null;
 				IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Virtual_Final_New_get_TValue_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				// A value-type TValue comes back boxed, so valueTypeWasBoxed is true and the
+				// A value-type TValue comes back boxed, so valueTypeWouldBeBoxed is true and the
 				// pointer is not a field pointer.
-				return IL2CPP.PointerToValueGeneric<TValue>(value, isFieldPointer: false, valueTypeWasBoxed: true);
+				return IL2CPP.PointerToValueGeneric<TValue>(value, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 			}
 		}
 

@@ -4,7 +4,6 @@ using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
 using System.Runtime.InteropServices.ComTypes;
-using Unity.Burst.CompilerServices;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -3,7 +3,6 @@ using System;
 using Unity.Collections;
 using Unity.Collections.LowLevel.Unsafe;
 using Unity.Mathematics;
-using Unity.Burst.CompilerServices;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;

@@ -125,8 +125,8 @@ namespace Sons.Items.Core
                 remove => HookManager.Remove(AccessTools.Method(typeof(ItemData), "Charged", null, null), value);
             }
             /// <summary>
-            /// SetAmmoProperties exposes only a postfix event and has no prefix counterpart, unlike
-            /// every other method in this class.
+            /// The postfix event for SetAmmoProperties; its prefix counterpart, SetAmmoPropertiesPrefix,
+            /// stands with the other ItemData hooks in Sons.ItemData.cs.
             /// </summary>
             public static event hook_SetAmmoProperties SetAmmoProperties 
             {

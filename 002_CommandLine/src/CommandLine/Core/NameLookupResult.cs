@@ -1,0 +1,7 @@
+namespace CommandLine.Core;
+
+public enum NameLookupResult
+{
+	NoOptionFound,
+	HaveNameAndValue,
+}

@@ -1,0 +1,5 @@
+namespace CommandLine.Core;
+
+public enum SpecificationType
+{
+}

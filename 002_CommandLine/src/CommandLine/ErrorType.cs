@@ -1,0 +1,5 @@
+namespace CommandLine;
+
+public enum ErrorType
+{
+}

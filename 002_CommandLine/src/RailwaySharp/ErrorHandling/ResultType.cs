@@ -1,0 +1,5 @@
+namespace RailwaySharp.ErrorHandling;
+
+public enum ResultType
+{
+}
