@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using Il2CppInterop.Runtime;
 
 namespace g3
 {
@@ -28,13 +29,15 @@ namespace g3
         /// <summary>
         /// Number of edges in the mesh
         /// </summary>
-        public int EdgeCount
+        public unsafe int EdgeCount
         {
             get
             {
-                // The edge store keeps removed slots, so the live count is the length minus the
-                // removed count.
-                return edges.Length - edges.RemovedCount;
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exc;
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EdgeCount_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
 
@@ -42,54 +45,118 @@ namespace g3
 		/// Maximum possible vertex index. Vertex indices are always valid in range [0, MaxVertexID)
 		/// This is also the array size of internal vertex arrays. 
 		/// </summary>
-		public virtual int MaxVertexID { 
-			get { return vertices.MaxIndex; }
+		public unsafe virtual int MaxVertexID
+		{
+			get
+			{
+			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			    IntPtr exc;
+			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxVertexID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			    Il2CppException.RaiseExceptionIfNecessary(exc);
+			    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
         /// <summary>
         /// Maximum possible triangle index. Triangle indices are always valid in range [0, MaxTriangleID)
         /// This is also the array size of internal triangle arrays. 
         /// Note that it is *not* the array size of triangle *groups*.
         /// </summary>
-        public virtual int MaxTriangleID { 
-			get { return triangles.MaxIndex; }
+        public unsafe virtual int MaxTriangleID
+		{
+			get
+			{
+			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			    IntPtr exc;
+			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxTriangleID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			    Il2CppException.RaiseExceptionIfNecessary(exc);
+			    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
         /// <summary>
         /// Maximum possible edge index. Edge indices are always valid in range [0, MaxEdgeID)
         /// This is also the array size of internal edge arrays.
         /// </summary>
-        public int MaxEdgeID { 
-			get { return edges.MaxIndex; }
+        public unsafe int MaxEdgeID
+		{
+			get
+			{
+			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			    IntPtr exc;
+			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxEdgeID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			    Il2CppException.RaiseExceptionIfNecessary(exc);
+			    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
         /// <summary>
         /// Maximum number of triangle groups in mesh. Triangle group IDs are always valid in range [0, MaxGroupID)
         /// </summary>
-        public int MaxGroupID { 
-			get { return max_group_id; }
+        public unsafe int MaxGroupID
+		{
+			get
+			{
+			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			    IntPtr exc;
+			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxGroupID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			    Il2CppException.RaiseExceptionIfNecessary(exc);
+			    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
 
         /// <summary>
         /// Do we have vertex colors?
         /// </summary>
-        public virtual bool HasVertexColors { 
-			get { return has_vertex_colors; }
+        public unsafe virtual bool HasVertexColors
+		{
+			get
+			{
+			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			    IntPtr exc;
+			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexColors_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			    Il2CppException.RaiseExceptionIfNecessary(exc);
+			    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
         /// <summary>
         /// Do we have vertex normals
         /// </summary>
-        public virtual bool HasVertexNormals { 
-			get { return has_vertex_normals; }
+        public unsafe virtual bool HasVertexNormals
+		{
+			get
+			{
+			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			    IntPtr exc;
+			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexNormals_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			    Il2CppException.RaiseExceptionIfNecessary(exc);
+			    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
         /// <summary>
         /// Do we have vertex UVs
         /// </summary>
-        public virtual bool HasVertexUVs { 
-			get { return has_vertex_uv; }
+        public unsafe virtual bool HasVertexUVs
+		{
+			get
+			{
+			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			    IntPtr exc;
+			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexUVs_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			    Il2CppException.RaiseExceptionIfNecessary(exc);
+			    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
         /// <summary>
         /// Do we have per-triangle group ID's
         /// </summary>
-        public virtual bool HasTriangleGroups { 
-			get { return has_triangle_groups; }
+        public unsafe virtual bool HasTriangleGroups
+		{
+			get
+			{
+			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			    IntPtr exc;
+			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasTriangleGroups_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+			    Il2CppException.RaiseExceptionIfNecessary(exc);
+			    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
 		}
 		public MeshComponents Components {
 			get {
@@ -135,80 +202,89 @@ namespace g3
         /// Begin unsafe insertion of vertices. References returned by AppendVertex will be invalid
         /// after this, use GetVertexRef instead (which returns a temporary ref).
         /// </summary>
-        public virtual void BeginUnsafeVerticesInsert()
+        public unsafe virtual void BeginUnsafeVerticesInsert()
         {
-            vertices.PreventArrayShrinking = true;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginUnsafeVerticesInsert_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
         /// End unsafe insertion of vertices. Permit array shrinking again.
         /// </summary>
-        public virtual void EndUnsafeVerticesInsert()
+        public unsafe virtual void EndUnsafeVerticesInsert()
         {
-            vertices.PreventArrayShrinking = false;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndUnsafeVerticesInsert_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
         /// Begin unsafe insertion of triangles. References returned by AppendTriangle will be invalid
         /// after this, use GetTriangleRef instead (which returns a temporary ref).
         /// </summary>
-        public virtual void BeginUnsafeTrianglesInsert()
+        public unsafe virtual void BeginUnsafeTrianglesInsert()
         {
-            // Adding triangles also adds edges, so both arrays are pinned; otherwise edge
-            // references could go stale during the insert.
-            triangles.PreventArrayShrinking = true;
-            edges.PreventArrayShrinking = true;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_BeginUnsafeTrianglesInsert_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
         /// <summary>
         /// End unsafe insertion of triangles. Permit array shrinking again.
         /// </summary>
-        public virtual void EndUnsafeTrianglesInsert()
+        public unsafe virtual void EndUnsafeTrianglesInsert()
         {
-            triangles.PreventArrayShrinking = false;
-            edges.PreventArrayShrinking = false;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndUnsafeTrianglesInsert_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
 
         /// <summary>
         /// Discards all vertex normals. Only does anything if HasVertexNormals is true.
         /// </summary>
-        public void DiscardVertexNormals()
+        public unsafe void DiscardVertexNormals()
         {
-            // Only the flag is cleared; the stored normals are left where they are, and
-            // HasVertexNormals now reports false.
-            has_vertex_normals = false;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiscardVertexNormals_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
         /// Discards all vertex colors. Only does anything if HasVertexColors is true.
         /// </summary>
-        public void DiscardVertexColors()
+        public unsafe void DiscardVertexColors()
         {
-            has_vertex_colors = false;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiscardVertexColors_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
         /// Discards all vertex UVs. Only does anything if HasVertexUVs is true.
         /// </summary>
-        public void DiscardVertexUVs()
+        public unsafe void DiscardVertexUVs()
         {
-            has_vertex_uv = false;
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiscardVertexUVs_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
         /// <summary>
         /// Discards any triangle group data. Only does anything if HasTriangleGroups is true.
         /// </summary>
-        public void DiscardTriangleGroups()
+        public unsafe void DiscardTriangleGroups()
         {
-            // Group IDs start again from zero, so the next AllocateTriangleGroup returns 0.
-            max_group_id = 0;
-            has_triangle_groups = false;
-            for ( int ti = 0; ti < MaxTriangleID; ++ti ) {
-                if (!triangles.IsValid(ti))
-                    continue;
-                // Every live triangle is reset to InvalidID, so no old group ID stays on a
-                // triangle once group support is switched off.
-                SetTriangleGroup(ti, InvalidID);
-            }
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exc;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiscardTriangleGroups_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
 
@@ -219,12 +295,12 @@ namespace g3
         /// </summary>
         public virtual IEnumerable<int> VertexIndices()
         {
-            int NV = vertices.Length, max = vertices.MaxIndex;
+            int NV = VertexCount, max = MaxVertexID;
             // The loop also stops once NV reaches zero, so after the last valid vertex the
-            // trailing free slots up to MaxIndex are never scanned. An empty mesh yields nothing
-            // without touching the array.
+            // trailing free slots up to MaxVertexID are never scanned. An empty mesh yields
+            // nothing.
             for (int i = 0; i < max && NV > 0; ++i) {
-                if (vertices.IsValid(i)) {
+                if (IsVertex(i)) {
                     yield return i;
                     NV--;
                 }
@@ -238,9 +314,9 @@ namespace g3
         /// </summary>
         public virtual IEnumerable<int> TriangleIndices()
         {
-            int NT = triangles.Length, max = triangles.MaxIndex;
+            int NT = TriangleCount, max = MaxTriangleID;
             for (int i = 0; i < max && NT > 0; ++i) {
-                if (triangles.IsValid(i)) {
+                if (IsTriangle(i)) {
                     yield return i;
                     NT--;
                 }
@@ -253,9 +329,9 @@ namespace g3
         /// </summary>
         public IEnumerable<int> EdgeIndices()
         {
-            int NT = edges.Length, max = edges.MaxIndex;
+            int NT = EdgeCount, max = MaxEdgeID;
             for (int i = 0; i < max && NT > 0; ++i) {
-                if (edges.IsValid(i)) {
+                if (IsEdge(i)) {
                     yield return i;
                     NT--;
                 }
@@ -270,13 +346,14 @@ namespace g3
         /// </summary>
         public IEnumerable<int> BoundaryEdgeIndices()
         {
-            int NE = edges.Length, max = edges.MaxIndex;
+            int NE = EdgeCount, max = MaxEdgeID;
             for (int i = 0; i < max && NE > 0; ++i) {
-                if (edges.IsValid(i)) {
+                if (IsEdge(i)) {
                     // An edge whose second triangle is InvalidID has only one side, and edges
                     // marked NonManifoldID are also reported here, so they are treated as boundary
                     // edges as well.
-                    if (edges.array[i].b == InvalidID || edges.array[i].b == NonManifoldID ) {
+                    Index2i et = GetEdgeT(i);
+                    if (et.b == InvalidID || et.b == NonManifoldID ) {
                         yield return i;
                     }
                     // The countdown goes down for every valid edge, not only for boundary ones, so
@@ -291,12 +368,12 @@ namespace g3
         /// </summary>
         public IEnumerable<Vector3d> Vertices()
         {
-            int NV = vertices.Length, max = vertices.MaxIndex;
+            int NV = VertexCount, max = MaxVertexID;
             for (int i = 0; i < max && NV > 0; ++i) {
-                if (vertices.IsValid(i)) {
-                    // This yields the stored position value itself, not a reference, so changing
-                    // it does not change the mesh.
-                    yield return vertices.array[i].v;
+                if (IsVertex(i)) {
+                    // This yields a copy of the position, not a reference, so changing it does
+                    // not change the mesh.
+                    yield return GetVertex(i);
                     NV--;
                 }
             }
@@ -308,16 +385,10 @@ namespace g3
         /// </summary>
         public IEnumerable<Index3i> Triangles()
         {
-            int NV = triangles.Length, max = triangles.MaxIndex;
+            int NV = TriangleCount, max = MaxTriangleID;
             for ( int i = 0; i < max && NV > 0; ++i ) {
-                if ( triangles.IsValid(i) ) {
-                    // Triangles are stored flat, three vertex indices per slot, so the triangle in
-                    // slot i sits at 3*i, 3*i+1 and 3*i+2. For example, slot 4 reads entries 12,
-                    // 13 and 14.
-                    yield return new Index3i(
-                        triangles.array[3*i],
-                        triangles.array[3*i+1],
-                        triangles.array[3*i+2]);
+                if ( IsTriangle(i) ) {
+                    yield return GetTriangle(i);
                     NV--;
                 }
             }
