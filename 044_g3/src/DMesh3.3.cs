@@ -412,18 +412,6 @@ public partial class DMesh3 : Il2CppSystem.Object
 	}
 
 	[CallerCount(0)]
-	public unsafe void SetTriangleGroup(int tid, int group_id)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = (IntPtr)(&tid);
-		ptr[1] = (IntPtr)(&group_id);
-		IntPtr exc;
-		IL2CPP.il2cpp_runtime_invoke(DMesh3.NativeMethodInfoPtr_SetTriangleGroup_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	[CallerCount(0)]
 	public unsafe bool IsVertex(int vID)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -505,5 +493,18 @@ public partial class DMesh3 : Il2CppSystem.Object
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DMesh3.NativeMethodInfoPtr_AppendVertex_Public_Int32_Vector3d_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
+
+	[CallerCount(0)]
+	public unsafe DMesh3(bool bWantNormals = true, bool bWantColors = false, bool bWantUVs = false, bool bWantTriGroups = false) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DMesh3>.NativeClassPtr))
+	{
+		IntPtr* ptr = stackalloc IntPtr[4];
+		*ptr = (IntPtr)(&bWantNormals);
+		ptr[1] = (IntPtr)(&bWantColors);
+		ptr[2] = (IntPtr)(&bWantUVs);
+		ptr[3] = (IntPtr)(&bWantTriGroups);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(DMesh3.NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 }

@@ -471,8 +471,9 @@ namespace g3
         public static void WriteDebugMesh(IMesh mesh, string sPath)
         {
             try {
-                StandardMeshWriter.WriteFile(sPath, new List<WriteMesh>() { new WriteMesh(mesh) },
-                    WriteOptions.Defaults);
+                var vMeshes = new Il2CppSystem.Collections.Generic.List<WriteMesh>();
+                vMeshes.Add(new WriteMesh(mesh));
+                StandardMeshWriter.WriteFile(sPath, vMeshes, WriteOptions.Defaults);
             } catch { }
         }
 
@@ -489,8 +490,10 @@ namespace g3
                     markerMesh.AppendVertex(v);
             }
             try {
-                StandardMeshWriter.WriteFile(sPath, new List<WriteMesh>() { new WriteMesh(mesh),
-                    new WriteMesh(markerMesh) } , WriteOptions.Defaults);
+                var vMeshes = new Il2CppSystem.Collections.Generic.List<WriteMesh>();
+                vMeshes.Add(new WriteMesh(mesh));
+                vMeshes.Add(new WriteMesh(markerMesh.Cast<IMesh>()));
+                StandardMeshWriter.WriteFile(sPath, vMeshes, WriteOptions.Defaults);
             } catch { }
         }
 
