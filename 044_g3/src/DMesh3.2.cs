@@ -49,11 +49,11 @@ namespace g3
 		{
 			get
 			{
-			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			    IntPtr exc;
-			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxVertexID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			    Il2CppException.RaiseExceptionIfNecessary(exc);
-			    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxVertexID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
         /// <summary>
@@ -65,11 +65,11 @@ namespace g3
 		{
 			get
 			{
-			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			    IntPtr exc;
-			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxTriangleID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			    Il2CppException.RaiseExceptionIfNecessary(exc);
-			    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxTriangleID_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
         /// <summary>
@@ -80,11 +80,11 @@ namespace g3
 		{
 			get
 			{
-			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			    IntPtr exc;
-			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxEdgeID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			    Il2CppException.RaiseExceptionIfNecessary(exc);
-			    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxEdgeID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
         /// <summary>
@@ -94,11 +94,11 @@ namespace g3
 		{
 			get
 			{
-			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			    IntPtr exc;
-			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxGroupID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			    Il2CppException.RaiseExceptionIfNecessary(exc);
-			    return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxGroupID_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -109,11 +109,11 @@ namespace g3
 		{
 			get
 			{
-			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			    IntPtr exc;
-			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexColors_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			    Il2CppException.RaiseExceptionIfNecessary(exc);
-			    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexColors_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
         /// <summary>
@@ -123,11 +123,11 @@ namespace g3
 		{
 			get
 			{
-			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			    IntPtr exc;
-			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexNormals_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			    Il2CppException.RaiseExceptionIfNecessary(exc);
-			    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexNormals_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
         /// <summary>
@@ -137,11 +137,11 @@ namespace g3
 		{
 			get
 			{
-			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			    IntPtr exc;
-			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexUVs_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			    Il2CppException.RaiseExceptionIfNecessary(exc);
-			    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasVertexUVs_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
         /// <summary>
@@ -151,11 +151,11 @@ namespace g3
 		{
 			get
 			{
-			    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			    IntPtr exc;
-			    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasTriangleGroups_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
-			    Il2CppException.RaiseExceptionIfNecessary(exc);
-			    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				IntPtr exc;
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_HasTriangleGroups_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 		public MeshComponents Components {

@@ -227,62 +227,6 @@ namespace Sons.Input
                 }
             }
 
-            private static readonly IntPtr NativeFieldInfoPtr_m_Wrapper;
-
-            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey1_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey2_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey3_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey4_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey5_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey6_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey7_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey8_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey9_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_Hotkey0_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey1_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey2_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey3_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey4_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey5_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey6_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey7_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey8_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey9_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_SetHotkey0_Public_get_InputAction_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Get_Public_InputActionMap_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Enable_Public_Void_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Disable_Public_Void_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_ItemHotkeyActions_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_SetCallbacks_Public_Void_IItemHotkeyActions_0;
-
             [CachedScanResults(RefRangeStart = 68768, RefRangeEnd = 68769, XrefRangeStart = 68768, XrefRangeEnd = 68769, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             [CallerCount(1)]
             public unsafe ItemHotkeyActions(SonsInputMapping wrapper) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SonsInputMapping.ItemHotkeyActions>.NativeClassPtr))

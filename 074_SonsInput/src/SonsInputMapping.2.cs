@@ -12,30 +12,6 @@ namespace Sons.Input
     public partial class SonsInputMapping : Il2CppSystem.Object
     {
         /// <summary>
-        /// These method-info pointers are read-only after type initialisation, and every getter
-        /// relies on them being set before its first call.
-        /// </summary>
-        private static readonly nint NativeMethodInfoPtr_get_ModalDialog_Public_get_ModalDialogActions_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_Cutscene_Public_get_CutsceneActions_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_Vehicle_Public_get_VehicleActions_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_VirtualKeyboard_Public_get_VirtualKeyboardActions_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_FreeCamera_Public_get_FreeCameraActions_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_MouseandKeyboardScheme_Public_get_InputControlScheme_0;
-
-        private static readonly nint NativeMethodInfoPtr_get_GamepadScheme_Public_get_InputControlScheme_0;
-
-        /// <summary>
-        /// This property has no getter body that calls into the native runtime, unlike the other
-        /// action groups.
-        /// </summary>
-        public unsafe DefaultActions @default { get; }
-
-        /// <summary>
         /// Every getter below calls into the native runtime on each access, so a fresh wrapper
         /// object is returned each time; reading the property twice does not give the same managed
         /// reference.

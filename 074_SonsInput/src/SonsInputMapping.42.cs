@@ -123,114 +123,24 @@ namespace Sons.Input
                 /// <summary>Invoked before the game's OnGpsTracker. Return false to skip it.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_OnGpsTrackerPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnHorizontal has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnHorizontal(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnHorizontal. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnHorizontalPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnJump has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnJump(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnJump. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnJumpPrefix(IStructureCraftingActions self, object context);
                 /// <summary>Invoked after the game's OnLighter has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_OnLighter(IStructureCraftingActions self, object context);
                 /// <summary>Invoked before the game's OnLighter. Return false to skip it.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_OnLighterPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnMouseX has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnMouseX(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnMouseX. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnMouseXPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnMouseY has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnMouseY(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnMouseY. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnMouseYPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnMoveCursor has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnMoveCursor(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnMoveCursor. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnMoveCursorPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnOpenInventory has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnOpenInventory(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnOpenInventory. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnOpenInventoryPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnOpenQuickSelect has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnOpenQuickSelect(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnOpenQuickSelect. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnOpenQuickSelectPrefix(IStructureCraftingActions self, object context);
                 /// <summary>Invoked after the game's OnPrimaryAction has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_OnPrimaryAction(IStructureCraftingActions self, object context);
                 /// <summary>Invoked before the game's OnPrimaryAction. Return false to skip it.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_OnPrimaryActionPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnPushToTalk has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnPushToTalk(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnPushToTalk. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnPushToTalkPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnRotate has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnRotate(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnRotate. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnRotatePrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnRun has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnRun(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnRun. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnRunPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnSecondaryAction has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnSecondaryAction(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnSecondaryAction. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnSecondaryActionPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnSelectStructure has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnSelectStructure(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnSelectStructure. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnSelectStructurePrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnTogglePauseMenu has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnTogglePauseMenu(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnTogglePauseMenu. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnTogglePauseMenuPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnUnequip has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnUnequip(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnUnequip. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnUnequipPrefix(IStructureCraftingActions self, object context);
                 /// <summary>Invoked after the game's OnUtility has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_OnUtility(IStructureCraftingActions self, object context);
                 /// <summary>Invoked before the game's OnUtility. Return false to skip it.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_OnUtilityPrefix(IStructureCraftingActions self, object context);
-                /// <summary>Invoked after the game's OnVertical has finished.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_OnVertical(IStructureCraftingActions self, object context);
-                /// <summary>Invoked before the game's OnVertical. Return false to skip it.</summary>
-                [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_OnVerticalPrefix(IStructureCraftingActions self, object context);
                 /// <summary>Invoked after the game's OnVoiceChat has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_OnVoiceChat(IStructureCraftingActions self, object context);

@@ -11,6 +11,7 @@ using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using UnityEngine;
 using UnityEngine.Animations;
+using Sons.Subtitles;
 
 /// <summary>
 /// Managed wrapper over a native StateMachineBehaviour. Each property reads or writes native memory

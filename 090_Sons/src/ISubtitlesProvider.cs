@@ -6,6 +6,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using RedLoader.Utils;
 using UnityEngine;
+using Sons.Subtitles;
 
 /// <summary>
 /// Managed wrapper over the native ISubtitlesProvider; each call forwards to the native

@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using UnityEngine;
+using Sons.Subtitles;
 
 /// <summary>
 /// Managed wrapper over the native subtitle player component. Every method forwards to the native

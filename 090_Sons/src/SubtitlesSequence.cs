@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
+using Sons.Subtitles;
 
 /// <summary>
 /// Managed wrapper over the native subtitle sequence asset; every member reads or calls into the

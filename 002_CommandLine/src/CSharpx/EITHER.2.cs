@@ -5,6 +5,30 @@ namespace CSharpx
 {
     public static class Either
     {
+        private static readonly nint NativeClassPtr;
+
+        static Either()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CSharpx", "Either");
+            IL2CPP.il2cpp_runtime_class_init(Either.NativeClassPtr);
+            NativeMethodInfoPtr_Left_Public_Static_Either_2_TLeft_TRight_TLeft_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Left", "Either<TLeft,TRight>", new string[] { "TLeft" });
+            NativeMethodInfoPtr_Right_Public_Static_Either_2_TLeft_TRight_TRight_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Right", "Either<TLeft,TRight>", new string[] { "TRight" });
+            NativeMethodInfoPtr_Return_Public_Static_Either_2_String_TRight_TRight_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Return", "Either<System.String,TRight>", new string[] { "TRight" });
+            NativeMethodInfoPtr_Fail_Public_Static_Either_2_String_TRight_String_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Fail", "Either<System.String,TRight>", new string[] { "System.String" });
+            NativeMethodInfoPtr_Bind_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_Either_2_TLeft_TResult_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Bind", "Either<TLeft,TResult>", new string[] { "Either<TLeft,TRight>", "System.Func<TRight,Either<TLeft,TResult>>" });
+            NativeMethodInfoPtr_Map_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_TResult_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Map", "Either<TLeft,TResult>", new string[] { "Either<TLeft,TRight>", "System.Func<TRight,TResult>" });
+            NativeMethodInfoPtr_Bimap_Public_Static_Either_2_TLeft1_TRight1_Either_2_TLeft_TRight_Func_2_TLeft_TLeft1_Func_2_TRight_TRight1_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Bimap", "Either<TLeft1,TRight1>", new string[] { "Either<TLeft,TRight>", "System.Func<TLeft,TLeft1>", "System.Func<TRight,TRight1>" });
+            NativeMethodInfoPtr_Select_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_TResult_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Select", "Either<TLeft,TResult>", new string[] { "Either<TLeft,TRight>", "System.Func<TRight,TResult>" });
+            NativeMethodInfoPtr_SelectMany_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_Either_2_TLeft_TResult_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "SelectMany", "Either<TLeft,TResult>", new string[] { "Either<TLeft,TRight>", "System.Func<TRight,Either<TLeft,TResult>>" });
+            NativeMethodInfoPtr_GetOrFail_Public_Static_TRight_Either_2_TLeft_TRight_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "GetOrFail", "TRight", new string[] { "Either<TLeft,TRight>" });
+            NativeMethodInfoPtr_GetLeftOrDefault_Public_Static_TLeft_Either_2_TLeft_TRight_TLeft_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "GetLeftOrDefault", "TLeft", new string[] { "Either<TLeft,TRight>", "TLeft" });
+            NativeMethodInfoPtr_GetRightOrDefault_Public_Static_TRight_Either_2_TLeft_TRight_TRight_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "GetRightOrDefault", "TRight", new string[] { "Either<TLeft,TRight>", "TRight" });
+            NativeMethodInfoPtr_Try_Public_Static_Either_2_Exception_TRight_Func_1_TRight_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Try", "Either<System.Exception,TRight>", new string[] { "System.Func<TRight>" });
+            NativeMethodInfoPtr_Cast_Public_Static_Either_2_Exception_TRight_Object_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "Cast", "Either<System.Exception,TRight>", new string[] { "System.Object" });
+            NativeMethodInfoPtr_FromMaybe_Public_Static_Either_2_TLeft_TRight_Maybe_1_TRight_TLeft_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "FromMaybe", "Either<TLeft,TRight>", new string[] { "Maybe<TRight>", "TLeft" });
+            NativeMethodInfoPtr_GetLeft_Private_Static_TLeft_Either_2_TLeft_TRight_0 = IL2CPP.GetIl2CppMethod(Either.NativeClassPtr, true, "GetLeft", "TLeft", new string[] { "Either<TLeft,TRight>" });
+        }
+
         private static readonly nint NativeMethodInfoPtr_Left_Public_Static_Either_2_TLeft_TRight_TLeft_0;
         private static readonly nint NativeMethodInfoPtr_Right_Public_Static_Either_2_TLeft_TRight_TRight_0;
         private static readonly nint NativeMethodInfoPtr_Return_Public_Static_Either_2_String_TRight_TRight_0;
@@ -202,17 +226,17 @@ namespace CSharpx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Left_Public_Static_Either_2_TLeft_TRight_TLeft_0<TLeft, TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Left_Public_Static_Either_2_TLeft_TRight_TLeft_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Right_Public_Static_Either_2_TLeft_TRight_TRight_0<TLeft, TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Right_Public_Static_Either_2_TLeft_TRight_TRight_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Return_Public_Static_Either_2_String_TRight_TRight_0<TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Return_Public_Static_Either_2_String_TRight_TRight_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         /// <summary>
@@ -221,67 +245,67 @@ namespace CSharpx
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Fail_Public_Static_Either_2_String_TRight_String_0<TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Fail_Public_Static_Either_2_String_TRight_String_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Bind_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_Either_2_TLeft_TResult_0<TLeft, TRight, TResult>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Bind_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_Either_2_TLeft_TResult_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Map_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_TResult_0<TLeft, TRight, TResult>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Map_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_TResult_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Bimap_Public_Static_Either_2_TLeft1_TRight1_Either_2_TLeft_TRight_Func_2_TLeft_TLeft1_Func_2_TRight_TRight1_0<TLeft, TRight, TLeft1, TRight1>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Bimap_Public_Static_Either_2_TLeft1_TRight1_Either_2_TLeft_TRight_Func_2_TLeft_TLeft1_Func_2_TRight_TRight1_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft1>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight1>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Select_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_TResult_0<TLeft, TRight, TResult>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Select_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_TResult_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_SelectMany_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_Either_2_TLeft_TResult_0<TLeft, TRight, TResult>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SelectMany_Public_Static_Either_2_TLeft_TResult_Either_2_TLeft_TRight_Func_2_TRight_Either_2_TLeft_TResult_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetOrFail_Public_Static_TRight_Either_2_TLeft_TRight_0<TLeft, TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetOrFail_Public_Static_TRight_Either_2_TLeft_TRight_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetLeftOrDefault_Public_Static_TLeft_Either_2_TLeft_TRight_TLeft_0<TLeft, TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetLeftOrDefault_Public_Static_TLeft_Either_2_TLeft_TRight_TLeft_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetRightOrDefault_Public_Static_TRight_Either_2_TLeft_TRight_TRight_0<TLeft, TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetRightOrDefault_Public_Static_TRight_Either_2_TLeft_TRight_TRight_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Try_Public_Static_Either_2_Exception_TRight_Func_1_TRight_0<TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Try_Public_Static_Either_2_Exception_TRight_Func_1_TRight_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Cast_Public_Static_Either_2_Exception_TRight_Object_0<TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Cast_Public_Static_Either_2_Exception_TRight_Object_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_FromMaybe_Public_Static_Either_2_TLeft_TRight_Maybe_1_TRight_TLeft_0<TLeft, TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_FromMaybe_Public_Static_Either_2_TLeft_TRight_Maybe_1_TRight_TLeft_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_GetLeft_Private_Static_TLeft_Either_2_TLeft_TRight_0<TLeft, TRight>
         {
-            internal static nint Pointer;
+            internal static nint Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetLeft_Private_Static_TLeft_Either_2_TLeft_TRight_0, Either.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TLeft>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TRight>.NativeClassPtr)) }))));
         }
     }
 }

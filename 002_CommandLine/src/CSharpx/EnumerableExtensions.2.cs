@@ -7,8 +7,49 @@ namespace CSharpx
 {
     public static partial class EnumerableExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static EnumerableExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CSharpx", "EnumerableExtensions");
+            IL2CPP.il2cpp_runtime_class_init(EnumerableExtensions.NativeClassPtr);
+        }
+
         public sealed partial class _TailNoFail_d__26<T> : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr___m__Finally1_Private_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0;
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___l__initialThreadId;
+            private static readonly IntPtr NativeFieldInfoPtr_source;
+            private static readonly IntPtr NativeFieldInfoPtr___3__source;
+            private static readonly IntPtr NativeFieldInfoPtr__e_5__2;
+
+            static _TailNoFail_d__26()
+            {
+                Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(EnumerableExtensions.NativeClassPtr, "<TailNoFail>d__26`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, false, "__m__Finally1", "System.Void", new string[0]);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_T__get_Current", "T", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object", new string[0]);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_T__GetEnumerator", "System.Collections.Generic.IEnumerator<T>", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator", new string[0]);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, "source");
+                NativeFieldInfoPtr___3__source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, "<>3__source");
+                NativeFieldInfoPtr__e_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._TailNoFail_d__26<T>>.NativeClassPtr, "<e>5__2");
+            }
+
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1240742, XrefRangeEnd = 1240757, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe bool MoveNext()
@@ -257,6 +298,30 @@ namespace CSharpx
         [ObfuscatedName("CSharpx.EnumerableExtensions/<Intersperse>d__31`1")]
         public sealed partial class _Intersperse_d__31<T> : Il2CppSystem.Object
         {
+            static _Intersperse_d__31()
+            {
+                Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(EnumerableExtensions.NativeClassPtr, "<Intersperse>d__31`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_element = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "element");
+                NativeFieldInfoPtr___3__element = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "<>3__element");
+                NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "source");
+                NativeFieldInfoPtr___3__source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "<>3__source");
+                NativeFieldInfoPtr__count_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "<count>5__2");
+                NativeFieldInfoPtr__last_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "<last>5__3");
+                NativeFieldInfoPtr__i_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, "<i>5__4");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void", new string[0]);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_T__get_Current_Private_Virtual_Final_New_get_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_T__get_Current", "T", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object", new string[0]);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_T__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_T__GetEnumerator", "System.Collections.Generic.IEnumerator<T>", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Intersperse_d__31<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator", new string[0]);
+            }
+
             /// <summary>
             /// These hold native field and method handles for this class. Every accessor and
             /// forwarded call below depends on them being set before use.

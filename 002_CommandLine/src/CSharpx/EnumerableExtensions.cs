@@ -4,8 +4,39 @@ namespace CSharpx;
 
 public static partial class EnumerableExtensions
 {
+    private static readonly nint NativeClassPtr;
+
+    static EnumerableExtensions()
+    {
+        NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CSharpx", "EnumerableExtensions");
+        IL2CPP.il2cpp_runtime_class_init(EnumerableExtensions.NativeClassPtr);
+    }
+
     public sealed partial class _ExcludeImpl_d__9<T> : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr___3__startIndex;
+        private static readonly nint NativeFieldInfoPtr_count;
+        private static readonly nint NativeFieldInfoPtr___3__count;
+        private static readonly nint NativeFieldInfoPtr_sequence;
+        private static readonly nint NativeFieldInfoPtr___3__sequence;
+        private static readonly nint NativeFieldInfoPtr__index_5__2;
+        private static readonly nint NativeFieldInfoPtr__endIndex_5__3;
+        private static readonly nint NativeFieldInfoPtr__iter_5__4;
+
+        static _ExcludeImpl_d__9()
+        {
+            Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(EnumerableExtensions.NativeClassPtr, "<ExcludeImpl>d__9`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr);
+            NativeFieldInfoPtr___3__startIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr, "<>3__startIndex");
+            NativeFieldInfoPtr_count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr, "count");
+            NativeFieldInfoPtr___3__count = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr, "<>3__count");
+            NativeFieldInfoPtr_sequence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr, "sequence");
+            NativeFieldInfoPtr___3__sequence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr, "<>3__sequence");
+            NativeFieldInfoPtr__index_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr, "<index>5__2");
+            NativeFieldInfoPtr__endIndex_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr, "<endIndex>5__3");
+            NativeFieldInfoPtr__iter_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._ExcludeImpl_d__9<T>>.NativeClassPtr, "<iter>5__4");
+        }
+
         public unsafe int __3__startIndex
         {
             get
@@ -145,6 +176,15 @@ public static partial class EnumerableExtensions
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("CSharpx.EnumerableExtensions/<>c__DisplayClass11_0`1")]
     public sealed class __c__DisplayClass11_0<TSource> : Il2CppSystem.Object
     {
+        static __c__DisplayClass11_0()
+        {
+            Il2CppClassPointerStore<EnumerableExtensions.__c__DisplayClass11_0<TSource>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(EnumerableExtensions.NativeClassPtr, "<>c__DisplayClass11_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumerableExtensions.__c__DisplayClass11_0<TSource>>.NativeClassPtr);
+            NativeFieldInfoPtr_startIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions.__c__DisplayClass11_0<TSource>>.NativeClassPtr, "startIndex");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions.__c__DisplayClass11_0<TSource>>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr__Index_b__0_Internal_KeyValuePair_2_Int32_TSource_TSource_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions.__c__DisplayClass11_0<TSource>>.NativeClassPtr, false, "_Index_b__0", "System.Collections.Generic.KeyValuePair<System.Int32,TSource>", new string[] { "TSource", "System.Int32" });
+        }
+
         private static readonly nint NativeFieldInfoPtr_startIndex;
         private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
         private static readonly nint NativeMethodInfoPtr__Index_b__0_Internal_KeyValuePair_2_Int32_TSource_TSource_Int32_0;
@@ -190,6 +230,29 @@ public static partial class EnumerableExtensions
     [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("CSharpx.EnumerableExtensions/<PairwiseImpl>d__21`2")]
     public sealed partial class _PairwiseImpl_d__21<TSource, TResult> : Il2CppSystem.Object
     {
+        static _PairwiseImpl_d__21()
+        {
+            Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(EnumerableExtensions.NativeClassPtr, "<PairwiseImpl>d__21`2"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)), Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TResult>.NativeClassPtr)) })).TypeHandle.value);
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, "<>l__initialThreadId");
+            NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, "source");
+            NativeFieldInfoPtr___3__source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, "<>3__source");
+            NativeFieldInfoPtr_resultSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, "resultSelector");
+            NativeFieldInfoPtr___3__resultSelector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, "<>3__resultSelector");
+            NativeFieldInfoPtr__e_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, "<e>5__2");
+            NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void", new string[0]);
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+            NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, "__m__Finally1", "System.Void", new string[0]);
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_TResult__get_Current_Private_Virtual_Final_New_get_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_TResult__get_Current", "TResult", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object", new string[0]);
+            NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_TResult__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_TResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_TResult__GetEnumerator", "System.Collections.Generic.IEnumerator<TResult>", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._PairwiseImpl_d__21<TSource, TResult>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator", new string[0]);
+        }
+
         private static readonly nint NativeFieldInfoPtr___1__state;
         private static readonly nint NativeFieldInfoPtr___2__current;
         private static readonly nint NativeFieldInfoPtr___l__initialThreadId;

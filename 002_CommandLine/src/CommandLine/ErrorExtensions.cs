@@ -7,6 +7,16 @@ namespace CommandLine
     // CommandLine.ErrorExtensions
     public static class ErrorExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ErrorExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine", "ErrorExtensions");
+            IL2CPP.il2cpp_runtime_class_init(ErrorExtensions.NativeClassPtr);
+            NativeMethodInfoPtr_ToParserResult_Public_Static_ParserResult_1_T_IEnumerable_1_Error_T_0 = IL2CPP.GetIl2CppMethod(ErrorExtensions.NativeClassPtr, true, "ToParserResult", "ParserResult<T>", new string[] { "System.Collections.Generic.IEnumerable<Error>", "T" });
+            NativeMethodInfoPtr_OnlyMeaningfulOnes_Public_Static_IEnumerable_1_Error_IEnumerable_1_Error_0 = IL2CPP.GetIl2CppMethod(ErrorExtensions.NativeClassPtr, false, "OnlyMeaningfulOnes", "System.Collections.Generic.IEnumerable<CommandLine.Error>", new string[] { "System.Collections.Generic.IEnumerable<CommandLine.Error>" });
+        }
+
         //
         // Fields
         //
@@ -42,6 +52,18 @@ namespace CommandLine
         [Il2CppInterop.Common.Attributes.ObfuscatedName("CommandLine.ErrorExtensions/<>c")]
         public sealed class __c : Il2CppSystem.Object
         {
+            static __c()
+            {
+                Il2CppClassPointerStore<ErrorExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ErrorExtensions.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ErrorExtensions.__c>.NativeClassPtr);
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ErrorExtensions.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ErrorExtensions.__c>.NativeClassPtr, "<>9__1_0");
+                NativeFieldInfoPtr___9__1_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ErrorExtensions.__c>.NativeClassPtr, "<>9__1_1");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ErrorExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr__OnlyMeaningfulOnes_b__1_0_Internal_Boolean_Error_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ErrorExtensions.__c>.NativeClassPtr, false, "_OnlyMeaningfulOnes_b__1_0", "System.Boolean", new string[] { "CommandLine.Error" });
+                NativeMethodInfoPtr__OnlyMeaningfulOnes_b__1_1_Internal_Boolean_Error_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ErrorExtensions.__c>.NativeClassPtr, false, "_OnlyMeaningfulOnes_b__1_1", "System.Boolean", new string[] { "CommandLine.Error" });
+            }
+
             //
             // Static Fields
             //
@@ -153,7 +175,7 @@ namespace CommandLine
         /// </summary>
         private sealed class MethodInfoStoreGeneric_ToParserResult_Public_Static_ParserResult_1_T_IEnumerable_1_Error_T_0<T>
         {
-            internal static System.IntPtr Pointer;
+            internal static System.IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_ToParserResult_Public_Static_ParserResult_1_T_IEnumerable_1_Error_T_0, ErrorExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

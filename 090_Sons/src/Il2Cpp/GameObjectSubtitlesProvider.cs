@@ -12,6 +12,7 @@ using RedLoader.Utils;
 using HarmonyLib;
 using RedLoader;
 using Il2Cpp;
+using Sons.Subtitles;
 
 namespace Il2Cpp
 {

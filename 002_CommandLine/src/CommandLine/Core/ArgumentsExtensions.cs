@@ -13,6 +13,15 @@ namespace CommandLine.Core
 
 	public static class ArgumentsExtensions
 	{
+	private static readonly IntPtr NativeClassPtr;
+
+	static ArgumentsExtensions()
+	{
+		NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine.Core", "ArgumentsExtensions");
+		IL2CPP.il2cpp_runtime_class_init(ArgumentsExtensions.NativeClassPtr);
+		NativeMethodInfoPtr_Preprocess_Public_Static_IEnumerable_1_Error_IEnumerable_1_String_IEnumerable_1_Func_2_IEnumerable_1_String_IEnumerable_1_Error_0 = IL2CPP.GetIl2CppMethod(ArgumentsExtensions.NativeClassPtr, false, "Preprocess", "System.Collections.Generic.IEnumerable<Error>", new string[] { "System.Collections.Generic.IEnumerable<System.String>", "System.Collections.Generic.IEnumerable<PreprocessorFunc>" });
+	}
+
 		/// <summary>
 		/// Resolved native method handle for Preprocess; every call below passes it to
 		/// il2cpp_runtime_invoke, so it must be set before Preprocess is first called.
@@ -56,6 +65,16 @@ namespace CommandLine.Core
 		[ObfuscatedName("CommandLine.Core.ArgumentsExtensions/<>c__DisplayClass0_0")]
 		public sealed class __c__DisplayClass0_0 : Il2CppSystem.Object
 		{
+			static __c__DisplayClass0_0()
+			{
+				Il2CppClassPointerStore<ArgumentsExtensions.__c__DisplayClass0_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ArgumentsExtensions.NativeClassPtr, "<>c__DisplayClass0_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ArgumentsExtensions.__c__DisplayClass0_0>.NativeClassPtr);
+				NativeFieldInfoPtr_preprocessorLookup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArgumentsExtensions.__c__DisplayClass0_0>.NativeClassPtr, "preprocessorLookup");
+				NativeFieldInfoPtr_arguments = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ArgumentsExtensions.__c__DisplayClass0_0>.NativeClassPtr, "arguments");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArgumentsExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+				NativeMethodInfoPtr__Preprocess_b__0_Internal_IEnumerable_1_Error_Func_2_IEnumerable_1_String_IEnumerable_1_Error_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ArgumentsExtensions.__c__DisplayClass0_0>.NativeClassPtr, false, "_Preprocess_b__0", "System.Collections.Generic.IEnumerable<Error>", new string[] { "PreprocessorFunc" });
+			}
+
 			public unsafe Il2CppSystem.Collections.Generic.IEnumerable<PreprocessorFunc> preprocessorLookup
 			{
 				get

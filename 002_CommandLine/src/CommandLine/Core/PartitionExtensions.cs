@@ -11,6 +11,15 @@ namespace CommandLine.Core
 	/// </summary>
 	public static class PartitionExtensions
 	{
+		private static readonly IntPtr NativeClassPtr;
+
+		static PartitionExtensions()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine.Core", "PartitionExtensions");
+			IL2CPP.il2cpp_runtime_class_init(PartitionExtensions.NativeClassPtr);
+			NativeMethodInfoPtr_PartitionByPredicate_Public_Static_Tuple_2_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_Func_2_T_Boolean_0 = IL2CPP.GetIl2CppMethod(PartitionExtensions.NativeClassPtr, true, "PartitionByPredicate", "System.Tuple<System.Collections.Generic.IEnumerable<T>,System.Collections.Generic.IEnumerable<T>>", new string[] { "System.Collections.Generic.IEnumerable<T>", "System.Func<T,System.Boolean>" });
+		}
+
 		private static readonly IntPtr NativeMethodInfoPtr_PartitionByPredicate_Public_Static_Tuple_2_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_Func_2_T_Boolean_0;
 
 		/// <summary>
@@ -40,7 +49,7 @@ namespace CommandLine.Core
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_PartitionByPredicate_Public_Static_Tuple_2_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_Func_2_T_Boolean_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_PartitionByPredicate_Public_Static_Tuple_2_IEnumerable_1_T_IEnumerable_1_T_IEnumerable_1_T_Func_2_T_Boolean_0, PartitionExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
 		}
 	}
 }

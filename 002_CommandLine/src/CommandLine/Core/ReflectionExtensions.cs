@@ -18,6 +18,33 @@ namespace CommandLine.Core
     /// </summary>
     public static class ReflectionExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ReflectionExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine.Core", "ReflectionExtensions");
+            IL2CPP.il2cpp_runtime_class_init(ReflectionExtensions.NativeClassPtr);
+            NativeMethodInfoPtr_AutoDefault_Public_Static_Object_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "AutoDefault", "System.Object", new string[] { "System.Type" });
+            NativeMethodInfoPtr_CreateDefaultForImmutable_Public_Static_Object_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "CreateDefaultForImmutable", "System.Object", new string[] { "System.Type" });
+            NativeMethodInfoPtr_CreateEmptyArray_Public_Static_Object_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "CreateEmptyArray", "System.Object", new string[] { "System.Type" });
+            NativeMethodInfoPtr_FlattenHierarchy_Private_Static_IEnumerable_1_Type_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "FlattenHierarchy", "System.Collections.Generic.IEnumerable<System.Type>", new string[] { "System.Type" });
+            NativeMethodInfoPtr_GetDefaultValue_Public_Static_Object_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "GetDefaultValue", "System.Object", new string[] { "System.Type" });
+            NativeMethodInfoPtr_GetSpecifications_Public_Static_IEnumerable_1_T_Type_Func_2_PropertyInfo_T_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, true, "GetSpecifications", "System.Collections.Generic.IEnumerable<T>", new string[] { "System.Type", "System.Func<System.Reflection.PropertyInfo,T>" });
+            NativeMethodInfoPtr_GetUsageData_Public_Static_Maybe_1_Tuple_2_PropertyInfo_UsageAttribute_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "GetUsageData", "CSharpx.Maybe<System.Tuple<System.Reflection.PropertyInfo,CommandLine.Text.UsageAttribute>>", new string[] { "System.Type" });
+            NativeMethodInfoPtr_GetVerbSpecification_Public_Static_Maybe_1_VerbAttribute_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "GetVerbSpecification", "CSharpx.Maybe<CommandLine.VerbAttribute>", new string[] { "System.Type" });
+            NativeMethodInfoPtr_InstanceProperty_Public_Static_Object_Type_String_Object_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "InstanceProperty", "System.Object", new string[] { "System.Type", "System.String", "System.Object" });
+            NativeMethodInfoPtr_IsCustomStruct_Public_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "IsCustomStruct", "System.Boolean", new string[] { "System.Type" });
+            NativeMethodInfoPtr_IsMutable_Public_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "IsMutable", "System.Boolean", new string[] { "System.Type" });
+            NativeMethodInfoPtr_IsPrimitiveEx_Public_Static_Boolean_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "IsPrimitiveEx", "System.Boolean", new string[] { "System.Type" });
+            NativeMethodInfoPtr_SafeGetInterfaces_Private_Static_IEnumerable_1_Type_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "SafeGetInterfaces", "System.Collections.Generic.IEnumerable<System.Type>", new string[] { "System.Type" });
+            NativeMethodInfoPtr_SetProperties_Public_Static_IEnumerable_1_Error_T_IEnumerable_1_SpecificationProperty_Func_2_SpecificationProperty_Boolean_Func_2_SpecificationProperty_Object_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, true, "SetProperties", "System.Collections.Generic.IEnumerable<Error>", new string[] { "T", "System.Collections.Generic.IEnumerable<SpecificationProperty>", "System.Func<SpecificationProperty,System.Boolean>", "System.Func<SpecificationProperty,System.Object>" });
+            NativeMethodInfoPtr_SetValue_Private_Static_IEnumerable_1_Error_SpecificationProperty_T_Object_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, true, "SetValue", "System.Collections.Generic.IEnumerable<Error>", new string[] { "SpecificationProperty", "T", "System.Object" });
+            NativeMethodInfoPtr_StaticMethod_Public_Static_Object_Type_String_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "StaticMethod", "System.Object", new string[] { "System.Type", "System.String", "Il2CppReferenceArray<System.Object>" });
+            NativeMethodInfoPtr_StaticProperty_Public_Static_Object_Type_String_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "StaticProperty", "System.Object", new string[] { "System.Type", "System.String" });
+            NativeMethodInfoPtr_ToTargetType_Public_Static_TargetType_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "ToTargetType", "TargetType", new string[] { "System.Type" });
+            NativeMethodInfoPtr_ToTypeInfo_Public_Static_TypeInfo_Type_0 = IL2CPP.GetIl2CppMethod(ReflectionExtensions.NativeClassPtr, false, "ToTypeInfo", "System.Reflection.TypeInfo", new string[] { "System.Type" });
+        }
+
         /// <summary>
         /// Native method handles, one for each wrapped helper. Each is passed to
         /// il2cpp_runtime_invoke as the method to run. They are read-only, so the whole class
@@ -361,12 +388,12 @@ namespace CommandLine.Core
         /// </summary>
         private sealed class MethodInfoStoreGeneric_SetProperties_Public_Static_IEnumerable_1_Error_T_IEnumerable_1_SpecificationProperty_Func_2_SpecificationProperty_Boolean_Func_2_SpecificationProperty_Object_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetProperties_Public_Static_IEnumerable_1_Error_T_IEnumerable_1_SpecificationProperty_Func_2_SpecificationProperty_Boolean_Func_2_SpecificationProperty_Object_0, ReflectionExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         private sealed class MethodInfoStoreGeneric_SetValue_Private_Static_IEnumerable_1_Error_SpecificationProperty_T_Object_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_SetValue_Private_Static_IEnumerable_1_Error_SpecificationProperty_T_Object_0, ReflectionExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         /// <summary>
@@ -375,7 +402,7 @@ namespace CommandLine.Core
         /// </summary>
         private sealed class MethodInfoStoreGeneric_GetSpecifications_Public_Static_IEnumerable_1_T_Type_Func_2_PropertyInfo_T_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_GetSpecifications_Public_Static_IEnumerable_1_T_Type_Func_2_PropertyInfo_T_0, ReflectionExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
         
         /// <summary>
@@ -385,6 +412,15 @@ namespace CommandLine.Core
         [ObfuscatedName("CommandLine.Core.ReflectionExtensions/<>c__DisplayClass0_0`1")]
         public sealed class __c__DisplayClass0_0<T> : Il2CppSystem.Object
         {
+            static __c__DisplayClass0_0()
+            {
+                Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass0_0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(ReflectionExtensions.NativeClassPtr, "<>c__DisplayClass0_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass0_0<T>>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass0_0<T>>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr__GetSpecifications_b__5_Internal_T_IGrouping_2_String_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass0_0<T>>.NativeClassPtr, false, "_GetSpecifications_b__5", "T", new string[] { "System.Linq.IGrouping<System.String,System.Reflection.PropertyInfo>" });
+                NativeFieldInfoPtr_selector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass0_0<T>>.NativeClassPtr, "selector");
+            }
+
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__GetSpecifications_b__5_Internal_T_IGrouping_2_String_PropertyInfo_0;
             
@@ -454,6 +490,24 @@ namespace CommandLine.Core
         [ObfuscatedName("CommandLine.Core.ReflectionExtensions/<>c__0`1")]
         public sealed class __c__0<T> : Il2CppSystem.Object
         {
+            static __c__0()
+            {
+                Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(ReflectionExtensions.NativeClassPtr, "<>c__0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr__GetSpecifications_b__0_0_Internal_IEnumerable_1_PropertyInfo_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, false, "_GetSpecifications_b__0_0", "System.Collections.Generic.IEnumerable<System.Reflection.PropertyInfo>", new string[] { "System.Type" });
+                NativeMethodInfoPtr__GetSpecifications_b__0_1_Internal___f__AnonymousType1_2_PropertyInfo_Il2CppReferenceArray_1_Object_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, false, "_GetSpecifications_b__0_1", "__f__AnonymousType1<System.Reflection.PropertyInfo,Il2CppReferenceArray<System.Object>>", new string[] { "System.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr__GetSpecifications_b__0_2_Internal_Boolean___f__AnonymousType1_2_PropertyInfo_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, false, "_GetSpecifications_b__0_2", "System.Boolean", new string[] { "__f__AnonymousType1<System.Reflection.PropertyInfo,Il2CppReferenceArray<System.Object>>" });
+                NativeMethodInfoPtr__GetSpecifications_b__0_3_Internal_String___f__AnonymousType1_2_PropertyInfo_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, false, "_GetSpecifications_b__0_3", "System.String", new string[] { "__f__AnonymousType1<System.Reflection.PropertyInfo,Il2CppReferenceArray<System.Object>>" });
+                NativeMethodInfoPtr__GetSpecifications_b__0_4_Internal_PropertyInfo___f__AnonymousType1_2_PropertyInfo_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, false, "_GetSpecifications_b__0_4", "System.Reflection.PropertyInfo", new string[] { "__f__AnonymousType1<System.Reflection.PropertyInfo,Il2CppReferenceArray<System.Object>>" });
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__0_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, "<>9__0_0");
+                NativeFieldInfoPtr___9__0_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, "<>9__0_1");
+                NativeFieldInfoPtr___9__0_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, "<>9__0_2");
+                NativeFieldInfoPtr___9__0_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, "<>9__0_3");
+                NativeFieldInfoPtr___9__0_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__0<T>>.NativeClassPtr, "<>9__0_4");
+            }
+
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__GetSpecifications_b__0_0_Internal_IEnumerable_1_PropertyInfo_Type_0;
             private static readonly nint NativeMethodInfoPtr__GetSpecifications_b__0_1_Internal___f__AnonymousType1_2_PropertyInfo_Il2CppReferenceArray_1_Object_PropertyInfo_0;
@@ -674,6 +728,34 @@ namespace CommandLine.Core
         [Serializable]
         public sealed class __c : Il2CppSystem.Object
         {
+            static __c()
+            {
+                Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ReflectionExtensions.NativeClassPtr, "<>c");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr__GetVerbSpecification_b__1_0_Internal_IEnumerable_1_Object_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_GetVerbSpecification_b__1_0", "System.Collections.Generic.IEnumerable<System.Object>", new string[] { "System.Type" });
+                NativeMethodInfoPtr__GetVerbSpecification_b__1_1_Internal___f__AnonymousType2_2_Object_VerbAttribute_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_GetVerbSpecification_b__1_1", "__f__AnonymousType2<System.Object,CommandLine.VerbAttribute>", new string[] { "System.Object" });
+                NativeMethodInfoPtr__GetVerbSpecification_b__1_2_Internal_VerbAttribute___f__AnonymousType2_2_Object_VerbAttribute_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_GetVerbSpecification_b__1_2", "CommandLine.VerbAttribute", new string[] { "__f__AnonymousType2<System.Object,CommandLine.VerbAttribute>" });
+                NativeMethodInfoPtr__GetUsageData_b__2_0_Internal_IEnumerable_1_PropertyInfo_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_GetUsageData_b__2_0", "System.Collections.Generic.IEnumerable<System.Reflection.PropertyInfo>", new string[] { "System.Type" });
+                NativeMethodInfoPtr__GetUsageData_b__2_1_Internal___f__AnonymousType1_2_PropertyInfo_Il2CppReferenceArray_1_Object_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_GetUsageData_b__2_1", "__f__AnonymousType1<System.Reflection.PropertyInfo,Il2CppReferenceArray<System.Object>>", new string[] { "System.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr__GetUsageData_b__2_2_Internal_Boolean___f__AnonymousType1_2_PropertyInfo_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_GetUsageData_b__2_2", "System.Boolean", new string[] { "__f__AnonymousType1<System.Reflection.PropertyInfo,Il2CppReferenceArray<System.Object>>" });
+                NativeMethodInfoPtr__GetUsageData_b__2_3_Internal_Tuple_2_PropertyInfo_UsageAttribute___f__AnonymousType1_2_PropertyInfo_Il2CppReferenceArray_1_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_GetUsageData_b__2_3", "System.Tuple<System.Reflection.PropertyInfo,CommandLine.Text.UsageAttribute>", new string[] { "__f__AnonymousType1<System.Reflection.PropertyInfo,Il2CppReferenceArray<System.Object>>" });
+                NativeMethodInfoPtr__IsMutable_b__10_0_Internal_TypeInfo_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_IsMutable_b__10_0", "System.Reflection.TypeInfo", new string[] { "System.Type" });
+                NativeMethodInfoPtr__IsMutable_b__10_1_Internal_Boolean_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_IsMutable_b__10_1", "System.Boolean", new string[] { "System.Reflection.PropertyInfo" });
+                NativeMethodInfoPtr__AutoDefault_b__12_0_Internal_Type_PropertyInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, false, "_AutoDefault_b__12_0", "System.Type", new string[] { "System.Reflection.PropertyInfo" });
+                NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9");
+                NativeFieldInfoPtr___9__1_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__1_0");
+                NativeFieldInfoPtr___9__1_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__1_1");
+                NativeFieldInfoPtr___9__1_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__1_2");
+                NativeFieldInfoPtr___9__2_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__2_0");
+                NativeFieldInfoPtr___9__2_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__2_1");
+                NativeFieldInfoPtr___9__2_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__2_2");
+                NativeFieldInfoPtr___9__2_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__2_3");
+                NativeFieldInfoPtr___9__10_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__10_0");
+                NativeFieldInfoPtr___9__10_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__10_1");
+                NativeFieldInfoPtr___9__12_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c>.NativeClassPtr, "<>9__12_0");
+            }
+
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             /// <summary>
             /// Method handles, one for each native lambda. They are grouped by the helper that uses
@@ -1043,6 +1125,16 @@ namespace CommandLine.Core
         [ObfuscatedName("CommandLine.Core.ReflectionExtensions/<>c__DisplayClass6_0`1")]
         public sealed class __c__DisplayClass6_0<T> : Il2CppSystem.Object
         {
+            static __c__DisplayClass6_0()
+            {
+                Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass6_0<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(ReflectionExtensions.NativeClassPtr, "<>c__DisplayClass6_0`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass6_0<T>>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass6_0<T>>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+                NativeMethodInfoPtr__SetProperties_b__0_Internal_IEnumerable_1_Error_SpecificationProperty_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass6_0<T>>.NativeClassPtr, false, "_SetProperties_b__0", "System.Collections.Generic.IEnumerable<CommandLine.Error>", new string[] { "SpecificationProperty" });
+                NativeFieldInfoPtr_instance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass6_0<T>>.NativeClassPtr, "instance");
+                NativeFieldInfoPtr_selector = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions.__c__DisplayClass6_0<T>>.NativeClassPtr, "selector");
+            }
+
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
             private static readonly nint NativeMethodInfoPtr__SetProperties_b__0_Internal_IEnumerable_1_Error_SpecificationProperty_0;
             
@@ -1123,6 +1215,28 @@ namespace CommandLine.Core
         [ObfuscatedName("CommandLine.Core.ReflectionExtensions/<FlattenHierarchy>d__3")]
         public sealed class _FlattenHierarchy_d__3 : Il2CppSystem.Object
         {
+            static _FlattenHierarchy_d__3()
+            {
+                Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(ReflectionExtensions.NativeClassPtr, "<FlattenHierarchy>d__3");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr);
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void", new string[0]);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "__m__Finally1", "System.Void", new string[0]);
+                NativeMethodInfoPtr___m__Finally2_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "__m__Finally2", "System.Void", new string[0]);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Type__get_Current_Private_Virtual_Final_New_get_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Type__get_Current", "System.Type", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object", new string[0]);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Type__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Type_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "System_Collections_Generic_IEnumerable_System_Type__GetEnumerator", "System.Collections.Generic.IEnumerator<System.Type>", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator", new string[0]);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, "type");
+                NativeFieldInfoPtr___3__type = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, "<>3__type");
+                NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReflectionExtensions._FlattenHierarchy_d__3>.NativeClassPtr, "<>7__wrap1");
+            }
+
             private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
             private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
             private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;

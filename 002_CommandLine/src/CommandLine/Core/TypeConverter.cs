@@ -11,6 +11,20 @@ namespace CommandLine.Core
 	/// </summary>
 	public class TypeConverter : Il2CppSystem.Object
 	{
+		static TypeConverter()
+		{
+			Il2CppClassPointerStore<TypeConverter>.NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine.Core", "TypeConverter");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr);
+			NativeMethodInfoPtr_ChangeType_Public_Static_Maybe_1_Object_IEnumerable_1_String_Type_Boolean_Boolean_CultureInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ChangeType", "Maybe<System.Object>", new string[] { "System.Collections.Generic.IEnumerable<System.String>", "System.Type", "System.Boolean", "System.Boolean", "System.Globalization.CultureInfo", "System.Boolean" });
+			NativeMethodInfoPtr_ChangeTypeSequence_Private_Static_Maybe_1_Object_IEnumerable_1_String_Type_CultureInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ChangeTypeSequence", "Maybe<System.Object>", new string[] { "System.Collections.Generic.IEnumerable<System.String>", "System.Type", "System.Globalization.CultureInfo", "System.Boolean" });
+			NativeMethodInfoPtr_ChangeTypeScalar_Private_Static_Maybe_1_Object_String_Type_CultureInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ChangeTypeScalar", "Maybe<System.Object>", new string[] { "System.String", "System.Type", "System.Globalization.CultureInfo", "System.Boolean" });
+			NativeMethodInfoPtr_ChangeTypeFlagCounter_Private_Static_Maybe_1_Object_IEnumerable_1_String_Type_CultureInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ChangeTypeFlagCounter", "Maybe<System.Object>", new string[] { "System.Collections.Generic.IEnumerable<System.String>", "System.Type", "System.Globalization.CultureInfo", "System.Boolean" });
+			NativeMethodInfoPtr_ConvertString_Private_Static_Object_String_Type_CultureInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ConvertString", "System.Object", new string[] { "System.String", "System.Type", "CultureInfo" });
+			NativeMethodInfoPtr_ChangeTypeScalarImpl_Private_Static_Result_2_Object_Exception_String_Type_CultureInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ChangeTypeScalarImpl", "Result<System.Object,System.Exception>", new string[] { "System.String", "System.Type", "System.Globalization.CultureInfo", "System.Boolean" });
+			NativeMethodInfoPtr_ToEnum_Private_Static_Object_String_Type_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "ToEnum", "System.Object", new string[] { "System.String", "System.Type", "System.Boolean" });
+			NativeMethodInfoPtr_IsDefinedEx_Private_Static_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<TypeConverter>.NativeClassPtr, false, "IsDefinedEx", "System.Boolean", new string[] { "System.Object" });
+		}
+
 		private static readonly IntPtr NativeMethodInfoPtr_ChangeType_Public_Static_Maybe_1_Object_IEnumerable_1_String_Type_Boolean_Boolean_CultureInfo_Boolean_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_ChangeTypeSequence_Private_Static_Maybe_1_Object_IEnumerable_1_String_Type_CultureInfo_Boolean_0;

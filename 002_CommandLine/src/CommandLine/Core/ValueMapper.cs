@@ -10,6 +10,18 @@ namespace CommandLine.Core
     /// </summary>
     public static class ValueMapper
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ValueMapper()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine.Core", "ValueMapper");
+            IL2CPP.il2cpp_runtime_class_init(ValueMapper.NativeClassPtr);
+            NativeMethodInfoPtr_MapValues_Public_Static_Result_2_IEnumerable_1_SpecificationProperty_Error_IEnumerable_1_SpecificationProperty_IEnumerable_1_String_Func_4_IEnumerable_1_String_Type_Boolean_Maybe_1_Object_0 = IL2CPP.GetIl2CppMethod(ValueMapper.NativeClassPtr, false, "MapValues", "Result<System.Collections.Generic.IEnumerable<SpecificationProperty>,Error>", new string[] { "System.Collections.Generic.IEnumerable<SpecificationProperty>", "System.Collections.Generic.IEnumerable<System.String>", "System.Func<System.Collections.Generic.IEnumerable<System.String>,System.Type,System.Boolean,Maybe<System.Object>>" });
+            NativeMethodInfoPtr_MapValuesImpl_Private_Static_IEnumerable_1_Tuple_2_SpecificationProperty_Maybe_1_Error_IEnumerable_1_SpecificationProperty_IEnumerable_1_String_Func_4_IEnumerable_1_String_Type_Boolean_Maybe_1_Object_0 = IL2CPP.GetIl2CppMethod(ValueMapper.NativeClassPtr, false, "MapValuesImpl", "System.Collections.Generic.IEnumerable<System.Tuple<SpecificationProperty,Maybe<Error>>>", new string[] { "System.Collections.Generic.IEnumerable<SpecificationProperty>", "System.Collections.Generic.IEnumerable<System.String>", "System.Func<System.Collections.Generic.IEnumerable<System.String>,System.Type,System.Boolean,Maybe<System.Object>>" });
+            NativeMethodInfoPtr_CountOfMaxNumberOfValues_Private_Static_Maybe_1_Int32_Specification_0 = IL2CPP.GetIl2CppMethod(ValueMapper.NativeClassPtr, false, "CountOfMaxNumberOfValues", "Maybe<System.Int32>", new string[] { "Specification" });
+            NativeMethodInfoPtr_MakeErrorInCaseOfMinConstraint_Private_Static_Maybe_1_Error_Specification_0 = IL2CPP.GetIl2CppMethod(ValueMapper.NativeClassPtr, false, "MakeErrorInCaseOfMinConstraint", "Maybe<Error>", new string[] { "Specification" });
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_MapValues_Public_Static_Result_2_IEnumerable_1_SpecificationProperty_Error_IEnumerable_1_SpecificationProperty_IEnumerable_1_String_Func_4_IEnumerable_1_String_Type_Boolean_Maybe_1_Object_0;
 
         private static readonly IntPtr NativeMethodInfoPtr_MapValuesImpl_Private_Static_IEnumerable_1_Tuple_2_SpecificationProperty_Maybe_1_Error_IEnumerable_1_SpecificationProperty_IEnumerable_1_String_Func_4_IEnumerable_1_String_Type_Boolean_Maybe_1_Object_0;

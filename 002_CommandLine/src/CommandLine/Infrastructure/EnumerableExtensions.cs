@@ -13,6 +13,18 @@ namespace CommandLine.Infrastructure
     /// </summary>
     public static class EnumerableExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static EnumerableExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine.Infrastructure", "EnumerableExtensions");
+            IL2CPP.il2cpp_runtime_class_init(EnumerableExtensions.NativeClassPtr);
+            NativeMethodInfoPtr_IndexOf_Public_Static_Int32_IEnumerable_1_TSource_Func_2_TSource_Boolean_0 = IL2CPP.GetIl2CppMethod(EnumerableExtensions.NativeClassPtr, true, "IndexOf", "System.Int32", new string[] { "System.Collections.Generic.IEnumerable<TSource>", "System.Func<TSource,System.Boolean>" });
+            NativeMethodInfoPtr_ToUntypedArray_Public_Static_Object_IEnumerable_1_Object_Type_0 = IL2CPP.GetIl2CppMethod(EnumerableExtensions.NativeClassPtr, false, "ToUntypedArray", "System.Object", new string[] { "System.Collections.Generic.IEnumerable<System.Object>", "System.Type" });
+            NativeMethodInfoPtr_Empty_Public_Static_Boolean_IEnumerable_1_TSource_0 = IL2CPP.GetIl2CppMethod(EnumerableExtensions.NativeClassPtr, true, "Empty", "System.Boolean", new string[] { "System.Collections.Generic.IEnumerable<TSource>" });
+            NativeMethodInfoPtr_Group_Public_Static_IEnumerable_1_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0 = IL2CPP.GetIl2CppMethod(EnumerableExtensions.NativeClassPtr, true, "Group", "System.Collections.Generic.IEnumerable<T[]>", new string[] { "System.Collections.Generic.IEnumerable<T>", "System.Int32" });
+        }
+
         /// <summary>
         /// Holds the method-info handle for the open generic IndexOf; calls go through the
         /// per-TSource store below, which holds the handle for each closed type.
@@ -81,6 +93,29 @@ namespace CommandLine.Infrastructure
         [ObfuscatedName("CommandLine.Infrastructure.EnumerableExtensions/<Group>d__3`1")]
         public sealed class _Group_d__3<T> : Il2CppSystem.Object
         {
+            static _Group_d__3()
+            {
+                Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppNestedType(EnumerableExtensions.NativeClassPtr, "<Group>d__3`1"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___l__initialThreadId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, "<>l__initialThreadId");
+                NativeFieldInfoPtr_groupSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, "groupSize");
+                NativeFieldInfoPtr___3__groupSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, "<>3__groupSize");
+                NativeFieldInfoPtr_source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, "source");
+                NativeFieldInfoPtr___3__source = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, "<>3__source");
+                NativeFieldInfoPtr___7__wrap1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, "<>7__wrap1");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void", new string[0]);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr___m__Finally1_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, "__m__Finally1", "System.Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, "Method", "Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Virtual_Final_New_IEnumerator_1_Il2CppArrayBase_1_T_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, "Method", "System.Collections.Generic.IEnumerator<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T>>", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerable_GetEnumerator_Private_Virtual_Final_New_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EnumerableExtensions._Group_d__3<T>>.NativeClassPtr, false, "System_Collections_IEnumerable_GetEnumerator", "System.Collections.IEnumerator", new string[0]);
+            }
+
             public _Group_d__3(IntPtr pointer) : base(pointer)
             {
             }
@@ -334,12 +369,12 @@ namespace CommandLine.Infrastructure
         /// </summary>
         private sealed class MethodInfoStoreGeneric_IndexOf_Public_Static_Int32_IEnumerable_1_TSource_Func_2_TSource_Boolean_0<TSource>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_IndexOf_Public_Static_Int32_IEnumerable_1_TSource_Func_2_TSource_Boolean_0, EnumerableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)) }))));
         }
 
         private sealed class MethodInfoStoreGeneric_Empty_Public_Static_Boolean_IEnumerable_1_TSource_0<TSource>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Empty_Public_Static_Boolean_IEnumerable_1_TSource_0, EnumerableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<TSource>.NativeClassPtr)) }))));
         }
 
         /// <summary>
@@ -347,7 +382,7 @@ namespace CommandLine.Infrastructure
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Group_Public_Static_IEnumerable_1_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0<T>
         {
-            internal static IntPtr Pointer;
+            internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_Group_Public_Static_IEnumerable_1_Il2CppArrayBase_1_T_IEnumerable_1_T_Int32_0, EnumerableExtensions.NativeClassPtr)).MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) }))));
         }
     }
 }

@@ -11,6 +11,15 @@ namespace CommandLine.Infrastructure
     /// </summary>
     public static class ExceptionExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
+        static ExceptionExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine.Infrastructure", "ExceptionExtensions");
+            IL2CPP.il2cpp_runtime_class_init(ExceptionExtensions.NativeClassPtr);
+            NativeMethodInfoPtr_RethrowWhenAbsentIn_Public_Static_Void_Exception_IEnumerable_1_Type_0 = IL2CPP.GetIl2CppMethod(ExceptionExtensions.NativeClassPtr, false, "RethrowWhenAbsentIn", "System.Void", new string[] { "System.Exception", "System.Collections.Generic.IEnumerable<System.Type>" });
+        }
+
         private static readonly IntPtr NativeMethodInfoPtr_RethrowWhenAbsentIn_Public_Static_Void_Exception_IEnumerable_1_Type_0;
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1247790, XrefRangeEnd = 1247794, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]

@@ -9,6 +9,15 @@ namespace CommandLine.Text
 	/// </summary>
 	public static class ExampleExtensions
 	{
+		private static readonly IntPtr NativeClassPtr;
+
+		static ExampleExtensions()
+		{
+			NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CommandLine.Text", "ExampleExtensions");
+			IL2CPP.il2cpp_runtime_class_init(ExampleExtensions.NativeClassPtr);
+			NativeMethodInfoPtr_GetFormatStylesOrDefault_Public_Static_IEnumerable_1_UnParserSettings_Example_0 = IL2CPP.GetIl2CppMethod(ExampleExtensions.NativeClassPtr, false, "GetFormatStylesOrDefault", "System.Collections.Generic.IEnumerable<UnParserSettings>", new string[] { "Example" });
+		}
+
 		/// <summary>
 		/// Returns the example's styles, or a default set chosen natively when it has none.
 		/// </summary>

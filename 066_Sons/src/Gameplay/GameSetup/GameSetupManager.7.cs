@@ -1,17 +1,8 @@
-using Valdalin.LifecycleManagement;
 using Valdalin.Types;
-using Sons.Gameplay.IntegrationTriggers;
 using Sons.Input;
-using Sons.Levels;
-using Sons.Levels.LifecycleEvents;
 using Sons.Loading;
-using Sons.Options;
-using Sons.Rendering.BloodDecals;
-using Sons.Rendering.Consumables;
 using Sons.Save;
 using Sons.Settings;
-using Sons.Settings.SettingDefinitions;
-using Sons.Squad;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using Valdalin.Cursors;
 using Valdalin.Extensions;
 using Valdalin.Utilities;
 using Valdalin.Types;

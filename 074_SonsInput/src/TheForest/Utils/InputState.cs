@@ -1,0 +1,6 @@
+namespace TheForest.Utils
+{
+	public enum InputState
+	{
+	}
+}
