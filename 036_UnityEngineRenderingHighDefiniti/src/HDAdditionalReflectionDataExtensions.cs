@@ -14,7 +14,16 @@ namespace UnityEngine.Rendering.HighDefinition
     /// </summary>
     public static class HDAdditionalReflectionDataExtensions
     {
+        private static readonly IntPtr NativeClassPtr;
+
         private static readonly IntPtr NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0;
+
+        static HDAdditionalReflectionDataExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDAdditionalReflectionDataExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_RequestRenderNextUpdate_Public_Static_Void_ReflectionProbe_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "RequestRenderNextUpdate", "System.Void", new string[] { "UnityEngine.ReflectionProbe" });
+        }
 
         // Metadata: System.Void UnityEngine.Rendering.HighDefinition.HDAdditionalReflectionDataExtensions::RequestRenderNextUpdate(UnityEngine.ReflectionProbe probe)
         [CallerCount(0)]

@@ -1,10 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using UnityEngine.Experimental.GlobalIllumination;
-using UnityEngine.Experimental.Rendering;
-using UnityEngine.Profiling;
-using UnityEngine.Rendering.RenderGraphModule;
 using Object = UnityEngine.Object;
 
 namespace UnityEngine.Rendering.HighDefinition {
@@ -24,5 +20,16 @@ namespace UnityEngine.Rendering.HighDefinition {
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RenderWaterAsWireFrame_Private_Void_CommandBuffer_HDCamera_0, self, (void**)args, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
+
+		static HDRenderPipeline() {
+			Il2CppClassPointerStore<HDRenderPipeline>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.RenderPipelines.HighDefinition.Runtime.dll", "UnityEngine.Rendering.HighDefinition", "HDRenderPipeline");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HDRenderPipeline>.NativeClassPtr);
+			NativeMethodInfoPtr_RenderWaterAsWireFrame_Private_Void_CommandBuffer_HDCamera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HDRenderPipeline>.NativeClassPtr, false, "RenderWaterAsWireFrame", "System.Void", new string[] { "UnityEngine.Rendering.CommandBuffer", "UnityEngine.Rendering.HighDefinition.HDCamera" });
+		}
+
+		public HDRenderPipeline(IntPtr pointer) : base(pointer) {
+		}
+
+		private static readonly IntPtr NativeMethodInfoPtr_RenderWaterAsWireFrame_Private_Void_CommandBuffer_HDCamera_0;
 	}
 }

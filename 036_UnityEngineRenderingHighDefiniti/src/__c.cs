@@ -278,5 +278,108 @@ public partial class HDRenderPipeline : RenderPipeline
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RenderUnderWaterVolume_b__1465_0_Internal_Void_UnderWaterRenderingData_RenderGraphContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
         }
+
+        static __c()
+        {
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<HDRenderPipeline>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeMethodInfoPtr__RenderContactShadows_b__778_0_Internal_Void_RenderContactShadowPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderContactShadows>b__778_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.RenderContactShadowPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__RestoreNonjitteredMatrices_b__902_0_Internal_Void_RestoreNonJitteredPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RestoreNonjitteredMatrices>b__902_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.RestoreNonJitteredPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DoDLSSColorMaskPass_b__904_0_Internal_Void_DLSSColorMaskPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DoDLSSColorMaskPass>b__904_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DLSSColorMaskPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DoDLSSPass_b__907_0_Internal_Void_DLSSData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DoDLSSPass>b__907_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DLSSData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DoCopyAlpha_b__909_0_Internal_Void_AlphaCopyPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DoCopyAlpha>b__909_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.AlphaCopyPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__StopNaNsPass_b__911_0_Internal_Void_StopNaNPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<StopNaNsPass>b__911_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.StopNaNPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DynamicExposurePass_b__932_0_Internal_Void_DynamicExposureData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DynamicExposurePass>b__932_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DynamicExposureData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DynamicExposurePass_b__932_1_Internal_Void_DynamicExposureData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DynamicExposurePass>b__932_1", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DynamicExposureData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DynamicExposurePass_b__932_2_Internal_Void_ApplyExposureData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DynamicExposurePass>b__932_2", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.ApplyExposureData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DoCustomPostProcess_b__935_0_Internal_Void_CustomPostProcessData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DoCustomPostProcess>b__935_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.CustomPostProcessData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DoTemporalAntialiasing_b__943_0_Internal_Void_TemporalAntiAliasingData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DoTemporalAntialiasing>b__943_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.TemporalAntiAliasingData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__SMAAPass_b__945_0_Internal_Void_SMAAData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<SMAAPass>b__945_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.SMAAData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DepthOfFieldPass_b__958_0_Internal_Void_DepthofFieldData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DepthOfFieldPass>b__958_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DepthofFieldData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DepthOfFieldPass_b__958_2_Internal_Void_DepthofFieldData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DepthOfFieldPass>b__958_2", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DepthofFieldData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__LensFlareComputeOcclusionDataDrivenPass_b__960_0_Internal_Void_LensFlareData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<LensFlareComputeOcclusionDataDrivenPass>b__960_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.LensFlareData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__LensFlareMergeOcclusionDataDrivenPass_b__961_0_Internal_Void_LensFlareData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<LensFlareMergeOcclusionDataDrivenPass>b__961_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.LensFlareData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DeferredLightingRT_b__1303_0_Internal_Void_DeferredLightingRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DeferredLightingRT>b__1303_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DeferredLightingRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DirGenRTGI_b__1314_0_Internal_Void_DirGenRTGIPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DirGenRTGI>b__1314_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DirGenRTGIPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__UpscaleRTGI_b__1316_0_Internal_Void_UpscaleRTGIPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpscaleRTGI>b__1316_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.UpscaleRTGIPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__QualityRTGI_b__1320_0_Internal_Void_TraceQualityRTGIPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<QualityRTGI>b__1320_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.TraceQualityRTGIPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__RaytracingRecursiveRender_b__1332_0_Internal_Void_RecursiveRenderingPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RaytracingRecursiveRender>b__1332_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.RecursiveRenderingPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__DirGenRTR_b__1350_0_Internal_Void_DirGenRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DirGenRTR>b__1350_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.DirGenRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__AdjustWeightRTR_b__1352_0_Internal_Void_AdjustWeightRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<AdjustWeightRTR>b__1352_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.AdjustWeightRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__UpscaleRTR_b__1354_0_Internal_Void_UpscaleRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpscaleRTR>b__1354_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.UpscaleRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__QualityRTR_b__1359_0_Internal_Void_TraceQualityRTRPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<QualityRTR>b__1359_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.TraceQualityRTRPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__TraceRTSSS_b__1374_0_Internal_Void_TraceRTSSSPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<TraceRTSSS>b__1374_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.TraceRTSSSPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__CombineRTSSS_b__1377_0_Internal_Void_ComposeRTSSSPassData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CombineRTSSS>b__1377_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.ComposeRTSSSPassData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__RenderWaterSurfaceGBuffer_b__1436_0_Internal_Void_WaterRenderingGBufferData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderWaterSurfaceGBuffer>b__1436_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.WaterRenderingGBufferData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__RenderWaterGBuffer_b__1439_0_Internal_Void_WaterRenderingSSRData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderWaterGBuffer>b__1439_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.WaterRenderingSSRData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__RenderWaterLighting_b__1442_0_Internal_Void_WaterRenderingDeferredData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderWaterLighting>b__1442_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.WaterRenderingDeferredData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+            NativeMethodInfoPtr__RenderUnderWaterVolume_b__1465_0_Internal_Void_UnderWaterRenderingData_RenderGraphContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<RenderUnderWaterVolume>b__1465_0", "System.Void", new string[] { "UnityEngine.Rendering.HighDefinition.HDRenderPipeline.UnderWaterRenderingData", "UnityEngine.Experimental.Rendering.RenderGraphModule.RenderGraphContext" });
+        }
+
+        public __c(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr__RenderContactShadows_b__778_0_Internal_Void_RenderContactShadowPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__RestoreNonjitteredMatrices_b__902_0_Internal_Void_RestoreNonJitteredPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoDLSSColorMaskPass_b__904_0_Internal_Void_DLSSColorMaskPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoDLSSPass_b__907_0_Internal_Void_DLSSData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoCopyAlpha_b__909_0_Internal_Void_AlphaCopyPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__StopNaNsPass_b__911_0_Internal_Void_StopNaNPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DynamicExposurePass_b__932_0_Internal_Void_DynamicExposureData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DynamicExposurePass_b__932_1_Internal_Void_DynamicExposureData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DynamicExposurePass_b__932_2_Internal_Void_ApplyExposureData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoCustomPostProcess_b__935_0_Internal_Void_CustomPostProcessData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DoTemporalAntialiasing_b__943_0_Internal_Void_TemporalAntiAliasingData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__SMAAPass_b__945_0_Internal_Void_SMAAData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DepthOfFieldPass_b__958_0_Internal_Void_DepthofFieldData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DepthOfFieldPass_b__958_2_Internal_Void_DepthofFieldData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__LensFlareComputeOcclusionDataDrivenPass_b__960_0_Internal_Void_LensFlareData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__LensFlareMergeOcclusionDataDrivenPass_b__961_0_Internal_Void_LensFlareData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DeferredLightingRT_b__1303_0_Internal_Void_DeferredLightingRTRPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DirGenRTGI_b__1314_0_Internal_Void_DirGenRTGIPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__UpscaleRTGI_b__1316_0_Internal_Void_UpscaleRTGIPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__QualityRTGI_b__1320_0_Internal_Void_TraceQualityRTGIPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__RaytracingRecursiveRender_b__1332_0_Internal_Void_RecursiveRenderingPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__DirGenRTR_b__1350_0_Internal_Void_DirGenRTRPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__AdjustWeightRTR_b__1352_0_Internal_Void_AdjustWeightRTRPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__UpscaleRTR_b__1354_0_Internal_Void_UpscaleRTRPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__QualityRTR_b__1359_0_Internal_Void_TraceQualityRTRPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__TraceRTSSS_b__1374_0_Internal_Void_TraceRTSSSPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__CombineRTSSS_b__1377_0_Internal_Void_ComposeRTSSSPassData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__RenderWaterSurfaceGBuffer_b__1436_0_Internal_Void_WaterRenderingGBufferData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__RenderWaterGBuffer_b__1439_0_Internal_Void_WaterRenderingSSRData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__RenderWaterLighting_b__1442_0_Internal_Void_WaterRenderingDeferredData_RenderGraphContext_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__RenderUnderWaterVolume_b__1465_0_Internal_Void_UnderWaterRenderingData_RenderGraphContext_0;
     }
 }

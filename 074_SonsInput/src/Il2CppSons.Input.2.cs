@@ -308,13 +308,6 @@ namespace Sons.Input
 			public static partial class ad
 			{
 				/// <summary>
-				/// The menu callback has no context argument, so both delegates in this class carry
-				/// only the IMenuActions instance. A handler written with a second parameter will
-				/// not convert to these delegate types.
-				/// </summary>
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate void hook_OnNextPage(SonsInputMapping.IMenuActions self);
-				/// <summary>
 				/// This patches IMenuActions.OnNextPage, found by name on the interface type in the
 				/// same way as the hotkey hooks in ac.
 				/// </summary>
@@ -324,8 +317,6 @@ namespace Sons.Input
 					remove => HookManager.Remove(AccessTools.Method(typeof(SonsInputMapping.IMenuActions), "OnNextPage"), value);
 				}
 
-				[EditorBrowsable(EditorBrowsableState.Never)]
-				public delegate bool hook_OnNextPagePrefix(SonsInputMapping.IMenuActions self);
 				/// <summary>
 				/// Returning false from a handler here stops the game's next-page callback for that
 				/// call. Under Harmony's rules, postfixes attached to the same method still run

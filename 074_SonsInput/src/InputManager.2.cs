@@ -18,11 +18,26 @@ public partial class InputManager : SingletonBehaviour<InputManager>
 
 	/// <summary>
 	/// Converts the managed ignore list to a native string array and forwards it to the native
-	/// AnyInput overload; T only constrains the call and is not passed on.
+	/// generic AnyInput overload, closed over T.
 	/// </summary>
 	public bool AnyInput<T>(out InputControl control, params string[] localizedIgnores) where T : InputDevice
 	{
-		return AnyInput(out control, new Il2CppStringArray(localizedIgnores));
+		return AnyInput<T>(out control, new Il2CppStringArray(localizedIgnores));
+	}
+
+	[CallerCount(0)]
+	private unsafe bool AnyInput<T>(out InputControl control, Il2CppStringArray localizedIgnores) where T : InputDevice
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[2];
+		IntPtr controlPtr = IntPtr.Zero;
+		*ptr = (IntPtr)(&controlPtr);
+		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(localizedIgnores);
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_AnyInput_Private_Boolean_byref_InputControl_Il2CppStringArray_0<T>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		control = (controlPtr == IntPtr.Zero) ? null : new InputControl(controlPtr);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]

@@ -6,14 +6,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime;
-using Sons.Input.Exceptions;
-using Sons.Input.VRAutoHand;
 using TheForest.Utils;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Controls;
-using UnityEngine.InputSystem.Interactions;
 using Valve.VR;
 
 namespace Sons.Input;
@@ -653,7 +649,7 @@ public partial class InputSystem : MonoBehaviour
 			*bb = IL2CPP.ManagedStringToIl2Cpp(name);
 			// Instance methods of a value type take a pointer to the struct's data, not to its
 			// box, so this is unboxed. The call returns a boxed bool.
-			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_Matches_Public_Boolean_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)bb, ref @as);
+			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_Matches_Public_Boolean_String_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)bb, out @as);
 			// Check the exception slot before unboxing the result; the result is only read once
 			// the native call has completed.
 			Il2CppException.RaiseExceptionIfNecessary(@as);
@@ -667,7 +663,7 @@ public partial class InputSystem : MonoBehaviour
 			IntPtr @as = default;
 			IntPtr* bb = stackalloc IntPtr[1];
 			*bb = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)bb, ref @as);
+			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_Action_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)bb, out @as);
 			Il2CppException.RaiseExceptionIfNecessary(@as);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(bc);
 		}
@@ -679,7 +675,7 @@ public partial class InputSystem : MonoBehaviour
 			IntPtr @as = default;
 			IntPtr* bb = stackalloc IntPtr[1];
 			*bb = IL2CPP.Il2CppObjectBaseToPtr(obj);
-			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)bb, ref @as);
+			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)bb, out @as);
 			Il2CppException.RaiseExceptionIfNecessary(@as);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(bc);
 		}
@@ -693,7 +689,7 @@ public partial class InputSystem : MonoBehaviour
 			*(nint*)((nuint)(nint)bb + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(action2));
 			// A static operator has no instance, so zero is passed as the target. The arguments
 			// fill two pointer-sized slots; in a 64-bit process action2 sits at byte offset 8.
-			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Action_Action_0, (IntPtr)0, (void**)bb, ref @as);
+			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_Action_Action_0, (IntPtr)0, (void**)bb, out @as);
 			Il2CppException.RaiseExceptionIfNecessary(@as);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(bc);
 		}
@@ -707,7 +703,7 @@ public partial class InputSystem : MonoBehaviour
 			*(nint*)((nuint)(nint)bb + checked((nuint)1u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(action2));
 			// Same argument layout as operator ==; both operands must be bound wrappers or the
 			// conversion throws.
-			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Action_Action_0, (IntPtr)0, (void**)bb, ref @as);
+			IntPtr bc = IL2CPP.il2cpp_runtime_invoke(InputSystem.Action.NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_Action_Action_0, (IntPtr)0, (void**)bb, out @as);
 			Il2CppException.RaiseExceptionIfNecessary(@as);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(bc);
 		}

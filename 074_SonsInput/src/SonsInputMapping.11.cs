@@ -3,11 +3,7 @@ using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using Il2CppInterop.Runtime;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.LowLevel;
 using UnityEngine.InputSystem.Utilities;
-using UnityEngine.InputSystem.Users;
-using UnityEngine.InputSystem.Layouts;
-using UnityEngine.Scripting;
 
 namespace Sons.Input
 {

@@ -352,33 +352,6 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Same setup as DebugActions, for the GrabBagActions nested class. The tokens below form a
-		/// separate consecutive run, one per member, and must stay in the same order as the handle
-		/// fields above.
-		/// </summary>
-		static unsafe GrabBagActions()
-		{
-			Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SonsInputMapping>.NativeClassPtr, "GrabBagActions");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr);
-			NativeFieldInfoPtr_m_Wrapper = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, "m_Wrapper");
-			NativeMethodInfoPtr__ctor_Public_Void_SonsInputMapping_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666756u);
-			NativeMethodInfoPtr_get_MoveCursor_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666757u);
-			NativeMethodInfoPtr_get_Console_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666758u);
-			NativeMethodInfoPtr_get_InteractWithItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666759u);
-			NativeMethodInfoPtr_get_AlternateInteractWithItem_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666760u);
-			NativeMethodInfoPtr_get_Exit_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666761u);
-			NativeMethodInfoPtr_get_CloseQuickSelect_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666762u);
-			NativeMethodInfoPtr_get_CycleCategory_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666763u);
-			NativeMethodInfoPtr_get_Back_Public_get_InputAction_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666764u);
-			NativeMethodInfoPtr_Get_Public_InputActionMap_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666765u);
-			NativeMethodInfoPtr_Enable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666766u);
-			NativeMethodInfoPtr_Disable_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666767u);
-			NativeMethodInfoPtr_get_enabled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666768u);
-			NativeMethodInfoPtr_op_Implicit_Public_Static_InputActionMap_GrabBagActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666769u);
-			NativeMethodInfoPtr_SetCallbacks_Public_Void_IGrabBagActions_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<GrabBagActions>.NativeClassPtr, 100666770u);
-		}
-
-		/// <summary>
 		/// The managed allocation happens first through the chained constructor. The native
 		/// constructor then fills the fields of that boxed instance in place, so wrapper reaches
 		/// m_Wrapper only after both steps.

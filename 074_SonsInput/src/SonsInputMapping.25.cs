@@ -3,11 +3,9 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Layouts;
 using UnityEngine.InputSystem.Utilities;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
-using UnityEngine.InputSystem.LowLevel;
 #pragma warning disable CS0109
 namespace Sons.Input
 {

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.Utilities;
 using Il2CppInterop.Runtime;
-using UnityEngine.InputSystem.Layouts;
 
 namespace Sons.Input;
 

@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppSystem.ComponentModel;
 using System.Reflection;
-using URandom = UnityEngine.Random;
 using UnityEngine;
 using System;
 using HarmonyLib;

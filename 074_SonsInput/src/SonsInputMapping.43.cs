@@ -11,7 +11,6 @@ using RedLoader;
 using Il2CppSystem.ComponentModel;
 using System.Collections.Concurrent;
 using System.Timers;
-using static UnityEngine.EventSystems.EventTrigger;
 using Valdalin.Utilities;
 using Sons.Input;
 using Il2CppInterop.Runtime;

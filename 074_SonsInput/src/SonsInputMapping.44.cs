@@ -7,7 +7,6 @@ using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.Il2CppType;
 using Sons.Input;
 
 namespace Sons.Input;

@@ -8,8 +8,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.LowLevel;
-using UnityEngine.InputSystem.Users;
 using UnityEngine.InputSystem.Utilities;
 namespace Sons.Input
 {

@@ -1,7 +1,5 @@
 using System;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Interactions;
-using UnityEngine.InputSystem.Layouts;
 using UnityEngine.InputSystem.Utilities;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

@@ -240,8 +240,7 @@ namespace CSharpx
         }
 
         /// <summary>
-        /// Fail reads its pointer from this store. If the Pointer for a given TRight is still 0,
-        /// the invoke receives no method.
+        /// Fail reads its pointer from this store, closed over TRight the first time it is used.
         /// </summary>
         private sealed class MethodInfoStoreGeneric_Fail_Public_Static_Either_2_String_TRight_String_0<TRight>
         {

@@ -7,14 +7,6 @@ namespace CSharpx
 {
     public static partial class EnumerableExtensions
     {
-        private static readonly IntPtr NativeClassPtr;
-
-        static EnumerableExtensions()
-        {
-            NativeClassPtr = IL2CPP.GetIl2CppClass("CommandLine.dll", "CSharpx", "EnumerableExtensions");
-            IL2CPP.il2cpp_runtime_class_init(EnumerableExtensions.NativeClassPtr);
-        }
-
         public sealed partial class _TailNoFail_d__26<T> : Il2CppSystem.Object
         {
             private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;

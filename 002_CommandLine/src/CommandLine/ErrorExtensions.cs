@@ -22,7 +22,7 @@ namespace CommandLine
         //
         private static readonly System.IntPtr NativeMethodInfoPtr_ToParserResult_Public_Static_ParserResult_1_T_IEnumerable_1_Error_T_0;
         /// <summary>
-        /// Bound in a static constructor not shown here; calls fail until it is set.
+        /// Bound in the static constructor above.
         /// </summary>
         private static readonly System.IntPtr NativeMethodInfoPtr_OnlyMeaningfulOnes_Public_Static_IEnumerable_1_Error_IEnumerable_1_Error_0;
 

@@ -71,7 +71,7 @@ public class MeshContainer : Il2CppSystem.Object
 		get
 		{
 			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh);
 			// The field offset is added to the object's base address; the slot there holds a raw
 			// native reference, zero when the field is unset.
 			void* ptr = (byte*)(void*)il2CppObjectBaseToPtrNotNull + (int)fieldOffset;
@@ -92,7 +92,7 @@ public class MeshContainer : Il2CppSystem.Object
 		set
 		{
 			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_mesh);
 			void* wbarrier = (byte*)(void*)il2CppObjectBaseToPtrNotNull + (int)fieldOffset;
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Stores go through the GC write barrier instead of a plain pointer write, so the
@@ -106,7 +106,7 @@ public class MeshContainer : Il2CppSystem.Object
 		get
 		{
 			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertices);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertices);
 			void* ptr = (byte*)(void*)il2CppObjectBaseToPtrNotNull + (int)fieldOffset;
 			nint num = *(nint*)ptr;
 			Il2CppStructArray<Vector3> il2CppStructArray;
@@ -125,7 +125,7 @@ public class MeshContainer : Il2CppSystem.Object
 		set
 		{
 			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertices);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_vertices);
 			void* wbarrier = (byte*)(void*)il2CppObjectBaseToPtrNotNull + (int)fieldOffset;
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBaseToPtrNotNull, (nint)wbarrier, value2);
@@ -137,7 +137,7 @@ public class MeshContainer : Il2CppSystem.Object
 		get
 		{
 			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normals);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normals);
 			void* ptr = (byte*)(void*)il2CppObjectBaseToPtrNotNull + (int)fieldOffset;
 			nint num = *(nint*)ptr;
 			Il2CppStructArray<Vector3> il2CppStructArray;
@@ -154,7 +154,7 @@ public class MeshContainer : Il2CppSystem.Object
 		set
 		{
 			nint il2CppObjectBaseToPtrNotNull = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			nint fieldOffset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normals);
+			nint fieldOffset = (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_normals);
 			void* wbarrier = (byte*)(void*)il2CppObjectBaseToPtrNotNull + (int)fieldOffset;
 			nint value2 = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(il2CppObjectBaseToPtrNotNull, (nint)wbarrier, value2);

@@ -91,7 +91,7 @@ public class SimpleList<T> : Il2CppSystem.Object
         IntPtr exc;
         IntPtr value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Pop_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
-        return IL2CPP.PointerToValueGeneric<T>(value, returnNewInstanceForRefTypes: false, valueTypeWasBoxed: true);
+        return IL2CPP.PointerToValueGeneric<T>(value, isFieldPointer: false, valueTypeWouldBeBoxed: true);
     }
 
     [CallerCount(0)]

@@ -8,7 +8,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Reflection;
 using PELLANOR.DWP2.MiConvexHull;
-using PELLANOR.DWP2.MiConvexHull.Impl;
 
 namespace PELLANOR.DWP2.MiConvexHull;
 

@@ -438,11 +438,158 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SetSettingInternal_string_string_refBoolean(GameSetupManager self, string nameKey, string value, out bool changed);
 
-        /// <summary>
-        /// SetSetting for string and bool has only a replacing variant here; no Prefix delegate is
-        /// declared for it, unlike every other pair in this class.
-        /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SetSetting_string_bool(string nameKey, bool value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetSetting_string_boolPrefix(string nameKey, bool value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetSetting_string_intPrefix(string nameKey, int value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetSetting_string_int(string nameKey, int value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetSetting_string_stringPrefix(string nameKey, string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetSetting_string_string(string nameKey, string value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetSetting_string_floatPrefix(string nameKey, float value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetSetting_string_float(string nameKey, float value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetSingleUseContainersSettingPrefix(bool value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetSingleUseContainersSetting(bool value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetStartingSeasonSettingPrefix(SeasonSetting value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetStartingSeasonSetting(SeasonSetting value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetUidPrefix(GameSetupManager self, string value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetUid(GameSetupManager self, string value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetVailEnemySpawnSettingPrefix(bool value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetVailEnemySpawnSetting(bool value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetVailEnemyHealthSettingPrefix(LowNormalHighSetting value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetVailEnemyHealthSetting(LowNormalHighSetting value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetVailEnemyDamageSettingPrefix(LowNormalHighSetting value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetVailEnemyDamageSetting(LowNormalHighSetting value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetVailEnemyArmourSettingPrefix(LowNormalHighSetting value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetVailEnemyArmourSetting(LowNormalHighSetting value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetVailEnemyAggressionSettingPrefix(LowNormalHighSetting value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetVailEnemyAggressionSetting(LowNormalHighSetting value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetVailAnimalSpawnRateSettingPrefix(LowNormalHighSetting value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetVailAnimalSpawnRateSetting(LowNormalHighSetting value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetVailEnemySearchPartiesSettingPrefix(LowNormalHighSetting value);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetVailEnemySearchPartiesSetting(LowNormalHighSetting value);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetupCallbackAndRun_string_BoolAction_bool_List1Prefix(string settingKey, object action, bool settingDefault, object registeredActionPairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupCallbackAndRun_string_BoolAction_bool_List1(string settingKey, object action, bool settingDefault, object registeredActionPairs);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetupCallbackAndRun_string_IntAction_int_List1Prefix(string settingKey, object action, int settingDefault, object registeredActionPairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupCallbackAndRun_string_IntAction_int_List1(string settingKey, object action, int settingDefault, object registeredActionPairs);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetupCallbackAndRun_string_FloatAction_float_List1Prefix(string settingKey, object action, float settingDefault, object registeredActionPairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupCallbackAndRun_string_FloatAction_float_List1(string settingKey, object action, float settingDefault, object registeredActionPairs);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_SetupCallbackAndRun_string_StringAction_string_List1Prefix(string settingKey, object action, string settingDefault, object registeredActionPairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_SetupCallbackAndRun_string_StringAction_string_List1(string settingKey, object action, string settingDefault, object registeredActionPairs);
+
+        /// <summary>
+        /// The parameters of the Try lookups are not known here, so these hooks take none.
+        /// </summary>
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_TryGetModePrefix();
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryGetMode();
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_TryGetModeSettingPrefix();
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_TryGetModeSetting();
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterAnySettingChangeCallbackPrefix(object action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterAnySettingChangeCallback(object action);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallback_string_BoolActionPrefix(string settingKey, object action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallback_string_BoolAction(string settingKey, object action);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallback_string_IntActionPrefix(string settingKey, object action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallback_string_IntAction(string settingKey, object action);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallback_string_FloatActionPrefix(string settingKey, object action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallback_string_FloatAction(string settingKey, object action);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallback_string_StringActionPrefix(string settingKey, object action);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallback_string_StringAction(string settingKey, object action);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallbacks_List1Prefix(object pairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallbacks_List1(object pairs);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallbacks_List1_1Prefix(object pairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallbacks_List1_1(object pairs);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallbacks_List1_2Prefix(object pairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallbacks_List1_2(object pairs);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallbacks_List1_3Prefix(object pairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallbacks_List1_3(object pairs);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterSettingChangeCallbacks_List1_4Prefix(object pairs);
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterSettingChangeCallbacks_List1_4(object pairs);
     }
 }

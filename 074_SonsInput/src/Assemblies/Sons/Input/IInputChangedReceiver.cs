@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using RedLoader.Utils;
-using Il2CppAN = Il2CppInterop.Runtime.Runtime;
 
 namespace Assemblies.Sons.Input;
 
