@@ -98,6 +98,28 @@ namespace Sons.Input
 			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr));
 		}
 
+		[CallerCount(0)]
+		public unsafe static void SetVRMapping(TheForest.Utils.KeyMapCategory category, bool enabled)
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[2];
+			ptr[0] = (IntPtr)(&category);
+			ptr[1] = (IntPtr)(&enabled);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_SetVRMapping_Private_Static_Void_KeyMapCategory_Boolean_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public unsafe static void SetVRMapping(string actionSetName, bool enabled)
+		{
+			IntPtr exception = IntPtr.Zero;
+			IntPtr* ptr = stackalloc IntPtr[2];
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(actionSetName);
+			ptr[1] = (IntPtr)(&enabled);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(InputSystem.NativeMethodInfoPtr_SetVRMapping_Private_Static_Void_String_Boolean_0, IntPtr.Zero, (void**)ptr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
 		[CachedScanResults(RefRangeStart = 1115006, RefRangeEnd = 1115010, XrefRangeStart = 1114978, XrefRangeEnd = 1115006, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		[CallerCount(4)]
 		public unsafe static T GetOrCacheAction<T>(string actionPath) where T : SteamVR_Action, new()
