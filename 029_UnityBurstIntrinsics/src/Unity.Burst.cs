@@ -10,6 +10,17 @@ namespace Unity.Burst.Intrinsics
 {
   public abstract partial class Arm : Il2CppSystem.Object
   {
+    static Arm()
+    {
+      Il2CppClassPointerStore<Arm>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Burst.dll", "Unity.Burst.Intrinsics", "Arm");
+      IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Arm>.NativeClassPtr);
+    }
+
+    public Arm(IntPtr pointer)
+      : base(pointer)
+    {
+    }
+
     public partial class Neon : Il2CppSystem.Object
     {
       /// <summary>
@@ -27,6 +38,23 @@ namespace Unity.Burst.Intrinsics
       private static readonly IntPtr NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0;
 
       private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+      static Neon()
+      {
+        Il2CppClassPointerStore<Arm.Neon>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Arm>.NativeClassPtr, "Neon");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Arm.Neon>.NativeClassPtr);
+        NativeMethodInfoPtr_get_IsNeonSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Arm.Neon>.NativeClassPtr, false, "get_IsNeonSupported", "System.Boolean");
+        NativeMethodInfoPtr_get_IsNeonArmv82FeaturesSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Arm.Neon>.NativeClassPtr, false, "get_IsNeonArmv82FeaturesSupported", "System.Boolean");
+        NativeMethodInfoPtr_get_IsNeonCryptoSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Arm.Neon>.NativeClassPtr, false, "get_IsNeonCryptoSupported", "System.Boolean");
+        NativeMethodInfoPtr_get_IsNeonDotProdSupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Arm.Neon>.NativeClassPtr, false, "get_IsNeonDotProdSupported", "System.Boolean");
+        NativeMethodInfoPtr_get_IsNeonRDMASupported_Public_Static_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Arm.Neon>.NativeClassPtr, false, "get_IsNeonRDMASupported", "System.Boolean");
+        NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Arm.Neon>.NativeClassPtr, false, ".ctor", "System.Void");
+      }
+
+      public Neon(IntPtr pointer)
+        : base(pointer)
+      {
+      }
 
       /// <summary>
       /// Each feature flag costs one native call per read, so callers in hot loops may want to
