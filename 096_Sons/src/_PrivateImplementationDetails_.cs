@@ -3,7 +3,6 @@ using Il2CppSystem.ComponentModel;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Il2CppInterop.Runtime.Il2CppDataStructures;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using HarmonyLib;
 using RedLoader.Utils;

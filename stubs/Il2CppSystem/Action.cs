@@ -56,6 +56,27 @@ namespace Il2CppSystem
 
 namespace Il2CppSystem
 {
+    // System.Action<T1, T2, T3>: a delegate wrapper, its class the generic Action`3 closed over T1 to T3.
+    public class Action<T1, T2, T3> : MulticastDelegate
+    {
+        static Action()
+        {
+            Il2CppClassPointerStore<Action<T1, T2, T3>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action`3"))).MakeGenericType(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+            {
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T1>.NativeClassPtr)),
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr)),
+                Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T3>.NativeClassPtr))
+            })).TypeHandle.value);
+        }
+
+        public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}
+
+namespace Il2CppSystem
+{
     // System.Action<T1, T2, T3, T4>: a delegate wrapper, its class the generic Action`4 closed over T1 to T4.
     public class Action<T1, T2, T3, T4> : MulticastDelegate
     {

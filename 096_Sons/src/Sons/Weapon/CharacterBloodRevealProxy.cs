@@ -153,7 +153,7 @@ namespace Sons.Weapon
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1168343, XrefRangeEnd = 1168347, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
-        public virtual unsafe void OnImpact(Valdalin.Combat.IImpactSender sender, Valdalin.Combat.IImpactData impactData)
+        public virtual unsafe void OnImpact(IImpactSender sender, IImpactData impactData)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exception;

@@ -6,7 +6,6 @@ using UnityEngine;
 
 namespace Sons.Weapon;
 
-[Serializable]
 public partial class DamageNode : DamageCallbackMono
 {
     /// <summary>

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.FMOD;
-using Sons.Gameplay.StatusEffects;
 using Sons.Item;
 using UnityEngine;
 

@@ -1,9 +1,6 @@
 using UnityEngine;
 using System;
-using Sons.Gameplay.StatusEffects;
-using PathologicalGames;
 using Sons.Item;
-using Sons.Sound.Fmod;
 using Type = System.Type;
 using Hook = RedLoader.Utils.HookManager;
 using HarmonyLib;

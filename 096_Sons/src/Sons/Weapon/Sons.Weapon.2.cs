@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using HarmonyLib;
 using RedLoader.Utils;
-using Sons.Gameplay.StatusEffects;
 using Sons.Item;
 using UnityEngine;
 

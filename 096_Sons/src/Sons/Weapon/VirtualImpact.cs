@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using PathologicalGames;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.FMOD;

@@ -1,0 +1,6 @@
+namespace LitJson
+{
+	public enum JsonType
+	{
+	}
+}
