@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 
 using UnityEngine.InputSystem.Utilities;
-using UnityEngine.InputSystem.Layouts;
 using UnityEngine.InputSystem.Controls;
 
 namespace UnityEngine.InputSystem

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using HarmonyLib;
 using RedLoader.Utils;
-using Sons.FMOD;
 using UnityEngine;
 
 namespace Sons.Weapon;

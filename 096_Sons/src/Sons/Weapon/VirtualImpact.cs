@@ -12,7 +12,6 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.FMOD;
 using Sons.Gameplay;
 using Sons.Item;
 using Sons.Weapon;

@@ -4,7 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Newtonsoft.Json.Converters;
+using Il2CppNewtonsoft.Json.Converters;
 
 namespace Valdalin.Utilities.Configurations;
 
@@ -174,7 +174,7 @@ public class StringEnumConverterEx<T> : StringEnumConverter
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 193916, XrefRangeEnd = 193920, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public override unsafe Il2CppSystem.Object ReadJson(Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Newtonsoft.Json.JsonSerializer serializer)
+    public override unsafe Il2CppSystem.Object ReadJson(Il2CppNewtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppNewtonsoft.Json.JsonSerializer serializer)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc = default(IntPtr);
