@@ -3,7 +3,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
 namespace MudBun {
 
-    public class Codec : Il2CppSystem.Object {
+    public partial class Codec : Il2CppSystem.Object {
 
         [ObfuscatedName("MudBun.Codec/MudBun.UnpackNormal_0000006F$PostfixBurstDelegate")]
         public sealed class MulticastDelegateNPublicSealedVoSiObVoInObfIn1 : Il2CppSystem.MulticastDelegate {

@@ -9,14 +9,6 @@ using UnityEngine;
 namespace MudBun;
 
 public partial class Codec : Il2CppSystem.Object {
-	[ObfuscatedName("MudBun.Codec/MudBun.UnpackNormal_0000006F$PostfixBurstDelegate")]
-	public sealed partial class MulticastDelegateNPublicSealedVoSiObVoInObfIn1 : Il2CppSystem.MulticastDelegate {
-		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
-		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_Single_byref_Vector3_0;
-		private static readonly nint NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_Single_byref_Vector3_AsyncCallback_Object_0;
-		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
-	}
-
 	[ObfuscatedName("MudBun.Codec/MudBun.UnpackSaturated_0000006E$BurstDirectCall")]
 	public abstract class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2 : Il2CppSystem.Object {
 		private static readonly nint NativeFieldInfoPtr_Pointer;

@@ -147,7 +147,7 @@ public partial class MudRendererBase : MonoBehaviour
 		public static readonly bool Job;
 	}
 
-	public partial struct WeldVertexApplyNewIndexesJob
+	public partial class WeldVertexApplyNewIndexesJob
 	{
 		/// <summary>
 		/// Per-vertex metallic and smoothness, kept as a pair in one Vector2.

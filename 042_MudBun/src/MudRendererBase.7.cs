@@ -50,67 +50,27 @@ namespace MudBun
 
 		#region Render Common
 
-		// CPU/GPU operation modes
-		public enum HardwareModeEnum
-		{
-			CPU,
-			_GPU,
-		};
-
-		// rendering modes
-		public enum RenderModeEnum
-		{
-			PARTICLES,
-			_MESH_TOPOLOGY,
-		};
-
-		// meshing modes
-		public enum MeshingModeEnum
-		{
-			FAST_BRUSHES,
-			FAST_BRUSHES_WITH_DETAILS,
-			_SURFACE_NETS
-		};
-
-		// voxel modes
-		public enum RayTracedVoxelModeEnum
-		{
-			NONE,
-			CUBE,
-			SPHERE,
-			SMOOTH_CUBE
-		}
-
-		// voxel padding modes
-		public enum RayTracedVoxelPaddingModeEnum
-		{
-			NONE,
-			INTERNAL,
-			EXTERNAL,
-			_BOTH
-		}
-
 		// shared properties
 		public float SurfaceShift = 0f;
 
 		/// <summary>
 		/// Renderers start in GPU mode unless this is changed.
 		/// </summary>
-		public HardwareModeEnum HardwareMode = HardwareModeEnum._GPU;
-		public RenderModeEnum RenderMode = RenderModeEnum.PARTICLES;
+		public HardwareModeEnum HardwareMode = HardwareModeEnum.Gpu;
+		public RenderModeEnum RenderMode;
 		/// <summary>
 		/// Surface nets is the default meshing mode.
 		/// </summary>
-		public MeshingModeEnum MeshingMode = MeshingModeEnum._SURFACE_NETS;
+		public MeshingModeEnum MeshingMode = MeshingModeEnum.SurfaceNets;
 
-		public RayTracedVoxelModeEnum RayTracedVoxelMode = RayTracedVoxelModeEnum.CUBE;
+		public RayTracedVoxelModeEnum RayTracedVoxelMode = RayTracedVoxelModeEnum.FlatCubes;
 		/// <summary>
 		/// The default 1.05 makes each voxel 5% larger than its base size.
 		/// </summary>
 		public float RayTracedVoxelSizeMultiplier = 1.05f;
 		public float RayTracedVoxelSmoothCubeNormal = 0f;
 		public float RayTracedVoxelSphereFullness = 0.85f;
-		public RayTracedVoxelPaddingModeEnum RayTracedVoxelPaddingMode = RayTracedVoxelPaddingModeEnum.INTERNAL;
+		public RayTracedVoxelPaddingModeEnum RayTracedVoxelPaddingMode;
 		public float RayTracedVoxelInternalPaddingDistance = 3f;
 		public float RayTracedVoxelSizeFadeDistance = 12f;
 		#endregion
@@ -124,9 +84,9 @@ namespace MudBun
 		public Il2CppStructArray<int> m_numAllocationsBufferInitData { get; set; }
 
 		/// <summary>
-		/// Starts at None, so the first comparison with a real geometry type always differs.
+		/// Starts at Unknown, so the first comparison with a real geometry type always differs.
 		/// </summary>
-		public RenderGeometryTypeEnum m_prevRenderGeometryType = RenderGeometryTypeEnum.None;
+		public RenderGeometryTypeEnum m_prevRenderGeometryType = RenderGeometryTypeEnum.Unknown;
 		#endregion Unity Stuff
 
 		#region Inspector

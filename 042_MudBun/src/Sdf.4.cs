@@ -40,8 +40,8 @@ public unsafe abstract partial class Sdf {
     }
 
     // brush mask
-    public partial struct BrushMask {
-        public partial struct BrushMaskIterator {
+    public partial class BrushMask {
+        public partial class BrushMaskIterator {
             public BrushMask m_mask;
             public uint m_curInt;
             public int m_numInts;
@@ -51,7 +51,7 @@ public unsafe abstract partial class Sdf {
     }
 
     // EvalJobHandle
-    public partial struct EvalJobHandle {
+    public partial class EvalJobHandle {
         // internal fields
         public Shared m_shared;
 
@@ -103,15 +103,8 @@ public unsafe abstract partial class Sdf {
         }
 
         // shared
-        public class Shared {
-            public bool m_valid;
-            public bool m_scheduled;
-            public bool m_completed;
-            public EvalJob m_job;
-            public JobHandle m_hJob;
-            public MudRendererBase m_renderer;
-
-            public Shared() { }
+        public partial class Shared {
+            public Shared() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<Shared>.NativeClassPtr)) { }
         }
     }
 }

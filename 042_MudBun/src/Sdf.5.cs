@@ -142,20 +142,6 @@ namespace MudBun
         public unsafe sealed partial class EvalJob : Il2CppSystem.ValueType
         {
             /// <summary>
-            /// The members are cast straight to the stored field, so their order must match the
-            /// native enum one for one. Inserting or reordering a member would change how every
-            /// stored value is read. Sprase is spelled as it stands on the native side.
-            /// </summary>
-            public enum TypeEnum
-            {
-                Normal,
-                Raycast,
-                Chain,
-                SnapToSurface,
-                Sprase,
-            }
-
-            /// <summary>
             /// These are filled once by the static constructor and read by the accessors; a zero
             /// entry means the lookup did not find that name.
             /// </summary>

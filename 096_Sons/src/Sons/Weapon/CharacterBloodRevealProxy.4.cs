@@ -318,6 +318,61 @@ namespace Sons.Weapon
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
             }
 
+            [CallerCount(0)]
+            public unsafe void SetValue(float newValue)
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr value;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = (IntPtr)(&newValue);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr_SetValue_Public_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+            }
+
+            [CallerCount(0)]
+            public static unsafe int GetPropertyId(CharacterBloodRevealProxy.MaskChannels maskChannel)
+            {
+                IntPtr value;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = (IntPtr)(&maskChannel);
+                IntPtr val = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr_GetPropertyId_Private_Static_Int32_MaskChannels_0, (IntPtr)0, (void**)args, out value);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+                return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(val);
+            }
+
+            [CallerCount(0)]
+            public unsafe void AddValue(float addValue)
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr value;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = (IntPtr)(&addValue);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr_AddValue_Public_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+            }
+
+            [CallerCount(0)]
+            public unsafe void SetMinWetness(float minWetness)
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr value;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = (IntPtr)(&minWetness);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr_SetMinWetness_Public_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+            }
+
+            [CallerCount(0)]
+            public unsafe void SetBurn(float burn)
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr value;
+                IntPtr* args = stackalloc IntPtr[1];
+                *args = (IntPtr)(&burn);
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr_SetBurn_Public_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out value);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(value);
+            }
+
             /// <summary>
             /// The static constructor resolves every native handle once, before any member above
             /// can use it.
@@ -342,8 +397,8 @@ namespace Sons.Weapon
                 // Methods are resolved by metadata token, not by name. These tokens must match the
                 // loaded game assembly exactly, or the handles point at the wrong methods.
                 CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterBloodRevealProxy.BloodArea>.NativeClassPtr, 100663452);
-                // Some handles resolved here, such as the four-argument constructor and the value
-                // setters, have no wrapper method in this class.
+                // The four-argument constructor handle resolved here has no wrapper method in this
+                // class.
                 CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr__ctor_Public_Void_MaskChannels_String_Renderer_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterBloodRevealProxy.BloodArea>.NativeClassPtr, 100663453);
                 CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr_UpdateMaterial_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterBloodRevealProxy.BloodArea>.NativeClassPtr, 100663454);
                 CharacterBloodRevealProxy.BloodArea.NativeMethodInfoPtr_RestoreSharedMaterials_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<CharacterBloodRevealProxy.BloodArea>.NativeClassPtr, 100663455);

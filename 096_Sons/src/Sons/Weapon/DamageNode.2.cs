@@ -157,6 +157,19 @@ public partial class DamageNode : DamageCallbackMono
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
+    [CallerCount(0)]
+	public unsafe float GetDamageMultiplier(IImpactData impactData, bool wasBlocked)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(impactData);
+		*(nint*)((nuint)(ulong)intPtr + (nuint)1u * (nuint)sizeof(nint)) = (nint)(&wasBlocked);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDamageMultiplier_Private_Single_IImpactData_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
     [CallerCount(6)]
 	[CachedScanResults(RefRangeStart = 1169596, RefRangeEnd = 1169602, XrefRangeStart = 1169572, XrefRangeEnd = 1169596, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public virtual unsafe void OnImpact(IImpactSender sender, IImpactData impactData)
@@ -185,6 +198,31 @@ public partial class DamageNode : DamageCallbackMono
 		// and any override it has.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HandleImpact_Private_Void_IImpactSender_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+    [CallerCount(0)]
+	public unsafe void ApplyNodeDamageFromClient(float damage, IImpactData impactData)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&damage);
+		*(nint*)((nuint)(ulong)intPtr + (nuint)1u * (nuint)sizeof(nint)) = IL2CPP.Il2CppObjectBaseToPtr(impactData);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyNodeDamageFromClient_Public_Void_Single_IImpactData_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+    [CallerCount(0)]
+	public unsafe float ApplyNodeDamage(float damage, bool showDebug)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&damage);
+		*(nint*)((nuint)(ulong)intPtr + (nuint)1u * (nuint)sizeof(nint)) = (nint)(&showDebug);
+		nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyNodeDamage_Private_Single_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(result);
 	}
 
     [CallerCount(0)]
@@ -220,6 +258,18 @@ public partial class DamageNode : DamageCallbackMono
 		// Repair reverses a break on the native node; any visual or callback effects are handled
 		// there.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RepairBreak_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+    [CallerCount(0)]
+	public unsafe void RepairBreak(bool fullRepair, float recoveredHealth)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint exc = default(nint);
+		nint* intPtr = stackalloc nint[2];
+		*intPtr = (nint)(&fullRepair);
+		*(nint*)((nuint)(ulong)intPtr + (nuint)1u * (nuint)sizeof(nint)) = (nint)(&recoveredHealth);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RepairBreak_Public_Void_Boolean_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 

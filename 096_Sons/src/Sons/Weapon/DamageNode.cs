@@ -216,6 +216,61 @@ public partial class DamageNode : DamageCallbackMono
 	}
 
 	[CallerCount(0)]
+	public unsafe void SetBreakAmount(float breakAmount)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&breakAmount);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBreakAmount_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetAbsorptionAmount(float absorptionAmount)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&absorptionAmount);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetAbsorptionAmount_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetIsArmour(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsArmour_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetImpactAudioMaterial(AudioImpactMaterial audioMaterial)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&audioMaterial);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetImpactAudioMaterial_Public_Void_AudioImpactMaterial_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetProjectileDamageMultiplier(float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetProjectileDamageMultiplier_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
 	public unsafe bool IsArmour()
 	{
 		// The first conversion acts as a guard, and its result is discarded. It throws on a null
@@ -336,6 +391,96 @@ public partial class DamageNode : DamageCallbackMono
 		// each call, so two calls may return different wrapper objects for the same native
 		// transform.
 		return (intPtr != IntPtr.Zero) ? new Transform(intPtr) : null;
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetCanBlock(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCanBlock_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetIsBlocking(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsBlocking_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetVerifyBlockDirection(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVerifyBlockDirection_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetUseBreak(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUseBreak_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetBlockDamageMultiplier(float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetBlockDamageMultiplier_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetIsDodging(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsDodging_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetIsParrying(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = (IntPtr)(&value);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsParrying_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetTeam(float teamDamageMultiplier, Il2CppSystem.Type teamStimuliType)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		// Two slots: the float by address, then the native type object.
+		IntPtr* args = stackalloc IntPtr[2];
+		*args = (IntPtr)(&teamDamageMultiplier);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(teamStimuliType);
+		IntPtr exc;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTeam_Public_Void_Single_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	[CachedScanResults(RefRangeStart = 19715, RefRangeEnd = 19788, XrefRangeStart = 19715, XrefRangeEnd = 19788, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

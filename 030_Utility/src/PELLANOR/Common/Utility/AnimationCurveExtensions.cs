@@ -16,6 +16,14 @@ public static class AnimationCurveExtensions
 {
   private static readonly IntPtr NativeMethodInfoPtr_MakeSmooth_Public_Static_AnimationCurve_AnimationCurve_0;
   private static readonly IntPtr NativeMethodInfoPtr_GenerateCurveArray_Public_Static_Il2CppStructArray_1_Single_AnimationCurve_Int32_0;
+  private static readonly IntPtr NativeClassPtr;
+
+  static AnimationCurveExtensions()
+  {
+    AnimationCurveExtensions.NativeClassPtr = IL2CPP.GetIl2CppClass("PELLANOR.Common.Utility.dll", "PELLANOR.Common.Utility", "AnimationCurveExtensions");
+    IL2CPP.il2cpp_runtime_class_init(AnimationCurveExtensions.NativeClassPtr);
+    AnimationCurveExtensions.NativeMethodInfoPtr_MakeSmooth_Public_Static_AnimationCurve_AnimationCurve_0 = IL2CPP.GetIl2CppMethod(AnimationCurveExtensions.NativeClassPtr, false, "MakeSmooth", "UnityEngine.AnimationCurve", new string[] { "UnityEngine.AnimationCurve" });
+  }
 
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1548664, XrefRangeEnd = 1548685, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

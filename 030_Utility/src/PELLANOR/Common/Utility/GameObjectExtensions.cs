@@ -17,6 +17,14 @@ public static class GameObjectExtensions
   private static readonly IntPtr NativeMethodInfoPtr_FindBoundsIncludeChildren_Public_Static_Bounds_GameObject_0;
   private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParent_Public_Static_T_Transform_Boolean_0;
   private static readonly IntPtr NativeMethodInfoPtr_GetComponentInParentsOrChildren_Public_Static_T_Transform_Boolean_0;
+  private static readonly IntPtr NativeClassPtr;
+
+  static GameObjectExtensions()
+  {
+    GameObjectExtensions.NativeClassPtr = IL2CPP.GetIl2CppClass("PELLANOR.Common.Utility.dll", "PELLANOR.Common.Utility", "GameObjectExtensions");
+    IL2CPP.il2cpp_runtime_class_init(GameObjectExtensions.NativeClassPtr);
+    GameObjectExtensions.NativeMethodInfoPtr_FindBoundsIncludeChildren_Public_Static_Bounds_GameObject_0 = IL2CPP.GetIl2CppMethod(GameObjectExtensions.NativeClassPtr, false, "FindBoundsIncludeChildren", "UnityEngine.Bounds", new string[] { "UnityEngine.GameObject" });
+  }
 
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1548698, XrefRangeEnd = 1548707, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]

@@ -15,6 +15,18 @@ namespace PELLANOR.Common.Utility
     /// </summary>
     public static class GeomUtility
     {
+        private static readonly nint NativeClassPtr;
+
+        static GeomUtility()
+        {
+            GeomUtility.NativeClassPtr = IL2CPP.GetIl2CppClass("PELLANOR.Common.Utility.dll", "PELLANOR.Common.Utility", "GeomUtility");
+            IL2CPP.il2cpp_runtime_class_init(GeomUtility.NativeClassPtr);
+            GeomUtility.NativeMethodInfoPtr_FindMeshCenter_Public_Static_Vector3_Mesh_0 = IL2CPP.GetIl2CppMethod(GeomUtility.NativeClassPtr, false, "FindMeshCenter", "UnityEngine.Vector3", new string[] { "UnityEngine.Mesh" });
+            GeomUtility.NativeMethodInfoPtr_VolumeOfMesh_Public_Static_Single_Mesh_0 = IL2CPP.GetIl2CppMethod(GeomUtility.NativeClassPtr, false, "VolumeOfMesh", "System.Single", new string[] { "UnityEngine.Mesh" });
+            GeomUtility.NativeMethodInfoPtr_MeshArea_Public_Static_Single_Mesh_0 = IL2CPP.GetIl2CppMethod(GeomUtility.NativeClassPtr, false, "MeshArea", "System.Single", new string[] { "UnityEngine.Mesh" });
+            GeomUtility.NativeMethodInfoPtr_ChangeLayersRecursively_Public_Static_Void_Transform_String_0 = IL2CPP.GetIl2CppMethod(GeomUtility.NativeClassPtr, false, "ChangeLayersRecursively", "System.Void", new string[] { "UnityEngine.Transform", "System.String" });
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1548815, XrefRangeEnd = 1548829, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe UnityEngine.Vector3 FindMeshCenter(UnityEngine.Mesh mesh)
