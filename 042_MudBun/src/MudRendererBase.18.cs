@@ -8,13 +8,13 @@ public partial class MudRendererBase : global::UnityEngine.MonoBehaviour
 {
     public sealed unsafe partial class WeldVertexLookupUniqueVertsJob : global::Il2CppSystem.ValueType
     {
-        public global::Unity.Collections.NativeHashSet<global::MeshUtil.VertKey>.ParallelWriter _vertToIndexHashset
+        public global::Unity.Collections.NativeHashSet<global::MudBun.MeshUtil.VertKey>.ParallelWriter _vertToIndexHashset
         {
             get
             {
                 global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase @base = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(@base) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::MudBun.MudRendererBase.WeldVertexLookupUniqueVertsJob.NativeFieldInfoPtr__vertToIndexHashset);
-                return new global::Unity.Collections.NativeHashSet<global::MeshUtil.VertKey>.ParallelWriter(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeHashSet<global::MeshUtil.VertKey>.ParallelWriter>.NativeClassPtr, num));
+                return new global::Unity.Collections.NativeHashSet<global::MudBun.MeshUtil.VertKey>.ParallelWriter(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeHashSet<global::MudBun.MeshUtil.VertKey>.ParallelWriter>.NativeClassPtr, num));
             }
         }
     }
@@ -69,7 +69,7 @@ public partial class MudRendererBase : global::UnityEngine.MonoBehaviour
         /// <summary>
         /// A field read works by adding the field's byte offset to the object's base address.
         /// </summary>
-        public global::Unity.Collections.NativeArray<global::MeshUtil.VertKey> _uniqueVertsKeys
+        public global::Unity.Collections.NativeArray<global::MudBun.MeshUtil.VertKey> _uniqueVertsKeys
         {
             get
             {
@@ -83,7 +83,7 @@ public partial class MudRendererBase : global::UnityEngine.MonoBehaviour
                 // wrapper that comes back is a snapshot. Reassigning or disposing it does not
                 // change the job's own field, but element reads still go through the same native
                 // buffer pointer.
-                return new global::Unity.Collections.NativeArray<global::MeshUtil.VertKey>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeArray<global::MeshUtil.VertKey>>.NativeClassPtr, num));
+                return new global::Unity.Collections.NativeArray<global::MudBun.MeshUtil.VertKey>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeArray<global::MudBun.MeshUtil.VertKey>>.NativeClassPtr, num));
             }
         }
 
@@ -91,7 +91,7 @@ public partial class MudRendererBase : global::UnityEngine.MonoBehaviour
         /// ParallelWriter is the form that lets many job workers add to one hash map at the same
         /// time. Through this snapshot you can only add, never read back.
         /// </summary>
-        public global::Unity.Collections.NativeHashMap<global::MeshUtil.VertKey, int>.ParallelWriter _uniqueVertKeysToIndexMap
+        public global::Unity.Collections.NativeHashMap<global::MudBun.MeshUtil.VertKey, int>.ParallelWriter _uniqueVertKeysToIndexMap
         {
             get
             {
@@ -101,7 +101,7 @@ public partial class MudRendererBase : global::UnityEngine.MonoBehaviour
                 nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(@base) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::MudBun.MudRendererBase.WeldVertexAssignUniqueIdsJob.NativeFieldInfoPtr__uniqueVertKeysToIndexMap);
                 // The writer is boxed from the field's current bytes. It is valid only while the
                 // hash map it was made from stays allocated.
-                return new global::Unity.Collections.NativeHashMap<global::MeshUtil.VertKey, int>.ParallelWriter(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeHashMap<global::MeshUtil.VertKey, int>.ParallelWriter>.NativeClassPtr, num));
+                return new global::Unity.Collections.NativeHashMap<global::MudBun.MeshUtil.VertKey, int>.ParallelWriter(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeHashMap<global::MudBun.MeshUtil.VertKey, int>.ParallelWriter>.NativeClassPtr, num));
             }
         }
     }
@@ -153,13 +153,13 @@ public partial class MudRendererBase : global::UnityEngine.MonoBehaviour
         /// A full NativeHashMap, not a writer, so it can be read for lookups. The copy returned
         /// here shares the map's native storage.
         /// </summary>
-        public global::Unity.Collections.NativeHashMap<global::MeshUtil.VertKey, int> _vertToIndexMap
+        public global::Unity.Collections.NativeHashMap<global::MudBun.MeshUtil.VertKey, int> _vertToIndexMap
         {
             get
             {
                 global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase @base = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(@base) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::MudBun.MudRendererBase.WeldVertexCalcNewIndicesJob.NativeFieldInfoPtr__vertToIndexMap);
-                return new global::Unity.Collections.NativeHashMap<global::MeshUtil.VertKey, int>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeHashMap<global::MeshUtil.VertKey, int>>.NativeClassPtr, num));
+                return new global::Unity.Collections.NativeHashMap<global::MudBun.MeshUtil.VertKey, int>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeHashMap<global::MudBun.MeshUtil.VertKey, int>>.NativeClassPtr, num));
             }
         }
 
@@ -167,13 +167,13 @@ public partial class MudRendererBase : global::UnityEngine.MonoBehaviour
         /// Keys in the order of the source vertices. The Execute index most likely addresses this
         /// array, but only the token for Execute is shown here.
         /// </summary>
-        public global::Unity.Collections.NativeArray<global::MeshUtil.VertKey> _vertexKeys
+        public global::Unity.Collections.NativeArray<global::MudBun.MeshUtil.VertKey> _vertexKeys
         {
             get
             {
                 global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase @base = (global::Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this;
                 nint num = global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(@base) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::MudBun.MudRendererBase.WeldVertexCalcNewIndicesJob.NativeFieldInfoPtr__vertexKeys);
-                return new global::Unity.Collections.NativeArray<global::MeshUtil.VertKey>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeArray<global::MeshUtil.VertKey>>.NativeClassPtr, num));
+                return new global::Unity.Collections.NativeArray<global::MudBun.MeshUtil.VertKey>(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_value_box(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::Unity.Collections.NativeArray<global::MudBun.MeshUtil.VertKey>>.NativeClassPtr, num));
             }
         }
 

@@ -6,9 +6,7 @@ using Il2CppSystem.Reflection;
 using System;
 using System.Runtime.InteropServices;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.Events;
-using UnityEngine.Playables;
 
 public partial class iTween : MonoBehaviour
 {

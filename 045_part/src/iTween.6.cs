@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.Events;
 using System;
 using System.Collections.Generic;

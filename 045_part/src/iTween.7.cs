@@ -28,6 +28,14 @@ public partial class iTween : MonoBehaviour {
         public CRSpline(IntPtr pointer) : base(pointer) {
         }
 
+        public unsafe CRSpline(Il2CppStructArray<Vector3> pts) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CRSpline>.NativeClassPtr)) {
+            IntPtr* arguments = stackalloc IntPtr[1];
+            arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(pts);
+            IntPtr exception = IntPtr.Zero;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_Il2CppStructArray_1_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         public unsafe Il2CppStructArray<Vector3> pts {
             get {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);

@@ -1,13 +1,10 @@
 using Valdalin.Utilities;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using OSK;
 using Sons.Gameplay.GameSetup;
 using Sons.Input;
 using Sons.Loading;
 using Sons.Save;
-using Sons.Save.DataTypes;
-using Sons.UiElements;
 using System;
 using TMPro;
 using UnityEngine;
@@ -15,7 +12,6 @@ using UnityEngine.Animations;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.UI;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 
@@ -129,34 +125,32 @@ namespace Sons.Gui
 
 		/// <summary>
 		/// Subscribing and unsubscribing go to the native event, so the handler has to be an
-		/// Il2CppSystem.Action, not a managed System.Action.
+		/// Il2CppSystem.Action, not a managed System.Action. The accessors are methods, as in
+		/// LoadMenu, because the OnInstanceCreated name is the field property in UiManagerWrapper.cs.
 		/// </summary>
-		public unsafe static event Il2CppSystem.Action<UiManager> OnInstanceCreated
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1097864, XrefRangeEnd = 1097875, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe static void add_OnInstanceCreated(Il2CppSystem.Action<UiManager> value)
 		{
-			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1097864, XrefRangeEnd = 1097875, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			add
-			{
-				IntPtr intPtr;
-				// The native invoke takes an array of argument pointers, so a single stack slot
-				// holds the one delegate argument for the call.
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(UiManager.NativeMethodInfoPtr_add_OnInstanceCreated_Public_Static_add_Void_Action_1_UiManager_0, IntPtr.Zero, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
-			[CallerCount(0)]
-			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1097875, XrefRangeEnd = 1097886, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			remove
-			{
-				IntPtr intPtr;
-				// Removal has to pass a pointer to the same native delegate object that was added;
-				// a newly wrapped delegate may not match it.
-				void** ptr = stackalloc void*[1];
-				*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
-				IL2CPP.il2cpp_runtime_invoke(UiManager.NativeMethodInfoPtr_remove_OnInstanceCreated_Public_Static_rem_Void_Action_1_UiManager_0, IntPtr.Zero, (void**)ptr, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			}
+			IntPtr intPtr;
+			// The native invoke takes an array of argument pointers, so a single stack slot
+			// holds the one delegate argument for the call.
+			void** ptr = stackalloc void*[1];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(UiManager.NativeMethodInfoPtr_add_OnInstanceCreated_Public_Static_add_Void_Action_1_UiManager_0, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+		}
+		[CallerCount(0)]
+		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1097875, XrefRangeEnd = 1097886, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+		public unsafe static void remove_OnInstanceCreated(Il2CppSystem.Action<UiManager> value)
+		{
+			IntPtr intPtr;
+			// Removal has to pass a pointer to the same native delegate object that was added;
+			// a newly wrapped delegate may not match it.
+			void** ptr = stackalloc void*[1];
+			*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(UiManager.NativeMethodInfoPtr_remove_OnInstanceCreated_Public_Static_rem_Void_Action_1_UiManager_0, IntPtr.Zero, (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		/// <summary>

@@ -556,7 +556,7 @@ namespace Sons.Gui
 
         [Serializable]
         [ObfuscatedName("Sons.Gui.UiManager/<>c")]
-        public sealed class __c : Il2CppSystem.Object
+        public sealed partial class __c : Il2CppSystem.Object
         {
             /// <summary>
             /// Native handles for the compiler-generated holder of cached lambdas; one of them

@@ -255,41 +255,6 @@ public partial class CharacterBloodRevealProxy : MonoBehaviour
 		private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Public_Void_0;
 
 		[CallerCount(0)]
-		public unsafe BloodRenderSection(Renderer renderer, int sectionIdx)
-			: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CharacterBloodRevealProxy.BloodRenderSection>.NativeClassPtr))
-		{
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtr(renderer);
-			args[1] = (IntPtr)(&sectionIdx);
-			IntPtr intPtr;
-			IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodRenderSection.NativeMethodInfoPtr__ctor_Public_Void_Renderer_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		}
-
-		[CallerCount(0)]
-		public unsafe void InitMaterial(CharacterBloodRevealProxy.MaskChannels maskChannel)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&maskChannel);
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodRenderSection.NativeMethodInfoPtr_InitMaterial_Public_Void_MaskChannels_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-		}
-
-		[CallerCount(0)]
-		public unsafe bool EvaluateAddressable(CharacterBloodRevealProxy.MaskChannels maskChannel)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[1];
-			args[0] = (IntPtr)(&maskChannel);
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodRenderSection.NativeMethodInfoPtr_EvaluateAddressable_Private_Boolean_MaskChannels_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(ptr);
-		}
-
-		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1167953, XrefRangeEnd = 1167980, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe void InitializeFromAddressableLoaded(GameObject obj)
 		{
@@ -363,18 +328,6 @@ public partial class CharacterBloodRevealProxy : MonoBehaviour
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(CharacterBloodRevealProxy.BloodRenderSection.NativeFieldInfoPtr__renderer)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
-		}
-
-		[CallerCount(0)]
-		public unsafe void UpdateMaterial(int shaderPropertyId, float value)
-		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr* args = stackalloc IntPtr[2];
-			args[0] = (IntPtr)(&shaderPropertyId);
-			args[1] = (IntPtr)(&value);
-			IntPtr intPtr;
-			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(CharacterBloodRevealProxy.BloodRenderSection.NativeMethodInfoPtr_UpdateMaterial_Public_Void_Int32_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[CallerCount(0)]

@@ -152,26 +152,6 @@ namespace Sons.Weapon
         }
 
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public static unsafe UnityEngine.Material GetMaterialInstanceWithIndex(int materialIndex, UnityEngine.Renderer targetRenderer, string nameSuffix, out bool existingInstance)
-        {
-            nint exception;
-            // The out bool goes by the address of the caller's variable, which the native method
-            // writes.
-            existingInstance = false;
-            nint* args = stackalloc nint[4];
-            args[0] = (nint)(&materialIndex);
-            args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetRenderer);
-            args[2] = IL2CPP.ManagedStringToIl2Cpp(nameSuffix);
-            fixed (bool* existing = &existingInstance)
-            {
-                args[3] = (nint)existing;
-                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetMaterialInstanceWithIndex_Public_Static_Material_Int32_Renderer_String_byref_Boolean_0, (nint)0, (void**)args, out exception);
-                Il2CppException.RaiseExceptionIfNecessary(exception);
-                return result == 0 ? null : new UnityEngine.Material(result);
-            }
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1168343, XrefRangeEnd = 1168347, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public virtual unsafe void OnImpact(IImpactSender sender, IImpactData impactData)
         {
@@ -228,39 +208,6 @@ namespace Sons.Weapon
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe void ApplyBloodMask(int mask)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[1];
-            args[0] = (nint)(&mask);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBloodMask_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe void ApplyBloodToAllSections(float delta)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[1];
-            args[0] = (nint)(&delta);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBloodToAllSections_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe void CleanBlood(float delta)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[1];
-            args[0] = (nint)(&delta);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CleanBlood_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
         [Il2CppInterop.Common.Attributes.CallerCountAttribute(2)]
         [Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(RefRangeStart = 1168401, RefRangeEnd = 1168403, XrefRangeStart = 1168398, XrefRangeEnd = 1168401, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe int GetBloodMask()
@@ -274,18 +221,6 @@ namespace Sons.Weapon
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Unboxing reads the int stored in the boxed object. Reading the result pointer as an
             // int directly would give a garbage mask.
-            return *(int*)IL2CPP.il2cpp_object_unbox(result);
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe int RandomBloodMask(int minSections)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[1];
-            args[0] = (nint)(&minSections);
-            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RandomBloodMask_Public_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
 
@@ -337,62 +272,6 @@ namespace Sons.Weapon
             nint exception;
             nint* args = null;
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnBurnChanged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe void SetInCave(bool inCave)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[1];
-            args[0] = (nint)(&inCave);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetInCave_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe void UpdateMinWetness(bool inCave)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[1];
-            args[0] = (nint)(&inCave);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateMinWetness_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe void SetCurrentWetness(float wetness, bool inCave)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[2];
-            args[0] = (nint)(&wetness);
-            args[1] = (nint)(&inCave);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrentWetness_Public_Void_Single_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe void ApplyBurn(float deltaTime)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[1];
-            args[0] = (nint)(&deltaTime);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyBurn_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
-            Il2CppException.RaiseExceptionIfNecessary(exception);
-        }
-
-        [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
-        public unsafe void SetCurrentBurn(float burn)
-        {
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint exception;
-            nint* args = stackalloc nint[1];
-            args[0] = (nint)(&burn);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCurrentBurn_Public_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 

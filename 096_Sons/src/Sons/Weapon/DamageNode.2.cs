@@ -261,18 +261,6 @@ public partial class DamageNode : DamageCallbackMono
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
-    [CallerCount(0)]
-	public unsafe void RepairBreak(bool fullRepair, float recoveredHealth)
-	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint exc = default(nint);
-		nint* intPtr = stackalloc nint[2];
-		*intPtr = (nint)(&fullRepair);
-		*(nint*)((nuint)(ulong)intPtr + (nuint)1u * (nuint)sizeof(nint)) = (nint)(&recoveredHealth);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RepairBreak_Public_Void_Boolean_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
     [CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 1169635, RefRangeEnd = 1169636, XrefRangeStart = 1169626, XrefRangeEnd = 1169635, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public static unsafe bool IsFlesh(Component comp)
