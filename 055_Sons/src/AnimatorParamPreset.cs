@@ -90,6 +90,17 @@ public unsafe class AnimatorParamPreset : Il2CppSystem.Object
     }
 
     [CallerCount(0)]
+    public void SetDefaultBool(bool defaultVal)
+    {
+        IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exception = IntPtr.Zero;
+        void** args = stackalloc void*[1];
+        args[0] = &defaultVal;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetDefaultBool_Public_Void_Boolean_0, thisPtr, args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
     public bool GetBool()
     {
         // Throws if this wrapper has no native object behind it, before any native call is made.

@@ -100,6 +100,19 @@ public class SetAnimatorParam : MonoBehaviour
     }
 
     [CallerCount(0)]
+    public unsafe void ApplyPreset(AnimatorParamPreset eachPreset, Animator target, bool revert)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint exception = default;
+        void** args = stackalloc void*[3];
+        args[0] = (void*)IL2CPP.Il2CppObjectBaseToPtr(eachPreset);
+        args[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(target);
+        args[2] = &revert;
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyPreset_Private_Void_AnimatorParamPreset_Animator_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe SetAnimatorParam()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SetAnimatorParam>.NativeClassPtr))

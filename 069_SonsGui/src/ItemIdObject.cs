@@ -56,7 +56,7 @@ public class ItemIdObject<T> : Il2CppSystem.Object where T : UnityEngine.Object
 				// This is the address of the _target slot inside the native object, not the object
 				// stored in it.
 				IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target));
-				return IL2CPP.PointerToValueGeneric<T>(ptr, returnNewInstanceIfNull: true, valueTypeWasBoxed: false);
+				return IL2CPP.PointerToValueGeneric<T>(ptr, isFieldPointer: true, valueTypeWouldBeBoxed: false);
 			}
 		}
 	}
@@ -69,7 +69,7 @@ public class ItemIdObject<T> : Il2CppSystem.Object where T : UnityEngine.Object
 		{
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetObject_Public_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return IL2CPP.PointerToValueGeneric<T>(intPtr, returnNewInstanceIfNull: false, valueTypeWasBoxed: true);
+			return IL2CPP.PointerToValueGeneric<T>(intPtr, isFieldPointer: false, valueTypeWouldBeBoxed: true);
 		}
 	}
 

@@ -100,6 +100,148 @@ public partial class UiManager : MonoBehaviour
         public delegate void hook_RequestPooledInternal(UiManager self, int idHash);
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_RequestPooledInternalPrefix(UiManager self, int idHash);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_RequestPooledPrefix(int idHash);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ReturnPooled(int idHash, GameObject uiGameObject);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ReturnPooledPrefix(int idHash, GameObject uiGameObject);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ReturnPooledInternal(UiManager self, int idHash, GameObject uiGameObject);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ReturnPooledInternalPrefix(UiManager self, int idHash, GameObject uiGameObject);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActiveInternal_int_bool(UiManager self, int hash, bool value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetActiveInternal_int_boolPrefix(UiManager self, int hash, bool value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActiveInternal_int_bool_Vector3_Quaternion_bool_GameObject(UiManager self, int hash, bool value, Vector3 worldPos, Quaternion worldRotation, bool snapWorldPos, GameObject uiGameObject);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetActiveInternal_int_bool_Vector3_Quaternion_bool_GameObjectPrefix(UiManager self, int hash, bool value, Vector3 worldPos, Quaternion worldRotation, bool snapWorldPos, GameObject uiGameObject);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActiveInternal_string_bool(UiManager self, string id, bool value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetActiveInternal_string_boolPrefix(UiManager self, string id, bool value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActive_int_bool(int hash, bool value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetActive_int_boolPrefix(int hash, bool value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActive_int_bool_Vector3_Quaternion_GameObject(int hash, bool value, Vector3 worldPos, Quaternion worldRotation, GameObject uiGameObject);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetActive_int_bool_Vector3_Quaternion_GameObjectPrefix(int hash, bool value, Vector3 worldPos, Quaternion worldRotation, GameObject uiGameObject);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActive_string_bool(string id, bool value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetActive_string_boolPrefix(string id, bool value);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetActive_string_bool_Vector3_bool(string id, bool value, Vector3 worldPos, bool snapWorldPos);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetActive_string_bool_Vector3_boolPrefix(string id, bool value, Vector3 worldPos, bool snapWorldPos);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetHudScale(float scale);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetHudScalePrefix(float scale);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowAll(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowAllPrefix(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowAllOffUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowAllOffUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowBuildingUi(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowBuildingUiPrefix(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowBuildingUiOffUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowBuildingUiOffUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowHud(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowHudPrefix(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowHudAndWorldUi(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowHudAndWorldUiPrefix(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowHudOffUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowHudOffUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowInWorldUi(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowInWorldUiPrefix(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowInternal(UiManager self, bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowInternalPrefix(UiManager self, bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowMiniMapHud(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowMiniMapHudPrefix(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowMiniMapOffHudUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowMiniMapOffHudUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowPlayerNameTagsUiOffUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowPlayerNameTagsUiOffUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowProjectileReticleUiOffUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowProjectileReticleUiOffUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowTutorialsUi(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowTutorialsUiPrefix(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowTutorialsUiOffUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowTutorialsUiOffUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowVitals(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowVitalsPrefix(bool show);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetShowVitalsOffUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetShowVitalsOffUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetupInstance(UiManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetupInstancePrefix(UiManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ShowInWorldUiOffUserOverride(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ShowInWorldUiOffUserOverridePrefix(bool userOffOverride);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SortElements(UiManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SortElementsPrefix(UiManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterUiElement(UiElementMono uiElementMono);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterUiElementPrefix(UiElementMono uiElementMono);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateAuto(UiManager self, UiElement element);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateAutoPrefix(UiManager self, UiElement element);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateLinkedElements(UiManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateLinkedElementsPrefix(UiManager self);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateScreenSpace(UiElement element, RectTransform elementRt);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateScreenSpacePrefix(UiElement element, RectTransform elementRt);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateWorldSpace(UiManager self, UiElement element, Transform elementTransform);
+        [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateWorldSpacePrefix(UiManager self, UiElement element, Transform elementTransform);
 
         /// <summary>
         /// Postfix handlers run after the game's method returns and receive the same instance. The

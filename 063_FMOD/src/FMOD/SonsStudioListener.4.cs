@@ -3,7 +3,6 @@ using FMOD.Studio;
 using Il2CppInterop.Runtime;
 using System.Collections.Generic;
 using UnityEngine;
-using static UnityEngine.GUILayout;
 
 namespace FMOD
 {
@@ -15,14 +14,14 @@ namespace FMOD
             /// Prefix delegates return bool so the handler can decide whether the original method
             /// runs. Plain delegates return void because they run afterwards.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_AwakePrefix(SonsStudioListener self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Awake(SonsStudioListener self);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_DrawAreaEmittersPrefix(SonsStudioListener self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_DrawAreaEmitters(SonsStudioListener self);
             /// <summary>
             /// The string passed to AccessTools comes from nameof of this event, so it only reaches
@@ -48,14 +47,14 @@ namespace FMOD
                 remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsStudioListener), nameof(DrawAreaEmitters)), value);
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_DrawBorderPrefix(Texture2D texture, Color color);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_DrawBorder(Texture2D texture, Color color);
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_DrawEventListPrefix(SonsStudioListener self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_DrawEventList(SonsStudioListener self);
             public static event hook_DrawEventList DrawEventList
             {
@@ -68,9 +67,9 @@ namespace FMOD
                 remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsStudioListener), nameof(DrawEventList)), value);
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_DrawInstanceLabelsPrefix(SonsStudioListener self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_DrawInstanceLabels(SonsStudioListener self);
             public static event hook_DrawInstanceLabels DrawInstanceLabels
             {
@@ -83,9 +82,9 @@ namespace FMOD
                 remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsStudioListener), nameof(DrawInstanceLabels)), value);
             }
 
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_DrawLinearEmittersPrefix(SonsStudioListener self);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_DrawLinearEmitters(SonsStudioListener self);
             public static event hook_DrawLinearEmitters DrawLinearEmitters
             {
@@ -238,9 +237,9 @@ namespace FMOD
             /// ERRCHECK's result is typed as object here, so handlers receive the value boxed and
             /// must cast it themselves.
             /// </summary>
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_ERRCHECKPrefix(object result);
-            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ERRCHECK(object result);
             public static event hook_ERRCHECK ERRCHECK
             {
@@ -279,13 +278,13 @@ namespace FMOD
                 /// The parameters after self mirror DrawDebug's own signature: centre, radius and
                 /// maximumDistance, in that order.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_DrawDebugPrefix(global::FMOD.SonsStudioListener.ILinearEmitter self, Vector2 centre, float radius, float maximumDistance);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_DrawDebug(global::FMOD.SonsStudioListener.ILinearEmitter self, Vector2 centre, float radius, float maximumDistance);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_GetMaximumDistancePrefix(global::FMOD.SonsStudioListener.ILinearEmitter self);
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_GetMaximumDistance(global::FMOD.SonsStudioListener.ILinearEmitter self);
 
                 /// <summary>
@@ -343,18 +342,18 @@ namespace FMOD
             /// </summary>
             public static class o
             {
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_DrawDebugPrefix(global::FMOD.SonsStudioListener.IAreaEmitter self,
                     Vector2 centre, float radius, float maximumDistance);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_DrawDebug(global::FMOD.SonsStudioListener.IAreaEmitter self, Vector2 centre,
                     float radius, float maximumDistance);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_GetMaximumDistancePrefix(global::FMOD.SonsStudioListener.IAreaEmitter self);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_GetMaximumDistance(global::FMOD.SonsStudioListener.IAreaEmitter self);
 
                 /// <summary>
@@ -416,11 +415,11 @@ namespace FMOD
                 /// A prefix returning false skips the original comparison. Any ordering that relies
                 /// on CompareTo then runs without its normal result.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_CompareToPrefix(global::FMOD.SonsStudioListener.ParameterInfo self,
                     global::FMOD.SonsStudioListener.ParameterInfo other);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_CompareTo(global::FMOD.SonsStudioListener.ParameterInfo self,
                     global::FMOD.SonsStudioListener.ParameterInfo other);
 
@@ -457,12 +456,12 @@ namespace FMOD
                 /// instance as self. Per the overview, this comparison drives the sorting of the
                 /// event list.
                 /// </summary>
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook__UpdateEventInfoList_b__49_0Prefix(__c self,
                     global::FMOD.SonsStudioListener.EventInfo a,
                     global::FMOD.SonsStudioListener.EventInfo b);
 
-                [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+                [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__UpdateEventInfoList_b__49_0(__c self,
                     global::FMOD.SonsStudioListener.EventInfo a, global::FMOD.SonsStudioListener.EventInfo b);
 

@@ -133,6 +133,22 @@ public class FollowPathDef : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    [CallerCount(0)]
+    public unsafe bool TryGetCurrentTime(out float result)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = IntPtr.Zero;
+        result = 0f;
+        void** array = stackalloc void*[1];
+        fixed (float* ptr = &result)
+        {
+            *array = ptr;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_TryGetCurrentTime_Private_Boolean_byref_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
+        }
+    }
+
     /// <summary>
     /// Advances the path by one step in native code. Postfix hooks on Update run after this step on
     /// every call, so they should be cheap.
@@ -145,6 +161,22 @@ public class FollowPathDef : Il2CppSystem.Object
         IntPtr exc = IntPtr.Zero;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_Update_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+    }
+
+    [CallerCount(0)]
+    public unsafe bool GetSplineSpeedMultiplier(out float evalSpeedMultiplier)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr exc = IntPtr.Zero;
+        evalSpeedMultiplier = 0f;
+        void** array = stackalloc void*[1];
+        fixed (float* ptr = &evalSpeedMultiplier)
+        {
+            *array = ptr;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(FollowPathDef.NativeMethodInfoPtr_GetSplineSpeedMultiplier_Private_Boolean_byref_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)array, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)(IL2CPP.il2cpp_object_unbox(intPtr));
+        }
     }
 
     /// <summary>

@@ -64,6 +64,19 @@ public partial class GenericSplineFloatInterpolator : Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    [CallerCount(0)]
+    public unsafe float Interpolate(float from, float to, float t)
+    {
+        nint exception = default;
+        nint* args = stackalloc nint[3];
+        args[0] = (nint)(&from);
+        args[1] = (nint)(&to);
+        args[2] = (nint)(&t);
+        nint result = IL2CPP.il2cpp_runtime_invoke(GenericSplineFloatInterpolator.NativeMethodInfoPtr_Interpolate_Public_Virtual_Final_New_Single_Single_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+        return *(float*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     static GenericSplineFloatInterpolator()
     {
         Il2CppClassPointerStore<GenericSplineFloatInterpolator>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Cinematics.dll", "Assemblies.Sons.Cinematics", nameof(GenericSplineFloatInterpolator));
