@@ -4,7 +4,6 @@ using Unity.Mathematics;
 using Unity.Collections;
 using Unity.Burst;
 using UnityEngine;
-using UnityEngine.Serialization;
 using UnityEngine.Rendering;
 
 namespace MudBun

@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Unity.Burst.LowLevel;
 using Unity.Collections;
 using Unity.Mathematics;
 using UnityEngine;

@@ -11,7 +11,6 @@ using Unity.Burst;
 
 using UnityEngine;
 using UnityEngine.Rendering;
-using UnityEngine.ParticleSystemJobs;
 
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
-using Il2CppSystem.Runtime.InteropServices;
 using UnityEngine;
 
 namespace MudBun;

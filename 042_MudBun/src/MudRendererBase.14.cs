@@ -3,7 +3,6 @@ using Unity.Mathematics;
 using MudBun;
 using System.Runtime.CompilerServices;
 using Unity.Collections.LowLevel.Unsafe;
-using Unity.IL2CPP.CompilerServices;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using UnityEngine;

@@ -7,10 +7,7 @@ using Unity.Collections;
 using Unity.Jobs;
 using Unity.Mathematics;
 using UnityEngine;
-using UnityEngine.Profiling;
 using UnityEngine.Rendering;
-using UnityEngine.Scripting;
-using CullMode = UnityEngine.Rendering.CullMode;
 
 using Debug = UnityEngine.Debug;
 using int8 = System.SByte;

@@ -7,7 +7,6 @@ using Unity.Mathematics;
 using Unity.Collections;
 using Unity.Profiling;
 
-using GraphicsFormat = UnityEngine.Experimental.Rendering.GraphicsFormat;
 
 namespace MudBun
 {

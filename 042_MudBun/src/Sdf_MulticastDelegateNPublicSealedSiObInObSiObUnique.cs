@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Burst;
-using Unity.Burst.Intrinsics;
 using Unity.Mathematics;
 using UnityEngine;
 

@@ -15,6 +15,95 @@ using Il2CppInterop.Runtime.Attributes;
 
 public partial class LinearEmitter : UnityEngine.MonoBehaviour
 {
+    private static readonly nint NativeFieldInfoPtr__generateSource;
+    private static readonly nint NativeFieldInfoPtr__pathCreator;
+    private static readonly nint NativeFieldInfoPtr__eventPath;
+    private static readonly nint NativeFieldInfoPtr__maximumActiveSources;
+    private static readonly nint NativeFieldInfoPtr__sourceSpeed;
+    private static readonly nint NativeFieldInfoPtr__loopPoints;
+    private static readonly nint NativeFieldInfoPtr_SOURCE_WIDTH;
+    private static readonly nint NativeFieldInfoPtr_sAwaitingBankLoad;
+    private static readonly nint NativeFieldInfoPtr_lineTexture;
+    private static readonly nint NativeFieldInfoPtr_occludedLineTexture;
+    private static readonly nint NativeFieldInfoPtr_occluderBorderTexture;
+    private static readonly nint NativeFieldInfoPtr_occluderCentreTexture;
+    private static readonly nint NativeFieldInfoPtr_sourceTexture;
+    private static readonly nint NativeFieldInfoPtr_pointTexture;
+    private static readonly nint NativeFieldInfoPtr_occludedPointTexture;
+    private static readonly nint NativeFieldInfoPtr_sources;
+    private static readonly nint NativeFieldInfoPtr_audibleSegments;
+    private static readonly nint NativeFieldInfoPtr_bounds;
+    private static readonly nint NativeFieldInfoPtr_compareSources;
+    private static readonly nint NativeFieldInfoPtr_eventDescription;
+    private static readonly nint NativeFieldInfoPtr_grid;
+    private static readonly nint NativeFieldInfoPtr_gridCellSizes;
+    private static readonly nint NativeFieldInfoPtr_isActive;
+    private static readonly nint NativeFieldInfoPtr_parameters;
+    private static readonly nint NativeFieldInfoPtr__points;
+    private static readonly nint NativeFieldInfoPtr_rainParameterIndex;
+    private static readonly nint NativeFieldInfoPtr_onOceanParameterIndex;
+    private static readonly nint NativeFieldInfoPtr_segmentFlags;
+    private static readonly nint NativeFieldInfoPtr_segments;
+    private static readonly nint NativeFieldInfoPtr_sqrEventMaximumDistance;
+    private static readonly nint NativeFieldInfoPtr__localPlayerInitialized;
+    private static readonly nint NativeFieldInfoPtr__activeWorldLocation;
+    private static readonly nint NativeFieldInfoPtr__cachedThreadRunnerInstanceId;
+    private static readonly nint NativeFieldInfoPtr_LinearEmitters;
+    private static readonly nint NativeMethodInfoPtr_get_HasSource_Private_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_get_HasSpline_Private_get_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_GetMaximumDistance_Public_Virtual_Final_New_Single_0;
+    private static readonly nint NativeMethodInfoPtr_DrawDebug_Public_Virtual_Final_New_Void_Vector2_Single_Single_0;
+    private static readonly nint NativeMethodInfoPtr_RegeneratePointsFromSource_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RegeneratePointsFromSpline_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetPoints_Public_Void_List_1_Vector3_0;
+    private static readonly nint NativeMethodInfoPtr_SetPathCreator_Public_Void_PathCreator_0;
+    private static readonly nint NativeMethodInfoPtr_OnValidate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_RitterSphere_Private_Static_BoundingSphere_List_1_Vector3_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_Start_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Activate_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr_CreateGrid_Private_Void_Single_0;
+    private static readonly nint NativeMethodInfoPtr_AddSegmentToGrid_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_CalculateGridPosition_Private_GridPosition_Vector3_0;
+    private static readonly nint NativeMethodInfoPtr_ManagedUpdate_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_ForEachSegment_Private_Void_Action_2_Vector3_Vector3_0;
+    private static readonly nint NativeMethodInfoPtr_WrapSegmentIndex_Private_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateSegment_Private_Void_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateSegments_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateSegmentsWithGrid_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateSource_Private_Void_Source_0;
+    private static readonly nint NativeMethodInfoPtr_UpdateSources_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetSourceParameterValues_Private_Void_Source_0;
+    private static readonly nint NativeMethodInfoPtr_FindClosestAudibleSegment_Private_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_WrapDegrees_Private_Static_Single_Single_0;
+    private static readonly nint NativeMethodInfoPtr_OccludeSegments_Private_Void_Source_0;
+    private static readonly nint NativeMethodInfoPtr_DescendToClosestSegment_Private_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_AscendToAudibleSegment_Private_Int32_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_OnEnable_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_OnDisable_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_StopAllSources_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_IsSegmentOccluded_Private_Boolean_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_IsSegmentActive_Private_Boolean_Int32_0;
+    private static readonly nint NativeMethodInfoPtr_SetSegmentFlag_Private_Void_Int32_SegmentFlags_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetSegmentOccluded_Private_Void_Int32_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_SetSegmentActive_Private_Void_Int32_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_DrawCross_Private_Static_Void_Texture2D_Color_0;
+    private static readonly nint NativeMethodInfoPtr_CreateDebugTextures_Private_Void_0;
+    private static readonly nint NativeMethodInfoPtr_DrawLine_Private_Void_Vector2_Vector2_Texture2D_0;
+    private static readonly nint NativeMethodInfoPtr_DrawLine_Private_Void_Vector2_Single_Single_Texture2D_0;
+    private static readonly nint NativeMethodInfoPtr_DrawTexture_Private_Void_Vector2_Texture2D_0;
+    private static readonly nint NativeMethodInfoPtr_EnableEmitter_Public_Virtual_Final_New_Void_Boolean_0;
+    private static readonly nint NativeMethodInfoPtr_DestroyEmitter_Public_Virtual_Final_New_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Stop_Public_Virtual_Final_New_Void_0;
+    private static readonly nint NativeMethodInfoPtr_Play_Public_Virtual_Final_New_Void_0;
+    private static readonly nint NativeMethodInfoPtr_SetEventPath_Public_Virtual_Final_New_Void_String_0;
+    private static readonly nint NativeMethodInfoPtr_GetPoints_Public_List_1_Vector3_0;
+    private static readonly nint NativeMethodInfoPtr_SetParameter_Public_Void_String_List_1_Single_0;
+    private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+    private static readonly nint NativeMethodInfoPtr__Start_b__49_0_Private_Void_Vector3_0;
+    private static readonly nint NativeMethodInfoPtr__Start_b__49_1_Private_Void_Vector3_Vector3_0;
+    private static readonly nint NativeMethodInfoPtr__Activate_b__50_0_Private_Int32_Source_Source_0;
+
     /// <summary>
     /// Resolves the native class and caches every field and method handle once per process, before
     /// any instance member is touched; the accessors below read these handles and would fail if
@@ -221,6 +310,87 @@ public partial class LinearEmitter : UnityEngine.MonoBehaviour
         {
             nint fieldAddress = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maximumActiveSources);
             *(int*)fieldAddress = value;
+        }
+    }
+
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    public struct Segment
+    {
+        static Segment()
+        {
+            Il2CppClassPointerStore<Segment>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LinearEmitter>.NativeClassPtr, "Segment");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Segment>.NativeClassPtr);
+        }
+
+        public unsafe Il2CppSystem.Object BoxIl2CppObject()
+        {
+            fixed (Segment* data = &this)
+            {
+                return new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Segment>.NativeClassPtr, (nint)data));
+            }
+        }
+    }
+
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    public struct Source
+    {
+        static Source()
+        {
+            Il2CppClassPointerStore<Source>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LinearEmitter>.NativeClassPtr, "Source");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Source>.NativeClassPtr);
+        }
+
+        public unsafe Il2CppSystem.Object BoxIl2CppObject()
+        {
+            fixed (Source* data = &this)
+            {
+                return new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Source>.NativeClassPtr, (nint)data));
+            }
+        }
+    }
+
+    [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Explicit)]
+    public struct GridPosition
+    {
+        static GridPosition()
+        {
+            Il2CppClassPointerStore<GridPosition>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LinearEmitter>.NativeClassPtr, "GridPosition");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GridPosition>.NativeClassPtr);
+        }
+
+        public unsafe Il2CppSystem.Object BoxIl2CppObject()
+        {
+            fixed (GridPosition* data = &this)
+            {
+                return new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<GridPosition>.NativeClassPtr, (nint)data));
+            }
+        }
+    }
+
+    [Il2CppInterop.Common.Attributes.ObfuscatedName("LinearEmitter/<>c__DisplayClass40_0")]
+    public sealed class __c__DisplayClass40_0 : Il2CppSystem.Object
+    {
+        private static readonly nint NativeMethodInfoPtr__DrawDebug_b__0_Internal_Void_Source_0;
+
+        static __c__DisplayClass40_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<LinearEmitter>.NativeClassPtr, "<>c__DisplayClass40_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr);
+            NativeMethodInfoPtr__DrawDebug_b__0_Internal_Void_Source_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass40_0>.NativeClassPtr, false, "<DrawDebug>b__0", "System.Void", new string[] { "LinearEmitter/Source" });
+        }
+
+        public __c__DisplayClass40_0(nint pointer) : base(pointer)
+        {
+        }
+
+        public unsafe void _DrawDebug_b__0(LinearEmitter.Source source)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint* arguments = stackalloc nint[1];
+            // A blittable struct argument is passed by the address of its data.
+            arguments[0] = (nint)(&source);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__DrawDebug_b__0_Internal_Void_Source_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }

@@ -167,6 +167,226 @@ public partial class UiManager : MonoBehaviour
 	}
 
 	/// <summary>
+	/// SetActiveInternal and SetActive return the element's GameObject (null when the native call
+	/// gives none); value-type arguments are passed to the runtime by address, strings converted.
+	/// </summary>
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe GameObject SetActiveInternal(string id, bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(id);
+		ptr[1] = (nint)(&value);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActiveInternal_Private_GameObject_String_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+		return (r == 0) ? null : new GameObject(r);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe GameObject SetActiveInternal(int hash, bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[2];
+		*ptr = (nint)(&hash);
+		ptr[1] = (nint)(&value);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActiveInternal_Private_GameObject_Int32_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+		return (r == 0) ? null : new GameObject(r);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe GameObject SetActiveInternal(int hash, bool value, Vector3 worldPos, Quaternion worldRotation, bool snapWorldPos, GameObject uiGameObject)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		nint* ptr = stackalloc nint[6];
+		*ptr = (nint)(&hash);
+		ptr[1] = (nint)(&value);
+		ptr[2] = (nint)(&worldPos);
+		ptr[3] = (nint)(&worldRotation);
+		ptr[4] = (nint)(&snapWorldPos);
+		ptr[5] = IL2CPP.Il2CppObjectBaseToPtr(uiGameObject);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActiveInternal_Private_GameObject_Int32_Boolean_Vector3_Quaternion_Boolean_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+		return (r == 0) ? null : new GameObject(r);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static GameObject SetActive(string id, bool value)
+	{
+		nint* ptr = stackalloc nint[2];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(id);
+		ptr[1] = (nint)(&value);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActive_Public_Static_GameObject_String_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+		return (r == 0) ? null : new GameObject(r);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static GameObject SetActive(int hash, bool value)
+	{
+		nint* ptr = stackalloc nint[2];
+		*ptr = (nint)(&hash);
+		ptr[1] = (nint)(&value);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActive_Public_Static_GameObject_Int32_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+		return (r == 0) ? null : new GameObject(r);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static GameObject SetActive(int hash, bool value, Vector3 worldPos, Quaternion worldRotation, GameObject uiGameObject)
+	{
+		nint* ptr = stackalloc nint[5];
+		*ptr = (nint)(&hash);
+		ptr[1] = (nint)(&value);
+		ptr[2] = (nint)(&worldPos);
+		ptr[3] = (nint)(&worldRotation);
+		ptr[4] = IL2CPP.Il2CppObjectBaseToPtr(uiGameObject);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActive_Public_Static_GameObject_Int32_Boolean_Vector3_Quaternion_GameObject_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+		return (r == 0) ? null : new GameObject(r);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static GameObject SetActive(string id, bool value, Vector3 worldPos, bool snapWorldPos)
+	{
+		nint* ptr = stackalloc nint[4];
+		*ptr = IL2CPP.ManagedStringToIl2Cpp(id);
+		ptr[1] = (nint)(&value);
+		ptr[2] = (nint)(&worldPos);
+		ptr[3] = (nint)(&snapWorldPos);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActive_Public_Static_GameObject_String_Boolean_Vector3_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+		return (r == 0) ? null : new GameObject(r);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowAllOffUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowAllOffUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowHudOffUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowHudOffUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowVitalsOffUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowVitalsOffUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowMiniMapOffHudUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowMiniMapOffHudUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void ShowInWorldUiOffUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowInWorldUiOffUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowBuildingUiOffUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowBuildingUiOffUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowTutorialsUiOffUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowTutorialsUiOffUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowProjectileReticleUiOffUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowProjectileReticleUiOffUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowPlayerNameTagsUiOffUserOverride(bool userOffOverride)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&userOffOverride);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowPlayerNameTagsUiOffUserOverride_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowAll(bool show)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&show);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowAll_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowHudAndWorldUi(bool show)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&show);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowHudAndWorldUi_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static void SetShowHud(bool show)
+	{
+		nint* ptr = stackalloc nint[1];
+		*ptr = (nint)(&show);
+		nint r = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetShowHud_Public_Static_Void_Boolean_0, 0, (void**)ptr, out nint ret);
+		Il2CppException.RaiseExceptionIfNecessary(ret);
+	}
+
+	/// <summary>
 	/// Managed construction allocates a fresh native object through the chained constructor, then
 	/// runs the native constructor on it, so both steps are needed before the object is usable.
 	/// </summary>

@@ -88,29 +88,29 @@ public class DriverVersion : Il2CppSystem.Object
         }
     }
 
-    private static readonly System.IntPtr NativeFieldInfoPtr_Major;
+    private static readonly IntPtr NativeFieldInfoPtr_Major;
 
-    private static readonly System.IntPtr NativeFieldInfoPtr_Minor;
+    private static readonly IntPtr NativeFieldInfoPtr_Minor;
 
-    private static readonly System.IntPtr NativeFieldInfoPtr_Build;
+    private static readonly IntPtr NativeFieldInfoPtr_Build;
 
-    private static readonly System.IntPtr NativeFieldInfoPtr_Revision;
+    private static readonly IntPtr NativeFieldInfoPtr_Revision;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_String_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Private_Void_String_Boolean_0;
+    private static readonly IntPtr NativeMethodInfoPtr__ctor_Private_Void_String_Boolean_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_DriverVersion_DriverVersion_0;
+    private static readonly IntPtr NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_DriverVersion_DriverVersion_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_DriverVersion_DriverVersion_0;
+    private static readonly IntPtr NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_DriverVersion_DriverVersion_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_DriverVersion_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_DriverVersion_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
+    private static readonly IntPtr NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
+    private static readonly IntPtr NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0;
 
-    private static readonly System.IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+    private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
 
     /// <summary>
     /// Major, Minor, Build and Revision all have no backing field in managed code; each one reads
@@ -123,7 +123,7 @@ public class DriverVersion : Il2CppSystem.Object
             // The field offset is looked up on every access, and the value is read straight from
             // the native object's memory. A wrapper with no native object throws here instead of
             // reading through a null pointer.
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DriverVersion.NativeFieldInfoPtr_Major));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DriverVersion.NativeFieldInfoPtr_Major));
             return *(int*)((void*)intPtr);
         }
         // The write goes into the native object, so every wrapper around the same pointer sees the
@@ -138,7 +138,7 @@ public class DriverVersion : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DriverVersion.NativeFieldInfoPtr_Minor));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DriverVersion.NativeFieldInfoPtr_Minor));
             return *(int*)((void*)intPtr);
         }
         set
@@ -151,7 +151,7 @@ public class DriverVersion : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DriverVersion.NativeFieldInfoPtr_Build));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DriverVersion.NativeFieldInfoPtr_Build));
             return *(int*)((void*)intPtr);
         }
         set
@@ -164,7 +164,7 @@ public class DriverVersion : Il2CppSystem.Object
     {
         get
         {
-            System.IntPtr intPtr = (System.IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DriverVersion.NativeFieldInfoPtr_Revision));
+            IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(DriverVersion.NativeFieldInfoPtr_Revision));
             return *(int*)((void*)intPtr);
         }
         set
@@ -199,8 +199,8 @@ public class DriverVersion : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 1110845, RefRangeEnd = 1110846, XrefRangeStart = 1110841, XrefRangeEnd = 1110845, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe DriverVersion(string version) : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DriverVersion>.NativeClassPtr))
     {
-        System.IntPtr intPtr = default;
-        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        IntPtr intPtr = default;
+        IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.ManagedStringToIl2Cpp(version);
         IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr__ctor_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         // A native exception from parsing comes back in intPtr and is rethrown here as a managed
@@ -211,15 +211,15 @@ public class DriverVersion : Il2CppSystem.Object
     [CallerCount(0)]
     public static unsafe bool operator >(DriverVersion a, DriverVersion b)
     {
-        System.IntPtr intPtr = default;
-        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        IntPtr intPtr = default;
+        IntPtr* ptr = stackalloc IntPtr[2];
         // Unlike the instance methods, null operands are allowed through as zero pointers. The
         // native operator decides what a null comparison returns.
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
         // A static method, so the instance argument is zero. The result comes back as a boxed
         // native bool and is unboxed below.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_DriverVersion_DriverVersion_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_op_GreaterThan_Public_Static_Boolean_DriverVersion_DriverVersion_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -227,11 +227,11 @@ public class DriverVersion : Il2CppSystem.Object
     [CallerCount(0)]
     public static unsafe bool operator <(DriverVersion a, DriverVersion b)
     {
-        System.IntPtr intPtr = default;
-        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        IntPtr intPtr = default;
+        IntPtr* ptr = stackalloc IntPtr[2];
         ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(a);
         ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(b);
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_DriverVersion_DriverVersion_0, System.IntPtr.Zero, (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_op_LessThan_Public_Static_Boolean_DriverVersion_DriverVersion_0, IntPtr.Zero, (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -242,12 +242,12 @@ public class DriverVersion : Il2CppSystem.Object
         // This first call throws when the wrapper has no native object, before any argument is
         // marshalled.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr = default;
-        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        IntPtr intPtr = default;
+        IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(other);
         // The native method is called directly, with no virtual lookup, so an override on a
         // subclass is not reached through this path.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_DriverVersion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DriverVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_DriverVersion_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -257,12 +257,12 @@ public class DriverVersion : Il2CppSystem.Object
     public override unsafe bool Equals(Il2CppSystem.Object obj)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr = default;
-        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        IntPtr intPtr = default;
+        IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(obj);
         // The method is resolved through the object's virtual table, so a native override on the
         // runtime type is the one that runs.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_Equals_Public_Virtual_Boolean_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -272,9 +272,9 @@ public class DriverVersion : Il2CppSystem.Object
     public override unsafe int GetHashCode()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr = default;
+        IntPtr intPtr = default;
         // No arguments are passed, so the argument array is null.
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
     }
@@ -284,8 +284,8 @@ public class DriverVersion : Il2CppSystem.Object
     public override unsafe string ToString()
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        System.IntPtr intPtr = default;
-        System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+        IntPtr intPtr = default;
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), DriverVersion.NativeMethodInfoPtr_ToString_Public_Virtual_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
         // The native string is copied into a managed string.
         return IL2CPP.Il2CppStringToManaged(intPtr2);

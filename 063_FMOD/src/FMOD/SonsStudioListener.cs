@@ -8,6 +8,104 @@ namespace FMOD
 {
 	public partial class SonsStudioListener : MonoBehaviour
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__instanceLabelTexture;
+
+		private static readonly IntPtr NativeFieldInfoPtr_PathFilter;
+
+		private static readonly IntPtr NativeFieldInfoPtr_FMODCommonUpdate;
+
+		private static readonly IntPtr NativeFieldInfoPtr_DrawTreeDebug;
+
+		private static readonly IntPtr NativeFieldInfoPtr_DrawWaterOnTerrain;
+
+		private static readonly IntPtr NativeFieldInfoPtr_DrawInsideCheck;
+
+		private static readonly IntPtr NativeFieldInfoPtr_LinearEmitters;
+
+		private static readonly IntPtr NativeFieldInfoPtr_AreaEmitters;
+
+		private static readonly IntPtr NativeFieldInfoPtr_DrawExtraDebug;
+
+		private static readonly IntPtr NativeFieldInfoPtr__EnableDebug_k__BackingField;
+
+		private static readonly IntPtr NativeFieldInfoPtr_showEventList;
+
+		private static readonly IntPtr NativeFieldInfoPtr_showInstanceLabelsInWorld;
+
+		private static readonly IntPtr NativeFieldInfoPtr_eventInfoList;
+
+		private static readonly IntPtr NativeFieldInfoPtr_sPreloadRequests;
+
+		private static readonly IntPtr NativeFieldInfoPtr_sPreloadComplete;
+
+		private static readonly IntPtr NativeFieldInfoPtr__instanceLabelStyleCached;
+
+		private static readonly IntPtr NativeFieldInfoPtr__progressValueStyle;
+
+		private static readonly IntPtr NativeFieldInfoPtr__boxSkinCache;
+
+		private static readonly IntPtr NativeFieldInfoPtr_peakCPUUsage;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ValueBox_Private_Void_String_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ValueBox_Private_Static_Void_String_Single_GUIStyle_GUIStyle_0;
+
+		static SonsStudioListener()
+		{
+			Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.FMOD.dll", "FMOD", "SonsStudioListener");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr);
+			NativeFieldInfoPtr__instanceLabelTexture = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "_instanceLabelTexture");
+			NativeFieldInfoPtr_PathFilter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "PathFilter");
+			NativeFieldInfoPtr_FMODCommonUpdate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "FMODCommonUpdate");
+			NativeFieldInfoPtr_DrawTreeDebug = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "DrawTreeDebug");
+			NativeFieldInfoPtr_DrawWaterOnTerrain = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "DrawWaterOnTerrain");
+			NativeFieldInfoPtr_DrawInsideCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "DrawInsideCheck");
+			NativeFieldInfoPtr_LinearEmitters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "LinearEmitters");
+			NativeFieldInfoPtr_AreaEmitters = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "AreaEmitters");
+			NativeFieldInfoPtr_DrawExtraDebug = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "DrawExtraDebug");
+			NativeFieldInfoPtr__EnableDebug_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "<EnableDebug>k__BackingField");
+			NativeFieldInfoPtr_showEventList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "showEventList");
+			NativeFieldInfoPtr_showInstanceLabelsInWorld = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "showInstanceLabelsInWorld");
+			NativeFieldInfoPtr_eventInfoList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "eventInfoList");
+			NativeFieldInfoPtr_sPreloadRequests = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "sPreloadRequests");
+			NativeFieldInfoPtr_sPreloadComplete = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "sPreloadComplete");
+			NativeFieldInfoPtr__instanceLabelStyleCached = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "_instanceLabelStyleCached");
+			NativeFieldInfoPtr__progressValueStyle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "_progressValueStyle");
+			NativeFieldInfoPtr__boxSkinCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "_boxSkinCache");
+			NativeFieldInfoPtr_peakCPUUsage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, "peakCPUUsage");
+			NativeMethodInfoPtr_ValueBox_Private_Void_String_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, false, "ValueBox", "System.Void", new string[] { "System.String", "System.Single" });
+			NativeMethodInfoPtr_ValueBox_Private_Static_Void_String_Single_GUIStyle_GUIStyle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SonsStudioListener>.NativeClassPtr, false, "ValueBox", "System.Void", new string[] { "System.String", "System.Single", "UnityEngine.GUIStyle", "UnityEngine.GUIStyle" });
+		}
+
+		public SonsStudioListener(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		[CallerCount(0)]
+		public unsafe void ValueBox(string label, float progress)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			nint* arguments = stackalloc nint[2];
+			arguments[0] = IL2CPP.ManagedStringToIl2Cpp(label);
+			arguments[1] = (nint)(&progress);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValueBox_Private_Void_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
+		[CallerCount(0)]
+		public static unsafe void ValueBox(string label, float value, GUIStyle labelStyle, GUIStyle progressStyle)
+		{
+			nint* arguments = stackalloc nint[4];
+			arguments[0] = IL2CPP.ManagedStringToIl2Cpp(label);
+			arguments[1] = (nint)(&value);
+			arguments[2] = IL2CPP.Il2CppObjectBaseToPtr(labelStyle);
+			arguments[3] = IL2CPP.Il2CppObjectBaseToPtr(progressStyle);
+			IntPtr exception;
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValueBox_Private_Static_Void_String_Single_GUIStyle_GUIStyle_0, IntPtr.Zero, (void**)arguments, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+		}
+
 		public unsafe Texture2D _instanceLabelTexture
 		{
 			get

@@ -3,8 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
 
-namespace Il2CppSons.Gameplay.FMOD;
-
 public partial class LinearEmitter : MonoBehaviour
 {
     [CallerCount(2)]
