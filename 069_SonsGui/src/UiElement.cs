@@ -414,6 +414,44 @@ public unsafe partial class UiElement : Il2CppSystem.Object
         Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void SetActive(bool value, UnityEngine.Transform rootParentOverride = null, UnityEngine.Transform poolParentOverride = null)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        // The bool is passed by address; the transforms as object pointers, zero for null.
+        args[0] = (IntPtr)(&value);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(rootParentOverride);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(poolParentOverride);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActive_Public_Void_Boolean_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void SetSnapWorldPos(bool snap)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[1];
+        args[0] = (IntPtr)(&snap);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetSnapWorldPos_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
+    [CallerCount(0)]
+    [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+    public unsafe void UpdateCanvasState(bool value, UnityEngine.Transform rootParentOverride, UnityEngine.Transform poolParentOverride)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        IntPtr* args = stackalloc IntPtr[3];
+        args[0] = (IntPtr)(&value);
+        args[1] = IL2CPP.Il2CppObjectBaseToPtr(rootParentOverride);
+        args[2] = IL2CPP.Il2CppObjectBaseToPtr(poolParentOverride);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateCanvasState_Public_Void_Boolean_Transform_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out IntPtr exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
+
     public unsafe string _id
     {
         get

@@ -143,7 +143,7 @@ namespace Sons.Rocks
         /// Returns the native component's verdict on whether data counts as a valid impact.
         /// </summary>
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1145802, XrefRangeEnd = 1145820, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public bool OnValidateImpact(global::Sons.Rocks.IImpactData data)
+        public bool OnValidateImpact(global::IImpactData data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
@@ -162,7 +162,7 @@ namespace Sons.Rocks
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1145820, XrefRangeEnd = 1145825, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public void OnBreak(global::Sons.Weapon.IBreakSender sender, global::Sons.Rocks.IImpactData data)
+        public void OnBreak(global::Sons.Weapon.IBreakSender sender, global::IImpactData data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 
@@ -178,7 +178,7 @@ namespace Sons.Rocks
         }
 
         [CallerCount(0), CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1145858, XrefRangeEnd = 1145872, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public void OnImpact(global::Sons.Rocks.IImpactSender sender, global::Sons.Rocks.IImpactData data)
+        public void OnImpact(global::IImpactSender sender, global::IImpactData data)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 

@@ -1,0 +1,12 @@
+// Stand-in for the engine's Unity.Collections.LowLevel.Unsafe.NativeContainerAttribute (UnityEngine.CoreModule):
+// a marker attribute for the job system's safety checks; here it only lets the struct wrappers
+// that carry it compile.
+using System;
+
+namespace Unity.Collections.LowLevel.Unsafe
+{
+    [AttributeUsage(AttributeTargets.Struct)]
+    public sealed class NativeContainerAttribute : Attribute
+    {
+    }
+}
