@@ -4,6 +4,7 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
+using Sons.Subtitles;
 using System;
 using System.Runtime.CompilerServices;
 using UnityEngine;

@@ -224,6 +224,18 @@ public class ScreenResolutionManager : MonoBehaviour
 	}
 
 	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1087621, XrefRangeEnd = 1087637, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	public unsafe static void Log(Resolution eachResolution, Il2CppSystem.Text.StringBuilder stringBuilder)
+	{
+		IntPtr exception = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&eachResolution);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(stringBuilder);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Private_Static_Void_Resolution_StringBuilder_0, IntPtr.Zero, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1087637, XrefRangeEnd = 1087644, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe static void Log(Il2CppStructArray<Rect> rects, Il2CppSystem.Text.StringBuilder stringBuilder)
 	{
@@ -234,6 +246,18 @@ public class ScreenResolutionManager : MonoBehaviour
 		args[0] = IL2CPP.Il2CppObjectBaseToPtr(rects);
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(stringBuilder);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Private_Static_Void_Il2CppStructArray_1_Rect_StringBuilder_0, IntPtr.Zero, (void**)args, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
+	public unsafe static void Log(Rect eachRect, Il2CppSystem.Text.StringBuilder stringBuilder)
+	{
+		IntPtr exception = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&eachRect);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(stringBuilder);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Log_Private_Static_Void_Rect_StringBuilder_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
