@@ -224,7 +224,6 @@ public class ScreenResolutionManager : MonoBehaviour
 	}
 
 	[CallerCount(0)]
-	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1087621, XrefRangeEnd = 1087637, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 	public unsafe static void Log(Resolution eachResolution, Il2CppSystem.Text.StringBuilder stringBuilder)
 	{
 		IntPtr exception = IntPtr.Zero;
