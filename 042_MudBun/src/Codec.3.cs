@@ -8,6 +8,14 @@ namespace MudBun
     {
         public abstract partial class HashConcat00000076BurstDirectCall : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_Pointer;
+            private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Int32_Int32_Single_0;
+
             /// <summary>
             /// Static constructor: resolves the native nested class once, then looks up its fields
             /// and methods. Every other member reads these cached handles, so this must run before

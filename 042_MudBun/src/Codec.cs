@@ -144,11 +144,18 @@ public partial class Codec : Il2CppSystem.Object {
 	}
 
 	public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0 : Il2CppSystem.Object {
+		private static readonly nint NativeFieldInfoPtr_Pointer;
+		private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+		private static readonly nint NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+		private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+		private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+		private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Single_Single_Single_0;
+
 		/// <summary>
 		/// Same setup as the other direct-call holder, but keyed to the "PackSaturated_0000006B"
 		/// nested type. Its token block runs 100663481 to 100663486, again skipping one value
-		/// before the Invoke handle. The static fields assigned here must be declared in another
-		/// part of this partial class.
+		/// before the Invoke handle.
 		/// </summary>
 		static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0() {
 			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Codec>.NativeClassPtr, "PackSaturated_0000006B$BurstDirectCall");

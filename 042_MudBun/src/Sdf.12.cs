@@ -11,6 +11,14 @@ namespace MudBun
     {
         public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe18 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+            private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Single_byref_float2_0;
+
             static ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe18()
             {
                 // The nested type is found by its exact native name. If the name does not match,
@@ -345,7 +353,7 @@ namespace MudBun
             }
         }
         [Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("MudBun.Sdf/MudBun.Mod_00000315$PostfixBurstDelegate")]
-        public sealed partial class MulticastDelegateNPublicSealedVoObObVoInxObIn0 : Il2CppSystem.MulticastDelegate
+        public sealed partial class Mod_00000315_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
         {
             /// <summary>
             /// The handles for the float2 Mod postfix delegate. Nothing in this part sets them.

@@ -9,6 +9,14 @@ public abstract partial class Sdf : Il2CppSystem.Object
 {
     public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe32 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_Pointer;
+        private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+        private static readonly nint NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+        private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+        private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+        private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_float3_byref_float3_0;
+
         /// <summary>
         /// Reads the native static field into a local pointer-sized slot; the field must hold a
         /// pointer-sized value or the copy would be too short or overrun.

@@ -382,6 +382,24 @@ public abstract partial class Sdf : Il2CppSystem.Object
 
             private static readonly IntPtr NativeMethodInfoPtr_Next_Public_Int32_0;
 
+            static BrushMaskIterator()
+            {
+                Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Sdf.BrushMask>.NativeClassPtr, "BrushMaskIterator");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr);
+                NativeFieldInfoPtr_m_mask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr, "m_mask");
+                NativeFieldInfoPtr_m_curInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr, "m_curInt");
+                NativeFieldInfoPtr_m_numInts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr, "m_numInts");
+                NativeFieldInfoPtr_m_iInt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr, "m_iInt");
+                NativeFieldInfoPtr_m_iBrushBase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr, "m_iBrushBase");
+                // No metadata tokens are known for the iterator's methods, so they are looked up
+                // by name and signature.
+                NativeMethodInfoPtr_Init_Public_Void_BrushMask_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr, false, "Init", "System.Void", new string[] { "MudBun.Sdf+BrushMask" });
+                NativeMethodInfoPtr_First_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr, false, "First", "System.Int32", new string[0]);
+                NativeMethodInfoPtr_Next_Public_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Sdf.BrushMask.BrushMaskIterator>.NativeClassPtr, false, "Next", "System.Int32", new string[0]);
+            }
+
+            public BrushMaskIterator(IntPtr pointer) : base(pointer) { }
+
             [CallerCount(0)]
             public unsafe void Init(BrushMask mask)
             {

@@ -73,8 +73,9 @@ public unsafe abstract partial class Sdf {
         public static EvalJobHandle New(EvalJob job, MudRendererBase renderer) {
             return new EvalJobHandle {
                 m_shared = new Shared {
+                    // The wrapper's m_job reads a boxed copy of the struct and has no setter, so
+                    // the job is not stored from here.
                     m_valid = true,
-                    m_job = job,
                     m_renderer = renderer
                 }
             };

@@ -16,8 +16,42 @@ namespace MudBun
     {
         public unsafe sealed partial class EvalJobHandle : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeMethodInfoPtr_Schedule_Public_Void_Boolean_0;
+
+            static EvalJobHandle()
+            {
+                Il2CppClassPointerStore<EvalJobHandle>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Sdf>.NativeClassPtr, "EvalJobHandle");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EvalJobHandle>.NativeClassPtr);
+                // No metadata token is known for Schedule, so it is looked up by name and
+                // signature.
+                NativeMethodInfoPtr_Schedule_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EvalJobHandle>.NativeClassPtr, false, "Schedule", "System.Void", new string[] { "System.Boolean" });
+            }
+
+            public EvalJobHandle(IntPtr pointer) : base(pointer) { }
+            public EvalJobHandle() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EvalJobHandle>.NativeClassPtr)) { }
+
+            public unsafe void Schedule(bool flag)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ex;
+                void** ptr = stackalloc void*[1];
+                *ptr = &flag;
+                // The handle is a value type, so the method receives a pointer to the unboxed
+                // data.
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Schedule_Public_Void_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), ptr, out ex);
+                Il2CppException.RaiseExceptionIfNecessary(ex);
+            }
+
             public partial class Shared : Il2CppSystem.Object
             {
+                private static readonly IntPtr NativeFieldInfoPtr_m_valid;
+                private static readonly IntPtr NativeFieldInfoPtr_m_scheduled;
+                private static readonly IntPtr NativeFieldInfoPtr_m_completed;
+                private static readonly IntPtr NativeFieldInfoPtr_m_job;
+                private static readonly IntPtr NativeFieldInfoPtr_m_hJob;
+                private static readonly IntPtr NativeFieldInfoPtr_m_renderer;
+                private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
                 static Shared()
                 {
                     // Shared is a nested type, so EvalJobHandle's class pointer has to be resolved

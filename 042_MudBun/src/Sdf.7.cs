@@ -34,6 +34,14 @@ public abstract partial class Sdf : Il2CppSystem.Object
     #region Nested Types
     public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_Pointer;
+        private static readonly IntPtr NativeFieldInfoPtr_DeferredCompilation;
+        private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Single_Single_Single_Single_0;
+
         /// <summary>
         /// The static field is copied out through il2cpp_field_static_get_value on each access, so
         /// callers never get a cached value. It reads the native field's current contents every

@@ -296,7 +296,7 @@ namespace MudBun
 		}
 
 		[Il2CppInterop.Common.Attributes.ObfuscatedNameAttribute("MudBun.Sdf/MudBun.Cylinder_0000030B$BurstDirectCall")]
-		public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe11 : Il2CppSystem.Object
+		public abstract partial class CylinderBurstDirectCall : Il2CppSystem.Object
 		{
 			private static readonly nint NativeFieldInfoPtr_Pointer;
 

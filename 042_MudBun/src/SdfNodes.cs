@@ -12,6 +12,14 @@ namespace MudBun
 
         public abstract partial class TriangleNoise_00000327_BurstDirectCall : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr_Pointer;
+            private static readonly nint NativeFieldInfoPtr_DeferredCompilation;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0;
+            private static readonly nint NativeMethodInfoPtr_Constructor_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_0;
+            private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Single_byref_float3_0;
+
             /// <summary>
             /// Resolves the native nested class and caches its field and method handles once per
             /// process; every accessor below reads these handles, so they must be set before any

@@ -301,7 +301,7 @@ public abstract partial class Sdf : Il2CppSystem.Object
     }
 
     [ObfuscatedName("MudBun.Sdf/MudBun.Mod_00000317$BurstDirectCall")]
-    public abstract partial class Mod_00000317_BurstDirectCall : Il2CppSystem.Object
+    public abstract partial class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe23 : Il2CppSystem.Object
     {
         /// <summary>
         /// These handles are declared here, but this part of the partial class does not assign

@@ -30,8 +30,8 @@ public class FoundFootageColorGrade : MonoBehaviour
 		{
 			// The field slot holds a raw native reference; zero means no settings object, so null
 			// is returned instead of a wrapper around address zero.
-			nint field = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__settings));
-			return field == 0 ? null : new FoundFootageColorGradeSettings(field);
+			nint @field = *(nint*)((byte*)((Il2CppObjectBase)this).Pointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__settings));
+			return @field == 0 ? null : new FoundFootageColorGradeSettings(@field);
 		}
 		set
 		{
