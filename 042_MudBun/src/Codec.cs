@@ -9,6 +9,16 @@ using UnityEngine;
 namespace MudBun;
 
 public partial class Codec : Il2CppSystem.Object {
+	static Codec() {
+		// The nested direct-call and delegate types look themselves up under this class pointer.
+		Il2CppClassPointerStore<Codec>.NativeClassPtr = IL2CPP.GetIl2CppClass("MudBun.dll", "MudBun", "Codec");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Codec>.NativeClassPtr);
+	}
+
+	public Codec(nint pointer)
+		: base(pointer) {
+	}
+
 	[ObfuscatedName("MudBun.Codec/MudBun.UnpackSaturated_0000006E$BurstDirectCall")]
 	public abstract class ObjectNInternalAbstractSealedInPoDeInGeVoObCoGe2 : Il2CppSystem.Object {
 		private static readonly nint NativeFieldInfoPtr_Pointer;

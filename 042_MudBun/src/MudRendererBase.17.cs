@@ -7,6 +7,13 @@ namespace MudBun
     {
         public sealed partial class VertexUnpackJob : Il2CppSystem.ValueType
         {
+            static VertexUnpackJob() {
+                Il2CppClassPointerStore<VertexUnpackJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MudRendererBase>.NativeClassPtr, nameof(VertexUnpackJob));
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<VertexUnpackJob>.NativeClassPtr);
+            }
+
+            public VertexUnpackJob(nint pointer) : base(pointer) {}
+
             /// <summary>
             /// Each getter re-resolves the field by name on the runtime class and adds its offset
             /// to the object pointer, so a field renamed in the native type makes the lookup fail
