@@ -15,7 +15,6 @@ using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using CollectionExtensions = Il2CppInterop.Runtime.InteropTypes.Arrays.CollectionExtensions;
 
 #pragma warning disable CS0618
 

@@ -1,11 +1,9 @@
-using Valdalin.FacialAnimation;
 using Valdalin.Utilities;
 using Il2CppInterop.Runtime;
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
-using Random = UnityEngine.Random;
 
 namespace Sons.Ai.Vail {
     public partial class Attention : MonoBehaviour {
@@ -109,21 +107,6 @@ namespace Sons.Ai.Vail {
             private static readonly IntPtr NativeMethodInfoPtr_IsOnCooldown_Public_Boolean_0;
             private static readonly IntPtr NativeMethodInfoPtr_AnimVarParameters_Private_IEnumerable_0;
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-            public Expression _expression;
-            public string _animParam;
-            public Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> _indiceWeights;
-            public Vector2 _blendOnTime;
-            public Vector2 _blendOffTime;
-            public Vector2 _durationMinMax;
-            public Vector2 _cooldownMinMax;
-            public float _weight;
-            public bool _active;
-            public float _expressionCooldownTime;
-            public float _startBlendTime;
-            public float _startBlendWeight;
-            public float _endBlendWeight;
-            public float _blendTime;
 
             public unsafe ExpressionBlends() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ExpressionBlends>.NativeClassPtr))
             {

@@ -6,8 +6,6 @@ using HarmonyLib;
 using RedLoader.Utils;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using RootMotion;
-using RootMotion.FinalIK;
 using Sons.Animation.Obmenix;
 using Sirenix.OdinInspector;
 
@@ -218,79 +216,79 @@ namespace Sons.Ai.Vail
             {
                 // The method is resolved by name on every add and remove, so an overload or a
                 // rename of the target method changes which method gets patched.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.TurnToString)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.TurnToString)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "TurnToString"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "TurnToString"), value);
             }
             public static event hook_TurnToStringPrefix TurnToStringPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.TurnToString)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.TurnToString)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "TurnToString"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "TurnToString"), value);
             }
 
             public static event hook_AngleThresholdString AngleThresholdString
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.AngleThresholdString)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.AngleThresholdString)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "AngleThresholdString"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "AngleThresholdString"), value);
             }
             public static event hook_AngleThresholdStringPrefix AngleThresholdStringPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.AngleThresholdString)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.AngleThresholdString)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "AngleThresholdString"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "AngleThresholdString"), value);
             }
 
             public static event hook_SetFromRenderer SetFromRenderer
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.SetFromRenderer)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.SetFromRenderer)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "SetFromRenderer"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "SetFromRenderer"), value);
             }
             public static event hook_SetFromRendererPrefix SetFromRendererPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.SetFromRenderer)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.SetFromRenderer)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "SetFromRenderer"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "SetFromRenderer"), value);
             }
 
             public static event hook_Apply Apply
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.Apply)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.Apply)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "Apply"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "Apply"), value);
             }
             public static event hook_ApplyPrefix ApplyPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.Apply)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.Apply)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "Apply"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "Apply"), value);
             }
 
             public static event hook_ChooseExpressionFromInspector ChooseExpressionFromInspector
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.ChooseExpressionFromInspector)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.ChooseExpressionFromInspector)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "ChooseExpressionFromInspector"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "ChooseExpressionFromInspector"), value);
             }
             public static event hook_ChooseExpressionFromInspectorPrefix ChooseExpressionFromInspectorPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.ChooseExpressionFromInspector)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.ChooseExpressionFromInspector)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "ChooseExpressionFromInspector"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "ChooseExpressionFromInspector"), value);
             }
 
             public static event hook_SetDebugClass SetDebugClass
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.SetDebugClass)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.SetDebugClass)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "SetDebugClass"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "SetDebugClass"), value);
             }
             public static event hook_SetDebugClassPrefix SetDebugClassPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.SetDebugClass)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.SetDebugClass)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "SetDebugClass"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "SetDebugClass"), value);
             }
 
             public static event hook_CreateStimuliQuery CreateStimuliQuery
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.CreateStimuliQuery)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.CreateStimuliQuery)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "CreateStimuliQuery"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "CreateStimuliQuery"), value);
             }
             public static event hook_CreateStimuliQueryPrefix CreateStimuliQueryPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.CreateStimuliQuery)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.CreateStimuliQuery)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "CreateStimuliQuery"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "CreateStimuliQuery"), value);
             }
 
             /// <summary>
@@ -298,8 +296,8 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_InitStimuliQueries InitStimuliQueries
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.InitStimuliQueries)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.InitStimuliQueries)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "InitStimuliQueries"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Attention), "InitStimuliQueries"), value);
             }
         }
     }

@@ -37,7 +37,7 @@ namespace Sons.Ai.Vail
                 // has finished and sees the index that was passed in.
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.SetActiveExpression)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "SetActiveExpression"), value);
                 }
                 // Removal passes only the target method and the delegate. The handler must
                 // therefore be the same delegate instance, or an equal one, as the one added. A
@@ -47,7 +47,7 @@ namespace Sons.Ai.Vail
                     // Prefix and postfix registrations share this one Remove call. Which
                     // registration is dropped depends only on which delegate is passed, not on
                     // which event it came through.
-                    HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.SetActiveExpression)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(Attention), "SetActiveExpression"), value);
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -62,11 +62,11 @@ namespace Sons.Ai.Vail
                 {
                     // Registered as a prefix, the handler runs before the original body, so its
                     // bool result can decide whether the original runs at all.
-                    HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.SetActiveExpression)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "SetActiveExpression"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.SetActiveExpression)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(Attention), "SetActiveExpression"), value);
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -161,11 +161,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(Attention), nameof(Attention.GetExpression)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(Attention), "GetExpression"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.GetExpression)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(Attention), "GetExpression"), value);
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -174,11 +174,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(Attention), nameof(Attention.GetExpression)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(Attention), "GetExpression"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(Attention), nameof(Attention.GetExpression)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(Attention), "GetExpression"), value);
                 }
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -311,11 +311,11 @@ namespace Sons.Ai.Vail
                 {
                     add
                     {
-                        HookManager.AddPostfix(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.StartBlend)), value);
+                        HookManager.AddPostfix(AccessTools.Method(typeof(ExpressionBlends), "StartBlend"), value);
                     }
                     remove
                     {
-                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.StartBlend)), value);
+                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), "StartBlend"), value);
                     }
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -324,11 +324,11 @@ namespace Sons.Ai.Vail
                 {
                     add
                     {
-                        HookManager.AddPrefix(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.StartBlend)), value);
+                        HookManager.AddPrefix(AccessTools.Method(typeof(ExpressionBlends), "StartBlend"), value);
                     }
                     remove
                     {
-                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.StartBlend)), value);
+                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), "StartBlend"), value);
                     }
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -342,11 +342,11 @@ namespace Sons.Ai.Vail
                 {
                     add
                     {
-                        HookManager.AddPostfix(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.SetActive)), value);
+                        HookManager.AddPostfix(AccessTools.Method(typeof(ExpressionBlends), "SetActive"), value);
                     }
                     remove
                     {
-                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.SetActive)), value);
+                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), "SetActive"), value);
                     }
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -355,11 +355,11 @@ namespace Sons.Ai.Vail
                 {
                     add
                     {
-                        HookManager.AddPrefix(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.SetActive)), value);
+                        HookManager.AddPrefix(AccessTools.Method(typeof(ExpressionBlends), "SetActive"), value);
                     }
                     remove
                     {
-                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.SetActive)), value);
+                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), "SetActive"), value);
                     }
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -372,11 +372,11 @@ namespace Sons.Ai.Vail
                 {
                     add
                     {
-                        HookManager.AddPostfix(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.AccumulateWeights)), value);
+                        HookManager.AddPostfix(AccessTools.Method(typeof(ExpressionBlends), "AccumulateWeights"), value);
                     }
                     remove
                     {
-                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.AccumulateWeights)), value);
+                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), "AccumulateWeights"), value);
                     }
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -389,11 +389,11 @@ namespace Sons.Ai.Vail
                 {
                     add
                     {
-                        HookManager.AddPrefix(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.AccumulateWeights)), value);
+                        HookManager.AddPrefix(AccessTools.Method(typeof(ExpressionBlends), "AccumulateWeights"), value);
                     }
                     remove
                     {
-                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), nameof(ExpressionBlends.AccumulateWeights)), value);
+                        HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends), "AccumulateWeights"), value);
                     }
                 }
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -468,11 +468,11 @@ namespace Sons.Ai.Vail
                             // BoxIl2CppObject is looked up on ExpressionBlends.IndexWeight by
                             // name. It is hooked through the same HookManager calls as the
                             // reference-type methods above.
-                            HookManager.AddPostfix(AccessTools.Method(typeof(ExpressionBlends.IndexWeight), nameof(ExpressionBlends.IndexWeight.BoxIl2CppObject)), value);
+                            HookManager.AddPostfix(AccessTools.Method(typeof(ExpressionBlends.IndexWeight), "BoxIl2CppObject"), value);
                         }
                         remove
                         {
-                            HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends.IndexWeight), nameof(ExpressionBlends.IndexWeight.BoxIl2CppObject)), value);
+                            HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends.IndexWeight), "BoxIl2CppObject"), value);
                         }
                     }
                     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -481,11 +481,11 @@ namespace Sons.Ai.Vail
                     {
                         add
                         {
-                            HookManager.AddPrefix(AccessTools.Method(typeof(ExpressionBlends.IndexWeight), nameof(ExpressionBlends.IndexWeight.BoxIl2CppObject)), value);
+                            HookManager.AddPrefix(AccessTools.Method(typeof(ExpressionBlends.IndexWeight), "BoxIl2CppObject"), value);
                         }
                         remove
                         {
-                            HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends.IndexWeight), nameof(ExpressionBlends.IndexWeight.BoxIl2CppObject)), value);
+                            HookManager.Remove(AccessTools.Method(typeof(ExpressionBlends.IndexWeight), "BoxIl2CppObject"), value);
                         }
                     }
                 }

@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Sons.Save;
-using RootMotion.FinalIK;
 using Valdalin.Extensions;
 using Valdalin.Utilities;
 using HarmonyLib;

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Ai.Vail;
 using Sons.Animation.Obmenix;
 using Sons.Gameplay;
-using Sons.Gameplay.StatusEffects;
 using Sons.Physics;
 using Sons.StatSystem;
 using Sons.Weapon;
@@ -16,7 +15,6 @@ using UnityEngine.AI;
 
 namespace Sons.Ai.Vail
 {
-    [Serializable]
     public partial class Condition : Il2CppSystem.Object
     {
         /// <summary>

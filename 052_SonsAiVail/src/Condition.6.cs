@@ -4,7 +4,6 @@ using RedLoader;
 using RedLoader.Utils;
 using UnityEngine;
 namespace Sons.Ai.Vail;
-[Serializable]
 public partial class Condition : Il2CppSystem.Object {
     /// <summary>
     /// Class containing Harmony hooks for system logic.
@@ -13,12 +12,8 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // PassesByPlayerHook
         // ============================================================================================================================================
-        public delegate void hook_PassesByPlayer_VailActor_Object(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
-        /// Fires after PassesByPlayer returns. The handler gets the result by ref, so whatever it
-        /// leaves in __result is what the caller sees. The names __instance and __result follow
-        /// Harmony's injection convention, and renaming them stops Harmony from binding them. actor
-        /// and annon are bound by name, so they must keep the target method's parameter names.
+        /// Fires after PassesByPlayer returns.
         /// </summary>
         public static event hook_PassesByPlayer_VailActor_Object PassesByPlayer_VailActor_Object {
             // Passing null as the parameter types makes AccessTools look the method up by name
@@ -30,13 +25,7 @@ public partial class Condition : Il2CppSystem.Object {
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), null), value);
         }
         /// <summary>
-        /// Prefix delegates have no __result parameter because they run before a result exists.
-        /// Their actor is ref, so it can be swapped.
-        /// </summary>
-        public delegate void hook_PassesByPlayer_VailActor_ObjectPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
-        /// <summary>
-        /// Fires before PassesByPlayer runs. Because actor is passed by ref, a handler that assigns
-        /// it changes the creature the check then evaluates.
+        /// Fires before PassesByPlayer runs.
         /// </summary>
         public static event hook_PassesByPlayer_VailActor_ObjectPrefix PassesByPlayer_VailActor_ObjectPrefix {
             // The prefix and the postfix of one check resolve the same method. Only the
@@ -48,7 +37,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // PassesByMutantHook
         // ============================================================================================================================================
-        public delegate void hook_PassesByMutant_VailActor_Object(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// The postfix for PassesByMutant can overwrite the check's outcome through the ref result.
         /// </summary>
@@ -56,7 +44,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), null), value);
         }
-        public delegate void hook_PassesByMutant_VailActor_ObjectPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// The prefix for PassesByMutant can replace the actor before the check reads it.
         /// </summary>
@@ -68,7 +55,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // NavmeshCastBlocked
         // ============================================================================================================================================
-        public delegate void hook_NavmeshCastBlocked(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Inside Hooks, nameof(NavmeshCastBlocked) resolves to this event, not to the Condition
         /// method. It still yields the same string, and AccessTools searches typeof(Condition) for
@@ -79,7 +65,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(NavmeshCastBlocked), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(NavmeshCastBlocked), null), value);
         }
-        public delegate void hook_NavmeshCastBlockedPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before NavmeshCastBlocked. Assigning actor redirects the check to another creature.
         /// </summary>
@@ -91,18 +76,15 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // DistanceCondition
         // ============================================================================================================================================
-        public delegate void hook_DistanceCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
-        /// Runs after the distance check. Setting __result forces the distance test to pass or
-        /// fail.
+        /// Runs after the distance check.
         /// </summary>
         public static event hook_DistanceCondition DistanceCondition {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(DistanceCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(DistanceCondition), null), value);
         }
-        public delegate void hook_DistanceConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
-        /// Runs before the distance check, with the actor replaceable by ref.
+        /// Runs before the distance check.
         /// </summary>
         public static event hook_DistanceConditionPrefix DistanceConditionPrefix {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(Condition), nameof(DistanceCondition), null), value);
@@ -112,7 +94,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // DistanceAboveGroundCondition
         // ============================================================================================================================================
-        public delegate void hook_DistanceAboveGroundCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after DistanceAboveGroundCondition. The ref result can be overridden.
         /// </summary>
@@ -120,7 +101,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(DistanceAboveGroundCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(DistanceAboveGroundCondition), null), value);
         }
-        public delegate void hook_DistanceAboveGroundConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before DistanceAboveGroundCondition. The actor can be replaced.
         /// </summary>
@@ -132,7 +112,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // DistanceToPathBoundsCondition
         // ============================================================================================================================================
-        public delegate void hook_DistanceToPathBoundsCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after DistanceToPathBoundsCondition. The handler may change the returned bool.
         /// </summary>
@@ -140,7 +119,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(DistanceToPathBoundsCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(DistanceToPathBoundsCondition), null), value);
         }
-        public delegate void hook_DistanceToPathBoundsConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before DistanceToPathBoundsCondition. The handler may substitute the actor.
         /// </summary>
@@ -152,17 +130,15 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // DirectionCondition
         // ============================================================================================================================================
-        public delegate void hook_DirectionCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
-        /// Runs after the direction check. The outcome is writable through __result.
+        /// Runs after the direction check.
         /// </summary>
         public static event hook_DirectionCondition DirectionCondition {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(DirectionCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(DirectionCondition), null), value);
         }
-        public delegate void hook_DirectionConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
-        /// Runs before the direction check. The actor is writable by ref.
+        /// Runs before the direction check.
         /// </summary>
         public static event hook_DirectionConditionPrefix DirectionConditionPrefix {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(Condition), nameof(DirectionCondition), null), value);
@@ -172,7 +148,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // VerticalOffsetCondition
         // ============================================================================================================================================
-        public delegate void hook_VerticalOffsetCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after VerticalOffsetCondition. The result can be changed.
         /// </summary>
@@ -180,7 +155,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(VerticalOffsetCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(VerticalOffsetCondition), null), value);
         }
-        public delegate void hook_VerticalOffsetConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before VerticalOffsetCondition. The actor can be changed.
         /// </summary>
@@ -192,7 +166,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // MemoryEventCondition
         // ============================================================================================================================================
-        public delegate void hook_MemoryEventCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after MemoryEventCondition. Handlers may override whether it passed.
         /// </summary>
@@ -200,7 +173,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(MemoryEventCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(MemoryEventCondition), null), value);
         }
-        public delegate void hook_MemoryEventConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before MemoryEventCondition. Handlers may swap the actor evaluated.
         /// </summary>
@@ -212,16 +184,13 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // ShouldFightCondition
         // ============================================================================================================================================
-        public delegate void hook_ShouldFightCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
-        /// Runs after ShouldFightCondition. Writing __result overrides the fight decision the check
-        /// returns.
+        /// Runs after ShouldFightCondition.
         /// </summary>
         public static event hook_ShouldFightCondition ShouldFightCondition {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(ShouldFightCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(ShouldFightCondition), null), value);
         }
-        public delegate void hook_ShouldFightConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before ShouldFightCondition. The actor passed in can be replaced.
         /// </summary>
@@ -233,7 +202,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // CannibalAngerCondition
         // ============================================================================================================================================
-        public delegate void hook_CannibalAngerCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after CannibalAngerCondition. The ref result can be overwritten.
         /// </summary>
@@ -241,7 +209,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(CannibalAngerCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(CannibalAngerCondition), null), value);
         }
-        public delegate void hook_CannibalAngerConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before CannibalAngerCondition. The actor can be replaced.
         /// </summary>
@@ -253,7 +220,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // MovementSpeedCondition
         // ============================================================================================================================================
-        public delegate void hook_MovementSpeedCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after MovementSpeedCondition. The returned bool can be changed.
         /// </summary>
@@ -261,7 +227,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(MovementSpeedCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(MovementSpeedCondition), null), value);
         }
-        public delegate void hook_MovementSpeedConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before MovementSpeedCondition. The actor can be substituted.
         /// </summary>
@@ -273,7 +238,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // IsAnimTagCondition
         // ============================================================================================================================================
-        public delegate void hook_IsAnimTagCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after IsAnimTagCondition. The handler may override the result.
         /// </summary>
@@ -281,7 +245,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(IsAnimTagCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(IsAnimTagCondition), null), value);
         }
-        public delegate void hook_IsAnimTagConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before IsAnimTagCondition. The handler may replace the actor.
         /// </summary>
@@ -293,7 +256,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // StateCondition
         // ============================================================================================================================================
-        public delegate void hook_StateCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after StateCondition. The result is writable.
         /// </summary>
@@ -301,7 +263,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(StateCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(StateCondition), null), value);
         }
-        public delegate void hook_StateConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before StateCondition. The actor is writable.
         /// </summary>
@@ -313,15 +274,13 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // InventoryCondition
         // ============================================================================================================================================
-        public delegate void hook_InventoryCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
-        /// Runs after InventoryCondition. Setting __result overrides the inventory test.
+        /// Runs after InventoryCondition.
         /// </summary>
         public static event hook_InventoryCondition InventoryCondition {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(InventoryCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(InventoryCondition), null), value);
         }
-        public delegate void hook_InventoryConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before InventoryCondition. The actor can be swapped.
         /// </summary>
@@ -333,7 +292,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // IsCarryingObject
         // ============================================================================================================================================
-        public delegate void hook_IsCarryingObject(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after IsCarryingObject. The ref result decides what the caller sees.
         /// </summary>
@@ -341,7 +299,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(IsCarryingObject), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(IsCarryingObject), null), value);
         }
-        public delegate void hook_IsCarryingObjectPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before IsCarryingObject. The actor can be replaced.
         /// </summary>
@@ -353,7 +310,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // EffigyCount
         // ============================================================================================================================================
-        public delegate void hook_EffigyCount(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// This delegate also receives a bool result rather than a count, so the shape matches
         /// every other check here. Overwriting it changes whether EffigyCount passes.
@@ -362,7 +318,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(EffigyCount), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(EffigyCount), null), value);
         }
-        public delegate void hook_EffigyCountPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before EffigyCount. The actor can be replaced.
         /// </summary>
@@ -374,7 +329,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // EquippedCondition
         // ============================================================================================================================================
-        public delegate void hook_EquippedCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after EquippedCondition. The result can be overridden.
         /// </summary>
@@ -382,7 +336,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(EquippedCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(EquippedCondition), null), value);
         }
-        public delegate void hook_EquippedConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before EquippedCondition. The actor can be substituted.
         /// </summary>
@@ -394,7 +347,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // NeedsItemCondition
         // ============================================================================================================================================
-        public delegate void hook_NeedsItemCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after NeedsItemCondition. The handler may change the returned bool.
         /// </summary>
@@ -402,7 +354,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(NeedsItemCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(NeedsItemCondition), null), value);
         }
-        public delegate void hook_NeedsItemConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before NeedsItemCondition. The handler may replace the actor.
         /// </summary>
@@ -414,15 +365,13 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // ShouldPlaceCarriedItems
         // ============================================================================================================================================
-        public delegate void hook_ShouldPlaceCarriedItems(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
-        /// Runs after ShouldPlaceCarriedItems. Writing __result overrides the decision.
+        /// Runs after ShouldPlaceCarriedItems.
         /// </summary>
         public static event hook_ShouldPlaceCarriedItems ShouldPlaceCarriedItems {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(ShouldPlaceCarriedItems), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(ShouldPlaceCarriedItems), null), value);
         }
-        public delegate void hook_ShouldPlaceCarriedItemsPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before ShouldPlaceCarriedItems. The actor can be changed.
         /// </summary>
@@ -434,7 +383,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // StateTimeCondition
         // ============================================================================================================================================
-        public delegate void hook_StateTimeCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after StateTimeCondition. The result is writable.
         /// </summary>
@@ -442,7 +390,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(StateTimeCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(StateTimeCondition), null), value);
         }
-        public delegate void hook_StateTimeConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before StateTimeCondition. The actor is writable.
         /// </summary>
@@ -454,7 +401,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // CombatTimeCondition
         // ============================================================================================================================================
-        public delegate void hook_CombatTimeCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after CombatTimeCondition. The outcome can be overridden.
         /// </summary>
@@ -462,7 +408,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(CombatTimeCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(CombatTimeCondition), null), value);
         }
-        public delegate void hook_CombatTimeConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before CombatTimeCondition. The actor can be replaced.
         /// </summary>
@@ -474,7 +419,6 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // BuildStageCondition
         // ============================================================================================================================================
-        public delegate void hook_BuildStageCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
         /// Runs after BuildStageCondition. The ref result can be changed.
         /// </summary>
@@ -482,7 +426,6 @@ public partial class Condition : Il2CppSystem.Object {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(BuildStageCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(BuildStageCondition), null), value);
         }
-        public delegate void hook_BuildStageConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before BuildStageCondition. The actor can be swapped.
         /// </summary>
@@ -494,15 +437,13 @@ public partial class Condition : Il2CppSystem.Object {
         // ============================================================================================================================================
         // HeavyAttackCondition
         // ============================================================================================================================================
-        public delegate void hook_HeavyAttackCondition(Condition __instance, VailActor actor, Il2CppSystem.Object annon, ref bool __result);
         /// <summary>
-        /// Runs after HeavyAttackCondition. Overwriting __result decides whether the check passes.
+        /// Runs after HeavyAttackCondition.
         /// </summary>
         public static event hook_HeavyAttackCondition HeavyAttackCondition {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(HeavyAttackCondition), null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(HeavyAttackCondition), null), value);
         }
-        public delegate void hook_HeavyAttackConditionPrefix(Condition __instance, ref VailActor actor, Il2CppSystem.Object annon);
         /// <summary>
         /// Runs before HeavyAttackCondition. Assigning actor redirects the check.
         /// </summary>

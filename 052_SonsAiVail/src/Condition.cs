@@ -13,7 +13,7 @@ namespace Sons.Ai.Vail
 	/// constructor, so this type holds no state of its own beyond the native object it wraps.
 	/// </summary>
 	[Serializable]
-	public class Condition : Il2CppSystem.Object
+	public partial class Condition : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Handles to the native fields, looked up by their exact native names. A rename on the
@@ -392,71 +392,6 @@ namespace Sons.Ai.Vail
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Condition.NativeMethodInfoPtr_ShouldShowConditionalOperator_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out var ptr);
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			return *(bool*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
-		}
-
-		/// <summary>
-		/// Runs once, before the first use of the type. If a lookup in here throws, the type cannot
-		/// be used afterwards.
-		/// </summary>
-		static Condition()
-		{
-			// This must run before every other lookup here, because each field and method lookup
-			// takes this class pointer. If the assembly name, namespace or class name differs from
-			// the native side, all later lookups fail with it.
-			Il2CppClassPointerStore<Condition>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Ai.Vail.dll", "Sons.Ai.Vail", "Condition");
-			// The names passed here are the native field names, underscores included. They are not
-			// the names of the managed handles.
-			Condition.NativeFieldInfoPtr_EquationGroupId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "EquationGroupId");
-			Condition.NativeFieldInfoPtr_EquationGroupTestId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "EquationGroupTestId");
-			Condition.NativeFieldInfoPtr__targetType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_targetType");
-			Condition.NativeFieldInfoPtr__conditionType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_conditionType");
-			Condition.NativeFieldInfoPtr__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_state");
-			Condition.NativeFieldInfoPtr__inventoryItemName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_inventoryItemName");
-			Condition.NativeFieldInfoPtr__memoryEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_memoryEvent");
-			Condition.NativeFieldInfoPtr__relatedStatOrTraitId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_relatedStatOrTraitId");
-			Condition.NativeFieldInfoPtr__relatedStatOrTrait = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_relatedStatOrTrait");
-			Condition.NativeFieldInfoPtr__operator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_operator");
-			Condition.NativeFieldInfoPtr__value = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_value");
-			Condition.NativeFieldInfoPtr__checkAgainstEventProxyTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_checkAgainstEventProxyTarget");
-			Condition.NativeFieldInfoPtr__timeOfDayValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_timeOfDayValue");
-			Condition.NativeFieldInfoPtr__seasonValue = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_seasonValue");
-			Condition.NativeFieldInfoPtr__randomCheckRate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_randomCheckRate");
-			Condition.NativeFieldInfoPtr__animTagHashes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_animTagHashes");
-			Condition.NativeFieldInfoPtr__interruptsAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_interruptsAction");
-			Condition.NativeFieldInfoPtr__actorType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "_actorType");
-			Condition.NativeFieldInfoPtr_PlayerTypeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "PlayerTypeList");
-			Condition.NativeFieldInfoPtr_MutantTypeList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Condition>.NativeClassPtr, "MutantTypeList");
-			// The return type is given as a fully qualified type name, and the empty array means
-			// the method takes no arguments. If the match fails, the handle is not valid, and
-			// invoking through it fails inside the native runtime.
-			Condition.NativeMethodInfoPtr_get_IsInventoryCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsInventoryCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsStatCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsStatCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsStateCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsStateCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsTimeOfDayCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsTimeOfDayCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsDistanceCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsDistanceCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsAnimTagActiveCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsAnimTagActiveCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsRandomCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsRandomCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsSeasonCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsSeasonCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsMemoryEventCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsMemoryEventCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_IsActorTypeCondition_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_IsActorTypeCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_InterruptsAction_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_InterruptsAction", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_get_ShowInterrupt_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "get_ShowInterrupt", "System.Boolean", Array.Empty<string>());
-			// The generic return type is written as the runtime spells it, with the type argument
-			// inside angle brackets. Writing it any other way would not match the method.
-			Condition.NativeMethodInfoPtr_GetStatChoices_Private_Static_ValueDropdownList_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "GetStatChoices", "Sirenix.OdinInspector.ValueDropdownList<System.String>", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_GetInventoryItemTypes_Private_Static_ValueDropdownList_1_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "GetInventoryItemTypes", "Sirenix.OdinInspector.ValueDropdownList<System.String>", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_GetAnimationTags_Private_IEnumerable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "GetAnimationTags", "System.Collections.IEnumerable", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_CanChangeTargetType_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "CanChangeTargetType", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_GetStateButtonColor_Private_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "GetStateButtonColor", "UnityEngine.Color", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_GetStateTreeView_Private_IEnumerable_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "GetStateTreeView", "System.Collections.IEnumerable", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_ShouldShowConditionalOperator_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "ShouldShowConditionalOperator", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_GetValueOverlay_Private_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "GetValueOverlay", "System.String", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_RefreshRelatedStat_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "RefreshRelatedStat", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_TimeOfDayCondition_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "TimeOfDayCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_SeasonCondition_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "SeasonCondition", "System.Boolean", Array.Empty<string>());
-			Condition.NativeMethodInfoPtr_CannibalAngerCondition_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, "CannibalAngerCondition", "System.Boolean", Array.Empty<string>());
-			// The parameterless native constructor, resolved in the same way as the other methods.
-			Condition.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Condition>.NativeClassPtr, false, ".ctor", "System.Void", Array.Empty<string>());
 		}
 	}
 }

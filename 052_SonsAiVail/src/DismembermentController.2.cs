@@ -18,14 +18,8 @@ namespace Sons.Ai.Vail
 		public int _lastImpactId;
 
 		[Serializable]
-		public partial class DismembermentDefinition : object
+		public partial class DismembermentDefinition : Il2CppSystem.Object
 		{
-			/// <summary>
-			/// Raised with the part id and a flag when a part is removed; a private event, so only
-			/// this class can invoke it.
-			/// </summary>
-			private event Action<DismembermentController.DismemberPartId, bool, IImpactData> DoDismemberCallback;
-
 			/// <summary>
 			/// Sorting key for ordering definitions, such as by distance.
 			/// </summary>

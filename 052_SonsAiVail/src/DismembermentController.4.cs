@@ -230,7 +230,7 @@ public partial class DismembermentController : MonoBehaviour
 			}
 			set
 			{
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(DismembermentController.__c.NativeFieldInfoPtr___9, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(DismembermentController.__c.NativeFieldInfoPtr___9, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 
@@ -249,7 +249,7 @@ public partial class DismembermentController : MonoBehaviour
 			set
 			{
 				// Assigning null stores a zero pointer and clears the native cache.
-				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(DismembermentController.__c.NativeFieldInfoPtr___9__19_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(DismembermentController.__c.NativeFieldInfoPtr___9__19_0, (void*)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
 		}
 	}

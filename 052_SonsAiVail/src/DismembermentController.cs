@@ -7,10 +7,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using Valdalin.Extensions;
-using Sons.Items.Inspection;
 using Sons.Ragdoll;
 using Sons.Weapon;
-using Sons.Weapon.Impact;
 using UnityEngine;
 using UnityEngine.Rendering;
 

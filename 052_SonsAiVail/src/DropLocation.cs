@@ -334,16 +334,16 @@ namespace Sons.Ai.Vail
             public delegate void hook_DoInteract(DropLocation self, VailActor vailActor, float deltaTime, object completedCallback, object interruptedCallback);
             public static event hook_DoInteract? DoInteract
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(DropLocation), nameof(DropLocation.DoInteract)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(DropLocation), nameof(DropLocation.DoInteract)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(DropLocation), "DoInteract"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(DropLocation), "DoInteract"), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_DoInteractPrefix(DropLocation self, VailActor vailActor, float deltaTime, object completedCallback, object interruptedCallback);
             public static event hook_DoInteractPrefix? DoInteractPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(DropLocation), nameof(DropLocation.DoInteract)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(DropLocation), nameof(DropLocation.DoInteract)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(DropLocation), "DoInteract"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(DropLocation), "DoInteract"), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -370,16 +370,16 @@ namespace Sons.Ai.Vail
             public delegate void hook_Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem(DropLocation self, int itemId, int itemCount);
             public static event hook_Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem? Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(DropLocation), nameof(DropLocation.Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(DropLocation), nameof(DropLocation.Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(DropLocation), "Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(DropLocation), "Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem"), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItemPrefix(DropLocation self, int itemId, int itemCount);
             public static event hook_Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItemPrefix? Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItemPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(DropLocation), nameof(DropLocation.Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(DropLocation), nameof(DropLocation.Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(DropLocation), "Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(DropLocation), "Sons_Ai_Vail_Inventory_IVailDropTarget_TryAddItem"), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

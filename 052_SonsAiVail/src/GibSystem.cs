@@ -57,6 +57,18 @@ public class GibSystem : MonoBehaviour
 	/// </summary>
 	public int _triggerCount { get; set; }
 
+	static GibSystem()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<GibSystem>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.Ai.Vail.dll", "Sons.Ai.Vail", "GibSystem");
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without allocating or constructing.
+	/// </summary>
+	public GibSystem(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	#region [Declarations]
 	/// <summary>
 	/// Hook events for GibSystem methods. Each add or remove resolves the target by name through

@@ -1165,9 +1165,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_SetBladesActive SetBladesActive
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.SetBladesActive)), value);
+                                                            "SetBladesActive"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.SetBladesActive)), value);
+                                                            "SetBladesActive"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the SetBladesActivePrefix hook.</para>
@@ -1184,9 +1184,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_SetBladesActivePrefix SetBladesActivePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.SetBladesActive)), value);
+                                                            "SetBladesActive"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.SetBladesActive)), value);
+                                                            "SetBladesActive"), value);
         }
         #endregion
 
@@ -1207,9 +1207,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_Init Init
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Init)), value);
+                                                            "Init"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Init)), value);
+                                                            "Init"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the InitPrefix hook.</para>
@@ -1228,9 +1228,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_InitPrefix InitPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Init)), value);
+                                                            "Init"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Init)), value);
+                                                            "Init"), value);
         }
         #endregion
 
@@ -1287,9 +1287,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_MoveTo MoveTo
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.MoveTo)), value);
+                                                            "MoveTo"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.MoveTo)), value);
+                                                            "MoveTo"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the MoveToPrefix hook.</para>
@@ -1306,9 +1306,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_MoveToPrefix MoveToPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.MoveTo)), value);
+                                                            "MoveTo"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.MoveTo)), value);
+                                                            "MoveTo"), value);
         }
         #endregion
 
@@ -1406,9 +1406,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_Hover Hover
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Hover)), value);
+                                                            "Hover"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Hover)), value);
+                                                            "Hover"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the HoverPrefix hook.</para>
@@ -1424,9 +1424,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_HoverPrefix HoverPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Hover)), value);
+                                                            "Hover"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Hover)), value);
+                                                            "Hover"), value);
         }
         #endregion
 
@@ -1481,9 +1481,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_SetState SetState
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.SetState)), value);
+                                                            "SetState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.SetState)), value);
+                                                            "SetState"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the SetStatePrefix hook.</para>
@@ -1499,9 +1499,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_SetStatePrefix SetStatePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.SetState)), value);
+                                                            "SetState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.SetState)), value);
+                                                            "SetState"), value);
         }
         #endregion
 
@@ -1519,9 +1519,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_TickClient TickClient
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.TickClient)), value);
+                                                            "TickClient"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.TickClient)), value);
+                                                            "TickClient"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the TickClientPrefix hook.</para>
@@ -1537,9 +1537,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_TickClientPrefix TickClientPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.TickClient)), value);
+                                                            "TickClient"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.TickClient)), value);
+                                                            "TickClient"), value);
         }
         #endregion
 
@@ -1593,9 +1593,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_TryGetTargetPos TryGetTargetPos
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.TryGetTargetPos)), value);
+                                                            "TryGetTargetPos"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.TryGetTargetPos)), value);
+                                                            "TryGetTargetPos"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the TryGetTargetPosPrefix hook.</para>
@@ -1612,9 +1612,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_TryGetTargetPosPrefix TryGetTargetPosPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.TryGetTargetPos)), value);
+                                                            "TryGetTargetPos"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.TryGetTargetPos)), value);
+                                                            "TryGetTargetPos"), value);
         }
         #endregion
 
@@ -1633,9 +1633,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateGroundHeight UpdateGroundHeight
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateGroundHeight)), value);
+                                                            "UpdateGroundHeight"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateGroundHeight)), value);
+                                                            "UpdateGroundHeight"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the UpdateGroundHeightPrefix hook.</para>
@@ -1653,9 +1653,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateGroundHeightPrefix UpdateGroundHeightPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateGroundHeight)), value);
+                                                            "UpdateGroundHeight"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateGroundHeight)), value);
+                                                            "UpdateGroundHeight"), value);
         }
         #endregion
 
@@ -1709,9 +1709,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateMove UpdateMove
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateMove)), value);
+                                                            "UpdateMove"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateMove)), value);
+                                                            "UpdateMove"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the UpdateMovePrefix hook.</para>
@@ -1727,9 +1727,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateMovePrefix UpdateMovePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateMove)), value);
+                                                            "UpdateMove"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateMove)), value);
+                                                            "UpdateMove"), value);
         }
         #endregion
 
@@ -1747,9 +1747,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_IsMoveComplete IsMoveComplete
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.IsMoveComplete)), value);
+                                                            "IsMoveComplete"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.IsMoveComplete)), value);
+                                                            "IsMoveComplete"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the IsMoveCompletePrefix hook.</para>
@@ -1765,9 +1765,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_IsMoveCompletePrefix IsMoveCompletePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.IsMoveComplete)), value);
+                                                            "IsMoveComplete"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.IsMoveComplete)), value);
+                                                            "IsMoveComplete"), value);
         }
         #endregion
 
@@ -1785,9 +1785,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateTakeOffState UpdateTakeOffState
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateTakeOffState)), value);
+                                                            "UpdateTakeOffState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateTakeOffState)), value);
+                                                            "UpdateTakeOffState"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the UpdateTakeOffStatePrefix hook.</para>
@@ -1803,9 +1803,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateTakeOffStatePrefix UpdateTakeOffStatePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateTakeOffState)), value);
+                                                            "UpdateTakeOffState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateTakeOffState)), value);
+                                                            "UpdateTakeOffState"), value);
         }
         #endregion
 
@@ -1823,9 +1823,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateHoverState UpdateHoverState
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateHoverState)), value);
+                                                            "UpdateHoverState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateHoverState)), value);
+                                                            "UpdateHoverState"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the UpdateHoverStatePrefix hook.</para>
@@ -1841,9 +1841,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateHoverStatePrefix UpdateHoverStatePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateHoverState)), value);
+                                                            "UpdateHoverState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateHoverState)), value);
+                                                            "UpdateHoverState"), value);
         }
         #endregion
 
@@ -1861,9 +1861,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateCirclingState UpdateCirclingState
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateCirclingState)), value);
+                                                            "UpdateCirclingState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateCirclingState)), value);
+                                                            "UpdateCirclingState"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the UpdateCirclingStatePrefix hook.</para>
@@ -1879,9 +1879,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateCirclingStatePrefix UpdateCirclingStatePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateCirclingState)), value);
+                                                            "UpdateCirclingState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateCirclingState)), value);
+                                                            "UpdateCirclingState"), value);
         }
         #endregion
 
@@ -1901,9 +1901,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateChopperAngle UpdateChopperAngle
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateChopperAngle)), value);
+                                                            "UpdateChopperAngle"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateChopperAngle)), value);
+                                                            "UpdateChopperAngle"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the UpdateChopperAnglePrefix hook.</para>
@@ -1921,9 +1921,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateChopperAnglePrefix UpdateChopperAnglePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateChopperAngle)), value);
+                                                            "UpdateChopperAngle"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateChopperAngle)), value);
+                                                            "UpdateChopperAngle"), value);
         }
         #endregion
 
@@ -1943,9 +1943,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateFlyingState UpdateFlyingState
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateFlyingState)), value);
+                                                            "UpdateFlyingState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateFlyingState)), value);
+                                                            "UpdateFlyingState"), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the UpdateFlyingStatePrefix hook.</para>
@@ -1963,9 +1963,9 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         public static event hook_UpdateFlyingStatePrefix UpdateFlyingStatePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateFlyingState)), value);
+                                                            "UpdateFlyingState"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.UpdateFlyingState)), value);
+                                                            "UpdateFlyingState"), value);
         }
         #endregion
         #endregion

@@ -10,8 +10,8 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_UpdateSnapToDirectionPrefix UpdateSnapToDirectionPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.UpdateSnapToDirection)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.UpdateSnapToDirection)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "UpdateSnapToDirection"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "UpdateSnapToDirection"), value); }
     }
     /// <summary>
     /// Events without the Prefix suffix attach as postfixes, so their handlers run after the game's
@@ -48,13 +48,13 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_SetOnGround SetOnGround
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetOnGround)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetOnGround)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "SetOnGround"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "SetOnGround"), value); }
     }
     public static event hook_SetOnGroundPrefix SetOnGroundPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetOnGround)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetOnGround)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "SetOnGround"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "SetOnGround"), value); }
     }
     /// <summary>
     /// ClearFalling and ClearVelocity are separate routines with separate events. A handler on one
@@ -86,23 +86,23 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_AddFallingVelocity AddFallingVelocity
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AddFallingVelocity)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AddFallingVelocity)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "AddFallingVelocity"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "AddFallingVelocity"), value); }
     }
     public static event hook_AddFallingVelocityPrefix AddFallingVelocityPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AddFallingVelocity)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AddFallingVelocity)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "AddFallingVelocity"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "AddFallingVelocity"), value); }
     }
     public static event hook_UpdateFalling UpdateFalling
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.UpdateFalling)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.UpdateFalling)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "UpdateFalling"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "UpdateFalling"), value); }
     }
     public static event hook_UpdateFallingPrefix UpdateFallingPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.UpdateFalling)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.UpdateFalling)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "UpdateFalling"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "UpdateFalling"), value); }
     }
     /// <summary>
     /// CheckDrown and UpdateWaterDepth are hooked separately. Nothing here orders a CheckDrown
@@ -140,13 +140,13 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     }
     public static event hook_StepUp StepUp
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.StepUp)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.StepUp)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "StepUp"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "StepUp"), value); }
     }
     public static event hook_StepUpPrefix StepUpPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.StepUp)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.StepUp)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "StepUp"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "StepUp"), value); }
     }
     /// <summary>
     /// The DistanceToGround postfix runs after the routine has computed its result. Any handler
@@ -155,13 +155,13 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_DistanceToGround DistanceToGround
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.DistanceToGround)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.DistanceToGround)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "DistanceToGround"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "DistanceToGround"), value); }
     }
     public static event hook_DistanceToGroundPrefix DistanceToGroundPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.DistanceToGround)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.DistanceToGround)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "DistanceToGround"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "DistanceToGround"), value); }
     }
     /// <summary>
     /// ClampPitch, ClampRotationAxes and ClampPitchAndRoll are distinct routines with their own
@@ -169,13 +169,13 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_ClampPitch ClampPitch
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.ClampPitch)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.ClampPitch)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "ClampPitch"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "ClampPitch"), value); }
     }
     public static event hook_ClampPitchPrefix ClampPitchPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.ClampPitch)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.ClampPitch)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "ClampPitch"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "ClampPitch"), value); }
     }
     public static event hook_ClampToBounds ClampToBounds
     {
@@ -203,13 +203,13 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     }
     public static event hook_AddYaw AddYaw
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AddYaw)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AddYaw)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "AddYaw"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "AddYaw"), value); }
     }
     public static event hook_AddYawPrefix AddYawPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AddYaw)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AddYaw)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "AddYaw"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "AddYaw"), value); }
     }
     /// <summary>
     /// RotateTowards, TickRotation and SetRotation each have their own prefix and postfix. A
@@ -217,33 +217,33 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_RotateTowards RotateTowards
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.RotateTowards)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.RotateTowards)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "RotateTowards"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "RotateTowards"), value); }
     }
     public static event hook_RotateTowardsPrefix RotateTowardsPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.RotateTowards)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.RotateTowards)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "RotateTowards"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "RotateTowards"), value); }
     }
     public static event hook_TickRotation TickRotation
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.TickRotation)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.TickRotation)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "TickRotation"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "TickRotation"), value); }
     }
     public static event hook_TickRotationPrefix TickRotationPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.TickRotation)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.TickRotation)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "TickRotation"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "TickRotation"), value); }
     }
     public static event hook_SetRotation SetRotation
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetRotation)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetRotation)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "SetRotation"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "SetRotation"), value); }
     }
     public static event hook_SetRotationPrefix SetRotationPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetRotation)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetRotation)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "SetRotation"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "SetRotation"), value); }
     }
     public static event hook_ClampRotationAxes ClampRotationAxes
     {
@@ -271,13 +271,13 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_SetPosition SetPosition
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetPosition)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetPosition)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "SetPosition"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "SetPosition"), value); }
     }
     public static event hook_SetPositionPrefix SetPositionPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetPosition)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetPosition)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "SetPosition"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "SetPosition"), value); }
     }
     /// <summary>
     /// SetPositionAndRotation has its own events. These handlers fire for that routine only, and
@@ -285,13 +285,13 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_SetPositionAndRotation SetPositionAndRotation
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetPositionAndRotation)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetPositionAndRotation)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "SetPositionAndRotation"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "SetPositionAndRotation"), value); }
     }
     public static event hook_SetPositionAndRotationPrefix SetPositionAndRotationPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetPositionAndRotation)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.SetPositionAndRotation)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "SetPositionAndRotation"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "SetPositionAndRotation"), value); }
     }
     /// <summary>
     /// Every event in this class follows the same pattern: one MoveState method name, a postfix
@@ -300,12 +300,12 @@ public partial class VailActor : UnityEngine.MonoBehaviour { public static parti
     /// </summary>
     public static event hook_AdjustPosition AdjustPosition
     {
-        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AdjustPosition)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AdjustPosition)), value); }
+        add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor.MoveState), "AdjustPosition"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "AdjustPosition"), value); }
     }
     public static event hook_AdjustPositionPrefix AdjustPositionPrefix
     {
-        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AdjustPosition)), value); }
-        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), nameof(VailActor.MoveState.AdjustPosition)), value); }
+        add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor.MoveState), "AdjustPosition"), value); }
+        remove { HookManager.Remove(AccessTools.Method(typeof(VailActor.MoveState), "AdjustPosition"), value); }
     }
 }}}

@@ -52,26 +52,26 @@ namespace Sons.Ai.Vail
             #region SetDodgeDir
             public static event hook_SetDodgeDir SetDodgeDir
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetDodgeDir)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetDodgeDir)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetDodgeDir"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetDodgeDir"), value);
             }
             public static event hook_SetDodgeDirPrefix SetDodgeDirPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetDodgeDir)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetDodgeDir)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetDodgeDir"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetDodgeDir"), value);
             }
             #endregion
 
             #region SetDirectionParamInt
             public static event hook_SetDirectionParamInt SetDirectionParamInt
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetDirectionParamInt)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetDirectionParamInt)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetDirectionParamInt"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetDirectionParamInt"), value);
             }
             public static event hook_SetDirectionParamIntPrefix SetDirectionParamIntPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetDirectionParamInt)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetDirectionParamInt)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetDirectionParamInt"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetDirectionParamInt"), value);
             }
             #endregion
 
@@ -142,13 +142,13 @@ namespace Sons.Ai.Vail
             #region UseIsolation
             public static event hook_UseIsolation UseIsolation
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.UseIsolation)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.UseIsolation)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "UseIsolation"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "UseIsolation"), value);
             }
             public static event hook_UseIsolationPrefix UseIsolationPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.UseIsolation)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.UseIsolation)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "UseIsolation"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "UseIsolation"), value);
             }
             #endregion
 
@@ -193,13 +193,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_PerformAction PerformAction
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.PerformAction)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.PerformAction)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "PerformAction"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "PerformAction"), value);
             }
             public static event hook_PerformActionPrefix PerformActionPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.PerformAction)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.PerformAction)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "PerformAction"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "PerformAction"), value);
             }
             #endregion
             
@@ -232,13 +232,13 @@ namespace Sons.Ai.Vail
             #region SetThoughtPersistentStimuli
             public static event hook_SetThoughtPersistentStimuli SetThoughtPersistentStimuli
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetThoughtPersistentStimuli)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetThoughtPersistentStimuli)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetThoughtPersistentStimuli"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetThoughtPersistentStimuli"), value);
             }
             public static event hook_SetThoughtPersistentStimuliPrefix SetThoughtPersistentStimuliPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetThoughtPersistentStimuli)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetThoughtPersistentStimuli)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetThoughtPersistentStimuli"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetThoughtPersistentStimuli"), value);
             }
             #endregion
 
@@ -297,26 +297,26 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsInterruptPathRelated IsInterruptPathRelated
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsInterruptPathRelated)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsInterruptPathRelated)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IsInterruptPathRelated"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsInterruptPathRelated"), value);
             }
             public static event hook_IsInterruptPathRelatedPrefix IsInterruptPathRelatedPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsInterruptPathRelated)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsInterruptPathRelated)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IsInterruptPathRelated"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsInterruptPathRelated"), value);
             }
             #endregion
 
             #region InterruptCurrentAction
             public static event hook_InterruptCurrentAction InterruptCurrentAction
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.InterruptCurrentAction)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.InterruptCurrentAction)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "InterruptCurrentAction"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "InterruptCurrentAction"), value);
             }
             public static event hook_InterruptCurrentActionPrefix InterruptCurrentActionPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.InterruptCurrentAction)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.InterruptCurrentAction)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "InterruptCurrentAction"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "InterruptCurrentAction"), value);
             }
             #endregion
 

@@ -13,8 +13,7 @@ namespace Sons.Ai.Vail
     public partial class IStimuliQuery : Il2CppObjectBase
     {
         /// <summary>
-        /// Filled once by the static constructor from a metadata token; no wrapper method in this
-        /// file invokes it, so only the hook events below refer to Evaluate.
+        /// Filled once by the static constructor from a metadata token.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_Evaluate_Public_Abstract_Virtual_New_Boolean_VailActor_byref_IStimuli_Single_0;
         
@@ -40,7 +39,24 @@ namespace Sons.Ai.Vail
             return IL2CPP.Il2CppStringToManaged(num);
         }
         
-        
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public virtual unsafe bool Evaluate(VailActor actor, out IStimuli result, float maxDistance)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            // The out argument is passed as the address of a local pointer that the native method
+            // fills in.
+            IntPtr resultPtr = IntPtr.Zero;
+            IntPtr* ptr = stackalloc IntPtr[3];
+            *ptr = IL2CPP.Il2CppObjectBaseToPtr(actor);
+            ptr[1] = (IntPtr)(&resultPtr);
+            ptr[2] = (IntPtr)(&maxDistance);
+            IntPtr intPtr;
+            IntPtr num = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), IStimuliQuery.NativeMethodInfoPtr_Evaluate_Public_Abstract_Virtual_New_Boolean_VailActor_byref_IStimuli_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            result = resultPtr == IntPtr.Zero ? null : new IStimuli(resultPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(num);
+        }
+
         static IStimuliQuery()
         {
             // The class pointer must be stored before the method lookups below, because each

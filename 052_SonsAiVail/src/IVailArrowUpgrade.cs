@@ -44,11 +44,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IVailArrowUpgrade), nameof(Sons.Ai.Vail.IVailArrowUpgrade.UpdateVisuals)), value);
+                    HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IVailArrowUpgrade), "UpdateVisuals"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailArrowUpgrade), nameof(Sons.Ai.Vail.IVailArrowUpgrade.UpdateVisuals)), value);
+                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailArrowUpgrade), "UpdateVisuals"), value);
                 }
             }
 
@@ -62,11 +62,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IVailArrowUpgrade), nameof(Sons.Ai.Vail.IVailArrowUpgrade.UpdateVisuals)), value);
+                    HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IVailArrowUpgrade), "UpdateVisuals"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailArrowUpgrade), nameof(Sons.Ai.Vail.IVailArrowUpgrade.UpdateVisuals)), value);
+                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailArrowUpgrade), "UpdateVisuals"), value);
                 }
             }
         }

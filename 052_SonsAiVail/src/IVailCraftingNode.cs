@@ -46,11 +46,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), nameof(Sons.Ai.Vail.IVailCraftingNode.GetNextItem)), value);
+                    HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), "GetNextItem"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), nameof(Sons.Ai.Vail.IVailCraftingNode.GetNextItem)), value);
+                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), "GetNextItem"), value);
                 }
             }
 
@@ -64,11 +64,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), nameof(Sons.Ai.Vail.IVailCraftingNode.GetNextItem)), value);
+                    HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), "GetNextItem"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), nameof(Sons.Ai.Vail.IVailCraftingNode.GetNextItem)), value);
+                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), "GetNextItem"), value);
                 }
             }
 
@@ -81,11 +81,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), nameof(Sons.Ai.Vail.IVailCraftingNode.TryAddItem)), value);
+                    HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), "TryAddItem"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), nameof(Sons.Ai.Vail.IVailCraftingNode.TryAddItem)), value);
+                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), "TryAddItem"), value);
                 }
             }
 
@@ -98,11 +98,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), nameof(Sons.Ai.Vail.IVailCraftingNode.TryAddItem)), value);
+                    HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), "TryAddItem"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), nameof(Sons.Ai.Vail.IVailCraftingNode.TryAddItem)), value);
+                    HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IVailCraftingNode), "TryAddItem"), value);
                 }
             }
         }

@@ -358,4 +358,96 @@ public partial class MonoBehaviourStimuli : MonoBehaviour
 			throw new Il2CppException(exc);
 		}
 	}
+
+	[CallerCount(0)]
+	public unsafe void SetVelocity(Vector3 vel)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&vel);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVelocity_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppException(exc);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetFamilyId(int familyId)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&familyId);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetFamilyId_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppException(exc);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetValid(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetValid_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppException(exc);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetPosition(Vector3 newPosition)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&newPosition);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPosition_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppException(exc);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetStaticPosition(bool value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&value);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStaticPosition_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppException(exc);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe void UpdateActorPosVelocity(Vector3 vel)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&vel);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateActorPosVelocity_Public_Void_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppException(exc);
+		}
+	}
+
+	[CallerCount(0)]
+	public unsafe virtual Vector3 GetRandomPointInZone(bool clampToNavMesh)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&clampToNavMesh);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetRandomPointInZone_Public_Virtual_New_Vector3_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+		if (exc != IntPtr.Zero)
+		{
+			throw new Il2CppException(exc);
+		}
+		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+	}
 }

@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Sons.Ai.Utilities;
-using Sons.Physics;
 using UnityEngine;
 
 namespace Sons.Ai.Vail;
@@ -12,6 +10,7 @@ public partial class MonoBehaviourStimuli : MonoBehaviour
 	public partial class ReservableLocation
 	{
 		public ReservableLocation(Transform transform, UnityEngine.Object registeredTo)
+			: this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<ReservableLocation>.NativeClassPtr))
 		{
 			_transform = transform;
 			_registeredTo = registeredTo;

@@ -11,6 +11,22 @@ namespace Sons.Ai.Vail
 	{
 		public partial class ReservableLocation : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr__transform;
+
+			private static readonly IntPtr NativeFieldInfoPtr__registeredTo;
+
+			static ReservableLocation()
+			{
+				Il2CppClassPointerStore<ReservableLocation>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<MonoBehaviourStimuli>.NativeClassPtr, "ReservableLocation");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ReservableLocation>.NativeClassPtr);
+				NativeFieldInfoPtr__transform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReservableLocation>.NativeClassPtr, "_transform");
+				NativeFieldInfoPtr__registeredTo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ReservableLocation>.NativeClassPtr, "_registeredTo");
+			}
+
+			public ReservableLocation(IntPtr pointer) : base(pointer)
+			{
+			}
+
 			public unsafe Transform _transform
 			{
 				get

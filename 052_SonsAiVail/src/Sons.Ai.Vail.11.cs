@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
-using Sons.Ai.Utilities;
 
 namespace Sons.Ai.Vail
 {

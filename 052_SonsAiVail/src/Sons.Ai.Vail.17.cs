@@ -386,14 +386,14 @@ namespace Sons.Ai.Vail
 
             public static event hook_SetTypeId SetTypeId
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetTypeId), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetTypeId), null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetTypeId", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetTypeId", null, null), value); }
             }
 
             public static event hook_SetTypeIdPrefix SetTypeIdPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetTypeId), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetTypeId), null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetTypeId", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetTypeId", null, null), value); }
             }
 
             public static event hook_IsDead IsDead
@@ -415,14 +415,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_Sons_Ai_Vail_IActorGridObject_SetCellIndex Sons_Ai_Vail_IActorGridObject_SetCellIndex
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Sons_Ai_Vail_IActorGridObject_SetCellIndex), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Sons_Ai_Vail_IActorGridObject_SetCellIndex), null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "Sons_Ai_Vail_IActorGridObject_SetCellIndex", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "Sons_Ai_Vail_IActorGridObject_SetCellIndex", null, null), value); }
             }
 
             public static event hook_Sons_Ai_Vail_IActorGridObject_SetCellIndexPrefix Sons_Ai_Vail_IActorGridObject_SetCellIndexPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Sons_Ai_Vail_IActorGridObject_SetCellIndex), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Sons_Ai_Vail_IActorGridObject_SetCellIndex), null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "Sons_Ai_Vail_IActorGridObject_SetCellIndex", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "Sons_Ai_Vail_IActorGridObject_SetCellIndex", null, null), value); }
             }
 
             /// <summary>
@@ -443,26 +443,26 @@ namespace Sons.Ai.Vail
 
             public static event hook_SetNextGiftTime SetNextGiftTime
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetNextGiftTime), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetNextGiftTime), null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetNextGiftTime", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetNextGiftTime", null, null), value); }
             }
 
             public static event hook_SetNextGiftTimePrefix SetNextGiftTimePrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetNextGiftTime), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetNextGiftTime), null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetNextGiftTime", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetNextGiftTime", null, null), value); }
             }
 
             public static event hook_SetLastVisitTimeHours SetLastVisitTimeHours
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetLastVisitTimeHours), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetLastVisitTimeHours), null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetLastVisitTimeHours", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetLastVisitTimeHours", null, null), value); }
             }
 
             public static event hook_SetLastVisitTimeHoursPrefix SetLastVisitTimeHoursPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetLastVisitTimeHours), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetLastVisitTimeHours), null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetLastVisitTimeHours", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetLastVisitTimeHours", null, null), value); }
             }
 
             /// <summary>
@@ -471,14 +471,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_Spawn Spawn
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Spawn), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Spawn), null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "Spawn", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "Spawn", null, null), value); }
             }
 
             public static event hook_SpawnPrefix SpawnPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Spawn), null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Spawn), null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "Spawn", null, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "Spawn", null, null), value); }
             }
         }
     }

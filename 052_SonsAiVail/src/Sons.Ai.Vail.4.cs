@@ -8,22 +8,22 @@ public partial class VailActor : MonoBehaviour
 {
     public static partial class Hooks {
                 // SetLookAtEnabled
-        public static event hook_SetLookAtEnabledPrefix SetLookAtEnabledPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetLookAtEnabled)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetLookAtEnabled)), value);}
+        public static event hook_SetLookAtEnabledPrefix SetLookAtEnabledPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetLookAtEnabled"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetLookAtEnabled"), value);}
         // SetScaleMult
-        public static event hook_SetScaleMult SetScaleMult { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetScaleMult)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetScaleMult)), value);}
+        public static event hook_SetScaleMult SetScaleMult { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetScaleMult"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetScaleMult"), value);}
         /// <summary>
         /// A prefix runs before the original method, so a handler here sees the scale multiplier as
         /// it was before the call. The postfix event above runs after it. Each pair installs
         /// separate patches, so subscribing to one does not install the other.
         /// </summary>
-        public static event hook_SetScaleMultPrefix SetScaleMultPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetScaleMult)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetScaleMult)), value);}
+        public static event hook_SetScaleMultPrefix SetScaleMultPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetScaleMult"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetScaleMult"), value);}
         // GetScaleMult
-        public static event hook_GetScaleMult GetScaleMult { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetScaleMult)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetScaleMult)), value);}
+        public static event hook_GetScaleMult GetScaleMult { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetScaleMult"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetScaleMult"), value);}
         /// <summary>
         /// Removing uses the same method lookup as adding. Unsubscribing a delegate that was never
         /// added goes through the same removal call.
         /// </summary>
-        public static event hook_GetScaleMultPrefix GetScaleMultPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetScaleMult)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetScaleMult)), value);}
+        public static event hook_GetScaleMultPrefix GetScaleMultPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetScaleMult"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetScaleMult"), value);}
         // GetState
         public static event hook_GetState GetState { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetState)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetState)), value);}
         /// <summary>
@@ -39,41 +39,41 @@ public partial class VailActor : MonoBehaviour
         /// </summary>
         public static event hook_GetAnimatorPrefix GetAnimatorPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimator)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimator)), value);}
         // EnableController
-        public static event hook_EnableController EnableController { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.EnableController)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.EnableController)), value);}
+        public static event hook_EnableController EnableController { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "EnableController"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "EnableController"), value);}
         /// <summary>
         /// The prefix fires before the controller is enabled. Any state a handler reads here is the
         /// state from before the call.
         /// </summary>
-        public static event hook_EnableControllerPrefix EnableControllerPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.EnableController)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.EnableController)), value);}
+        public static event hook_EnableControllerPrefix EnableControllerPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "EnableController"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "EnableController"), value);}
         // IgnoreCollision
-        public static event hook_IgnoreCollision IgnoreCollision { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IgnoreCollision)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IgnoreCollision)), value);}
+        public static event hook_IgnoreCollision IgnoreCollision { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IgnoreCollision"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "IgnoreCollision"), value);}
         /// <summary>
         /// This runs before the collision setting is applied. The postfix above runs after it, once
         /// the setting is in effect.
         /// </summary>
-        public static event hook_IgnoreCollisionPrefix IgnoreCollisionPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IgnoreCollision)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IgnoreCollision)), value);}
+        public static event hook_IgnoreCollisionPrefix IgnoreCollisionPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IgnoreCollision"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "IgnoreCollision"), value);}
         // SetExpression_bool_int_bool
-        public static event hook_SetExpression_bool_int_bool SetExpression_bool_int_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetExpression)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetExpression)), value);}
+        public static event hook_SetExpression_bool_int_bool SetExpression_bool_int_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetExpression"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression"), value);}
         /// <summary>
         /// The lookup takes only the method name, so the parameter list in this event's name does
         /// not narrow which method is patched.
         /// </summary>
-        public static event hook_SetExpression_bool_int_boolPrefix SetExpression_bool_int_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetExpression)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetExpression)), value);}
+        public static event hook_SetExpression_bool_int_boolPrefix SetExpression_bool_int_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetExpression"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression"), value);}
         // SetRagdoll_bool
-        public static event hook_SetRagdoll_bool SetRagdoll_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdoll)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdoll)), value);}
+        public static event hook_SetRagdoll_bool SetRagdoll_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value);}
         /// <summary>
         /// This prefix runs before the ragdoll change, so a handler sees the actor in its previous
         /// ragdoll state. The postfix above sees it after the change.
         /// </summary>
-        public static event hook_SetRagdoll_boolPrefix SetRagdoll_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdoll)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdoll)), value);}
+        public static event hook_SetRagdoll_boolPrefix SetRagdoll_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value);}
         // SetRagdoll_bool_RagdollState
-        public static event hook_SetRagdoll_bool_RagdollState SetRagdoll_bool_RagdollState { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdoll)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdoll)), value);}
+        public static event hook_SetRagdoll_bool_RagdollState SetRagdoll_bool_RagdollState { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value);}
         /// <summary>
         /// Both SetRagdoll events look the method up by name alone, the same way as the
         /// single-argument pair above. Add and remove must resolve the same method so the handler
         /// can be found and detached again.
         /// </summary>
-        public static event hook_SetRagdoll_bool_RagdollStatePrefix SetRagdoll_bool_RagdollStatePrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdoll)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdoll)), value);}
+        public static event hook_SetRagdoll_bool_RagdollStatePrefix SetRagdoll_bool_RagdollStatePrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value);}
         // IsOnSpringTrapCooldown
         public static event hook_IsOnSpringTrapCooldown IsOnSpringTrapCooldown { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsOnSpringTrapCooldown)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsOnSpringTrapCooldown)), value);}
         /// <summary>
@@ -96,12 +96,12 @@ public partial class VailActor : MonoBehaviour
         /// </summary>
         public static event hook_SetRagdollSpringTrapPrefix SetRagdollSpringTrapPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdollSpringTrap)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetRagdollSpringTrap)), value);}
         // PullTowards
-        public static event hook_PullTowards PullTowards { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.PullTowards)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.PullTowards)), value);}
+        public static event hook_PullTowards PullTowards { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "PullTowards"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "PullTowards"), value);}
         /// <summary>
         /// This runs before the pull is applied, so the actor's position here is its position
         /// before the pull.
         /// </summary>
-        public static event hook_PullTowardsPrefix PullTowardsPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.PullTowards)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.PullTowards)), value);}
+        public static event hook_PullTowardsPrefix PullTowardsPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "PullTowards"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "PullTowards"), value);}
         // AddOverride
         public static event hook_AddOverride AddOverride { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.AddOverride)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.AddOverride)), value);}
         /// <summary>
@@ -155,18 +155,18 @@ public partial class VailActor : MonoBehaviour
         /// </summary>
         public static event hook_ForceDeathPrefix ForceDeathPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ForceDeath)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ForceDeath)), value);}
         // ForceGib
-        public static event hook_ForceGib ForceGib { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ForceGib)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ForceGib)), value);}
+        public static event hook_ForceGib ForceGib { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ForceGib"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ForceGib"), value);}
         /// <summary>
         /// This runs before the gib happens. After it, the postfix above may run on an actor whose
         /// body has already been broken apart.
         /// </summary>
-        public static event hook_ForceGibPrefix ForceGibPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ForceGib)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ForceGib)), value);}
+        public static event hook_ForceGibPrefix ForceGibPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ForceGib"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ForceGib"), value);}
         // ReceivedMessage
-        public static event hook_ReceivedMessage ReceivedMessage { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ReceivedMessage)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ReceivedMessage)), value);}
+        public static event hook_ReceivedMessage ReceivedMessage { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ReceivedMessage"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ReceivedMessage"), value);}
         /// <summary>
         /// The prefix fires on every message the actor receives, before the actor handles it.
         /// </summary>
-        public static event hook_ReceivedMessagePrefix ReceivedMessagePrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ReceivedMessage)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ReceivedMessage)), value);}
+        public static event hook_ReceivedMessagePrefix ReceivedMessagePrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ReceivedMessage"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ReceivedMessage"), value);}
         // IsStimuliBehindWall
         public static event hook_IsStimuliBehindWall IsStimuliBehindWall { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsStimuliBehindWall)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsStimuliBehindWall)), value);}
         /// <summary>

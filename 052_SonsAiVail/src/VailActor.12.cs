@@ -5,14 +5,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
-using RootMotion.FinalIK;
-using Sons.Ai.Utilities;
-using Sons.Ai.Vail.Graphics;
 using Sons.Animation.Obmenix;
-using Sons.CutScenes.Triggerable;
-using Sons.Gameplay.SVS;
 using Sons.Animation;
-using Sons.Gameplay.SVS.Parry;
 using UnityEngine;
 
 

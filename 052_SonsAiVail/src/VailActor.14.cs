@@ -1,13 +1,8 @@
 using System;
-using Gameplay.StatusEffects;
 using Il2CppInterop.Runtime;
-using Sons.Ai.Animation;
-using Sons.Ai.Installer;
 using Sons.Ai.Vail.Inventory;
-using Sons.Ai.Vail.QA;
 using Sons.Animation.Obmenix;
 using Sons.Areas;
-using Sons.Physics.Weapon;
 using Sons.Ragdoll;
 using Sons.StatSystem;
 using Sons.Subtitles;

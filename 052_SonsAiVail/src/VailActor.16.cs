@@ -3,7 +3,6 @@ namespace Sons.Ai.Vail;
 using global::System.Runtime.InteropServices;
 using global::Il2CppInterop.Runtime.Attributes;
 using global::Il2CppInterop.Runtime;
-using global::Il2CppInterop.Runtime.Runtime;
 using global::Sons.Ai.Vail;
 using global::UnityEngine;
 

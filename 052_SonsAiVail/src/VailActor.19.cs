@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using Valdalin;
-using Sons.Ai.Utilities;
 using Sons.Areas;
 using Sons.Atmosphere;
 using Sons.Physics;
 using Sons.Ragdoll;
 using Sons.StatSystem;
+using Sons.Ai.Vail.StimuliTypes;
 using Sons.Weapon;
 using Sons.Gui;
 using Sons.Save;
@@ -35,8 +35,6 @@ namespace Sons.Ai.Vail
         public Transform _preyAttachTransformUs { get; set; }
 
         public Transform _preyAttachTransformThem { get; set; }
-
-        public bool IsAttachedPrey { get; set; }
 
         public int _gridCellIdx { get; set; }
 
@@ -100,16 +98,5 @@ namespace Sons.Ai.Vail
         public static string RightArmId;
 
         public static string LeftArmId;
-
-        /// <summary>
-        /// Prey grab state: None means no prey is held; Grab and Pin are the two ways a prey actor
-        /// can be held.
-        /// </summary>
-        public enum PreyGrabType
-        {
-            None,
-            Grab,
-            Pin
-        }
     }
 }

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Il2CppInterop.Runtime.Attributes;
 using Pathfinding;
-using Sons.Ai.Utilities;
 using UnityEngine;
 
 namespace Sons.Ai.Vail;

@@ -2,14 +2,10 @@ using System;
 using System.Runtime.CompilerServices;
 using Sons;
 using UnityEngine;
-using Ai;
-using Ai.AiUtilities;
-using RootMotion.FinalIK;
 using RedLoader;
 using Valdalin.Extensions;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Sons.Ai.Utilities;
 using Sons.Animation.Obmenix;
 using MscActor = Sons.Ai.Vail.VailActor;
 

@@ -10,15 +10,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.CompilerServices;
 using Pathfinding;
-using RootMotion.FinalIK;
-using Sons.Ai.Utilities;
 using Sons.Animation;
-using Sons.Animation.Ai;
-using Sons.Animation.Vail;
 using Sons.Areas;
 using Sons.Gameplay;
-using Sons.Gameplay.Spawning;
-using Sons.Gameplay.StatusEffects;
 using Sons.Gui;
 using Sons.Gui.Input;
 using Sons.Input;
@@ -29,8 +23,6 @@ using Sons.Ragdoll;
 using Sons.Save;
 using Sons.StatSystem;
 using Sons.Weapon;
-using TheForest.Items.World;
-using TheForest.Items.World.Interfaces;
 using TheForest.Utils;
 using UnityEngine;
 using UnityEngine.AI;
@@ -57,7 +49,7 @@ namespace Sons.Ai.Vail
 				IntPtr exc;
 				// Takes no arguments, so a null argument array is passed. Any exception thrown
 				// natively is rethrown as a managed one before the string is converted.
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VailActor.ActiveStimuliInfo.NativeMethodInfoPtr_GetLog_Public_String_0, intPtr, default(IntPtr*), out exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VailActor.ActiveStimuliInfo.NativeMethodInfoPtr_GetLog_Public_String_0, intPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero string pointer converts to null rather than an empty string.
 				return IL2CPP.Il2CppStringToManaged(ptr);
@@ -73,7 +65,7 @@ namespace Sons.Ai.Vail
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VailActor.ActiveStimuliInfo.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, default(IntPtr*), out exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VailActor.ActiveStimuliInfo.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 
@@ -309,7 +301,7 @@ namespace Sons.Ai.Vail
 			{
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VailActor.__c__DisplayClass676_0.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, default(IntPtr*), out exc);
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(VailActor.__c__DisplayClass676_0.NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 

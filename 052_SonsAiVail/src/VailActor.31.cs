@@ -69,13 +69,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsAnimStateActivePrefix IsAnimStateActivePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimStateActive), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimStateActive), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IsAnimStateActive", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimStateActive", null), value);
             }
             public static event hook_IsAnimStateActive IsAnimStateActive
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimStateActive), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimStateActive), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IsAnimStateActive", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimStateActive", null), value);
             }
 
             /// <summary>
@@ -84,13 +84,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_GetAnimStateNormalizedTimePrefix GetAnimStateNormalizedTimePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimStateNormalizedTime), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimStateNormalizedTime), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetAnimStateNormalizedTime", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetAnimStateNormalizedTime", null), value);
             }
             public static event hook_GetAnimStateNormalizedTime GetAnimStateNormalizedTime
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimStateNormalizedTime), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimStateNormalizedTime), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetAnimStateNormalizedTime", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetAnimStateNormalizedTime", null), value);
             }
 
             /// <summary>
@@ -99,24 +99,24 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_HasTagPrefix HasTagPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.HasTag), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.HasTag), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "HasTag", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "HasTag", null), value);
             }
             public static event hook_HasTag HasTag
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.HasTag), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.HasTag), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "HasTag", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "HasTag", null), value);
             }
 
             public static event hook_StartTagPrefix StartTagPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.StartTag), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.StartTag), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "StartTag", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "StartTag", null), value);
             }
             public static event hook_StartTag StartTag
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.StartTag), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.StartTag), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "StartTag", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "StartTag", null), value);
             }
 
             /// <summary>
@@ -125,13 +125,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_EndTagPrefix EndTagPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.EndTag), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.EndTag), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "EndTag", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "EndTag", null), value);
             }
             public static event hook_EndTag EndTag
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.EndTag), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.EndTag), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "EndTag", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "EndTag", null), value);
             }
 
             /// <summary>
@@ -155,24 +155,24 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_OnTagStartedPrefix OnTagStartedPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnTagStarted), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnTagStarted), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "OnTagStarted", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "OnTagStarted", null), value);
             }
             public static event hook_OnTagStarted OnTagStarted
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnTagStarted), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnTagStarted), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "OnTagStarted", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "OnTagStarted", null), value);
             }
 
             public static event hook_OnTagFinishedPrefix OnTagFinishedPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnTagFinished), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnTagFinished), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "OnTagFinished", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "OnTagFinished", null), value);
             }
             public static event hook_OnTagFinished OnTagFinished
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnTagFinished), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnTagFinished), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "OnTagFinished", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "OnTagFinished", null), value);
             }
 
             /// <summary>
@@ -181,13 +181,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetAnimBaseRotationPrefix SetAnimBaseRotationPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetAnimBaseRotation), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetAnimBaseRotation), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetAnimBaseRotation", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetAnimBaseRotation", null), value);
             }
             public static event hook_SetAnimBaseRotation SetAnimBaseRotation
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetAnimBaseRotation), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetAnimBaseRotation), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetAnimBaseRotation", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetAnimBaseRotation", null), value);
             }
 
             /// <summary>
@@ -251,13 +251,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_EnablePushCollisionPrefix EnablePushCollisionPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.EnablePushCollision), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.EnablePushCollision), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "EnablePushCollision", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "EnablePushCollision", null), value);
             }
             public static event hook_EnablePushCollision EnablePushCollision
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.EnablePushCollision), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.EnablePushCollision), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "EnablePushCollision", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "EnablePushCollision", null), value);
             }
 
             /// <summary>
@@ -266,13 +266,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_GetAnimTagDebugStringPrefix GetAnimTagDebugStringPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimTagDebugString), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimTagDebugString), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetAnimTagDebugString", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetAnimTagDebugString", null), value);
             }
             public static event hook_GetAnimTagDebugString GetAnimTagDebugString
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimTagDebugString), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetAnimTagDebugString), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetAnimTagDebugString", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetAnimTagDebugString", null), value);
             }
 
             /// <summary>
@@ -292,13 +292,13 @@ namespace Sons.Ai.Vail
 
             public static event hook_TickLoopingAudioPrefix TickLoopingAudioPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickLoopingAudio), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickLoopingAudio), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "TickLoopingAudio", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "TickLoopingAudio", null), value);
             }
             public static event hook_TickLoopingAudio TickLoopingAudio
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickLoopingAudio), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickLoopingAudio), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "TickLoopingAudio", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "TickLoopingAudio", null), value);
             }
 
             /// <summary>
@@ -328,13 +328,13 @@ namespace Sons.Ai.Vail
 
             public static event hook_TickAudioPrefix TickAudioPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickAudio), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickAudio), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "TickAudio", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "TickAudio", null), value);
             }
             public static event hook_TickAudio TickAudio
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickAudio), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickAudio), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "TickAudio", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "TickAudio", null), value);
             }
 
             /// <summary>
@@ -342,13 +342,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetCapsuleHeightPrefix SetCapsuleHeightPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetCapsuleHeight), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetCapsuleHeight), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetCapsuleHeight", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetCapsuleHeight", null), value);
             }
             public static event hook_SetCapsuleHeight SetCapsuleHeight
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetCapsuleHeight), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetCapsuleHeight), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetCapsuleHeight", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetCapsuleHeight", null), value);
             }
 
             /// <summary>
@@ -359,8 +359,8 @@ namespace Sons.Ai.Vail
             {
                 // Like every add accessor here, this resolves the target by name alone. If more
                 // than one method shares the name, it resolves the same way as the others.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetCrouchedCollision), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetCrouchedCollision), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetCrouchedCollision", null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetCrouchedCollision", null), value);
             }
         }
     }

@@ -1,4 +1,3 @@
-using Valdalin.Ai;
 using HarmonyLib;
 using Il2CppSystem.Collections.Generic;
 using RedLoader.Utils;
@@ -112,15 +111,15 @@ public partial class VailActor : MonoBehaviour
         public static event hook_CreateStimuli_DamageNode_Vector3_IImpactData
             CreateStimuli_DamageNode_Vector3_IImpactData
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(CreateStimuli)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(CreateStimuli)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
         }
 
         public static event hook_CreateStimuli_DamageNode_Vector3_IImpactDataPrefix
             CreateStimuli_DamageNode_Vector3_IImpactDataPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(CreateStimuli)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(CreateStimuli)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
         }
 
         /// <summary>
@@ -132,16 +131,16 @@ public partial class VailActor : MonoBehaviour
             hook_CreateStimuli_DamageNode_Vector3_ImpactType_ImpactProjectileType_ImpactMeleeType_ImpactExplosionType_Vector3_float_bool_IReadOnlyList1_bool
             CreateStimuli_DamageNode_Vector3_ImpactType_ImpactProjectileType_ImpactMeleeType_ImpactExplosionType_Vector3_float_bool_IReadOnlyList1_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(CreateStimuli)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(CreateStimuli)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
         }
 
         public static event
             hook_CreateStimuli_DamageNode_Vector3_ImpactType_ImpactProjectileType_ImpactMeleeType_ImpactExplosionType_Vector3_float_bool_IReadOnlyList1_boolPrefix
             CreateStimuli_DamageNode_Vector3_ImpactType_ImpactProjectileType_ImpactMeleeType_ImpactExplosionType_Vector3_float_bool_IReadOnlyList1_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(CreateStimuli)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(CreateStimuli)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
         }
 
         /// <summary>
@@ -195,15 +194,15 @@ public partial class VailActor : MonoBehaviour
         public static event
             hook_ApplyImpactData_int_int_int_int_float_bool ApplyImpactData_int_int_int_int_float_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
         }
 
         public static event
             hook_ApplyImpactData_int_int_int_int_float_boolPrefix ApplyImpactData_int_int_int_int_float_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
         }
 
         /// <summary>
@@ -212,14 +211,14 @@ public partial class VailActor : MonoBehaviour
         /// </summary>
         public static event hook_ApplyImpactData_ImpactStimuli ApplyImpactData_ImpactStimuli
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
         }
 
         public static event hook_ApplyImpactData_ImpactStimuliPrefix ApplyImpactData_ImpactStimuliPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
         }
 
         public static event hook_CalculateImpactDirection CalculateImpactDirection
@@ -262,16 +261,16 @@ public partial class VailActor : MonoBehaviour
             hook_ApplyImpactData_int_ImpactType_int_int_float_bool_Vector3_IReadOnlyList1_bool
             ApplyImpactData_int_ImpactType_int_int_float_bool_Vector3_IReadOnlyList1_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
         }
 
         public static event
             hook_ApplyImpactData_int_ImpactType_int_int_float_bool_Vector3_IReadOnlyList1_boolPrefix
             ApplyImpactData_int_ImpactType_int_int_float_bool_Vector3_IReadOnlyList1_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(ApplyImpactData)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
         }
 
         /// <summary>

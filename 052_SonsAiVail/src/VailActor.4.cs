@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Runtime;
 using Sons.Ai;
-using Sons.Ai.Utilities;
 using Sons.Animation.Obmenix;
 using Sons.Subtitles;
 using UnityEngine;

@@ -1,27 +1,16 @@
 using System;
 using System.Collections.Generic;
 using Sons.Ai.Vail;
-using Valdalin.RapidString;
 using HarmonyLib;
 using Pathfinding;
 using Pathfinding.RVO;
-using Pathfinding.RVO.Sampling;
 using RedLoader.Utils;
-using RootMotion.FinalIK;
-using Sons.Ai.Utilities;
 using Sons.Animation;
-using Sons.AreaReport;
-using Sons.Gameplay.StatusEffects;
-using Sons.Health;
 using Sons.Item;
-using Sons.Notices;
 using Sons.Ragdoll;
-using Sons.Saves;
 using Sons.StatSystem;
 using Sons.Weapon;
-using Sons.World;
 using Bolt;
-using Bolt.Commands;
 using UnityEngine;
 using Object = UnityEngine.Object;
 

@@ -19,13 +19,13 @@ namespace Sons.Ai.Vail
 				// body.
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickSmoothY)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "TickSmoothY"), value);
 				}
 				// Remove takes only the target method and the handler, with no prefix or postfix
 				// flag. The handler passed here must therefore be the same one that was added.
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.TickSmoothY)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "TickSmoothY"), value);
 				}
 			}
 			/// <summary>
@@ -36,11 +36,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SnapToNavMesh)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SnapToNavMesh"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SnapToNavMesh)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "SnapToNavMesh"), value);
 				}
 			}
 			/// <summary>
@@ -51,11 +51,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SnapToNavMesh)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SnapToNavMesh"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SnapToNavMesh)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "SnapToNavMesh"), value);
 				}
 			}
 			/// <summary>
@@ -66,11 +66,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetPathingPivotPosition)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetPathingPivotPosition"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetPathingPivotPosition)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetPathingPivotPosition"), value);
 				}
 			}
 			/// <summary>
@@ -81,11 +81,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetPathingPivotPosition)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetPathingPivotPosition"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetPathingPivotPosition)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetPathingPivotPosition"), value);
 				}
 			}
 			/// <summary>
@@ -95,11 +95,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.VerifySeeker)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "VerifySeeker"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.VerifySeeker)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "VerifySeeker"), value);
 				}
 			}
 			/// <summary>
@@ -109,11 +109,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.VerifySeeker)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "VerifySeeker"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.VerifySeeker)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "VerifySeeker"), value);
 				}
 			}
 			/// <summary>
@@ -124,11 +124,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.AllowSpawnInBase)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "AllowSpawnInBase"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.AllowSpawnInBase)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "AllowSpawnInBase"), value);
 				}
 			}
 			/// <summary>
@@ -138,11 +138,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.AllowSpawnInBase)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "AllowSpawnInBase"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.AllowSpawnInBase)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "AllowSpawnInBase"), value);
 				}
 			}
 
@@ -155,11 +155,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetDistanceToMoveTargetSqr)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetDistanceToMoveTargetSqr"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetDistanceToMoveTargetSqr)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetDistanceToMoveTargetSqr"), value);
 				}
 			}
 			/// <summary>
@@ -169,11 +169,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetDistanceToMoveTargetSqr)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetDistanceToMoveTargetSqr"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GetDistanceToMoveTargetSqr)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetDistanceToMoveTargetSqr"), value);
 				}
 			}
 
@@ -184,11 +184,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.UpdatePathState)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "UpdatePathState"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.UpdatePathState)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "UpdatePathState"), value);
 				}
 			}
 
@@ -199,11 +199,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.UpdatePathState)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "UpdatePathState"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.UpdatePathState)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "UpdatePathState"), value);
 				}
 			}
 
@@ -214,11 +214,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckWaypointReached)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "CheckWaypointReached"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckWaypointReached)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "CheckWaypointReached"), value);
 				}
 			}
 			/// <summary>
@@ -228,11 +228,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckWaypointReached)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "CheckWaypointReached"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckWaypointReached)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "CheckWaypointReached"), value);
 				}
 			}
 
@@ -243,11 +243,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.UpdatePathMove)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "UpdatePathMove"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.UpdatePathMove)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "UpdatePathMove"), value);
 				}
 			}
 			/// <summary>
@@ -257,11 +257,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.UpdatePathMove)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "UpdatePathMove"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.UpdatePathMove)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "UpdatePathMove"), value);
 				}
 			}
 
@@ -272,11 +272,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetAnimatorMovementSpeed)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetAnimatorMovementSpeed"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetAnimatorMovementSpeed)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetAnimatorMovementSpeed"), value);
 				}
 			}
 			/// <summary>
@@ -286,11 +286,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetAnimatorMovementSpeed)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetAnimatorMovementSpeed"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetAnimatorMovementSpeed)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetAnimatorMovementSpeed"), value);
 				}
 			}
 
@@ -301,11 +301,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckForMovementProgress)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "CheckForMovementProgress"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckForMovementProgress)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "CheckForMovementProgress"), value);
 				}
 			}
 
@@ -316,11 +316,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckForMovementProgress)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "CheckForMovementProgress"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckForMovementProgress)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "CheckForMovementProgress"), value);
 				}
 			}
 
@@ -332,11 +332,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckSnapToNavMesh)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "CheckSnapToNavMesh"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckSnapToNavMesh)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "CheckSnapToNavMesh"), value);
 				}
 			}
 			/// <summary>
@@ -346,11 +346,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckSnapToNavMesh)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "CheckSnapToNavMesh"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.CheckSnapToNavMesh)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "CheckSnapToNavMesh"), value);
 				}
 			}
 
@@ -361,11 +361,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.TrySnapToNavMesh)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "TrySnapToNavMesh"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.TrySnapToNavMesh)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "TrySnapToNavMesh"), value);
 				}
 			}
 			/// <summary>
@@ -375,11 +375,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.TrySnapToNavMesh)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "TrySnapToNavMesh"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.TrySnapToNavMesh)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "TrySnapToNavMesh"), value);
 				}
 			}
 
@@ -390,11 +390,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetPathGoalRotation)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetPathGoalRotation"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetPathGoalRotation)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetPathGoalRotation"), value);
 				}
 			}
 			/// <summary>
@@ -404,11 +404,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetPathGoalRotation)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetPathGoalRotation"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.SetPathGoalRotation)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetPathGoalRotation"), value);
 				}
 			}
 
@@ -420,11 +420,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.EndPath)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "EndPath"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.EndPath)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "EndPath"), value);
 				}
 			}
 			/// <summary>
@@ -434,11 +434,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.EndPath)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "EndPath"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.EndPath)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "EndPath"), value);
 				}
 			}
 
@@ -449,11 +449,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ClearPath)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ClearPath"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ClearPath)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "ClearPath"), value);
 				}
 			}
 			/// <summary>
@@ -463,11 +463,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ClearPath)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ClearPath"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ClearPath)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "ClearPath"), value);
 				}
 			}
 
@@ -478,11 +478,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ResetWaypointProgress)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ResetWaypointProgress"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ResetWaypointProgress)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "ResetWaypointProgress"), value);
 				}
 			}
 			/// <summary>
@@ -492,11 +492,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.ResetWaypointProgress)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ResetWaypointProgress"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.ResetWaypointProgress)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "ResetWaypointProgress"), value);
 				}
 			}
 
@@ -507,11 +507,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IncreasePathIndex)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IncreasePathIndex"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IncreasePathIndex)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "IncreasePathIndex"), value);
 				}
 			}
 			/// <summary>
@@ -521,11 +521,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IncreasePathIndex)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IncreasePathIndex"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IncreasePathIndex)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "IncreasePathIndex"), value);
 				}
 			}
 
@@ -536,11 +536,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GotPathResult)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GotPathResult"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GotPathResult)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "GotPathResult"), value);
 				}
 			}
 			/// <summary>
@@ -550,11 +550,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.GotPathResult)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GotPathResult"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.GotPathResult)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "GotPathResult"), value);
 				}
 			}
 
@@ -566,11 +566,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnNavMeshPathFound)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "OnNavMeshPathFound"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnNavMeshPathFound)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "OnNavMeshPathFound"), value);
 				}
 			}
 			/// <summary>
@@ -580,11 +580,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnNavMeshPathFound)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "OnNavMeshPathFound"), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.OnNavMeshPathFound)), value);
+					HookManager.Remove(AccessTools.Method(typeof(VailActor), "OnNavMeshPathFound"), value);
 				}
 			}
 

@@ -283,11 +283,11 @@ public partial class VailActor : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(MoveState), nameof(MoveState.Tick), null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(MoveState), "Tick", null, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(MoveState), nameof(MoveState.Tick), null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(MoveState), "Tick", null, null), value);
 				}
 			}
 
@@ -299,11 +299,11 @@ public partial class VailActor : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(MoveState), nameof(MoveState.Tick), null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(MoveState), "Tick", null, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(MoveState), nameof(MoveState.Tick), null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(MoveState), "Tick", null, null), value);
 				}
 			}
 
@@ -311,11 +311,11 @@ public partial class VailActor : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(MoveState), nameof(MoveState.Move), null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(MoveState), "Move", null, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(MoveState), nameof(MoveState.Move), null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(MoveState), "Move", null, null), value);
 				}
 			}
 
@@ -327,11 +327,11 @@ public partial class VailActor : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(MoveState), nameof(MoveState.Move), null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(MoveState), "Move", null, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(MoveState), nameof(MoveState.Move), null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(MoveState), "Move", null, null), value);
 				}
 			}
 
@@ -470,11 +470,11 @@ public partial class VailActor : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(ActiveStimuliInfo), nameof(ActiveStimuliInfo.Position), null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(ActiveStimuliInfo), "Position", null, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(ActiveStimuliInfo), nameof(ActiveStimuliInfo.Position), null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(ActiveStimuliInfo), "Position", null, null), value);
 				}
 			}
 
@@ -482,11 +482,11 @@ public partial class VailActor : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(ActiveStimuliInfo), nameof(ActiveStimuliInfo.Position), null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(ActiveStimuliInfo), "Position", null, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(ActiveStimuliInfo), nameof(ActiveStimuliInfo.Position), null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(ActiveStimuliInfo), "Position", null, null), value);
 				}
 			}
 

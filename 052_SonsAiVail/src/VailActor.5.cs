@@ -3,7 +3,6 @@ using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using RedLoader;
-using Sons.Ai.Utilities;
 using Sons.Gui;
 using Sons.Items;
 using Sons.Save;

@@ -6,34 +6,19 @@ using Valdalin.Extensions;
 using Il2CppInterop.Runtime;
 using RedLoader;
 using Bolt;
-using Bolt.Collections;
-using Valdalin.Utilibits;
 using Pathfinding;
-using Sons.Ai.Utilities;
-using Sons.Ai.Vail.Agent;
-using Sons.Ai.Vail.Perception;
 using Sons.Animation.Obmenix;
 using Sons.Areas;
-using Sons.Gameplay.StatusEffects;
 using Sons.Item;
 using Sons.Physics;
 using Sons.Ragdoll;
 using Sons.Save;
-using Sons.Save.Models;
 using Sons.StatSystem;
 using Sons.Subtitles;
 using Sons.Weapon;
-using Sons.Weapon.Data;
-using Sons.Weapon.Damage;
-using Sons.Weapon.Melee;
-using Sons.Weapon.Trap;
 using Sirenix.OdinInspector;
-using Sons.Animation.Obmenix.Framework;
 using TheForest.Utils;
-using TheForest.World.Areas;
 using UnityEngine;
-using TheForest.Utils.BoltProxies;
-using Bolt.Types;
 
 namespace Sons.Ai.Vail;
 
@@ -366,9 +351,9 @@ public partial class VailActor : MonoBehaviour
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_OnAnimatorMovePrefix(VailActor self);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_OnAttachItemEvent(VailActor self, AttachItemEvent evnt);
+        public delegate void hook_OnAttachItemEvent(VailActor self, VailAttachItemEvent evnt);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_OnAttachItemEventPrefix(VailActor self, AttachItemEvent evnt);
+        public delegate bool hook_OnAttachItemEventPrefix(VailActor self, VailAttachItemEvent evnt);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_OnAttackDamageSuccess(VailActor self, DamageNode damageNode, ImpactData impactData);
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -1,7 +1,6 @@
 using System.Buffers;
 using Valdalin.Extensions;
 using Pathfinding;
-using RootMotion;
 using Sirenix.OdinInspector;
 using Sons.Ai.Vail;
 using Sons.Ai.Vail.StimuliTypes;
@@ -16,7 +15,6 @@ using Sons.Weapon;
 using TheForest.Utils;
 using UnityEngine;
 using UnityEngine.VFX;
-using VailMapItem;
 using Behaviour = UnityEngine.Behaviour;
 
 

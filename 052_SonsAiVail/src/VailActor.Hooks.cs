@@ -2,7 +2,6 @@ using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Ai;
-using Sons.Ai.Utilities;
 using Sons.Ai.Vail;
 using Sons.StatSystem;
 using UnityEngine;

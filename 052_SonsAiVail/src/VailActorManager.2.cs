@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Sons.Ai;
-using Sons.Ai.Utilities;
 using Sons.Ai.Vail.StimuliTypes;
 using UnityEngine;
 

@@ -155,8 +155,8 @@ public partial class VailActorManager : MonoBehaviour
 		/// </summary>
 		public static event hook_RemoveActors_VailActorClassId RemoveActors_VailActorClassId
 		{
-			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(RemoveActors)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(RemoveActors)), value);
+			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value);
 		}
 	}
 	public sealed partial class __c__DisplayClass191_0 : Il2CppSystem.Object

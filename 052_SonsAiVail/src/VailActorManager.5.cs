@@ -1,12 +1,8 @@
 using System.Collections.Generic;
-using Valdalin.FileManagement;
-using Valdalin.Trackers;
 using Valdalin.Utilities;
 using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.Ai.Scripts;
-using Sons.Ai.Utilities;
 using Sons.Gameplay;
 using Sons.Gui;
 using Sons.Item;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using Sons.Ai.Utilities;
 using Sons.Item;
 using Sons.Physics;
 using Sons.StatSystem;

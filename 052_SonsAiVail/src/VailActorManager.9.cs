@@ -1,18 +1,12 @@
 using System.Runtime.InteropServices;
 using Valdalin.Extensions;
-using Valdalin.Pooling;
-using Valdalin.Stats;
 using Valdalin.Utilities;
 using Il2CppSystem.ComponentModel;
 using Pathfinding;
 using RedLoader;
-using Sons.Ai.Vail.Debugging;
-using Sons.Ai.Vail.Senses.Vision;
-using Sons.Ai.Vail.StimuliLifetime;
 using Sons.Ai.Vail.StimuliTypes;
 using Sons.Animation.Obmenix;
 using Sons.Areas;
-using Sons.Gameplay.StatusEffects;
 using Sons.Gui;
 using Sons.Item;
 using Sons.Physics;
@@ -20,12 +14,9 @@ using Sons.Ragdoll;
 using Sons.Save;
 using Sons.StatSystem;
 using Sons.Weapon;
-using Sons.World;
-using TheForest.Networking;
 using TheForest.Utils;
 using Unity.Mathematics;
 using UnityEngine;
-using VailDebug;
 
 namespace Sons.Ai.Vail;
 

@@ -1,3 +1,4 @@
+using System;
 using Il2CppInterop.Runtime;
 
 namespace Sons.Ai.Vail;

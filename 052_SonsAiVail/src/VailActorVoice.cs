@@ -575,20 +575,20 @@ namespace Sons.Ai.Vail
 			}
 		}
 		
-		public unsafe global::SubtitlesPlayerInterfaceReference _subtitlesPlayer
+		public unsafe Sons.Subtitles.SubtitlesPlayerInterfaceReference _subtitlesPlayer
 		{
 			get
 			{
 				IntPtr intPtr = this.Pointer + (int)IL2CPP.il2cpp_field_get_offset(VailActorVoice.NativeFieldInfoPtr__subtitlesPlayer);
 				IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
-				global::SubtitlesPlayerInterfaceReference result;
+				Sons.Subtitles.SubtitlesPlayerInterfaceReference result;
 				if (intPtr2 == IntPtr.Zero)
 				{
 					result = null;
 				}
 				else
 				{
-					result = new global::SubtitlesPlayerInterfaceReference(intPtr2);
+					result = new Sons.Subtitles.SubtitlesPlayerInterfaceReference(intPtr2);
 				}
 				return result;
 			}
@@ -879,14 +879,14 @@ namespace Sons.Ai.Vail
 		
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 672581, XrefRangeEnd = 672592, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public virtual unsafe global::SubtitleEntry GetSubtitle()
+		public virtual unsafe Sons.Subtitles.SubtitleEntry GetSubtitle()
 		{
 			IntPtr value = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(VailActorVoice.NativeMethodInfoPtr_GetSubtitle_Public_Virtual_Final_New_SubtitleEntry_0, value, null, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
-			global::SubtitleEntry result;
+			Sons.Subtitles.SubtitleEntry result;
 			// A zero result means the game returned null; it is passed back as null rather than
 			// wrapped.
 			if (intPtr == IntPtr.Zero)
@@ -895,7 +895,7 @@ namespace Sons.Ai.Vail
 			}
 			else
 			{
-				result = new global::SubtitleEntry(intPtr2);
+				result = new Sons.Subtitles.SubtitleEntry(intPtr2);
 			}
 			return result;
 		}

@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
-using Sons.Ai.Utilities;
 using UnityEngine;
 
 namespace Sons.Ai.Vail;

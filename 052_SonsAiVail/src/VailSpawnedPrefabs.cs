@@ -204,14 +204,14 @@ namespace Sons.Ai.Vail
             /// The method is looked up by name on each add and remove, so the same delegate
             /// instance must be used to unsubscribe.
             /// </summary>
-            public static event hook_SpawnPrefab? SpawnPrefab { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailSpawnedPrefabs), nameof(VailSpawnedPrefabs.SpawnPrefab)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailSpawnedPrefabs), nameof(VailSpawnedPrefabs.SpawnPrefab)), value); }
-            public static event hook_SpawnPrefabPrefix? SpawnPrefabPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailSpawnedPrefabs), nameof(VailSpawnedPrefabs.SpawnPrefab)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailSpawnedPrefabs), nameof(VailSpawnedPrefabs.SpawnPrefab)), value); }
+            public static event hook_SpawnPrefab? SpawnPrefab { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailSpawnedPrefabs), "SpawnPrefab"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailSpawnedPrefabs), "SpawnPrefab"), value); }
+            public static event hook_SpawnPrefabPrefix? SpawnPrefabPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailSpawnedPrefabs), "SpawnPrefab"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailSpawnedPrefabs), "SpawnPrefab"), value); }
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ServerSpawnPrefab(object prefabType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_ServerSpawnPrefabPrefix(object prefabType, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
-            public static event hook_ServerSpawnPrefab? ServerSpawnPrefab { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailSpawnedPrefabs), nameof(VailSpawnedPrefabs.ServerSpawnPrefab)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailSpawnedPrefabs), nameof(VailSpawnedPrefabs.ServerSpawnPrefab)), value); }
-            public static event hook_ServerSpawnPrefabPrefix? ServerSpawnPrefabPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailSpawnedPrefabs), nameof(VailSpawnedPrefabs.ServerSpawnPrefab)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailSpawnedPrefabs), nameof(VailSpawnedPrefabs.ServerSpawnPrefab)), value); }
+            public static event hook_ServerSpawnPrefab? ServerSpawnPrefab { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailSpawnedPrefabs), "ServerSpawnPrefab"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailSpawnedPrefabs), "ServerSpawnPrefab"), value); }
+            public static event hook_ServerSpawnPrefabPrefix? ServerSpawnPrefabPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailSpawnedPrefabs), "ServerSpawnPrefab"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailSpawnedPrefabs), "ServerSpawnPrefab"), value); }
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_ClientSpawnPrefab(object evt);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]

@@ -6,14 +6,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using RootMotion.FinalIK;
-using Sons.Ai.Utilities;
-using Sons.Areas;
-using Sons.Gameplay.StatusEffects;
 using Sons.Physics;
 using Sons.Weapon;
 using TheForest.Utils;
-using TheForest.Utils.Enums;
 using UnityEngine;
 
 namespace Sons.Ai.Vail;

@@ -1,20 +1,13 @@
 using System;
 using Bolt;
-using Bolt.Utils;
 using Valdalin.Extensions;
-using Gameplay.StatusEffects;
 using HarmonyLib;
 using RedLoader.Utils;
-using RootMotion.FinalIK;
-using Sons.Ai.Utilities;
 using Sons.Areas;
 using Sons.Atmosphere;
 using Sons.Gui;
-using Sons.HungerSystem;
 using Sons.Input;
 using Sons.Items.Core;
-using Sons.Movement;
-using Sons.Physics.Breaking;
 using Sons.Save;
 using Sons.Settings;
 using Sons.Subtitles;
@@ -24,7 +17,6 @@ using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
-using VailIPConnectionMenu;
 namespace Sons.Ai.Vail;
 
 public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>

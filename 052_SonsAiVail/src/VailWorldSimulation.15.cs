@@ -6,7 +6,6 @@ using Pathfinding;
 using RedLoader;
 using RedLoader.Utils;
 using HarmonyLib;
-using Sons.Ai.Utilities;
 
 namespace Sons.Ai.Vail;
 
@@ -47,11 +46,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalsKilledByPlayerCountRecent)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetCannibalsKilledByPlayerCountRecent"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalsKilledByPlayerCountRecent)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetCannibalsKilledByPlayerCountRecent"),
                     value);
         }
 
@@ -64,11 +63,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalsKilledByPlayerCountRecent)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetCannibalsKilledByPlayerCountRecent"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalsKilledByPlayerCountRecent)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetCannibalsKilledByPlayerCountRecent"),
                     value);
         }
 
@@ -76,11 +75,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCreepiesKilledByPlayerCountRecent)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetCreepiesKilledByPlayerCountRecent"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCreepiesKilledByPlayerCountRecent)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetCreepiesKilledByPlayerCountRecent"),
                     value);
         }
 
@@ -88,11 +87,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCreepiesKilledByPlayerCountRecent)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetCreepiesKilledByPlayerCountRecent"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCreepiesKilledByPlayerCountRecent)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetCreepiesKilledByPlayerCountRecent"),
                     value);
         }
 
@@ -100,11 +99,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetKilledByPlayerCount)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetKilledByPlayerCount"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetKilledByPlayerCount)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetKilledByPlayerCount"),
                     value);
         }
 
@@ -116,11 +115,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetKilledByPlayerCount)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetKilledByPlayerCount"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetKilledByPlayerCount)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetKilledByPlayerCount"),
                     value);
         }
 
@@ -128,11 +127,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetStimuliInRange)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetStimuliInRange"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetStimuliInRange)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetStimuliInRange"),
                     value);
         }
 
@@ -140,11 +139,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetStimuliInRange)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetStimuliInRange"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetStimuliInRange)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetStimuliInRange"),
                     value);
         }
 
@@ -156,11 +155,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetNavGraphMaskForArea)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetNavGraphMaskForArea"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetNavGraphMaskForArea)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetNavGraphMaskForArea"),
                     value);
         }
 
@@ -168,11 +167,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetNavGraphMaskForArea)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetNavGraphMaskForArea"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetNavGraphMaskForArea)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetNavGraphMaskForArea"),
                     value);
         }
 
@@ -180,11 +179,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetAreaMaskFromNavMask)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetAreaMaskFromNavMask"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetAreaMaskFromNavMask)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetAreaMaskFromNavMask"),
                     value);
         }
 
@@ -192,11 +191,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetAreaMaskFromNavMask)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetAreaMaskFromNavMask"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetAreaMaskFromNavMask)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetAreaMaskFromNavMask"),
                     value);
         }
 
@@ -232,11 +231,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.AddVirginiaSentiment)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "AddVirginiaSentiment"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.AddVirginiaSentiment)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "AddVirginiaSentiment"),
                     value);
         }
 
@@ -244,11 +243,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.AddVirginiaSentiment)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "AddVirginiaSentiment"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.AddVirginiaSentiment)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "AddVirginiaSentiment"),
                     value);
         }
 
@@ -280,11 +279,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TryGetRandomPlayerSightedPosition)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "TryGetRandomPlayerSightedPosition"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TryGetRandomPlayerSightedPosition)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "TryGetRandomPlayerSightedPosition"),
                     value);
         }
 
@@ -292,11 +291,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TryGetRandomPlayerSightedPosition)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "TryGetRandomPlayerSightedPosition"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TryGetRandomPlayerSightedPosition)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "TryGetRandomPlayerSightedPosition"),
                     value);
         }
 
@@ -308,11 +307,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.OnPlayerSighted)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "OnPlayerSighted"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.OnPlayerSighted)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "OnPlayerSighted"),
                     value);
         }
 
@@ -320,11 +319,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.OnPlayerSighted)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "OnPlayerSighted"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation),nameof(VailWorldSimulation.OnPlayerSighted)),
+                    AccessTools.Method(typeof(VailWorldSimulation),"OnPlayerSighted"),
                     value);
         }
 
@@ -482,11 +481,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.FindWorldActor)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "FindWorldActor"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.FindWorldActor)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "FindWorldActor"),
                     value);
         }
 
@@ -494,11 +493,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.FindWorldActor)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "FindWorldActor"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.FindWorldActor)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "FindWorldActor"),
                     value);
         }
 
@@ -578,11 +577,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetActorTypeInArea)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetActorTypeInArea"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetActorTypeInArea)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetActorTypeInArea"),
                     value);
         }
 
@@ -590,11 +589,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetActorTypeInArea)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetActorTypeInArea"),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetActorTypeInArea)),
+                    AccessTools.Method(typeof(VailWorldSimulation), "GetActorTypeInArea"),
                     value);
         }
     }

@@ -2,27 +2,17 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Bolt;
 using Valdalin.Environment;
-using Valdalin.Pooling;
 using HarmonyLib;
-using Pathfinding.Ionic.Zlib;
 using Pathfinding.Util;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.Ai.Vail.Settings;
 using Sons.Areas;
-using Sons.Audio.AudioOneShotEvents;
-using Sons.Audio.Utilities;
 using Sons.Gameplay;
-using Sons.Gameplay.GPS;
 using Sons.Gui;
 using Sons.Input;
 using Sons.Save;
-using SonsAiEnvironment;
-using SonsAiEnvironment.AudioEvents;
 using SonsSdk;
 using TheForest.Utils;
-using TheForest.World;
-using TheForest.World.Areas;
 using UnityEngine;
 
 namespace Sons.Ai.Vail

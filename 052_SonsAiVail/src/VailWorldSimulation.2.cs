@@ -22,7 +22,7 @@ public partial class VailWorldSimulation : EntityEventListener<global::IVailWorl
 		IntPtr exc;
 		// State is a value type on the native side, so the wrapper object is unboxed and a pointer
 		// to its raw data is passed; a null actorState throws here before any native call is made.
-		void** param = stackalloc void*[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(actorState)) };
+		void** param = stackalloc void*[1] { (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(actorState)) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsValidSleepCheckState_Private_Boolean_State_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// il2cpp_runtime_invoke always returns value-type results boxed, so the bool is read from
@@ -38,7 +38,7 @@ public partial class VailWorldSimulation : EntityEventListener<global::IVailWorl
 		IntPtr exc;
 		// Unlike this, actor is converted without a null check, so a null actor reaches the native
 		// method as a zero pointer and any null handling happens there.
-		void** param = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(actor) };
+		void** param = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(actor) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SleepInterruptRange_Private_Single_WorldSimActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -65,7 +65,7 @@ public partial class VailWorldSimulation : EntityEventListener<global::IVailWorl
 		IntPtr exc;
 		// The type is passed as an Il2CppSystem.Type, the runtime's own type object, and a null is
 		// forwarded as a zero pointer without a check.
-		void** param = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(stimuliType) };
+		void** param = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(stimuliType) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVirginiaSentimentFactor_Public_Single_Type_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -112,7 +112,7 @@ public partial class VailWorldSimulation : EntityEventListener<global::IVailWorl
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
-		void** param = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(actor) };
+		void** param = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(actor) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetArmorLevelForActor_Public_Single_WorldSimActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(float*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -164,7 +164,7 @@ public partial class VailWorldSimulation : EntityEventListener<global::IVailWorl
 		IntPtr exc;
 		// The spawner interface is passed as its underlying object pointer; null is not rejected
 		// on this side.
-		void** param = stackalloc void*[1] { IL2CPP.Il2CppObjectBaseToPtr(spawner) };
+		void** param = stackalloc void*[1] { (void*)IL2CPP.Il2CppObjectBaseToPtr(spawner) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetRandomCannibalRegularMaleFromSpawner_Public_WorldSimActor_IVailSpawner_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr2 = intPtr;

@@ -7,11 +7,8 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Pathfinding;
 using Sons.Atmosphere;
-using Sons.Land_Features.Zones;
 using Sons.Save;
 using Sons.Weapon;
-using Sons.World;
-using TheForest.World;
 using UnityEngine;
 using UnityEngine.Events;
 

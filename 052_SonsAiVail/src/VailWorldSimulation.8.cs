@@ -382,6 +382,15 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         /// Adding a field or changing an offset shifts every read of this data.
         /// </summary>
         [FieldOffset(12)] public float _timeInHours;
+
+        public unsafe Il2CppSystem.Object BoxIl2CppObject()
+        {
+            fixed (PlayerSighting* data = &this)
+            {
+                return new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<PlayerSighting>.NativeClassPtr, (nint)data));
+            }
+        }
+
         private static readonly IntPtr NativeFieldInfoPtr__position;
 
         private static readonly IntPtr NativeFieldInfoPtr__timeInHours;
@@ -500,6 +509,25 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        }
+
+        public __c(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        static __c()
+        {
+            Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VailWorldSimulation>.NativeClassPtr, "<>c");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+            NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+            NativeFieldInfoPtr___9__263_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__263_3");
+            NativeFieldInfoPtr___9__406_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__406_0");
+            NativeFieldInfoPtr___9__406_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__406_1");
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+            NativeMethodInfoPtr__OnZoneStatsGUI_b__263_3_Internal_String_VailZoneBase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<OnZoneStatsGUI>b__263_3", "System.String", new string[] { "Sons.Ai.Vail.VailZoneBase" });
+            NativeMethodInfoPtr__VersionUpdate_0_2_5__0_2_6__ResetEndgame_b__406_0_Internal_Boolean_ActorData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<VersionUpdate_0_2_5__0_2_6__ResetEndgame>b__406_0", "System.Boolean", new string[] { "Sons.Ai.Vail.WorldSimActor/ActorData" });
+            NativeMethodInfoPtr__VersionUpdate_0_2_5__0_2_6__ResetEndgame_b__406_1_Internal_Boolean_ActorData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<VersionUpdate_0_2_5__0_2_6__ResetEndgame>b__406_1", "System.Boolean", new string[] { "Sons.Ai.Vail.WorldSimActor/ActorData" });
         }
 
         private static readonly IntPtr NativeFieldInfoPtr___9;

@@ -214,6 +214,12 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 
     public sealed partial class __c__DisplayClass397_0 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr_position;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__GetClosestZones_b__0_Internal_Int32_VailZoneBase_VailZoneBase_0;
+
         static __c__DisplayClass397_0()
         {
             // Resolution order matters as in the butterfly closure: class pointer, then class
@@ -344,6 +350,36 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
                 // component while the closure still holds it. A null value stores a zero pointer.
                 IL2CPP.il2cpp_gc_wbarrier_set_field(val, (IntPtr)((byte*)(void*)val + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_butterflyArea)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value));
             }
+        }
+    }
+
+    [ObfuscatedName("Sons.Ai.Vail.VailWorldSimulation/<>c__DisplayClass263_0")]
+    public sealed class __c__DisplayClass263_0 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass263_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass263_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VailWorldSimulation>.NativeClassPtr, "<>c__DisplayClass263_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass263_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass263_0(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+    }
+
+    [ObfuscatedName("Sons.Ai.Vail.VailWorldSimulation/<>c__DisplayClass263_1")]
+    public sealed class __c__DisplayClass263_1 : Il2CppSystem.Object
+    {
+        static __c__DisplayClass263_1()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass263_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<VailWorldSimulation>.NativeClassPtr, "<>c__DisplayClass263_1");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass263_1>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass263_1(IntPtr pointer)
+            : base(pointer)
+        {
         }
     }
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Sons.Ai.Utilities;
 using Sons.Ai.Vail.Memory;
 using Sons.Atmosphere;
 using Sons.Physics;

@@ -2,7 +2,6 @@ using System.Runtime.CompilerServices;
 using Valdalin.Extensions;
 using Valdalin.Utilities;
 using Il2CppSystem.ComponentModel;
-using Sons.Ai.Utilities;
 using Sons.Atmosphere;
 using Sons.Environment;
 using Sons.Item;

@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Sons.Ai.Utilities;
 using Sons.Areas;
 using Sons.StatSystem;
 using Sons.Weapon;

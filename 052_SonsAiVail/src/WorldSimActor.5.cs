@@ -1,6 +1,5 @@
 using Pathfinding;
 using RedLoader;
-using Sons.Ai.Utilities;
 using Sons.Areas;
 using Sons.Item;
 using Sons.Save;

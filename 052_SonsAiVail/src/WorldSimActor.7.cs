@@ -16,11 +16,11 @@ namespace Sons.Ai.Vail
             {
                 // The target method is looked up by name on every add and remove, so each
                 // subscription goes through a fresh reflection lookup.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetPosition), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetPosition", null, null), value);
                 // Removal goes through the same HookManager.Remove call whether the handler was
                 // added as a prefix or a postfix. Detaching only needs the target method and the
                 // same delegate instance that was added.
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetPosition), null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetPosition", null, null), value);
             }
 
             /// <summary>
@@ -32,10 +32,10 @@ namespace Sons.Ai.Vail
                 // Prefix and postfix handlers on one method are kept apart only by which
                 // HookManager call adds them. Swapping AddPrefix and AddPostfix here would
                 // silently change when handlers run.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetPosition), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetPosition", null, null), value);
                 // This is the same removal call as in the postfix event. The delegate passed in
                 // decides which handler is detached.
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetPosition), null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetPosition", null, null), value);
             }
 
             /// <summary>
@@ -43,14 +43,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetRotation SetRotation
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetRotation), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetRotation), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetRotation", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetRotation", null, null), value);
             }
 
             public static event hook_SetRotationPrefix SetRotationPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetRotation), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetRotation), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetRotation", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetRotation", null, null), value);
             }
 
             /// <summary>
@@ -58,14 +58,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetMoveSpeed SetMoveSpeed
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetMoveSpeed), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetMoveSpeed), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetMoveSpeed", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetMoveSpeed", null, null), value);
             }
 
             public static event hook_SetMoveSpeedPrefix SetMoveSpeedPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetMoveSpeed), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetMoveSpeed), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetMoveSpeed", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetMoveSpeed", null, null), value);
             }
 
             /// <summary>
@@ -74,14 +74,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_Teleport Teleport
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Teleport), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Teleport), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "Teleport", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "Teleport", null, null), value);
             }
 
             public static event hook_TeleportPrefix TeleportPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Teleport), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Teleport), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "Teleport", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "Teleport", null, null), value);
             }
 
             /// <summary>
@@ -90,14 +90,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsRelevant_Vector3_AreaMask_float IsRelevant_Vector3_AreaMask_float
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevant), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevant), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
             }
 
             public static event hook_IsRelevant_Vector3_AreaMask_floatPrefix IsRelevant_Vector3_AreaMask_floatPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevant), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevant), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
             }
 
             /// <summary>
@@ -106,14 +106,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsRelevantToAny IsRelevantToAny
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevantToAny), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevantToAny), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "IsRelevantToAny", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevantToAny", null, null), value);
             }
 
             public static event hook_IsRelevantToAnyPrefix IsRelevantToAnyPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevantToAny), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevantToAny), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "IsRelevantToAny", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevantToAny", null, null), value);
             }
 
             /// <summary>
@@ -122,14 +122,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsRelevant_Vector3_Vector3_float IsRelevant_Vector3_Vector3_float
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevant), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevant), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
             }
 
             public static event hook_IsRelevant_Vector3_Vector3_floatPrefix IsRelevant_Vector3_Vector3_floatPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevant), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsRelevant), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
             }
 
             public static event hook_GetDebugOrder GetDebugOrder
@@ -149,14 +149,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_TryGetWanderBounds TryGetWanderBounds
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TryGetWanderBounds), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TryGetWanderBounds), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "TryGetWanderBounds", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "TryGetWanderBounds", null, null), value);
             }
 
             public static event hook_TryGetWanderBoundsPrefix TryGetWanderBoundsPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TryGetWanderBounds), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TryGetWanderBounds), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "TryGetWanderBounds", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "TryGetWanderBounds", null, null), value);
             }
 
             /// <summary>
@@ -164,14 +164,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_TimeInState TimeInState
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TimeInState), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TimeInState), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "TimeInState", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "TimeInState", null, null), value);
             }
 
             public static event hook_TimeInStatePrefix TimeInStatePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TimeInState), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TimeInState), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "TimeInState", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "TimeInState", null, null), value);
             }
 
             /// <summary>
@@ -179,14 +179,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetAreaMask SetAreaMask
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetAreaMask), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetAreaMask), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetAreaMask", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetAreaMask", null, null), value);
             }
 
             public static event hook_SetAreaMaskPrefix SetAreaMaskPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetAreaMask), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetAreaMask), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetAreaMask", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetAreaMask", null, null), value);
             }
 
             /// <summary>
@@ -194,14 +194,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetGraphMask SetGraphMask
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetGraphMask), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetGraphMask), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetGraphMask", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetGraphMask", null, null), value);
             }
 
             public static event hook_SetGraphMaskPrefix SetGraphMaskPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetGraphMask), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetGraphMask), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetGraphMask", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetGraphMask", null, null), value);
             }
 
             /// <summary>
@@ -209,14 +209,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetKeepAboveTerrain SetKeepAboveTerrain
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetKeepAboveTerrain), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetKeepAboveTerrain), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetKeepAboveTerrain", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetKeepAboveTerrain", null, null), value);
             }
 
             public static event hook_SetKeepAboveTerrainPrefix SetKeepAboveTerrainPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetKeepAboveTerrain), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetKeepAboveTerrain), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetKeepAboveTerrain", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetKeepAboveTerrain", null, null), value);
             }
 
             /// <summary>
@@ -225,26 +225,26 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetLifetimeEnd SetLifetimeEnd
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetLifetimeEnd), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetLifetimeEnd), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetLifetimeEnd", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetLifetimeEnd", null, null), value);
             }
 
             public static event hook_SetLifetimeEndPrefix SetLifetimeEndPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetLifetimeEnd), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetLifetimeEnd), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetLifetimeEnd", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetLifetimeEnd", null, null), value);
             }
 
             public static event hook_SetVariationSubset SetVariationSubset
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetVariationSubset), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetVariationSubset), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetVariationSubset", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetVariationSubset", null, null), value);
             }
 
             public static event hook_SetVariationSubsetPrefix SetVariationSubsetPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetVariationSubset), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetVariationSubset), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetVariationSubset", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetVariationSubset", null, null), value);
             }
 
             public static event hook_SetWorldController SetWorldController
@@ -264,14 +264,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsInLifetime IsInLifetime
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsInLifetime), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsInLifetime), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "IsInLifetime", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsInLifetime", null, null), value);
             }
 
             public static event hook_IsInLifetimePrefix IsInLifetimePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsInLifetime), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.IsInLifetime), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "IsInLifetime", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsInLifetime", null, null), value);
             }
 
             /// <summary>
@@ -311,14 +311,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_TickMove TickMove
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TickMove), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TickMove), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "TickMove", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "TickMove", null, null), value);
             }
 
             public static event hook_TickMovePrefix TickMovePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TickMove), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.TickMove), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "TickMove", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "TickMove", null, null), value);
             }
 
             /// <summary>
@@ -327,8 +327,8 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_Tick Tick
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Tick), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Tick), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "Tick", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "Tick", null, null), value);
             }
 
             /// <summary>
@@ -336,8 +336,8 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_TickPrefix TickPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Tick), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.Tick), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "Tick", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "Tick", null, null), value);
             }
 
             /// <summary>
@@ -360,14 +360,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetDestination SetDestination
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetDestination), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetDestination), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "SetDestination", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetDestination", null, null), value);
             }
 
             public static event hook_SetDestinationPrefix SetDestinationPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetDestination), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.SetDestination), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "SetDestination", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "SetDestination", null, null), value);
             }
 
             /// <summary>
@@ -376,14 +376,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_OnStartAction OnStartAction
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.OnStartAction), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.OnStartAction), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "OnStartAction", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "OnStartAction", null, null), value);
             }
 
             public static event hook_OnStartActionPrefix OnStartActionPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.OnStartAction), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), nameof(WorldSimActor.OnStartAction), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "OnStartAction", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "OnStartAction", null, null), value);
             }
 
         }

@@ -21,12 +21,9 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             // The target is looked up by name only, with no parameter types. The lookup happens on
             // every add and remove, not once, so the resolved method is whatever reflection finds
-            // at that moment. nameof ties the string to the member at compile time, so renaming
-            // the game method breaks the build here rather than failing silently at runtime.
-            // Because Hooks is nested inside VailWorldSimulation, nameof can also refer to private
-            // members of the outer class.
+            // at that moment.
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TryDropItem)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "TryDropItem"),
                 value);
             // The handler is detached by passing back the same delegate that was added. Under
             // normal delegate equality, a new lambda with the same body is a different delegate,
@@ -34,7 +31,7 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
             // remove accessor is the same for the postfix and prefix events, so the handler alone
             // decides which patch is taken off.
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TryDropItem)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "TryDropItem"),
                 value);
         }
 
@@ -48,13 +45,13 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
             // AddPrefix takes the same method lookup as the postfix add. Only the helper called
             // decides when the handler runs relative to the original body.
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TryDropItem)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "TryDropItem"),
                 value);
             // Same remove call as the postfix event for this method. Keep the two accessors
             // pointing at the same target, or a handler could be removed from a different method
             // than the one it was added to.
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TryDropItem)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "TryDropItem"),
                 value);
         }
 
@@ -65,10 +62,10 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_OnVailZoneStateNetworkEvent OnVailZoneStateNetworkEvent
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.OnVailZoneStateNetworkEvent)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "OnVailZoneStateNetworkEvent"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.OnVailZoneStateNetworkEvent)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "OnVailZoneStateNetworkEvent"),
                 value);
         }
 
@@ -79,10 +76,10 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_OnVailZoneStateNetworkEventPrefix OnVailZoneStateNetworkEventPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.OnVailZoneStateNetworkEvent)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "OnVailZoneStateNetworkEvent"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.OnVailZoneStateNetworkEvent)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "OnVailZoneStateNetworkEvent"),
                 value);
         }
 
@@ -92,10 +89,10 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_StunShrineEvent StunShrineEvent
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.StunShrineEvent)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "StunShrineEvent"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.StunShrineEvent)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "StunShrineEvent"),
                 value);
         }
 
@@ -105,10 +102,10 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_StunShrineEventPrefix StunShrineEventPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.StunShrineEvent)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "StunShrineEvent"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.StunShrineEvent)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "StunShrineEvent"),
                 value);
         }
 
@@ -120,20 +117,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_RegisterWorldSimActor RegisterWorldSimActor
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RegisterWorldSimActor)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RegisterWorldSimActor"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RegisterWorldSimActor)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RegisterWorldSimActor"),
                 value);
         }
 
         public static event hook_RegisterWorldSimActorPrefix RegisterWorldSimActorPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RegisterWorldSimActor)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RegisterWorldSimActor"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RegisterWorldSimActor)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RegisterWorldSimActor"),
                 value);
         }
 
@@ -145,10 +142,10 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_RegisterWorldSimActorInternal RegisterWorldSimActorInternal
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RegisterWorldSimActorInternal)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RegisterWorldSimActorInternal"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RegisterWorldSimActorInternal)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RegisterWorldSimActorInternal"),
                 value);
         }
 
@@ -159,10 +156,10 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_RegisterWorldSimActorInternalPrefix RegisterWorldSimActorInternalPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RegisterWorldSimActorInternal)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RegisterWorldSimActorInternal"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RegisterWorldSimActorInternal)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RegisterWorldSimActorInternal"),
                 value);
         }
 
@@ -173,20 +170,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_ShowWorldStats ShowWorldStats
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowWorldStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowWorldStats"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowWorldStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowWorldStats"),
                 value);
         }
 
         public static event hook_ShowWorldStatsPrefix ShowWorldStatsPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowWorldStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowWorldStats"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowWorldStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowWorldStats"),
                 value);
         }
 
@@ -197,20 +194,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_SetZoneStats SetZoneStats
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetZoneStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetZoneStats"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetZoneStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetZoneStats"),
                 value);
         }
 
         public static event hook_SetZoneStatsPrefix SetZoneStatsPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetZoneStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetZoneStats"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetZoneStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetZoneStats"),
                 value);
         }
 
@@ -220,60 +217,60 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_SetDebugClosestVillage SetDebugClosestVillage
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetDebugClosestVillage)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetDebugClosestVillage"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetDebugClosestVillage)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetDebugClosestVillage"),
                 value);
         }
 
         public static event hook_SetDebugClosestVillagePrefix SetDebugClosestVillagePrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetDebugClosestVillage)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetDebugClosestVillage"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetDebugClosestVillage)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetDebugClosestVillage"),
                 value);
         }
 
         public static event hook_ShowActorPoolStats ShowActorPoolStats
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowActorPoolStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowActorPoolStats"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowActorPoolStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowActorPoolStats"),
                 value);
         }
 
         public static event hook_ShowActorPoolStatsPrefix ShowActorPoolStatsPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowActorPoolStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowActorPoolStats"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowActorPoolStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowActorPoolStats"),
                 value);
         }
 
         public static event hook_ShowPlayerKillStats ShowPlayerKillStats
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowPlayerKillStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowPlayerKillStats"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowPlayerKillStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowPlayerKillStats"),
                 value);
         }
 
         public static event hook_ShowPlayerKillStatsPrefix ShowPlayerKillStatsPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowPlayerKillStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowPlayerKillStats"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShowPlayerKillStats)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShowPlayerKillStats"),
                 value);
         }
 
@@ -283,20 +280,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_SetLogSpawnTimes SetLogSpawnTimes
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetLogSpawnTimes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetLogSpawnTimes"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetLogSpawnTimes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetLogSpawnTimes"),
                 value);
         }
 
         public static event hook_SetLogSpawnTimesPrefix SetLogSpawnTimesPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetLogSpawnTimes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetLogSpawnTimes"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.SetLogSpawnTimes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "SetLogSpawnTimes"),
                 value);
         }
 
@@ -306,20 +303,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_GetTypesForController GetTypesForController
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetTypesForController)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetTypesForController"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetTypesForController)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetTypesForController"),
                 value);
         }
 
         public static event hook_GetTypesForControllerPrefix GetTypesForControllerPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetTypesForController)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetTypesForController"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetTypesForController)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetTypesForController"),
                 value);
         }
 
@@ -330,20 +327,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_MarkUnwalkableNodes MarkUnwalkableNodes
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.MarkUnwalkableNodes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "MarkUnwalkableNodes"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.MarkUnwalkableNodes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "MarkUnwalkableNodes"),
                 value);
         }
 
         public static event hook_MarkUnwalkableNodesPrefix MarkUnwalkableNodesPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.MarkUnwalkableNodes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "MarkUnwalkableNodes"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.MarkUnwalkableNodes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "MarkUnwalkableNodes"),
                 value);
         }
 
@@ -353,20 +350,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_TagIsolatedNodes TagIsolatedNodes
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TagIsolatedNodes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "TagIsolatedNodes"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TagIsolatedNodes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "TagIsolatedNodes"),
                 value);
         }
 
         public static event hook_TagIsolatedNodesPrefix TagIsolatedNodesPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TagIsolatedNodes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "TagIsolatedNodes"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.TagIsolatedNodes)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "TagIsolatedNodes"),
                 value);
         }
 
@@ -376,20 +373,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_RecalculateNavGraph RecalculateNavGraph
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RecalculateNavGraph)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RecalculateNavGraph"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RecalculateNavGraph)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RecalculateNavGraph"),
                 value);
         }
 
         public static event hook_RecalculateNavGraphPrefix RecalculateNavGraphPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RecalculateNavGraph)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RecalculateNavGraph"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.RecalculateNavGraph)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "RecalculateNavGraph"),
                 value);
         }
 
@@ -400,20 +397,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_GetWorldTickMs GetWorldTickMs
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetWorldTickMs)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetWorldTickMs"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetWorldTickMs)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetWorldTickMs"),
                 value);
         }
 
         public static event hook_GetWorldTickMsPrefix GetWorldTickMsPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetWorldTickMs)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetWorldTickMs"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetWorldTickMs)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetWorldTickMs"),
                 value);
         }
 
@@ -423,20 +420,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_GetSimpleTickMs GetSimpleTickMs
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetSimpleTickMs)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetSimpleTickMs"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetSimpleTickMs)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetSimpleTickMs"),
                 value);
         }
 
         public static event hook_GetSimpleTickMsPrefix GetSimpleTickMsPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetSimpleTickMs)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetSimpleTickMs"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetSimpleTickMs)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetSimpleTickMs"),
                 value);
         }
 
@@ -447,20 +444,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_DebugForceArmorLevel DebugForceArmorLevel
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceArmorLevel)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceArmorLevel"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceArmorLevel)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceArmorLevel"),
                 value);
         }
 
         public static event hook_DebugForceArmorLevelPrefix DebugForceArmorLevelPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceArmorLevel)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceArmorLevel"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceArmorLevel)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceArmorLevel"),
                 value);
         }
 
@@ -470,20 +467,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_DebugForceArmorTier DebugForceArmorTier
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceArmorTier)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceArmorTier"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceArmorTier)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceArmorTier"),
                 value);
         }
 
         public static event hook_DebugForceArmorTierPrefix DebugForceArmorTierPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceArmorTier)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceArmorTier"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceArmorTier)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceArmorTier"),
                 value);
         }
 
@@ -493,20 +490,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_DebugForceAngerLevel DebugForceAngerLevel
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceAngerLevel)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceAngerLevel"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceAngerLevel)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceAngerLevel"),
                 value);
         }
 
         public static event hook_DebugForceAngerLevelPrefix DebugForceAngerLevelPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceAngerLevel)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceAngerLevel"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.DebugForceAngerLevel)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "DebugForceAngerLevel"),
                 value);
         }
 
@@ -516,20 +513,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_GetActorTypeString GetActorTypeString
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetActorTypeString)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetActorTypeString"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetActorTypeString)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetActorTypeString"),
                 value);
         }
 
         public static event hook_GetActorTypeStringPrefix GetActorTypeStringPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetActorTypeString)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetActorTypeString"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetActorTypeString)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "GetActorTypeString"),
                 value);
         }
 
@@ -539,20 +536,20 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_ShouldShowGui ShouldShowGui
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShouldShowGui)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShouldShowGui"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShouldShowGui)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShouldShowGui"),
                 value);
         }
 
         public static event hook_ShouldShowGuiPrefix ShouldShowGuiPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShouldShowGui)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShouldShowGui"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ShouldShowGui)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ShouldShowGui"),
                 value);
         }
 
@@ -563,10 +560,10 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         public static event hook_ClearDebug ClearDebug
         {
             add => RedLoader.Utils.HookManager.AddPostfix(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ClearDebug)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ClearDebug"),
                 value);
             remove => RedLoader.Utils.HookManager.Remove(
-                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.ClearDebug)),
+                HarmonyLib.AccessTools.Method(typeof(VailWorldSimulation), "ClearDebug"),
                 value);
         }
     }

@@ -120,8 +120,8 @@ public class AutomatedFpsMovingTest : TestAction
         {
             // The field address is the object base plus the native field offset. The slot holds a
             // pointer to a native string, which is converted on read.
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__singlePlayerButtonSearch);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__singlePlayerButtonSearch);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field.ToPointer());
         }
         set
         {
@@ -137,13 +137,13 @@ public class AutomatedFpsMovingTest : TestAction
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sampleTime);
-            return *(float*)field.ToPointer();
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sampleTime);
+            return *(float*)@field.ToPointer();
         }
         set
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sampleTime);
-            *(float*)field.ToPointer() = value;
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sampleTime);
+            *(float*)@field.ToPointer() = value;
         }
     }
 
@@ -151,8 +151,8 @@ public class AutomatedFpsMovingTest : TestAction
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runCommand);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__runCommand);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field.ToPointer());
         }
         set
         {
@@ -185,8 +185,8 @@ public class AutomatedFpsMovingTest : TestAction
     {
         get
         {
-            IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sourceArgs);
-            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+            IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sourceArgs);
+            return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field.ToPointer());
         }
         set
         {
@@ -321,13 +321,13 @@ public class AutomatedFpsMovingTest : TestAction
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)field.ToPointer();
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)@field.ToPointer();
             }
             set
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)field.ToPointer() = value;
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)@field.ToPointer() = value;
             }
         }
 
@@ -335,8 +335,8 @@ public class AutomatedFpsMovingTest : TestAction
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr value = *(IntPtr*)field.ToPointer();
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                IntPtr value = *(IntPtr*)@field.ToPointer();
                 // A zero pointer in the field reads as null rather than as a wrapper around
                 // nothing.
                 return value == IntPtr.Zero ? null : new Il2CppSystem.Object(value);
@@ -352,8 +352,8 @@ public class AutomatedFpsMovingTest : TestAction
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_args);
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)field.ToPointer());
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_args);
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)@field.ToPointer());
             }
             set
             {
@@ -366,8 +366,8 @@ public class AutomatedFpsMovingTest : TestAction
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr value = *(IntPtr*)field.ToPointer();
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                IntPtr value = *(IntPtr*)@field.ToPointer();
                 // Every read builds a new wrapper around the same native pointer. Two reads
                 // therefore give different managed objects for one native object.
                 return value == IntPtr.Zero ? null : new AutomatedFpsMovingTest(value);
@@ -383,8 +383,8 @@ public class AutomatedFpsMovingTest : TestAction
         {
             get
             {
-                IntPtr field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sampleFpsTool_5__2);
-                IntPtr value = *(IntPtr*)field.ToPointer();
+                IntPtr @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__sampleFpsTool_5__2);
+                IntPtr value = *(IntPtr*)@field.ToPointer();
                 // Returns null while the native field is still unset; otherwise a new wrapper is
                 // built on each read.
                 return value == IntPtr.Zero ? null : new SampleFpsTool(value);

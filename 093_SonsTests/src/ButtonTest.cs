@@ -6,9 +6,7 @@ using HarmonyLib;
 using System.Numerics;
 using Il2CppInterop.Runtime.Injection;
 using System.Runtime;
-using RedLoader.Il2CPP.JsonDotNet;
 using System.Reflection.Emit;
-using Sons.Audio;
 using UnityEngine.UI;
 using RedLoader.Utils;
 using RedLoader.Unity.IL2CPP.Utils.Collections;
@@ -18,7 +16,7 @@ using Sons.Gui;
 
 namespace Sons.Tests
 {
-    [Il2CppRegister]
+    [RegisterTypeInIl2Cpp]
     public class ButtonTest : TestAction
     {
         /// <summary>
@@ -37,7 +35,7 @@ namespace Sons.Tests
         private System.Collections.IEnumerator RunWorkerRoutine(string args)
         {
             // A destroyed button also compares equal to null.
-            if(this._target != null) ModLog.Debug("[button name]: " + this._target.name);
+            if(this._target != null) RLog.Msg("[button name]: " + this._target.name);
 
             yield break;
         }

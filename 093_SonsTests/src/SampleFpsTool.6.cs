@@ -10,6 +10,57 @@ public partial class SampleFpsTool : MonoBehaviour
 {
 	public sealed partial class _SampleMovingFpsWorker_d__41 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__loadedSet_5__7;
+		private static readonly IntPtr NativeFieldInfoPtr__currentTime_5__8;
+		private static readonly IntPtr NativeFieldInfoPtr__updateCount_5__9;
+		private static readonly IntPtr NativeFieldInfoPtr__sampleTime_5__10;
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		static _SampleMovingFpsWorker_d__41()
+		{
+			Il2CppClassPointerStore<_SampleMovingFpsWorker_d__41>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SampleFpsTool>.NativeClassPtr, "<SampleMovingFpsWorker>d__41");
+			IntPtr classPtr = Il2CppClassPointerStore<_SampleMovingFpsWorker_d__41>.NativeClassPtr;
+			IL2CPP.il2cpp_runtime_class_init(classPtr);
+			NativeFieldInfoPtr__loadedSet_5__7 = IL2CPP.GetIl2CppField(classPtr, "<loadedSet>5__7");
+			NativeFieldInfoPtr__currentTime_5__8 = IL2CPP.GetIl2CppField(classPtr, "<currentTime>5__8");
+			NativeFieldInfoPtr__updateCount_5__9 = IL2CPP.GetIl2CppField(classPtr, "<updateCount>5__9");
+			NativeFieldInfoPtr__sampleTime_5__10 = IL2CPP.GetIl2CppField(classPtr, "<sampleTime>5__10");
+			// No tokens are known for this routine's methods, so they are looked up by name.
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.IDisposable.Dispose", "System.Void", new string[0]);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean", new string[0]);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[0]);
+		}
+
+		public _SampleMovingFpsWorker_d__41(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		private unsafe IntPtr InvokeNative(IntPtr methodInfo)
+		{
+			IntPtr exception = default;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return result;
+		}
+
+		public void System_IDisposable_Dispose()
+		{
+			InvokeNative(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
+		}
+
+		public unsafe bool MoveNext()
+		{
+			IntPtr result = InvokeNative(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
+
+		public void System_Collections_IEnumerator_Reset()
+		{
+			InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
+		}
+
 		/// <summary>
 		/// The set of sample spots held by the moving sampler's state object, kept in native memory
 		/// rather than in a managed field.

@@ -3,25 +3,19 @@ using System.Collections.Generic;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime.Internal;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Collections.Concurrent;
 using Il2CppSystem.Globalization;
 using Il2CppSystem.IO;
 using Il2CppSystem.Reflection;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;
 using RedLoader;
-using RedLoader.Detour;
 using RedLoader.Utils;
-using Sirenix.Serialization;
-using Sons.Cameras;
 using Sons.Gui;
 using Sons.Loading;
 using Sons.Save;
 using System.Runtime.CompilerServices;
 using System.ComponentModel;
-using MonoMod.RuntimeDetour;
 using UnityEngine;
 using UnityEngine.UI;
 namespace Sons.Tests;
@@ -29,21 +23,21 @@ public partial class SampleFpsTool : MonoBehaviour
 {
 	public static partial class Hooks
 	{
-		public static partial class j
+		public static partial class _CaptureScreenShot_d__48
 		{
 			/// <summary>
 			/// The delegate takes the iterator instance itself. That is its only argument, because
 			/// MoveNext has no parameters.
 			/// </summary>
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_MoveNext(_CaptureScreenShot_d__48 self);
+			public delegate void hook_MoveNext(SampleFpsTool._CaptureScreenShot_d__48 self);
 
 			/// <summary>
 			/// The bool return separates prefix handlers from postfix ones. Do not give it to a
 			/// postfix event.
 			/// </summary>
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_MoveNextPrefix(_CaptureScreenShot_d__48 self);
+			public delegate bool hook_MoveNextPrefix(SampleFpsTool._CaptureScreenShot_d__48 self);
 
 			/// <summary>
 			/// Subscribers run after the iterator's MoveNext step, so one handler call happens per
@@ -83,16 +77,16 @@ public partial class SampleFpsTool : MonoBehaviour
 			}
 
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_System_IDisposable_Dispose(_CaptureScreenShot_d__48 self);
+			public delegate void hook_System_IDisposable_Dispose(SampleFpsTool._CaptureScreenShot_d__48 self);
 
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_System_IDisposable_DisposePrefix(_CaptureScreenShot_d__48 self);
+			public delegate bool hook_System_IDisposable_DisposePrefix(SampleFpsTool._CaptureScreenShot_d__48 self);
 
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_System_Collections_IEnumerator_Reset(_CaptureScreenShot_d__48 self);
+			public delegate void hook_System_Collections_IEnumerator_Reset(SampleFpsTool._CaptureScreenShot_d__48 self);
 
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(_CaptureScreenShot_d__48 self);
+			public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(SampleFpsTool._CaptureScreenShot_d__48 self);
 
 			/// <summary>
 			/// This fires after Reset is called on the screenshot iterator. It only fires if

@@ -7,7 +7,6 @@ using global::Il2CppInterop.Runtime.Attributes;
 using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::Il2CppInterop.Runtime.InteropTypes;
-using global::Il2CppInterop.Runtime.Runtime;
 using global::Il2CppInterop.Runtime.Injection;
 namespace Sons.Tests
 {

@@ -11,7 +11,7 @@ using RedLoader.Utils;
 
 namespace Sons.Tests;
 
-public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
+public unsafe class QuaternionConverter : global::Il2CppNewtonsoft.Json.JsonConverter
 {
     private static readonly IntPtr NativeMethodInfoPtr_CanConvert_Public_Virtual_Boolean_Type_0;
     private static readonly IntPtr NativeMethodInfoPtr_WriteJson_Public_Virtual_Void_JsonWriter_Object_JsonSerializer_0;
@@ -52,13 +52,13 @@ public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
             remove => HookManager.Remove(AccessTools.Method(typeof(QuaternionConverter), nameof(QuaternionConverter.CanConvert)), value);
         }
         /// <summary>
-        /// Add or remove a method to be executed before <see cref="global::Sons.Tests.QuaternionConverter.WriteJson(global::Newtonsoft.Json.JsonWriter,global::Il2CppSystem.Object,global::Newtonsoft.Json.JsonSerializer)"/>.
+        /// Add or remove a method to be executed before <see cref="global::Sons.Tests.QuaternionConverter.WriteJson(global::Il2CppNewtonsoft.Json.JsonWriter,global::Il2CppSystem.Object,global::Il2CppNewtonsoft.Json.JsonSerializer)"/>.
         /// <para>Return false to skip the original.</para>
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_WriteJsonPrefix(QuaternionConverter self, object writer, object value, object serializer);
         /// <summary>
-        /// Add or remove a method to be executed after <see cref="global::Sons.Tests.QuaternionConverter.WriteJson(global::Newtonsoft.Json.JsonWriter,global::Il2CppSystem.Object,global::Newtonsoft.Json.JsonSerializer)"/>.
+        /// Add or remove a method to be executed after <see cref="global::Sons.Tests.QuaternionConverter.WriteJson(global::Il2CppNewtonsoft.Json.JsonWriter,global::Il2CppSystem.Object,global::Il2CppNewtonsoft.Json.JsonSerializer)"/>.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_WriteJson(QuaternionConverter self, object writer, object value, object serializer);
@@ -76,13 +76,13 @@ public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
             remove => HookManager.Remove(AccessTools.Method(typeof(QuaternionConverter), nameof(QuaternionConverter.WriteJson)), value);
         }
         /// <summary>
-        /// Add or remove a method to be executed before <see cref="global::Sons.Tests.QuaternionConverter.ReadJson(global::Newtonsoft.Json.JsonReader,global::Il2CppSystem.Type,global::Il2CppSystem.Object,global::Newtonsoft.Json.JsonSerializer)"/>.
+        /// Add or remove a method to be executed before <see cref="global::Sons.Tests.QuaternionConverter.ReadJson(global::Il2CppNewtonsoft.Json.JsonReader,global::Il2CppSystem.Type,global::Il2CppSystem.Object,global::Il2CppNewtonsoft.Json.JsonSerializer)"/>.
         /// <para>Return false to skip the original.</para>
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ReadJsonPrefix(QuaternionConverter self, object reader, object objectType, object existingValue, object serializer);
         /// <summary>
-        /// Add or remove a method to be executed after <see cref="global::Sons.Tests.QuaternionConverter.ReadJson(global::Newtonsoft.Json.JsonReader,global::Il2CppSystem.Type,global::Il2CppSystem.Object,global::Newtonsoft.Json.JsonSerializer)"/>.
+        /// Add or remove a method to be executed after <see cref="global::Sons.Tests.QuaternionConverter.ReadJson(global::Il2CppNewtonsoft.Json.JsonReader,global::Il2CppSystem.Type,global::Il2CppSystem.Object,global::Il2CppNewtonsoft.Json.JsonSerializer)"/>.
         /// </summary>
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ReadJson(QuaternionConverter self, object reader, object objectType, object existingValue, object serializer);
@@ -130,7 +130,7 @@ public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=1157342, XrefRangeEnd=1157372, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
-    public override void WriteJson(global::Newtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, global::Newtonsoft.Json.JsonSerializer serializer)
+    public override void WriteJson(global::Il2CppNewtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, global::Il2CppNewtonsoft.Json.JsonSerializer serializer)
     {
         var __this = this;
         IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
@@ -150,7 +150,7 @@ public unsafe class QuaternionConverter : global::Newtonsoft.Json.JsonConverter
 
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart=0, RefRangeEnd=0, XrefRangeStart=1157372, XrefRangeEnd=1157406, MetadataInitTokenRva=0L, MetadataInitFlagRva=0L)]
-    public override Il2CppSystem.Object ReadJson(global::Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, global::Newtonsoft.Json.JsonSerializer serializer)
+    public override Il2CppSystem.Object ReadJson(global::Il2CppNewtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, global::Il2CppNewtonsoft.Json.JsonSerializer serializer)
     {
         var __this = this;
         IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);

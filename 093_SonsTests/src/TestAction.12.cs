@@ -4,34 +4,34 @@ public partial class TestAction : Il2CppSystem.Object
 {
 	public static partial class Hooks
 	{
-		public static partial class v
+		public static partial class _DoWanderAndInventory_d__59
 		{
 			/// <summary>
 			/// The EditorBrowsable attribute keeps these delegate types out of IDE completion
 			/// lists. They stay public because the events that use them must expose them.
 			/// </summary>
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_MoveNextPrefix(_DoWanderAndInventory_d__59 self);
+			public delegate bool hook_MoveNextPrefix(TestAction._DoWanderAndInventory_d__59 self);
 
 			/// <summary>
 			/// Postfix delegates return void. They run after the target method, so nothing they
 			/// return could change whether it runs.
 			/// </summary>
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_System_Collections_IEnumerator_Reset(_DoWanderAndInventory_d__59 self);
+			public delegate void hook_System_Collections_IEnumerator_Reset(TestAction._DoWanderAndInventory_d__59 self);
 
 			/// <summary>
 			/// Prefix delegates return bool, following Harmony's prefix convention, where returning
 			/// false skips the original method.
 			/// </summary>
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(_DoWanderAndInventory_d__59 self);
+			public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(TestAction._DoWanderAndInventory_d__59 self);
 
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_System_IDisposable_Dispose(_DoWanderAndInventory_d__59 self);
+			public delegate void hook_System_IDisposable_Dispose(TestAction._DoWanderAndInventory_d__59 self);
 
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate bool hook_System_IDisposable_DisposePrefix(_DoWanderAndInventory_d__59 self);
+			public delegate bool hook_System_IDisposable_DisposePrefix(TestAction._DoWanderAndInventory_d__59 self);
 		}
 
 		/// <summary>

@@ -6,6 +6,16 @@ namespace Sons.Tests
 	{
 		public sealed partial class _WaitForMainSceneAndSkipCutscenes_d__57 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
 			/// <summary>
 			/// Resolves the native class, field and method handles for this routine once, before
 			/// any wrapper member can use them. The class pointer is stored first because every
@@ -483,6 +493,30 @@ namespace Sons.Tests
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
 
 			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+			static _WaitForSceneLoaded_d__49()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForSceneLoaded_d__49>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<TestAction>.NativeClassPtr, "<WaitForSceneLoaded>d__49");
+				IntPtr classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<_WaitForSceneLoaded_d__49>.NativeClassPtr;
+				Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+				NativeFieldInfoPtr___1__state = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+				NativeFieldInfoPtr___2__current = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<>2__current");
+				NativeFieldInfoPtr_testAction = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "testAction");
+				NativeFieldInfoPtr_sceneName = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "sceneName");
+				NativeFieldInfoPtr_timeout = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "timeout");
+				NativeFieldInfoPtr__timer_5__2 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(classPtr, "<timer>5__2");
+				// No tokens are known for this routine's methods, so they are looked up by name.
+				NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+				NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.IDisposable.Dispose", "System.Void", new string[0]);
+				NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean", new string[0]);
+				NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object", new string[0]);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[0]);
+				NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object", new string[0]);
+			}
+
+			public _WaitForSceneLoaded_d__49(IntPtr pointer) : base(pointer)
+			{
+			}
 		}
 	}
 }

@@ -4,7 +4,6 @@ using System.Linq;
 using Sons.Loading;
 using UnityEngine;
 using UnityEngine.UI;
-using Valdalin.Utilities.Constants;
 using TMPro;
 using System.Collections;
 using UnityEngine.SceneManagement;
@@ -12,7 +11,6 @@ using Object = UnityEngine.Object;
 
 namespace Sons.Tests
 {
-    [Serializable]
     public partial class TestAction
     {
         IEnumerator WaitForThenPressButton(string buttonSearch, ITestAction testAction, float timeout = 120)

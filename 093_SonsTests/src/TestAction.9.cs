@@ -11,6 +11,67 @@ namespace Sons.Tests
     {
         public sealed partial class _WaitForThenPressButton_d__46 : Il2CppSystem.Object
         {
+            private static readonly nint NativeFieldInfoPtr___1__state;
+            private static readonly nint NativeFieldInfoPtr___2__current;
+            private static readonly nint NativeFieldInfoPtr_testAction;
+            private static readonly nint NativeFieldInfoPtr_buttonSearch;
+            private static readonly nint NativeFieldInfoPtr_timeout;
+            private static readonly nint NativeFieldInfoPtr__timer_5__2;
+            private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+            private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+            static _WaitForThenPressButton_d__46()
+            {
+                Il2CppClassPointerStore<_WaitForThenPressButton_d__46>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<TestAction>.NativeClassPtr, "<WaitForThenPressButton>d__46");
+                nint classPtr = Il2CppClassPointerStore<_WaitForThenPressButton_d__46>.NativeClassPtr;
+                IL2CPP.il2cpp_runtime_class_init(classPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(classPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(classPtr, "<>2__current");
+                NativeFieldInfoPtr_testAction = IL2CPP.GetIl2CppField(classPtr, "testAction");
+                NativeFieldInfoPtr_buttonSearch = IL2CPP.GetIl2CppField(classPtr, "buttonSearch");
+                NativeFieldInfoPtr_timeout = IL2CPP.GetIl2CppField(classPtr, "timeout");
+                NativeFieldInfoPtr__timer_5__2 = IL2CPP.GetIl2CppField(classPtr, "<timer>5__2");
+                // No tokens are known for this routine's methods, so they are looked up by name.
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.IDisposable.Dispose", "System.Void", new string[0]);
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "MoveNext", "System.Boolean", new string[0]);
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.Reset", "System.Void", new string[0]);
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object", new string[0]);
+            }
+
+            public _WaitForThenPressButton_d__46(nint pointer) : base(pointer)
+            {
+            }
+
+            private unsafe nint InvokeNative(nint methodInfo)
+            {
+                nint exception = default;
+                nint result = IL2CPP.il2cpp_runtime_invoke(methodInfo, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return result;
+            }
+
+            public void System_IDisposable_Dispose()
+            {
+                InvokeNative(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0);
+            }
+
+            public unsafe bool MoveNext()
+            {
+                nint result = InvokeNative(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            public void System_Collections_IEnumerator_Reset()
+            {
+                InvokeNative(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0);
+            }
+
             /// <summary>
             /// Plain int kept in place at its native offset; reads and writes touch the native
             /// object directly with no managed copy.

@@ -7,7 +7,6 @@ using global::Il2CppInterop.Runtime.Attributes;
 using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
 using global::Il2CppInterop.Runtime.InteropTypes;
-using global::Il2CppInterop.Runtime.Runtime;
 using global::Il2CppInterop.Runtime.Injection;
 namespace Sons.Tests
 {
@@ -15,7 +14,7 @@ namespace Sons.Tests
     /// Managed wrapper over the native Newtonsoft JSON converter; every override forwards to the
     /// native method.
     /// </summary>
-    public class Vector3Converter : Newtonsoft.Json.JsonConverter
+    public class Vector3Converter : Il2CppNewtonsoft.Json.JsonConverter
     {
         /// <summary>
         /// Prefix and postfix events for CanConvert, WriteJson and ReadJson; each is found by name
@@ -102,7 +101,7 @@ namespace Sons.Tests
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1157279, XrefRangeEnd = 1157305, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public override unsafe void WriteJson(Newtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, Newtonsoft.Json.JsonSerializer serializer)
+        public override unsafe void WriteJson(Il2CppNewtonsoft.Json.JsonWriter writer, Il2CppSystem.Object value, Il2CppNewtonsoft.Json.JsonSerializer serializer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;
@@ -118,7 +117,7 @@ namespace Sons.Tests
 
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1157305, XrefRangeEnd = 1157332, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(0)]
-        public override unsafe Il2CppSystem.Object ReadJson(Newtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Newtonsoft.Json.JsonSerializer serializer)
+        public override unsafe Il2CppSystem.Object ReadJson(Il2CppNewtonsoft.Json.JsonReader reader, Il2CppSystem.Type objectType, Il2CppSystem.Object existingValue, Il2CppNewtonsoft.Json.JsonSerializer serializer)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr = default;

@@ -20,6 +20,11 @@ namespace Bolt
         public virtual void Attached()
         {
         }
+
+        // Bolt calls this when the entity is detached; wrappers override it.
+        public virtual void Detached()
+        {
+        }
     }
 }
 

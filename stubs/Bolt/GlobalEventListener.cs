@@ -14,5 +14,43 @@ namespace Bolt
         public GlobalEventListener(IntPtr pointer) : base(pointer)
         {
         }
+
+        // Bolt's connection and entity callbacks, and one OnEvent per global event; wrappers override them.
+        public virtual void Connected(BoltConnection connection)
+        {
+        }
+
+        public virtual void Disconnected(BoltConnection connection)
+        {
+        }
+
+        public virtual void EntityAttached(BoltEntity entity)
+        {
+        }
+
+        public virtual void EntityDetached(BoltEntity entity)
+        {
+        }
+
+        public virtual void EntityReceived(BoltEntity entity)
+        {
+        }
+
+        public virtual void OnEvent(AdminAuthed evnt) { }
+        public virtual void OnEvent(ChatEvent evnt) { }
+        public virtual void OnEvent(DestroyPickUp evnt) { }
+        public virtual void OnEvent(DisablePickup evnt) { }
+        public virtual void OnEvent(FmodOneShot evnt) { }
+        public virtual void OnEvent(FmodOneShotParameter evnt) { }
+        public virtual void OnEvent(ItemRemoveFromPlayer evnt) { }
+        public virtual void OnEvent(JumpTimeEvent evnt) { }
+        public virtual void OnEvent(PlayerAddItem evnt) { }
+        public virtual void OnEvent(PlayerHealed evnt) { }
+        public virtual void OnEvent(RequestDestroy evnt) { }
+        public virtual void OnEvent(Sleep evnt) { }
+        public virtual void OnEvent(SpawnCutTree evnt) { }
+        public virtual void OnEvent(StealItem evnt) { }
+        public virtual void OnEvent(TakeBodyApprove evnt) { }
+        public virtual void OnEvent(TakeClothingOutfit evnt) { }
     }
 }

@@ -173,6 +173,15 @@ namespace UnityEngine
             return null;
         }
 
+        public static Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppArrayBase<T> FindObjectsOfType<T>() where T : Object
+        {
+            var found = new List<T>();
+            foreach (var pointer in Engine.All())
+                if (NativeRuntime.IsInstanceOf(pointer, Il2CppClassPointerStore<T>.NativeClassPtr))
+                    found.Add(NativeRuntime.Wrap<T>(pointer));
+            return new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<T>(found.ToArray());
+        }
+
         public static bool operator ==(Object x, Object y)
         {
             bool xNull = ReferenceEquals(x, null) || !Engine.Alive(x.Pointer);

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppSystem.Linq;
 using Sirenix.OdinInspector;
-using Sons.Ai.Utilities;
 using Sons.Ai.Vail.StimuliSorting;
 
 namespace Sons.Ai.Vail.StimuliSorting;

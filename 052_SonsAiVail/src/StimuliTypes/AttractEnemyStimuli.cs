@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
-using Sons.Ai.Utilities;
 using UnityEngine;
 
 namespace Sons.Ai.Vail.StimuliTypes;

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.Ai.Utilities;
 using Sons.Ai.Vail;
 using UnityEngine;
 namespace Sons.Ai.Vail.StimuliTypes;

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
 using Sons.Ai.Vail.StimuliTypes;
-using Sons.Ai.Vail.StimuliTypes.Values;
 using Sons.Gui;
 using UnityEngine;
 

@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
-using Sons.Ai.Utilities;
 using Sons.Ai.Vail.StimuliTypes;
 using System;
 using UnityEngine;

@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.ComponentModel;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.Ai.Utilities;
 using Sons.Ai.Vail;
 using Sons.Ai.Vail.StimuliTypes;
 using UnityEngine;

@@ -2,7 +2,7 @@ using System;
 
 namespace Sons.Ai.Vail.StimuliTypes
 {
-    public class TreeStimuli : Sons.Ai.Vail.StimuliTypes.MonoBehaviourStimuli
+    public class TreeStimuli : Sons.Ai.Vail.MonoBehaviourStimuli
     {
         /// <summary>
         /// Each pair of events attaches a Harmony postfix or prefix to one native method; removing
@@ -76,14 +76,14 @@ namespace Sons.Ai.Vail.StimuliTypes
 			/// <summary>
 			/// The out position and rotation let a postfix read or replace what the original wrote.
 			/// </summary>
-			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] public unsafe delegate void hook_GetSnapToTarget(Sons.Ai.Vail.StimuliTypes.TreeStimuli self, Sons.Ai.Vail.StimuliTypes.VailActor vailActor, System.Boolean useReserveLoc, out UnityEngine.Vector3 position, out UnityEngine.Quaternion rotation);
+			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] public unsafe delegate void hook_GetSnapToTarget(Sons.Ai.Vail.StimuliTypes.TreeStimuli self, Sons.Ai.Vail.VailActor vailActor, System.Boolean useReserveLoc, out UnityEngine.Vector3 position, out UnityEngine.Quaternion rotation);
 			public static event hook_GetSnapToTarget GetSnapToTarget { add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(TreeStimuli), "GetSnapToTarget", null, null), value); }
 			 remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(TreeStimuli), "GetSnapToTarget", null, null), value); } }
 			/// <summary>
 			/// A prefix that returns false must itself assign both out values, since the original
 			/// will not run to set them.
 			/// </summary>
-			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_GetSnapToTargetPrefix(Sons.Ai.Vail.StimuliTypes.TreeStimuli self, Sons.Ai.Vail.StimuliTypes.VailActor vailActor, System.Boolean useReserveLoc, out UnityEngine.Vector3 position, out UnityEngine.Quaternion rotation);
+			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_GetSnapToTargetPrefix(Sons.Ai.Vail.StimuliTypes.TreeStimuli self, Sons.Ai.Vail.VailActor vailActor, System.Boolean useReserveLoc, out UnityEngine.Vector3 position, out UnityEngine.Quaternion rotation);
 			public static event hook_GetSnapToTargetPrefix GetSnapToTargetPrefix { add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(TreeStimuli), "GetSnapToTarget", null, null), value); } 
 			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(TreeStimuli), "GetSnapToTarget", null, null), value); } }
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_BasePosition(Sons.Ai.Vail.StimuliTypes.TreeStimuli self);

@@ -116,6 +116,59 @@ namespace Sons.Ai.Vail.StimuliTypes
         }
 
         [CallerCount(0)]
+        public unsafe void SnapPositionToTreeRing(Vector3 actorPos, Vector3 treePos, float treeScale, Quaternion treeRotation, float margin, out Vector3 snappedPosition, out Quaternion snappedRotation, out bool aboveTop)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception;
+            // The three out values are written by the native method through the addresses in the
+            // last three slots.
+            snappedPosition = default;
+            snappedRotation = default;
+            aboveTop = default;
+            fixed (Vector3* snappedPositionPtr = &snappedPosition)
+            fixed (Quaternion* snappedRotationPtr = &snappedRotation)
+            fixed (bool* aboveTopPtr = &aboveTop)
+            {
+                nint* args = stackalloc nint[8];
+                args[0] = (nint)(&actorPos);
+                args[1] = (nint)(&treePos);
+                args[2] = (nint)(&treeScale);
+                args[3] = (nint)(&treeRotation);
+                args[4] = (nint)(&margin);
+                args[5] = (nint)snappedPositionPtr;
+                args[6] = (nint)snappedRotationPtr;
+                args[7] = (nint)aboveTopPtr;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SnapPositionToTreeRing_Public_Void_Vector3_Vector3_Single_Quaternion_Single_byref_Vector3_byref_Quaternion_byref_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            }
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(0)]
+        public unsafe Vector3 GetWindOffsetAtHeight(float height)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception;
+            nint* args = stackalloc nint[1];
+            args[0] = (nint)(&height);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetWindOffsetAtHeight_Public_Vector3_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        [CallerCount(0)]
+        public unsafe void DrawRingGizmos(Vector3 treePos, Quaternion treeRotation, float treeScale)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint exception;
+            nint* args = stackalloc nint[3];
+            args[0] = (nint)(&treePos);
+            args[1] = (nint)(&treeRotation);
+            args[2] = (nint)(&treeScale);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DrawRingGizmos_Public_Void_Vector3_Quaternion_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 698614, XrefRangeEnd = 698620, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe TreeStimuliData() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<TreeStimuliData>.NativeClassPtr))
         {
@@ -158,6 +211,14 @@ namespace Sons.Ai.Vail.StimuliTypes
                 NativeFieldInfoPtr__radius = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TreeStimuliData.TreeRing>.NativeClassPtr, "_radius");
                 NativeFieldInfoPtr__cannibalJumpTarget = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TreeStimuliData.TreeRing>.NativeClassPtr, "_cannibalJumpTarget");
             }
+
+            public unsafe Il2CppSystem.Object BoxIl2CppObject()
+            {
+                fixed (TreeRing* data = &this)
+                {
+                    return new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<TreeStimuliData.TreeRing>.NativeClassPtr, (nint)data));
+                }
+            }
         }
 
         [Serializable]
@@ -192,6 +253,19 @@ namespace Sons.Ai.Vail.StimuliTypes
 
             public __c(nint pointer) : base(pointer)
             {
+            }
+
+            [CallerCount(0)]
+            public unsafe int _SortTreeRings_b__4_0(TreeStimuliData.TreeRing a, TreeStimuliData.TreeRing b)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception;
+                nint* args = stackalloc nint[2];
+                args[0] = (nint)(&a);
+                args[1] = (nint)(&b);
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__SortTreeRings_b__4_0_Internal_Int32_TreeRing_TreeRing_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
 
             public static unsafe TreeStimuliData.__c __9

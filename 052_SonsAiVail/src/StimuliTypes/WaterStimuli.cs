@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
-using Sons.Atmosphere;
 using UnityEngine;
 
 namespace Sons.Ai.Vail.StimuliTypes;

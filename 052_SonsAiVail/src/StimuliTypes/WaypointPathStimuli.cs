@@ -317,6 +317,17 @@ public partial class WaypointPathStimuli : MonoBehaviourStimuli
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 	[CallerCount(0)]
+	public unsafe void SetWaypoint(Vector3 position, int waypointIndex)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exc = default;
+		void** ptr = stackalloc void*[2];
+		*ptr = &position;
+		ptr[1] = &waypointIndex;
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetWaypoint_Public_Void_Vector3_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe WaypointPathStimuli() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaypointPathStimuli>.NativeClassPtr))
 	{

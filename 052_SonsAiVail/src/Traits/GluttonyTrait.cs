@@ -9,8 +9,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
-using Sons.MoodleSystem;
-using Sons.MoodleSystem.Traits;
 using Sons.Utils;
 using UnityEngine;
 

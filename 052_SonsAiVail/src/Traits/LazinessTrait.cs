@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
-using Sons.Ai.Utilities;
 using UnityEngine;
 
 namespace Sons.Ai.Vail.Traits;

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Sons.Ai.Utilities;
 using Sons.Ai.Vail.Traits;
 
 namespace Sons.Ai.Vail.Traits

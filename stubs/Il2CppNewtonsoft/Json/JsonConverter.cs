@@ -21,5 +21,14 @@ namespace Il2CppNewtonsoft.Json
         {
             return null;
         }
+
+        public virtual bool CanConvert(Il2CppSystem.Type objectType)
+        {
+            return false;
+        }
+
+        public virtual void WriteJson(JsonWriter writer, Il2CppSystem.Object value, JsonSerializer serializer)
+        {
+        }
     }
 }

@@ -49,3 +49,19 @@ namespace UnityEngine.Events
         }
     }
 }
+
+namespace UnityEngine.Events
+{
+    // UnityEngine.Events.UnityEvent<T0, T1, T2>: a wrapper, its class the generic UnityEvent`3 closed over T0, T1 and T2.
+    public class UnityEvent<T0, T1, T2> : UnityEventBase
+    {
+        static UnityEvent()
+        {
+            Il2CppClassPointerStore<UnityEvent<T0, T1, T2>>.NativeClassPtr = NativeRuntime.MakeGeneric(IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent`3"), new IntPtr[] { Il2CppClassPointerStore<T0>.NativeClassPtr, Il2CppClassPointerStore<T1>.NativeClassPtr, Il2CppClassPointerStore<T2>.NativeClassPtr });
+        }
+
+        public UnityEvent(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+}

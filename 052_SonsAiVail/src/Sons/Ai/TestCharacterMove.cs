@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.ComponentModel;
 using Sons.Ai;
-using Sons.Ai.Utilities;
 using UnityEngine;
 
 namespace Sons.Ai;
