@@ -41,5 +41,49 @@ public partial class SampleFpsTool : MonoBehaviour
 
     public partial class Screenshot : Il2CppSystem.Object
     {
+        // Only what the hooks name: Write, WriteWithExif and the static Completed. No tokens are
+        // known for them, so they are looked up by name.
+        private static readonly System.IntPtr NativeMethodInfoPtr_Write_Public_Boolean_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WriteWithExif_Public_Boolean_String_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Completed_Private_Static_Void_0;
+
+        static Screenshot()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<Screenshot>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<SampleFpsTool>.NativeClassPtr, "Screenshot");
+            System.IntPtr classPtr = Il2CppInterop.Runtime.Il2CppClassPointerStore<Screenshot>.NativeClassPtr;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(classPtr);
+            NativeMethodInfoPtr_Write_Public_Boolean_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Write", "System.Boolean", new string[] { "System.String" });
+            NativeMethodInfoPtr_WriteWithExif_Public_Boolean_String_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "WriteWithExif", "System.Boolean", new string[] { "System.String", "System.String" });
+            NativeMethodInfoPtr_Completed_Private_Static_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(classPtr, false, "Completed", "System.Void", new string[0]);
+        }
+
+        public Screenshot(System.IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public unsafe bool Write(string path)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Write_Public_Boolean_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public unsafe bool WriteWithExif(string path, string comment)
+        {
+            System.IntPtr* args = stackalloc System.IntPtr[2];
+            args[0] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(path);
+            args[1] = Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(comment);
+            System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteWithExif_Public_Boolean_String_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out System.IntPtr exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        private static unsafe void Completed()
+        {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Completed_Private_Static_Void_0, System.IntPtr.Zero, null, out System.IntPtr exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }

@@ -19,6 +19,8 @@ namespace Bolt
 
         // One OnEvent per entity event Bolt generates; wrappers override them.
         public virtual void OnEvent(SendMessageEvent evnt) { }
+        public virtual void OnEvent(SfxFallHeavy evnt) { }
+        public virtual void OnEvent(SfxFallLight evnt) { }
     }
 }
 

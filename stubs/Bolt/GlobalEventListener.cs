@@ -52,5 +52,30 @@ namespace Bolt
         public virtual void OnEvent(StealItem evnt) { }
         public virtual void OnEvent(TakeBodyApprove evnt) { }
         public virtual void OnEvent(TakeClothingOutfit evnt) { }
+        public virtual void OnEvent(GardenPlotPlantSeed evnt) { }
+        public virtual void OnEvent(GardenPlotIsBusy evnt) { }
+        public virtual void OnEvent(GardenPlotClearPlot evnt) { }
+        public virtual void OnEvent(RainCatcherRemoveWater evnt) { }
+        public virtual void OnEvent(RainCatcherIsBusy evnt) { }
+        public virtual void OnEvent(TrapActivateEvent evnt) { }
+        public virtual void OnEvent(TrapResetEvent evnt) { }
+        public virtual void OnEvent(Resin3dPrinterStartPrintEvent evnt) { }
+        public virtual void OnEvent(Resin3dPrinterItemRemovedEvent evnt) { }
+        public virtual void OnEvent(GolfCartImpactEvent evnt) { }
+        public virtual void OnEvent(ShowNotSafeToSleepTutorialEvent evnt) { }
+        public virtual void OnEvent(ragdollActivate evnt) { }
+        public virtual void OnEvent(CutTriggerActivated evnt) { }
+        public virtual void OnEvent(ValidSleepTime evnt) { }
+        public virtual void OnEvent(TriggerFishTrap evnt) { }
+        public virtual void OnEvent(PlayerFireWeaponEvent evnt) { }
+        public virtual void OnEvent(RequestMecanimSync evnt) { }
+        public virtual void OnEvent(SetPlayerSpawnPoint evnt) { }
+        public virtual void OnEvent(updateMecanimRemoteState evnt) { }
+        public virtual void OnEvent(SpawnVailPrefabEvent evnt) { }
+        public virtual void OnEvent(TerrainDigNodeAdded evnt) { }
+        public virtual void OnEvent(StructureCraftingNodeAddIngredientRejected evnt) { }
+        public virtual void OnEvent(StructureCraftingNodeAddIngredient evnt) { }
+        public virtual void OnEvent(StructureCraftingNodeCancel evnt) { }
+        public virtual void OnEvent(StructureCraftingNodeComplete evnt) { }
     }
 }

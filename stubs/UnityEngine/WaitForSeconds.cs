@@ -21,6 +21,6 @@ namespace UnityEngine
             m_Seconds = seconds;
         }
 
-        public float m_Seconds { get; set; }
+        internal float m_Seconds;
     }
 }

@@ -1,5 +1,5 @@
-// Stand-in for the engine's UnityEngine.Events.UnityEvent: a wrapper on the runtime stand-in (no members
-// are called).
+// Stand-in for the engine's UnityEngine.Events.UnityEvent: a wrapper on the runtime stand-in; Invoke calls
+// the native method (which runs whatever body the host gave it).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -7,13 +7,23 @@ namespace UnityEngine.Events
 {
     public class UnityEvent : UnityEventBase
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Void_0;
+
         static UnityEvent()
         {
             Il2CppClassPointerStore<UnityEvent>.NativeClassPtr = IL2CPP.GetIl2CppClass("UnityEngine.CoreModule.dll", "UnityEngine.Events", "UnityEvent");
+            NativeMethodInfoPtr_Invoke_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<UnityEvent>.NativeClassPtr, false, "Invoke", "System.Void", new string[0]);
         }
 
         public UnityEvent(IntPtr pointer) : base(pointer)
         {
+        }
+
+        public unsafe void Invoke()
+        {
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Invoke_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 }
