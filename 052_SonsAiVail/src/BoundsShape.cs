@@ -17,4 +17,22 @@ public class BoundsShape : Il2CppSystem.Object
 		: base(pointer)
 	{
 	}
+
+	/// <summary>
+	/// One sphere of a bounds shape made of spheres; VailSpawner keeps a list of them (no members
+	/// are called).
+	/// </summary>
+	public class SphereBounds : Il2CppSystem.Object
+	{
+		static SphereBounds()
+		{
+			Il2CppClassPointerStore<SphereBounds>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BoundsShape>.NativeClassPtr, "SphereBounds");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SphereBounds>.NativeClassPtr);
+		}
+
+		public SphereBounds(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
 }

@@ -16,6 +16,10 @@ namespace Bolt
         {
         }
 
+        public EntityBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityBehaviour>.NativeClassPtr))
+        {
+        }
+
         // Bolt calls this once the entity is attached; wrappers override it.
         public virtual void Attached()
         {
@@ -39,6 +43,10 @@ namespace Bolt
         }
 
         public EntityBehaviour(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public EntityBehaviour() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EntityBehaviour<TState>>.NativeClassPtr))
         {
         }
     }

@@ -77,5 +77,6 @@ namespace Bolt
         public virtual void OnEvent(StructureCraftingNodeAddIngredient evnt) { }
         public virtual void OnEvent(StructureCraftingNodeCancel evnt) { }
         public virtual void OnEvent(StructureCraftingNodeComplete evnt) { }
+        public virtual void OnEvent(RequestBreakableGroupData evnt) { }
     }
 }

@@ -1,10 +1,10 @@
 // Stand-in for the Photon Bolt state interface IScrewStructureWithStorageState that Bolt generates from the game's state
 // definitions (global namespace): an interface wrapper on the runtime stand-in, as Il2CppInterop emits
-// interfaces (a class); no members are called.
+// interfaces (a class) deriving from Bolt.IState; no members are called.
 using System;
 using Il2CppInterop.Runtime;
 
-public class IScrewStructureWithStorageState : Il2CppSystem.Object
+public class IScrewStructureWithStorageState : Bolt.IState
 {
     static IScrewStructureWithStorageState()
     {

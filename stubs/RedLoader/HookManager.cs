@@ -23,6 +23,13 @@ namespace RedLoader.Utils
 
         public static void AddPostfix(MethodBase method, Delegate hook) => Add(method, hook, false);
 
+        // Some callers name the hook's delegate type as a type argument; the same calls.
+        public static void AddPrefix<T>(MethodBase method, Delegate hook) => Add(method, hook, true);
+
+        public static void AddPostfix<T>(MethodBase method, Delegate hook) => Add(method, hook, false);
+
+        public static void Remove<T>(MethodBase method, Delegate hook) => Remove(method, hook);
+
         static void Add(MethodBase method, Delegate hook, bool prefix)
         {
             if (method == null)

@@ -1,5 +1,5 @@
 // Stand-in for Photon Bolt's UdpKit.UdpPacket (the packet a protocol token reads and writes): a wrapper
-// on the runtime stand-in; no members are called.
+// on the runtime stand-in; the string read and write calls do nothing.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -13,6 +13,14 @@ namespace UdpKit
         }
 
         public UdpPacket(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        // Tokens read and write their strings through these; the stand-in sends no packets, so
+        // nothing is kept and reads return an empty string.
+        public string ReadString() => string.Empty;
+
+        public void WriteString(string value)
         {
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Rigidbody: a wrapper on the runtime stand-in (no members are called).
+// Stand-in for the engine's UnityEngine.Rigidbody: a wrapper on the runtime stand-in; its drags are plain values.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -14,5 +14,10 @@ namespace UnityEngine
         public Rigidbody(IntPtr pointer) : base(pointer)
         {
         }
+
+        // The stand-in simulates no physics: the drags are only kept on this wrapper.
+        public float drag { get; set; }
+
+        public float angularDrag { get; set; }
     }
 }

@@ -152,6 +152,28 @@ namespace UnityEngine
             return 2f * Vector3.Dot(u, v) * u + (q.w * q.w - Vector3.Dot(u, u)) * v + 2f * q.w * Vector3.Cross(u, v);
         }
 
+        // Euler angles in degrees, applied as Unity does: z, then x, then y.
+        public static Quaternion Euler(Vector3 euler)
+        {
+            float d = MathF.PI / 360f;
+            Quaternion qx = new(MathF.Sin(euler.x * d), 0, 0, MathF.Cos(euler.x * d));
+            Quaternion qy = new(0, MathF.Sin(euler.y * d), 0, MathF.Cos(euler.y * d));
+            Quaternion qz = new(0, 0, MathF.Sin(euler.z * d), MathF.Cos(euler.z * d));
+            return qy * qx * qz;
+        }
+
+        public Vector3 eulerAngles
+        {
+            get
+            {
+                float r = 180f / MathF.PI;
+                float ex = MathF.Asin(Math.Clamp(2f * (w * x - y * z), -1f, 1f)) * r;
+                float ey = MathF.Atan2(2f * (w * y + x * z), 1f - 2f * (x * x + y * y)) * r;
+                float ez = MathF.Atan2(2f * (w * z + x * y), 1f - 2f * (x * x + z * z)) * r;
+                return new Vector3((ex + 360f) % 360f, (ey + 360f) % 360f, (ez + 360f) % 360f);
+            }
+        }
+
         public bool Equals(Quaternion other) => x == other.x && y == other.y && z == other.z && w == other.w;
         public override bool Equals(object obj) => obj is Quaternion q && Equals(q);
         public override int GetHashCode() => HashCode.Combine(x, y, z, w);

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.WaitForFixedUpdate (a coroutine yield instruction): a wrapper on the runtime stand-in, held in fields (no members are called).
+// Stand-in for the engine's UnityEngine.WaitForFixedUpdate (a coroutine yield instruction): a wrapper on the runtime stand-in, held in fields or yielded.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -12,6 +12,10 @@ namespace UnityEngine
         }
 
         public WaitForFixedUpdate(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public WaitForFixedUpdate() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WaitForFixedUpdate>.NativeClassPtr))
         {
         }
     }

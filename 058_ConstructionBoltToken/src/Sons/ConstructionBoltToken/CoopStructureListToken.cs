@@ -45,7 +45,7 @@ public class CoopStructureListToken : Il2CppSystem.Object
     public virtual unsafe void Bolt_IProtocolToken_Write(UdpPacket packet)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        ulong num;
+        IntPtr num;
         // One slot because the native method takes exactly one argument, the packet.
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(packet);
@@ -60,7 +60,7 @@ public class CoopStructureListToken : Il2CppSystem.Object
     public virtual unsafe void Bolt_IProtocolToken_Read(UdpPacket packet)
     {
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-        ulong num;
+        IntPtr num;
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(packet);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopStructureListToken.NativeMethodInfoPtr_Bolt_IProtocolToken_Read_Private_Virtual_Final_New_Void_UdpPacket_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out num);
@@ -75,7 +75,7 @@ public class CoopStructureListToken : Il2CppSystem.Object
     [CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe CoopStructureListToken() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CoopStructureListToken>.NativeClassPtr))
     {
-        ulong num;
+        IntPtr num;
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopStructureListToken.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);
         Il2CppException.RaiseExceptionIfNecessary(num);
     }

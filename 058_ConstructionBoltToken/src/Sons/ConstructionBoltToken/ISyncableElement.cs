@@ -16,7 +16,7 @@ public class ISyncableElement : Il2CppObjectBase
         get
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            ulong num;
+            IntPtr num;
             // The getter is looked up on the object's own class, so the implementing type's
             // ProfileID runs rather than the abstract declaration.
             IntPtr data = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), ISyncableElement.NativeMethodInfoPtr_get_ProfileID_Public_Abstract_Virtual_New_get_UInt16_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out num);

@@ -18,9 +18,8 @@ namespace Sons.ConstructionBoltToken
     public static class PacketExtensions
     {
         /// <summary>
-        /// Holds the native method info for WriteVector3 (packet, vector, bits, decimals). None of
-        /// the four pointers is assigned in this file, so each stays zero until something else
-        /// fills it.
+        /// Holds the native method info for WriteVector3 (packet, vector, bits, decimals). The four
+        /// pointers are looked up by name in the static constructor.
         /// </summary>
         private static readonly nint NativeMethodInfoPtr_WriteVector3_Public_Static_Void_UdpPacket_Vector3_Int32_Int32_0;
 
@@ -29,6 +28,66 @@ namespace Sons.ConstructionBoltToken
         private static readonly nint NativeMethodInfoPtr_ReadFloat_Public_Static_Single_UdpPacket_Int32_Int32_0;
 
         private static readonly nint NativeMethodInfoPtr_ReadVector3_Public_Static_Vector3_UdpPacket_Int32_Int32_0;
+
+        private static readonly nint NativeClassPtr;
+
+        static PacketExtensions()
+        {
+            NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.ConstructionBoltToken.dll", "Sons.ConstructionBoltToken", "PacketExtensions");
+            IL2CPP.il2cpp_runtime_class_init(NativeClassPtr);
+            NativeMethodInfoPtr_WriteVector3_Public_Static_Void_UdpPacket_Vector3_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WriteVector3", "System.Void", new string[] { "UdpKit.UdpPacket", "UnityEngine.Vector3", "System.Int32", "System.Int32" });
+            NativeMethodInfoPtr_WriteFloat_Public_Static_Void_UdpPacket_Single_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "WriteFloat", "System.Void", new string[] { "UdpKit.UdpPacket", "System.Single", "System.Int32", "System.Int32" });
+            NativeMethodInfoPtr_ReadFloat_Public_Static_Single_UdpPacket_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReadFloat", "System.Single", new string[] { "UdpKit.UdpPacket", "System.Int32", "System.Int32" });
+            NativeMethodInfoPtr_ReadVector3_Public_Static_Vector3_UdpPacket_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(NativeClassPtr, false, "ReadVector3", "UnityEngine.Vector3", new string[] { "UdpKit.UdpPacket", "System.Int32", "System.Int32" });
+        }
+
+        public static unsafe void WriteVector3(this UdpKit.UdpPacket stream, global::UnityEngine.Vector3 value, int bits, int rightDecimals)
+        {
+            System.IntPtr exc;
+            var __params = stackalloc System.IntPtr[4];
+            __params[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
+            __params[1] = (System.IntPtr)(&value);
+            __params[2] = (System.IntPtr)(&bits);
+            __params[3] = (System.IntPtr)(&rightDecimals);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteVector3_Public_Static_Void_UdpPacket_Vector3_Int32_Int32_0, System.IntPtr.Zero, (void**) __params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public static unsafe void WriteFloat(this UdpKit.UdpPacket stream, float value, int bits, int rightDecimals)
+        {
+            System.IntPtr exc;
+            var __params = stackalloc System.IntPtr[4];
+            __params[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
+            __params[1] = (System.IntPtr)(&value);
+            __params[2] = (System.IntPtr)(&bits);
+            __params[3] = (System.IntPtr)(&rightDecimals);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteFloat_Public_Static_Void_UdpPacket_Single_Int32_Int32_0, System.IntPtr.Zero, (void**) __params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public static unsafe float ReadFloat(this UdpKit.UdpPacket stream, int bits, int rightDecimals)
+        {
+            System.IntPtr exc;
+            var __params = stackalloc System.IntPtr[3];
+            __params[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
+            __params[1] = (System.IntPtr)(&bits);
+            __params[2] = (System.IntPtr)(&rightDecimals);
+            System.IntPtr ldobj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadFloat_Public_Static_Single_UdpPacket_Int32_Int32_0, System.IntPtr.Zero, (void**) __params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(float*)IL2CPP.il2cpp_object_unbox(ldobj);
+        }
+
+        public static unsafe global::UnityEngine.Vector3 ReadVector3(this UdpKit.UdpPacket stream, int bits, int rightDecimals)
+        {
+            System.IntPtr exc;
+            var __params = stackalloc System.IntPtr[3];
+            __params[0] = IL2CPP.Il2CppObjectBaseToPtr(stream);
+            __params[1] = (System.IntPtr)(&bits);
+            __params[2] = (System.IntPtr)(&rightDecimals);
+            System.IntPtr ldobj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReadVector3_Public_Static_Vector3_UdpPacket_Int32_Int32_0, System.IntPtr.Zero, (void**) __params, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(global::UnityEngine.Vector3*)IL2CPP.il2cpp_object_unbox(ldobj);
+        }
 
         /// <summary>
         /// Collection of harmony hook patches to toggle on and off
