@@ -363,7 +363,7 @@ namespace Construction.Utils
             }
             /// <summary>
             /// DrawLineAndLabelInternal has both a prefix and a postfix event, like the other
-            /// Internal routines except DrawBoxInternal.
+            /// Internal routines.
             /// </summary>
             public static event hook_DrawLineAndLabelInternal DrawLineAndLabelInternal
             {
@@ -577,9 +577,8 @@ namespace Construction.Utils
                 }
             }
             /// <summary>
-            /// DrawBoxInternal is exposed only as a postfix event here. Code that needs to run
-            /// before it has to hook DrawBoxPrefix instead, which fires before the public DrawBox
-            /// body.
+            /// Postfix event for DrawBoxInternal; its prefix event, DrawBoxInternalPrefix, is
+            /// declared with the sphere and plane hooks.
             /// </summary>
             public static event hook_DrawBoxInternal DrawBoxInternal
             {

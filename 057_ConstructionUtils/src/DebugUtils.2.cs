@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using UnityEngine;
 
@@ -28,6 +29,12 @@ namespace Construction.Utils
             /// </summary>
             public DebugData(IntPtr pointer) : base(pointer) { }
 
+            static DebugData()
+            {
+                Il2CppClassPointerStore<DebugData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugUtils>.NativeClassPtr, "DebugData");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugData>.NativeClassPtr);
+            }
+
             public int Id { get; set; }
             public float EndTime { get; set; }
             public Color Color { get; set; }
@@ -42,6 +49,12 @@ namespace Construction.Utils
                 ClassInjector.DerivedConstructorBody(this);
 
             public LineData(IntPtr pointer) : base(pointer) { }
+
+            static LineData()
+            {
+                Il2CppClassPointerStore<LineData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugUtils>.NativeClassPtr, "LineData");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LineData>.NativeClassPtr);
+            }
 
             public Vector3 From { get; set; }
             public Vector3 To { get; set; }
@@ -59,16 +72,17 @@ namespace Construction.Utils
 
             public LineAndLabelData(IntPtr pointer) : base(pointer) { }
 
+            static LineAndLabelData()
+            {
+                Il2CppClassPointerStore<LineAndLabelData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugUtils>.NativeClassPtr, "LineAndLabelData");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LineAndLabelData>.NativeClassPtr);
+            }
+
             public string Label { get; set; }
         }
         public partial class LabelData : DebugData
         {
             public override void Draw() { }
         }
-
-        /// <summary>
-        /// Single shared helper instance, settable from anywhere.
-        /// </summary>
-        public static DebugUtils _instance { get; set; }
     }
 }

@@ -13,6 +13,16 @@ public partial class DebugUtils : MonoBehaviour
 {
     public partial class LabelData : DebugData
     {
+        private static readonly IntPtr NativeFieldInfoPtr_From;
+
+        private static readonly IntPtr NativeFieldInfoPtr_Label;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Draw_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         public unsafe Vector3 From
         {
             get
@@ -422,5 +432,133 @@ public partial class DebugUtils : MonoBehaviour
         private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
 
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        public unsafe override void Draw()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Draw_Public_Virtual_Void_0);
+            IntPtr exc = default;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe override void Dispose()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0);
+            IntPtr exc = default;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe SquareData()
+            : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SquareData>.NativeClassPtr))
+        {
+            IntPtr exc = default;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public SquareData(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        static SquareData()
+        {
+            Il2CppClassPointerStore<SquareData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugUtils>.NativeClassPtr, "SquareData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SquareData>.NativeClassPtr);
+            NativeFieldInfoPtr_OutlineColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SquareData>.NativeClassPtr, "OutlineColor");
+            NativeFieldInfoPtr_LocalToWorldMatrix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SquareData>.NativeClassPtr, "LocalToWorldMatrix");
+            NativeFieldInfoPtr_Size = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SquareData>.NativeClassPtr, "Size");
+            // No tokens are known for the square's methods, so they are looked up by name.
+            NativeMethodInfoPtr_Draw_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquareData>.NativeClassPtr, false, "Draw", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquareData>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+            NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SquareData>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+        }
+    }
+
+    /// <summary>
+    /// Debug shape for a box; only the members its callers use (the Draw and Dispose the hooks
+    /// patch).
+    /// </summary>
+    public class BoxData : DebugData
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Draw_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+
+        public unsafe override void Draw()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Draw_Public_Virtual_Void_0);
+            IntPtr exc = default;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe override void Dispose()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0);
+            IntPtr exc = default;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public BoxData(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        static BoxData()
+        {
+            Il2CppClassPointerStore<BoxData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugUtils>.NativeClassPtr, "BoxData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<BoxData>.NativeClassPtr);
+            NativeMethodInfoPtr_Draw_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoxData>.NativeClassPtr, false, "Draw", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<BoxData>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+        }
+    }
+
+    /// <summary>
+    /// Debug shape for a sphere; only the members its callers use (the Draw and Dispose the hooks
+    /// patch).
+    /// </summary>
+    public class SphereData : DebugData
+    {
+        private static readonly IntPtr NativeMethodInfoPtr_Draw_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0;
+
+        public unsafe override void Draw()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Draw_Public_Virtual_Void_0);
+            IntPtr exc = default;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe override void Dispose()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr intPtr2 = IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0);
+            IntPtr exc = default;
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(intPtr2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public SphereData(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        static SphereData()
+        {
+            Il2CppClassPointerStore<SphereData>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugUtils>.NativeClassPtr, "SphereData");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SphereData>.NativeClassPtr);
+            NativeMethodInfoPtr_Draw_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SphereData>.NativeClassPtr, false, "Draw", "System.Void", new string[0]);
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SphereData>.NativeClassPtr, false, "Dispose", "System.Void", new string[0]);
+        }
     }
 }

@@ -32,8 +32,8 @@ public partial class DebugUtils : MonoBehaviour
 			{ typeof(Vector3), typeof(Plane), typeof(float), typeof(Color), typeof(float), typeof(float), typeof(int) };
 
 		/// <summary>
-		/// Only a prefix is exposed for DrawBoxInternal. It has no postfix event, unlike the other
-		/// drawing methods here.
+		/// Prefix event for DrawBoxInternal; its postfix event, DrawBoxInternal, is declared with the
+		/// other Internal routines.
 		/// </summary>
 		public static event hook_DrawBoxInternalPrefix DrawBoxInternalPrefix
 		{

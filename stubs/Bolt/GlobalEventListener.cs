@@ -16,6 +16,10 @@ namespace Bolt
         }
 
         // Bolt's connection and entity callbacks, and one OnEvent per global event; wrappers override them.
+        public virtual void BoltStartDone()
+        {
+        }
+
         public virtual void Connected(BoltConnection connection)
         {
         }
