@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
 

@@ -427,24 +427,6 @@ public partial class BoltPlayerSetup : EntityEventListener<IPlayerState>
 	[ObfuscatedName("BoltPlayerSetup/<WaitForInv>d__28")]
 	public sealed partial class _WaitForInv_d__28 : Il2CppSystem.Object
 	{
-		private static readonly IntPtr NativeFieldInfoPtr___1__state;
-
-		private static readonly IntPtr NativeFieldInfoPtr___2__current;
-
-		private static readonly IntPtr NativeFieldInfoPtr_action;
-
-		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
-
-		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
-
 		/// <summary>
 		/// Calls the native Dispose of the coroutine through its explicit interface method pointer.
 		/// </summary>

@@ -388,7 +388,7 @@ public partial class BoltPlayerSetup : EntityEventListener<IPlayerState>
 	}
 
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("BoltPlayerSetup/<WaitForInv>d__28")]
-	public sealed class _WaitForInv_d__28 : Il2CppSystem.Object
+	public sealed partial class _WaitForInv_d__28 : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 

@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using Bolt;
-using Bolt.Matchmaking;
 using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
@@ -9,8 +8,6 @@ using Sons.Gameplay;
 using Sons.Inventory;
 using Sons.Item;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Utils;
-using Sons.Sam;
 using Sons.Settings;
 using Sons.Weapon;
 using UnityEngine;

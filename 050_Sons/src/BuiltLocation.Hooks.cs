@@ -1,7 +1,6 @@
 using HarmonyLib;
 using RedLoader.Utils;
 using Sons.Areas;
-using Sons.Buildings;
 using System.ComponentModel;
 using UnityEngine;
 

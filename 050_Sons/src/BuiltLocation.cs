@@ -1,6 +1,5 @@
 using System;
 using Sons.Areas;
-using Sons.Buildings;
 using UnityEngine;
 
 [Serializable]

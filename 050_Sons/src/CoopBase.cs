@@ -123,3 +123,24 @@ public class CoopBase<T> : EntityEventListener<T>
 		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CoopBase<T>>.NativeClassPtr, 100665003);
 	}
 }
+
+/// <summary>
+/// Managed view of the native non-generic CoopBase, the base CoopBuilding names; no member of it is
+/// called.
+/// </summary>
+public class CoopBase : EntityEventListener
+{
+	static CoopBase()
+	{
+		Il2CppClassPointerStore<CoopBase>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "", "CoopBase");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CoopBase>.NativeClassPtr);
+	}
+
+	/// <summary>
+	/// Wraps an existing native object without running its constructor.
+	/// </summary>
+	public CoopBase(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -10,7 +10,7 @@ using System.Collections.Generic;
 using Sons.Multiplayer.Network;
 using SonsSdk.Networking;
 
-public class CoopClientCallbacks : GlobalEventListener 
+public partial class CoopClientCallbacks : GlobalEventListener 
 {
     public static bool invokedServerNotResponding;
     public static string MultiplayerTableReferenceKey;

@@ -107,13 +107,13 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener
         /// IEnumerator and IDisposable contract, so these hooks see single steps of the server
         /// response check rather than one whole call.
         /// </summary>
-        public static class ServerResponseTest
+        public static class ServerResponseTestIterator
         {
             /// <summary>
             /// Runs after Dispose, which can come when the check is abandoned early as well as when
             /// it completes. Handlers should not assume the check reached its last step.
             /// </summary>
-            public static event ServerResponseTest.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+            public static event ServerResponseTestIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
                 add => HookManager.AddPostfix(
                     AccessTools.Method(typeof(_ServerResponseTest_d__10), "System_IDisposable_Dispose"), value);
@@ -125,7 +125,7 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener
             /// Runs before Dispose. Under the Harmony prefix convention, returning false can skip
             /// the dispose, leaving the enumerator's cleanup undone.
             /// </summary>
-            public static event ServerResponseTest.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+            public static event ServerResponseTestIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
             {
                 add => HookManager.AddPrefix(
                     AccessTools.Method(typeof(_ServerResponseTest_d__10), "System_IDisposable_Dispose"), value);
@@ -138,7 +138,7 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener
             /// time the check advances, not once when it finishes. Handlers that should act only at
             /// the end must track state themselves.
             /// </summary>
-            public static event ServerResponseTest.hook_MoveNext MoveNext
+            public static event ServerResponseTestIterator.hook_MoveNext MoveNext
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(_ServerResponseTest_d__10), "MoveNext"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(_ServerResponseTest_d__10), "MoveNext"), value);
@@ -149,7 +149,7 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener
             /// result, so returning false can stop the step from running. The enumerator then does
             /// not advance on that call.
             /// </summary>
-            public static event ServerResponseTest.hook_MoveNextPrefix MoveNextPrefix
+            public static event ServerResponseTestIterator.hook_MoveNextPrefix MoveNextPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(_ServerResponseTest_d__10), "MoveNext"), value);
                 remove => HookManager.Remove(
@@ -160,7 +160,7 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener
             /// Runs after Reset. Reset is part of the IEnumerator contract but is rarely called, so
             /// this postfix may never fire.
             /// </summary>
-            public static event ServerResponseTest.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+            public static event ServerResponseTestIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
             {
                 add => HookManager.AddPostfix(
                     AccessTools.Method(typeof(_ServerResponseTest_d__10), "System_Collections_IEnumerator_Reset"),
@@ -174,7 +174,7 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener
             /// Runs before Reset. Returning false follows the Harmony prefix rule for skipping the
             /// original call.
             /// </summary>
-            public static event ServerResponseTest.hook_System_Collections_IEnumerator_ResetPrefix
+            public static event ServerResponseTestIterator.hook_System_Collections_IEnumerator_ResetPrefix
                 System_Collections_IEnumerator_ResetPrefix
             {
                 add => HookManager.AddPrefix(

@@ -1,11 +1,7 @@
 using System;
 using Valdalin.Extensions;
-using Valdalin.GAA;
 using Sons.Ai.Vail;
 using Sons.Areas;
-using Sons.Coop;
-using Sons.Coop.Extensions;
-using Sons.Ecs.Systems;
 using Sons.Environment;
 using Sons.FMOD;
 using Sons.Gui;
@@ -13,24 +9,9 @@ using Sons.Input;
 using Sons.Item;
 using Sons.Lodding;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Game;
-using Sons.Multiplayer.Game.Actors;
-using Sons.Multiplayer.Game.Setup;
-using Sons.Multiplayer.Game.State;
-using Sons.Multiplayer.Gameplay;
-using Sons.Multiplayer.Gameplay.Objectives;
-using Sons.Multiplayer.Generic;
-using Sons.NPC;
-using Sons.Ragdolls;
-using Sons.Resin4.Products;
 using Sons.Save;
 using Sons.StatSystem;
-using Sons.Traps;
 using Sons.Weapon;
-using Sons.Weather;
-using Sons.Werewolf;
-using Sons.WorldClimates;
-using SyncMecanim;
 using TheForest.Commons.Enums;
 using TheForest.Utils;
 using UnityEngine;
@@ -43,8 +24,48 @@ using Object = UnityEngine.Object;
 /// overload shown has an empty body, so none of these events changes local state or triggers any
 /// effect through this listener.
 /// </summary>
-public class CoopClientCallbacks : Bolt.GlobalEventListener
+public partial class CoopClientCallbacks : Bolt.GlobalEventListener
 {
+
+	private static readonly IntPtr NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_SpawnVailPrefabEvent_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_StructureCraftingNodeAddIngredientRejected_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_StructureCraftingNodeAddIngredient_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_StructureCraftingNodeCancel_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_StructureCraftingNodeComplete_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_TerrainDigNodeAdded_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RegisterDeathMarkerServerCallbackEvent_Public_Static_Void_Action_1_DeathMarkerRequest_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UnregisterDeathMarkerServerCallbackEvent_Public_Static_Void_Action_1_DeathMarkerRequest_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	static CoopClientCallbacks()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.dll", "", "CoopClientCallbacks");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr);
+		NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "Finalize", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_SpawnVailPrefabEvent_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "OnEvent", "System.Void", new string[] { "SpawnVailPrefabEvent" });
+		NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_StructureCraftingNodeAddIngredientRejected_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "OnEvent", "System.Void", new string[] { "StructureCraftingNodeAddIngredientRejected" });
+		NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_StructureCraftingNodeAddIngredient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "OnEvent", "System.Void", new string[] { "StructureCraftingNodeAddIngredient" });
+		NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_StructureCraftingNodeCancel_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "OnEvent", "System.Void", new string[] { "StructureCraftingNodeCancel" });
+		NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_StructureCraftingNodeComplete_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "OnEvent", "System.Void", new string[] { "StructureCraftingNodeComplete" });
+		NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_TerrainDigNodeAdded_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "OnEvent", "System.Void", new string[] { "TerrainDigNodeAdded" });
+		NativeMethodInfoPtr_RegisterDeathMarkerServerCallbackEvent_Public_Static_Void_Action_1_DeathMarkerRequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "RegisterDeathMarkerServerCallbackEvent", "System.Void", new string[] { "Action`1" });
+		NativeMethodInfoPtr_UnregisterDeathMarkerServerCallbackEvent_Public_Static_Void_Action_1_DeathMarkerRequest_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, "UnregisterDeathMarkerServerCallbackEvent", "System.Void", new string[] { "Action`1" });
+		NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopClientCallbacks>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+	}
+
+	public CoopClientCallbacks(IntPtr pointer) : base(pointer)
+	{
+	}
 
 	public override void OnEvent(GardenPlotPlantSeed boltEvent)
 	{

@@ -1,10 +1,7 @@
-using ModNetwork.Game;
-using ModNetwork.Packets;
 using RedLoader;
 using Sons;
 using Sons.Item;
 using Sons.Weapon;
-using ModNetwork;
 using UnityEngine;
 
 public class CoopCooking : global::Bolt.EntityBehaviour<global::ICookingState>

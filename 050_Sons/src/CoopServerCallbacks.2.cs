@@ -131,4 +131,91 @@ public partial class CoopServerCallbacks : Bolt.GlobalEventListener
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*)(void*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(result);
 	}
+
+	/// <summary>
+	/// Starts the native coroutine that holds a freshly spawned body's drag high; its iterator is
+	/// _forceHighDragOnSpawn_d__48.
+	/// </summary>
+	public unsafe Il2CppSystem.Collections.IEnumerator forceHighDragOnSpawn(UnityEngine.Rigidbody rb)
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		nint argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)rb);
+		nint exception = default(nint);
+		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CoopServerCallbacks.NativeMethodInfoPtr_forceHighDragOnSpawn_Public_IEnumerator_Rigidbody_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)(&argument), out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+		return (result == 0) ? null : new Il2CppSystem.Collections.IEnumerator(result);
+	}
+
+	public unsafe void SendMasterClientEvent()
+	{
+		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
+		nint exception = default(nint);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CoopServerCallbacks.NativeMethodInfoPtr_SendMasterClientEvent_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)null, out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
+	/// Static: records a newly received player entity; the entity is the only argument.
+	/// </summary>
+	public unsafe static void RegisterPlayerConnection(BoltEntity entity)
+	{
+		nint argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)entity);
+		nint exception = default(nint);
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CoopServerCallbacks.NativeMethodInfoPtr_RegisterPlayerConnection_Public_Static_Void_BoltEntity_0, (nint)0, (void**)(&argument), out exception);
+		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	/// <summary>
+	/// No piece registered this class: it is registered here by name, and its methods, whose
+	/// tokens are not known, are looked up by name and signature.
+	/// </summary>
+	static CoopServerCallbacks()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.dll", "", "CoopServerCallbacks");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr);
+		CoopServerCallbacks.NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "Finalize", "System.Void", new string[0]);
+		CoopServerCallbacks.NativeMethodInfoPtr_Awake_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "Awake", "System.Void", new string[0]);
+		CoopServerCallbacks.NativeMethodInfoPtr_OnDestroy_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[0]);
+		CoopServerCallbacks.NativeMethodInfoPtr_HasInstance_Public_Static_Boolean_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "HasInstance", "System.Boolean", new string[0]);
+		CoopServerCallbacks.NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_SpawnCutTree_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "OnEvent", "System.Void", new string[] { "SpawnCutTree" });
+		CoopServerCallbacks.NativeMethodInfoPtr_UpdateLocalStateToFellState_Private_Static_Void_WorldLocatorId_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "UpdateLocalStateToFellState", "System.Void", new string[] { "Sons.TerrainDetail.WorldLocatorId" });
+		CoopServerCallbacks.NativeMethodInfoPtr_CleanOldTreeCutEvents_Private_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "CleanOldTreeCutEvents", "System.Void", new string[0]);
+		CoopServerCallbacks.NativeMethodInfoPtr_forceHighDragOnSpawn_Public_IEnumerator_Rigidbody_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "forceHighDragOnSpawn", "System.Collections.IEnumerator", new string[] { "UnityEngine.Rigidbody" });
+		CoopServerCallbacks.NativeMethodInfoPtr_SendMasterClientEvent_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "SendMasterClientEvent", "System.Void", new string[0]);
+		CoopServerCallbacks.NativeMethodInfoPtr_RegisterPlayerConnection_Public_Static_Void_BoltEntity_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "RegisterPlayerConnection", "System.Void", new string[] { "BoltEntity" });
+		CoopServerCallbacks.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+		CoopServerCallbacks.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass29_0_PDM_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "Method_Internal_Static_Void_byref___c__DisplayClass29_0_PDM_0", "System.Void", new string[] { "CoopServerCallbacks/<>c__DisplayClass29_0&" });
+		CoopServerCallbacks.NativeMethodInfoPtr_Method_Private_Int32_byref___c__DisplayClass55_0_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopServerCallbacks>.NativeClassPtr, false, "Method_Private_Int32_byref___c__DisplayClass55_0_0", "System.Int32", new string[] { "CoopServerCallbacks/<>c__DisplayClass55_0&" });
+	}
+
+	public CoopServerCallbacks(nint pointer)
+		: base(pointer)
+	{
+	}
+
+	private static readonly nint NativeMethodInfoPtr_Finalize_Protected_Virtual_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_HasInstance_Public_Static_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_OnEvent_Public_Virtual_Void_SpawnCutTree_0;
+
+	private static readonly nint NativeMethodInfoPtr_UpdateLocalStateToFellState_Private_Static_Void_WorldLocatorId_0;
+
+	private static readonly nint NativeMethodInfoPtr_CleanOldTreeCutEvents_Private_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_forceHighDragOnSpawn_Public_IEnumerator_Rigidbody_0;
+
+	private static readonly nint NativeMethodInfoPtr_SendMasterClientEvent_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_RegisterPlayerConnection_Public_Static_Void_BoltEntity_0;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly nint NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass29_0_PDM_0;
+
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Int32_byref___c__DisplayClass55_0_0;
 }

@@ -484,11 +484,25 @@ public partial class CoopServerCallbacks : GlobalEventListener
         public delegate void hook_TryGetVailActor(object target, [Out] object actor, string debugName);
 
         /// <summary>
-        /// Update has only an after-variant and no bool-returning prefix, so a handler can react
-        /// after each Update call but has no hook to cancel it.
+        /// Update's after-variant; the bool-returning prefix below can cancel the call.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Update(CoopServerCallbacks self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UpdatePrefix(CoopServerCallbacks self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UpdatePlayerRolesPrefix(CoopServerCallbacks self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_UpdatePlayerRoles(CoopServerCallbacks self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_forceHighDragOnSpawnPrefix(CoopServerCallbacks self, object rb);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate void hook_forceHighDragOnSpawn(CoopServerCallbacks self, object rb);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_UpdateClientIdsPrefix(CoopServerCallbacks self);
@@ -506,10 +520,13 @@ public partial class CoopServerCallbacks : GlobalEventListener
         public delegate void hook_UpdateLocalStateToFellState(WorldLocatorId worldId);
 
         /// <summary>
-        /// UpdatePlayerNames_DEPRECATED has only an after-variant and no prefix; the name is kept
-        /// exactly as the target method's own name, since renaming it would break the match.
+        /// The name is kept exactly as the target method's own name, since renaming it would break
+        /// the match.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdatePlayerNames_DEPRECATED(CoopServerCallbacks self);
+
+        [EditorBrowsable(EditorBrowsableState.Never)]
+        public delegate bool hook_UpdatePlayerNames_DEPRECATEDPrefix(CoopServerCallbacks self);
     }
 }

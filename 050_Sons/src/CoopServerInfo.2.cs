@@ -39,48 +39,64 @@ public partial class CoopServerInfo : EntityBehaviour<ICoopServerInfo>
             // same delegate instance that was subscribed.
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayersImmortalSetting"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdatePlayersImmortalSetting(CoopServerInfo self);
 
         public static event hook_UpdatePlayersImmortalSettingPrefix UpdatePlayersImmortalSettingPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayersImmortalSetting"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayersImmortalSetting"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdatePlayersImmortalSettingPrefix(CoopServerInfo self);
 
         public static event hook_UpdateOneHitToCutTreesSetting UpdateOneHitToCutTreesSetting
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateOneHitToCutTreesSetting"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateOneHitToCutTreesSetting"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateOneHitToCutTreesSetting(CoopServerInfo self);
 
         public static event hook_UpdateOneHitToCutTreesSettingPrefix UpdateOneHitToCutTreesSettingPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateOneHitToCutTreesSetting"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateOneHitToCutTreesSetting"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateOneHitToCutTreesSettingPrefix(CoopServerInfo self);
 
         public static event hook_UpdatePvpDamageSetting UpdatePvpDamageSetting
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdatePvpDamageSetting"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdatePvpDamageSetting"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdatePvpDamageSetting(CoopServerInfo self);
 
         public static event hook_UpdatePvpDamageSettingPrefix UpdatePvpDamageSettingPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdatePvpDamageSetting"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdatePvpDamageSetting"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdatePvpDamageSettingPrefix(CoopServerInfo self);
 
         public static event hook_UpdateNoCuttingsSpawnSetting UpdateNoCuttingsSpawnSetting
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateNoCuttingsSpawnSetting"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateNoCuttingsSpawnSetting"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateNoCuttingsSpawnSetting(CoopServerInfo self);
 
         public static event hook_UpdateNoCuttingsSpawnSettingPrefix UpdateNoCuttingsSpawnSettingPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateNoCuttingsSpawnSetting"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateNoCuttingsSpawnSetting"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateNoCuttingsSpawnSettingPrefix(CoopServerInfo self);
 
         public static event hook_UpdateForcePlaceFullLoadSetting UpdateForcePlaceFullLoadSetting
         {
@@ -229,12 +245,16 @@ public partial class CoopServerInfo : EntityBehaviour<ICoopServerInfo>
             add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateGameType"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateGameType"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateGameType(CoopServerInfo self);
 
         public static event hook_UpdateGameTypePrefix UpdateGameTypePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateGameType"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateGameType"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateGameTypePrefix(CoopServerInfo self);
 
         /// <summary>
         /// This postfix runs after Unity's OnDestroy body on this component. Handlers that keep a

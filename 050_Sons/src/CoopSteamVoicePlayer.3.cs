@@ -5,6 +5,7 @@ using TheForest.Utils;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Sons;
 using UnityEngine;
 
 public partial class CoopSteamVoicePlayer : MonoBehaviour

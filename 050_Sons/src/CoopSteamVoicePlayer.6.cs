@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Sons;
 using UnityEngine;
 
 public partial class CoopSteamVoicePlayer : MonoBehaviour {

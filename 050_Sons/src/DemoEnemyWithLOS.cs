@@ -214,7 +214,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
             get
             {
                 IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, (void*)intPtr, (void**)null, out var exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0, intPtr, (void**)null, out var exc);
                 // Any managed exception thrown inside the native call is rethrown here, so the
                 // pointer below is only used after a successful call.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -232,7 +232,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
             get
             {
                 IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, (void*)intPtr, (void**)null, out var exc);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0, intPtr, (void**)null, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 IntPtr intPtr3 = intPtr2;
                 return (intPtr3 != IntPtr.Zero) ? new Il2CppSystem.Object(intPtr3) : null;
@@ -244,7 +244,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         public unsafe void System_IDisposable_Dispose()
         {
             IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, (void*)intPtr, (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, intPtr, (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -253,7 +253,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         public unsafe bool MoveNext()
         {
             IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, (void*)intPtr, (void**)null, out var exc);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, intPtr, (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native invoke returns the bool boxed in a managed object, and the value is read
             // from inside that box. This line depends on the call having succeeded, which the
@@ -266,7 +266,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         public unsafe void System_Collections_IEnumerator_Reset()
         {
             IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, (void*)intPtr, (void**)null, out var exc);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, intPtr, (void**)null, out var exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
 
@@ -306,7 +306,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         // A method with no arguments is invoked with a null argument array. A native exception is
         // raised again as a managed one on the next line.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, (void*)intPtr, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Private_Void_0, intPtr, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -324,7 +324,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         // pointer.
         ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)target));
         ptr[2] = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)other);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHit_Private_Void_HitEffectList_Target_Collider_0, (void*)intPtr, (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnHit_Private_Void_HitEffectList_Target_Collider_0, intPtr, (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -337,7 +337,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         // rejected here.
         void** ptr = stackalloc void*[1];
         *ptr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetected_Private_Void_TargetTracker_0, (void*)intPtr, (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDetected_Private_Void_TargetTracker_0, intPtr, (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -348,7 +348,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNotDetected_Private_Void_TargetTracker_0, (void*)intPtr, (void**)ptr, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnNotDetected_Private_Void_TargetTracker_0, intPtr, (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -358,7 +358,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
     {
         IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         // Runs the native reset on this instance only, and any native exception surfaces here.
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStates_Private_Void_0, (void*)intPtr, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResetStates_Private_Void_0, intPtr, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
@@ -369,7 +369,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
         void** ptr = stackalloc void*[1];
         *ptr = (void*)Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)source);
-        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStartWhileDetected_Private_IEnumerator_TargetTracker_0, (void*)intPtr, (void**)ptr, out var exc);
+        IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateStartWhileDetected_Private_IEnumerator_TargetTracker_0, intPtr, (void**)ptr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         IntPtr intPtr3 = intPtr2;
         // Returns the native coroutine object wrapped as an IEnumerator. This call does not run
@@ -383,7 +383,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<DemoEnemyWithLOS>.NativeClassPtr))
     {
         IntPtr intPtr = Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (void*)intPtr, (void**)null, out var exc);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, intPtr, (void**)null, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 

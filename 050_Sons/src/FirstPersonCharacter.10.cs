@@ -339,6 +339,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
             add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "disableToggledCrouch"), value); 
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "disableToggledCrouch"), value); 
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_disableToggledCrouch(FirstPersonCharacter self);
 
         /// <summary>
         /// Called before <see cref="FirstPersonCharacter.disableToggledCrouch" />
@@ -348,6 +350,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
             add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "disableToggledCrouch"), value); 
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "disableToggledCrouch"), value); 
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_disableToggledCrouchPrefix(FirstPersonCharacter self);
 
         /// <summary>
         /// Called after <see cref="FirstPersonCharacter.CheckStandingOnExtremeSlope" />

@@ -1,6 +1,4 @@
 using System.Collections.Generic;
-using Cpp2IL.Core.Extensions;
-using fmod;
 using FMODUnity;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
@@ -9,38 +7,17 @@ using Mono.Cecil.Cil;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Ai.Vail;
-using Sons.Character.Controls;
 using Sons.Environment;
 using Sons.Gameplay;
-using Sons.Gameplay.Buffs;
-using Sons.Gameplay.Danger;
-using Sons.Gameplay.Events;
-using Sons.Gameplay.Followers;
 using Sons.Gameplay.GameSetup;
-using Sons.Gameplay.Gear;
-using Sons.Gameplay.Menus;
-using Sons.Gameplay.Missions;
-using Sons.Gameplay.Music;
-using Sons.Gameplay.Narration;
-using Sons.Gameplay.Pause;
-using Sons.Gameplay.Progression;
-using Sons.Gameplay.SaveSlots;
-using Sons.Gameplay.StatusEffects.Impl;
-using Sons.Gameplay.World;
 using Sons.Gui;
-using Sons.Gui.HUD;
 using Sons.Gui.Input;
 using Sons.Input;
-using Sons.Libraries;
 using Sons.Lodding;
-using Sons.Multiplayer.Menus;
-using Sons.Network;
 using Sons.Player;
-using Sons.Player.Zipline;
 using Sons.Settings;
 using Sons.StatSystem;
 using Sons.Weapon;
-using Sons.Weather;
 using TheForest.Player;
 using TheForest.Utils;
 using UnityEngine;
@@ -263,6 +240,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "enablePaddleOnRaft", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_enablePaddleOnRaft(FirstPersonCharacter self);
 
 		public static event hook_enablePaddleOnRaftPrefix enablePaddleOnRaftPrefix
 		{
@@ -275,6 +254,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "enablePaddleOnRaft", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_enablePaddleOnRaftPrefix(FirstPersonCharacter self);
 
 		public static event hook_CalculateWaterDepthParameter CalculateWaterDepthParameter
 		{
@@ -411,6 +392,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetAnimSpine", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_resetAnimSpine(FirstPersonCharacter self);
 
 		public static event hook_resetAnimSpinePrefix resetAnimSpinePrefix
 		{
@@ -423,6 +406,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetAnimSpine", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_resetAnimSpinePrefix(FirstPersonCharacter self);
 
 		public static event hook_allowJumpingAttack allowJumpingAttack
 		{
@@ -435,6 +420,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "allowJumpingAttack", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_allowJumpingAttack(FirstPersonCharacter self);
 
 		public static event hook_allowJumpingAttackPrefix allowJumpingAttackPrefix
 		{
@@ -447,6 +434,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "allowJumpingAttack", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_allowJumpingAttackPrefix(FirstPersonCharacter self);
 
 		public static event hook_blockJumpAttack blockJumpAttack
 		{
@@ -459,6 +448,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "blockJumpAttack", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_blockJumpAttack(FirstPersonCharacter self);
 
 		public static event hook_blockJumpAttackPrefix blockJumpAttackPrefix
 		{
@@ -471,6 +462,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "blockJumpAttack", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_blockJumpAttackPrefix(FirstPersonCharacter self);
 
 		public static event hook_smoothEnableSpine smoothEnableSpine
 		{
@@ -483,6 +476,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "smoothEnableSpine", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_smoothEnableSpine(FirstPersonCharacter self);
 
 		public static event hook_smoothEnableSpinePrefix smoothEnableSpinePrefix
 		{
@@ -495,6 +490,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "smoothEnableSpine", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_smoothEnableSpinePrefix(FirstPersonCharacter self);
 
 		public static event hook_resetPhysicMaterial resetPhysicMaterial
 		{
@@ -507,6 +504,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetPhysicMaterial", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_resetPhysicMaterial(FirstPersonCharacter self);
 
 		public static event hook_resetPhysicMaterialPrefix resetPhysicMaterialPrefix
 		{
@@ -519,6 +518,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetPhysicMaterial", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_resetPhysicMaterialPrefix(FirstPersonCharacter self);
 
 		public static event hook_disableHighDrag disableHighDrag
 		{
@@ -531,6 +532,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "disableHighDrag", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_disableHighDrag(FirstPersonCharacter self);
 
 		public static event hook_disableHighDragPrefix disableHighDragPrefix
 		{
@@ -543,6 +546,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "disableHighDrag", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_disableHighDragPrefix(FirstPersonCharacter self);
 
 		public static event hook_DoForceStopRun DoForceStopRun
 		{
@@ -636,5 +641,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "startJumpTimer", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_startJumpTimer(FirstPersonCharacter self);
 	}
 }

@@ -7,7 +7,6 @@ using Il2CppSystem.Collections.Generic;
 using RedLoader.Utils;
 using Sons.Ai.Vail;
 using Sons.Gameplay;
-using Sons.Gameplay.StatusEffects;
 using Sons.Input;
 using Sons.Settings;
 using Sons.StatSystem;
@@ -33,6 +32,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
             // the delegate passed in is what tells them apart.
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "startJumpTimer"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_startJumpTimerPrefix(FirstPersonCharacter self);
 
         /// <summary>
         /// The postfix event takes the plain name, and the matching prefix event below adds
@@ -43,6 +44,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
             add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "clampInput"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "clampInput"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_clampInput(FirstPersonCharacter self);
 
         /// <summary>
         /// This prefix and the clampInput postfix above share one target method, so both may be
@@ -53,30 +56,40 @@ public partial class FirstPersonCharacter : MonoBehaviour
             add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "clampInput"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "clampInput"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_clampInputPrefix(FirstPersonCharacter self);
 
         public static event hook_resetBlockWaterJump resetBlockWaterJump
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "resetBlockWaterJump"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetBlockWaterJump"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_resetBlockWaterJump(FirstPersonCharacter self);
 
         public static event hook_resetBlockWaterJumpPrefix resetBlockWaterJumpPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "resetBlockWaterJump"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetBlockWaterJump"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_resetBlockWaterJumpPrefix(FirstPersonCharacter self);
 
         public static event hook_resetFauxJump resetFauxJump
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "resetFauxJump"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetFauxJump"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_resetFauxJump(FirstPersonCharacter self);
 
         public static event hook_resetFauxJumpPrefix resetFauxJumpPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "resetFauxJump"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetFauxJump"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_resetFauxJumpPrefix(FirstPersonCharacter self);
 
         public static partial class eh
         {
@@ -330,12 +343,16 @@ public partial class FirstPersonCharacter : MonoBehaviour
             add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "fallDamageTimer"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "fallDamageTimer"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_fallDamageTimer(FirstPersonCharacter self);
 
         public static event hook_fallDamageTimerPrefix fallDamageTimerPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "fallDamageTimer"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "fallDamageTimer"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_fallDamageTimerPrefix(FirstPersonCharacter self);
 
         /// <summary>
         /// Handlers on the two landing audio methods run only when the game itself calls them;

@@ -7,6 +7,648 @@ using UnityEngine;
 
 public partial class FirstPersonCharacter : MonoBehaviour
 {
+	private static readonly System.IntPtr NativeFieldInfoPtr_CollisionLayers;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_FauxGrounded;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_HARD_FALL_THRESHOLD;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_IMMERSION_END;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_IMMERSION_RANGE;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_IMMERSION_START;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_InputHack;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_IsBlockingActive;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_IsGroundAttackActive;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_Locked;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_OnInputMovementChanged;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_StandingOnDynamicObject;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_Stats;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_Unset;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_WET_GROUND_END;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_WaterDepthParamMaxHeightResult;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_WaterDepthParamMaxHeightSampled;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_WetnessFadePerSecond;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__SprinklersInfluenceCount_k__BackingField;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__activeHandlingLanded;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__airTimeThreshold;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__allowFallDamage;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__allowJump;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__baseFallDamage;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__blockFullBodyInteraction;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__cachedJumpBoolHash;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__canJump;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__crouchColliderCenter;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__crouchHeightBlocked;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__currentEnvironmentWetness;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__currentFixedFrame;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__defaultExtremeAngleGroundedLimitMax;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__defaultExtremeAngleGroundedLimitStart;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__defaultPrimaryColliderCenter;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__defaultPrimaryColliderHeight;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__disableAllowJumpDelay;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__disableEnvironmentGroundWaterWetness;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__doingExitVelocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__edgeWaterJumpMultiplier;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__extremeAngleGroundedLimitMax;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__extremeAngleGroundedLimitStart;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__fallDamagePower;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__fallDamageTimerDelay;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__fallDamageVelocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__forceGrounded;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__forceStopRun;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__groundedFrame;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__isInMidAction;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__isJumping;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__isRunSpeedActive;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__isRunning;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpAnimationDelay;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpHeight;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpMultiplier;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpPressFixedFrame;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpTimerIsRunning;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpTriggered;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__jumpingTimer;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__landSpeedThreshold;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__landVocals;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__landingFrame;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__landingVelocityY;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__maxSwimVelocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__movementLocked;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__nextSwimNoiseTime;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__overrideClampInput;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__playerPhysicMaterial;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__potentialLandingHeightCheck;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__potentialLandingLayers;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__potentialLandingMinUpwardVelocityCancel;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__prevGrounded;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__prevLandingVelocityY;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__primaryCollider;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__primaryColliderEnabled;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__recoveringFromRun;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__rigidbody;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__runInputActive;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__runSpeed;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__runSpeedBeforeSlow;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__runStaminaCostPerSec;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__runningOverride;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__setJumpMultiplierAfterJump;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__sitting;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__staminaMinNeededToRun;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__stepHelper;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__stepHelperEnabled;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__storedMovementInput;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__strafeSpeed;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__strafeSpeedBeforeSlow;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__subFixedFrameCount;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__subFixedFrameCountId;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__swimSpeed;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__swimSpeedBeforeSlow;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__swimmingJumpTimer;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__terrainColliderContact;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__terrainExtremeAngleGroundedLimitMax;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__terrainExtremeAngleGroundedLimitStart;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__terrainOrFlatContact;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__trackedCollisionIndex;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__trackedCollisions;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__velocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__vitals;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__vrHandTrackingGoalValue;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__walkSpeed;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__walkSpeedBeforeSlow;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__walkToRunThreshold;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__wallPusherCollider;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr__zeroTimeScaleGroundedFrame;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_allowFauxGrounded;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_animator;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_blockFauxJump;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_blockWaterJump;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_checkGrounded;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_checkSwimming;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_clampAirTouch;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_collFlags;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_crouchBlock;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_crouchSpeed;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_fallShakeBlock;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_fauxGroundedTimer;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_gravity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_groundStableForce;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_hitInfo;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_inSand;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_input;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_inputVelocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_jumpCoolDown;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_jumpFuzzyDelay;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_jumpInputBlock;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_jumpLand;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_lastUpdateTime;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_maxDiveVelocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_maxVelocityChange;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_maximumVelocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_minCamRotationRange;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_modExtremeAngleLimit;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_multisledContact;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_prevMouseXSpeed;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_prevYPos;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_recentlyDisabledSled;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_setup;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_stamRechargeDelay;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_standingOnRaft;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_stickToGroundHelperDistance;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_storeMaxVelocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_storeTargetVelocity;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_validateGrounded;
+
+	private static readonly System.IntPtr NativeFieldInfoPtr_yChange;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_AddMovement_Public_Void_Vector2_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ApplyCrouchPrimaryCollider_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ApplyGroundingForce_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ApplyRunStaminaCost_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ApplySwimmingForce_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CalculateJumpVerticalSpeed_Private_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CalculateSpeedParameter_Public_Single_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CalculateWaterDepthParameter_Public_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CalculateWaterJumpVerticalSpeed_Private_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CanCrouch_Private_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckForPotentialLanding_Private_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckGroundedSwimmingChange_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_CheckStandingOnExtremeSlope_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClampSwimVelocity_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClampVelocity_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClearCrouchInternal_Private_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClearFallDamageFlag_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ClearSubFixedFrameCount_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_DetermineVelocityChange_Private_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisableAllowJump_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisableCrouch_Private_IEnumerator_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisableMovementSlow_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_DisconnectedSledRoutine_Private_IEnumerator_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_DoFallDamage_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_DoForceStopRun_Private_IEnumerator_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnableAnimatorJumpBoolAfterDelay_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnableCrouch_Private_IEnumerator_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_EnableMovementSlow_Public_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_FixedUpdate_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetCrouchInput_Private_Static_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetHeadColliderBounds_Public_Bounds_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetJumpInput_Public_Static_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetMovementInput_Private_Vector2_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPrimaryColliderBounds_Public_Bounds_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPrimaryColliderCenter_Public_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPrimaryColliderHeight_Public_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetPrimaryColliderRadius_Private_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetStandUpInput_Private_Static_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GetTargetVelocity_Private_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_GroundAngleSlideFactor_Private_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleFrictionParams_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleJumpSpeed_Private_Void_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleLanded_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleRunningStaminaAndSpeed_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleStartJumping_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleSwimmingJumpInput_Private_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleSwimmingSpeed_Private_Void_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_HandleWalkingSpeedOptions_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_IgnoreCollision_Public_Void_Collider_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsChainSawAttack_Private_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsConnectedToLogSled_Private_Static_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsCrouchHeightBlocked_Private_Boolean_Single_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsPlaying_Public_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsPrimaryCollider_Public_Boolean_Collider_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_IsSet_Private_Static_Boolean_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_LockView_Public_Void_Boolean_Boolean_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnAreaMaskChanged_Private_Void_AreaMask_AreaMask_PlayerType_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnCollisionEnterProxied_Public_Virtual_Final_New_Void_Collision_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnCollisionStayProxied_Public_Virtual_Final_New_Void_Collision_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnJumpInput_Private_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_OnSprinklersInfluenceCountChanged_Public_Virtual_Final_New_Void_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlayLandVocals_Private_Void_String_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_PlayLandingSound_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_RbAddForce_Private_Void_Vector3_ForceMode_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetCapsule_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetJumpMultiplierAfterNextJump_Public_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetPrimaryColliderCenter_Public_Void_Boolean_Boolean_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetPrimaryColliderHeight_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetRotations_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ResetVariables_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_RestartJumpTimer_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_ScaleCapsuleForCrouching_Public_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetAllowJump_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetAnimatorJumpBool_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetBlockFullBodyInteraction_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetCanJump_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetDisabledGravity_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetEnabled_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetGroundedParams_Private_Void_Collision_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetHeadColliderCenter_Public_Void_Single_Single_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetIsInMidAction_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetJumping_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetOverrideClampInput_Public_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetOverrideMovement_Public_Void_Vector2_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPrimaryColliderCenter_Public_Void_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPrimaryColliderHeight_Private_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPrimaryCollider_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetPrimaryCollider_Public_Void_Vector3_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRunSpeed_Public_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetRunning_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetStepHelperEnabled_Private_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetSuperJump_Public_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetSwimSpeed_Public_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetWalkSpeed_Public_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SetupCollision_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_SpawnStepNoiseStimuli_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_StabilizeSwimmingForce_Private_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_StandUp_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_StickToGroundHelper_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_StopCrouch_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_TriggerDisableCrouch_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_UnLockView_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdatePlayerPhysics_Private_Void_Single_Single_PhysicMaterialCombine_Single_PhysicMaterialCombine_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateRun_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateSleddingFriction_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateStepHelperEnabled_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateStepHelper_Private_Void_Vector2_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_UpdateWetness_Public_Virtual_Final_New_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_WasGrounded_Public_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_add_OnInputMovementChanged_Public_add_Void_Action_1_Vector2_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_allowJumpingAttack_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_blockJumpAttack_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_clampInput_Private_IEnumerator_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_disableHighDrag_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_disableToggledCrouch_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_enablePaddleOnRaft_Public_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_fallDamageTimer_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BlockCrouch_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_BlockFullBodyInteraction_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_CanJump_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_CanRun_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_CurrentFixedFrame_Private_get_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_GroundedFrame_Public_get_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Grounded_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsCrouchActive_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsInMidAction_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsJumping_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsRunInputActive_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsRunSpeedActive_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_IsRunning_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_JumpMultiplier_Public_get_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_JumpTriggered_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_LandingVelocityY_Public_get_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_MovementLocked_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_PlayerPhysicMaterial_Public_get_PhysicMaterial_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_RunSpeedMultiplier_Public_get_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_RunSpeed_Public_get_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Sitting_Public_get_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_SprinklersInfluenceCount_Public_Virtual_Final_New_get_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_StrafeSpeed_Public_get_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_SwimSpeed_Public_get_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_Velocity_Public_get_Vector3_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_WalkSpeed_Public_get_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_get_recoveringFromRun_Public_get_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnInputMovementChanged_Public_rem_Void_Action_1_Vector2_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_resetAnimSpine_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_resetBlockWaterJump_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_resetFauxJump_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_resetJumpInputBlock_Private_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_resetPhysicMaterial_Public_Void_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_BlockCrouch_Public_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_CurrentFixedFrame_Private_set_Void_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_GroundedFrame_Private_set_Void_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Grounded_Private_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsCrouchActive_Private_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_IsJumping_Public_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_JumpMultiplier_Private_set_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_LandingVelocityY_Private_set_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_MovementLocked_Public_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_PlayerPhysicMaterial_Private_set_Void_PhysicMaterial_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_Sitting_Public_set_Void_Boolean_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_SprinklersInfluenceCount_Public_Virtual_Final_New_set_Void_Int32_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_set_recoveringFromRun_Public_set_Void_Single_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_smoothEnableSpine_Private_IEnumerator_0;
+
+	private static readonly System.IntPtr NativeMethodInfoPtr_startJumpTimer_Private_IEnumerator_0;
+
 	static FirstPersonCharacter()
 	{
 	Il2CppInterop.Runtime.Il2CppClassPointerStore<FirstPersonCharacter>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.dll", "", "FirstPersonCharacter");
@@ -365,5 +1007,9 @@ public partial class FirstPersonCharacter : MonoBehaviour
 	NativeMethodInfoPtr_PlayLandingSound_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FirstPersonCharacter>.NativeClassPtr, 100667497);
 	NativeMethodInfoPtr_PlayLandVocals_Private_Void_String_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FirstPersonCharacter>.NativeClassPtr, 100667498);
 	NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<FirstPersonCharacter>.NativeClassPtr, 100667499);
+	}
+
+	public FirstPersonCharacter(System.IntPtr pointer) : base(pointer)
+	{
 	}
 }

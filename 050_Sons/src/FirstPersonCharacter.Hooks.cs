@@ -245,6 +245,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
             add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "resetJumpInputBlock"), value);
             remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetJumpInputBlock"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_resetJumpInputBlock(FirstPersonCharacter self);
 
         /// <summary>
         /// This is the prefix twin of resetJumpInputBlock. It uses the same lower-case string,
@@ -255,6 +257,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
             add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "resetJumpInputBlock"), value);
             remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "resetJumpInputBlock"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_resetJumpInputBlockPrefix(FirstPersonCharacter self);
 
         public static event Hooks.hook_StickToGroundHelper StickToGroundHelper
         {

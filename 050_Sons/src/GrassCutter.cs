@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using System.Runtime.CompilerServices;
 using UnityEngine;
-using Random = UnityEngine.Random;
 using RedLoader.Utils;
 using HarmonyLib;
 

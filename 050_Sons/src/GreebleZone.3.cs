@@ -17,8 +17,8 @@ public partial class GreebleZone : MonoBehaviour
 			// Field offsets are looked up from the native field info on every access rather than
 			// cached, so the wrapper follows the native layout; the value is read in place from
 			// the object's memory with no copy of the object itself.
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nextVisible);
-			return *(bool*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__nextVisible);
+			return *(bool*)@field;
 		}
 		set
 		{
@@ -30,8 +30,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wsToken);
-			return *(int*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_wsToken);
+			return *(int*)@field;
 		}
 		set
 		{
@@ -43,8 +43,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scheduledSpawnIndex);
-			return *(int*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_scheduledSpawnIndex);
+			return *(int*)@field;
 		}
 		set
 		{
@@ -56,8 +56,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__position);
-			return *(Vector3*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__position);
+			return *(Vector3*)@field;
 		}
 		set
 		{
@@ -69,8 +69,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__raycastCost);
-			return *(float*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__raycastCost);
+			return *(float*)@field;
 		}
 		set
 		{
@@ -82,8 +82,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__canPlaceValidPointCost);
-			return *(float*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__canPlaceValidPointCost);
+			return *(float*)@field;
 		}
 		set
 		{
@@ -95,11 +95,11 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pathCreator);
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pathCreator);
 			// A zero pointer in the native field means no object is assigned, and the getter
 			// returns null instead of wrapping it; a fresh wrapper is built on each read, so two
 			// reads give distinct managed objects for the same native object.
-			IntPtr intPtr = *(IntPtr*)field;
+			IntPtr intPtr = *(IntPtr*)@field;
 			PathCreator result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -130,8 +130,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundingVolume);
-			return *(Bounds*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundingVolume);
+			return *(Bounds*)@field;
 		}
 		set
 		{
@@ -169,8 +169,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gizmoColor);
-			return *(Color*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__gizmoColor);
+			return *(Color*)@field;
 		}
 		set
 		{
@@ -186,8 +186,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZoneData_k__BackingField);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ZoneData_k__BackingField);
+			IntPtr intPtr = *(IntPtr*)@field;
 			GreebleZonesManager.GZData result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -215,8 +215,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Instances_k__BackingField);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__Instances_k__BackingField);
+			IntPtr intPtr = *(IntPtr*)@field;
 			Il2CppReferenceArray<GameObject> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -239,8 +239,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShouldDoMainThreadRefresh_k__BackingField);
-			return *(bool*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__ShouldDoMainThreadRefresh_k__BackingField);
+			return *(bool*)@field;
 		}
 		set
 		{
@@ -256,8 +256,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clusterWorldPositions);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clusterWorldPositions);
+			IntPtr intPtr = *(IntPtr*)@field;
 			Il2CppSystem.Collections.Generic.List<Vector3> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -280,8 +280,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clustersGeneratedWithSeed);
-			return *(int*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clustersGeneratedWithSeed);
+			return *(int*)@field;
 		}
 		set
 		{
@@ -293,8 +293,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spawnCost);
-			return *(float*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__spawnCost);
+			return *(float*)@field;
 		}
 		set
 		{
@@ -306,8 +306,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__updateMovedMaskIndex);
-			return *(int*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__updateMovedMaskIndex);
+			return *(int*)@field;
 		}
 		set
 		{
@@ -319,8 +319,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dynamicMaskLocation);
-			return *(Vector3*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__dynamicMaskLocation);
+			return *(Vector3*)@field;
 		}
 		set
 		{
@@ -332,8 +332,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cachedPlayerPosition);
-			return *(Vector3*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__cachedPlayerPosition);
+			return *(Vector3*)@field;
 		}
 		set
 		{
@@ -383,8 +383,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundingVolumeSqrMag);
-			return *(float*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__boundingVolumeSqrMag);
+			return *(float*)@field;
 		}
 		set
 		{
@@ -396,8 +396,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__debugLineRendererInstances);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__debugLineRendererInstances);
+			IntPtr intPtr = *(IntPtr*)@field;
 			LineRenderer result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -420,8 +420,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__debugLineRendererBoundary);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__debugLineRendererBoundary);
+			IntPtr intPtr = *(IntPtr*)@field;
 			LineRenderer result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -444,8 +444,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__debugLineRendererToggle);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__debugLineRendererToggle);
+			IntPtr intPtr = *(IntPtr*)@field;
 			LineRenderer result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -472,8 +472,8 @@ public partial class GreebleZone : MonoBehaviour
 	{
 		get
 		{
-			byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clusterRadiusFloats);
-			IntPtr intPtr = *(IntPtr*)field;
+			byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clusterRadiusFloats);
+			IntPtr intPtr = *(IntPtr*)@field;
 			Il2CppStructArray<float> result;
 			if (intPtr == IntPtr.Zero)
 			{
@@ -536,8 +536,8 @@ public partial class GreebleZone : MonoBehaviour
 		{
 			get
 			{
-				byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__globalDefinition);
-				IntPtr intPtr = *(IntPtr*)field;
+				byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__globalDefinition);
+				IntPtr intPtr = *(IntPtr*)@field;
 				GreebleGlobalDefinition result;
 				if (intPtr == IntPtr.Zero)
 				{

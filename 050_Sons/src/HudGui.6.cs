@@ -429,6 +429,15 @@ public partial class HudGui : MonoBehaviour
 	[ObfuscatedName("HudGui/<>c__DisplayClass193_0")]
 	public sealed partial class __c__DisplayClass193_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass193_0()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui.__c__DisplayClass193_0>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui>.NativeClassPtr, "<>c__DisplayClass193_0");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui.__c__DisplayClass193_0>.NativeClassPtr);
+			NativeFieldInfoPtr_itemInstance = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui.__c__DisplayClass193_0>.NativeClassPtr, "itemInstance");
+			NativeMethodInfoPtr__UpdateAmountDisplay_b__1_Internal_Boolean_CraftingIngredient_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui.__c__DisplayClass193_0>.NativeClassPtr, false, "_UpdateAmountDisplay_b__1", "System.Boolean", new string[] { "CraftingIngredient" });
+			NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui.__c__DisplayClass193_0>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+		}
+
 		[CallerCount(247)]
 		[CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass193_0() : base(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::HudGui.__c__DisplayClass193_0>.NativeClassPtr))

@@ -89,6 +89,7 @@ public partial class HudGui : MonoBehaviour {
 			add => HookManager.AddPrefix(AccessTools.Method((typeof(HudGui)), nameof(Method_Internal_Static_String_Single_0)), value);
 			remove => HookManager.Remove(AccessTools.Method((typeof(HudGui)), nameof(Method_Internal_Static_String_Single_0)), value);
 		}
+		public delegate bool hook_Method_Internal_Static_String_Single_0Prefix(float arg0);
 
 		/// <summary>Event that runs after HudGui.Method_Internal_Static_String_Single_0</summary>
 		public static event hook_Method_Internal_Static_String_Single_0? Method_Internal_Static_String_Single_0 {
@@ -97,6 +98,7 @@ public partial class HudGui : MonoBehaviour {
 			add => HookManager.AddPostfix(AccessTools.Method((typeof(HudGui)), nameof(Method_Internal_Static_String_Single_0)), value);
 			remove => HookManager.Remove(AccessTools.Method((typeof(HudGui)), nameof(Method_Internal_Static_String_Single_0)), value);
 		}
+		public delegate void hook_Method_Internal_Static_String_Single_0(float arg0);
 		#endregion
 		#region HudGui.ModTimerView
 

@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
 using SonsSdk;
 using UnityEngine;
-using UnityEngine.Jobs;
 
 public class IEnterSwimmingReceiver : Il2CppObjectBase
 {

@@ -160,7 +160,7 @@ public class LightningStrikeDynamicPosition : MonoBehaviour
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Object references must be stored through the GC write barrier so the native
 			// collector sees the new reference; assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(val: IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTransform)));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(gcObj: IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)(object)value), obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__targetTransform)));
 		}
 	}
 }

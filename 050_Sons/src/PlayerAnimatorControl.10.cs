@@ -15,8 +15,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		{
 			// The field offset is looked up at run time from the field handle, so this getter
 			// keeps working when the native layout of the class shifts between builds.
-			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__enterSwimmingReceivers);
-			nint ptr = *(nint*)field;
+			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__enterSwimmingReceivers);
+			nint ptr = *(nint*)@field;
 			// A zero pointer means the native field holds null; wrapping it would produce a
 			// managed object around address zero, so null is returned instead.
 			return (ptr != 0) ? new Il2CppSystem.Collections.Generic.List<IEnterSwimmingReceiver>(ptr) : null;
@@ -39,8 +39,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 	{
 		get
 		{
-			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnUnderWaterEvent);
-			nint ptr = *(nint*)field;
+			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnUnderWaterEvent);
+			nint ptr = *(nint*)@field;
 			return (ptr != 0) ? new Il2CppSystem.Action(ptr) : null;
 		}
 		set
@@ -58,8 +58,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 	{
 		get
 		{
-			nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnAboveWaterEvent);
-			nint ptr = *(nint*)field;
+			nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnAboveWaterEvent);
+			nint ptr = *(nint*)@field;
 			return (ptr != 0) ? new Il2CppSystem.Action(ptr) : null;
 		}
 		set
@@ -370,6 +370,23 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 	[ObfuscatedName("PlayerAnimatorControl/<ScaleCapsuleForSledding>d__393")]
 	public sealed partial class _ScaleCapsuleForSledding_d__393 : Il2CppSystem.Object
 	{
+		static _ScaleCapsuleForSledding_d__393()
+		{
+			Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerAnimatorControl>.NativeClassPtr, "<ScaleCapsuleForSledding>d__393");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr__t_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, "<t>5__2");
+			NativeFieldInfoPtr_enable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, "enable");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[] { });
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "System.Object", new string[] { });
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void", new string[] { });
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object", new string[] { });
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void", new string[] { });
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerAnimatorControl._ScaleCapsuleForSledding_d__393>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+		}
+
 		private static readonly nint NativeFieldInfoPtr___1__state;
 
 		private static readonly nint NativeFieldInfoPtr___2__current;

@@ -9,6 +9,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 {
 	public sealed partial class _SmoothResetCameraYPositionRoutine_d__219 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		static _SmoothResetCameraYPositionRoutine_d__219()
+		{
+			Il2CppClassPointerStore<PlayerAnimatorControl._SmoothResetCameraYPositionRoutine_d__219>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerAnimatorControl>.NativeClassPtr, "<SmoothResetCameraYPositionRoutine>d__219");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerAnimatorControl._SmoothResetCameraYPositionRoutine_d__219>.NativeClassPtr);
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerAnimatorControl._SmoothResetCameraYPositionRoutine_d__219>.NativeClassPtr, "<>2__current");
+		}
+
 		/// <summary>
 		/// Wraps the native iterator's current-yield slot; reads return a fresh wrapper each time,
 		/// so compare by pointer, not by reference.

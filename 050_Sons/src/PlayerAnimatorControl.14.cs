@@ -112,6 +112,30 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			}
 		}
 
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__t_5__2;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_l;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_speed;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		/// <summary>
 		/// Resolves the nested native class by its exact runtime name, then every field and method
 		/// handle; these names and tokens must match the game build or the handles come back
@@ -300,6 +324,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "Start"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_StartPrefix(PlayerAnimatorControl self);
 
 		public static event hook_OnEnable OnEnable
 		{
@@ -408,6 +434,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "Update"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_Update(PlayerAnimatorControl self);
 
 		public static event hook_UpdatePrefix UpdatePrefix
 		{
@@ -420,6 +448,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "Update"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdatePrefix(PlayerAnimatorControl self);
 
 		public static event hook_WasGrounded WasGrounded
 		{
@@ -432,6 +462,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "WasGrounded"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_WasGrounded();
 
 		public static event hook_WasGroundedPrefix WasGroundedPrefix
 		{
@@ -444,6 +476,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "WasGrounded"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_WasGroundedPrefix();
 
 		/// <summary>
 		/// Only a postfix is offered for this method; the event name carries the Vector2 parameter,
@@ -462,5 +496,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdatePlayerVelocity_Vector2(PlayerAnimatorControl self, Vector2 arg0);
 	}
 }

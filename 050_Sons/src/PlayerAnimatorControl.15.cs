@@ -13,6 +13,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         /// detaching here.
         /// </summary>
         public static event hook_UpdatePlayerVelocity_Vector2Prefix UpdatePlayerVelocity_Vector2Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdatePlayerVelocity_Vector2Prefix(PlayerAnimatorControl self, Vector2 arg0);
 
         /// <summary>
         /// Every event pairs an add accessor with a remove that passes the same handler to
@@ -57,7 +59,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         /// intercept the other, even if one calls the other.
         /// </summary>
         public static event hook_UpdateWallPusherOffset UpdateWallPusherOffset { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateWallPusherOffset"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateWallPusherOffset"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateWallPusherOffset(PlayerAnimatorControl self);
         public static event hook_UpdateWallPusherOffsetPrefix UpdateWallPusherOffsetPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateWallPusherOffset"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateWallPusherOffset"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateWallPusherOffsetPrefix(PlayerAnimatorControl self);
 
         public static event hook_SetWallOffset SetWallOffset { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "SetWallOffset"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "SetWallOffset"), value); }
         public static event hook_SetWallOffsetPrefix SetWallOffsetPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "SetWallOffset"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "SetWallOffset"), value); }
@@ -85,7 +91,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public static event hook_OnValidatePrefix OnValidatePrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "OnValidate"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "OnValidate"), value); }
 
         public static event hook_UpdateComponents UpdateComponents { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateComponents"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateComponents"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateComponents(PlayerAnimatorControl self);
         public static event hook_UpdateComponentsPrefix UpdateComponentsPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateComponents"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateComponents"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateComponentsPrefix(PlayerAnimatorControl self);
 
         /// <summary>
         /// Register and Unregister for activators and for disablers are four distinct targets. A
@@ -96,13 +106,21 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public static event hook_RegisterLayerBehaviourActivatorsPrefix RegisterLayerBehaviourActivatorsPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "RegisterLayerBehaviourActivators"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "RegisterLayerBehaviourActivators"), value); }
 
         public static event hook_UnregisterLayerBehaviourActivators UnregisterLayerBehaviourActivators { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterLayerBehaviourActivators"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterLayerBehaviourActivators"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterLayerBehaviourActivators(PlayerAnimatorControl self, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Sons.Animation.ILayerBehaviourActivator> activators);
         public static event hook_UnregisterLayerBehaviourActivatorsPrefix UnregisterLayerBehaviourActivatorsPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterLayerBehaviourActivators"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterLayerBehaviourActivators"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterLayerBehaviourActivatorsPrefix(PlayerAnimatorControl self, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Sons.Animation.ILayerBehaviourActivator> activators);
 
         public static event hook_RegisterLayerBehaviourDisablers RegisterLayerBehaviourDisablers { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "RegisterLayerBehaviourDisablers"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "RegisterLayerBehaviourDisablers"), value); }
         public static event hook_RegisterLayerBehaviourDisablersPrefix RegisterLayerBehaviourDisablersPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "RegisterLayerBehaviourDisablers"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "RegisterLayerBehaviourDisablers"), value); }
 
         public static event hook_UnregisterLayerBehaviourDisablers UnregisterLayerBehaviourDisablers { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterLayerBehaviourDisablers"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterLayerBehaviourDisablers"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterLayerBehaviourDisablers(PlayerAnimatorControl self, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Sons.Animation.ILayerBehaviourActivator> disablers);
         public static event hook_UnregisterLayerBehaviourDisablersPrefix UnregisterLayerBehaviourDisablersPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterLayerBehaviourDisablers"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterLayerBehaviourDisablers"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterLayerBehaviourDisablersPrefix(PlayerAnimatorControl self, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<global::Sons.Animation.ILayerBehaviourActivator> disablers);
 
         public static event hook_HasLayerActivator HasLayerActivator { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "HasLayerActivator"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "HasLayerActivator"), value); }
         public static event hook_HasLayerActivatorPrefix HasLayerActivatorPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "HasLayerActivator"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "HasLayerActivator"), value); }
@@ -126,7 +144,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         /// separate targets, each matched by exact name.
         /// </summary>
         public static event hook_StopSmoothResetCameraYPosition StopSmoothResetCameraYPosition { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "StopSmoothResetCameraYPosition"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "StopSmoothResetCameraYPosition"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StopSmoothResetCameraYPosition(PlayerAnimatorControl self);
         public static event hook_StopSmoothResetCameraYPositionPrefix StopSmoothResetCameraYPositionPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "StopSmoothResetCameraYPosition"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "StopSmoothResetCameraYPosition"), value); }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_StopSmoothResetCameraYPositionPrefix(PlayerAnimatorControl self);
 
         public static event hook_SmoothResetCameraYPosition SmoothResetCameraYPosition { add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "SmoothResetCameraYPosition"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "SmoothResetCameraYPosition"), value); }
         public static event hook_SmoothResetCameraYPositionPrefix SmoothResetCameraYPositionPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "SmoothResetCameraYPosition"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "SmoothResetCameraYPosition"), value); }

@@ -6,7 +6,6 @@ using HarmonyLib;
 using RedLoader.Utils;
 using Sons.Ai.Vail;
 using Sons.Gameplay;
-using Sons.Movement;
 using Sons.VFX;
 using SonsSdk;
 using UnityEngine;
@@ -59,6 +58,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateCameraAngleParams), null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateCameraAngleParams(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// Prefix and postfix handlers on the same method are independent. Subscribing to one does
@@ -75,6 +76,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateCameraAngleParams), null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateCameraAngleParamsPrefix(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// The parameter list in this event name (float, float, float, Vector2) is not passed to
@@ -87,13 +90,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				// Null parameter types mean the lookup cannot pick among overloads by signature.
 				// If the game class gains another UpdatePlayerVelocity, the method patched here
 				// may stop being the one this event name describes.
-				HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdatePlayerVelocity), null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", null, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdatePlayerVelocity), null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdatePlayerVelocity_float_float_float_Vector2(PlayerAnimatorControl self, float arg0, float arg1, float arg2, Vector2 arg3);
 
 		/// <summary>
 		/// This prefix uses the same name-only lookup as the postfix above. Both therefore always
@@ -103,13 +108,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdatePlayerVelocity), null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", null, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdatePlayerVelocity), null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdatePlayerVelocity_float_float_float_Vector2Prefix(PlayerAnimatorControl self, float arg0, float arg1, float arg2, Vector2 arg3);
 
 		/// <summary>
 		/// Handlers on CalculateBaseLocalVelocity run around the base velocity calculation. The
@@ -210,6 +217,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateAnimLayerWeights), null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateAnimLayerWeights(PlayerAnimatorControl self);
 
 		public static event hook_UpdateAnimLayerWeightsPrefix UpdateAnimLayerWeightsPrefix
 		{
@@ -222,6 +231,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateAnimLayerWeights), null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateAnimLayerWeightsPrefix(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// The death-related hooks (OnDeath, IsInDeathState, CheckDeathState and UpdateDeathState)
@@ -313,6 +324,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateDeathState), null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateDeathState(PlayerAnimatorControl self);
 
         /// <summary>
         /// The lookup, add and remove pattern here is the same as in every event above it.
@@ -328,6 +341,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
                 HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateDeathState), null, null), value);
             }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateDeathStatePrefix(PlayerAnimatorControl self);
 
         /// <summary>
         /// IsForceUpperBodyTag and UpdateUpperBodyLayerWeight are hooked separately. Patching one
@@ -368,6 +383,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
                 HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateUpperBodyLayerWeight), null, null), value);
             }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateUpperBodyLayerWeight(PlayerAnimatorControl self);
 
         public static event hook_UpdateUpperBodyLayerWeightPrefix UpdateUpperBodyLayerWeightPrefix
         {
@@ -380,6 +397,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
                 HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateUpperBodyLayerWeight), null, null), value);
             }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateUpperBodyLayerWeightPrefix(PlayerAnimatorControl self);
 
         /// <summary>
         /// Handlers on HandleBlockRangedAttack run around the game's own ranged-block handling.
@@ -477,6 +496,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
                 HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UseHeadWallPusher), null, null), value);
             }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UseHeadWallPusher(PlayerAnimatorControl self);
 
         public static event hook_UseHeadWallPusherPrefix UseHeadWallPusherPrefix
         {
@@ -489,6 +510,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
                 HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UseHeadWallPusher), null, null), value);
             }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UseHeadWallPusherPrefix(PlayerAnimatorControl self);
 
         public static event hook_UpdateSpineBlendAnimVar UpdateSpineBlendAnimVar
         {
@@ -501,6 +524,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
                 HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateSpineBlendAnimVar), null, null), value);
             }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateSpineBlendAnimVar(PlayerAnimatorControl self);
 
         public static event hook_UpdateSpineBlendAnimVarPrefix UpdateSpineBlendAnimVarPrefix
         {
@@ -513,6 +538,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
                 HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateSpineBlendAnimVar), null, null), value);
             }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateSpineBlendAnimVarPrefix(PlayerAnimatorControl self);
 
         /// <summary>
         /// UpdateSpineBlendAnimVarThirdPerson is a different method from UpdateSpineBlendAnimVar. A
@@ -529,6 +556,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
                 HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateSpineBlendAnimVarThirdPerson), null, null), value);
             }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateSpineBlendAnimVarThirdPerson(PlayerAnimatorControl self);
 
 		public static event hook_UpdateSpineBlendAnimVarThirdPersonPrefix UpdateSpineBlendAnimVarThirdPersonPrefix
 		{
@@ -541,6 +570,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateSpineBlendAnimVarThirdPerson), null, null), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateSpineBlendAnimVarThirdPersonPrefix(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// SetSpineEnabled, SetSpineEnabledSmooth and SetSpineEnabledSmoothCoroutines are three

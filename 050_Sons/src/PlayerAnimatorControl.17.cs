@@ -61,6 +61,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateHeadLook"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateHeadLook(PlayerAnimatorControl self);
 
 		public static event hook_UpdateHeadLookPrefix UpdateHeadLookPrefix
 		{
@@ -73,6 +75,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateHeadLook"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateHeadLookPrefix(PlayerAnimatorControl self);
 
 		public static event hook_UpdateNeckAngle UpdateNeckAngle
 		{
@@ -85,6 +89,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateNeckAngle"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateNeckAngle(PlayerAnimatorControl self);
 
 		public static event hook_UpdateNeckAnglePrefix UpdateNeckAnglePrefix
 		{
@@ -97,6 +103,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateNeckAngle"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateNeckAnglePrefix(PlayerAnimatorControl self);
 
 		public static event hook_HandleAimingAdjustments HandleAimingAdjustments
 		{
@@ -166,6 +174,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enableCliffReset"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_enableCliffReset(PlayerAnimatorControl self);
 
 		public static event hook_enableCliffResetPrefix enableCliffResetPrefix
 		{
@@ -178,6 +188,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enableCliffReset"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_enableCliffResetPrefix(PlayerAnimatorControl self);
 
 		public static event hook_enablePointAtMap enablePointAtMap
 		{
@@ -190,6 +202,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enablePointAtMap"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_enablePointAtMap(PlayerAnimatorControl self);
 
 		public static event hook_enablePointAtMapPrefix enablePointAtMapPrefix
 		{
@@ -202,6 +216,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enablePointAtMap"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_enablePointAtMapPrefix(PlayerAnimatorControl self);
 
 		public static event hook_lookAtCamera lookAtCamera
 		{
@@ -214,6 +230,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "lookAtCamera"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_lookAtCamera(PlayerAnimatorControl self);
 
 		public static event hook_lookAtCameraPrefix lookAtCameraPrefix
 		{
@@ -226,6 +244,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "lookAtCamera"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_lookAtCameraPrefix(PlayerAnimatorControl self);
 
 		public static event hook_UpdateBodyColliders UpdateBodyColliders
 		{
@@ -238,6 +258,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateBodyColliders"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateBodyColliders(PlayerAnimatorControl self);
 
 		public static event hook_UpdateBodyCollidersPrefix UpdateBodyCollidersPrefix
 		{
@@ -250,6 +272,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateBodyColliders"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateBodyCollidersPrefix(PlayerAnimatorControl self);
 
 		public static event hook_UpdateClimbing UpdateClimbing
 		{
@@ -262,6 +286,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateClimbing"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateClimbing(PlayerAnimatorControl self);
 
 		public static event hook_UpdateClimbingPrefix UpdateClimbingPrefix
 		{
@@ -274,6 +300,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateClimbing"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateClimbingPrefix(PlayerAnimatorControl self);
 
 		public static event hook_fixExitClimbPosition fixExitClimbPosition
 		{
@@ -286,6 +314,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "fixExitClimbPosition"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_fixExitClimbPosition(PlayerAnimatorControl self);
 
 		public static event hook_fixExitClimbPositionPrefix fixExitClimbPositionPrefix
 		{
@@ -298,6 +328,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "fixExitClimbPosition"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_fixExitClimbPositionPrefix(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// The combo hooks hitCombo, resetCombo, setComboOne, resetComboBlock and setStickAttack
@@ -314,6 +346,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "hitCombo"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_hitCombo(PlayerAnimatorControl self);
 
 		public static event hook_hitComboPrefix hitComboPrefix
 		{
@@ -326,6 +360,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "hitCombo"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_hitComboPrefix(PlayerAnimatorControl self);
 
 		public static event hook_resetCombo resetCombo
 		{
@@ -338,6 +374,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "resetCombo"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_resetCombo(PlayerAnimatorControl self);
 
 		public static event hook_resetComboPrefix resetComboPrefix
 		{
@@ -438,6 +476,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "resetAnimator"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_resetAnimator(PlayerAnimatorControl self);
 
 		public static event hook_resetAnimatorPrefix resetAnimatorPrefix
 		{
@@ -450,6 +490,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "resetAnimator"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_resetAnimatorPrefix(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// The event name here must equal the game method name, because the string literal and the
@@ -466,6 +508,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enableUseRootMotion"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_enableUseRootMotion(PlayerAnimatorControl self);
 
 		public static event hook_enableUseRootMotionPrefix enableUseRootMotionPrefix
 		{
@@ -478,6 +522,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enableUseRootMotion"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_enableUseRootMotionPrefix(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// enterClimbMode and exitClimbMode are hooked separately. Code that needs both the entry
@@ -494,6 +540,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enterClimbMode"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_enterClimbMode(PlayerAnimatorControl self);
 
 		public static event hook_enterClimbModePrefix enterClimbModePrefix
 		{
@@ -506,6 +554,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enterClimbMode"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_enterClimbModePrefix(PlayerAnimatorControl self);
 
 		public static event hook_exitClimbMode exitClimbMode
 		{
@@ -518,6 +568,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "exitClimbMode"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_exitClimbMode(PlayerAnimatorControl self);
 
 		public static event hook_exitClimbModePrefix exitClimbModePrefix
 		{
@@ -530,6 +582,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "exitClimbMode"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_exitClimbModePrefix(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// resetPushSled and sendEnableSledTrigger are independent targets. Each add below must be
@@ -599,6 +653,8 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "resetCliffClimb"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_resetCliffClimb(PlayerAnimatorControl self);
 
 		public static event hook_resetCliffClimbPrefix resetCliffClimbPrefix
 		{
@@ -611,5 +667,7 @@ public partial class PlayerAnimatorControl : UnityEngine.MonoBehaviour
 				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "resetCliffClimb"), value);
 			}
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_resetCliffClimbPrefix(PlayerAnimatorControl self);
 	}
 }

@@ -27,10 +27,10 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         {
             // The target is looked up by name on every add and remove; nameof makes a renamed or
             // removed game method fail at compile time rather than at lookup.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.enableAnimLayer2)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "enableAnimLayer2"), value);
             // Removal goes through the same lookup as add and passes the handler itself, so
             // unsubscribing needs the same delegate that was added.
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.enableAnimLayer2)), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enableAnimLayer2"), value);
         }
         /// <summary>
         /// The Prefix variant runs handlers before the game method, so they see the arguments and
@@ -40,8 +40,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         {
             // AddPrefix and AddPostfix share one Remove call below; which side a handler came off
             // follows from the delegate passed, not from a separate remove method.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.enableAnimLayer2)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.enableAnimLayer2)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "enableAnimLayer2"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "enableAnimLayer2"), value);
         }
 
         /// <summary>
@@ -54,13 +54,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         /// </summary>
         public static event hook_setDeathState setDeathState
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.setDeathState)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.setDeathState)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "setDeathState"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "setDeathState"), value);
         }
         public static event hook_setDeathStatePrefix setDeathStatePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.setDeathState)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.setDeathState)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "setDeathState"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "setDeathState"), value);
         }
 
         /// <summary>
@@ -74,13 +74,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         /// </summary>
         public static event hook_disableLockGravity disableLockGravity
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.disableLockGravity)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.disableLockGravity)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "disableLockGravity"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "disableLockGravity"), value);
         }
         public static event hook_disableLockGravityPrefix disableLockGravityPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.disableLockGravity)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.disableLockGravity)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "disableLockGravity"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "disableLockGravity"), value);
         }
 
         /// <summary>
@@ -90,13 +90,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_setBlockParamsPrefix(PlayerAnimatorControl instance, bool state);
         public static event hook_setBlockParams setBlockParams
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.setBlockParams)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.setBlockParams)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "setBlockParams"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "setBlockParams"), value);
         }
         public static event hook_setBlockParamsPrefix setBlockParamsPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.setBlockParams)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.setBlockParams)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "setBlockParams"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "setBlockParams"), value);
         }
 
         /// <summary>
@@ -106,13 +106,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_checkCrouchLayersPrefix(PlayerAnimatorControl instance);
         public static event hook_checkCrouchLayers checkCrouchLayers
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.checkCrouchLayers)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.checkCrouchLayers)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "checkCrouchLayers"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "checkCrouchLayers"), value);
         }
         public static event hook_checkCrouchLayersPrefix checkCrouchLayersPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.checkCrouchLayers)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.checkCrouchLayers)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "checkCrouchLayers"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "checkCrouchLayers"), value);
         }
 
         /// <summary>
@@ -122,13 +122,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_forceAnimSpineResetPrefix(PlayerAnimatorControl instance);
         public static event hook_forceAnimSpineReset forceAnimSpineReset
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.forceAnimSpineReset)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.forceAnimSpineReset)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "forceAnimSpineReset"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "forceAnimSpineReset"), value);
         }
         public static event hook_forceAnimSpineResetPrefix forceAnimSpineResetPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.forceAnimSpineReset)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.forceAnimSpineReset)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "forceAnimSpineReset"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "forceAnimSpineReset"), value);
         }
 
         /// <summary>
@@ -138,13 +138,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_resetCameraPrefix(PlayerAnimatorControl instance);
         public static event hook_resetCamera resetCamera
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.resetCamera)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.resetCamera)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "resetCamera"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "resetCamera"), value);
         }
         public static event hook_resetCameraPrefix resetCameraPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.resetCamera)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.resetCamera)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "resetCamera"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "resetCamera"), value);
         }
 
         /// <summary>
@@ -155,26 +155,26 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_doSmoothEnableLayer2Prefix(PlayerAnimatorControl instance);
         public static event hook_doSmoothEnableLayer2 doSmoothEnableLayer2
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.doSmoothEnableLayer2)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.doSmoothEnableLayer2)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "doSmoothEnableLayer2"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "doSmoothEnableLayer2"), value);
         }
         public static event hook_doSmoothEnableLayer2Prefix doSmoothEnableLayer2Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.doSmoothEnableLayer2)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.doSmoothEnableLayer2)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "doSmoothEnableLayer2"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "doSmoothEnableLayer2"), value);
         }
 
         public delegate void hook_doSmoothDisableLayer2(PlayerAnimatorControl instance);
         public delegate void hook_doSmoothDisableLayer2Prefix(PlayerAnimatorControl instance);
         public static event hook_doSmoothDisableLayer2 doSmoothDisableLayer2
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.doSmoothDisableLayer2)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.doSmoothDisableLayer2)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "doSmoothDisableLayer2"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "doSmoothDisableLayer2"), value);
         }
         public static event hook_doSmoothDisableLayer2Prefix doSmoothDisableLayer2Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.doSmoothDisableLayer2)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.doSmoothDisableLayer2)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "doSmoothDisableLayer2"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "doSmoothDisableLayer2"), value);
         }
 
         /// <summary>
@@ -185,13 +185,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_smoothEnableLayerPrefix(PlayerAnimatorControl instance, int layerIndex);
         public static event hook_smoothEnableLayer smoothEnableLayer
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayer)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayer)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayer"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayer"), value);
         }
         public static event hook_smoothEnableLayerPrefix smoothEnableLayerPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayer)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayer)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayer"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayer"), value);
         }
 
         /// <summary>
@@ -201,13 +201,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_smoothDisableLayerPrefix(PlayerAnimatorControl instance, int layerIndex);
         public static event hook_smoothDisableLayer smoothDisableLayer
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayer)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayer)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayer"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayer"), value);
         }
         public static event hook_smoothDisableLayerPrefix smoothDisableLayerPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayer)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayer)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayer"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayer"), value);
         }
 
         /// <summary>
@@ -224,15 +224,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         {
             // The Type array picks the (int) overload; without it a name-only lookup would not
             // single out one of the overloads.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayerNew), new Type[] {typeof(int)}), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayerNew", new Type[] {typeof(int)}), value);
             // Remove must use the same Type array as add, or it would resolve a different overload
             // than the one the handler was attached to.
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayerNew), new Type[] {typeof(int)}), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayerNew", new Type[] {typeof(int)}), value);
         }
         public static event hook_smoothEnableLayerNew_intPrefix smoothEnableLayerNew_intPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayerNew), new Type[] {typeof(int)}), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayerNew), new Type[] {typeof(int)}), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayerNew", new Type[] {typeof(int)}), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayerNew", new Type[] {typeof(int)}), value);
         }
 
         /// <summary>
@@ -248,14 +248,14 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public static event hook_smoothEnableLayerNew_int_float smoothEnableLayerNew_int_float
         {
             // The parameter types, in order, select the (int, float) overload.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayerNew), new Type[] {typeof(int), typeof(float)}), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayerNew", new Type[] {typeof(int), typeof(float)}), value);
             // Keep this Type array identical to the one used on add.
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayerNew), new Type[] {typeof(int), typeof(float)}), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayerNew", new Type[] {typeof(int), typeof(float)}), value);
         }
         public static event hook_smoothEnableLayerNew_int_floatPrefix smoothEnableLayerNew_int_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayerNew), new Type[] {typeof(int), typeof(float)}), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothEnableLayerNew), new Type[] {typeof(int), typeof(float)}), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayerNew", new Type[] {typeof(int), typeof(float)}), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothEnableLayerNew", new Type[] {typeof(int), typeof(float)}), value);
         }
 
         /// <summary>
@@ -270,14 +270,14 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public static event hook_smoothDisableLayerNew_int smoothDisableLayerNew_int
         {
             // The Type array selects the single-int overload.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayerNew), new Type[] {typeof(int)}), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayerNew", new Type[] {typeof(int)}), value);
             // Must match the add lookup exactly so the same overload is unpatched.
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayerNew), new Type[] {typeof(int)}), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayerNew", new Type[] {typeof(int)}), value);
         }
         public static event hook_smoothDisableLayerNew_intPrefix smoothDisableLayerNew_intPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayerNew), new Type[] {typeof(int)}), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayerNew), new Type[] {typeof(int)}), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayerNew", new Type[] {typeof(int)}), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayerNew", new Type[] {typeof(int)}), value);
         }
 
         /// <summary>
@@ -291,35 +291,30 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public static event hook_smoothDisableLayerNew_int_float smoothDisableLayerNew_int_float
         {
             // The parameter types pick this overload over the (int) one.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayerNew), new Type[] {typeof(int), typeof(float)}), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayerNew", new Type[] {typeof(int), typeof(float)}), value);
             // Remove resolves the same overload as add because the Type array is repeated
             // verbatim.
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayerNew), new Type[] {typeof(int), typeof(float)}), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayerNew", new Type[] {typeof(int), typeof(float)}), value);
         }
         public static event hook_smoothDisableLayerNew_int_floatPrefix smoothDisableLayerNew_int_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayerNew), new Type[] {typeof(int), typeof(float)}), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.smoothDisableLayerNew), new Type[] {typeof(int), typeof(float)}), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayerNew", new Type[] {typeof(int), typeof(float)}), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "smoothDisableLayerNew", new Type[] {typeof(int), typeof(float)}), value);
         }
 
-        /// <summary>
-        /// Handlers get layerIndex, time and weight in the order the game method takes them.
-        /// </summary>
-        public delegate void hook_SetSmoothDisableLayer(PlayerAnimatorControl instance, int layerIndex, float time, float weight);
-        public delegate void hook_SetSmoothDisableLayerPrefix(PlayerAnimatorControl instance, int layerIndex, float time, float weight);
         /// <summary>
         /// SetSmoothDisableLayer is looked up by name alone, which resolves a single method with no
         /// Type array needed.
         /// </summary>
         public static event hook_SetSmoothDisableLayer SetSmoothDisableLayer
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.SetSmoothDisableLayer)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.SetSmoothDisableLayer)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "SetSmoothDisableLayer"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "SetSmoothDisableLayer"), value);
         }
         public static event hook_SetSmoothDisableLayerPrefix SetSmoothDisableLayerPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.SetSmoothDisableLayer)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.SetSmoothDisableLayer)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "SetSmoothDisableLayer"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "SetSmoothDisableLayer"), value);
         }
 
         /// <summary>
@@ -329,13 +324,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_stopSmoothEnableRoutinesPrefix(PlayerAnimatorControl instance);
         public static event hook_stopSmoothEnableRoutines stopSmoothEnableRoutines
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.stopSmoothEnableRoutines)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.stopSmoothEnableRoutines)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "stopSmoothEnableRoutines"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "stopSmoothEnableRoutines"), value);
         }
         public static event hook_stopSmoothEnableRoutinesPrefix stopSmoothEnableRoutinesPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.stopSmoothEnableRoutines)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.stopSmoothEnableRoutines)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "stopSmoothEnableRoutines"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "stopSmoothEnableRoutines"), value);
         }
 
         /// <summary>
@@ -345,13 +340,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_disconnectFromObjectPrefix(PlayerAnimatorControl instance);
         public static event hook_disconnectFromObject disconnectFromObject
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.disconnectFromObject)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.disconnectFromObject)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "disconnectFromObject"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "disconnectFromObject"), value);
         }
         public static event hook_disconnectFromObjectPrefix disconnectFromObjectPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.disconnectFromObject)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.disconnectFromObject)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "disconnectFromObject"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "disconnectFromObject"), value);
         }
 
         /// <summary>
@@ -361,13 +356,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_cancelAnimatorActionsPrefix(PlayerAnimatorControl instance);
         public static event hook_cancelAnimatorActions cancelAnimatorActions
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.cancelAnimatorActions)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.cancelAnimatorActions)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "cancelAnimatorActions"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "cancelAnimatorActions"), value);
         }
         public static event hook_cancelAnimatorActionsPrefix cancelAnimatorActionsPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.cancelAnimatorActions)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.cancelAnimatorActions)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "cancelAnimatorActions"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "cancelAnimatorActions"), value);
         }
 
         /// <summary>
@@ -377,13 +372,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_AnimControlledPlayerPrefix(PlayerAnimatorControl instance);
         public static event hook_AnimControlledPlayer AnimControlledPlayer
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.AnimControlledPlayer)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.AnimControlledPlayer)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "AnimControlledPlayer"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "AnimControlledPlayer"), value);
         }
         public static event hook_AnimControlledPlayerPrefix AnimControlledPlayerPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.AnimControlledPlayer)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.AnimControlledPlayer)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "AnimControlledPlayer"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "AnimControlledPlayer"), value);
         }
 
         /// <summary>
@@ -393,13 +388,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_runReset2ScriptsPrefix(PlayerAnimatorControl instance);
         public static event hook_runReset2Scripts runReset2Scripts
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.runReset2Scripts)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.runReset2Scripts)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "runReset2Scripts"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "runReset2Scripts"), value);
         }
         public static event hook_runReset2ScriptsPrefix runReset2ScriptsPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.runReset2Scripts)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.runReset2Scripts)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "runReset2Scripts"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "runReset2Scripts"), value);
         }
 
         /// <summary>
@@ -409,13 +404,13 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         public delegate void hook_runWaitForInputScriptsPrefix(PlayerAnimatorControl instance);
         public static event hook_runWaitForInputScripts runWaitForInputScripts
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.runWaitForInputScripts)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.runWaitForInputScripts)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "runWaitForInputScripts"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "runWaitForInputScripts"), value);
         }
         public static event hook_runWaitForInputScriptsPrefix runWaitForInputScriptsPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.runWaitForInputScripts)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), nameof(PlayerAnimatorControl.runWaitForInputScripts)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "runWaitForInputScripts"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "runWaitForInputScripts"), value);
         }
 
         /// <summary>

@@ -56,6 +56,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "lockPlayerParams"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "lockPlayerParams"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_lockPlayerParams(PlayerAnimatorControl self);
 
         /// <summary>
         /// The method name here starts with a lower-case letter, as it does in the game type. The
@@ -66,6 +68,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "lockPlayerParams"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "lockPlayerParams"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_lockPlayerParamsPrefix(PlayerAnimatorControl self);
 
         public static event hook_unlockPlayerParams unlockPlayerParams
         {
@@ -185,12 +189,16 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterInterruptedAction"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterInterruptedAction"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterInterruptedAction(PlayerAnimatorControl self, Il2CppSystem.Action interruptedAction);
 
         public static event hook_UnregisterInterruptedActionPrefix UnregisterInterruptedActionPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterInterruptedAction"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterInterruptedAction"), value);
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterInterruptedActionPrefix(PlayerAnimatorControl self, Il2CppSystem.Action interruptedAction);
 
         public static event hook_InterruptAction InterruptAction
         {

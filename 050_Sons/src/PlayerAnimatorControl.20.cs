@@ -11,12 +11,16 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnlockFromHiddenCutscene"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnlockFromHiddenCutscene"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnlockFromHiddenCutscene(PlayerAnimatorControl self);
 
         public static event hook_UnlockFromHiddenCutscenePrefix UnlockFromHiddenCutscenePrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnlockFromHiddenCutscene"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnlockFromHiddenCutscene"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UnlockFromHiddenCutscenePrefix(PlayerAnimatorControl self);
 
         public static event hook_LockForCutscene LockForCutscene
         {
@@ -35,12 +39,16 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnlockFromCutscene"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnlockFromCutscene"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnlockFromCutscene(PlayerAnimatorControl self);
 
         public static event hook_UnlockFromCutscenePrefix UnlockFromCutscenePrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnlockFromCutscene"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnlockFromCutscene"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UnlockFromCutscenePrefix(PlayerAnimatorControl self);
 
         public static event hook_SetPlayerLocked SetPlayerLocked
         {
@@ -71,36 +79,48 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterCutsceneDisconnectReceiver"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterCutsceneDisconnectReceiver"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterCutsceneDisconnectReceiver(PlayerAnimatorControl self, ICutsceneDisconnectReceiver receiver);
 
         public static event hook_UnregisterCutsceneDisconnectReceiverPrefix UnregisterCutsceneDisconnectReceiverPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterCutsceneDisconnectReceiver"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterCutsceneDisconnectReceiver"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterCutsceneDisconnectReceiverPrefix(PlayerAnimatorControl self, ICutsceneDisconnectReceiver receiver);
 
         public static event hook_TriggerCutsceneDisconnect TriggerCutsceneDisconnect
         {
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "TriggerCutsceneDisconnect"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "TriggerCutsceneDisconnect"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TriggerCutsceneDisconnect(PlayerAnimatorControl self);
 
         public static event hook_TriggerCutsceneDisconnectPrefix TriggerCutsceneDisconnectPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "TriggerCutsceneDisconnect"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "TriggerCutsceneDisconnect"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_TriggerCutsceneDisconnectPrefix(PlayerAnimatorControl self);
 
         public static event hook_TrackNodding TrackNodding
         {
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "TrackNodding"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "TrackNodding"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TrackNodding(PlayerAnimatorControl self);
 
         public static event hook_TrackNoddingPrefix TrackNoddingPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "TrackNodding"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "TrackNodding"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_TrackNoddingPrefix(PlayerAnimatorControl self);
 
         public static event hook_ClearVelocityXZ ClearVelocityXZ
         {
@@ -119,12 +139,16 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "StartKnockdown"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "StartKnockdown"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StartKnockdown(PlayerAnimatorControl self);
 
         public static event hook_StartKnockdownPrefix StartKnockdownPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "StartKnockdown"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "StartKnockdown"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_StartKnockdownPrefix(PlayerAnimatorControl self);
 
         public static event hook_IsMidKnockdown IsMidKnockdown
         {
@@ -143,12 +167,16 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateKnockdownLocal"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateKnockdownLocal"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateKnockdownLocal(PlayerAnimatorControl self);
 
         public static event hook_UpdateKnockdownLocalPrefix UpdateKnockdownLocalPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateKnockdownLocal"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateKnockdownLocal"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateKnockdownLocalPrefix(PlayerAnimatorControl self);
 
         public static event hook_ClearKnockdown ClearKnockdown
         {
@@ -179,12 +207,16 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterKnockDownReceiver"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterKnockDownReceiver"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UnregisterKnockDownReceiver(PlayerAnimatorControl self, IKnockDownReceiver knockDownReceiver);
 
         public static event hook_UnregisterKnockDownReceiverPrefix UnregisterKnockDownReceiverPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterKnockDownReceiver"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UnregisterKnockDownReceiver"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UnregisterKnockDownReceiverPrefix(PlayerAnimatorControl self, IKnockDownReceiver knockDownReceiver);
 
         public static event hook_SendKnockDownStarted SendKnockDownStarted
         {
@@ -203,12 +235,16 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "Update_Sledding"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "Update_Sledding"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update_Sledding(PlayerAnimatorControl self);
 
         public static event hook_Update_SleddingPrefix Update_SleddingPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "Update_Sledding"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "Update_Sledding"), value); }
         }
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_Update_SleddingPrefix(PlayerAnimatorControl self);
 
         public static event hook_LateUpdate_Sledding LateUpdate_Sledding
         {

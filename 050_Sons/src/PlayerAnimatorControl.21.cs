@@ -22,6 +22,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			// attached.
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(StartSledding)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_StartSledding(PlayerAnimatorControl self);
 		/// <summary>
 		/// The prefix event targets the same game method as its postfix partner, so nameof must
 		/// take the routine's name and not the event's own name. nameof(StartSleddingPrefix) would
@@ -35,6 +37,8 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(StartSledding)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(StartSledding)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_StartSleddingPrefix(PlayerAnimatorControl self);
 		public static event hook_EndSledding EndSledding
 		{
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(EndSledding)), value);
@@ -54,11 +58,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(StopSledding)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(StopSledding)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_StopSledding(PlayerAnimatorControl self);
 		public static event hook_StopSleddingPrefix StopSleddingPrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(StopSledding)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(StopSledding)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_StopSleddingPrefix(PlayerAnimatorControl self);
 		/// <summary>
 		/// ScaleCapsuleForSledding changes the player's capsule. Skipping it from a prefix keeps
 		/// the old capsule size while sledding goes ahead.
@@ -144,11 +152,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateSpineAimControl)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateSpineAimControl)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateSpineAimControl(PlayerAnimatorControl self);
 		public static event hook_UpdateSpineAimControlPrefix UpdateSpineAimControlPrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateSpineAimControl)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateSpineAimControl)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateSpineAimControlPrefix(PlayerAnimatorControl self);
 		/// <summary>
 		/// SnapToValueWithinThreshold is a helper used by the aim logic. Skipping it from a prefix
 		/// leaves the value unsnapped for that call.
@@ -172,11 +184,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingAwake)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingAwake)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SwimmingAwake(PlayerAnimatorControl self);
 		public static event hook_SwimmingAwakePrefix SwimmingAwakePrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingAwake)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingAwake)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_SwimmingAwakePrefix(PlayerAnimatorControl self);
 		/// <summary>
 		/// UpdateInWaterControl may run every frame while the player is in water. Handlers here
 		/// share that per-frame cost.
@@ -186,11 +202,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateInWaterControl)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateInWaterControl)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateInWaterControl(PlayerAnimatorControl self);
 		public static event hook_UpdateInWaterControlPrefix UpdateInWaterControlPrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateInWaterControl)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateInWaterControl)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateInWaterControlPrefix(PlayerAnimatorControl self);
 		/// <summary>
 		/// SetIsSwimming changes the swimming flag. A postfix sees the flag after the change, and a
 		/// prefix sees it before.
@@ -253,31 +273,43 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingMemorizeItem)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingMemorizeItem)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SwimmingMemorizeItem(PlayerAnimatorControl self);
 		public static event hook_SwimmingMemorizeItemPrefix SwimmingMemorizeItemPrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingMemorizeItem)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingMemorizeItem)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_SwimmingMemorizeItemPrefix(PlayerAnimatorControl self);
 		public static event hook_SwimmingStashItems SwimmingStashItems
 		{
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingStashItems)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingStashItems)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SwimmingStashItems(PlayerAnimatorControl self);
 		public static event hook_SwimmingStashItemsPrefix SwimmingStashItemsPrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingStashItems)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingStashItems)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_SwimmingStashItemsPrefix(PlayerAnimatorControl self);
 		public static event hook_SwimmingUnstashItems SwimmingUnstashItems
 		{
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingUnstashItems)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingUnstashItems)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SwimmingUnstashItems(PlayerAnimatorControl self);
 		public static event hook_SwimmingUnstashItemsPrefix SwimmingUnstashItemsPrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingUnstashItems)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingUnstashItems)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_SwimmingUnstashItemsPrefix(PlayerAnimatorControl self);
 		/// <summary>
 		/// SwimmingShouldStashItem is a decision query. A postfix can observe the answer, and a
 		/// prefix that skips it replaces the routine's own decision.
@@ -287,11 +319,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingShouldStashItem)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingShouldStashItem)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_SwimmingShouldStashItem(PlayerAnimatorControl self, Sons.Inventory.ItemInstance item);
 		public static event hook_SwimmingShouldStashItemPrefix SwimmingShouldStashItemPrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingShouldStashItem)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(SwimmingShouldStashItem)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_SwimmingShouldStashItemPrefix(PlayerAnimatorControl self, Sons.Inventory.ItemInstance item);
 		/// <summary>
 		/// UpdateUnderSurface is an update routine, so its handlers run as often as the game calls
 		/// it.
@@ -301,10 +337,14 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateUnderSurface)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateUnderSurface)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateUnderSurface(PlayerAnimatorControl self);
 		public static event hook_UpdateUnderSurfacePrefix UpdateUnderSurfacePrefix
 		{
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateUnderSurface)), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerAnimatorControl), nameof(UpdateUnderSurface)), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateUnderSurfacePrefix(PlayerAnimatorControl self);
 	}
 }

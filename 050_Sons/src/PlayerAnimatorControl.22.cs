@@ -49,11 +49,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateSwimmingCameraAngleParams", null, null), value);
 			remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateSwimmingCameraAngleParams", null, null), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateSwimmingCameraAngleParams(PlayerAnimatorControl self);
 		public static event hook_UpdateSwimmingCameraAngleParamsPrefix UpdateSwimmingCameraAngleParamsPrefix
 		{
 			add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateSwimmingCameraAngleParams", null, null), value);
 			remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateSwimmingCameraAngleParams", null, null), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateSwimmingCameraAngleParamsPrefix(PlayerAnimatorControl self);
 
 		public static event hook_ApplySwimmingLayerController ApplySwimmingLayerController
 		{
@@ -87,11 +91,15 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateLighterInWaterControl", null, null), value);
 			remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateLighterInWaterControl", null, null), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate void hook_UpdateLighterInWaterControl(PlayerAnimatorControl self);
 		public static event hook_UpdateLighterInWaterControlPrefix UpdateLighterInWaterControlPrefix
 		{
 			add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateLighterInWaterControl", null, null), value);
 			remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdateLighterInWaterControl", null, null), value);
 		}
+		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+		public delegate bool hook_UpdateLighterInWaterControlPrefix(PlayerAnimatorControl self);
 
 		/// <summary>
 		/// The target name is taken as it stands from the generated method list; if the game's

@@ -376,11 +376,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__291), nameof(PlayerAnimatorControl._smoothDisableLayerNew_d__291.MoveNext)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__291), "MoveNext"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__291), nameof(PlayerAnimatorControl._smoothDisableLayerNew_d__291.MoveNext)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__291), "MoveNext"), value);
                 }
             }
 
@@ -391,11 +391,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__291), nameof(PlayerAnimatorControl._smoothDisableLayerNew_d__291.MoveNext)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__291), "MoveNext"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__291), nameof(PlayerAnimatorControl._smoothDisableLayerNew_d__291.MoveNext)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__291), "MoveNext"), value);
                 }
             }
 
@@ -491,11 +491,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__292), nameof(PlayerAnimatorControl._smoothDisableLayerNew_d__292.MoveNext)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__292), "MoveNext"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__292), nameof(PlayerAnimatorControl._smoothDisableLayerNew_d__292.MoveNext)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__292), "MoveNext"), value);
                 }
             }
 
@@ -506,11 +506,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__292), nameof(PlayerAnimatorControl._smoothDisableLayerNew_d__292.MoveNext)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__292), "MoveNext"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__292), nameof(PlayerAnimatorControl._smoothDisableLayerNew_d__292.MoveNext)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl._smoothDisableLayerNew_d__292), "MoveNext"), value);
                 }
             }
 

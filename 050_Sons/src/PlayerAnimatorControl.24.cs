@@ -88,10 +88,6 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_AddMovementPrefix(PlayerAnimatorControl self, Vector2 movement);
 
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_AnimControlledPlayer(PlayerAnimatorControl self, bool animControl, bool handleSpineLayer);
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_AnimControlledPlayerPrefix(PlayerAnimatorControl self, bool animControl, bool handleSpineLayer);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_EnableMeleeWeaponController(PlayerAnimatorControl self, bool enable);

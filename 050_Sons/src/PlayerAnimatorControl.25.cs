@@ -9,8 +9,6 @@ using Sons.Item;
 using Sons.Physics;
 using Sons.Weapon;
 using SonsSdk;
-using SUI;
-using Unity.IntegerTime;
 using UnityEngine;
 using UnityEngine.AI;
 using UnityEngine.Rendering;
@@ -51,28 +49,10 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		public delegate bool hook_resetPushSledPrefix(PlayerAnimatorControl self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_runReset2Scripts(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_runReset2ScriptsPrefix(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_runWaitForInputScripts(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_runWaitForInputScriptsPrefix(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_sendEnableSledTrigger(PlayerAnimatorControl self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_sendEnableSledTriggerPrefix(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_setBlockParams(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_setBlockParamsPrefix(PlayerAnimatorControl self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_setComboOne(PlayerAnimatorControl self);
@@ -81,70 +61,10 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		public delegate bool hook_setComboOnePrefix(PlayerAnimatorControl self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_setDeathState(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_setDeathStatePrefix(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_setStickAttack(PlayerAnimatorControl self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_setStickAttackPrefix(PlayerAnimatorControl self);
-
-		/// <summary>
-		/// Overloads of one game method are told apart by appending the parameter types, as in the
-		/// _int and _int_float names, since delegate names must be unique.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_smoothDisableLayer(PlayerAnimatorControl self, int l, float s);
-
-		/// <summary>
-		/// smoothDisableLayerNew has two overloads, one taking only the layer and one also taking a
-		/// speed, so each has its own postfix and prefix delegate.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_smoothDisableLayerNew_int(PlayerAnimatorControl self, int l);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_smoothDisableLayerNew_intPrefix(PlayerAnimatorControl self, int l);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_smoothDisableLayerNew_int_float(PlayerAnimatorControl self, int l, float speed);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_smoothDisableLayerNew_int_floatPrefix(PlayerAnimatorControl self, int l, float speed);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_smoothDisableLayerPrefix(PlayerAnimatorControl self, int l, float s);
-
-		/// <summary>
-		/// The enable-layer delegates follow the same naming as the disable-layer ones; l and s
-		/// keep the game's own parameter names.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_smoothEnableLayer(PlayerAnimatorControl self, int l, float s);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_smoothEnableLayerNew_int(PlayerAnimatorControl self, int l);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_smoothEnableLayerNew_intPrefix(PlayerAnimatorControl self, int l);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_smoothEnableLayerNew_int_float(PlayerAnimatorControl self, int l, float speed);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_smoothEnableLayerNew_int_floatPrefix(PlayerAnimatorControl self, int l, float speed);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_smoothEnableLayerPrefix(PlayerAnimatorControl self, int l, float s);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate void hook_stopSmoothEnableRoutines(PlayerAnimatorControl self);
-
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_stopSmoothEnableRoutinesPrefix(PlayerAnimatorControl self);
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_unlockPlayerParams(PlayerAnimatorControl self);

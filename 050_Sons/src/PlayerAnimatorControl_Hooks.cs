@@ -5,10 +5,6 @@ using Sons.Animation;
 using Sons.Items;
 using Sons.Items.Core;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Game;
-using Sons.Multiplayer.Game.Panel;
-using Sons.Multiplayer.Api;
-using Sons.Sledding;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -28,7 +24,7 @@ public partial class PlayerAnimatorControl
 	/// the same parameter list, including order and ref modifiers, or a handler written against one
 	/// will not fit the other.
 	/// </summary>
-	public static class Hooks {
+	public static partial class Hooks {
 		
 		/// <summary>
 		/// EditorBrowsable(Never) keeps these delegates out of IntelliSense completion lists. They

@@ -7,6 +7,16 @@ public partial class PlayerSfx : EntityEventListener<IPlayerState> {
 	/// be assigned from outside.
 	/// </summary>
 	public GameObject SfxGUI;
+
+	static PlayerSfx()
+	{
+		Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerSfx>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.dll", "", "PlayerSfx");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<PlayerSfx>.NativeClassPtr);
+	}
+
+	public PlayerSfx(System.IntPtr pointer) : base(pointer)
+	{
+	}
 	public GameObject SfxRustle;
 	public GameObject SfxWakeMusic;
 	/// <summary>

@@ -3,17 +3,13 @@ using FMOD;
 using FMODUnity;
 using HarmonyLib;
 using RedLoader.Utils;
-using Sons.Multiplayer.Player;
 using Sons.Player;
-using Sons.Sfx;
 using Sons.Weapon;
-using Sons.Weapon.States;
 using System;
 using System.Runtime.CompilerServices;
 using TheForest.Utils;
 using Sons;
 using UnityEngine;
-using BoltInternal;
 public partial class PlayerSfx : EntityEventListener<IPlayerState> {
 	public static partial class Hooks {
 		/// <summary>

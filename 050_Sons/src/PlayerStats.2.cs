@@ -3,19 +3,10 @@ using System.Collections.Generic;
 using UnityEngine;
 using Sons;
 using Sons.Ai;
-using Sons.Ai.Message;
 using Sons.Ai.Vail;
-using Sons.Character;
-using Sons.Character.Player;
-using Sons.Climb;
-using Sons.Combat;
 using Sons.Items.Core;
-using Sons.Sleep;
-using Sons.Stats;
 using Sons.Save;
-using Sons.SaveTypes;
 using Sons.StatSystem;
-using Sons.Wounds;
 using TheForest.Utils;
 using RedLoader;
 using RedLoader.Utils;
@@ -23,12 +14,6 @@ using HarmonyLib;
 using Sons.Animation;
 using Sons.Environment;
 using Sons.Gameplay.GameSetup;
-using Sons.Gameplay.Utility;
-using Sons.Items.Core.Database.Decorator;
-using Sons.Physics.Raft;
-using Sons.SaveTypes.Initializers;
-using Sons.Supply;
-using Sons.Weapon.Bullet;
 using UnityEngine.Rendering.HighDefinition;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Common.Attributes;
@@ -415,7 +400,27 @@ public partial class PlayerStats : MonoBehaviour
 				// wrapper per read.
 				return (num == 0) ? (Il2CppSystem.Object)null : new Il2CppSystem.Object(num);
 			}
-		}
+		}		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr_equipmentSlot;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+
 		static _resetCheckItem_d__136() {
 			// The nested class pointer has to be resolved first, because every field and method
 			// lookup below is made against it. The name must match the native nested type exactly,

@@ -1,11 +1,7 @@
 using HarmonyLib;
 using RedLoader.Utils;
-using Sons.Exploration.Trails;
-using Sons.GameInput;
-using Sons.Gameplay.UnlockSystem;
 using Sons.Item;
 using Sons.Loading;
-using Sons.Tutorial;
 using Sons.Weapon;
 using System.Collections.Generic;
 using UnityEngine;

@@ -5,7 +5,6 @@ using RedLoader.Utils;
 using UnityEngine;
 using UnityEngine.Events;
 using Sons.Gui;
-using Sons.Gameplay.Missions;
 using NGUI;
 using Sons.Item;
 using Sons.Player;
@@ -27,11 +26,11 @@ public partial class PlayerTutorials : MonoBehaviour
                 // AccessTools.Method is called with null parameter types, so it matches by name
                 // alone. If the game later declares an overload of this name, the lookup becomes
                 // ambiguous and the hook may bind to the wrong method or fail.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.DelayedShowNotSafeToSleepTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "DelayedShowNotSafeToSleepTutorial", null, null), value);
                 // Removal passes the same delegate that was added, so a handler must be
                 // unsubscribed with the same instance it was subscribed with. A new lambda will
                 // not match one added earlier.
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.DelayedShowNotSafeToSleepTutorial), null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "DelayedShowNotSafeToSleepTutorial", null, null), value);
             }
             /// <summary>
             /// OnEnable and OnEnablePrefix both target the same method and differ only in
@@ -42,8 +41,8 @@ public partial class PlayerTutorials : MonoBehaviour
                 // OnEnable is a Unity message, so this postfix runs every time the component is
                 // enabled, not once per instance. A handler that sets up state has to tolerate
                 // being called again.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.OnEnable), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.OnEnable), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "OnEnable", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "OnEnable", null, null), value);
             }
             /// <summary>
             /// The prefix runs before the game's own enable logic, so handlers here see the
@@ -51,8 +50,8 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_OnEnablePrefix OnEnablePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.OnEnable), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.OnEnable), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "OnEnable", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "OnEnable", null, null), value);
             }
             /// <summary>
             /// The single-recipe and multiple-recipe hints are separate game methods. A mod that
@@ -60,23 +59,23 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_ShowNewCraftingRecipeAvailableTutorial ShowNewCraftingRecipeAvailableTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowNewCraftingRecipeAvailableTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowNewCraftingRecipeAvailableTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowNewCraftingRecipeAvailableTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowNewCraftingRecipeAvailableTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowNewCraftingRecipeAvailableTutorialPrefix ShowNewCraftingRecipeAvailableTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowNewCraftingRecipeAvailableTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowNewCraftingRecipeAvailableTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowNewCraftingRecipeAvailableTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowNewCraftingRecipeAvailableTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowMultipleNewCraftingRecipesAvailableTutorial ShowMultipleNewCraftingRecipesAvailableTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowMultipleNewCraftingRecipesAvailableTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowMultipleNewCraftingRecipesAvailableTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowMultipleNewCraftingRecipesAvailableTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowMultipleNewCraftingRecipesAvailableTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowMultipleNewCraftingRecipesAvailableTutorialPrefix ShowMultipleNewCraftingRecipesAvailableTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowMultipleNewCraftingRecipesAvailableTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowMultipleNewCraftingRecipesAvailableTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowMultipleNewCraftingRecipesAvailableTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowMultipleNewCraftingRecipesAvailableTutorial", null, null), value);
             }
             /// <summary>
             /// The name says this clear is instant, so a postfix here runs after the crafting hints
@@ -85,53 +84,53 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_InstantClearNewCraftingRecipeTutorials InstantClearNewCraftingRecipeTutorials
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.InstantClearNewCraftingRecipeTutorials), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.InstantClearNewCraftingRecipeTutorials), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "InstantClearNewCraftingRecipeTutorials", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "InstantClearNewCraftingRecipeTutorials", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_InstantClearNewCraftingRecipeTutorialsPrefix InstantClearNewCraftingRecipeTutorialsPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.InstantClearNewCraftingRecipeTutorials), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.InstantClearNewCraftingRecipeTutorials), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "InstantClearNewCraftingRecipeTutorials", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "InstantClearNewCraftingRecipeTutorials", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowBuildStorageTutorial ShowBuildStorageTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowBuildStorageTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowBuildStorageTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowBuildStorageTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowBuildStorageTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowBuildStorageTutorialPrefix ShowBuildStorageTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowBuildStorageTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowBuildStorageTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowBuildStorageTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowBuildStorageTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowTiredTutorial ShowTiredTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowTiredTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowTiredTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowTiredTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowTiredTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowTiredTutorialPrefix ShowTiredTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowTiredTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowTiredTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowTiredTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowTiredTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowColdTutorial ShowColdTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowColdTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowColdTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowColdTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowColdTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowColdTutorialPrefix ShowColdTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowColdTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowColdTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowColdTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowColdTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowRemoveStructureElementTutorial ShowRemoveStructureElementTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowRemoveStructureElementTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowRemoveStructureElementTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowRemoveStructureElementTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowRemoveStructureElementTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowRemoveStructureElementTutorialPrefix ShowRemoveStructureElementTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowRemoveStructureElementTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowRemoveStructureElementTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowRemoveStructureElementTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowRemoveStructureElementTutorial", null, null), value);
             }
             /// <summary>
             /// Show and Complete for structure removal are hooked separately. The postfix on
@@ -139,53 +138,53 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_CompleteRemoveStructureElementTutorial CompleteRemoveStructureElementTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.CompleteRemoveStructureElementTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.CompleteRemoveStructureElementTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "CompleteRemoveStructureElementTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "CompleteRemoveStructureElementTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_CompleteRemoveStructureElementTutorialPrefix CompleteRemoveStructureElementTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.CompleteRemoveStructureElementTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.CompleteRemoveStructureElementTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "CompleteRemoveStructureElementTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "CompleteRemoveStructureElementTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowEquipGpsTrackerTutorial ShowEquipGpsTrackerTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowEquipGpsTrackerTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowEquipGpsTrackerTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowEquipGpsTrackerTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowEquipGpsTrackerTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowEquipGpsTrackerTutorialPrefix ShowEquipGpsTrackerTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowEquipGpsTrackerTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowEquipGpsTrackerTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowEquipGpsTrackerTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowEquipGpsTrackerTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowOpenBuildingTutorialBook ShowOpenBuildingTutorialBook
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowOpenBuildingTutorialBook), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowOpenBuildingTutorialBook), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowOpenBuildingTutorialBook", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowOpenBuildingTutorialBook", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowOpenBuildingTutorialBookPrefix ShowOpenBuildingTutorialBookPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowOpenBuildingTutorialBook), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowOpenBuildingTutorialBook), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowOpenBuildingTutorialBook", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowOpenBuildingTutorialBook", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowReloadingTutorial ShowReloadingTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowReloadingTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowReloadingTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowReloadingTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowReloadingTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowReloadingTutorialPrefix ShowReloadingTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowReloadingTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowReloadingTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowReloadingTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowReloadingTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowCreativeModeUnlockedTutorial ShowCreativeModeUnlockedTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowCreativeModeUnlockedTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowCreativeModeUnlockedTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowCreativeModeUnlockedTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowCreativeModeUnlockedTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowCreativeModeUnlockedTutorialPrefix ShowCreativeModeUnlockedTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowCreativeModeUnlockedTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowCreativeModeUnlockedTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowCreativeModeUnlockedTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowCreativeModeUnlockedTutorial", null, null), value);
             }
             /// <summary>
             /// ShowTutorial is a general entry point next to the specific Show methods. Whether
@@ -194,13 +193,13 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_ShowTutorial ShowTutorial
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowTutorial), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "ShowTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowTutorial", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_ShowTutorialPrefix ShowTutorialPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowTutorial), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.ShowTutorial), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "ShowTutorial", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "ShowTutorial", null, null), value);
             }
             /// <summary>
             /// Update runs every frame while the component is enabled, so prefix and postfix
@@ -209,8 +208,8 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_Update Update
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.Update), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.Update), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "Update", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "Update", null, null), value);
             }
             /// <summary>
             /// A prefix on Update runs before the game's per-frame tutorial checks, so any state it
@@ -218,8 +217,8 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_UpdatePrefix UpdatePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.Update), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.Update), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "Update", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "Update", null, null), value);
             }
             /// <summary>
             /// This targets a status query. A postfix here runs after the game has computed its
@@ -228,23 +227,23 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_IsNewCraftingRecipeAvailableTutorialActive IsNewCraftingRecipeAvailableTutorialActive
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsNewCraftingRecipeAvailableTutorialActive), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsNewCraftingRecipeAvailableTutorialActive), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "IsNewCraftingRecipeAvailableTutorialActive", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "IsNewCraftingRecipeAvailableTutorialActive", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_IsNewCraftingRecipeAvailableTutorialActivePrefix IsNewCraftingRecipeAvailableTutorialActivePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsNewCraftingRecipeAvailableTutorialActive), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsNewCraftingRecipeAvailableTutorialActive), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "IsNewCraftingRecipeAvailableTutorialActive", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "IsNewCraftingRecipeAvailableTutorialActive", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_IsMultipleNewCraftingRecipesAvailableTutorialActive IsMultipleNewCraftingRecipesAvailableTutorialActive
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsMultipleNewCraftingRecipesAvailableTutorialActive), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsMultipleNewCraftingRecipesAvailableTutorialActive), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "IsMultipleNewCraftingRecipesAvailableTutorialActive", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "IsMultipleNewCraftingRecipesAvailableTutorialActive", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_IsMultipleNewCraftingRecipesAvailableTutorialActivePrefix IsMultipleNewCraftingRecipesAvailableTutorialActivePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsMultipleNewCraftingRecipesAvailableTutorialActive), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsMultipleNewCraftingRecipesAvailableTutorialActive), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "IsMultipleNewCraftingRecipesAvailableTutorialActive", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "IsMultipleNewCraftingRecipesAvailableTutorialActive", null, null), value);
             }
             /// <summary>
             /// IsAnyTutorialActive may be polled often by other systems, so hooks on it can run far
@@ -252,13 +251,13 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_IsAnyTutorialActive IsAnyTutorialActive
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsAnyTutorialActive), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsAnyTutorialActive), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "IsAnyTutorialActive", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "IsAnyTutorialActive", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_IsAnyTutorialActivePrefix IsAnyTutorialActivePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsAnyTutorialActive), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.IsAnyTutorialActive), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "IsAnyTutorialActive", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "IsAnyTutorialActive", null, null), value);
             }
             /// <summary>
             /// The Begin and Delay methods for the tracker and the tutorial book are separate
@@ -267,23 +266,23 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_BeginEquipGpsTrackerDelay BeginEquipGpsTrackerDelay
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.BeginEquipGpsTrackerDelay), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.BeginEquipGpsTrackerDelay), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "BeginEquipGpsTrackerDelay", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "BeginEquipGpsTrackerDelay", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_BeginEquipGpsTrackerDelayPrefix BeginEquipGpsTrackerDelayPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.BeginEquipGpsTrackerDelay), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.BeginEquipGpsTrackerDelay), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "BeginEquipGpsTrackerDelay", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "BeginEquipGpsTrackerDelay", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_BeginEquipTutorialBookDelay BeginEquipTutorialBookDelay
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.BeginEquipTutorialBookDelay), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.BeginEquipTutorialBookDelay), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "BeginEquipTutorialBookDelay", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "BeginEquipTutorialBookDelay", null, null), value);
             }
             public static event PlayerTutorials.Hooks.hook_BeginEquipTutorialBookDelayPrefix BeginEquipTutorialBookDelayPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.BeginEquipTutorialBookDelay), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.BeginEquipTutorialBookDelay), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "BeginEquipTutorialBookDelay", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "BeginEquipTutorialBookDelay", null, null), value);
             }
             /// <summary>
             /// If DelayEquipBuildingTutorialBook returns a coroutine, a postfix runs once the
@@ -292,8 +291,8 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_DelayEquipBuildingTutorialBook DelayEquipBuildingTutorialBook
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.DelayEquipBuildingTutorialBook), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.DelayEquipBuildingTutorialBook), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerTutorials), "DelayEquipBuildingTutorialBook", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "DelayEquipBuildingTutorialBook", null, null), value);
             }
             /// <summary>
             /// A prefix here sees the call before the delayed equip starts, which is the last point
@@ -301,8 +300,8 @@ public partial class PlayerTutorials : MonoBehaviour
             /// </summary>
             public static event PlayerTutorials.Hooks.hook_DelayEquipBuildingTutorialBookPrefix DelayEquipBuildingTutorialBookPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.DelayEquipBuildingTutorialBook), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), nameof(PlayerTutorials.DelayEquipBuildingTutorialBook), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerTutorials), "DelayEquipBuildingTutorialBook", null, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerTutorials), "DelayEquipBuildingTutorialBook", null, null), value);
             }
         }
 }

@@ -6,7 +6,6 @@ using Sons.Input;
 using Sons.Player;
 
 using Il2CppSystem;
-using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Diagnostics;
 using Il2CppSystem.Collections;
 
@@ -14,7 +13,7 @@ public partial class PlayerTutorials : MonoBehaviour{
 
 	public static partial class Hooks
     {
-        public static partial class WaitUntilInTheDarkRoutine
+        public static partial class ey
         {
 
             /// <summary>

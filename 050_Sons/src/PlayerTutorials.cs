@@ -6,6 +6,230 @@ using UnityEngine;
 
 public partial class PlayerTutorials : MonoBehaviour
 {
+    private static readonly System.IntPtr NativeFieldInfoPtr__ambientLevelToTriggerTutorial;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__axes;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__buildFire;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__buildStorageTutorial;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__cold;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__coldAndWet;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__death;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__dehydrated;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__equipGpsTracker;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__equipGpsTrackerDelay;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__equipGpsTrackerDelaySeconds;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__equipLighter;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__equipTrackerTutorialWasDisabled;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__equipTutorialBookDelay;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__equipTutorialBookDelaySeconds;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__findCreepyCause;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__findCreepyCauseDisplayDuration;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__findMissingPufftons;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__findMissingTacticals;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__findMissingTacticalsDisplayDuration;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__foundMissingPufftons;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__golfCartTutorial;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__gpsZoomTutorial;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__hungry;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__knightVDismountTutorial;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__lowEnergy;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__lowHealth;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__missingInventory;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__missingPufftonsDisplayDuration;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__multipleNewCraftingRecipesAvailable;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__newCraftingRecipeAvailable;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__noInventoryUnderwater;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__notSafeToSleep;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__openBuildingTutorials;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__openEmergencyPack;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__openInventory;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__openQuickSelect;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__playersWaitingLastUpdate;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__playersWaitingToSleepTutorial;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__reloading;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__removeStructureElement;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__retrieveInventoryTutorial;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__reviving;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__sick;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__starvation;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__storyObjectiveUiColor;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__storyObjectiveUiColorString;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__tarps;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__thirsty;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__tired;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__tiredFirstTime;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__totalPlayersLastUpdate;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__unlockCreativeModeTutorial;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__waitUntilInTheDark;
+
+    private static readonly System.IntPtr NativeFieldInfoPtr__ziplineTutorial;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginEquipGpsTrackerDelay_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginEquipLighterDelay_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_BeginEquipTutorialBookDelay_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_CompleteRemoveStructureElementTutorial_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayEquipBuildingTutorialBook_Private_IEnumerator_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayEquipGpsTracker_Private_IEnumerator_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_DelayedShowNotSafeToSleepTutorial_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_FoundTactical_Public_Void_TacticalFound_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_InstantClearNewCraftingRecipeTutorials_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsAnyTutorialActive_Public_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsMultipleNewCraftingRecipesAvailableTutorialActive_Public_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_IsNewCraftingRecipeAvailableTutorialActive_Public_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowAxeTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowBuildStorageTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowColdTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowCreativeModeUnlockedTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowDeathTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowDehydratedTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEquipGpsTrackerTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowEquipLighterTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowFindCreepyCause_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowFindMissingPufftons_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowFindMissingTacticals_Public_Void_Boolean_TacticalFound_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowFoundMissingPufftons_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowGolfCartTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowGpsZoomTutorial_Public_Void_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowHungryTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowKnightVDismountTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowLowEnergyTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowLowHealthTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowMissingInventoryTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowMultipleNewCraftingRecipesAvailableTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowNewCraftingRecipeAvailableTutorial_Public_Void_Boolean_Single_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowNoInventoryUnderwaterTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowNotSafeToSleepTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowOpenBuildingTutorialBook_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowOpenEmergencyPackTutorial_Public_Void_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowOpenInventoryTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowOpenQuickSelectTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowPlayersWaitingToSleep_Public_Void_Boolean_Int32_Int32_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowReloadingTutorial_Public_Void_Boolean_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowRemoveStructureElementTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowRetrieveInventoryTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowReviveTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowSickTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowStarvationTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowTarpTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowThirstyTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowTiredTutorial_Public_Void_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowTutorial_Private_Void_GameObject_Boolean_Single_Boolean_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_ShowZiplineTutorial_Public_Void_Boolean_Single_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_TryGetPlayerState_Private_Boolean_byref_PlayerState_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_WaitUntilInTheDark_Private_IEnumerator_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+    private static readonly System.IntPtr NativeMethodInfoPtr_get_CanShowTutorial_Private_Static_get_Boolean_0;
+
     static PlayerTutorials()
     {
         Il2CppClassPointerStore<PlayerTutorials>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "", "PlayerTutorials");

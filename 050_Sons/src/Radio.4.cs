@@ -10,14 +10,8 @@ using Newtonsoft.Json;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Ai.Vail;
-using Sons.Imperium;
 using Sons.Item;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Boltcore;
-using Sons.Multiplayer.Game;
-using Sons.Weather;
-using Sons.Weather.Systems;
-using Sons.Weather.WeatherState;
 using UnityEngine;
 
 public partial class Radio : Sons.Multiplayer.BoltEntityBehaviourWrapper<IRadioState>

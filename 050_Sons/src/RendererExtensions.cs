@@ -12,6 +12,17 @@ public static class RendererExtensions
     private static readonly IntPtr NativeMethodInfoPtr_IsVisibleFrom_Public_Static_Boolean_Renderer_Camera_0;
 
     /// <summary>
+    /// A static class cannot be a type argument, so the class pointer is looked up here and kept
+    /// local; no metadata token is known, so the method is looked up by name and signature.
+    /// </summary>
+    static RendererExtensions()
+    {
+        IntPtr classPtr = IL2CPP.GetIl2CppClass("Sons.dll", "", "RendererExtensions");
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
+        NativeMethodInfoPtr_IsVisibleFrom_Public_Static_Boolean_Renderer_Camera_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsVisibleFrom", "System.Boolean", new string[] { "UnityEngine.Renderer", "UnityEngine.Camera" });
+    }
+
+    /// <summary>
     /// This is a static call, so the invoke passes a zero instance pointer. Renderer and camera are
     /// the two native arguments.
     /// </summary>

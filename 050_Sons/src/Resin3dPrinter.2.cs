@@ -247,7 +247,7 @@ public partial class Resin3dPrinter : Sons.Multiplayer.BoltEntityBehaviourWrappe
 	/// running or finished on the plate, and the chosen blueprint id.
 	/// </summary>
 	[Serializable]
-	public class Resin3dPrinterSaveData : Il2CppSystem.Object
+	public partial class Resin3dPrinterSaveData : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_Version;
 
@@ -302,6 +302,23 @@ public partial class Resin3dPrinter : Sons.Multiplayer.BoltEntityBehaviourWrappe
 			NativeFieldInfoPtr_CurrentBlueprintId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinterSaveData>.NativeClassPtr, "CurrentBlueprintId");
 			// The constructor is found by metadata token rather than by name.
 			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<Resin3dPrinterSaveData>.NativeClassPtr, 100663629);
+			NativeFieldInfoPtr_CurrentBasePlateEndHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "CurrentBasePlateEndHeight");
+			NativeFieldInfoPtr_CurrentBasePlateHeight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "CurrentBasePlateHeight");
+			NativeFieldInfoPtr_CurrentPrintSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "CurrentPrintSpeed");
+			NativeFieldInfoPtr_HasCompletedPrintsOnTheBed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "HasCompletedPrintsOnTheBed");
+			NativeFieldInfoPtr_IsOutOfResin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "IsOutOfResin");
+			NativeFieldInfoPtr_IsPaused = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "IsPaused");
+			NativeFieldInfoPtr_IsPrinting = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "IsPrinting");
+			NativeFieldInfoPtr_LoadedColor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "LoadedColor");
+			NativeFieldInfoPtr_PrintedItemGameObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, "PrintedItemGameObjects");
+			NativeMethodInfoPtr_Addition_Public_Static_Boolean_Resin3dPrinterSaveData_Resin3dPrinterSaveData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, false, "Addition", "System.Boolean", new string[] { "Resin3dPrinterSaveData", "Resin3dPrinterSaveData" });
+			NativeMethodInfoPtr_Equality_Public_Static_Boolean_Resin3dPrinterSaveData_Resin3dPrinterSaveData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, false, "Equality", "System.Boolean", new string[] { "Resin3dPrinterSaveData", "Resin3dPrinterSaveData" });
+			NativeMethodInfoPtr_Equals_Public_Boolean_Resin3dPrinterSaveData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, false, "Equals", "System.Boolean", new string[] { "Resin3dPrinterSaveData" });
+			NativeMethodInfoPtr_Equals_Public_Virtual_New_Boolean_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, false, "Equals", "System.Boolean", new string[] { "System.Object" });
+			NativeMethodInfoPtr_GetHashCode_Public_Virtual_New_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, false, "GetHashCode", "System.Int32", new string[] { });
+			NativeMethodInfoPtr__GameLoad_Public_Void_StreamReader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, false, "_GameLoad", "System.Void", new string[] { "StreamReader" });
+			NativeMethodInfoPtr__GameSave_Public_Void_StreamWriter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, false, "_GameSave", "System.Void", new string[] { "StreamWriter" });
+			NativeMethodInfoPtr__ctor_Public_Void_Boolean_Boolean_Boolean_Single_Single_Single_Boolean_Single_Single_IList_1_GameObject_Color_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.Resin3dPrinterSaveData>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Boolean", "System.Boolean", "System.Boolean", "System.Single", "System.Single", "System.Single", "System.Boolean", "System.Single", "System.Single", "IList`1", "Color" });
 		}
 
 		/// <summary>
@@ -410,6 +427,19 @@ public partial class Resin3dPrinter : Sons.Multiplayer.BoltEntityBehaviourWrappe
 	[ObfuscatedName("Resin3dPrinter/<>c__DisplayClass80_0")]
 	public sealed partial class __c__DisplayClass80_0 : Il2CppSystem.Object
 	{
+		static __c__DisplayClass80_0()
+		{
+			Il2CppClassPointerStore<Resin3dPrinter.__c__DisplayClass80_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<Resin3dPrinter>.NativeClassPtr, "<>c__DisplayClass80_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Resin3dPrinter.__c__DisplayClass80_0>.NativeClassPtr);
+			NativeFieldInfoPtr_pickup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Resin3dPrinter.__c__DisplayClass80_0>.NativeClassPtr, "pickup");
+			NativeMethodInfoPtr__ItemRemovedFromPlate_b__0_Internal_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.__c__DisplayClass80_0>.NativeClassPtr, false, "_ItemRemovedFromPlate_b__0", "System.Boolean", new string[] { "GameObject" });
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Resin3dPrinter.__c__DisplayClass80_0>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+		}
+
+		public __c__DisplayClass80_0(IntPtr pointer) : base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// Field info for the captured pickup value shared by the closure.
 		/// </summary>

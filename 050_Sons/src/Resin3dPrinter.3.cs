@@ -133,6 +133,28 @@ public partial class Resin3dPrinter : BoltEntityBehaviourWrapper<IResin3dPrinter
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__printBedAdjustmentSpeed_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__printBedHeight_5__2;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		static _Printing_d__82()
 		{
 			// Resolves the nested native class by its compiler-generated name; every field and
@@ -170,237 +192,6 @@ public partial class Resin3dPrinter : BoltEntityBehaviourWrapper<IResin3dPrinter
 
 	public static partial class Hooks
 	{
-		public static event hook_OnValidate OnValidate
-		{
-			add
-			{
-				// The method is looked up by name each time a handler is added or removed; if the
-				// name matches no method, the lookup finds nothing to patch.
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "OnValidate"), value);
-			}
-			remove
-			{
-				// Prefix and postfix share the same removal path; the handler delegate passed in
-				// decides which patch is taken off.
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnValidate"), value);
-			}
-		}
-
-		public static event hook_OnValidatePrefix OnValidatePrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "OnValidate"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnValidate"), value);
-			}
-		}
-
-		public static event hook_Start Start
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "Start"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "Start"), value);
-			}
-		}
-
-		public static event hook_StartPrefix StartPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "Start"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "Start"), value);
-			}
-		}
-
-		public static event hook_Attached Attached
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "Attached"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "Attached"), value);
-			}
-		}
-
-		public static event hook_AttachedPrefix AttachedPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "Attached"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "Attached"), value);
-			}
-		}
-
-		/// <summary>
-		/// Runs after the printer is set up from network state, which makes it a place to read
-		/// values synced from the host.
-		/// </summary>
-		public static event hook_SetupPrinterFromNetwork SetupPrinterFromNetwork
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "SetupPrinterFromNetwork"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "SetupPrinterFromNetwork"), value);
-			}
-		}
-
-		public static event hook_SetupPrinterFromNetworkPrefix SetupPrinterFromNetworkPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "SetupPrinterFromNetwork"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "SetupPrinterFromNetwork"), value);
-			}
-		}
-
-		/// <summary>
-		/// Postfix on the resin amount update; handlers see the amount after the original has
-		/// applied it.
-		/// </summary>
-		public static event hook_OnUpdateResinAmount OnUpdateResinAmount
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "OnUpdateResinAmount"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnUpdateResinAmount"), value);
-			}
-		}
-
-		public static event hook_OnUpdateResinAmountPrefix OnUpdateResinAmountPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "OnUpdateResinAmount"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnUpdateResinAmount"), value);
-			}
-		}
-
-		/// <summary>
-		/// Runs after the paused state changes, so a handler can react to pausing or resuming a
-		/// print.
-		/// </summary>
-		public static event hook_OnIsPaused OnIsPaused
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "OnIsPaused"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnIsPaused"), value);
-			}
-		}
-
-		public static event hook_OnIsPausedPrefix OnIsPausedPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "OnIsPaused"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnIsPaused"), value);
-			}
-		}
-
-		public static event hook_OnUpdateCurrentTimeInPrint OnUpdateCurrentTimeInPrint
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "OnUpdateCurrentTimeInPrint"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnUpdateCurrentTimeInPrint"), value);
-			}
-		}
-
-		public static event hook_OnUpdateCurrentTimeInPrintPrefix OnUpdateCurrentTimeInPrintPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "OnUpdateCurrentTimeInPrint"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnUpdateCurrentTimeInPrint"), value);
-			}
-		}
-
-		public static event hook_Awake Awake
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "Awake"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "Awake"), value);
-			}
-		}
-
-		public static event hook_AwakePrefix AwakePrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "Awake"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "Awake"), value);
-			}
-		}
-
-		public static event hook_OnDisable OnDisable
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "OnDisable"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnDisable"), value);
-			}
-		}
-
-		public static event hook_OnDisablePrefix OnDisablePrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "OnDisable"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "OnDisable"), value);
-			}
-		}
 
 		/// <summary>
 		/// Update runs every frame, so handlers here add per-frame cost to each printer.
@@ -453,108 +244,5 @@ public partial class Resin3dPrinter : BoltEntityBehaviourWrapper<IResin3dPrinter
 			}
 		}
 
-		public static event hook_RefillResin RefillResin
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "RefillResin"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "RefillResin"), value);
-			}
-		}
-
-		public static event hook_RefillResinPrefix RefillResinPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "RefillResin"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "RefillResin"), value);
-			}
-		}
-
-		public static event hook_SetColor SetColor
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "SetColor"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "SetColor"), value);
-			}
-		}
-
-		public static event hook_SetColorPrefix SetColorPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "SetColor"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "SetColor"), value);
-			}
-		}
-
-		public static event hook_LoadBlueprint LoadBlueprint
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "LoadBlueprint"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "LoadBlueprint"), value);
-			}
-		}
-
-		public static event hook_LoadBlueprintPrefix LoadBlueprintPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "LoadBlueprint"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "LoadBlueprint"), value);
-			}
-		}
-
-		/// <summary>
-		/// Postfix on starting a print; any state the original sets up is already in place when
-		/// handlers run.
-		/// </summary>
-		public static event hook_StartPrint StartPrint
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Resin3dPrinter), "StartPrint"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "StartPrint"), value);
-			}
-		}
-
-		/// <summary>
-		/// Runs before a print starts; whether a prefix can skip the original depends on the
-		/// handler signature HookManager accepts.
-		/// </summary>
-		public static event hook_StartPrintPrefix StartPrintPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Resin3dPrinter), "StartPrint"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(Resin3dPrinter), "StartPrint"), value);
-			}
-		}
 	}
 }

@@ -28,11 +28,5 @@ public partial class Resin3dPrinter : BoltEntityBehaviourWrapper<IResin3dPrinter
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_TriggerActivatedPrefix(Resin3dPrinter self, bool value);
 
-		/// <summary>
-		/// StartPrint has only a prefix form here; the float is passed through unchanged to the
-		/// handler.
-		/// </summary>
-		[EditorBrowsable(EditorBrowsableState.Never)]
-		public delegate bool hook_StartPrintPrefix(Resin3dPrinter self, float timeInCurrentPrintJob);
 	}
 }

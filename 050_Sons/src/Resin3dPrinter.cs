@@ -248,7 +248,7 @@ public partial class Resin3dPrinter : Sons.Multiplayer.BoltEntityBehaviourWrappe
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
     // Nested types
-    public class Resin3dPrinterSaveData
+    public partial class Resin3dPrinterSaveData
     {
         // Fields
         private static readonly IntPtr NativeFieldInfoPtr_IsPrinting;
@@ -259,8 +259,6 @@ public partial class Resin3dPrinter : Sons.Multiplayer.BoltEntityBehaviourWrappe
         /// partway through instead of starting it again.
         /// </summary>
         private static readonly IntPtr NativeFieldInfoPtr_CurrentPrintSpeed;
-        private static readonly IntPtr NativeFieldInfoPtr_TimeInCurrentPrintJob;
-        private static readonly IntPtr NativeFieldInfoPtr_CurrentResinVolume;
         private static readonly IntPtr NativeFieldInfoPtr_HasCompletedPrintsOnTheBed;
         /// <summary>
         /// Both the current plate height and the end height for the current print are kept, so a

@@ -3,8 +3,6 @@ using FMODUnity;
 using HarmonyLib;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
-using Sons.Gameplay.Harvesting;
-using Sons.Serializable;
 using Sons.Weapon;
 using UnityEngine;
 

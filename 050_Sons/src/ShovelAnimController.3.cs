@@ -3,7 +3,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppMono.Security.X509.X520;
 using Il2CppSystem;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
@@ -21,7 +20,6 @@ using Random = Il2CppSystem.Random;
 using String = Il2CppSystem.String;
 using System.Runtime.CompilerServices;
 using Sons.Ai.Vail;
-using Sons.Animation.NoodleAnimation;
 using Sons.Item;
 using Sons.VFX;
 using Sons.Weapon;
@@ -237,170 +235,11 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
     }
 
     /// <summary>
-    /// Read-only pass-through to the native getter. LayerMask is a value type, so the result comes
-    /// back boxed and is unboxed below.
-    /// </summary>
-    public LayerMask DigLayerMask
-    {
-        get
-        {
-            // A null argument array is passed because the getter takes no parameters.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DigLayerMask_Public_get_LayerMask_0,
-                ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-            // The runtime returns value-type results as a boxed object. Unboxing gives a pointer
-            // into that box, and dereferencing copies the struct out before the box can be
-            // collected.
-            return *(LayerMask*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-    }
-
-    /// <summary>
-    /// Native dig state. The value is read fresh on every access and is not cached on the managed
-    /// side.
-    /// </summary>
-    public bool IsDigging
-    {
-        get
-        {
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDigging_Public_get_Boolean_0,
-                ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-            // The native bool is read as one byte through the unboxed pointer. It is copied out
-            // immediately, for the same reason as the LayerMask getter.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-        }
-    }
-
-    /// <summary>
-    /// Wraps the returned native object pointer in a new managed proxy on every call. Two reads
-    /// give two distinct proxy instances for the same native object, so compare them by Pointer,
-    /// not by reference.
-    /// </summary>
-    private PlayerAnimatorControl AnimControl
-    {
-        get
-        {
-            // No zero check is made here, unlike the coroutine wrappers below. A null native
-            // result is still wrapped.
-            return new PlayerAnimatorControl(IL2CPP.il2cpp_runtime_invoke(
-                NativeMethodInfoPtr_get_AnimControl_Private_get_PlayerAnimatorControl_0,
-                ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero));
-        }
-    }
-
-    private Animator PlayerAnimator
-    {
-        get
-        {
-            return new Animator(IL2CPP.il2cpp_runtime_invoke(
-                NativeMethodInfoPtr_get_PlayerAnimator_Private_get_Animator_0,
-                ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero));
-        }
-    }
-
-    private Transform PlayerTransform
-    {
-        get
-        {
-            return new Transform(IL2CPP.il2cpp_runtime_invoke(
-                NativeMethodInfoPtr_get_PlayerTransform_Private_get_Transform_0,
-                ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero));
-        }
-    }
-
-    /// <summary>
-    /// Returns a fresh proxy over the native array on every access. The elements live in native
-    /// memory, so writes through the proxy affect the native object.
-    /// </summary>
-    private Il2CppReferenceArray<ILayerBehaviourActivator> DisableSpineActivators
-    {
-        get
-        {
-            return new Il2CppReferenceArray<ILayerBehaviourActivator>(IL2CPP.il2cpp_runtime_invoke(
-                NativeMethodInfoPtr_get_DisableSpineActivators_Private_get_Il2CppReferenceArray_1_ILayerBehaviourActivator_0,
-                ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero));
-        }
-    }
-
-    private Il2CppReferenceArray<ILayerBehaviourActivator> EnableFullBodyActivators
-    {
-        get
-        {
-            return new Il2CppReferenceArray<ILayerBehaviourActivator>(IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EnableFullBodyActivators_Private_get_Il2CppReferenceArray_1_ILayerBehaviourActivator_0,
-                ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero));
-        }
-    }
-
-    /// <summary>
     /// Used by the interop layer to wrap an existing native instance. No native constructor runs
     /// here.
     /// </summary>
     public ShovelAnimController(IntPtr pointer) : base(pointer)
     {
-    }
-
-    /// <summary>
-    /// Forwards to the native Initialize. The six arguments must stay in the native parameter
-    /// order, because the runtime reads them by position.
-    /// </summary>
-    public virtual void Initialize(Animator anim, PlayerAnimatorControl animControl, AnimationEventReceiver eventReceiver, Transform alignTrParent, Transform alignTr,
-        ItemInstance itemInstance)
-    {
-        // Each slot holds either a native object pointer, for reference types, or the address of a
-        // local, for value types. This is the argument layout the runtime invoke expects.
-        IntPtr* ptr = stackalloc IntPtr[6];
-        *ptr = ((Il2CppObjectBase)anim).Pointer;
-        ptr[1] = ((Il2CppObjectBase)animControl).Pointer;
-        ptr[2] = ((Il2CppObjectBase)eventReceiver).Pointer;
-        ptr[3] = ((Il2CppObjectBase)alignTrParent).Pointer;
-        ptr[4] = ((Il2CppObjectBase)alignTr).Pointer;
-        // itemInstance is the one argument allowed to be null here. It is passed as a zero
-        // pointer, so the native side receives null.
-        ptr[5] = itemInstance == null ? IntPtr.Zero : ((Il2CppObjectBase)itemInstance).Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Initialize_Public_Virtual_Void_Animator_PlayerAnimatorControl_AnimationEventReceiver_Transform_Transform_ItemInstance_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
-    }
-
-    /// <summary>
-    /// Unity lifecycle methods. The managed versions only forward to native and add no behaviour of
-    /// their own.
-    /// </summary>
-    private void OnEnable()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnEnable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnDisable()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDisable_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void Update()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void ClearIsInMidAction()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearIsInMidAction_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void SetIsInMidAction()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsInMidAction_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    /// <summary>
-    /// other must not be null, because its Pointer is read directly.
-    /// </summary>
-    private void OnTriggerEnter(Collider other)
-    {
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = ((Il2CppObjectBase)other).Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
-    }
-
-    public void TriggerWaterHitFX()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TriggerWaterHitFX_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
     }
 
     /// <summary>
@@ -412,28 +251,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&show);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUiTarget_Private_Void_Boolean_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
-    }
-
-    private void UpdateAimDetection()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAimDetection_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void CheckAttackInput()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckAttackInput_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private bool GetAttackInput()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetAttackInput_Private_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    private void CheckDigInput()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckDigInput_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
     }
 
     /// <summary>
@@ -444,7 +262,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)(&pos);
         ptr[1] = (IntPtr)(&norm);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshUiTarget_Private_Void_Vector3_Vector3_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshUiTarget_Private_Void_Vector3_Vector3_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
     }
 
     /// <summary>
@@ -464,16 +282,11 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         Vector3 nativeAimDir = default;
         ptr[3] = (IntPtr)(&nativeAimDir);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CalculateAimBaseAndDir_Private_Void_Transform_PlayerAnimatorControl_byref_Vector3_byref_Vector3_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         aimBase = nativeAimBase;
         aimDir = nativeAimDir;
     }
 
-    private bool GetDigInput()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetDigInput_Private_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
 
     /// <summary>
     /// The index and digType are passed by address, like any other value type. The enum is read on
@@ -487,16 +300,9 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         ptr[2] = (IntPtr)(&index);
         ptr[3] = (IntPtr)(&digType);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryDig_Private_Void_Vector3_Vector3_Int32_DigType_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
     }
 
-    private void SetActiveDiggingGroup(DiggingTileGroup group)
-    {
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = ((Il2CppObjectBase)group).Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActiveDiggingGroup_Private_Void_DiggingTileGroup_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
-    }
 
     /// <summary>
     /// The enum result comes back boxed, just like a bool or float, and is copied out through the
@@ -506,21 +312,17 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
     {
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&currentBlocked);
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlocked_Private_DigType_DigType_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlocked_Private_DigType_DigType_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         return *(DigType*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
-    private void DoAttack()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoAttack_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
 
     private void DoBlockedDig(Transform tr, DigType blockedDigType)
     {
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = ((Il2CppObjectBase)tr).Pointer;
         ptr[1] = (IntPtr)(&blockedDigType);
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoBlockedDig_Private_Void_Transform_DigType_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoBlockedDig_Private_Void_Transform_DigType_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
     }
 
     private void DoTerrainDig(Transform tr, DigType nextDigType)
@@ -529,7 +331,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         *ptr = ((Il2CppObjectBase)tr).Pointer;
         ptr[1] = (IntPtr)(&nextDigType);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoTerrainDig_Private_Void_Transform_DigType_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
     }
 
     private void DoDiggingGroupDig(Transform tr, DigType nextDigType)
@@ -538,7 +340,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         *ptr = ((Il2CppObjectBase)tr).Pointer;
         ptr[1] = (IntPtr)(&nextDigType);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DoDiggingGroupDig_Private_Void_Transform_DigType_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
     }
 
     /// <summary>
@@ -562,7 +364,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         bool nativeTerrain = default;
         ptr[4] = (IntPtr)(&nativeTerrain);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RaycastDig_Private_Boolean_Vector3_Vector3_byref_RaycastHit_byref_TerrainCollider_byref_Boolean_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
 
         hit = nativeHit;
         // A zero pointer becomes null instead of a proxy over address zero. Callers must therefore
@@ -587,7 +389,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         RaycastHit nativeHit = default;
         ptr[2] = (IntPtr)(&nativeHit);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DigRaycast_Private_Boolean_Vector3_Vector3_byref_RaycastHit_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         hit = nativeHit;
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -602,72 +404,10 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         IntPtr nativeRoutine = routine == null ? IntPtr.Zero : ((Il2CppObjectBase)routine).Pointer;
         *ptr = (IntPtr)(&nativeRoutine);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Stop_Private_Void_byref_Coroutine_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         // A zero pointer after the call yields null. Any other value yields a new proxy, even if
         // it is the same native coroutine, so reference identity with the old proxy is not kept.
         routine = nativeRoutine == IntPtr.Zero ? null : new Coroutine(nativeRoutine);
-    }
-
-    private void UpdateAttachedVelocity()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAttachedVelocity_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    public void ShowMudOnShovel()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowMudOnShovel_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    public void HideMudOnShovel()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HideMudOnShovel_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    public void DiggingFillStart()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiggingFillStart_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    public void DiggingFillEnd()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiggingFillEnd_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    public void DiggingStart()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiggingStart_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    public void DiggingEnd()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiggingEnd_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    /// <summary>
-    /// The float result is boxed by the runtime and copied out through the unboxed pointer.
-    /// </summary>
-    private float GetStaminaFactor()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetStaminaFactor_Private_Single_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    private void ApplySwingSpeed()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplySwingSpeed_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    /// <summary>
-    /// The enumerator wrappers check for a zero pointer and return null. Callers that start these
-    /// as coroutines must handle null.
-    /// </summary>
-    private IEnumerator ShovelAttackRoutine()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShovelAttackRoutine_Private_IEnumerator_0,
-            ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        if (intPtr == IntPtr.Zero)
-            return null;
-        return new IEnumerator(intPtr);
     }
 
     /// <summary>
@@ -680,7 +420,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         *ptr = ((Il2CppObjectBase)tr).Pointer;
         ptr[1] = (IntPtr)(&nextDigType);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiggingTerrainRoutine_Private_IEnumerator_Transform_DigType_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         if (intPtr == IntPtr.Zero)
             return null;
         return new IEnumerator(intPtr);
@@ -701,73 +441,10 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         ptr[5] = (IntPtr)(&nextDigType);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(
             NativeMethodInfoPtr_DiggingGeneralizedWorker_Private_IEnumerator_Vector3_Quaternion_Single_Transform_Int32_DigType_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         if (intPtr == IntPtr.Zero)
             return null;
         return new IEnumerator(intPtr);
-    }
-
-    private void EnableFullBodyLayer()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableFullBodyLayer_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void DisableFullBodyLayer()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableFullBodyLayer_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    /// <summary>
-    /// AnimatorStateInfo is a struct, so it is unboxed and copied out in the same way as the other
-    /// value results.
-    /// </summary>
-    private AnimatorStateInfo GetNextStateInfoUpperBody()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextStateInfoUpperBody_Private_AnimatorStateInfo_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        return *(AnimatorStateInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    private AnimatorStateInfo GetCurrentStateInfoUpperBody()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentStateInfoUpperBody_Private_AnimatorStateInfo_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        return *(AnimatorStateInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    private AnimatorStateInfo GetNextStateInfoFullBody()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNextStateInfoFullBody_Private_AnimatorStateInfo_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        return *(AnimatorStateInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    private AnimatorStateInfo GetCurrentStateInfoFullBody()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCurrentStateInfoFullBody_Private_AnimatorStateInfo_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        return *(AnimatorStateInfo*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
-    }
-
-    private void LockPlayerMovement()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockPlayerMovement_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void LockMovement()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockMovement_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void UnlockMovement()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockMovement_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void ApplyMovementSlow()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyMovementSlow_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void DisableMovementSlow()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisableMovementSlow_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
     }
 
     /// <summary>
@@ -780,7 +457,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         bool nativeIsFinished = default;
         *ptr = (IntPtr)(&nativeIsFinished);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PartialUnlockPlayer_Private_Void_byref_Boolean_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         isFinished = nativeIsFinished;
     }
 
@@ -795,7 +472,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         bool nativeDisabled = default;
         ptr[1] = (IntPtr)(&nativeDisabled);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckRemoveTile_Private_Void_Single_byref_Boolean_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         disabled = nativeDisabled;
     }
 
@@ -804,21 +481,10 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&digType);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IsBlocked_Private_Boolean_DigType_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
 
-    /// <summary>
-    /// The caller receives null when the native method returns no enumerator.
-    /// </summary>
-    private IEnumerator FinalizePrevious()
-    {
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizePrevious_Private_IEnumerator_0,
-            ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-        if (intPtr == IntPtr.Zero)
-            return null;
-        return new IEnumerator(intPtr);
-    }
 
     private IEnumerator DiggingGroupRoutine(Transform tr, DigType nextDigType)
     {
@@ -826,33 +492,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         *ptr = ((Il2CppObjectBase)tr).Pointer;
         ptr[1] = (IntPtr)(&nextDigType);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DiggingGroupRoutine_Private_IEnumerator_Transform_DigType_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
-        if (intPtr == IntPtr.Zero)
-            return null;
-        return new IEnumerator(intPtr);
-    }
-
-    private void FinalizeDig()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinalizeDig_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void UnlockPlayer()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnlockPlayer_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void ReparentAlignTransform()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReparentAlignTransform_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private IEnumerator AlignPlayerToTileRoutine(Transform tr)
-    {
-        IntPtr* ptr = stackalloc IntPtr[1];
-        *ptr = ((Il2CppObjectBase)tr).Pointer;
-        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AlignPlayerToTileRoutine_Private_IEnumerator_Transform_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         if (intPtr == IntPtr.Zero)
             return null;
         return new IEnumerator(intPtr);
@@ -884,7 +524,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         ptr[4] = (IntPtr)(&nativeShouldAttach);
 
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckAttachDetach_Private_Void_Single_DigType_byref_Single_byref_Boolean_byref_Boolean_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
 
         endTime = nativeEndTime;
         shouldDetach = nativeShouldDetach;
@@ -896,7 +536,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         IntPtr* ptr = stackalloc IntPtr[1];
         *ptr = (IntPtr)(&impactNormal);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeAttachedObjectVelocity_Private_Void_Vector3_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
     }
 
     /// <summary>
@@ -914,7 +554,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         ptr[2] = (IntPtr)(&nativeRot);
 
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateTerrainDigHole_Private_Void_GameObject_byref_Vector3_byref_Quaternion_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
 
         pos = nativePos;
         rot = nativeRot;
@@ -931,19 +571,9 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         // Casting to nint is the same as casting to IntPtr.
         ptr[0] = (nint)(&nativeManager);
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitializeTerrainHoleParent_Private_Static_Void_byref_TerrainDigManager_0,
-            IntPtr.Zero, (void**)ptr, IntPtr.Zero);
+            IntPtr.Zero, (void**)ptr, out _);
 
         terrainDigManager = nativeManager == IntPtr.Zero ? null : new TerrainDigManager(nativeManager);
-    }
-
-    private void UpdateAttachRest()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateAttachRest_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void DetachPrefab()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DetachPrefab_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
     }
 
     /// <summary>
@@ -956,7 +586,7 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         Vector3 nativeVelocity = default;
         *ptr = (IntPtr)(&nativeVelocity);
         IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetAttachedObjectVelocity_Private_Boolean_byref_Vector3_0,
-            ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+            ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
         velocity = nativeVelocity;
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
     }
@@ -970,85 +600,8 @@ public unsafe partial class ShovelAnimController : HeldControllerBase
         IntPtr* ptr = stackalloc IntPtr[2];
         *ptr = (IntPtr)(&hitPos);
         ptr[1] = ((Il2CppObjectBase)prefab).Pointer;
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachPrefab_Private_Void_Vector3_GameObject_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, IntPtr.Zero);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AttachPrefab_Private_Void_Vector3_GameObject_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out _);
     }
 
-    private void ClearAttached()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAttached_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void SetupEvents()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetupEvents_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    /// <summary>
-    /// Protected virtual so that derived types can override it. The base implementation here only
-    /// calls native OnDestroy.
-    /// </summary>
-    protected virtual void OnDestroy()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    /// <summary>
-    /// These handlers take no arguments and only forward to native. Any binding to animation events
-    /// happens on the native side.
-    /// </summary>
-    private void OnDigDirtAttachEvent()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigDirtAttachEvent_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnDigDirtDetachEvent()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigDirtDetachEvent_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnLockedStartEvent()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLockedStartEvent_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnLockedEndEvent()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnLockedEndEvent_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnDigEndEvent()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigEndEvent_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnDigStartEvent()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDigStartEvent_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnCheckComboStart()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCheckComboStart_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnCheckComboEnd()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCheckComboEnd_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    private void OnMeleeAttackEvent()
-    {
-        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnMeleeAttackEvent_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, IntPtr.Zero);
-    }
-
-    /// <summary>
-    /// Used when a managed subclass is injected into the native runtime. The base receives a native
-    /// object created for the derived type, and DerivedConstructorBody then links this managed
-    /// instance to it. Both calls are needed, and they must run in this order.
-    /// </summary>
-    public ShovelAnimController() : base(ClassInjector.DerivedConstructorPointer<ShovelAnimController>())
-    {
-        ClassInjector.DerivedConstructorBody(this);
-    }
 }
 #pragma warning restore 0169

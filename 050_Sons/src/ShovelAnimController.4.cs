@@ -8,13 +8,6 @@ using UnityEngine;
 
 public partial class ShovelAnimController : HeldControllerBase
 {
-    /// <summary>
-    /// Wraps an existing native object at ptr; no native constructor runs and no field is
-    /// initialised here.
-    /// </summary>
-    public ShovelAnimController(IntPtr ptr) : base(ptr)
-    {
-    }
 
     /// <summary>
     /// Reference-typed fields follow one pattern: the getter reads the native pointer stored at the

@@ -342,6 +342,58 @@ public partial class ShovelAnimController : Sons.Weapon.HeldControllerBase
 			}
 		}
 
+		private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly IntPtr NativeFieldInfoPtr__alignPosition_5__3;
+
+		private static readonly IntPtr NativeFieldInfoPtr__alignRotation_5__4;
+
+		private static readonly IntPtr NativeFieldInfoPtr__brokenTile_5__8;
+
+		private static readonly IntPtr NativeFieldInfoPtr__chunkAnimator_5__10;
+
+		private static readonly IntPtr NativeFieldInfoPtr__digStart_5__5;
+
+		private static readonly IntPtr NativeFieldInfoPtr__hasAttached_5__6;
+
+		private static readonly IntPtr NativeFieldInfoPtr__hasDetached_5__7;
+
+		private static readonly IntPtr NativeFieldInfoPtr__hasLocked_5__12;
+
+		private static readonly IntPtr NativeFieldInfoPtr__isBlocked_5__2;
+
+		private static readonly IntPtr NativeFieldInfoPtr__partialUnlock_5__9;
+
+		private static readonly IntPtr NativeFieldInfoPtr__shouldAlign_5__11;
+
+		private static readonly IntPtr NativeFieldInfoPtr_animDigTagHash;
+
+		private static readonly IntPtr NativeFieldInfoPtr_digDirection;
+
+		private static readonly IntPtr NativeFieldInfoPtr_digType;
+
+		private static readonly IntPtr NativeFieldInfoPtr_finalAlignPos;
+
+		private static readonly IntPtr NativeFieldInfoPtr_finalAlignRotation;
+
+		private static readonly IntPtr NativeFieldInfoPtr_playerTransform;
+
+		private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 		/// <summary>
 		/// Static setup runs once before first use of the type; every accessor depends on the
 		/// handles filled in here.

@@ -5,24 +5,15 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
-using Il2CppSystem.Runtime.Remoting.Messaging;
 using Il2CppSystem.Text;
 using Sons.Ai.Vail;
 using Sons.Animation;
 using Sons.Environment;
-using Sons.Environment.Terrain.Dig;
-using Sons.Gameplay.Player;
-using Sons.Gameplay.Player.Components;
-using Sons.Gameplay.StatusEffects;
 using Sons.Gui;
 using Sons.Input;
 using Sons.Inventory;
-using Sons.Movement;
-using Sons.Physics.Components;
 using Sons.VFX;
 using Sons.Weapon;
-using Sons.Weapon.Components;
-using Dalvotra.VFX;
 using UnityEngine;
 
 public partial class ShovelAnimController : HeldControllerBase

@@ -22,9 +22,9 @@ public class SpotLightModuleData : ScrewStructureModuleData
 	}
 
 	/// <summary>
-	/// Base constructor takes the aimer; AimDirection is left unset here.
+	/// The base constructor takes no aimer, so the aimer is not kept; AimDirection is left unset here.
 	/// </summary>
-	public SpotLightModuleData(SpotLightAimer aimer) : base(aimer)
+	public SpotLightModuleData(SpotLightAimer aimer) : base()
 	{
 	}
 }

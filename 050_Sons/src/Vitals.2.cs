@@ -1,8 +1,8 @@
 #region
 
 using System;
-
 using HarmonyLib;
+
 
 using UnityEngine;
 

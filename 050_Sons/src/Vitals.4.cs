@@ -10,73 +10,50 @@ public partial class Vitals : MonoBehaviour
 {
     public static partial class Hooks
     {
-        /// <summary>
-        /// Prefix handlers for GetFullnessFactor run before the game's method. The parameter is
-        /// named __instance so Harmony binds the patched Vitals object to it. A void prefix cannot
-        /// skip the original method.
-        /// </summary>
-        public delegate void hook_GetFullnessFactorPrefix(Vitals __instance);
         public static event hook_GetFullnessFactorPrefix GetFullnessFactorPrefix{
             add {
                 // The target is looked up by name every time a handler is added. Add and remove
                 // must therefore resolve to the same method for a handler to be detached.
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetFullnessFactor)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetFullnessFactor"), value);
             }
             remove {
                 // Pass the same delegate instance that was added. A new lambda with the same body
                 // is a different delegate, so it will not match the one being removed.
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetFullnessFactor)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetFullnessFactor"), value);
             }
         }
 
-        /// <summary>
-        /// The postfix runs after GetFullnessBuffFactor returns. Because __result is by ref, a
-        /// handler can overwrite the value the caller receives. With several handlers, each one
-        /// sees the value left by the one before it.
-        /// </summary>
-        public delegate void hook_GetFullnessBuffFactor(Vitals __instance, ref float __result);
         public static event hook_GetFullnessBuffFactor GetFullnessBuffFactor{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetFullnessBuffFactor)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetFullnessBuffFactor"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetFullnessBuffFactor)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetFullnessBuffFactor"), value);
             }
         }
-        /// <summary>
-        /// Runs before GetFullnessBuffFactor. It has no __result access, so it can inspect the
-        /// instance but cannot change what the method returns.
-        /// </summary>
-        public delegate void hook_GetFullnessBuffFactorPrefix(Vitals __instance);
         public static event hook_GetFullnessBuffFactorPrefix GetFullnessBuffFactorPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetFullnessBuffFactor)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetFullnessBuffFactor"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetFullnessBuffFactor)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetFullnessBuffFactor"), value);
             }
         }
 
-        /// <summary>
-        /// Harmony binds parameters by name, so this ref bool reaches a handler only when the name
-        /// matches something Harmony recognises.
-        /// </summary>
-        public delegate void hook_IsFullnessBuffed(Vitals __instance, ref bool __return);
         public static event hook_IsFullnessBuffed IsFullnessBuffed{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.IsFullnessBuffed)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "IsFullnessBuffed"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.IsFullnessBuffed)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "IsFullnessBuffed"), value);
             }
         }
-        public delegate void hook_IsFullnessBuffedPrefix(Vitals __instance);
         public static event hook_IsFullnessBuffedPrefix IsFullnessBuffedPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.IsFullnessBuffed)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "IsFullnessBuffed"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.IsFullnessBuffed)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "IsFullnessBuffed"), value);
             }
         }
 
@@ -87,10 +64,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SetFullness(Vitals __instance, float value);
         public static event hook_SetFullness SetFullness{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetFullness)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetFullness"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetFullness)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetFullness"), value);
             }
         }
         /// <summary>
@@ -101,10 +78,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SetFullnessPrefix(Vitals __instance, ref float value);
         public static event hook_SetFullnessPrefix SetFullnessPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetFullness)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetFullness"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetFullness)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetFullness"), value);
             }
         }
 
@@ -115,10 +92,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SpendNutrients(Vitals __instance, float amount);
         public static event hook_SpendNutrients SpendNutrients{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SpendNutrients)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SpendNutrients)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients"), value);
             }
         }
         /// <summary>
@@ -128,37 +105,27 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SpendNutrientsPrefix(Vitals __instance, ref float amount);
         public static event hook_SpendNutrientsPrefix SpendNutrientsPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SpendNutrients)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SpendNutrients)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients"), value);
             }
         }
 
-        /// <summary>
-        /// Runs after nutrients are gained. The amount it receives reflects any change made by a
-        /// GainNutrientsPrefix handler.
-        /// </summary>
-        public delegate void hook_GainNutrients(Vitals __instance, float amount);
         public static event hook_GainNutrients GainNutrients{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainNutrients)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainNutrients"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainNutrients)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainNutrients"), value);
             }
         }
-        /// <summary>
-        /// A prefix can scale the gain here, for example doubling an incoming 5 to 10 before the
-        /// game applies it.
-        /// </summary>
-        public delegate void hook_GainNutrientsPrefix(Vitals __instance, ref float amount);
         public static event hook_GainNutrientsPrefix GainNutrientsPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainNutrients)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainNutrients"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainNutrients)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainNutrients"), value);
             }
         }
 
@@ -169,87 +136,70 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_UpdateFullnessBuff(Vitals __instance);
         public static event hook_UpdateFullnessBuff UpdateFullnessBuff{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.UpdateFullnessBuff)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "UpdateFullnessBuff"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.UpdateFullnessBuff)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "UpdateFullnessBuff"), value);
             }
         }
         public delegate void hook_UpdateFullnessBuffPrefix(Vitals __instance);
         public static event hook_UpdateFullnessBuffPrefix UpdateFullnessBuffPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.UpdateFullnessBuff)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "UpdateFullnessBuff"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.UpdateFullnessBuff)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "UpdateFullnessBuff"), value);
             }
         }
 
-        /// <summary>
-        /// A postfix can raise or lower the returned threshold. Code that compares health against
-        /// this value then uses the modified number.
-        /// </summary>
-        public delegate void hook_GetLowHealthThreshold(Vitals __instance, ref float __result);
         public static event hook_GetLowHealthThreshold GetLowHealthThreshold{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetLowHealthThreshold)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetLowHealthThreshold"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetLowHealthThreshold)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetLowHealthThreshold"), value);
             }
         }
-        public delegate void hook_GetLowHealthThresholdPrefix(Vitals __instance);
         public static event hook_GetLowHealthThresholdPrefix GetLowHealthThresholdPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetLowHealthThreshold)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetLowHealthThreshold"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetLowHealthThreshold)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetLowHealthThreshold"), value);
             }
         }
 
-        /// <summary>
-        /// Lets a handler replace the rest value that callers read. The stored rest value itself is
-        /// left unchanged.
-        /// </summary>
-        public delegate void hook_GetRest(Vitals __instance, ref float __result);
         public static event hook_GetRest GetRest{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRest)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRest"), value);
             }
         }
-        public delegate void hook_GetRestPrefix(Vitals __instance);
         public static event hook_GetRestPrefix GetRestPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRest)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRest"), value);
             }
         }
 
-        /// <summary>
-        /// Rewriting __result here changes only the factor reported to callers of GetRestFactor.
-        /// </summary>
-        public delegate void hook_GetRestFactor(Vitals __instance, ref float __result);
         public static event hook_GetRestFactor GetRestFactor{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRestFactor)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRestFactor"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRestFactor)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRestFactor"), value);
             }
         }
-        public delegate void hook_GetRestFactorPrefix(Vitals __instance);
         public static event hook_GetRestFactorPrefix GetRestFactorPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRestFactor)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRestFactor"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRestFactor)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRestFactor"), value);
             }
         }
 
@@ -260,64 +210,53 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SetFullRest(Vitals __instance);
         public static event hook_SetFullRest SetFullRest{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetFullRest)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetFullRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetFullRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetFullRest"), value);
             }
         }
         public delegate void hook_SetFullRestPrefix(Vitals __instance);
         public static event hook_SetFullRestPrefix SetFullRestPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetFullRest)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetFullRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetFullRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetFullRest"), value);
             }
         }
 
-        /// <summary>
-        /// Harmony binds parameters by name, so this ref bool reaches a handler only when the name
-        /// matches something Harmony recognises.
-        /// </summary>
-        public delegate void hook_IsRestedBuffed(Vitals __instance, ref bool __return);
         public static event hook_IsRestedBuffed IsRestedBuffed{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.IsRestedBuffed)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "IsRestedBuffed"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.IsRestedBuffed)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "IsRestedBuffed"), value);
             }
         }
-        public delegate void hook_IsRestedBuffedPrefix(Vitals __instance);
         public static event hook_IsRestedBuffedPrefix IsRestedBuffedPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.IsRestedBuffed)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "IsRestedBuffed"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.IsRestedBuffed)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "IsRestedBuffed"), value);
             }
         }
 
-        /// <summary>
-        /// The postfix may overwrite the rested buff factor returned to callers.
-        /// </summary>
-        public delegate void hook_GetRestedBuffFactor(Vitals __instance, ref float __result);
         public static event hook_GetRestedBuffFactor GetRestedBuffFactor{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRestedBuffFactor)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRestedBuffFactor"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRestedBuffFactor)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRestedBuffFactor"), value);
             }
         }
-        public delegate void hook_GetRestedBuffFactorPrefix(Vitals __instance);
         public static event hook_GetRestedBuffFactorPrefix GetRestedBuffFactorPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRestedBuffFactor)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRestedBuffFactor"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetRestedBuffFactor)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetRestedBuffFactor"), value);
             }
         }
 
@@ -328,10 +267,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SetRest(Vitals __instance, float value);
         public static event hook_SetRest SetRest{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetRest)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest"), value);
             }
         }
         /// <summary>
@@ -341,10 +280,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SetRestPrefix(Vitals __instance, ref float value);
         public static event hook_SetRestPrefix SetRestPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetRest)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SetRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest"), value);
             }
         }
 
@@ -354,10 +293,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SpendRest(Vitals __instance, float amount);
         public static event hook_SpendRest SpendRest{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SpendRest)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SpendRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest"), value);
             }
         }
         /// <summary>
@@ -366,32 +305,27 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SpendRestPrefix(Vitals __instance, ref float amount);
         public static event hook_SpendRestPrefix SpendRestPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SpendRest)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.SpendRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest"), value);
             }
         }
 
-        public delegate void hook_GainRest(Vitals __instance, float amount);
         public static event hook_GainRest GainRest{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainRest)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainRest"), value);
             }
         }
-        /// <summary>
-        /// Changing amount here alters how much rest the original method adds.
-        /// </summary>
-        public delegate void hook_GainRestPrefix(Vitals __instance, ref float amount);
         public static event hook_GainRestPrefix GainRestPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainRest)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainRest"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainRest)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainRest"), value);
             }
         }
 
@@ -401,19 +335,19 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_UpdateRestedBuff(Vitals __instance);
         public static event hook_UpdateRestedBuff UpdateRestedBuff{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.UpdateRestedBuff)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "UpdateRestedBuff"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.UpdateRestedBuff)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "UpdateRestedBuff"), value);
             }
         }
         public delegate void hook_UpdateRestedBuffPrefix(Vitals __instance);
         public static event hook_UpdateRestedBuffPrefix UpdateRestedBuffPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.UpdateRestedBuff)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "UpdateRestedBuff"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.UpdateRestedBuff)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "UpdateRestedBuff"), value);
             }
         }
 
@@ -424,10 +358,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_Start(Vitals __instance);
         public static event hook_Start Start{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.Start)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "Start"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.Start)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "Start"), value);
             }
         }
         /// <summary>
@@ -436,33 +370,28 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_StartPrefix(Vitals __instance);
         public static event hook_StartPrefix StartPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.Start)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "Start"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.Start)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "Start"), value);
             }
         }
 
-        /// <summary>
-        /// OnValidate is a Unity callback. These handlers fire only when Unity invokes it on this
-        /// component.
-        /// </summary>
-        public delegate void hook_OnValidate(Vitals __instance);
         public static event hook_OnValidate OnValidate{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.OnValidate)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "OnValidate"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.OnValidate)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "OnValidate"), value);
             }
         }
         public delegate void hook_OnValidatePrefix(Vitals __instance);
         public static event hook_OnValidatePrefix OnValidatePrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.OnValidate)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "OnValidate"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.OnValidate)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "OnValidate"), value);
             }
         }
 
@@ -473,45 +402,36 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_ValidateStats(Vitals __instance, ref bool __return);
         public static event hook_ValidateStats ValidateStats{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.ValidateStats)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.ValidateStats)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats"), value);
             }
         }
         public delegate void hook_ValidateStatsPrefix(Vitals __instance);
         public static event hook_ValidateStatsPrefix ValidateStatsPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.ValidateStats)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.ValidateStats)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats"), value);
             }
         }
 
-        /// <summary>
-        /// Runs after the stats are initialised, so the initial values can be adjusted here.
-        /// </summary>
-        public delegate void hook_InitializeStats(Vitals __instance);
         public static event hook_InitializeStats InitializeStats{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.InitializeStats)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "InitializeStats"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.InitializeStats)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "InitializeStats"), value);
             }
         }
-        /// <summary>
-        /// Runs before the stats are initialised. Values written here may be overwritten by the
-        /// game method.
-        /// </summary>
-        public delegate void hook_InitializeStatsPrefix(Vitals __instance);
         public static event hook_InitializeStatsPrefix InitializeStatsPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.InitializeStats)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "InitializeStats"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.InitializeStats)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "InitializeStats"), value);
             }
         }
 
@@ -522,10 +442,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_Update(Vitals __instance);
         public static event hook_Update Update{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.Update)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "Update"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.Update)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "Update"), value);
             }
         }
         /// <summary>
@@ -534,58 +454,44 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_UpdatePrefix(Vitals __instance);
         public static event hook_UpdatePrefix UpdatePrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.Update)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "Update"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.Update)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "Update"), value);
             }
         }
 
-        /// <summary>
-        /// Runs after strength has been gained from lifting an item.
-        /// </summary>
-        public delegate void hook_GainStrengthFromLiftingItem(Vitals __instance);
         public static event hook_GainStrengthFromLiftingItem GainStrengthFromLiftingItem{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainStrengthFromLiftingItem)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrengthFromLiftingItem"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainStrengthFromLiftingItem)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrengthFromLiftingItem"), value);
             }
         }
-        public delegate void hook_GainStrengthFromLiftingItemPrefix(Vitals __instance);
         public static event hook_GainStrengthFromLiftingItemPrefix GainStrengthFromLiftingItemPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainStrengthFromLiftingItem)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrengthFromLiftingItem"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainStrengthFromLiftingItem)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrengthFromLiftingItem"), value);
             }
         }
 
-        /// <summary>
-        /// The postfix receives the amount passed to GainStrength. The delegate name carries _float
-        /// to mark the float parameter.
-        /// </summary>
-        public delegate void hook_GainStrength_float(Vitals __instance, float amount);
         public static event hook_GainStrength_float GainStrength_float{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainStrength)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainStrength)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength"), value);
             }
         }
-        /// <summary>
-        /// This prefix takes only the instance, so it cannot change the amount of strength gained.
-        /// </summary>
-        public delegate void hook_GainStrength_floatPrefix(Vitals __instance);
         public static event hook_GainStrength_floatPrefix GainStrength_floatPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainStrength)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GainStrength)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength"), value);
             }
         }
 
@@ -596,33 +502,28 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_GetDefaultStats(Vitals __instance);
         public static event hook_GetDefaultStats GetDefaultStats{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetDefaultStats)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetDefaultStats"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetDefaultStats)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetDefaultStats"), value);
             }
         }
         public delegate void hook_GetDefaultStatsPrefix(Vitals __instance);
         public static event hook_GetDefaultStatsPrefix GetDefaultStatsPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetDefaultStats)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetDefaultStats"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetDefaultStats)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetDefaultStats"), value);
             }
         }
 
-        /// <summary>
-        /// Only a postfix is offered for GetStatsReadout, and it has no access to the readout that
-        /// is returned.
-        /// </summary>
-        public delegate void hook_GetStatsReadout(Vitals __instance);
         public static event hook_GetStatsReadout GetStatsReadout{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetStatsReadout)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetStatsReadout"), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), nameof(Vitals.GetStatsReadout)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GetStatsReadout"), value);
             }
         }
     }

@@ -238,16 +238,6 @@ public partial class Vitals : MonoBehaviour
         public delegate bool hook_GetCookingDurationFactorPrefix(Vitals self);
 
         /// <summary>
-        /// GetDefaultStats has no self parameter, which marks it as a static method; its handlers
-        /// receive no instance to inspect.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_GetDefaultStats();
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_GetDefaultStatsPrefix();
-
-        /// <summary>
         /// The getter delegates are void and take no return value slot, so an after-call handler of
         /// this shape sees the instance but not the value the getter produced.
         /// </summary>

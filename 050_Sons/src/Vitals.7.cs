@@ -6,14 +6,6 @@ public partial class Vitals : MonoBehaviour
 {
     public static partial class Hooks
     {
-        /// <summary>
-        /// Prefix hooks return bool so a handler can cancel the original method. Plain hooks return
-        /// void, so they cannot cancel and only receive the instance and its arguments. The
-        /// attribute keeps these delegates out of editor completion; it does not change how they
-        /// compile or bind.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_OnValidatePrefix(Vitals self);
 
         /// <summary>
         /// Each hooked action pairs a void hook with a bool Prefix hook of the same parameters.
@@ -52,12 +44,6 @@ public partial class Vitals : MonoBehaviour
         public delegate bool hook_SetFullHealthPrefix(Vitals self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetFullRest(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SetFullRestPrefix(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SetFullStamina(Vitals self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -68,17 +54,6 @@ public partial class Vitals : MonoBehaviour
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_SetFullVitalityPrefix(Vitals self);
-
-        /// <summary>
-        /// Setters for fullness, health, hydration, rest, sickness, stamina, strength and vitality
-        /// all take a single float. A handler that changes how a value is applied must keep its
-        /// signature in line with the binding it hooks.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetFullness(Vitals self, float value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SetFullnessPrefix(Vitals self, float value);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SetHealth(Vitals self, float value);
@@ -107,12 +82,6 @@ public partial class Vitals : MonoBehaviour
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_SetIsColdPrefix(Vitals self, bool value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SetRest(Vitals self, float value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SetRestPrefix(Vitals self, float value);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SetSickness(Vitals self, float value);
@@ -165,33 +134,11 @@ public partial class Vitals : MonoBehaviour
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_SetupDebugCommandsPrefix(Vitals self);
 
-        /// <summary>
-        /// The Spend actions take the amount to spend as a float. The sign and range handling
-        /// belongs to the hooked method, not to these declarations.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SpendNutrients(Vitals self, float value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SpendNutrientsPrefix(Vitals self, float value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_SpendRest(Vitals self, float value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_SpendRestPrefix(Vitals self, float value);
-
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SpendVitality(Vitals self, float value);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_SpendVitalityPrefix(Vitals self, float value);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Start(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_StartPrefix(Vitals self);
 
         /// <summary>
         /// Cancelling TriggerDeath or TriggerKnockedOut through its prefix skips the original
@@ -209,12 +156,6 @@ public partial class Vitals : MonoBehaviour
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_TriggerKnockedOutPrefix(Vitals self);
 
-        /// <summary>
-        /// Update runs every frame on a MonoBehaviour, so any handler attached here runs every
-        /// frame as well.
-        /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_Update(Vitals self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateCookingBuffs(Vitals self);
@@ -223,31 +164,10 @@ public partial class Vitals : MonoBehaviour
         public delegate bool hook_UpdateCookingBuffsPrefix(Vitals self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateFullnessBuff(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_UpdateFullnessBuffPrefix(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_UpdateHydrationBuff(Vitals self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_UpdateHydrationBuffPrefix(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_UpdatePrefix(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_UpdateRestedBuff(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_UpdateRestedBuffPrefix(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_ValidateStats(Vitals self);
-
-        [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_ValidateStatsPrefix(Vitals self);
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_WakeUp(Vitals self);

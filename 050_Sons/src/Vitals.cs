@@ -462,7 +462,7 @@ public partial class Vitals : MonoBehaviour
 	/// </summary>
 	[Serializable]
 	[Il2CppInterop.Common.Attributes.ObfuscatedName("Vitals/<>c")]
-	public sealed class __c : Il2CppSystem.Object
+	public sealed partial class __c : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Resolves the native class before anything else, because the class init and every field

@@ -4,11 +4,6 @@ using UnityEngine;
 using HM = RedLoader.Utils.HookManager;
 
 public partial class WorkScheduler : MonoBehaviour {
-    /// <summary>
-    /// Cached simulated remote player positions. The list can be null until it is assigned, so
-    /// check before reading it.
-    /// </summary>
-    public List<Vector3> _simulatedFakeClientPositionsCache;
 
     public static partial class Hooks
     {

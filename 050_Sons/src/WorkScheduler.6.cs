@@ -292,15 +292,4 @@ public partial class WorkScheduler : MonoBehaviour
 		public delegate bool hook_unregister_WsTask_intPrefix(WorkScheduler self, object task, int token);
 	}
 
-	/// <summary>
-	/// The values are fixed explicitly so a cast to or from the game's integer state gives the same
-	/// meaning. Do not renumber or reorder them.
-	/// </summary>
-	public enum ThreadStates
-	{
-		Idle = 0,
-		Running = 1,
-		Paused = 2,
-		Closing = 3
-	}
 }

@@ -8,7 +8,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 
-public class WorkScheduler : MonoBehaviour
+public partial class WorkScheduler : MonoBehaviour
 {
 	/// <summary>
 	/// Runs once, before first use of the type. Every lookup below depends on the class pointer, so

@@ -12,11 +12,11 @@ public partial class animEventsManager : Bolt.EntityEventListener
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.setAttackFalse"/>.
         /// </summary>
-        public static event hook_setAttackFalse setAttackFalse { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.setAttackFalse)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.setAttackFalse)), value); }
+        public static event hook_setAttackFalse setAttackFalse { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "setAttackFalse"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "setAttackFalse"), value); }
         /// <summary>
         /// Prefix the method <see cref="animEventsManager.setAttackFalse"/>.
         /// </summary>
-        public static event hook_setAttackFalsePrefix setAttackFalsePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.setAttackFalse)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.setAttackFalse)), value); }
+        public static event hook_setAttackFalsePrefix setAttackFalsePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "setAttackFalse"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "setAttackFalse"), value); }
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.ShowMudOnShovel"/>.
         /// </summary>
@@ -76,11 +76,11 @@ public partial class animEventsManager : Bolt.EntityEventListener
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.UpdateCommonWeaponColliders"/>.
         /// </summary>
-        public static event hook_UpdateCommonWeaponColliders UpdateCommonWeaponColliders { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.UpdateCommonWeaponColliders)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.UpdateCommonWeaponColliders)), value); }
+        public static event hook_UpdateCommonWeaponColliders UpdateCommonWeaponColliders { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "UpdateCommonWeaponColliders"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "UpdateCommonWeaponColliders"), value); }
         /// <summary>
         /// Prefix the method <see cref="animEventsManager.UpdateCommonWeaponColliders"/>.
         /// </summary>
-        public static event hook_UpdateCommonWeaponCollidersPrefix UpdateCommonWeaponCollidersPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.UpdateCommonWeaponColliders)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.UpdateCommonWeaponColliders)), value); }
+        public static event hook_UpdateCommonWeaponCollidersPrefix UpdateCommonWeaponCollidersPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "UpdateCommonWeaponColliders"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "UpdateCommonWeaponColliders"), value); }
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.MeleeResetDamage"/>.
         /// </summary>
@@ -140,11 +140,11 @@ public partial class animEventsManager : Bolt.EntityEventListener
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.doStaminaDrain"/>.
         /// </summary>
-        public static event hook_doStaminaDrain doStaminaDrain { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.doStaminaDrain)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.doStaminaDrain)), value); }
+        public static event hook_doStaminaDrain doStaminaDrain { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "doStaminaDrain"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "doStaminaDrain"), value); }
         /// <summary>
         /// Prefix the method <see cref="animEventsManager.doStaminaDrain"/>.
         /// </summary>
-        public static event hook_doStaminaDrainPrefix doStaminaDrainPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.doStaminaDrain)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.doStaminaDrain)), value); }
+        public static event hook_doStaminaDrainPrefix doStaminaDrainPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "doStaminaDrain"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "doStaminaDrain"), value); }
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.disableHitFloat"/>.
         /// </summary>
@@ -156,27 +156,27 @@ public partial class animEventsManager : Bolt.EntityEventListener
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.setHitDirection"/>.
         /// </summary>
-        public static event hook_setHitDirection setHitDirection { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.setHitDirection)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.setHitDirection)), value); }
+        public static event hook_setHitDirection setHitDirection { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "setHitDirection"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "setHitDirection"), value); }
         /// <summary>
         /// Prefix the method <see cref="animEventsManager.setHitDirection"/>.
         /// </summary>
-        public static event hook_setHitDirectionPrefix setHitDirectionPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.setHitDirection)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.setHitDirection)), value); }
+        public static event hook_setHitDirectionPrefix setHitDirectionPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "setHitDirection"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "setHitDirection"), value); }
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.SetBlockRange"/>.
         /// </summary>
-        public static event hook_SetBlockRange SetBlockRange { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.SetBlockRange)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.SetBlockRange)), value); }
+        public static event hook_SetBlockRange SetBlockRange { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "SetBlockRange"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "SetBlockRange"), value); }
         /// <summary>
         /// Prefix the method <see cref="animEventsManager.SetBlockRange"/>.
         /// </summary>
-        public static event hook_SetBlockRangePrefix SetBlockRangePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.SetBlockRange)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.SetBlockRange)), value); }
+        public static event hook_SetBlockRangePrefix SetBlockRangePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "SetBlockRange"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "SetBlockRange"), value); }
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.SetComboTransition"/>.
         /// </summary>
-        public static event hook_SetComboTransition SetComboTransition { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.SetComboTransition)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.SetComboTransition)), value); }
+        public static event hook_SetComboTransition SetComboTransition { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "SetComboTransition"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "SetComboTransition"), value); }
         /// <summary>
         /// Prefix the method <see cref="animEventsManager.SetComboTransition"/>.
         /// </summary>
-        public static event hook_SetComboTransitionPrefix SetComboTransitionPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.SetComboTransition)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.SetComboTransition)), value); }
+        public static event hook_SetComboTransitionPrefix SetComboTransitionPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "SetComboTransition"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(animEventsManager), "SetComboTransition"), value); }
         /// <summary>
         /// Postfix the method <see cref="animEventsManager.PlayWeaponOneshot"/>.
         /// </summary>

@@ -16,11 +16,11 @@ public partial class animEventsManager : EntityEventListener
             // The target is looked up by name alone, with no parameter types. If the method is
             // renamed or overloaded, this lookup no longer points at a single method. nameof keeps
             // the name in step with renames at compile time.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.staminaDrain)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), "staminaDrain"), value);
             // Removal looks up the target the same way as add and passes the handler back
             // unchanged. Removing with a different delegate instance than the one added leaves the
             // original hook in place.
-            remove => HookManager.Remove(AccessTools.Method(typeof(animEventsManager), nameof(animEventsManager.staminaDrain)), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "staminaDrain"), value);
         }
         /// <summary>
         /// Events with no "Prefix" suffix register Harmony postfixes, so their handlers run after

@@ -6,16 +6,9 @@ using Pathfinding;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Areas;
-using Sons.Audio;
-using Sons.Environment.Weather;
 using Sons.Gameplay;
-using Sons.Gui.Console;
 using Sons.Input;
-using Sons.Obsolete;
-using Sons.Saves;
-using Sons.Sound;
 using Sons.Weapon;
-using Sons.Weapon.Types;
 using UnityEngine;
 
 public partial class animEventsManager : EntityEventListener

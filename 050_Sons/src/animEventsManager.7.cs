@@ -45,8 +45,8 @@ public partial class animEventsManager : EntityEventListener
 				// The field offset is looked up on every access rather than cached, so it follows
 				// whatever layout the native class reports; the state is read and written in place
 				// on the native object, with no copy.
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -62,8 +62,8 @@ public partial class animEventsManager : EntityEventListener
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr stored = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr stored = *(IntPtr*)@field;
 				// A zero pointer comes back as null; otherwise a fresh wrapper is made on every
 				// read, so two reads never return the same managed instance.
 				return stored == IntPtr.Zero ? null : new Il2CppSystem.Object(stored);
@@ -86,8 +86,8 @@ public partial class animEventsManager : EntityEventListener
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr stored = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr stored = *(IntPtr*)@field;
 				// A zero pointer yields null; otherwise a new animEventsManager wrapper is built
 				// around the stored pointer on each read.
 				return stored == IntPtr.Zero ? null : new animEventsManager(stored);
@@ -214,8 +214,8 @@ public partial class animEventsManager : EntityEventListener
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
-				return *(int*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state));
+				return *(int*)@field;
 			}
 			set
 			{
@@ -227,8 +227,8 @@ public partial class animEventsManager : EntityEventListener
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
-				IntPtr stored = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+				IntPtr stored = *(IntPtr*)@field;
 				return stored == IntPtr.Zero ? null : new Il2CppSystem.Object(stored);
 			}
 			set
@@ -242,8 +242,8 @@ public partial class animEventsManager : EntityEventListener
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-				IntPtr stored = *(IntPtr*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+				IntPtr stored = *(IntPtr*)@field;
 				return stored == IntPtr.Zero ? null : new animEventsManager(stored);
 			}
 			set
@@ -261,8 +261,8 @@ public partial class animEventsManager : EntityEventListener
 		{
 			get
 			{
-				IntPtr field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2));
-				return *(float*)field;
+				IntPtr @field = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__t_5__2));
+				return *(float*)@field;
 			}
 			set
 			{

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-using Random = UnityEngine.Random;
 /// <summary>
 /// Managed proxy over the native component. Each instance wraps a pointer to the native object and
 /// holds no state of its own; every property reads or writes native memory directly, so values

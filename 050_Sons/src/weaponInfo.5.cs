@@ -185,7 +185,7 @@ public partial class weaponInfo : Bolt.EntityEventListener
 
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 861272, XrefRangeEnd = 861290, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-		public unsafe void _CheckTreeImpact_b__0(IDamage eachItem)
+		public unsafe void _CheckTreeImpact_b__0(Il2Cpp.IDamage eachItem)
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value;

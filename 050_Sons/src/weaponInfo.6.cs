@@ -1,3 +1,5 @@
+using System;
+
 public partial class weaponInfo : Bolt.EntityEventListener
 {
     public sealed partial class _DelayedAwake_d__54 : Il2CppSystem.Object

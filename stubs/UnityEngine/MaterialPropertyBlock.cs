@@ -1,5 +1,6 @@
 // Stand-in for the engine's UnityEngine.MaterialPropertyBlock (UnityEngine.CoreModule): a plain
-// object wrapper on the runtime stand-in, held by the wrappers (no members are called).
+// object wrapper on the runtime stand-in, held by the wrappers; it can be created and cleared (it holds
+// no values here).
 using System;
 using Il2CppInterop.Runtime;
 
@@ -13,6 +14,14 @@ namespace UnityEngine
         }
 
         public MaterialPropertyBlock(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        public MaterialPropertyBlock() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MaterialPropertyBlock>.NativeClassPtr))
+        {
+        }
+
+        public void Clear()
         {
         }
     }

@@ -1,4 +1,4 @@
-// Stand-in for the engine's UnityEngine.Renderer (UnityEngine.CoreModule): a component wrapper on the runtime stand-in, held and passed by the wrappers; enabled is kept by the engine state.
+// Stand-in for the engine's UnityEngine.Renderer (UnityEngine.CoreModule): a component wrapper on the runtime stand-in, held and passed by the wrappers; enabled is kept by the engine state; SetPropertyBlock does nothing.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -19,6 +19,10 @@ namespace UnityEngine
         {
             get => Engine.Of(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).Enabled;
             set => Engine.Of(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)).Enabled = value;
+        }
+
+        public void SetPropertyBlock(MaterialPropertyBlock properties)
+        {
         }
     }
 }

@@ -1,4 +1,5 @@
-// Stand-in for the engine's UnityEngine.Shader: a wrapper on the runtime stand-in (no members are called).
+// Stand-in for the engine's UnityEngine.Shader: a wrapper on the runtime stand-in; PropertyToID hands out
+// one stable id per property name.
 using System;
 using Il2CppInterop.Runtime;
 
@@ -13,6 +14,18 @@ namespace UnityEngine
 
         public Shader(IntPtr pointer) : base(pointer)
         {
+        }
+
+        static readonly System.Collections.Generic.Dictionary<string, int> PropertyIds = new System.Collections.Generic.Dictionary<string, int>();
+
+        public static int PropertyToID(string name)
+        {
+            lock (PropertyIds)
+            {
+                if (!PropertyIds.TryGetValue(name ?? string.Empty, out int id))
+                    PropertyIds[name ?? string.Empty] = id = PropertyIds.Count + 1;
+                return id;
+            }
         }
     }
 }

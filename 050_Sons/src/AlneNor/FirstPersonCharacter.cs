@@ -16,17 +16,10 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Linq;
 using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
 using Sons;
 using Sons.Areas;
-using Sons.Areas.Plugins;
-using Sons.Effects;
 using Sons.Environment;
 using Sons.Gameplay;
-using Sons.Gameplay.Behaviour;
-using Sons.Gameplay.Stats;
-using Sons.Gameplay.StatusEffects;
-using Sons.Gear;
 using Sons.Gui;
 using Sons.Input;
 using Sons.Items;
@@ -37,13 +30,11 @@ using UnityEngine.AI;
 using UnityEngine.Animations;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
-using UnityEngine.Rendering.PostProcessing;
 using UnityEngine.SceneManagement;
 using UnityEngine.VFX;
 using Object = Il2CppSystem.Object;
 using String = Il2CppSystem.String;
 
-namespace AlneNor;
 
 public unsafe partial class FirstPersonCharacter : MonoBehaviour
 {

@@ -5,9 +5,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using RedLoader.Utils;
 using UnityEngine;
+using Il2Cpp;
 
 #nullable enable
-namespace Il2Cpp;
 
 public partial class PlayerTutorials : MonoBehaviour
 {

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Multiplayer;
 using UnityEngine;
 
-namespace Il2Cpp;
 
 /// <summary>
 /// Managed view of the game's aimable spotlight component. Every property reads or writes native

@@ -6,15 +6,29 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using RedLoader;
 using RedLoader.Utils;
-using Il2CppSystem.Runtime.Remoting.Messaging;
 using UnityEngine;
+using Il2CppSons;
 
-namespace Il2CppSons;
 
 public partial class FirstPersonCharacter : MonoBehaviour
 {
     public sealed partial class _startJumpTimer_d__353 : Il2CppSystem.Object
     {
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        static _startJumpTimer_d__353()
+        {
+            Il2CppClassPointerStore<FirstPersonCharacter._startJumpTimer_d__353>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FirstPersonCharacter>.NativeClassPtr, "<startJumpTimer>d__353");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FirstPersonCharacter._startJumpTimer_d__353>.NativeClassPtr);
+            NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstPersonCharacter._startJumpTimer_d__353>.NativeClassPtr, "<>1__state");
+            NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstPersonCharacter._startJumpTimer_d__353>.NativeClassPtr, "<>2__current");
+            NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FirstPersonCharacter._startJumpTimer_d__353>.NativeClassPtr, "<>4__this");
+        }
+
         /// <summary>
         /// Mirrors the native state field of the jump-timer coroutine object; reads and writes go
         /// straight to IL2CPP memory, so the value is only meaningful while the native object is
@@ -128,10 +142,10 @@ public partial class FirstPersonCharacter : MonoBehaviour
             // Each add resolves the target method by name through reflection; if the name resolves
             // to no method or to several overloads, the lookup result passed to HookManager
             // reflects that rather than any check here.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetBlockFullBodyInteraction)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetBlockFullBodyInteraction"), value);
             // Removal resolves the method the same way as add, so the same delegate must be passed
             // to remove what was registered.
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetBlockFullBodyInteraction)), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetBlockFullBodyInteraction"), value);
         }
 
         /// <summary>
@@ -142,8 +156,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
             // Prefix and postfix events for one method share the same target, and remove goes
             // through one call for both, so the delegate identity decides which registration is
             // dropped.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetBlockFullBodyInteraction)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetBlockFullBodyInteraction)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetBlockFullBodyInteraction"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetBlockFullBodyInteraction"), value);
         }
 
         /// <summary>
@@ -151,8 +165,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetIsInMidAction SetIsInMidAction
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetIsInMidAction)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetIsInMidAction)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetIsInMidAction"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetIsInMidAction"), value);
         }
 
         /// <summary>
@@ -160,8 +174,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetIsInMidActionPrefix SetIsInMidActionPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetIsInMidAction)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetIsInMidAction)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetIsInMidAction"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetIsInMidAction"), value);
         }
 
         /// <summary>
@@ -190,8 +204,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetAllowJump SetAllowJump
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetAllowJump)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetAllowJump)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetAllowJump"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetAllowJump"), value);
         }
 
         /// <summary>
@@ -199,8 +213,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetAllowJumpPrefix SetAllowJumpPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetAllowJump)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetAllowJump)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetAllowJump"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetAllowJump"), value);
         }
 
         /// <summary>
@@ -208,8 +222,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetCanJump SetCanJump
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetCanJump)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetCanJump)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetCanJump"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetCanJump"), value);
         }
 
         /// <summary>
@@ -217,8 +231,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetCanJumpPrefix SetCanJumpPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetCanJump)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetCanJump)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetCanJump"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetCanJump"), value);
         }
 
         /// <summary>
@@ -378,8 +392,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_OnJumpInput OnJumpInput
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.OnJumpInput)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.OnJumpInput)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "OnJumpInput"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "OnJumpInput"), value);
         }
 
         /// <summary>
@@ -387,8 +401,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_OnJumpInputPrefix OnJumpInputPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.OnJumpInput)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.OnJumpInput)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "OnJumpInput"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "OnJumpInput"), value);
         }
 
         /// <summary>
@@ -450,8 +464,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetEnabled SetEnabled
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetEnabled)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetEnabled)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetEnabled"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetEnabled"), value);
         }
 
         /// <summary>
@@ -459,8 +473,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetEnabledPrefix SetEnabledPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetEnabled)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.SetEnabled)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetEnabled"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetEnabled"), value);
         }
 
         /// <summary>
@@ -468,8 +482,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_HandleSwimmingJumpInput HandleSwimmingJumpInput
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.HandleSwimmingJumpInput)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.HandleSwimmingJumpInput)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "HandleSwimmingJumpInput"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "HandleSwimmingJumpInput"), value);
         }
 
         /// <summary>
@@ -477,8 +491,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_HandleSwimmingJumpInputPrefix HandleSwimmingJumpInputPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.HandleSwimmingJumpInput)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), nameof(FirstPersonCharacter.HandleSwimmingJumpInput)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "HandleSwimmingJumpInput"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "HandleSwimmingJumpInput"), value);
         }
 
         /// <summary>

@@ -3,8 +3,8 @@ using Bolt;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using Il2CppSons;
 
-namespace Il2CppSons;
 
 public partial class animEventsManager : EntityEventListener
 {

@@ -2,35 +2,22 @@ using System;
 using System.Collections.Generic;
 using System.Runtime;
 using Bolt;
-using BoltInternal;
 using Valdalin.Extensions;
 using HarmonyLib;
-using HutongGames.PlayMaker;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSonsSdk;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.Gameplay.EnvDamage;
-using Sons.Gameplay.Player;
-using Sons.Gameplay.StatusEffects;
-using Sons.GameSetup;
 using Sons.Item;
-using Sons.Movement;
-using Sons.Sam;
 using Sons.Save;
-using Sons.Save.IdObjects;
 using Sons.StatSystem;
-using Sons.Water;
 using Sons.Weapon;
 using TheForest.Utils;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
 
-namespace Il2CppSonsSdk
-{
     public partial class CoopServerInfo : EntityBehaviour<ICoopServerInfo>
     {
         /// <summary>
@@ -131,6 +118,142 @@ namespace Il2CppSonsSdk
                 IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_OnRolesUpdated, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr_DefaultMultiplayerCheatSetting;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnClientsUpdated;
+
+        private static readonly IntPtr NativeFieldInfoPtr_OnRolesUpdated;
+
+        private static readonly IntPtr NativeFieldInfoPtr__instance;
+
+        private static readonly IntPtr NativeFieldInfoPtr__registeredCallback;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Attached_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ClientsChanged_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Detached_Public_Virtual_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Freeze_Public_Static_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetClientsColor_Public_Static_NetworkArray_Integer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetClients_Public_Static_NetworkArray_Integer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetNetworkId_Public_Static_NetworkId_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlayerRoles_Public_Static_NetworkArray_Integer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetState_Public_Static_ServerState_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetSteamIds_Public_Static_NetworkArray_ProtocolToken_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IsValidServer_Private_Static_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnAnyGameSettingsChanged_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnCrashIndexChanged_Private_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnFinishedLoadingMainScene_Private_Void_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnGameSettingsChanged_Private_Void_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_PlayerRolesChanged_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RefreshServerInfo_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetObjectRandomizerSeed_Public_Static_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetPlayerCount_Public_Static_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetState_Public_Static_Void_ServerState_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetConnectionIdFromSteamId_Public_Static_Boolean_UInt64_byref_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetIdObjectStateFromNetwork_Public_Static_Boolean_Int32_byref_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetIdObjectStateInternal_Private_Boolean_Int32_byref_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetObjectRandomizerSeed_Public_Static_Boolean_byref_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetPlayerEntityFromSteamId_Public_Static_Boolean_UInt64_byref_BoltEntity_byref_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetSteamIdFromConnectionId_Public_Static_Boolean_UInt32_byref_UInt64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetSteamIdFromPlayerEntity_Public_Static_Boolean_UInt64_byref_UInt64_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateColdPenaltySetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateConsumableEffectsSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateCrashIndex_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateCreativeModeSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateDayLengthSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateDifficulty_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateEnemyDamageSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateEnemyHealthSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateEnemySpawnSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateForcePlaceFullLoadSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateGameMode_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateGamePreferences_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateGameType_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateIdObjectStateFromClient_Public_Static_Void_Int32_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateIdObjectStateFromServer_Public_Static_Void_Int32_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateIdObjectStateInternal_Private_Void_Int32_Int32_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateIdObjectState_Private_Void_Int32_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateIdObjectStates_Private_Void_IState_String_ArrayIndices_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateNoCuttingsSpawnSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateOneHitToCutTreesSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePlayerRoles_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePlayersImmortalSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePlayersTriggerTrapsSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdatePvpDamageSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateReducedAmmoInContainersSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateReducedFoodInContainersSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateSeasonDurationSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateSingleUseContainersSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateStartingSeasonSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateSurvivalDamageSetting_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnClientsUpdated_Public_Static_add_Void_Action_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_add_OnRolesUpdated_Public_Static_add_Void_Action_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnClientsUpdated_Public_Static_rem_Void_Action_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_remove_OnRolesUpdated_Public_Static_rem_Void_Action_0;
 
         static CoopServerInfo()
         {
@@ -333,4 +456,3 @@ namespace Il2CppSonsSdk
             }
         }
     }
-}

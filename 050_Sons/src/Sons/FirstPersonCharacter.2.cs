@@ -6,7 +6,7 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-namespace Sons;
+using Sons;
 
 public partial class FirstPersonCharacter : MonoBehaviour
 {

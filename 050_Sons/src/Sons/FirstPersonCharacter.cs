@@ -7,9 +7,8 @@ using System;
 using UnityEngine;
 using System.Runtime.CompilerServices;
 using Sons.StatSystem;
+using Sons;
 
-namespace Sons
-{
     public partial class FirstPersonCharacter : MonoBehaviour
     {
         public unsafe bool IsInMidAction
@@ -443,4 +442,3 @@ namespace Sons
             }
         }
     }
-}

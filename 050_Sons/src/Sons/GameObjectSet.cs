@@ -63,6 +63,16 @@ namespace Sons
         private static readonly IntPtr NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0;
         private static readonly IntPtr NativeMethodInfoPtr_GetName_Public_String_0;
         private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+        public unsafe void SetActive(bool active)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&active);
+            IntPtr ptr;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetActive_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out ptr);
+            Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
         [CallerCount(3), CachedScanResults(RefRangeStart = 2824, RefRangeEnd = 2827, XrefRangeStart = 2824, XrefRangeEnd = 2827, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe string GetName()
         {

@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-namespace Sons;
+using Sons;
 
 public partial class GreebleZone : MonoBehaviour
 {

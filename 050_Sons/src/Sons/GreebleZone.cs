@@ -8,8 +8,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
+using Sons;
 
-namespace Sons;
 
 public partial class GreebleZone : MonoBehaviour
 {

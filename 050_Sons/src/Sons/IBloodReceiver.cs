@@ -10,6 +10,16 @@ namespace Sons;
 public partial class IBloodReceiver : Il2CppObjectBase
 {
     private static readonly nint NativeMethodInfoPtr_GotBloody_Public_Abstract_Virtual_New_Void_Vector3_0;
+
+    public unsafe void GotBloody(UnityEngine.Vector3 position)
+    {
+        IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&position);
+        nint exception;
+        IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GotBloody_Public_Abstract_Virtual_New_Void_Vector3_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
+    }
     
     static IBloodReceiver()
     {

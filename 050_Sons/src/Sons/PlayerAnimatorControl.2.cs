@@ -6,8 +6,8 @@ using UnityEngine;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Sons;
 
-namespace Sons;
 
 public partial class PlayerAnimatorControl : MonoBehaviour
 {

@@ -6,8 +6,8 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Inventory;
 using UnityEngine;
+using Sons;
 
-namespace Sons;
 
 public partial class PlayerAnimatorControl : MonoBehaviour
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Bolt;
-using Valdalin.Sound;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
@@ -10,47 +9,26 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using PathCreation;
 using Sons.Ai;
-using Sons.Ai.CrawlerUniqueAI;
-using Sons.Ai.SkyZombie;
 using Sons.Ai.Vail;
 using Sons.Animation;
-using Sons.Audio;
-using Sons.Binocular;
-using Sons.Combat;
-using Sons.Controllers;
-using Sons.Effects;
 using Sons.Events;
 using Sons.FieldOfView;
-using Sons.Fishing;
 using Sons.FMOD;
-using Sons.Framework.Utils;
-using Sons.FX;
 using Sons.Gameplay;
 using Sons.Gui;
 using Sons.Gui.Input;
 using Sons.Input;
-using Sons.Interaction;
 using Sons.Item;
-using Sons.Item.Purchase;
 using Sons.Player;
-using Sons.Player.Audio;
-using Sons.Player.Construction;
-using Sons.Radio;
 using Sons.Save;
-using Sons.Sleep;
-using Sons.Vehicles;
 using Sons.VFX;
-using Sons.VFX.Pro;
 using Sons.Weapon;
-using Sons.Weapon.Ballistic;
-using Sons.Weapon.Unique;
-using Sons.World.Slingshot;
 using TheForest.Items.World;
 using TheForest.Utils;
 using UnityEngine;
 using UnityEngine.AI;
+using Sons;
 
-namespace Sons;
 
 public partial class PlayerAnimatorControl : MonoBehaviour
 {

@@ -4,8 +4,8 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
+using Sons;
 
-namespace Sons;
 
 public partial class PlayerAnimatorControl : MonoBehaviour
 {

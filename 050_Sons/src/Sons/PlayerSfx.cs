@@ -1,7 +1,7 @@
 using System.ComponentModel;
 using Bolt;
 using UnityEngine;
-namespace Sons;
+using Sons;
 public partial class PlayerSfx : EntityEventListener<IPlayerState> {
 	public static partial class Hooks {
 		/// <summary>

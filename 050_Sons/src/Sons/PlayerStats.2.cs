@@ -6,9 +6,8 @@ using Sons.Animation;
 using Sons.Wearable.Armour;
 using UnityEngine;
 using UnityEngine.Events;
+using Sons;
 
-namespace Sons
-{
     public partial class PlayerStats : MonoBehaviour
     {
         /// <summary>
@@ -163,4 +162,3 @@ namespace Sons
         /// </summary>
         public unsafe bool _debugInstantRespawn { get => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__debugInstantRespawn)); set => *(bool*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__debugInstantRespawn)) = value; }
     }
-}

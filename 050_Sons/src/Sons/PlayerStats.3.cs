@@ -1,6 +1,6 @@
 using UnityEngine;
+using Sons;
 
-namespace Sons;
 #nullable disable
 
 public partial class PlayerStats : MonoBehaviour

@@ -1,9 +1,9 @@
-using HarmonyLib;
 
+using HarmonyLib;
 using RedLoader.Utils;
 using UnityEngine;
+using Sons;
 
-namespace Sons;
 
 public partial class PlayerStats : MonoBehaviour
 {
@@ -320,12 +320,16 @@ public partial class PlayerStats : MonoBehaviour
                 add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "System_IDisposable_Dispose"), value); }
                 remove { HookManager.Remove(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "System_IDisposable_Dispose"), value); }
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_System_IDisposable_Dispose(PlayerStats._AdrenalineRush_d__145 self);
 
             public static event hook_System_IDisposable_DisposePrefix? System_IDisposable_DisposePrefix
             {
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "System_IDisposable_Dispose"), value); }
                 remove { HookManager.Remove(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "System_IDisposable_Dispose"), value); }
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_System_IDisposable_DisposePrefix(PlayerStats._AdrenalineRush_d__145 self);
 
             /// <summary>
             /// MoveNext hooks run once per step of the routine. Any per-rush work in a handler
@@ -342,18 +346,24 @@ public partial class PlayerStats : MonoBehaviour
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "MoveNext"), value); }
                 remove { HookManager.Remove(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "MoveNext"), value); }
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_MoveNextPrefix(PlayerStats._AdrenalineRush_d__145 self);
 
             public static event hook_System_Collections_IEnumerator_Reset? System_Collections_IEnumerator_Reset
             {
                 add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "System_Collections_IEnumerator_Reset"), value); }
                 remove { HookManager.Remove(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "System_Collections_IEnumerator_Reset"), value); }
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_System_Collections_IEnumerator_Reset(PlayerStats._AdrenalineRush_d__145 self);
 
             public static event hook_System_Collections_IEnumerator_ResetPrefix? System_Collections_IEnumerator_ResetPrefix
             {
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "System_Collections_IEnumerator_Reset"), value); }
                 remove { HookManager.Remove(AccessTools.Method(typeof(PlayerStats._AdrenalineRush_d__145), "System_Collections_IEnumerator_Reset"), value); }
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(PlayerStats._AdrenalineRush_d__145 self);
 #nullable disable
 
             /// <summary>

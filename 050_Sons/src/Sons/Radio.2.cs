@@ -3,9 +3,8 @@ using HarmonyLib;
 using RedLoader.Utils;
 using Sons.Inventory;
 using Sons.Multiplayer;
+using Sons;
 
-namespace Sons
-{
     public partial class Radio : BoltEntityBehaviourWrapper<IRadioState>
     {
         public static partial class Hooks
@@ -521,4 +520,3 @@ namespace Sons
             OnOff = 0, NextTrack = 1, Broken = 2
         }
     }
-}

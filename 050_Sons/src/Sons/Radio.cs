@@ -1,19 +1,15 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.XrefScans;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Sons.Ai.Vail;
 using Sons.Environment;
 using Sons.FMOD;
-using Sons.Gameplay.Effects;
 using Sons.Input;
 using Sons.Interfaces;
 using Sons.Inventory;
-using Sons.Localization;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Util;
 using Sons.Physics;
 using Sons.Player;
 using Sons.StatSystem;
@@ -23,11 +19,120 @@ using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.UI;
 using UnityEngine.Video;
+using Sons;
 
-namespace Sons;
 
 public partial class Radio : BoltEntityBehaviourWrapper<IRadioState>
 {
+	static Radio()
+	{
+		Il2CppClassPointerStore<Radio>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "", "Radio");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Radio>.NativeClassPtr);
+		NativeFieldInfoPtr__advertEvents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_advertEvents");
+		NativeFieldInfoPtr__advertsEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_advertsEnabled");
+		NativeFieldInfoPtr__autoAttachToNetwork = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_autoAttachToNetwork");
+		NativeFieldInfoPtr__currentPlayListIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_currentPlayListIndex");
+		NativeFieldInfoPtr__debugText = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_debugText");
+		NativeFieldInfoPtr__debugTextGroup = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_debugTextGroup");
+		NativeFieldInfoPtr__debugTextOn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_debugTextOn");
+		NativeFieldInfoPtr__eventLengthSec = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_eventLengthSec");
+		NativeFieldInfoPtr__eventTimeSec = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_eventTimeSec");
+		NativeFieldInfoPtr__grabEnabled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_grabEnabled");
+		NativeFieldInfoPtr__grabNode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_grabNode");
+		NativeFieldInfoPtr__interactIcon = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_interactIcon");
+		NativeFieldInfoPtr__isBroken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_isBroken");
+		NativeFieldInfoPtr__isEventPlaying = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_isEventPlaying");
+		NativeFieldInfoPtr__isLocal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_isLocal");
+		NativeFieldInfoPtr__isOn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_isOn");
+		NativeFieldInfoPtr__isPlayingAdvert = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_isPlayingAdvert");
+		NativeFieldInfoPtr__lastPowerSwitchTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_lastPowerSwitchTime");
+		NativeFieldInfoPtr__lastSongEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_lastSongEvent");
+		NativeFieldInfoPtr__lastSongEventHash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_lastSongEventHash");
+		NativeFieldInfoPtr__lastTrackOffsetMs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_lastTrackOffsetMs");
+		NativeFieldInfoPtr__lastTrackStartTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_lastTrackStartTime");
+		NativeFieldInfoPtr__minSongsBetweenAdverts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_minSongsBetweenAdverts");
+		NativeFieldInfoPtr__musicStimuliInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_musicStimuliInstance");
+		NativeFieldInfoPtr__musicStimuliPrefab = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_musicStimuliPrefab");
+		NativeFieldInfoPtr__networkBrokenCallback = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_networkBrokenCallback");
+		NativeFieldInfoPtr__offMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_offMaterial");
+		NativeFieldInfoPtr__onMaterial = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_onMaterial");
+		NativeFieldInfoPtr__orderedAdvertEvents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_orderedAdvertEvents");
+		NativeFieldInfoPtr__orderedEvents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_orderedEvents");
+		NativeFieldInfoPtr__pickupStimuli = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_pickupStimuli");
+		NativeFieldInfoPtr__playingEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_playingEvent");
+		NativeFieldInfoPtr__playlistIdx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_playlistIdx");
+		NativeFieldInfoPtr__radioSoundSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_radioSoundSize");
+		NativeFieldInfoPtr__random = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_random");
+		NativeFieldInfoPtr__randomHash = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_randomHash");
+		NativeFieldInfoPtr__randomizeOrder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_randomizeOrder");
+		NativeFieldInfoPtr__saveByDefault = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_saveByDefault");
+		NativeFieldInfoPtr__saver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_saver");
+		NativeFieldInfoPtr__screenRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_screenRenderer");
+		NativeFieldInfoPtr__songEvents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_songEvents");
+		NativeFieldInfoPtr__startOn = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_startOn");
+		NativeFieldInfoPtr__startPlayDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_startPlayDistance");
+		NativeFieldInfoPtr__startRandomSongTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_startRandomSongTime");
+		NativeFieldInfoPtr__stopPlayDistance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_stopPlayDistance");
+		NativeFieldInfoPtr__trackList = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_trackList");
+		NativeFieldInfoPtr__turnOffEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_turnOffEvent");
+		NativeFieldInfoPtr__turnOnEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_turnOnEvent");
+		NativeFieldInfoPtr__volume = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_volume");
+		NativeFieldInfoPtr__wasDeserialized = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Radio>.NativeClassPtr, "_wasDeserialized");
+		NativeMethodInfoPtr_Attached_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "Attached", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "Awake", "System.Void", new string[] { });
+		NativeMethodInfoPtr_BrokenChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "BrokenChanged", "System.Void", new string[] { });
+		NativeMethodInfoPtr_ClientBrokenChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "ClientBrokenChanged", "System.Void", new string[] { });
+		NativeMethodInfoPtr_EnableMusicStimuli_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "EnableMusicStimuli", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_GetAdvertIndex_Private_Int32_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "GetAdvertIndex", "System.Int32", new string[] { "System.String" });
+		NativeMethodInfoPtr_GetRandomHash_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "GetRandomHash", "System.Int32", new string[] { });
+		NativeMethodInfoPtr_GetTrackFromHash_Private_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "GetTrackFromHash", "System.Int32", new string[] { "System.Int32" });
+		NativeMethodInfoPtr_GetUnifiedRealtime_Private_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "GetUnifiedRealtime", "System.Single", new string[] { });
+		NativeMethodInfoPtr_InitializeRandom_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "InitializeRandom", "System.Void", new string[] { });
+		NativeMethodInfoPtr_InterleaveAdverts_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "InterleaveAdverts", "System.Void", new string[] { });
+		NativeMethodInfoPtr_IsPlayingEventFinished_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "IsPlayingEventFinished", "System.Boolean", new string[] { });
+		NativeMethodInfoPtr_OnBroken_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnBroken", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnDeserialize_Private_Void_WorldItemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnDeserialize", "System.Void", new string[] { "WorldItemState" });
+		NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnEnable", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnGrabEnter_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnGrabEnter", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnGrabExit_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnGrabExit", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnOffChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnOffChanged", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnOffStateTime_Private_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnOffStateTime", "System.Single", new string[] { });
+		NativeMethodInfoPtr_OnReceivedActivateEvent_Public_Void_RadioActivate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnReceivedActivateEvent", "System.Void", new string[] { "RadioActivate" });
+		NativeMethodInfoPtr_OnSerialize_Private_Void_WorldItemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnSerialize", "System.Void", new string[] { "WorldItemState" });
+		NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "OnValidate", "System.Void", new string[] { });
+		NativeMethodInfoPtr_PlayNextSong_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "PlayNextSong", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_PowerOnOff_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "PowerOnOff", "System.Void", new string[] { });
+		NativeMethodInfoPtr_RadioTrackHashChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "RadioTrackHashChanged", "System.Void", new string[] { });
+		NativeMethodInfoPtr_RandomHashChanged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "RandomHashChanged", "System.Void", new string[] { });
+		NativeMethodInfoPtr_SendRadioEvent_Private_Void_RadioEvent_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "SendRadioEvent", "System.Void", new string[] { "RadioEvent" });
+		NativeMethodInfoPtr_ServerControllerUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "ServerControllerUpdate", "System.Void", new string[] { });
+		NativeMethodInfoPtr_ServerStartRadio_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "ServerStartRadio", "System.Void", new string[] { });
+		NativeMethodInfoPtr_SetDebugTextOn_Public_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "SetDebugTextOn", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_SetRadioOn_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "SetRadioOn", "System.Void", new string[] { "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_SetSongTimeOffset_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "SetSongTimeOffset", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_SetupPlayback_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "SetupPlayback", "System.Void", new string[] { });
+		NativeMethodInfoPtr_SetupRandomTracks_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "SetupRandomTracks", "System.Void", new string[] { });
+		NativeMethodInfoPtr_StartEvent_Public_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "StartEvent", "System.Void", new string[] { "System.String" });
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "Start", "System.Void", new string[] { });
+		NativeMethodInfoPtr_StopEvent_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "StopEvent", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_ToggleIcon_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "ToggleIcon", "System.Void", new string[] { "System.Boolean" });
+		NativeMethodInfoPtr_UpdateBrokenNetwork_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "UpdateBrokenNetwork", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateDebug_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "UpdateDebug", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateEventPosition_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "UpdateEventPosition", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateInput_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "UpdateInput", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "Update", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UserInputNextSong_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "UserInputNextSong", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UserInputPowerOnOff_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "UserInputPowerOnOff", "System.Void", new string[] { });
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+		NativeMethodInfoPtr_get_IsBroken_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "get_IsBroken", "System.Boolean", new string[] { });
+		NativeMethodInfoPtr_get_IsLocalOrOfflineOrServer_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Radio>.NativeClassPtr, false, "get_IsLocalOrOfflineOrServer", "System.Boolean", new string[] { });
+	}
+
+	public Radio(System.IntPtr pointer) : base(pointer)
+	{
+	}
+
 	/// <summary>
 	/// Each of these fields holds a handle to a native field or method, looked up once for the
 	/// type. Every wrapper below reads or calls through these handles, so one that is wrong or zero

@@ -12,9 +12,9 @@ using TMPro;
 using UnityEngine;
 
 using UnityEngine.UI;
+using Sons;
 
 
-namespace Sons;
 
 public partial class Resin3dPrinter : BoltEntityBehaviourWrapper<IResin3dPrinterState>
 {

@@ -2,9 +2,8 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Sons.Multiplayer;
+using Sons;
 
-namespace Sons
-{
 	public partial class Resin3dPrinter : BoltEntityBehaviourWrapper<IResin3dPrinterState>
 	{
 		[CallerCount(21)]
@@ -300,4 +299,3 @@ namespace Sons
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 		}
 	}
-}

@@ -8,8 +8,8 @@ using Sons.Animation;
 using Sons.Gameplay;
 using Sons.Weapon;
 using UnityEngine;
+using Sons;
 
-namespace Sons;
 
 public partial class ShovelAnimController : HeldControllerBase
 {

@@ -5,11 +5,251 @@ using Sons.Gameplay.Cooking;
 using Sons.StatSystem;
 using UnityEngine;
 using UnityEngine.Localization;
+using Sons;
 
-namespace Sons;
 
 public partial class Vitals : MonoBehaviour
 {
+    private static readonly IntPtr NativeFieldInfoPtr_LungBreathing;
+
+    private static readonly IntPtr NativeFieldInfoPtr_ThirstSettings;
+
+    private static readonly IntPtr NativeFieldInfoPtr__activeCookingBuffRecipe;
+
+    private static readonly IntPtr NativeFieldInfoPtr__coldFactor;
+
+    private static readonly IntPtr NativeFieldInfoPtr__cookBuffActiveMessage;
+
+    private static readonly IntPtr NativeFieldInfoPtr__cookBuffWoreOffMessage;
+
+    private static readonly IntPtr NativeFieldInfoPtr__cookingRecipeDatabase;
+
+    private static readonly IntPtr NativeFieldInfoPtr__currentFullnessBuffFactor;
+
+    private static readonly IntPtr NativeFieldInfoPtr__currentHydrationBuffFactor;
+
+    private static readonly IntPtr NativeFieldInfoPtr__currentRestedBuffFactor;
+
+    private static readonly IntPtr NativeFieldInfoPtr__currentStrength;
+
+    private static readonly IntPtr NativeFieldInfoPtr__currentStrengthLevel;
+
+    private static readonly IntPtr NativeFieldInfoPtr__fullness;
+
+    private static readonly IntPtr NativeFieldInfoPtr__fullnessDrainBuffModifier;
+
+    private static readonly IntPtr NativeFieldInfoPtr__hasDied;
+
+    private static readonly IntPtr NativeFieldInfoPtr__health;
+
+    private static readonly IntPtr NativeFieldInfoPtr__healthRegenColdModifierSurvivalHard;
+
+    private static readonly IntPtr NativeFieldInfoPtr__healthRegenColdModifierSurvivalNormal;
+
+    private static readonly IntPtr NativeFieldInfoPtr__hungryNotificationThreshold;
+
+    private static readonly IntPtr NativeFieldInfoPtr__hydration;
+
+    private static readonly IntPtr NativeFieldInfoPtr__hydrationDrainBuffModifier;
+
+    private static readonly IntPtr NativeFieldInfoPtr__increasedMeleeDamageModifierPerStrengthLevel;
+
+    private static readonly IntPtr NativeFieldInfoPtr__increasedTreeDamageModifierPerStrengthLevel;
+
+    private static readonly IntPtr NativeFieldInfoPtr__isCold;
+
+    private static readonly IntPtr NativeFieldInfoPtr__lastCachedFullnessFactor;
+
+    private static readonly IntPtr NativeFieldInfoPtr__lastCachedHydrationFactor;
+
+    private static readonly IntPtr NativeFieldInfoPtr__lastCachedRestedFactor;
+
+    private static readonly IntPtr NativeFieldInfoPtr__lowHealthThreshold;
+
+    private static readonly IntPtr NativeFieldInfoPtr__maxHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr__maxStrengthLevel;
+
+    private static readonly IntPtr NativeFieldInfoPtr__maxVitalityLostWhenFreezing;
+
+    private static readonly IntPtr NativeFieldInfoPtr__playerAsleepStatOverrides;
+
+    private static readonly IntPtr NativeFieldInfoPtr__playerAwakeStatOverrides;
+
+    private static readonly IntPtr NativeFieldInfoPtr__remainingCookingBuffTime;
+
+    private static readonly IntPtr NativeFieldInfoPtr__requiredBaseStrengthPerLevel;
+
+    private static readonly IntPtr NativeFieldInfoPtr__requiredCurrentStrengthPerLevel;
+
+    private static readonly IntPtr NativeFieldInfoPtr__requiredStrenghtMultiplierCurve;
+
+    private static readonly IntPtr NativeFieldInfoPtr__rested;
+
+    private static readonly IntPtr NativeFieldInfoPtr__restedDrainBuffModifier;
+
+    private static readonly IntPtr NativeFieldInfoPtr__sickness;
+
+    private static readonly IntPtr NativeFieldInfoPtr__sicknessNotificationThreshold;
+
+    private static readonly IntPtr NativeFieldInfoPtr__stamina;
+
+    private static readonly IntPtr NativeFieldInfoPtr__startingHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr__statsManager;
+
+    private static readonly IntPtr NativeFieldInfoPtr__strength;
+
+    private static readonly IntPtr NativeFieldInfoPtr__strengthBoostModifier;
+
+    private static readonly IntPtr NativeFieldInfoPtr__strengthGainedForLiftingLogs;
+
+    private static readonly IntPtr NativeFieldInfoPtr__strengthGainedForLiftingStones;
+
+    private static readonly IntPtr NativeFieldInfoPtr__targetHealth;
+
+    private static readonly IntPtr NativeFieldInfoPtr__temperature;
+
+    private static readonly IntPtr NativeFieldInfoPtr__vitality;
+
+    private static readonly IntPtr NativeMethodInfoPtr_CalculateVitality_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetHealthFactor_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetHealth_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMaxHealth_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMaxVitalityFactor_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetMeleeDamageModifierFromStrengthLevel_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetResolvedMaxVitality_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetSicknessFactor_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetStrengthFactor_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetStrength_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetTargetHealthFactor_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetTreeChopDamageModifierFromStrengthLevel_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetVitalityFactor_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetVitality_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HasDied_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_HasHealth_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsAlive_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_IsHealing_Public_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetFullHealth_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetFullVitality_Public_Void_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_CurrentStrengthLevel_Public_get_Int32_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_HealthPerStrengthLevel_Private_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_HealthRange_Private_get_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsLowHealth_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_IsSick_Public_get_Boolean_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Rested_Private_get_RestedStat_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_get_Temperature_Private_get_TemperatureStat_0;
+
+    static Vitals()
+    {
+        Il2CppClassPointerStore<Vitals>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "", "Vitals");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Vitals>.NativeClassPtr);
+        NativeFieldInfoPtr_LungBreathing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "LungBreathing");
+        NativeFieldInfoPtr_ThirstSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "ThirstSettings");
+        NativeFieldInfoPtr__activeCookingBuffRecipe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_activeCookingBuffRecipe");
+        NativeFieldInfoPtr__coldFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_coldFactor");
+        NativeFieldInfoPtr__cookBuffActiveMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_cookBuffActiveMessage");
+        NativeFieldInfoPtr__cookBuffWoreOffMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_cookBuffWoreOffMessage");
+        NativeFieldInfoPtr__cookingRecipeDatabase = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_cookingRecipeDatabase");
+        NativeFieldInfoPtr__currentFullnessBuffFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_currentFullnessBuffFactor");
+        NativeFieldInfoPtr__currentHydrationBuffFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_currentHydrationBuffFactor");
+        NativeFieldInfoPtr__currentRestedBuffFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_currentRestedBuffFactor");
+        NativeFieldInfoPtr__currentStrength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_currentStrength");
+        NativeFieldInfoPtr__currentStrengthLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_currentStrengthLevel");
+        NativeFieldInfoPtr__fullness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_fullness");
+        NativeFieldInfoPtr__fullnessDrainBuffModifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_fullnessDrainBuffModifier");
+        NativeFieldInfoPtr__hasDied = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_hasDied");
+        NativeFieldInfoPtr__health = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_health");
+        NativeFieldInfoPtr__healthRegenColdModifierSurvivalHard = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_healthRegenColdModifierSurvivalHard");
+        NativeFieldInfoPtr__healthRegenColdModifierSurvivalNormal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_healthRegenColdModifierSurvivalNormal");
+        NativeFieldInfoPtr__hungryNotificationThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_hungryNotificationThreshold");
+        NativeFieldInfoPtr__hydration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_hydration");
+        NativeFieldInfoPtr__hydrationDrainBuffModifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_hydrationDrainBuffModifier");
+        NativeFieldInfoPtr__increasedMeleeDamageModifierPerStrengthLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_increasedMeleeDamageModifierPerStrengthLevel");
+        NativeFieldInfoPtr__increasedTreeDamageModifierPerStrengthLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_increasedTreeDamageModifierPerStrengthLevel");
+        NativeFieldInfoPtr__isCold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_isCold");
+        NativeFieldInfoPtr__lastCachedFullnessFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_lastCachedFullnessFactor");
+        NativeFieldInfoPtr__lastCachedHydrationFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_lastCachedHydrationFactor");
+        NativeFieldInfoPtr__lastCachedRestedFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_lastCachedRestedFactor");
+        NativeFieldInfoPtr__lowHealthThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_lowHealthThreshold");
+        NativeFieldInfoPtr__maxHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_maxHealth");
+        NativeFieldInfoPtr__maxStrengthLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_maxStrengthLevel");
+        NativeFieldInfoPtr__maxVitalityLostWhenFreezing = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_maxVitalityLostWhenFreezing");
+        NativeFieldInfoPtr__playerAsleepStatOverrides = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_playerAsleepStatOverrides");
+        NativeFieldInfoPtr__playerAwakeStatOverrides = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_playerAwakeStatOverrides");
+        NativeFieldInfoPtr__remainingCookingBuffTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_remainingCookingBuffTime");
+        NativeFieldInfoPtr__requiredBaseStrengthPerLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_requiredBaseStrengthPerLevel");
+        NativeFieldInfoPtr__requiredCurrentStrengthPerLevel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_requiredCurrentStrengthPerLevel");
+        NativeFieldInfoPtr__requiredStrenghtMultiplierCurve = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_requiredStrenghtMultiplierCurve");
+        NativeFieldInfoPtr__rested = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_rested");
+        NativeFieldInfoPtr__restedDrainBuffModifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_restedDrainBuffModifier");
+        NativeFieldInfoPtr__sickness = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_sickness");
+        NativeFieldInfoPtr__sicknessNotificationThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_sicknessNotificationThreshold");
+        NativeFieldInfoPtr__stamina = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_stamina");
+        NativeFieldInfoPtr__startingHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_startingHealth");
+        NativeFieldInfoPtr__statsManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_statsManager");
+        NativeFieldInfoPtr__strength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_strength");
+        NativeFieldInfoPtr__strengthBoostModifier = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_strengthBoostModifier");
+        NativeFieldInfoPtr__strengthGainedForLiftingLogs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_strengthGainedForLiftingLogs");
+        NativeFieldInfoPtr__strengthGainedForLiftingStones = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_strengthGainedForLiftingStones");
+        NativeFieldInfoPtr__targetHealth = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_targetHealth");
+        NativeFieldInfoPtr__temperature = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_temperature");
+        NativeFieldInfoPtr__vitality = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Vitals>.NativeClassPtr, "_vitality");
+        NativeMethodInfoPtr_CalculateVitality_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "CalculateVitality", "System.Void", new string[] { });
+        NativeMethodInfoPtr_GetHealthFactor_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetHealthFactor", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetHealth_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetHealth", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetMaxHealth_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetMaxHealth", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetMaxVitalityFactor_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetMaxVitalityFactor", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetMeleeDamageModifierFromStrengthLevel_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetMeleeDamageModifierFromStrengthLevel", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetResolvedMaxVitality_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetResolvedMaxVitality", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetSicknessFactor_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetSicknessFactor", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetStrengthFactor_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetStrengthFactor", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetStrength_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetStrength", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetTargetHealthFactor_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetTargetHealthFactor", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetTreeChopDamageModifierFromStrengthLevel_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetTreeChopDamageModifierFromStrengthLevel", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetVitalityFactor_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetVitalityFactor", "System.Single", new string[] { });
+        NativeMethodInfoPtr_GetVitality_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetVitality", "System.Single", new string[] { });
+        NativeMethodInfoPtr_HasDied_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "HasDied", "System.Boolean", new string[] { });
+        NativeMethodInfoPtr_HasHealth_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "HasHealth", "System.Boolean", new string[] { });
+        NativeMethodInfoPtr_IsAlive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "IsAlive", "System.Boolean", new string[] { });
+        NativeMethodInfoPtr_IsHealing_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "IsHealing", "System.Boolean", new string[] { });
+        NativeMethodInfoPtr_SetFullHealth_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "SetFullHealth", "System.Void", new string[] { });
+        NativeMethodInfoPtr_SetFullVitality_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "SetFullVitality", "System.Void", new string[] { });
+        NativeMethodInfoPtr_get_CurrentStrengthLevel_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_CurrentStrengthLevel", "System.Int32", new string[] { });
+        NativeMethodInfoPtr_get_HealthPerStrengthLevel_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_HealthPerStrengthLevel", "System.Single", new string[] { });
+        NativeMethodInfoPtr_get_HealthRange_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_HealthRange", "System.Single", new string[] { });
+        NativeMethodInfoPtr_get_IsLowHealth_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_IsLowHealth", "System.Boolean", new string[] { });
+        NativeMethodInfoPtr_get_IsSick_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_IsSick", "System.Boolean", new string[] { });
+        NativeMethodInfoPtr_get_Rested_Private_get_RestedStat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_Rested", "RestedStat", new string[] { });
+        NativeMethodInfoPtr_get_Temperature_Private_get_TemperatureStat_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_Temperature", "TemperatureStat", new string[] { });
+    }
+
     /// <summary>
     /// Wraps an existing native object by pointer. The wrapper does not create the game object, and
     /// each accessor works on that native instance.

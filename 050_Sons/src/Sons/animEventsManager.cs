@@ -1,5 +1,4 @@
-namespace Sons
-{
+using Sons;
     public partial class animEventsManager : Bolt.EntityEventListener
     {
         static animEventsManager() 
@@ -182,4 +181,3 @@ namespace Sons
             animEventsManager.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppInterop.Runtime.Il2CppClassPointerStore<animEventsManager>.NativeClassPtr, 100665664);
         }
     }
-}

@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using UnityEngine.Rendering;
-using UnityEngine.UIElements;
 using TheForest;
 using RedLoader;
 using RedLoader.Utils;

@@ -3,10 +3,10 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using TheForest.Items.Inventory;
 using UnityEngine;
+using TheForest;
 #nullable disable  
 #pragma warning disable  
 
-namespace TheForest;
 
 public partial class PlayerStats : MonoBehaviour
 {

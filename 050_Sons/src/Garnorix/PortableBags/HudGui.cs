@@ -2,12 +2,19 @@ using System;
 using NGUI.UI;
 using UnityEngine;
 
-namespace Garnorix.PortableBags
-{
     public partial class HudGui : MonoBehaviour
     {
         public partial class TimedGameObject : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr__label;
+
+            static TimedGameObject()
+            {
+                Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui.TimedGameObject>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui>.NativeClassPtr, "TimedGameObject");
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui.TimedGameObject>.NativeClassPtr);
+                NativeFieldInfoPtr__label = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<HudGui.TimedGameObject>.NativeClassPtr, "_label");
+            }
+
             /// <summary>
             /// The getter and setter below use the native "_label" field of TimedGameObject, which
             /// is resolved into NativeFieldInfoPtr__label. Both accessors add that field's runtime
@@ -432,4 +439,3 @@ namespace Garnorix.PortableBags
             }
         }
     }
-}

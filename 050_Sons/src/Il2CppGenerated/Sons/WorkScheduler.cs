@@ -3,7 +3,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-namespace Il2CppGenerated.Sons;
 public partial class WorkScheduler : UnityEngine.MonoBehaviour
 {
 	[CallerCount(1)]

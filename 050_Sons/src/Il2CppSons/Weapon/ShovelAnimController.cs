@@ -1,4 +1,4 @@
-namespace Il2CppSons.Weapon;
+using Il2CppSons;
 
 
 

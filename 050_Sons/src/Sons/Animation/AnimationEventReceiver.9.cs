@@ -80,13 +80,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	/// <summary>
-	/// Holds the native field handle used to find this field's offset at runtime. It is readonly
-	/// and assigned outside the code shown, and every accessor below depends on it being set before
-	/// first use.
-	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_OnChargeAttackEnd;
-
 	public unsafe global::Il2CppSystem.Action OnChargeAttackEnd
 	{
 		get
@@ -125,8 +118,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnParryActive;
-
 	/// <summary>
 	/// Called with a bool from the parry animation event; the getter and setter work exactly like
 	/// those of OnChargeAttackEnd, only with the wrapper type Action&lt;bool&gt;.
@@ -157,8 +148,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnBlockActive;
-
 	/// <summary>
 	/// Called with a bool from the block animation event; the getter and setter work exactly like
 	/// those of OnChargeAttackEnd, only with the wrapper type Action&lt;bool&gt;.
@@ -187,8 +176,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnBlockActive)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_OnMeleeAttackEvent;
 
 	/// <summary>
 	/// The getter and setter follow the same pattern as OnChargeAttackEnd, with a null result when
@@ -219,8 +206,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnHeavyMeleeAttackEvent;
-
 	public unsafe global::Il2CppSystem.Action OnHeavyMeleeAttackEvent
 	{
 		get
@@ -245,8 +230,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnHeavyMeleeAttackEvent)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_OnChainSawHold;
 
 	/// <summary>
 	/// Called with a bool from the chainsaw hold animation event; the getter and setter work
@@ -277,8 +260,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnItemActivated;
-
 	public unsafe global::Il2CppSystem.Action OnItemActivated
 	{
 		get
@@ -303,8 +284,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnItemActivated)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_OnItemActivatedSecondary;
 
 	public unsafe global::Il2CppSystem.Action OnItemActivatedSecondary
 	{
@@ -331,8 +310,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnItemDeactivated;
-
 	public unsafe global::Il2CppSystem.Action OnItemDeactivated
 	{
 		get
@@ -357,8 +334,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnItemDeactivated)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_OnItemShowRenderable;
 
 	/// <summary>
 	/// The getter and setter follow the same pattern as OnChargeAttackEnd, with a null result when
@@ -389,8 +364,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnItemHideRenderable;
-
 	public unsafe global::Il2CppSystem.Action OnItemHideRenderable
 	{
 		get
@@ -416,8 +389,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnTriggerLightningStrike;
-
 	public unsafe global::Il2CppSystem.Action OnTriggerLightningStrike
 	{
 		get
@@ -442,8 +413,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnTriggerLightningStrike)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_OnLeanForwardEnter;
 
 	/// <summary>
 	/// The getter and setter follow the same pattern as OnChargeAttackEnd, with a null result when
@@ -474,8 +443,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnLeanForwardLightLeavesUp;
-
 	public unsafe global::Il2CppSystem.Action OnLeanForwardLightLeavesUp
 	{
 		get
@@ -500,8 +467,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnLeanForwardLightLeavesUp)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_OnLeanForwardThrowLeaves;
 
 	public unsafe global::Il2CppSystem.Action OnLeanForwardThrowLeaves
 	{
@@ -528,8 +493,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnLeanForwardToLight;
-
 	public unsafe global::Il2CppSystem.Action OnLeanForwardToLight
 	{
 		get
@@ -555,8 +518,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnLeanForwardExit;
-
 	public unsafe global::Il2CppSystem.Action OnLeanForwardExit
 	{
 		get
@@ -581,8 +542,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnLeanForwardExit)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_OnCombatKnifeShow;
 
 	/// <summary>
 	/// The getter and setter follow the same pattern as OnChargeAttackEnd, with a null result when
@@ -613,8 +572,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnCombatKnifeHide;
-
 	public unsafe global::Il2CppSystem.Action OnCombatKnifeHide
 	{
 		get
@@ -640,8 +597,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 		}
 	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_OnTacticalAxeShow;
-
 	public unsafe global::Il2CppSystem.Action OnTacticalAxeShow
 	{
 		get
@@ -666,8 +621,6 @@ public partial class AnimationEventReceiver : MonoBehaviour
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((nint)intPtr + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OnTacticalAxeShow)), IL2CPP.Il2CppObjectBaseToPtr(value));
 		}
 	}
-
-	private static readonly IntPtr NativeFieldInfoPtr_OnTacticalAxeHide;
 
 	public unsafe global::Il2CppSystem.Action OnTacticalAxeHide
 	{

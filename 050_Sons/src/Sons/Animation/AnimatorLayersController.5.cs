@@ -341,7 +341,7 @@ public partial class AnimatorLayersController : MonoBehaviour
 			}
 		}
 
-		public static partial class LayerDataHooks
+		public static partial class zj
 		{
 			/// <summary>
 			/// Hooks here target LayerData methods, not the controller. The per-layer methods are
@@ -605,8 +605,8 @@ public partial class AnimatorLayersController : MonoBehaviour
 			}
 
 			/// <summary>
-			/// HasValidActivator is exposed only as a postfix here. Code that needs to run before
-			/// it has no event in this class to subscribe to.
+			/// HasValidActivator's postfix; its prefix event, HasValidActivatorPrefix, is declared
+			/// with the other LayerData hooks of this class.
 			/// </summary>
 			public static event hook_HasValidActivator HasValidActivator
 			{

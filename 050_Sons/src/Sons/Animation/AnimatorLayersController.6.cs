@@ -11,7 +11,6 @@ using Il2CppSystem.Text;
 using RedLoader.Utils;
 using Sons.Ai.Vail;
 using Sons.Input;
-using Sons.Multiplayer.Game;
 using TheForest.Utils;
 using UnityEngine;
 using UnityEngine.Events;

@@ -63,6 +63,40 @@ public partial class AnimatorLayersController : MonoBehaviour
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
 	/// <summary>
+	/// Registers the class and resolves the handles above by name (no tokens are known for them).
+	/// </summary>
+	static AnimatorLayersController()
+	{
+		Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "Sons.Animation", "AnimatorLayersController");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr);
+		NativeFieldInfoPtr__verboseActivatorRegistrations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, "_verboseActivatorRegistrations");
+		NativeFieldInfoPtr__animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, "_animator");
+		NativeFieldInfoPtr__layersData = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, "_layersData");
+		NativeFieldInfoPtr__executionCoroutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, "_executionCoroutine");
+		NativeFieldInfoPtr__shouldRestartCoroutine = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, "_shouldRestartCoroutine");
+		NativeMethodInfoPtr_RegisterLayerBehaviourActivators_Public_Void_Il2CppReferenceArray_1_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "RegisterLayerBehaviourActivators", "System.Void", "Il2CppReferenceArray<ILayerBehaviourActivator>");
+		NativeMethodInfoPtr_RegisterLayerBehaviourDisablers_Public_Void_Il2CppReferenceArray_1_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "RegisterLayerBehaviourDisablers", "System.Void", "Il2CppReferenceArray<ILayerBehaviourActivator>");
+		NativeMethodInfoPtr_UnregisterLayerBehaviourActivators_Public_Void_Il2CppReferenceArray_1_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "UnregisterLayerBehaviourActivators", "System.Void", "Il2CppReferenceArray<ILayerBehaviourActivator>");
+		NativeMethodInfoPtr_UnregisterLayerBehaviourDisablers_Public_Void_Il2CppReferenceArray_1_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "UnregisterLayerBehaviourDisablers", "System.Void", "Il2CppReferenceArray<ILayerBehaviourActivator>");
+		NativeMethodInfoPtr_RegisterLayerBehaviourActivator_Public_Void_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "RegisterLayerBehaviourActivator", "System.Void", "ILayerBehaviourActivator");
+		NativeMethodInfoPtr_UnregisterLayerBehaviourActivator_Public_Void_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "UnregisterLayerBehaviourActivator", "System.Void", "ILayerBehaviourActivator");
+		NativeMethodInfoPtr_RegisterLayerBehaviourDisabler_Public_Void_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "RegisterLayerBehaviourDisabler", "System.Void", "ILayerBehaviourActivator");
+		NativeMethodInfoPtr_UnregisterLayerBehaviourDisabler_Public_Void_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "UnregisterLayerBehaviourDisabler", "System.Void", "ILayerBehaviourActivator");
+		NativeMethodInfoPtr_HasLayerActivator_Public_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "HasLayerActivator", "System.Boolean", "Int32");
+		NativeMethodInfoPtr_GetActivatorLog_Public_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "GetActivatorLog", "System.String");
+		NativeMethodInfoPtr_DumpActivatorsToLog_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "DumpActivatorsToLog", "System.Void");
+		NativeMethodInfoPtr_RegisterLayerBehaviour_Public_Void_Int32_LayerBehaviours_Action_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "RegisterLayerBehaviour", "System.Void", "Int32_LayerBehaviours_Action_Action");
+		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "OnEnable", "System.Void");
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "OnDisable", "System.Void");
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "Update", "System.Void");
+		NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "LateUpdate", "System.Void");
+		NativeMethodInfoPtr_StartExecutionCoroutine_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "StartExecutionCoroutine", "System.Void");
+		NativeMethodInfoPtr_StopExecutionCoroutine_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "StopExecutionCoroutine", "System.Void");
+		NativeMethodInfoPtr_LateCoroutineUpdate_Private_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, "LateCoroutineUpdate", "Il2CppSystem.Collections.IEnumerator");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<AnimatorLayersController>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	/// <summary>
 	/// Shared path for every wrapper in this class: it calls the native method on this object's
 	/// native instance with the given argument pointers and returns the raw native result.
 	/// </summary>

@@ -1,4 +1,5 @@
 using System;
+using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using UnityEngine;
 
@@ -10,6 +11,12 @@ namespace Sons.Animation;
 /// </summary>
 public class ApplyAnimationPose(IntPtr pointer) : MonoBehaviour(pointer)
 {
+	static ApplyAnimationPose()
+	{
+		Il2CppClassPointerStore<ApplyAnimationPose>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "Sons.Animation", "ApplyAnimationPose");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ApplyAnimationPose>.NativeClassPtr);
+	}
+
 	public static string IgnoreTagString;
 
 	public List<AnimationClipSnapshot> _snapshots;
@@ -29,6 +36,12 @@ public class ApplyAnimationPose(IntPtr pointer) : MonoBehaviour(pointer)
 	[Serializable]
 	public class LinkedObjectTransform(IntPtr pointer) : Il2CppSystem.Object(pointer)
 	{
+		static LinkedObjectTransform()
+		{
+			Il2CppClassPointerStore<LinkedObjectTransform>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ApplyAnimationPose>.NativeClassPtr, "LinkedObjectTransform");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LinkedObjectTransform>.NativeClassPtr);
+		}
+
 		public Transform Target { get; set; }
 
 		public Vector3 Position { get; set; }

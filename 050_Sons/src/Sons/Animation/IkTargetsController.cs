@@ -178,6 +178,134 @@ namespace Sons.Animation
             }
         }
         
+        private static readonly IntPtr NativeFieldInfoPtr__leftHandLimb;
+
+        private static readonly IntPtr NativeFieldInfoPtr__rightHandLimb;
+
+        private static readonly IntPtr NativeFieldInfoPtr__bipped;
+
+        private static readonly IntPtr NativeFieldInfoPtr__aimIKOperation;
+
+        private static readonly IntPtr NativeFieldInfoPtr__weaponIKOperation;
+
+        private static readonly IntPtr NativeFieldInfoPtr__leftHeldRendererOnlyIKOperation;
+
+        private static readonly IntPtr NativeFieldInfoPtr__rightHeldRendererOnlyIKOperation;
+
+        private static readonly IntPtr NativeFieldInfoPtr__rightHandIKOperation;
+
+        private static readonly IntPtr NativeFieldInfoPtr__leftHandIKOperation;
+
+        private static readonly IntPtr NativeFieldInfoPtr__smoothDuration;
+
+        private static readonly IntPtr NativeFieldInfoPtr__stopIkSmoothDuration;
+
+        private static readonly IntPtr NativeFieldInfoPtr__defaultRightElbowTarget;
+
+        private static readonly IntPtr NativeFieldInfoPtr__defaultLeftElbowTarget;
+
+        private static readonly IntPtr NativeFieldInfoPtr__activeOperations;
+
+        private static readonly IntPtr NativeFieldInfoPtr__postIKUpdaters;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Awake_Protected_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ForceUpdate_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginTestAimIK_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopTestAimIK_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginRightHandIK_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginLeftHandIK_Private_Void_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopRightHandIK_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopLeftHandIK_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginWeaponIK_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginWeaponIKBothHands_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopWeaponIK_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHeldRendererOnlyIKBothHands_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopHeldRendererIK_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Register_Public_Void_IIkHeldRenderer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Unregister_Public_Void_IIkHeldRenderer_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Register_Public_Void_IIkFakeBone_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Unregister_Public_Void_IIkFakeBone_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Register_Public_Void_IPostIKUpdater_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Unregister_Public_Void_IPostIKUpdater_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginAimIK_Public_Void_Vector3_Single_IkAimModes_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginAimIK_Public_Void_Single_Single_Vector3_Single_IkAimModes_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopAimIK_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHandsIK_Public_Void_Vector3_Quaternion_Boolean_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHandIK_Public_Void_Single_Single_Vector3_Quaternion_Boolean_Boolean_Single_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHandIK_Public_Void_Single_Single_Vector3_Quaternion_Boolean_Boolean_byref_Transform_byref_Transform_Single_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginLeftHandFlashlightIK_Public_Void_Single_Single_Transform_Vector3_Transform_Vector3_Quaternion_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetRightElbowTarget_Public_Void_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetLeftElbowTarget_Public_Void_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopHandIK_Public_Void_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopTwoHandsIK_Public_Void_Single_Boolean_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHeldItemIK_Public_Void_Vector3_Quaternion_Single_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHeldItemIK_Public_Void_Single_Single_Vector3_Quaternion_Single_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopHeldItemIK_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopHeldItemIK_Public_Void_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHeldRendererOnlyIK_Public_Void_IkFilters_Vector3_Quaternion_Vector3_IkSides_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHeldRendererOnlyIK_Public_Void_IkFilters_Vector3_Quaternion_Vector3_IkSides_Single_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_BeginHeldRendererOnlyIK_Private_Void_IkOperationHeldRenderer_Single_Single_Vector3_Quaternion_Vector3_IkFilters_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopHeldRendererOnlyIK_Public_Void_IkSides_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StopHeldRendererOnlyIK_Private_Void_IkOperationHeldRenderer_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetHeldRenderer_Public_IIkHeldRenderer_IkLimbs_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CheckRunningOperation_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddRunningOperation_Private_Void_IkOperation_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryFindFor_Public_Static_Boolean_GameObject_byref_IkTargetsController_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetupIkChains_Public_Static_Void_List_1_GameObject_List_1_GameObject_IkTargetsController_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetupIkChain_Private_Static_Void_IkTargetsController_GameObject_GameObject_Boolean_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_IsSmoothTransitioning_Public_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
         /// <summary>
         /// Runs once before first use of the type and fills every native class, field and method
         /// pointer the wrapper relies on; if any lookup here fails, every later access through that
@@ -269,6 +397,202 @@ namespace Sons.Animation
             // The native constructor is kept separately from the pointer constructor above; the
             // pointer constructor only wraps, while this one runs native initialisation.
             IkTargetsController.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IkTargetsController>.NativeClassPtr, 0x6004C58);
+        }
+
+        /// <summary>
+        /// The controller's own methods the hooks name; each forwards to the native method through the
+        /// handle the static constructor looks up.
+        /// </summary>
+        public unsafe void OnValidate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnValidate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Awake()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Awake_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void LateUpdate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void ForceUpdate()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ForceUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void BeginTestAimIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginTestAimIK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void StopTestAimIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopTestAimIK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void BeginRightHandIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginRightHandIK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void BeginLeftHandIK(Transform relTo)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(relTo);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginLeftHandIK_Private_Void_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void StopRightHandIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopRightHandIK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void StopLeftHandIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopLeftHandIK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void BeginWeaponIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginWeaponIK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void BeginWeaponIKBothHands()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginWeaponIKBothHands_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void StopWeaponIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopWeaponIK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void BeginHeldRendererOnlyIKBothHands()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginHeldRendererOnlyIKBothHands_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void StopHeldRendererIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopHeldRendererIK_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Register(IIkHeldRenderer heldRenderer)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heldRenderer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Void_IIkHeldRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Unregister(IIkHeldRenderer heldRenderer)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(heldRenderer);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Void_IIkHeldRenderer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Register(IIkFakeBone fakeBone)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(fakeBone);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Void_IIkFakeBone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Unregister(IIkFakeBone fakeBone)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(fakeBone);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Void_IIkFakeBone_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Register(IPostIKUpdater postIKUpdater)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(postIKUpdater);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Register_Public_Void_IPostIKUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void Unregister(IPostIKUpdater postIKUpdater)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(postIKUpdater);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Unregister_Public_Void_IPostIKUpdater_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void BeginAimIK(Vector3 pos, float posWeight, IkAimModes aimModes)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = (IntPtr)(&pos);
+            args[1] = (IntPtr)(&posWeight);
+            args[2] = (IntPtr)(&aimModes);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginAimIK_Public_Void_Vector3_Single_IkAimModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void BeginAimIK(float delay, float duration, Vector3 pos, float posWeight, IkAimModes aimModes)
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr* args = stackalloc IntPtr[5];
+            args[0] = (IntPtr)(&delay);
+            args[1] = (IntPtr)(&duration);
+            args[2] = (IntPtr)(&pos);
+            args[3] = (IntPtr)(&posWeight);
+            args[4] = (IntPtr)(&aimModes);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginAimIK_Public_Void_Single_Single_Vector3_Single_IkAimModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public unsafe void StopAimIK()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StopAimIK_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
         }
     }
 }

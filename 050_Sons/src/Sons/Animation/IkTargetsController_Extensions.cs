@@ -13,13 +13,6 @@ namespace Sons.Animation
         public static partial class Hooks
         {
             /// <summary>
-            /// Postfix and prefix hooks for each IkTargetsController method share one signature.
-            /// Each receives the controller that ran the call as __instance, which follows the
-            /// HarmonyLib naming for the patched object.
-            /// </summary>
-            public delegate void hook_OnValidate(IkTargetsController __instance);
-            public delegate void hook_OnValidatePrefix(IkTargetsController __instance);
-            /// <summary>
             /// Subscribing adds the handler as a postfix on OnValidate, so it runs after the game's
             /// own OnValidate body. Unsubscribing passes the same handler and the same method
             /// lookup to HookManager.Remove.
@@ -59,13 +52,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.OnValidate)), value);
                 }
             }
-
-	/// <summary>
-	/// Postfix on Awake runs after the controller's own setup. Handlers can read what Awake has
-	/// prepared.
-	/// </summary>
-	public delegate void hook_Awake(IkTargetsController __instance);
-            public delegate void hook_AwakePrefix(IkTargetsController __instance);
             public static event hook_Awake Awake 
             {
                 add
@@ -92,13 +78,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.Awake)), value);
                 }
             }
-
-	/// <summary>
-	/// LateUpdate hooks run once for each call of the controller's LateUpdate. Handlers here add
-	/// cost to every frame the controller updates.
-	/// </summary>
-	public delegate void hook_LateUpdate(IkTargetsController __instance);
-            public delegate void hook_LateUpdatePrefix(IkTargetsController __instance);
             public static event hook_LateUpdate LateUpdate 
             {
                 add
@@ -121,13 +100,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.LateUpdate)), value);
                 }
             }
-
-	/// <summary>
-	/// ForceUpdate hooks fire only when ForceUpdate itself is called. They are separate from the
-	/// per-frame LateUpdate hooks.
-	/// </summary>
-	public delegate void hook_ForceUpdate(IkTargetsController __instance);
-            public delegate void hook_ForceUpdatePrefix(IkTargetsController __instance);
             public static event hook_ForceUpdate ForceUpdate 
             {
                 add
@@ -150,13 +122,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.ForceUpdate)), value);
                 }
             }
-
-	/// <summary>
-	/// Test aim hooks attach to BeginTestAimIK. This event and StopTestAimIK are independent, so
-	/// subscribing to one does not attach the other.
-	/// </summary>
-	public delegate void hook_BeginTestAimIK(IkTargetsController __instance);
-            public delegate void hook_BeginTestAimIKPrefix(IkTargetsController __instance);
             public static event hook_BeginTestAimIK BeginTestAimIK 
             {
                 add
@@ -179,9 +144,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.BeginTestAimIK)), value);
                 }
             }
-
-	public delegate void hook_StopTestAimIK(IkTargetsController __instance);
-            public delegate void hook_StopTestAimIKPrefix(IkTargetsController __instance);
             public static event hook_StopTestAimIK StopTestAimIK 
             {
                 add
@@ -204,13 +166,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.StopTestAimIK)), value);
                 }
             }
-
-	/// <summary>
-	/// The right and left hand start and stop methods each have their own pair of events. Covering
-	/// both hands means subscribing to each one.
-	/// </summary>
-	public delegate void hook_BeginRightHandIK(IkTargetsController __instance);
-            public delegate void hook_BeginRightHandIKPrefix(IkTargetsController __instance);
             public static event hook_BeginRightHandIK BeginRightHandIK 
             {
                 add
@@ -233,9 +188,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.BeginRightHandIK)), value);
                 }
             }
-
-	public delegate void hook_BeginLeftHandIK(IkTargetsController __instance);
-            public delegate void hook_BeginLeftHandIKPrefix(IkTargetsController __instance);
             public static event hook_BeginLeftHandIK BeginLeftHandIK 
             {
                 add
@@ -258,9 +210,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.BeginLeftHandIK)), value);
                 }
             }
-
-	public delegate void hook_StopRightHandIK(IkTargetsController __instance);
-            public delegate void hook_StopRightHandIKPrefix(IkTargetsController __instance);
             public static event hook_StopRightHandIK StopRightHandIK 
             {
                 add
@@ -283,9 +232,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.StopRightHandIK)), value);
                 }
             }
-
-	public delegate void hook_StopLeftHandIK(IkTargetsController __instance);
-            public delegate void hook_StopLeftHandIKPrefix(IkTargetsController __instance);
             public static event hook_StopLeftHandIK StopLeftHandIK 
             {
                 add
@@ -308,9 +254,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.StopLeftHandIK)), value);
                 }
             }
-
-	public delegate void hook_BeginWeaponIK(IkTargetsController __instance);
-            public delegate void hook_BeginWeaponIKPrefix(IkTargetsController __instance);
             public static event hook_BeginWeaponIK BeginWeaponIK 
             {
                 add
@@ -333,13 +276,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.BeginWeaponIK)), value);
                 }
             }
-
-	/// <summary>
-	/// BeginWeaponIKBothHands is a different method from BeginWeaponIK. A handler on BeginWeaponIK
-	/// does not fire for the both-hands call.
-	/// </summary>
-	public delegate void hook_BeginWeaponIKBothHands(IkTargetsController __instance);
-            public delegate void hook_BeginWeaponIKBothHandsPrefix(IkTargetsController __instance);
             public static event hook_BeginWeaponIKBothHands BeginWeaponIKBothHands 
             {
                 add
@@ -362,9 +298,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.BeginWeaponIKBothHands)), value);
                 }
             }
-
-	public delegate void hook_StopWeaponIK(IkTargetsController __instance);
-            public delegate void hook_StopWeaponIKPrefix(IkTargetsController __instance);
             public static event hook_StopWeaponIK StopWeaponIK 
             {
                 add
@@ -387,13 +320,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.StopWeaponIK)), value);
                 }
             }
-
-	/// <summary>
-	/// The start event is named for BeginHeldRendererOnlyIKBothHands and the matching stop event
-	/// for StopHeldRendererIK. Both names are used as the methods are declared.
-	/// </summary>
-	public delegate void hook_BeginHeldRendererOnlyIKBothHands(IkTargetsController __instance);
-            public delegate void hook_BeginHeldRendererOnlyIKBothHandsPrefix(IkTargetsController __instance);
             public static event hook_BeginHeldRendererOnlyIKBothHands BeginHeldRendererOnlyIKBothHands 
             {
                 add
@@ -416,9 +342,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.BeginHeldRendererOnlyIKBothHands)), value);
                 }
             }
-
-	public delegate void hook_StopHeldRendererIK(IkTargetsController __instance);
-            public delegate void hook_StopHeldRendererIKPrefix(IkTargetsController __instance);
             public static event hook_StopHeldRendererIK StopHeldRendererIK 
             {
                 add
@@ -441,13 +364,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.StopHeldRendererIK)), value);
                 }
             }
-
-	/// <summary>
-	/// Register is overloaded, so the Type array picks the overload that takes IIkHeldRenderer. The
-	/// delegate's second parameter carries the argument passed to that call.
-	/// </summary>
-	public delegate void hook_Register_IIkHeldRenderer(IkTargetsController __instance, IIkHeldRenderer ikHeldItemRenderer);
-            public delegate void hook_Register_IIkHeldRendererPrefix(IkTargetsController __instance, IIkHeldRenderer ikHeldItemRenderer);
             public static event hook_Register_IIkHeldRenderer Register_IIkHeldRenderer 
             {
                 add
@@ -474,12 +390,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.Register), new System.Type[]{typeof(IIkHeldRenderer)}), value);
                 }
             }
-
-	/// <summary>
-	/// Unregister is overloaded like Register. This pair selects the IIkHeldRenderer overload.
-	/// </summary>
-	public delegate void hook_Unregister_IIkHeldRenderer(IkTargetsController __instance, IIkHeldRenderer ikHeldItemRenderer);
-            public delegate void hook_Unregister_IIkHeldRendererPrefix(IkTargetsController __instance, IIkHeldRenderer ikHeldItemRenderer);
             public static event hook_Unregister_IIkHeldRenderer Unregister_IIkHeldRenderer 
             {
                 add
@@ -502,13 +412,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.Unregister), new System.Type[]{typeof(IIkHeldRenderer)}), value);
                 }
             }
-
-	/// <summary>
-	/// This pair selects the Register overload that takes IIkFakeBone. Events for the other
-	/// overloads are not affected by these subscriptions.
-	/// </summary>
-	public delegate void hook_Register_IIkFakeBone(IkTargetsController __instance, IIkFakeBone fakeBone);
-            public delegate void hook_Register_IIkFakeBonePrefix(IkTargetsController __instance, IIkFakeBone fakeBone);
             public static event hook_Register_IIkFakeBone Register_IIkFakeBone 
             {
                 add
@@ -531,12 +434,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.Register), new System.Type[]{typeof(IIkFakeBone)}), value);
                 }
             }
-
-	/// <summary>
-	/// This pair selects the Unregister overload that takes IIkFakeBone.
-	/// </summary>
-	public delegate void hook_Unregister_IIkFakeBone(IkTargetsController __instance, IIkFakeBone fakeBone);
-            public delegate void hook_Unregister_IIkFakeBonePrefix(IkTargetsController __instance, IIkFakeBone fakeBone);
             public static event hook_Unregister_IIkFakeBone Unregister_IIkFakeBone 
             {
                 add
@@ -559,12 +456,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.Unregister), new System.Type[]{typeof(IIkFakeBone)}), value);
                 }
             }
-
-	/// <summary>
-	/// This pair selects the Register overload that takes IPostIKUpdater.
-	/// </summary>
-	public delegate void hook_Register_IPostIKUpdater(IkTargetsController __instance, IPostIKUpdater postIKUpdater);
-            public delegate void hook_Register_IPostIKUpdaterPrefix(IkTargetsController __instance, IPostIKUpdater postIKUpdater);
             public static event hook_Register_IPostIKUpdater Register_IPostIKUpdater 
             {
                 add
@@ -587,12 +478,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.Register), new System.Type[]{typeof(IPostIKUpdater)}), value);
                 }
             }
-
-	/// <summary>
-	/// This pair selects the Unregister overload that takes IPostIKUpdater.
-	/// </summary>
-	public delegate void hook_Unregister_IPostIKUpdater(IkTargetsController __instance, IPostIKUpdater postIKUpdater);
-            public delegate void hook_Unregister_IPostIKUpdaterPrefix(IkTargetsController __instance, IPostIKUpdater postIKUpdater);
             public static event hook_Unregister_IPostIKUpdater Unregister_IPostIKUpdater 
             {
                 add
@@ -615,14 +500,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.Unregister), new System.Type[]{typeof(IPostIKUpdater)}), value);
                 }
             }
-
-	/// <summary>
-	/// BeginAimIK has more than one overload. The event name lists the parameter types in order,
-	/// which here are Vector3, float and IkAimModes. The delegate parameters follow that same
-	/// order.
-	/// </summary>
-	public delegate void hook_BeginAimIK_Vector3_float_IkAimModes(IkTargetsController __instance, UnityEngine.Vector3 position, System.Single timeToAim, IkAimModes aimMode);
-            public delegate void hook_BeginAimIK_Vector3_float_IkAimModesPrefix(IkTargetsController __instance, UnityEngine.Vector3 position, System.Single timeToAim, IkAimModes aimMode);
             public static event hook_BeginAimIK_Vector3_float_IkAimModes BeginAimIK_Vector3_float_IkAimModes 
             {
                 add
@@ -648,14 +525,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.BeginAimIK), new System.Type[]{typeof(UnityEngine.Vector3), typeof(System.Single), typeof(IkAimModes)}), value);
                 }
             }
-
-	/// <summary>
-	/// This is the five-parameter BeginAimIK overload, taking float, float, Vector3, float and
-	/// IkAimModes. Two parameters both carry time values and are named timeToAim and timeToAim1 as
-	/// they stand.
-	/// </summary>
-	public delegate void hook_BeginAimIK_float_float_Vector3_float_IkAimModes(IkTargetsController __instance, System.Single lookWeight, System.Single timeToAim, UnityEngine.Vector3 position, System.Single timeToAim1, IkAimModes aimMode);
-            public delegate void hook_BeginAimIK_float_float_Vector3_float_IkAimModesPrefix(IkTargetsController __instance, System.Single lookWeight, System.Single timeToAim, UnityEngine.Vector3 position, System.Single timeToAim1, IkAimModes aimMode);
             public static event hook_BeginAimIK_float_float_Vector3_float_IkAimModes BeginAimIK_float_float_Vector3_float_IkAimModes 
             {
                 add
@@ -681,12 +550,6 @@ namespace Sons.Animation
                     HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), nameof(IkTargetsController.BeginAimIK), new System.Type[]{typeof(System.Single), typeof(System.Single), typeof(UnityEngine.Vector3), typeof(System.Single), typeof(IkAimModes)}), value);
                 }
             }
-
-	/// <summary>
-	/// The StopAimIK handler also receives timeToStopAiming as passed to the call.
-	/// </summary>
-	public delegate void hook_StopAimIK(IkTargetsController __instance, System.Single timeToStopAiming);
-            public delegate void hook_StopAimIKPrefix(IkTargetsController __instance, System.Single timeToStopAiming);
             public static event hook_StopAimIK StopAimIK 
             {
                 add

@@ -3,21 +3,18 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Ai.Vail;
-using Sons.Environment.Legacy;
-using Sons.Gameplay.Fling;
-using Sons.Gameplay.Simulation;
 using Sons.Input;
 using Sons.Interfaces;
 using Sons.Multiplayer;
 using Sons.Physics;
 using Sons.Player;
 using Sons.Ragdoll;
-using Sons.Sledding;
 using Sons.Weapon;
 using TheForest.Commons.Enums;
 using UnityEngine;
+using Sons;
+using Sons.Animation;
 
-namespace Sons.Animation;
 
 public partial class PlayerAnimatorControl : MonoBehaviour
 {

@@ -6,7 +6,6 @@ using RedLoader.Utils;
 using Sons.Ai.Vail;
 using Sons.Animation;
 using Sons.Input;
-using Sons.Ai.Vail.Animation;
 
 namespace Sons.Animation;
 public partial class IkTargetsController

@@ -52,6 +52,18 @@ namespace Sons.Animation
     }
     public partial class ILayerBehaviourActivator : Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase
     {
+        /// <summary>
+        /// Named by the SetLayerActivationSpeed hooks; forwards to the implementing native class
+        /// through a virtual lookup.
+        /// </summary>
+        public virtual unsafe void SetLayerActivationSpeed(float speed)
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = (System.IntPtr)(&speed);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_SetLayerActivationSpeed_Public_Abstract_Virtual_New_Void_Single_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
         public virtual unsafe string DebugName
         {
             [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]

@@ -8,8 +8,6 @@ namespace Sons.Characters;
 
 public partial class CannibalVillage : VailZoneBase
 {
-	private static readonly IntPtr NativeMethodInfoPtr_KillAllVillagers_Private_Void_0;
-
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 989367, RefRangeEnd = 989368, XrefRangeStart = 989354, XrefRangeEnd = 989367, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void KillAllVillagers()
@@ -72,7 +70,7 @@ public partial class CannibalVillage : VailZoneBase
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 989441, XrefRangeEnd = 989447, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void CreateZoneTargetStimuli(CannibalVillage.VillageEvent villageEvent, StimuliTypes.ZoneStimuli targetZoneStimuli, VailWorldSimulation worldSim)
+	public unsafe void CreateZoneTargetStimuli(CannibalVillage.VillageEvent villageEvent, Sons.Ai.Vail.StimuliTypes.ZoneStimuli targetZoneStimuli, VailWorldSimulation worldSim)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;

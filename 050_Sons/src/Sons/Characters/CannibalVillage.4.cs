@@ -5,7 +5,6 @@ using Sons.Ai.Vail;
 using Sons.Areas;
 using Sons.Characters;
 using Sons.Environment;
-using Sons.Gameplay.StatusEffects;
 using Time = UnityEngine.Time;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;

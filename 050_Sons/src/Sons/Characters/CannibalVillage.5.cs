@@ -1,18 +1,12 @@
 using System;
-using Sons.Resources;
 using Sons.Ai.Vail;
-using Sons.Ai.Vail.Alertness;
 using Sons.Ai.Vail.StimuliTypes;
 using UnityEngine;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppSystem.Collections.Generic;
-using Sons.Gameplay.Variations;
-using BoundsShape = Sons.Gameplay.Bounds.Box;
 using Sons.Ai;
-using Sons.Ai.Vail.States;
-using Sons.Ai.Vail.StimuliTypes.Highlight;
 
 namespace Sons.Characters
 {

@@ -1,14 +1,10 @@
 using System;
 using System.Collections.Generic;
-using Gaia;
 using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Ai.Vail;
 using Sons.Gameplay;
-using Sons.SaveSystem;
-using Sons.Systems.Moving;
-using Sons.Weather;
 using TheForest.Utils;
 using UnityEngine;
 

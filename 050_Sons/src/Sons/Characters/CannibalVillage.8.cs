@@ -5,7 +5,6 @@ using Sons.Ai.Vail;
 
 namespace Sons.Characters;
 
-[Serializable]
 public partial class CannibalVillage : VailZoneBase
 {
 

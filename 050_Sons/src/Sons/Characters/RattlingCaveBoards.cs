@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Profiling;
 using RedLoader.Utils;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;

@@ -2,7 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Il2CppInterop.Runtime;
 using Sons.Ai.Vail;
-using Sons.ObsoleteMonos.Cannibal;
 using Sons.Physics;
 using UnityEngine;
 

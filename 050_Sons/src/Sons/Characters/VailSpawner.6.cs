@@ -189,6 +189,17 @@ namespace Sons.Characters
                 NativeFieldInfoPtr_FamilyIdx = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpawnPoint>.NativeClassPtr, "FamilyIdx");
                 NativeFieldInfoPtr_Position = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SpawnPoint>.NativeClassPtr, "Position");
             }
+
+            /// <summary>
+            /// Boxes a copy of this value as a native SpawnPoint object; the hooks name it.
+            /// </summary>
+            public unsafe Il2CppSystem.Object BoxIl2CppObject()
+            {
+                fixed (SpawnPoint* self = &this)
+                {
+                    return new Il2CppSystem.Object(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<SpawnPoint>.NativeClassPtr, (IntPtr)self));
+                }
+            }
         }
 
         public static partial class Hooks

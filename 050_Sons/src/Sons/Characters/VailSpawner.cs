@@ -4,7 +4,7 @@ namespace Sons.Characters
     /// Managed wrapper over a native spawner object. Every member forwards to the native method
     /// through a cached method-info pointer, so these wrappers hold no spawner state of their own.
     /// </summary>
-    public class VailSpawner : UnityEngine.MonoBehaviour
+    public partial class VailSpawner : UnityEngine.MonoBehaviour
     {
         /// <summary>
         /// Each field-info pointer names one native field of the spawner. Native field reads and
@@ -553,6 +553,18 @@ namespace Sons.Characters
             nint num = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VailSpawner.NativeMethodInfoPtr_IsCreepy_Public_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
             return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(num);
+        }
+
+        /// <summary>
+        /// Named by the AdjustSpawnCounts hooks; forwards to the native method.
+        /// </summary>
+        public unsafe void AdjustSpawnCounts(float mult)
+        {
+            Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            System.IntPtr* args = stackalloc System.IntPtr[1];
+            args[0] = (System.IntPtr)(&mult);
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(VailSpawner.NativeMethodInfoPtr_AdjustSpawnCounts_Private_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ex);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
     }
 }

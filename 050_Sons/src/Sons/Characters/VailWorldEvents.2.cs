@@ -17,6 +17,146 @@ namespace Sons.Characters
         {
         }
 
+        private static readonly IntPtr NativeFieldInfoPtr_UpdateWorldEventsTick;
+
+        private static readonly IntPtr NativeFieldInfoPtr_MaxEventDelayHours;
+
+        private static readonly IntPtr NativeFieldInfoPtr_RecentDayRange;
+
+        private static readonly IntPtr NativeFieldInfoPtr_AttractShrineEventCooldownHours;
+
+        private static readonly IntPtr NativeFieldInfoPtr__ShowEventStats_k__BackingField;
+
+        private static readonly IntPtr NativeFieldInfoPtr__worldEventData;
+
+        private static readonly IntPtr NativeFieldInfoPtr__active;
+
+        private static readonly IntPtr NativeFieldInfoPtr__searchTargetPrefab;
+
+        private static readonly IntPtr NativeFieldInfoPtr__visitTargetPrefab;
+
+        private static readonly IntPtr NativeFieldInfoPtr__searchRetreatPrefab;
+
+        private static readonly IntPtr NativeFieldInfoPtr__huntingPartyTargetPrefab;
+
+        private static readonly IntPtr NativeFieldInfoPtr__waterPartyTargetPrefab;
+
+        private static readonly IntPtr NativeFieldInfoPtr__isEndgameDataId;
+
+        private static readonly IntPtr NativeFieldInfoPtr__isEndgameIntData;
+
+        private static readonly IntPtr NativeFieldInfoPtr__lastUpdateTime;
+
+        private static readonly IntPtr NativeFieldInfoPtr__lastQueuedDay;
+
+        private static readonly IntPtr NativeFieldInfoPtr__queuedEvents;
+
+        private static readonly IntPtr NativeFieldInfoPtr__runningEvents;
+
+        private static readonly IntPtr NativeFieldInfoPtr__eventRunStats;
+
+        private static readonly IntPtr NativeFieldInfoPtr__attractShrineTransforms;
+
+        private static readonly IntPtr NativeFieldInfoPtr__closestZones;
+
+        private static readonly IntPtr NativeFieldInfoPtr__lastCreepyAttackTimeInHours;
+
+        private static readonly IntPtr NativeFieldInfoPtr__lastShrineEventTimeInHours;
+
+        private static readonly IntPtr NativeFieldInfoPtr__validEventsBuffer;
+
+        private static readonly IntPtr NativeFieldInfoPtr__eventsToRemove;
+
+        private static readonly IntPtr NativeFieldInfoPtr__debugPartyPath;
+
+        private static readonly IntPtr NativeMethodInfoPtr_get_ShowEventStats_Public_Static_get_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_set_ShowEventStats_Private_Static_set_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SetShowEventStats_Public_Static_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreatePartyTargetZoneStimuli_Public_Static_SearchPartyStimuli_Vector3_Int32_ZoneStimuli_Single_Single_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChooseEvent_Private_Static_QueuedEvent_List_1_T_EventStatsDictionary_Single_Boolean_Int32_TimeOfEvent_EventChoiceData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetTimeInHoursForEvent_Public_Static_Single_Int32_TimeOfEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChooseEventsForDay_Private_Static_Void_VailWorldEventData_List_1_QueuedEvent_EventStatsDictionary_Int32_Single_Boolean_Int32_Int32_Boolean_Single_Single_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_WorldSim_Private_VailWorldSimulation_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateAttractShrineEvents_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_AddAttractTarget_Public_Static_Void_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveAttractTarget_Public_Static_Void_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnPlayerSighted_Public_Virtual_Final_New_Void_WorldSimActor_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnCameraShakeEvent_Public_Virtual_Final_New_Void_Vector3_Single_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnHelicopterPickup_Public_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ClearEvents_Public_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnSave_Public_Virtual_Final_New_Void_WorldEventsSaveData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnLoad_Public_Virtual_Final_New_Void_WorldEventsSaveData_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RunEventNow_Public_Void_EventBase_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RunEvent_Private_Boolean_EventBase_Single_Int32_Boolean_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_GetPlayerTargetPos_Private_Static_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_HasAttractShrine_Private_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryChooseAttractShrineTarget_Private_Boolean_byref_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChooseEventTargetPosition_Private_Vector3_Single_Int32_Boolean_Boolean_Boolean_Transform_byref_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChooseStartPoint_Private_Boolean_List_1_Vector3_Int32_byref_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChooseMuddyStartLocation_Private_Boolean_Vector3_byref_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChooseRandomVillageStart_Private_Boolean_Vector3_byref_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_ChooseCreepyStartPosition_Private_Boolean_Vector3_byref_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryChooseEventStartPoint_Private_Boolean_TypeOfEvent_Vector3_byref_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_StartFindSearchGroupPath_Private_Boolean_RunningEvent_Vector3_TypeOfEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_OnSearchPartyPathFound_Private_Void_Path_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_FindPointOnRingAwayFromPlayers_Private_Static_Vector3_Vector3_Vector2_Single_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_CreateSearchParty_Private_Void_RunningEvent_Vector3_Vector3_Single_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_VirginiaVisit_Private_Boolean_RunningEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RunShrineEvent_Private_Void_Transform_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_RunCreepyAttack_Public_Static_Void_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_TryGetSleepInterruptEvent_Public_Boolean_Single_byref_Vector3_byref_Single_byref_SearchPartyEvent_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_SleepInterruptEvent_Public_Void_SearchPartyEvent_Single_Vector3_Vector3_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DebugRunEvent_Public_Boolean_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DebugRunEvent_Private_Boolean_List_1_SearchPartyEvent_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_DebugVirginiaVisit_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_TimeOfEvent_byref___c__DisplayClass37_0_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Static_Void_TimeOfEvent_byref___c__DisplayClass37_0_1;
+
         /// <summary>
         /// Runs once, before any member of this wrapper is used. Every accessor and method pointer
         /// below depends on the handles resolved here.

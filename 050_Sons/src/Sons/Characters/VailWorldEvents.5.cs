@@ -342,7 +342,7 @@ namespace Sons.Characters
 			/// </summary>
 			[Serializable]
 			[ObfuscatedName("Sons.Characters.VailWorldEvents/RunningEvent/<>c")]
-			public sealed class __c : Il2CppSystem.Object
+			public sealed partial class __c : Il2CppSystem.Object
 			{
 				private static readonly IntPtr NativeFieldInfoPtr___9;
 

@@ -27,7 +27,7 @@ public partial class VailWorldEvents : Valdalin.Types.SingletonBehaviour<VailWor
 	
 			[CallerCount(0)]
 			[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 986680, XrefRangeEnd = 986689, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-			public unsafe bool _UpdateStimuli_b__18_0(StimuliTypes.SearchPartyStimuli item)
+			public unsafe bool _UpdateStimuli_b__18_0(Sons.Ai.Vail.StimuliTypes.SearchPartyStimuli item)
 			{
 				// Throws if this wrapper has no native object behind it. The call runs before
 				// anything is allocated or invoked.
@@ -95,14 +95,14 @@ public partial class VailWorldEvents : Valdalin.Types.SingletonBehaviour<VailWor
 				}
 			}
 	
-			public unsafe static Il2CppSystem.Predicate<StimuliTypes.SearchPartyStimuli> __9__18_0
+			public unsafe static Il2CppSystem.Predicate<Sons.Ai.Vail.StimuliTypes.SearchPartyStimuli> __9__18_0
 			{
 				get
 				{
 					IntPtr value;
 					IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9__18_0, &value);
 					IntPtr intPtr = value;
-					Il2CppSystem.Predicate<StimuliTypes.SearchPartyStimuli> result;
+					Il2CppSystem.Predicate<Sons.Ai.Vail.StimuliTypes.SearchPartyStimuli> result;
 					// An unset native cache field comes back as null. Callers must be ready to
 					// find the cached predicate missing until the native side has filled it in.
 					if (intPtr == IntPtr.Zero)
@@ -111,7 +111,7 @@ public partial class VailWorldEvents : Valdalin.Types.SingletonBehaviour<VailWor
 					}
 					else
 					{
-						result = new Il2CppSystem.Predicate<StimuliTypes.SearchPartyStimuli>(intPtr);
+						result = new Il2CppSystem.Predicate<Sons.Ai.Vail.StimuliTypes.SearchPartyStimuli>(intPtr);
 					}
 					return result;
 				}

@@ -420,15 +420,8 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents>
 		}
 	}
 
-	[ObfuscatedName("Sons.Characters.VailWorldEvents/<>c__DisplayClass72_0")]
 	public sealed partial class __c__DisplayClass72_0 : Il2CppSystem.Object
 	{
-		private static readonly nint NativeFieldInfoPtr_searchEvent;
-
-		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
-
-		private static readonly nint NativeMethodInfoPtr__SleepInterruptEvent_b__0_Internal_Boolean_QueuedEvent_0;
-
 		[CallerCount(247)]
 		[CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c__DisplayClass72_0()

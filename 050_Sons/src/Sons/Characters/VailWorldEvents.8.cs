@@ -247,7 +247,7 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents>
 	/// event for a predicate used by SleepInterruptEvent.
 	/// </summary>
 	[ObfuscatedName("Sons.Characters.VailWorldEvents/<>c__DisplayClass72_0")]
-	public sealed class __c__DisplayClass72_0 : Il2CppSystem.Object
+	public sealed partial class __c__DisplayClass72_0 : Il2CppSystem.Object
 	{
 		[CallerCount(0)]
 		public unsafe bool _SleepInterruptEvent_b__0(QueuedEvent item)

@@ -16,7 +16,7 @@ namespace Sons.Crafting
         /// prefix, and subscribing attaches a Harmony patch through HookManager rather than storing
         /// a delegate here.
         /// </summary>
-        public static class Hooks
+        public static partial class Hooks
         {
             public static class rm
             {

@@ -67,6 +67,39 @@ public partial class CraftingSystem : MonoBehaviour
 
 		private static readonly nint NativeMethodInfoPtr__GetCountOfResultingItemWithId_b__105_1_Internal_Int32_CraftingResultLayoutItem_0;
 
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftingSystem>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__86_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__86_0");
+			NativeFieldInfoPtr___9__86_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__86_1");
+			NativeFieldInfoPtr___9__97_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__97_0");
+			NativeFieldInfoPtr___9__98_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__98_0");
+			NativeFieldInfoPtr___9__98_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__98_1");
+			NativeFieldInfoPtr___9__99_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__99_0");
+			NativeFieldInfoPtr___9__102_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__102_0");
+			NativeFieldInfoPtr___9__102_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__102_2");
+			NativeFieldInfoPtr___9__102_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__102_3");
+			NativeFieldInfoPtr___9__105_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__105_1");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+			NativeMethodInfoPtr__HasSatisfiedRecipeWithCurrentIngredients_b__86_0_Internal_Boolean_CraftingRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<HasSatisfiedRecipeWithCurrentIngredients>b__86_0", "System.Boolean", new string[] { "CraftingRecipe" });
+			NativeMethodInfoPtr__HasSatisfiedRecipeWithCurrentIngredients_b__86_1_Internal_Boolean_CraftingIngredient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<HasSatisfiedRecipeWithCurrentIngredients>b__86_1", "System.Boolean", new string[] { "CraftingIngredient" });
+			NativeMethodInfoPtr__GetSatisfiedIngredientFactorAmountForRecipe_b__97_0_Internal_Int32_CraftingIngredient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetSatisfiedIngredientFactorAmountForRecipe>b__97_0", "System.Int32", new string[] { "CraftingIngredient" });
+			NativeMethodInfoPtr__GetMostCompleteArrowUpgradeRecipe_b__98_0_Internal_Boolean_CraftingRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetMostCompleteArrowUpgradeRecipe>b__98_0", "System.Boolean", new string[] { "CraftingRecipe" });
+			NativeMethodInfoPtr__GetMostCompleteArrowUpgradeRecipe_b__98_1_Internal_Boolean_CraftingIngredient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetMostCompleteArrowUpgradeRecipe>b__98_1", "System.Boolean", new string[] { "CraftingIngredient" });
+			NativeMethodInfoPtr__UpdateIngredientProgress_b__99_0_Internal_Boolean_CraftingIngredient_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateIngredientProgress>b__99_0", "System.Boolean", new string[] { "CraftingIngredient" });
+			NativeMethodInfoPtr__UpdateNewRecipes_b__102_0_Internal_Boolean_CraftingRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateNewRecipes>b__102_0", "System.Boolean", new string[] { "CraftingRecipe" });
+			NativeMethodInfoPtr__UpdateNewRecipes_b__102_2_Internal_Int32_ItemInstance_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateNewRecipes>b__102_2", "System.Int32", new string[] { "ItemInstance" });
+			NativeMethodInfoPtr__UpdateNewRecipes_b__102_3_Internal_Int32_ItemInstance_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<UpdateNewRecipes>b__102_3", "System.Int32", new string[] { "ItemInstance" });
+			NativeMethodInfoPtr__GetCountOfResultingItemWithId_b__105_1_Internal_Int32_CraftingResultLayoutItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<GetCountOfResultingItemWithId>b__105_1", "System.Int32", new string[] { "CraftingResultLayoutItem" });
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// The constructor allocates the native object through the class pointer and then runs the
 		/// native constructor on it, so a managed instance always has a native twin.

@@ -12,6 +12,12 @@ public partial class CraftingSystem : MonoBehaviour
 {
 	public sealed partial class __c__DisplayClass105_0 : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_itemData;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__GetCountOfResultingItemWithId_b__0_Internal_Boolean_CraftingResultLayoutItemGroup_0;
+
 		public unsafe Sons.Items.Core.ItemData itemData
 		{
 			get
@@ -366,6 +372,104 @@ public partial class CraftingSystem : MonoBehaviour
 				IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ingredient)), IL2CPP.Il2CppObjectBaseToPtr(value));
 			}
+		}
+	}
+
+	public sealed class __c__DisplayClass86_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass86_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass86_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftingSystem>.NativeClassPtr, "<>c___DisplayClass86_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass86_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass86_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public sealed class __c__DisplayClass93_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass93_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass93_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftingSystem>.NativeClassPtr, "<>c___DisplayClass93_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass93_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass93_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public sealed class __c__DisplayClass94_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass94_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass94_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftingSystem>.NativeClassPtr, "<>c___DisplayClass94_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass94_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass94_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public sealed class __c__DisplayClass97_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass97_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass97_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftingSystem>.NativeClassPtr, "<>c___DisplayClass97_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass97_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass97_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public sealed class __c__DisplayClass97_1 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass97_1()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass97_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftingSystem>.NativeClassPtr, "<>c___DisplayClass97_1");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass97_1>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass97_1(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public sealed class __c__DisplayClass98_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass98_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass98_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftingSystem>.NativeClassPtr, "<>c___DisplayClass98_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass98_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass98_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public sealed class _StopCogWhenTutorialIsComplete_d__80 : Il2CppSystem.Object
+	{
+		static _StopCogWhenTutorialIsComplete_d__80()
+		{
+			Il2CppClassPointerStore<_StopCogWhenTutorialIsComplete_d__80>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CraftingSystem>.NativeClassPtr, "<StopCogWhenTutorialIsComplete>d__80");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_StopCogWhenTutorialIsComplete_d__80>.NativeClassPtr);
+		}
+
+		public _StopCogWhenTutorialIsComplete_d__80(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 }

@@ -7,6 +7,61 @@ namespace Sons.Cutscenes
 {
 	public partial class CrashCutsceneBase : Cutscene
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_CutToBlackScreenDelay;
+		private static readonly IntPtr NativeFieldInfoPtr_OpenInventoryTutorialRange;
+		private static readonly IntPtr NativeFieldInfoPtr__badGuyGameObject;
+		private static readonly IntPtr NativeFieldInfoPtr__badGuyIntroCoroutine;
+		private static readonly IntPtr NativeFieldInfoPtr__badGuyIntroKnockoutTime;
+		private static readonly IntPtr NativeFieldInfoPtr__crashWakeUpCoroutine;
+		private static readonly IntPtr NativeFieldInfoPtr__crashedHelicopterGo;
+		private static readonly IntPtr NativeFieldInfoPtr__cutSceneCamera;
+		private static readonly IntPtr NativeFieldInfoPtr__cutSceneFadeToBlack;
+		private static readonly IntPtr NativeFieldInfoPtr__disableFireSpreadForCrashSite;
+		private static readonly IntPtr NativeFieldInfoPtr__helicopterActorGameObject;
+		private static readonly IntPtr NativeFieldInfoPtr__helicopterAudioEmitter;
+		private static readonly IntPtr NativeFieldInfoPtr__helicopterSpawnLocation;
+		private static readonly IntPtr NativeFieldInfoPtr__hideHelicopterActor;
+		private static readonly IntPtr NativeFieldInfoPtr__placedPickups;
+		private static readonly IntPtr NativeFieldInfoPtr__playerFadeToBlackCached;
+		private static readonly IntPtr NativeFieldInfoPtr__playerProxyAnimator;
+		private static readonly IntPtr NativeFieldInfoPtr__playerProxyRoot;
+		private static readonly IntPtr NativeFieldInfoPtr__playerSpawnLocation;
+		private static readonly IntPtr NativeFieldInfoPtr__rainAudioEmitter;
+		private static readonly IntPtr NativeFieldInfoPtr__robbySpawnLocation;
+		private static readonly IntPtr NativeFieldInfoPtr__robbySpawned;
+		private static readonly IntPtr NativeFieldInfoPtr__saveId;
+		private static readonly IntPtr NativeFieldInfoPtr__scaleHackAmount;
+		private static readonly IntPtr NativeFieldInfoPtr__scaleHackModel;
+		private static readonly IntPtr NativeFieldInfoPtr__scaleHackStartingScale;
+		private static readonly IntPtr NativeFieldInfoPtr__scaleHackTargetScale;
+		private static readonly IntPtr NativeFieldInfoPtr__skipToBadGuyIntro;
+		private static readonly IntPtr NativeFieldInfoPtr__skipToFinalize;
+		private static readonly IntPtr NativeFieldInfoPtr__spawnedPickups;
+		private static readonly IntPtr NativeFieldInfoPtr__state;
+		private static readonly IntPtr NativeFieldInfoPtr__waitForPlayerProxyAnimationsCoroutine;
+		private static readonly IntPtr NativeFieldInfoPtr__waitForPlayerProxyOrSkipCoroutine;
+		private static readonly IntPtr NativeMethodInfoPtr_DisableFireSpread_Protected_Void_GameObject_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HideBadGuyActor_Internal_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_HidePlayerProxy_Internal_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnCutsceneQueued_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Internal_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Virtual_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_PostStartHook_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ResetCutscene_Protected_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SetState_Internal_Void_CrashCutsceneState_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ShowBadGuyActor_Internal_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_ShowOnLoad_Public_Virtual_New_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_Skip_Public_Virtual_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_SpawnPickups_Private_Void_Boolean_0;
+		private static readonly IntPtr NativeMethodInfoPtr_TriggerBlackScreen_Public_Void_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_HelicopterAudioEmitter_Internal_get_FMOD_StudioEventEmitter_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_PlayerBadGuyIntroHash_Public_Abstract_Virtual_New_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_PlayerProxyAnimator_Internal_get_Animator_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_PlayerProxyCrashTagHash_Public_Abstract_Virtual_New_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_SaveId_Public_Virtual_get_String_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_StandUpFromCrashIndex_Public_Abstract_Virtual_New_get_Int32_0;
+		private static readonly IntPtr NativeMethodInfoPtr_get_State_Internal_get_CrashCutsceneState_0;
+
 		static CrashCutsceneBase()
 		{
 			// The native class pointer has to be stored before anything else, because every field

@@ -10,6 +10,19 @@ namespace Sons.Cutscenes
     {
         public sealed partial class _WaitForPlayerProxyAnimations_d__63 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+            static _WaitForPlayerProxyAnimations_d__63()
+            {
+                Il2CppClassPointerStore<CrashCutsceneBase._WaitForPlayerProxyAnimations_d__63>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CrashCutsceneBase>.NativeClassPtr, "<WaitForPlayerProxyAnimations>d__63");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CrashCutsceneBase._WaitForPlayerProxyAnimations_d__63>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrashCutsceneBase._WaitForPlayerProxyAnimations_d__63>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrashCutsceneBase._WaitForPlayerProxyAnimations_d__63>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CrashCutsceneBase._WaitForPlayerProxyAnimations_d__63>.NativeClassPtr, "<>4__this");
+            }
+
             /// <summary>
             /// Raw state of the native iterator. Writing it moves the running wait to another step
             /// without going through MoveNext, so only use values the native MoveNext expects.

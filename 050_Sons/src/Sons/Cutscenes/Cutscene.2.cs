@@ -10,16 +10,13 @@ using RedLoader.Utils;
 using Sirenix.OdinInspector;
 using Sons.Areas;
 using Sons.Input;
-using Sons.Multiplayer.Game;
 using Sons.Settings;
 using Sons.Weapon;
 using TheForest.Commons.Enums;
 using UnityEngine;
-using UnityEngine.Playables;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.SceneManagement;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 
 namespace Sons.Cutscenes

@@ -1,13 +1,11 @@
 using System;
 using System.Runtime.Versioning;
 using Bolt;
-using ChildrenOfTheForest.Colliders;
 using Il2CppSystem.ComponentModel;
 using Sons.Ai.Vail;
 using Sons.Areas;
 using Sons.Gameplay;
 using Sons.Gui.Input;
-using Sons.Item.PickupInteraction.CustomInteractions;
 using Sons.Multiplayer;
 using Sons.VFX;
 using UnityEngine;
@@ -18,7 +16,7 @@ namespace Sons.Cutscenes
 	/// Only the nested Hooks type appears in this declaration; the class is partial, and its
 	/// members live elsewhere.
 	/// </summary>
-	public class PlayerDeathCutsceneBase : MonoBehaviour
+	public partial class PlayerDeathCutsceneBase : MonoBehaviour
 	{
 		/// <summary>
 		/// Each delegate pair matches one method of PlayerDeathCutsceneBase. The void form runs in
@@ -26,7 +24,7 @@ namespace Sons.Cutscenes
 		/// whether the original runs after it. Delegates whose first parameter is self are for
 		/// instance methods; the rest are for static methods.
 		/// </summary>
-		public static class Hooks
+		public static partial class Hooks
 		{
 			/// <summary>
 			/// EditorBrowsable Never hides these delegates from IntelliSense only. They still

@@ -5,7 +5,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
-using Plugins.Bolt.Runtime;
 using RedLoader.Utils;
 using Sirenix.OdinInspector;
 using Sons.Ai.Vail;
@@ -13,16 +12,10 @@ using Sons.Animation;
 using Sons.Environment;
 using Sons.FMOD;
 using Sons.Gameplay;
-using Sons.Netcode;
-using Sons.Netcode.BoltTransport;
 using Sons.Player;
 using Sons.Save;
-using Sons.SaveV3;
-using Sons.Sound;
-using Sons.Ui.Screen;
 using UnityEngine;
 using UnityEngine.Events;
-using UnityEngine.Serialization;
 using UnityEngine.Video;
 
 namespace Sons.Cutscenes

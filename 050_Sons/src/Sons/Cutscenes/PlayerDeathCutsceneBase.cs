@@ -10,7 +10,7 @@ namespace Sons.Cutscenes
     /// the native runtime through method pointers resolved once in the static constructor.
     /// Instances only wrap native objects that already exist.
     /// </summary>
-    public class PlayerDeathCutsceneBase : MonoBehaviour
+    public partial class PlayerDeathCutsceneBase : MonoBehaviour
     {
         /// <summary>
         /// Reports the cutscene type of this concrete cutscene. The call is dispatched to the
@@ -374,15 +374,6 @@ namespace Sons.Cutscenes
             // The native parameterless constructor is looked up as ".ctor". This type creates
             // instances only through the pointer constructor below.
             PlayerDeathCutsceneBase.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDeathCutsceneBase>.NativeClassPtr, false, ".ctor", "Void", new string[0]);
-        }
-
-        /// <summary>
-        /// Wraps a native object that already exists; the pointer is handed to the base wrapper
-        /// unchanged. Managed code creates instances this way, not through a parameterless
-        /// constructor.
-        /// </summary>
-        protected PlayerDeathCutsceneBase(IntPtr pointer) : base(pointer)
-        {
         }
 
         /// <summary>

@@ -497,6 +497,18 @@ public partial class PlayerDeathCutsceneBase : UnityEngine.MonoBehaviour
         }
         public static partial class SetupLocalPlayerPropsHooks
         {
+            [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_MoveNext(PlayerDeathCutsceneBase._SetupLocalPlayerProps_d__81 self);
+            [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_MoveNextPrefix(PlayerDeathCutsceneBase._SetupLocalPlayerProps_d__81 self);
+            [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_System_Collections_IEnumerator_Reset(PlayerDeathCutsceneBase._SetupLocalPlayerProps_d__81 self);
+            [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(PlayerDeathCutsceneBase._SetupLocalPlayerProps_d__81 self);
+            [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_System_IDisposable_Dispose(PlayerDeathCutsceneBase._SetupLocalPlayerProps_d__81 self);
+            [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_System_IDisposable_DisposePrefix(PlayerDeathCutsceneBase._SetupLocalPlayerProps_d__81 self);
             /// <summary>
             /// These events target _SetupLocalPlayerProps_d__81. Their handler types must accept
             /// that routine as self for a subscription to compile.

@@ -288,6 +288,18 @@ namespace Sons.Cutscenes
 
 		public sealed partial class _InitializePlayer_d__65 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr___1__state;
+			private static readonly IntPtr NativeFieldInfoPtr___2__current;
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+			private static readonly IntPtr NativeFieldInfoPtr_cameraFollow;
+			private static readonly IntPtr NativeFieldInfoPtr_playerDeathCutsceneMarker;
+			private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+			private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
 			/// <summary>
 			/// Same setup as the other nested class, resolved under its own native name and token
 			/// block. The outer class pointer must already be set.

@@ -271,11 +271,11 @@ namespace Sons.Gameplay
                     // array picks the (int, VailActor) one. The add and remove accessors must list
                     // the same types, or the handler would be removed from a different method than
                     // it was attached to.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(SendConnectActorEvent), [typeof(int), typeof(VailActor)]), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SendConnectActorEvent", [typeof(int), typeof(VailActor)]), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(SendConnectActorEvent), [typeof(int), typeof(VailActor)]), value);
+                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SendConnectActorEvent", [typeof(int), typeof(VailActor)]), value);
                 }
             }
 
@@ -286,11 +286,11 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(SendConnectActorEvent), [typeof(int), typeof(VailActor)]), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SendConnectActorEvent", [typeof(int), typeof(VailActor)]), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(SendConnectActorEvent), [typeof(int), typeof(VailActor)]), value);
+                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SendConnectActorEvent", [typeof(int), typeof(VailActor)]), value);
                 }
             }
 
@@ -299,13 +299,13 @@ namespace Sons.Gameplay
                 add
                 {
                     // This is the (int, BoltEntity) overload of SendConnectActorEvent. Only the
-                    // type array separates it from the VailActor event above, because nameof gives
-                    // the same name for both.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(SendConnectActorEvent), [typeof(int), typeof(BoltEntity)]), value);
+                    // type array separates it from the VailActor event above, because the name is
+                    // the same for both.
+                    HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SendConnectActorEvent", [typeof(int), typeof(BoltEntity)]), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(SendConnectActorEvent), [typeof(int), typeof(BoltEntity)]), value);
+                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SendConnectActorEvent", [typeof(int), typeof(BoltEntity)]), value);
                 }
             }
 
@@ -316,11 +316,11 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(SendConnectActorEvent), [typeof(int), typeof(BoltEntity)]), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SendConnectActorEvent", [typeof(int), typeof(BoltEntity)]), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(SendConnectActorEvent), [typeof(int), typeof(BoltEntity)]), value);
+                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SendConnectActorEvent", [typeof(int), typeof(BoltEntity)]), value);
                 }
             }
 
@@ -333,11 +333,11 @@ namespace Sons.Gameplay
                 {
                     // SendDisconnectActorEvent is looked up with a single int parameter here. The
                     // two-parameter overload has its own pair of events further down.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(SendDisconnectActorEvent), [typeof(int)]), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SendDisconnectActorEvent", [typeof(int)]), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(SendDisconnectActorEvent), [typeof(int)]), value);
+                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SendDisconnectActorEvent", [typeof(int)]), value);
                 }
             }
 
@@ -348,11 +348,11 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(SendDisconnectActorEvent), [typeof(int)]), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SendDisconnectActorEvent", [typeof(int)]), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(SendDisconnectActorEvent), [typeof(int)]), value);
+                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SendDisconnectActorEvent", [typeof(int)]), value);
                 }
             }
 
@@ -365,11 +365,11 @@ namespace Sons.Gameplay
                 {
                     // This is the (int, BoltEntity) overload of SendDisconnectActorEvent. Keep
                     // this type array identical in add and remove.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(SendDisconnectActorEvent), [typeof(int), typeof(BoltEntity)]), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SendDisconnectActorEvent", [typeof(int), typeof(BoltEntity)]), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(SendDisconnectActorEvent), [typeof(int), typeof(BoltEntity)]), value);
+                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SendDisconnectActorEvent", [typeof(int), typeof(BoltEntity)]), value);
                 }
             }
 
@@ -380,11 +380,11 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(SendDisconnectActorEvent), [typeof(int), typeof(BoltEntity)]), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SendDisconnectActorEvent", [typeof(int), typeof(BoltEntity)]), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(SendDisconnectActorEvent), [typeof(int), typeof(BoltEntity)]), value);
+                    HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SendDisconnectActorEvent", [typeof(int), typeof(BoltEntity)]), value);
                 }
             }
 

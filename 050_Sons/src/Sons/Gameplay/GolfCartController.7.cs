@@ -24,12 +24,12 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
         {
             // The target method is looked up by reflection on every subscribe and unsubscribe, not
             // cached. Renaming the game method therefore changes what this lookup finds, and the
-            // compiler cannot catch it here except through the nameof reference.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.InitializeAudioEvent)), value);
+            // compiler cannot catch it here.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "InitializeAudioEvent"), value);
             // Unsubscribing looks up the same method again and hands the delegate to
             // HookManager.Remove. A handler can only be detached by passing the same delegate
             // instance that was added, so a fresh lambda will not remove an earlier one.
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.InitializeAudioEvent)), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "InitializeAudioEvent"), value);
         }
 
         /// <summary>
@@ -41,8 +41,8 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
         {
             // AddPrefix takes the same method lookup as AddPostfix. The only difference between
             // the pair is which HookManager entry point receives the delegate.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.InitializeAudioEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.InitializeAudioEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "InitializeAudioEvent"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "InitializeAudioEvent"), value);
         }
 
         public static event hook_UpdateAudioFromRpm UpdateAudioFromRpm
@@ -61,38 +61,38 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 
         public static event hook_SyncAudioParameter SyncAudioParameter
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SyncAudioParameter)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SyncAudioParameter)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SyncAudioParameter"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SyncAudioParameter"), value);
         }
 
         public static event hook_SyncAudioParameterPrefix SyncAudioParameterPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SyncAudioParameter)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SyncAudioParameter)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SyncAudioParameter"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SyncAudioParameter"), value);
         }
 
         public static event hook_PullAudioParam PullAudioParam
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.PullAudioParam)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.PullAudioParam)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "PullAudioParam"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "PullAudioParam"), value);
         }
 
         public static event hook_PullAudioParamPrefix PullAudioParamPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.PullAudioParam)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.PullAudioParam)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "PullAudioParam"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "PullAudioParam"), value);
         }
 
         public static event hook_PushAudioParam PushAudioParam
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.PushAudioParam)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.PushAudioParam)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "PushAudioParam"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "PushAudioParam"), value);
         }
 
         public static event hook_PushAudioParamPrefix PushAudioParamPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.PushAudioParam)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.PushAudioParam)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "PushAudioParam"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "PushAudioParam"), value);
         }
 
         public static event hook_Start Start
@@ -182,14 +182,14 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
         {
             // CheckImpact and OnCollisionEnter are hooked independently. A mod that wants every
             // collision path may need both.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.CheckImpact)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.CheckImpact)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "CheckImpact"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "CheckImpact"), value);
         }
 
         public static event hook_CheckImpactPrefix CheckImpactPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.CheckImpact)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.CheckImpact)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "CheckImpact"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "CheckImpact"), value);
         }
 
         public static event hook_OnCollisionEnter OnCollisionEnter
@@ -208,14 +208,14 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
         {
             // ConvertSurfaceType and GetAverageContactPosition can be hooked like the per-frame
             // methods. A postfix sees the call only after the game has produced its result.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.ConvertSurfaceType)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.ConvertSurfaceType)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "ConvertSurfaceType"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ConvertSurfaceType"), value);
         }
 
         public static event hook_ConvertSurfaceTypePrefix ConvertSurfaceTypePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.ConvertSurfaceType)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.ConvertSurfaceType)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "ConvertSurfaceType"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ConvertSurfaceType"), value);
         }
 
         public static event hook_GetAverageContactPosition GetAverageContactPosition
@@ -232,26 +232,26 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 
         public static event hook_RefreshGpsSystem RefreshGpsSystem
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.RefreshGpsSystem)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.RefreshGpsSystem)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "RefreshGpsSystem"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "RefreshGpsSystem"), value);
         }
 
         public static event hook_RefreshGpsSystemPrefix RefreshGpsSystemPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.RefreshGpsSystem)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.RefreshGpsSystem)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "RefreshGpsSystem"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "RefreshGpsSystem"), value);
         }
 
         public static event hook_RefreshLights RefreshLights
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.RefreshLights)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.RefreshLights)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "RefreshLights"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "RefreshLights"), value);
         }
 
         public static event hook_RefreshLightsPrefix RefreshLightsPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.RefreshLights)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.RefreshLights)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "RefreshLights"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "RefreshLights"), value);
         }
 
         public static event hook_SetLights_bool_float_float SetLights_bool_float_float
@@ -259,28 +259,28 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
             // Both SetLights event pairs look the method up by the single name SetLights. The
             // lookup passes no parameter types, so the suffix in the event name is not part of
             // what is resolved.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SetLights)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SetLights)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
         }
 
         public static event hook_SetLights_bool_float_floatPrefix SetLights_bool_float_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SetLights)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SetLights)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
         }
 
         public static event hook_SetLights_bool SetLights_bool
         {
             // The bool-only SetLights events use the same name-only lookup as the three-argument
             // pair above.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SetLights)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SetLights)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
         }
 
         public static event hook_SetLights_boolPrefix SetLights_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SetLights)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(global::Sons.Gameplay.GolfCartController.SetLights)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
         }
 
         public static event hook_ActivatedOrActiveSlot ActivatedOrActiveSlot

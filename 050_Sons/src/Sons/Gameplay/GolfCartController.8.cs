@@ -258,11 +258,11 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
             {
                 // This parameter array must stay identical in add and remove, or remove would
                 // target a different method than add patched.
-                HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(ApplyForces), new[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "ApplyForces", new[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(ApplyForces), new[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ApplyForces", new[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
             }
         }
         /// <summary>
@@ -273,11 +273,11 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(ApplyForces), new[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "ApplyForces", new[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(ApplyForces), new[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ApplyForces", new[] { typeof(float), typeof(float), typeof(float), typeof(bool) }, null), value);
             }
         }
 
@@ -476,22 +476,22 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
             {
                 // UnityEngine.WheelCollider is written fully qualified because the file imports no
                 // UnityEngine namespace.
-                HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), nameof(ApplyForces), new[] { typeof(UnityEngine.WheelCollider), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "ApplyForces", new[] { typeof(UnityEngine.WheelCollider), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(ApplyForces), new[] { typeof(UnityEngine.WheelCollider), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ApplyForces", new[] { typeof(UnityEngine.WheelCollider), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
         public static event hook_ApplyForces_WheelCollider_float_float_floatPrefix ApplyForces_WheelCollider_float_float_floatPrefix
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), nameof(ApplyForces), new[] { typeof(UnityEngine.WheelCollider), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "ApplyForces", new[] { typeof(UnityEngine.WheelCollider), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GolfCartController), nameof(ApplyForces), new[] { typeof(UnityEngine.WheelCollider), typeof(float), typeof(float), typeof(float) }, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ApplyForces", new[] { typeof(UnityEngine.WheelCollider), typeof(float), typeof(float), typeof(float) }, null), value);
             }
         }
 

@@ -157,7 +157,7 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 		}
 	}
 
-	public unsafe global::Sons.Inventory.WorldItemSaver _saver
+	public unsafe global::WorldItemSaver _saver
 	{
 		get
 		{
@@ -165,7 +165,7 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 			nint ptr2 = *(nint*)ptr;
 			// The save component may be absent, in which case this returns null. Callers that
 			// persist the cart must check for that.
-			return (ptr2 == 0) ? null : new global::Sons.Inventory.WorldItemSaver(ptr2);
+			return (ptr2 == 0) ? null : new global::WorldItemSaver(ptr2);
 		}
 		set
 		{
@@ -378,5 +378,174 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
 			nint intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)this);
 			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (nint)((byte*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(GolfCartController.NativeFieldInfoPtr__passengerActiveIcons)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)(object)value));
 		}
+	}
+
+	private static readonly IntPtr NativeFieldInfoPtr_OnNetworkDriverConnected;
+	private static readonly IntPtr NativeFieldInfoPtr_OnNetworkDriverDisconnected;
+	private static readonly IntPtr NativeFieldInfoPtr__IsNetworkProxy_k__BackingField;
+	private static readonly IntPtr NativeFieldInfoPtr__accelerationFactor;
+	private static readonly IntPtr NativeFieldInfoPtr__accelerationFactorGoal;
+	private static readonly IntPtr NativeFieldInfoPtr__accelerationFactorVel;
+	private static readonly IntPtr NativeFieldInfoPtr__audioEventLocator;
+	private static readonly IntPtr NativeFieldInfoPtr__batteryIndicator;
+	private static readonly IntPtr NativeFieldInfoPtr__beepAudioEventInstance;
+	private static readonly IntPtr NativeFieldInfoPtr__boostInput;
+	private static readonly IntPtr NativeFieldInfoPtr__brakeTorque;
+	private static readonly IntPtr NativeFieldInfoPtr__brakingFactor;
+	private static readonly IntPtr NativeFieldInfoPtr__deepWaterThreshold;
+	private static readonly IntPtr NativeFieldInfoPtr__definition;
+	private static readonly IntPtr NativeFieldInfoPtr__disableWhenHasLocalDriver;
+	private static readonly IntPtr NativeFieldInfoPtr__disconnectPlayerLocators;
+	private static readonly IntPtr NativeFieldInfoPtr__distanceActivated;
+	private static readonly IntPtr NativeFieldInfoPtr__engineAudioEventInstance;
+	private static readonly IntPtr NativeFieldInfoPtr__engineLoadFactor;
+	private static readonly IntPtr NativeFieldInfoPtr__engineLoadFactorSmoothed;
+	private static readonly IntPtr NativeFieldInfoPtr__frontLeftFinalTorque;
+	private static readonly IntPtr NativeFieldInfoPtr__frontLeftWheelRpm;
+	private static readonly IntPtr NativeFieldInfoPtr__frontLeftWheelRpmAbs;
+	private static readonly IntPtr NativeFieldInfoPtr__frontLeftWheelTraction;
+	private static readonly IntPtr NativeFieldInfoPtr__handBrakeInput;
+	private static readonly IntPtr NativeFieldInfoPtr__headlightOffMaterials;
+	private static readonly IntPtr NativeFieldInfoPtr__headlightOnMaterials;
+	private static readonly IntPtr NativeFieldInfoPtr__headlightRenderer;
+	private static readonly IntPtr NativeFieldInfoPtr__hornEventInstance;
+	private static readonly IntPtr NativeFieldInfoPtr__isInDeepWater;
+	private static readonly IntPtr NativeFieldInfoPtr__isLocalConnectedSlots;
+	private static readonly IntPtr NativeFieldInfoPtr__lights;
+	private static readonly IntPtr NativeFieldInfoPtr__logFixPlayerProxyRotation;
+	private static readonly IntPtr NativeFieldInfoPtr__maxWheelRpm;
+	private static readonly IntPtr NativeFieldInfoPtr__passengerActiveIcons;
+	private static readonly IntPtr NativeFieldInfoPtr__passengerInactiveIcons;
+	private static readonly IntPtr NativeFieldInfoPtr__playerInteractions;
+	private static readonly IntPtr NativeFieldInfoPtr__playerLocatorEnds;
+	private static readonly IntPtr NativeFieldInfoPtr__playerLocatorStarts;
+	private static readonly IntPtr NativeFieldInfoPtr__previousProcessedConnectedSlots;
+	private static readonly IntPtr NativeFieldInfoPtr__reverseBeepTimer;
+	private static readonly IntPtr NativeFieldInfoPtr__rigidBodyVelocity;
+	private static readonly IntPtr NativeFieldInfoPtr__rigidBodyVelocitySqrMagnitude;
+	private static readonly IntPtr NativeFieldInfoPtr__rigidbodyPreviousVelocity;
+	private static readonly IntPtr NativeFieldInfoPtr__saver;
+	private static readonly IntPtr NativeFieldInfoPtr__setToKinematic;
+	private static readonly IntPtr NativeFieldInfoPtr__shoveInteractions;
+	private static readonly IntPtr NativeFieldInfoPtr__shovePullUpTransform;
+	private static readonly IntPtr NativeFieldInfoPtr__speedAudioFactor;
+	private static readonly IntPtr NativeFieldInfoPtr__steeringAngle;
+	private static readonly IntPtr NativeFieldInfoPtr__steeringFactor;
+	private static readonly IntPtr NativeFieldInfoPtr__steeringFactorGoal;
+	private static readonly IntPtr NativeFieldInfoPtr__steeringFactorVel;
+	private static readonly IntPtr NativeFieldInfoPtr__wheelEventInstances;
+	private static readonly IntPtr NativeMethodInfoPtr_ActivatedOrActiveSlot_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_GetAverageContactPosition_Private_Static_Vector3_Il2CppStructArray_1_ContactPoint_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HasActiveSlot_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LastUpdate_Public_Virtual_Final_New_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ManagedFixedUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ManagedLateUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDeserialize_Private_Void_WorldItemState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnSerialize_Private_Void_WorldItemState_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshSeatIcons_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_TestImpactAudio_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAudioFromRpm_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAudioFromTerrain_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateAudio_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateEngineAudioEvents_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateInteractionObjects_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateReverseBeeping_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateWheelAudioEvents_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_Definition_Public_get_GolfCartControllerDefinition_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_IsInDeepWater_Public_get_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_get_LastUpdatePriority_Public_Virtual_Final_New_get_Int32_0;
+
+	static GolfCartController()
+	{
+		Il2CppClassPointerStore<GolfCartController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "Sons.Gameplay", "GolfCartController");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr);
+		NativeFieldInfoPtr_OnNetworkDriverConnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "OnNetworkDriverConnected");
+		NativeFieldInfoPtr_OnNetworkDriverDisconnected = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "OnNetworkDriverDisconnected");
+		NativeFieldInfoPtr__IsNetworkProxy_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "<IsNetworkProxy>k__BackingField");
+		NativeFieldInfoPtr__accelerationFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_accelerationFactor");
+		NativeFieldInfoPtr__accelerationFactorGoal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_accelerationFactorGoal");
+		NativeFieldInfoPtr__accelerationFactorVel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_accelerationFactorVel");
+		NativeFieldInfoPtr__audioEventLocator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_audioEventLocator");
+		NativeFieldInfoPtr__batteryIndicator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_batteryIndicator");
+		NativeFieldInfoPtr__beepAudioEventInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_beepAudioEventInstance");
+		NativeFieldInfoPtr__boostInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_boostInput");
+		NativeFieldInfoPtr__brakeTorque = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_brakeTorque");
+		NativeFieldInfoPtr__brakingFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_brakingFactor");
+		NativeFieldInfoPtr__deepWaterThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_deepWaterThreshold");
+		NativeFieldInfoPtr__definition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_definition");
+		NativeFieldInfoPtr__disableWhenHasLocalDriver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_disableWhenHasLocalDriver");
+		NativeFieldInfoPtr__disconnectPlayerLocators = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_disconnectPlayerLocators");
+		NativeFieldInfoPtr__distanceActivated = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_distanceActivated");
+		NativeFieldInfoPtr__engineAudioEventInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_engineAudioEventInstance");
+		NativeFieldInfoPtr__engineLoadFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_engineLoadFactor");
+		NativeFieldInfoPtr__engineLoadFactorSmoothed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_engineLoadFactorSmoothed");
+		NativeFieldInfoPtr__frontLeftFinalTorque = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_frontLeftFinalTorque");
+		NativeFieldInfoPtr__frontLeftWheelRpm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_frontLeftWheelRpm");
+		NativeFieldInfoPtr__frontLeftWheelRpmAbs = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_frontLeftWheelRpmAbs");
+		NativeFieldInfoPtr__frontLeftWheelTraction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_frontLeftWheelTraction");
+		NativeFieldInfoPtr__handBrakeInput = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_handBrakeInput");
+		NativeFieldInfoPtr__headlightOffMaterials = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_headlightOffMaterials");
+		NativeFieldInfoPtr__headlightOnMaterials = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_headlightOnMaterials");
+		NativeFieldInfoPtr__headlightRenderer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_headlightRenderer");
+		NativeFieldInfoPtr__hornEventInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_hornEventInstance");
+		NativeFieldInfoPtr__isInDeepWater = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_isInDeepWater");
+		NativeFieldInfoPtr__isLocalConnectedSlots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_isLocalConnectedSlots");
+		NativeFieldInfoPtr__lights = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_lights");
+		NativeFieldInfoPtr__logFixPlayerProxyRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_logFixPlayerProxyRotation");
+		NativeFieldInfoPtr__maxWheelRpm = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_maxWheelRpm");
+		NativeFieldInfoPtr__passengerActiveIcons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_passengerActiveIcons");
+		NativeFieldInfoPtr__passengerInactiveIcons = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_passengerInactiveIcons");
+		NativeFieldInfoPtr__playerInteractions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_playerInteractions");
+		NativeFieldInfoPtr__playerLocatorEnds = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_playerLocatorEnds");
+		NativeFieldInfoPtr__playerLocatorStarts = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_playerLocatorStarts");
+		NativeFieldInfoPtr__previousProcessedConnectedSlots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_previousProcessedConnectedSlots");
+		NativeFieldInfoPtr__reverseBeepTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_reverseBeepTimer");
+		NativeFieldInfoPtr__rigidBodyVelocity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_rigidBodyVelocity");
+		NativeFieldInfoPtr__rigidBodyVelocitySqrMagnitude = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_rigidBodyVelocitySqrMagnitude");
+		NativeFieldInfoPtr__rigidbodyPreviousVelocity = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_rigidbodyPreviousVelocity");
+		NativeFieldInfoPtr__saver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_saver");
+		NativeFieldInfoPtr__setToKinematic = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_setToKinematic");
+		NativeFieldInfoPtr__shoveInteractions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_shoveInteractions");
+		NativeFieldInfoPtr__shovePullUpTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_shovePullUpTransform");
+		NativeFieldInfoPtr__speedAudioFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_speedAudioFactor");
+		NativeFieldInfoPtr__steeringAngle = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_steeringAngle");
+		NativeFieldInfoPtr__steeringFactor = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_steeringFactor");
+		NativeFieldInfoPtr__steeringFactorGoal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_steeringFactorGoal");
+		NativeFieldInfoPtr__steeringFactorVel = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_steeringFactorVel");
+		NativeFieldInfoPtr__wheelEventInstances = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, "_wheelEventInstances");
+		NativeMethodInfoPtr_ActivatedOrActiveSlot_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "ActivatedOrActiveSlot", "System.Boolean", new string[] { });
+		NativeMethodInfoPtr_GetAverageContactPosition_Private_Static_Vector3_Il2CppStructArray_1_ContactPoint_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "GetAverageContactPosition", "Vector3", new string[] { "Il2CppStructArray", "1", "ContactPoint" });
+		NativeMethodInfoPtr_HasActiveSlot_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "HasActiveSlot", "System.Boolean", new string[] { });
+		NativeMethodInfoPtr_LastUpdate_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "LastUpdate", "System.Void", new string[] { });
+		NativeMethodInfoPtr_LateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "LateUpdate", "System.Void", new string[] { });
+		NativeMethodInfoPtr_ManagedFixedUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "ManagedFixedUpdate", "System.Void", new string[] { });
+		NativeMethodInfoPtr_ManagedLateUpdate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "ManagedLateUpdate", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnCollisionEnter_Private_Void_Collision_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "OnCollisionEnter", "System.Void", new string[] { "Collision" });
+		NativeMethodInfoPtr_OnDeserialize_Private_Void_WorldItemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "OnDeserialize", "System.Void", new string[] { "WorldItemState" });
+		NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "OnDestroy", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "OnDisable", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnEnable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "OnEnable", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnSerialize_Private_Void_WorldItemState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "OnSerialize", "System.Void", new string[] { "WorldItemState" });
+		NativeMethodInfoPtr_OnValidate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "OnValidate", "System.Void", new string[] { });
+		NativeMethodInfoPtr_RefreshSeatIcons_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "RefreshSeatIcons", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "Start", "System.Void", new string[] { });
+		NativeMethodInfoPtr_TestImpactAudio_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "TestImpactAudio", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateAudioFromRpm_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "UpdateAudioFromRpm", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateAudioFromTerrain_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "UpdateAudioFromTerrain", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateAudio_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "UpdateAudio", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateEngineAudioEvents_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "UpdateEngineAudioEvents", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateInteractionObjects_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "UpdateInteractionObjects", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateReverseBeeping_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "UpdateReverseBeeping", "System.Void", new string[] { });
+		NativeMethodInfoPtr_UpdateWheelAudioEvents_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "UpdateWheelAudioEvents", "System.Void", new string[] { });
+		NativeMethodInfoPtr_get_Definition_Public_get_GolfCartControllerDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "get_Definition", "GolfCartControllerDefinition", new string[] { });
+		NativeMethodInfoPtr_get_IsInDeepWater_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "get_IsInDeepWater", "System.Boolean", new string[] { });
+		NativeMethodInfoPtr_get_LastUpdatePriority_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<GolfCartController>.NativeClassPtr, false, "get_LastUpdatePriority", "System.Int32", new string[] { });
 	}
 }

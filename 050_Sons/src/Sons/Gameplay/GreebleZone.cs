@@ -1,8 +1,8 @@
 using Il2CppSystem.ComponentModel;
 using UnityEngine;
+using Sons;
+using Sons.Gameplay;
 
-namespace Sons.Gameplay
-{
     public partial class GreebleZone : MonoBehaviour
     {
         public static partial class Hooks
@@ -317,4 +317,3 @@ namespace Sons.Gameplay
             public delegate void hook_ApplyModifiers(GameObject affectedObject, GreebleGlobalDefinition greebleDefinition);
         }
     }
-}

@@ -218,11 +218,11 @@ namespace Sons.Gameplay
             public static event hook_ModuleRefreshedPrefix ModuleRefreshedPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), nameof(ItemPlatingRendererUpdater.ModuleRefreshed)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), nameof(ItemPlatingRendererUpdater.ModuleRefreshed)), value); }
 
             /// <summary>
-            /// SetPlatingFactor is looked up by nameof, so a method of that name must exist on this
+            /// SetPlatingFactor is looked up by name, so a method of that name must exist on this
             /// class for the patch to find its target.
             /// </summary>
-            public static event hook_SetPlatingFactor SetPlatingFactor { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), nameof(ItemPlatingRendererUpdater.SetPlatingFactor)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), nameof(ItemPlatingRendererUpdater.SetPlatingFactor)), value); }
-            public static event hook_SetPlatingFactorPrefix SetPlatingFactorPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), nameof(ItemPlatingRendererUpdater.SetPlatingFactor)), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), nameof(ItemPlatingRendererUpdater.SetPlatingFactor)), value); }
+            public static event hook_SetPlatingFactor SetPlatingFactor { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), "SetPlatingFactor"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), "SetPlatingFactor"), value); }
+            public static event hook_SetPlatingFactorPrefix SetPlatingFactorPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), "SetPlatingFactor"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ItemPlatingRendererUpdater), "SetPlatingFactor"), value); }
 
             /// <summary>
             /// Hooks for the compiler-generated predicate on the nested type, kept apart from the

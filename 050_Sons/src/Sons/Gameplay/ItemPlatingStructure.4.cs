@@ -204,93 +204,93 @@ namespace Sons.Gameplay
             }
             public static event Hooks.hook_UpdateTimePassed UpdateTimePassed
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.UpdateTimePassed)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.UpdateTimePassed)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "UpdateTimePassed"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "UpdateTimePassed"), (Delegate) value);
             }
             public static event Hooks.hook_UpdateTimePassedPrefix UpdateTimePassedPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.UpdateTimePassed)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.UpdateTimePassed)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "UpdateTimePassed"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "UpdateTimePassed"), (Delegate) value);
             }
             public static event Hooks.hook_OnIsActiveStateChangedRemotely OnIsActiveStateChangedRemotely
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnIsActiveStateChangedRemotely)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnIsActiveStateChangedRemotely)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "OnIsActiveStateChangedRemotely"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnIsActiveStateChangedRemotely"), (Delegate) value);
             }
             public static event Hooks.hook_OnIsActiveStateChangedRemotelyPrefix OnIsActiveStateChangedRemotelyPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnIsActiveStateChangedRemotely)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnIsActiveStateChangedRemotely)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "OnIsActiveStateChangedRemotely"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnIsActiveStateChangedRemotely"), (Delegate) value);
             }
             public static event Hooks.hook_ActivatePlatingProcessRemotely ActivatePlatingProcessRemotely
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.ActivatePlatingProcessRemotely)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure),nameof(ItemPlatingStructure.ActivatePlatingProcessRemotely)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "ActivatePlatingProcessRemotely"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure),"ActivatePlatingProcessRemotely"), (Delegate) value);
             }
             public static event Hooks.hook_ActivatePlatingProcessRemotelyPrefix ActivatePlatingProcessRemotelyPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.ActivatePlatingProcessRemotely)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.ActivatePlatingProcessRemotely)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "ActivatePlatingProcessRemotely"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "ActivatePlatingProcessRemotely"), (Delegate) value);
             }
             public static event Hooks.hook_Awake Awake
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.Awake)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.Awake)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "Awake"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "Awake"), (Delegate) value);
             }
             public static event Hooks.hook_AwakePrefix AwakePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.Awake)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.Awake)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "Awake"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "Awake"), (Delegate) value);
             }
             public static event Hooks.hook_OnDestroy OnDestroy
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnDestroy)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnDestroy)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "OnDestroy"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnDestroy"), (Delegate) value);
             }
             public static event Hooks.hook_OnDestroyPrefix OnDestroyPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnDestroy)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnDestroy)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "OnDestroy"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnDestroy"), (Delegate) value);
             }
             public static event Hooks.hook_OnDisable OnDisable
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnDisable)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnDisable)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "OnDisable"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnDisable"), (Delegate) value);
             }
             public static event Hooks.hook_OnDisablePrefix OnDisablePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnDisable)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnDisable)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "OnDisable"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnDisable"), (Delegate) value);
             }
             public static event Hooks.hook_OnEnable OnEnable
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnEnable)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnEnable)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "OnEnable"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnEnable"), (Delegate) value);
             }
             public static event Hooks.hook_OnEnablePrefix OnEnablePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnEnable)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnEnable)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "OnEnable"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnEnable"), (Delegate) value);
             }
             public static event Hooks.hook_OnStructureDestroyed OnStructureDestroyed
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnStructureDestroyed)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnStructureDestroyed)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "OnStructureDestroyed"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnStructureDestroyed"), (Delegate) value);
             }
             public static event Hooks.hook_OnStructureDestroyedPrefix OnStructureDestroyedPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnStructureDestroyed)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnStructureDestroyed)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "OnStructureDestroyed"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnStructureDestroyed"), (Delegate) value);
             }
             public static event Hooks.hook_OnValidate OnValidate
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnValidate)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnValidate)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "OnValidate"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnValidate"), (Delegate) value);
             }
             public static event Hooks.hook_OnValidatePrefix OnValidatePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnValidate)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.OnValidate)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "OnValidate"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "OnValidate"), (Delegate) value);
             }
             /// <summary>
             /// A postfix here sees the ore check after it has run, so it can inspect the result or,
@@ -298,13 +298,13 @@ namespace Sons.Gameplay
             /// </summary>
             public static event Hooks.hook_HasSufficientOre HasSufficientOre
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.HasSufficientOre)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.HasSufficientOre)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "HasSufficientOre"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "HasSufficientOre"), (Delegate) value);
             }
             public static event Hooks.hook_HasSufficientOrePrefix HasSufficientOrePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.HasSufficientOre)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.HasSufficientOre)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "HasSufficientOre"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "HasSufficientOre"), (Delegate) value);
             }
             public static event Hooks.hook_HasPlacedItem HasPlacedItem
             {
@@ -342,23 +342,23 @@ namespace Sons.Gameplay
             }
             public static event Hooks.hook_UpdatePlatingProcess UpdatePlatingProcess
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.UpdatePlatingProcess)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.UpdatePlatingProcess)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "UpdatePlatingProcess"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "UpdatePlatingProcess"), (Delegate) value);
             }
             public static event Hooks.hook_UpdatePlatingProcessPrefix UpdatePlatingProcessPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.UpdatePlatingProcess)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.UpdatePlatingProcess)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "UpdatePlatingProcess"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "UpdatePlatingProcess"), (Delegate) value);
             }
             public static event Hooks.hook_CanCurrentHeldItemBePlated CanCurrentHeldItemBePlated
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.CanCurrentHeldItemBePlated)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.CanCurrentHeldItemBePlated)), (Delegate) value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(ItemPlatingStructure), "CanCurrentHeldItemBePlated"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "CanCurrentHeldItemBePlated"), (Delegate) value);
             }
             public static event Hooks.hook_CanCurrentHeldItemBePlatedPrefix CanCurrentHeldItemBePlatedPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.CanCurrentHeldItemBePlated)), (Delegate) value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), nameof(ItemPlatingStructure.CanCurrentHeldItemBePlated)), (Delegate) value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(ItemPlatingStructure), "CanCurrentHeldItemBePlated"), (Delegate) value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(ItemPlatingStructure), "CanCurrentHeldItemBePlated"), (Delegate) value);
             }
             /// <summary>
             /// The prefix and postfix events below target the same method. Adding one does not

@@ -122,5 +122,14 @@ namespace Sons.Gameplay
 		public float SuspensionHitsEventThreshold { get; set; }
 
 		public float SuspensionHitsEventMaxThreshold { get; set; }
+
+		static KnightVControlDefinition()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<KnightVControlDefinition>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.dll", "Sons.Gameplay", "KnightVControlDefinition");
+		}
+
+		public KnightVControlDefinition(System.IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

@@ -1,11 +1,9 @@
 using UnityEngine.SceneManagement;
 using UnityEngine;
-using UnityEngine.Playables;
 using UnityEngine.UI;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
 using UnityEngine.Animations;
-using Bolt.Matchmaking;
 using Bolt;
 using UdpKit;
 using Sons.Ai.Vail;

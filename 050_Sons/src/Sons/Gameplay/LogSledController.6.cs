@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using Bolt;
-using BulletBallistics;
 using FMODUnity;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
@@ -11,14 +10,10 @@ using Sons.Ai.Vail;
 using Sons.Animation;
 using Sons.Areas;
 using Sons.FMOD;
-using Sons.Gameplay.ConnectableConnections;
-using Sons.Gameplay.Equipment;
 using Sons.Gameplay.GameSetup;
-using Sons.Gameplay.Upgrades;
 using Sons.Input;
 using Sons.Physics;
 using Sons.Weapon;
-using Sons.Weapon.AimState;
 using TheForest.Utils;
 using UnityEngine;
 

@@ -10,7 +10,6 @@ using System;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Diagnostics.CodeAnalysis;
 using Il2CppSystem.Reflection;
 using RedLoader;
 using RedLoader.Utils;

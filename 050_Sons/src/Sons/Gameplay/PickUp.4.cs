@@ -234,8 +234,6 @@ namespace Sons.Gameplay
 
         public static partial class Hooks
         {
-            public delegate void hook_Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabled(PickUp instance);
-            public delegate void hook_Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabledPrefix(PickUp instance);
             /// <summary>
             /// Each hooked method is looked up by name through HarmonyLib, so the string must match
             /// the target method exactly. Removal repeats the same lookup, so adding and removing
@@ -243,44 +241,18 @@ namespace Sons.Gameplay
             /// </summary>
             public static event hook_Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabled Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabled { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabled", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabled", null, null), value); }
             public static event hook_Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabledPrefix Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabledPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabled", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "Sons_Ai_Vail_Inventory_IVailPickupItem_SetForceDisabled", null, null), value); }
-            /// <summary>
-            /// Postfix handlers receive the method's return value by reference as __result.
-            /// Assigning to it replaces the InventoryItem the caller gets back.
-            /// </summary>
-            public delegate bool hook_GetItemInstance(PickUp instance, ref global::Sons.Inventory.InventoryItem __result);
-            public delegate bool hook_GetItemInstancePrefix(PickUp instance);
             public static event hook_GetItemInstance GetItemInstance { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "GetItemInstance", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "GetItemInstance", null, null), value); }
             public static event hook_GetItemInstancePrefix GetItemInstancePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "GetItemInstance", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "GetItemInstance", null, null), value); }
-            public delegate void hook_BlockedFullBodyInteraction(PickUp instance);
-            public delegate void hook_BlockedFullBodyInteractionPrefix(PickUp instance);
             public static event hook_BlockedFullBodyInteraction BlockedFullBodyInteraction { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "BlockedFullBodyInteraction", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "BlockedFullBodyInteraction", null, null), value); }
             public static event hook_BlockedFullBodyInteractionPrefix BlockedFullBodyInteractionPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "BlockedFullBodyInteraction", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "BlockedFullBodyInteraction", null, null), value); }
-            /// <summary>
-            /// The postfix and prefix delegates here both return bool. The handler's return value
-            /// is passed on to HookManager.
-            /// </summary>
-            public delegate bool hook_IsPendingDestroyThroughBolt(PickUp instance);
-            public delegate bool hook_IsPendingDestroyThroughBoltPrefix(PickUp instance);
             public static event hook_IsPendingDestroyThroughBolt IsPendingDestroyThroughBolt { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "IsPendingDestroyThroughBolt", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "IsPendingDestroyThroughBolt", null, null), value); }
             public static event hook_IsPendingDestroyThroughBoltPrefix IsPendingDestroyThroughBoltPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "IsPendingDestroyThroughBolt", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "IsPendingDestroyThroughBolt", null, null), value); }
-            public delegate bool hook_IsBeingDestroyed(PickUp instance);
-            public delegate bool hook_IsBeingDestroyedPrefix(PickUp instance);
             public static event hook_IsBeingDestroyed IsBeingDestroyed { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "IsBeingDestroyed", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "IsBeingDestroyed", null, null), value); }
             public static event hook_IsBeingDestroyedPrefix IsBeingDestroyedPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "IsBeingDestroyed", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "IsBeingDestroyed", null, null), value); }
-            public delegate bool hook_HasSpawnOnPickup(PickUp instance);
-            public delegate bool hook_HasSpawnOnPickupPrefix(PickUp instance);
             public static event hook_HasSpawnOnPickup HasSpawnOnPickup { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "HasSpawnOnPickup", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "HasSpawnOnPickup", null, null), value); }
             public static event hook_HasSpawnOnPickupPrefix HasSpawnOnPickupPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "HasSpawnOnPickup", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "HasSpawnOnPickup", null, null), value); }
-            /// <summary>
-            /// Handlers for ResetIsCollected run on every call to that method. This includes calls
-            /// made for the same object more than once.
-            /// </summary>
-            public delegate void hook_ResetIsCollected(PickUp instance);
-            public delegate void hook_ResetIsCollectedPrefix(PickUp instance);
             public static event hook_ResetIsCollected ResetIsCollected { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "ResetIsCollected", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "ResetIsCollected", null, null), value); }
             public static event hook_ResetIsCollectedPrefix ResetIsCollectedPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "ResetIsCollected", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "ResetIsCollected", null, null), value); }
-            public delegate void hook_Awake(PickUp instance);
-            public delegate void hook_AwakePrefix(PickUp instance);
             /// <summary>
             /// Awake and Start both have a prefix and a postfix. A prefix sees the object before
             /// its own Awake or Start logic has run, so fields that method sets are not yet
@@ -288,23 +260,12 @@ namespace Sons.Gameplay
             /// </summary>
             public static event hook_Awake Awake { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "Awake", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "Awake", null, null), value); }
             public static event hook_AwakePrefix AwakePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "Awake", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "Awake", null, null), value); }
-            public delegate void hook_InitializeItemInstance(PickUp instance);
-            public delegate void hook_InitializeItemInstancePrefix(PickUp instance);
             public static event hook_InitializeItemInstance InitializeItemInstance { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "InitializeItemInstance", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "InitializeItemInstance", null, null), value); }
             public static event hook_InitializeItemInstancePrefix InitializeItemInstancePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "InitializeItemInstance", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "InitializeItemInstance", null, null), value); }
-            public delegate void hook_SetPreventDecay(PickUp instance);
-            public delegate void hook_SetPreventDecayPrefix(PickUp instance);
             public static event hook_SetPreventDecay SetPreventDecay { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "SetPreventDecay", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "SetPreventDecay", null, null), value); }
             public static event hook_SetPreventDecayPrefix SetPreventDecayPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "SetPreventDecay", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "SetPreventDecay", null, null), value); }
-            public delegate void hook_Start(PickUp instance);
-            public delegate void hook_StartPrefix(PickUp instance);
             public static event hook_Start Start { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "Start", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "Start", null, null), value); }
             public static event hook_StartPrefix StartPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PickUp), "Start", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "Start", null, null), value); }
-            /// <summary>
-            /// Only a postfix event is exposed for OnEnable. Handlers added here run after the
-            /// game's own OnEnable.
-            /// </summary>
-            public delegate void hook_OnEnable(PickUp instance);
             public static event hook_OnEnable OnEnable { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PickUp), "OnEnable", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PickUp), "OnEnable", null, null), value); }
         }
     }

@@ -1,20 +1,13 @@
 using System;
 using System.Collections.Generic;
-using Bolt.Utils;
 using Valdalin.Extensions;
 using Valdalin.Utilities;
 using Sons.Ai.Vail;
 using Sons.Areas;
-using Sons.Gameplay.Gui;
 using Sons.Gameplay.GameSetup;
-using Sons.Gameplay.Inventory;
 using Sons.Item;
 using Sons.StatSystem;
 using Sons.Weapon;
-using Sons.Gameplay.PickableObjects;
-using Sons.Gameplay.Player;
-using Sons.Gameplay.StatusEffects;
-using Sons.Multiplayer.Game;
 using Sons.VFX;
 using Sons.Physics;
 using TheForest.Utils;
@@ -24,7 +17,6 @@ using TheForest.Commons.Enums;
 using Object = UnityEngine.Object;
 #if MONO
 #else
-using Il2CppSystem.Data;
 #endif
 using RedLoader;
 using RedLoader.Utils;

@@ -11,10 +11,8 @@ using SonsSdk;
 
 using UnityEngine;
 
-using Sons.Gameplay.MapState;
 using Sons.Environment;
 
-using static UnityEngine.UI.GridLayoutGroup;
 
 namespace Sons.Gameplay
 {

@@ -4,7 +4,6 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Sons.Gameplay.StatusEffects;
 using Sons.Interfaces;
 using Sons.Player;
 using Sons.StatSystem;

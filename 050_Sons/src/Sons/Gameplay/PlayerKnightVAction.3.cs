@@ -179,12 +179,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
     }
     public static partial class Hooks
     {
-        /// <summary>
-        /// Each hook pair maps one native method to a postfix event, run after it, and a prefix
-        /// event, run before it. The method is looked up by name alone, so an overload or a rename
-        /// of the native method changes which method is patched.
-        /// </summary>
-        public delegate void hook_OnValidate(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.OnValidate
         public static event hook_OnValidate OnValidate
         {
@@ -201,12 +195,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.OnValidate. This prefix and the postfix above share one
-        /// target method, and each is removed through the same Remove call keyed by its own
-        /// delegate.
-        /// </summary>
-        public delegate void hook_OnValidatePrefix(PlayerKnightVAction __instance);
         public static event hook_OnValidatePrefix OnValidatePrefix
         {
             add {
@@ -218,7 +206,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_Update(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.Update
         public static event hook_Update Update
         {
@@ -231,11 +218,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.Update. Update runs every frame, so a handler here adds
-        /// cost to every frame while the action is active.
-        /// </summary>
-        public delegate void hook_UpdatePrefix(PlayerKnightVAction __instance);
         public static event hook_UpdatePrefix UpdatePrefix
         {
             add {
@@ -247,7 +229,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_SetPendingReactivate(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.SetPendingReactivate
         public static event hook_SetPendingReactivate SetPendingReactivate
         {
@@ -260,10 +241,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.SetPendingReactivate.
-        /// </summary>
-        public delegate void hook_SetPendingReactivatePrefix(PlayerKnightVAction __instance);
         public static event hook_SetPendingReactivatePrefix SetPendingReactivatePrefix
         {
             add {
@@ -275,7 +252,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_LocalPlayerRidingPaused(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.LocalPlayerRidingPaused
         public static event hook_LocalPlayerRidingPaused LocalPlayerRidingPaused
         {
@@ -288,10 +264,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.LocalPlayerRidingPaused.
-        /// </summary>
-        public delegate void hook_LocalPlayerRidingPausedPrefix(PlayerKnightVAction __instance);
         public static event hook_LocalPlayerRidingPausedPrefix LocalPlayerRidingPausedPrefix
         {
             add {
@@ -303,7 +275,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_UpdatePowerUsage(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.UpdatePowerUsage
         public static event hook_UpdatePowerUsage UpdatePowerUsage
         {
@@ -316,10 +287,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.UpdatePowerUsage.
-        /// </summary>
-        public delegate void hook_UpdatePowerUsagePrefix(PlayerKnightVAction __instance);
         public static event hook_UpdatePowerUsagePrefix UpdatePowerUsagePrefix
         {
             add {
@@ -331,7 +298,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_UpdateNotGroundedTimer(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.UpdateNotGroundedTimer
         public static event hook_UpdateNotGroundedTimer UpdateNotGroundedTimer
         {
@@ -344,10 +310,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.UpdateNotGroundedTimer.
-        /// </summary>
-        public delegate void hook_UpdateNotGroundedTimerPrefix(PlayerKnightVAction __instance);
         public static event hook_UpdateNotGroundedTimerPrefix UpdateNotGroundedTimerPrefix
         {
             add {
@@ -359,7 +321,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_GetMovementInput(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.GetMovementInput
         public static event hook_GetMovementInput GetMovementInput
         {
@@ -372,11 +333,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.GetMovementInput. The hook gets only the instance, so a
-        /// handler cannot see or change the input value it returns.
-        /// </summary>
-        public delegate void hook_GetMovementInputPrefix(PlayerKnightVAction __instance);
         public static event hook_GetMovementInputPrefix GetMovementInputPrefix
         {
             add {
@@ -388,7 +344,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_UpdateInput(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.UpdateInput
         public static event hook_UpdateInput UpdateInput
         {
@@ -401,10 +356,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.UpdateInput.
-        /// </summary>
-        public delegate void hook_UpdateInputPrefix(PlayerKnightVAction __instance);
         public static event hook_UpdateInputPrefix UpdateInputPrefix
         {
             add {
@@ -416,7 +367,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_FixedUpdate(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.FixedUpdate
         public static event hook_FixedUpdate FixedUpdate
         {
@@ -429,11 +379,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.FixedUpdate, which runs on the physics step rather than
-        /// once per frame.
-        /// </summary>
-        public delegate void hook_FixedUpdatePrefix(PlayerKnightVAction __instance);
         public static event hook_FixedUpdatePrefix FixedUpdatePrefix
         {
             add {
@@ -445,7 +390,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_CheckDeathDismount(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.CheckDeathDismount
         public static event hook_CheckDeathDismount CheckDeathDismount
         {
@@ -458,10 +402,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.CheckDeathDismount.
-        /// </summary>
-        public delegate void hook_CheckDeathDismountPrefix(PlayerKnightVAction __instance);
         public static event hook_CheckDeathDismountPrefix CheckDeathDismountPrefix
         {
             add {
@@ -473,7 +413,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_TimeStopped(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.TimeStopped
         public static event hook_TimeStopped TimeStopped
         {
@@ -486,10 +425,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.TimeStopped.
-        /// </summary>
-        public delegate void hook_TimeStoppedPrefix(PlayerKnightVAction __instance);
         public static event hook_TimeStoppedPrefix TimeStoppedPrefix
         {
             add {
@@ -501,7 +436,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        public delegate void hook_CheckWaterLevelDismount(PlayerKnightVAction __instance);
         // Called after PlayerKnightVAction.CheckWaterLevelDismount
         public static event hook_CheckWaterLevelDismount CheckWaterLevelDismount
         {
@@ -514,10 +448,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.CheckWaterLevelDismount.
-        /// </summary>
-        public delegate void hook_CheckWaterLevelDismountPrefix(PlayerKnightVAction __instance);
         public static event hook_CheckWaterLevelDismountPrefix CheckWaterLevelDismountPrefix
         {
             add {
@@ -529,12 +459,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// The parameter names and ref modifiers must match the patched method, because Harmony
-        /// binds hook arguments by name. currentScale and shakeTimer are passed by ref, so a
-        /// handler can change the values the game goes on to use.
-        /// </summary>
-        public delegate void hook_UpdateCameraShake(PlayerKnightVAction __instance, UnityEngine.Vector3 targetScale, ref float currentScale, ref float shakeTimer, float randomSeed);
         // Called after PlayerKnightVAction.UpdateCameraShake
         public static event hook_UpdateCameraShake UpdateCameraShake
         {
@@ -547,12 +471,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Runs before PlayerKnightVAction.UpdateCameraShake. Writing currentScale or shakeTimer
-        /// here changes the values the original method starts from; in the postfix, such writes
-        /// change what it leaves behind.
-        /// </summary>
-        public delegate void hook_UpdateCameraShakePrefix(PlayerKnightVAction __instance, UnityEngine.Vector3 targetScale, ref float currentScale, ref float shakeTimer, float randomSeed);
         public static event hook_UpdateCameraShakePrefix UpdateCameraShakePrefix
         {
             add {
@@ -564,11 +482,6 @@ public unsafe partial class PlayerKnightVAction : UnityEngine.MonoBehaviour
                 HookManager.Remove(method, value);
             }
         }
-        /// <summary>
-        /// Only a postfix is offered for SetCameraShakeFactor; factor is passed by value, so
-        /// changing it in a handler has no effect on the game.
-        /// </summary>
-        public delegate void hook_SetCameraShakeFactor(PlayerKnightVAction __instance, float factor);
         // Called after PlayerKnightVAction.SetCameraShakeFactor
         public static event hook_SetCameraShakeFactor SetCameraShakeFactor
         {

@@ -7,7 +7,6 @@ using UnityEngine;
 
 namespace Sons.Gameplay;
 
-[Serializable]
 public partial class PlayerKnightVState : Il2CppSystem.Object
 {
 	public static partial class Hooks

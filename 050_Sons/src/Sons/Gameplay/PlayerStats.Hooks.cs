@@ -1,7 +1,8 @@
 using HarmonyLib;
 using UnityEngine;
+using Sons;
+using Sons.Gameplay;
 
-namespace Sons.Gameplay;
 
 public partial class PlayerStats : MonoBehaviour
 {

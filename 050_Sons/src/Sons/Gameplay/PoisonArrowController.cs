@@ -65,7 +65,7 @@ public class PoisonArrowController : ArrowController
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
-		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(impactInfo));
+		*intPtr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(impactInfo));
 		// The call is resolved through the object's virtual table, so a native subclass override
 		// runs instead of this class's body.
 		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnImpact_Public_Virtual_Void_SurfaceImpactInfo_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);

@@ -85,7 +85,7 @@ public class ProjectileItemInstance : MonoBehaviour
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr value2 = default(IntPtr);
 			void** intPtr = stackalloc void*[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The native setter is private, yet it is called through its method handle, so this
 			// setter works from managed code.
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ItemInstance_Private_set_Void_ItemInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value2);
@@ -100,7 +100,7 @@ public class ProjectileItemInstance : MonoBehaviour
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value = default(IntPtr);
 		void** intPtr = stackalloc void*[1];
-		*intPtr = IL2CPP.Il2CppObjectBaseToPtr(itemInstance);
+		*intPtr = (void*)IL2CPP.Il2CppObjectBaseToPtr(itemInstance);
 		// Called directly by method handle, not through the virtual table, so only this class's
 		// native body runs.
 		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetItemInstance_Public_Void_ItemInstance_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out value);

@@ -10,15 +10,24 @@ namespace Sons.Gameplay;
 /// Networked raft entity whose replicated state is IRaftState; this class holds only fields, with
 /// no logic.
 /// </summary>
-public class RaftController : EntityBehaviour<IRaftState>
+public partial class RaftController : EntityBehaviour<IRaftState>
 {
 	/// <summary>
 	/// Serializable so each raft can be saved and restored under its own UniqueId.
 	/// </summary>
 	[Serializable]
-	public class RaftSaveData
+	public class RaftSaveData : Il2CppSystem.Object
 	{
 		public string UniqueId;
+
+		static RaftSaveData()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<RaftSaveData>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<RaftController>.NativeClassPtr, "RaftSaveData");
+		}
+
+		public RaftSaveData(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 
 	public struct RemotePlayerHookup

@@ -8,6 +8,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using CrossSceneReferences;
 
 namespace Sons.Gameplay
 {
@@ -300,16 +301,16 @@ namespace Sons.Gameplay
 			public delegate void hook_SetActive(RandomizedObject self, bool value);
 			public static event hook_SetActive SetActive
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(RandomizedObject), nameof(RandomizedObject.SetActive)), value);
-				remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RandomizedObject), nameof(RandomizedObject.SetActive)), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(RandomizedObject), "SetActive"), value);
+				remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RandomizedObject), "SetActive"), value);
 			}
 
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_SetActivePrefix(RandomizedObject self, bool value);
 			public static event hook_SetActivePrefix SetActivePrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(RandomizedObject), nameof(RandomizedObject.SetActive)), value);
-				remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RandomizedObject), nameof(RandomizedObject.SetActive)), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(RandomizedObject), "SetActive"), value);
+				remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RandomizedObject), "SetActive"), value);
 			}
 
 

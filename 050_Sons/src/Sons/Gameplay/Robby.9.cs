@@ -6,8 +6,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sirenix.OdinInspector;
-using Sons.Combat;
-using Sons.Loading.SceneResources;
 using Sons.Multiplayer;
 using UnityEngine;
 

@@ -237,7 +237,7 @@ public partial class Robby : EntityEventListener<IRobbyActorState>
 		// conversion passes a null stimuli as a zero pointer, and native code decides what that
 		// means.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(stimuli);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(stimuli);
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Ai_Vail_IRobbyCallbacks_IsCurrentBuildStimuli_Private_Virtual_Final_New_Boolean_BuildActionStimuli_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		// Turns an exception thrown in native code into a managed one before the result is
 		// touched. When the native call throws, the returned pointer is not a valid boxed value,
@@ -261,7 +261,7 @@ public partial class Robby : EntityEventListener<IRobbyActorState>
 		// The managed string is converted into a native string for this call. The slot then holds
 		// that native string, not the managed one.
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(itemType);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(itemType);
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetItemNeededCount_Public_Virtual_Final_New_Int32_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// Same unboxing as for the bool results, but read as a 32-bit int. The count comes
@@ -299,7 +299,7 @@ public partial class Robby : EntityEventListener<IRobbyActorState>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(buildOrder);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(buildOrder);
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindExistingBuildStimuli_Private_BuildActionStimuli_RobbyBuildOrder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = ptr2;
@@ -326,7 +326,7 @@ public partial class Robby : EntityEventListener<IRobbyActorState>
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc;
 		void** ptr = stackalloc void*[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(stimuliName);
+		*ptr = (void*)IL2CPP.ManagedStringToIl2Cpp(stimuliName);
 		IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FindExistingBuildStimuli_Private_BuildActionStimuli_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr intPtr = ptr2;
@@ -352,9 +352,9 @@ public partial class Robby : EntityEventListener<IRobbyActorState>
 		// Two slots, filled in the native parameter order: build order first, then the player
 		// transform. Swapping them would hand the native method objects of the wrong types.
 		void** ptr = stackalloc void*[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(buildOrder);
+		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(buildOrder);
 		// A null fromPlayer is passed as a zero pointer and is not rejected on this side.
-		ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(fromPlayer);
+		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtr(fromPlayer);
 		// The native method returns nothing, so the result pointer is dropped. Only the exception
 		// out-value is checked.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_StartBuildOrder_Private_Void_RobbyBuildOrder_Transform_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);

@@ -17,7 +17,6 @@ using Object = UnityEngine.Object;
 using System.Collections;
 using System.Linq;
 using Il2CppIEnumerator = Il2CppSystem.Collections.IEnumerator;
-using Boolean = Il2CppSystem.Boolean;
 using Exception = Il2CppSystem.Exception;
 using Il2CppArrayBase = Il2CppSystem.Array;
 using Il2CppReferenceArray = Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Object>;
@@ -337,11 +336,11 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(RobbyOrderManager), nameof(RobbyOrderManager.GetSavedOrder)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(RobbyOrderManager), "GetSavedOrder"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RobbyOrderManager), nameof(RobbyOrderManager.GetSavedOrder)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RobbyOrderManager), "GetSavedOrder"), value);
                 }
             }
 
@@ -353,11 +352,11 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(RobbyOrderManager), nameof(RobbyOrderManager.GetSavedOrder)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(RobbyOrderManager), "GetSavedOrder"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RobbyOrderManager), nameof(RobbyOrderManager.GetSavedOrder)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RobbyOrderManager), "GetSavedOrder"), value);
                 }
             }
 
@@ -369,11 +368,11 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(RobbyOrderManager), nameof(RobbyOrderManager.SetOrders)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(RobbyOrderManager), "SetOrders"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RobbyOrderManager), nameof(RobbyOrderManager.SetOrders)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RobbyOrderManager), "SetOrders"), value);
                 }
             }
 
@@ -385,11 +384,11 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(RobbyOrderManager), nameof(RobbyOrderManager.SetOrders)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(RobbyOrderManager), "SetOrders"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RobbyOrderManager), nameof(RobbyOrderManager.SetOrders)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RobbyOrderManager), "SetOrders"), value);
                 }
             }
 

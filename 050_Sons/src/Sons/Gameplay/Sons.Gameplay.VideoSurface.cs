@@ -5,6 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using System;
 using System.Runtime.CompilerServices;
+using Sons.Subtitles;
 using static Il2CppInterop.Runtime.IL2CPP;
 
 

@@ -12,12 +12,12 @@ namespace Sons.Gameplay {
                 get {
                     // The field address is the object base plus an offset looked up at runtime, so
                     // it stays right if the native layout shifts.
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weight);
-                    return *(float*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weight);
+                    return *(float*)@field;
                 }
                 set {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weight);
-                    *(float*)field = value;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_weight);
+                    *(float*)@field = value;
                 }
             }
             /// <summary>
@@ -25,12 +25,12 @@ namespace Sons.Gameplay {
             /// </summary>
             public unsafe float targetWeight {
                 get {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetWeight);
-                    return *(float*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetWeight);
+                    return *(float*)@field;
                 }
                 set {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetWeight);
-                    *(float*)field = value;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_targetWeight);
+                    *(float*)@field = value;
                 }
             }
         }
@@ -165,10 +165,10 @@ namespace Sons.Gameplay {
             }
             public unsafe string _itemName {
                 get {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemName);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__itemName);
                     // The native string is copied into a new managed string. Changing the returned
                     // value does not change the field, so use the setter instead.
-                    return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+                    return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
                 }
                 set {
                     nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -180,8 +180,8 @@ namespace Sons.Gameplay {
             }
             public unsafe Ai.Vail.VailControllerOverride _controllerOverride {
                 get {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__controllerOverride);
-                    nint value = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__controllerOverride);
+                    nint value = *(nint*)@field;
                     // A zero pointer gives null. Otherwise a fresh wrapper is built on every read,
                     // so two reads are not reference-equal even when they name the same native
                     // object.
@@ -196,20 +196,20 @@ namespace Sons.Gameplay {
             }
             public unsafe bool _enabled {
                 get {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__enabled);
-                    return *(bool*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__enabled);
+                    return *(bool*)@field;
                 }
                 set {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__enabled);
-                    *(bool*)field = value;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__enabled);
+                    *(bool*)@field = value;
                 }
             }
             public unsafe string _needsStimuli {
                 get {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__needsStimuli);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__needsStimuli);
                     // Holds a string, not a flag. Whether an order needs a stimulus comes from the
                     // NeedsStimuli method.
-                    return IL2CPP.Il2CppStringToManaged(*(nint*)field);
+                    return IL2CPP.Il2CppStringToManaged(*(nint*)@field);
                 }
                 set {
                     nint obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -218,20 +218,20 @@ namespace Sons.Gameplay {
             }
             public unsafe float _maxStimuliRange {
                 get {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maxStimuliRange);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maxStimuliRange);
                     // The range is stored as is. No check for negative or zero values is made
                     // here.
-                    return *(float*)field;
+                    return *(float*)@field;
                 }
                 set {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maxStimuliRange);
-                    *(float*)field = value;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__maxStimuliRange);
+                    *(float*)@field = value;
                 }
             }
             public unsafe Il2CppSystem.Type _needsStimuliType {
                 get {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__needsStimuliType);
-                    nint value = *(nint*)field;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__needsStimuliType);
+                    nint value = *(nint*)@field;
                     // A fresh wrapper is built on each read, and zero gives null.
                     return value == 0 ? null : new Il2CppSystem.Type(value);
                 }
@@ -272,14 +272,14 @@ namespace Sons.Gameplay {
             public RobbyClearOrder(IntPtr pointer) : base(pointer) { }
             public unsafe float _clearRadius {
                 get {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clearRadius);
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clearRadius);
                     // The radius is stored unchecked, so a negative value reaches native code as
                     // written.
-                    return *(float*)field;
+                    return *(float*)@field;
                 }
                 set {
-                    nint field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clearRadius);
-                    *(float*)field = value;
+                    nint @field = IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__clearRadius);
+                    *(float*)@field = value;
                 }
             }
             [CallerCount(0)]

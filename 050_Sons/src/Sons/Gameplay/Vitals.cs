@@ -7,8 +7,9 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.StatSystem;
 using Sons.VFX;
 using UnityEngine;
+using Sons;
+using Sons.Gameplay;
 
-namespace Sons.Gameplay;
 
 public partial class Vitals : MonoBehaviour
 {

@@ -1,9 +1,9 @@
 using System;
 using Bolt;
 using Il2CppInterop.Runtime;
+using Sons;
+using Sons.Gameplay;
 
-namespace Sons.Gameplay
-{
 	public partial class weaponInfo : EntityEventListener
 	{
 		static weaponInfo()
@@ -127,110 +127,5 @@ namespace Sons.Gameplay
 
 		public unsafe int _itemID { get => *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(weaponInfo.NativeFieldInfoPtr__itemID)); set => *(int*)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(weaponInfo.NativeFieldInfoPtr__itemID)) = value; }
 
-		public static IntPtr NativeFieldInfoPtr__itemID;
-		public static IntPtr NativeFieldInfoPtr__itemData;
-		public static IntPtr NativeFieldInfoPtr_PlayerInv;
-		public static IntPtr NativeFieldInfoPtr_animator;
-		public static IntPtr NativeFieldInfoPtr_setup;
-		public static IntPtr NativeFieldInfoPtr_currentWeaponScript;
-		public static IntPtr NativeFieldInfoPtr__weaponColliders;
-		public static IntPtr NativeFieldInfoPtr__lowWeaponColliders;
-		public static IntPtr NativeFieldInfoPtr__triggerProxies;
-		public static IntPtr NativeFieldInfoPtr_animEvents;
-		public static IntPtr NativeFieldInfoPtr_noTreeCut;
-		public static IntPtr NativeFieldInfoPtr__noGroundAttackImpactFx;
-		public static IntPtr NativeFieldInfoPtr_stick;
-		public static IntPtr NativeFieldInfoPtr__isSpear;
-		public static IntPtr NativeFieldInfoPtr_treeHitEvent;
-		public static IntPtr NativeFieldInfoPtr_fleshHitEvent;
-		public static IntPtr NativeFieldInfoPtr_fleshHitEventGround;
-		public static IntPtr NativeFieldInfoPtr_fleshHitStatusEffectEvent;
-		public static IntPtr NativeFieldInfoPtr_fleshHitStatusEventExclusive;
-		public static IntPtr NativeFieldInfoPtr_shellHitEvent;
-		public static IntPtr NativeFieldInfoPtr_planeHitEvent;
-		public static IntPtr NativeFieldInfoPtr_ropeHitEvent;
-		public static IntPtr NativeFieldInfoPtr_dirtHitEvent;
-		public static IntPtr NativeFieldInfoPtr_rockHitEvent;
-		public static IntPtr NativeFieldInfoPtr__waterHitAudioEvent;
-		public static IntPtr NativeFieldInfoPtr_tentHitEvent;
-		public static IntPtr NativeFieldInfoPtr__plasticHitEvent;
-		public static IntPtr NativeFieldInfoPtr__swingEvent;
-		public static IntPtr NativeFieldInfoPtr_remotePlayer;
-		public static IntPtr NativeFieldInfoPtr__weaponDamage;
-		public static IntPtr NativeFieldInfoPtr_activeBool;
-		public static IntPtr NativeFieldInfoPtr__spearedFish;
-		public static IntPtr NativeFieldInfoPtr__debugDrawPositions;
-		public static IntPtr NativeFieldInfoPtr__debugDrawVelocity;
-		public static IntPtr NativeFieldInfoPtr__debugDrawVelocityScale;
-		public static IntPtr NativeFieldInfoPtr__spearTip;
-		public static IntPtr NativeFieldInfoPtr__lastSplashTime;
-		public static IntPtr NativeFieldInfoPtr__lastImpactTime;
-		public static IntPtr NativeFieldInfoPtr__lastSurfaceHitTime;
-		public static IntPtr NativeFieldInfoPtr__lastNoiseEventTime;
-		public static IntPtr NativeFieldInfoPtr__lastHitFleshTime;
-		public static IntPtr NativeFieldInfoPtr__lastHitArmourTime;
-		public static IntPtr NativeFieldInfoPtr__lastNoise;
-		public static IntPtr NativeFieldInfoPtr__itemInstance;
-		public static IntPtr NativeFieldInfoPtr__lastPosition;
-		public static IntPtr NativeFieldInfoPtr__lastPosition2;
-		public static IntPtr NativeFieldInfoPtr__velocity;
-		public static IntPtr NativeFieldInfoPtr__lastWeaponImpactPosition;
-		public static IntPtr NativeFieldInfoPtr__impactMeleeType;
-		public static IntPtr NativeFieldInfoPtr__impactEffectVelocityMultiplier;
-		public static IntPtr NativeFieldInfoPtr__weaponImpactTransform;
-		public static IntPtr NativeFieldInfoPtr__impactAudioMaterial;
-		public static IntPtr NativeFieldInfoPtr__cachedMeleeImpactData;
-		public static IntPtr NativeFieldInfoPtr__meleeWeaponData;
-		public static IntPtr NativeFieldInfoPtr__applyStatusEffects;
-		public static IntPtr NativeFieldInfoPtr__firstHit;
-		public static IntPtr NativeFieldInfoPtr_OnDamageSuccessCallback;
-		public static IntPtr NativeFieldInfoPtr_OnBlockedCallback;
-		public static IntPtr NativeFieldInfoPtr__swingType;
 		
-		public static IntPtr NativeMethodInfoPtr_get_WeaponColliders_Public_get_Il2CppReferenceArray_1_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_get_LowWeaponColliders_Public_get_Il2CppReferenceArray_1_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_get_MeleeWeaponData_Public_get_MeleeWeaponData_0;
-		public static IntPtr NativeMethodInfoPtr_SetItemInstance_Public_Void_ItemInstance_0;
-		public static IntPtr NativeMethodInfoPtr_PlayEvent_Private_Void_String_Transform_0;
-		public static IntPtr NativeMethodInfoPtr_OnValidate_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_DelayedAwake_Private_IEnumerator_0;
-		public static IntPtr NativeMethodInfoPtr_Start_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_UpdateVelocity_Private_Void_Vector3_0;
-		public static IntPtr NativeMethodInfoPtr_GetWeaponImpactPosition_Private_Vector3_0;
-		public static IntPtr NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_GetRootTransform_Public_Virtual_Final_New_Transform_0;
-		public static IntPtr NativeMethodInfoPtr_IImpactSender_GetSourceStimuli_Private_Virtual_Final_New_MonoBehaviour_0;
-		public static IntPtr NativeMethodInfoPtr_CheckStructureImpact_Private_Void_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_CheckTreeImpact_Private_Void_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_WeaponNoiseEvent_Private_Void_Noise_0;
-		public static IntPtr NativeMethodInfoPtr_HandleSpearingFish_Private_Boolean_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_GetInvalidAttackAngle_Private_Static_Boolean_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_PlaySurfaceHitAudio_Private_Boolean_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_get_SurfaceHitOnCooldown_Private_get_Boolean_0;
-		public static IntPtr NativeMethodInfoPtr_PlaySurfaceHitAudio_Private_Void_String_0;
-		public static IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_SetupHeldWeapon_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_CleanUpSpearedFish_Public_Void_0;
-		public static IntPtr NativeMethodInfoPtr_get_AudioImpactMaterial_Public_get_AudioImpactMaterial_0;
-		public static IntPtr NativeMethodInfoPtr_DoImpact_Private_Void_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_InitializeMeleeImpactData_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_OnNewMeleeAttack_Public_Void_0;
-		public static IntPtr NativeMethodInfoPtr_SetMeleeSwingType_Public_Void_SwingType_0;
-		public static IntPtr NativeMethodInfoPtr_SetImpactAudioMaterial_Public_Void_AudioImpactMaterial_0;
-		public static IntPtr NativeMethodInfoPtr_SetApplyStatusEffects_Public_Void_Boolean_0;
-		public static IntPtr NativeMethodInfoPtr_GetImpactEffectVelocity_Private_Vector3_0;
-		public static IntPtr NativeMethodInfoPtr_GetMeleeImpactData_Private_MeleeImpactData_Component_0;
-		public static IntPtr NativeMethodInfoPtr_IImpactSender_OnDamageSuccess_Private_Virtual_Final_New_Void_DamageNode_IImpactData_0;
-		public static IntPtr NativeMethodInfoPtr_PlayArmourHitAudio_Private_Void_DamageNode_0;
-		public static IntPtr NativeMethodInfoPtr_PlayHitFleshAudio_Private_Void_0;
-		public static IntPtr NativeMethodInfoPtr_IImpactSender_OnAttackBlocked_Private_Virtual_Final_New_Void_DamageNode_IImpactData_0;
-		public static IntPtr NativeMethodInfoPtr_IImpactSender_OnAttackParried_Private_Virtual_Final_New_Void_DamageNode_IImpactData_0;
-		public static IntPtr NativeMethodInfoPtr_PlayWaterImpact_Private_Void_Collider_0;
-		public static IntPtr NativeMethodInfoPtr_PlaySurfaceImpactEffect_Private_Boolean_Collider_0;
-		public static IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 	}
-}

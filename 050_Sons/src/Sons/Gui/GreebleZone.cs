@@ -3,10 +3,10 @@ using System.Runtime.InteropServices;
 using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
+using Sons;
+using Sons.Gui;
 
 #pragma warning disable CS0109 // Disable warning about redundant 'new' keyword
-namespace Sons.Gui
-{
 	public partial class GreebleZone : UnityEngine.MonoBehaviour
 	{
 		public sealed partial class GlobalDefinitions : Il2CppSystem.ValueType
@@ -392,5 +392,4 @@ namespace Sons.Gui
 			}
 		}
 	}
-}
 #pragma warning restore CS0109

@@ -1,7 +1,6 @@
 using System.Diagnostics.CodeAnalysis;
 using Valdalin.Extensions;
 using Valdalin.Utilities;
-using Valdalin.VideoPlayer.Extensions;
 using FMODUnity;
 using Newtonsoft.Json.Linq;
 using Pathfinding.Examples;
@@ -9,26 +8,15 @@ using PathologicalGames;
 using Sons.Ai.Vail;
 using Sons.Atmosphere;
 using Sons.Cinematics;
-using Sons.Compass;
 using Sons.Crafting;
 using Sons.Gameplay;
-using Sons.Gist;
 using Sons.Gui;
-using Sons.Gui.Level1;
 using Sons.Gui.Options;
 using Sons.Input;
 using Sons.Interfaces;
 using Sons.Item;
-using Sons.Item.Hints;
-using Sons.Item.Inspect;
-using Sons.Levelup;
-using Sons.Multiplayer.Api;
-using Sons.Multiplayer.Api.Locale;
-using Sons.Multiplayer.Game;
 using Sons.Physics;
-using Sons.SaveSystem;
 using Sons.Settings;
-using Sons.Settings.Infos;
 using Sons.StatSystem;
 using Sons.Weapon;
 using TheForest.Items.UI;
@@ -36,10 +24,8 @@ using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Rendering;
 using UnityEngine.UI;
-using ShapesRuntime;
+using Sons;
 
-namespace Sons.Gui
-{
 	public partial class HudGui : MonoBehaviour
 	{
 		public partial class InventoryItemInfoView
@@ -109,4 +95,3 @@ namespace Sons.Gui
 			public UnityEngine.GameObject _leftClickIcon { get; set; }
 		}
 	}
-}

@@ -1,9 +1,9 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
+using Sons;
+using Sons.Gui;
 
-namespace Sons.Gui
-{
     public unsafe partial class HudGui : UnityEngine.MonoBehaviour
     {
         /// <summary>
@@ -154,4 +154,3 @@ namespace Sons.Gui
         /// </summary>
         public UnityEngine.UI.Image Hydration { get { IntPtr ptr = GetFieldPointer(NativeFieldInfoPtr_Hydration); return ptr == IntPtr.Zero ? null : new UnityEngine.UI.Image(ptr); } set => SetFieldPointer(NativeFieldInfoPtr_Hydration, value); }
     }
-}

@@ -1,11 +1,11 @@
-using CoopUtils;
 using Il2CppSystem.ComponentModel;
 using Sons.Gameplay.Cooking;
 using Sons.Inventory;
 using TheForest.Items.UI;
 using UnityEngine;
+using Sons;
+using Sons.Gui;
 
-namespace Sons.Gui;
 
 public partial class HudGui : MonoBehaviour
 {

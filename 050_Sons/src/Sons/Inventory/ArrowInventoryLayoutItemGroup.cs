@@ -152,6 +152,47 @@ public partial class ArrowInventoryLayoutItemGroup : InventoryLayoutItemGroup
         return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(untypedPtr);
     }
 
+    public unsafe void GrayOutItems(bool shouldGrayOut, bool blockInteractions)
+    {
+        void** intPtr = stackalloc void*[2] { &shouldGrayOut, &blockInteractions };
+        System.IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GrayOutItems_Private_Void_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out var ___exception);
+        Il2CppException.RaiseExceptionIfNecessary(___exception);
+    }
+
+    public unsafe void TryRefresh(ItemInstance itemInstance, int itemId)
+    {
+        void** intPtr = stackalloc void*[2] { (void*)IL2CPP.Il2CppObjectBaseToPtr(itemInstance), &itemId };
+        System.IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryRefresh_Private_Void_ItemInstance_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out var ___exception);
+        Il2CppException.RaiseExceptionIfNecessary(___exception);
+    }
+
+    public virtual unsafe bool TryAddItem(ItemInstance itemInstance, int itemId, int count)
+    {
+        void** intPtr = stackalloc void*[3] { (void*)IL2CPP.Il2CppObjectBaseToPtr(itemInstance), &itemId, &count };
+        System.IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryAddItem_Public_Virtual_Boolean_ItemInstance_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out var ___exception);
+        Il2CppException.RaiseExceptionIfNecessary(___exception);
+        return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(untypedPtr);
+    }
+
+    public virtual unsafe void TryRemoveItem(ItemInstance itemInstance, int itemId, int count)
+    {
+        void** intPtr = stackalloc void*[3] { (void*)IL2CPP.Il2CppObjectBaseToPtr(itemInstance), &itemId, &count };
+        System.IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_TryRemoveItem_Public_Virtual_Void_ItemInstance_Int32_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out var ___exception);
+        Il2CppException.RaiseExceptionIfNecessary(___exception);
+    }
+
+    public unsafe void GetNonUniqueCollectionValues(ArrowUpgradeItemInstanceModule module, out int outCurrentVisualCount, out int outFinalVisualCount)
+    {
+        outCurrentVisualCount = 0;
+        outFinalVisualCount = 0;
+        fixed (int* current = &outCurrentVisualCount, final = &outFinalVisualCount)
+        {
+            void** intPtr = stackalloc void*[3] { (void*)IL2CPP.Il2CppObjectBaseToPtr(module), current, final };
+            System.IntPtr untypedPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetNonUniqueCollectionValues_Private_Void_ArrowUpgradeItemInstanceModule_byref_Int32_byref_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), intPtr, out var ___exception);
+            Il2CppException.RaiseExceptionIfNecessary(___exception);
+        }
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(0)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 956652, XrefRangeEnd = 956699, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe void OnAddItemToMat(InputAction.CallbackContext context)
@@ -813,15 +854,15 @@ public partial class ArrowInventoryLayoutItemGroup : InventoryLayoutItemGroup
         public static event hook_RefreshItems RefreshItems { add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.RefreshItems)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.RefreshItems)), value); }
         public static event hook_RefreshItemsPrefix RefreshItemsPrefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.RefreshItems)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.RefreshItems)), value); }
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WouldEnableVisualLayoutItem(ArrowInventoryLayoutItemGroup self, Sons.Items.Core.ArrowUpgradeItemInstanceModule module);
+        public delegate void hook_WouldEnableVisualLayoutItem(ArrowInventoryLayoutItemGroup self, Sons.Inventory.ArrowUpgradeItemInstanceModule module);
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_WouldEnableVisualLayoutItemPrefix(ArrowInventoryLayoutItemGroup self, Sons.Items.Core.ArrowUpgradeItemInstanceModule module);
+        public delegate bool hook_WouldEnableVisualLayoutItemPrefix(ArrowInventoryLayoutItemGroup self, Sons.Inventory.ArrowUpgradeItemInstanceModule module);
         public static event hook_WouldEnableVisualLayoutItem WouldEnableVisualLayoutItem { add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.WouldEnableVisualLayoutItem)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.WouldEnableVisualLayoutItem)), value); }
         public static event hook_WouldEnableVisualLayoutItemPrefix WouldEnableVisualLayoutItemPrefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.WouldEnableVisualLayoutItem)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.WouldEnableVisualLayoutItem)), value); }
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_WouldDisableVisualLayoutItem(ArrowInventoryLayoutItemGroup self, Sons.Items.Core.ArrowUpgradeItemInstanceModule module);
+        public delegate void hook_WouldDisableVisualLayoutItem(ArrowInventoryLayoutItemGroup self, Sons.Inventory.ArrowUpgradeItemInstanceModule module);
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_WouldDisableVisualLayoutItemPrefix(ArrowInventoryLayoutItemGroup self, Sons.Items.Core.ArrowUpgradeItemInstanceModule module);
+        public delegate bool hook_WouldDisableVisualLayoutItemPrefix(ArrowInventoryLayoutItemGroup self, Sons.Inventory.ArrowUpgradeItemInstanceModule module);
         public static event hook_WouldDisableVisualLayoutItem WouldDisableVisualLayoutItem { add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.WouldDisableVisualLayoutItem)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.WouldDisableVisualLayoutItem)), value); }
         public static event hook_WouldDisableVisualLayoutItemPrefix WouldDisableVisualLayoutItemPrefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.WouldDisableVisualLayoutItem)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.WouldDisableVisualLayoutItem)), value); }
         /// <summary>
@@ -829,9 +870,9 @@ public partial class ArrowInventoryLayoutItemGroup : InventoryLayoutItemGroup
         /// final visual counts.
         /// </summary>
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetNonUniqueCollectionValues(ArrowInventoryLayoutItemGroup self, Sons.Items.Core.ArrowUpgradeItemInstanceModule module, out int outCurrentVisualCount, out int outFinalVisualCount);
+        public delegate void hook_GetNonUniqueCollectionValues(ArrowInventoryLayoutItemGroup self, Sons.Inventory.ArrowUpgradeItemInstanceModule module, out int outCurrentVisualCount, out int outFinalVisualCount);
         [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_GetNonUniqueCollectionValuesPrefix(ArrowInventoryLayoutItemGroup self, Sons.Items.Core.ArrowUpgradeItemInstanceModule module, out int outCurrentVisualCount, out int outFinalVisualCount);
+        public delegate bool hook_GetNonUniqueCollectionValuesPrefix(ArrowInventoryLayoutItemGroup self, Sons.Inventory.ArrowUpgradeItemInstanceModule module, out int outCurrentVisualCount, out int outFinalVisualCount);
         public static event hook_GetNonUniqueCollectionValues GetNonUniqueCollectionValues { add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.GetNonUniqueCollectionValues)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.GetNonUniqueCollectionValues)), value); }
         public static event hook_GetNonUniqueCollectionValuesPrefix GetNonUniqueCollectionValuesPrefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.GetNonUniqueCollectionValues)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ArrowInventoryLayoutItemGroup), nameof(ArrowInventoryLayoutItemGroup.GetNonUniqueCollectionValues)), value); }
         /// <summary>

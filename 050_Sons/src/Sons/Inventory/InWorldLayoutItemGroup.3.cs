@@ -8,12 +8,12 @@ namespace Sons.Inventory
         [ObfuscatedName("Sons.Inventory.InWorldLayoutItemGroup/<>c__DisplayClass49_0")]
         public sealed class __c__DisplayClass49_0 : Il2CppSystem.Object
         {
-            public unsafe global::Sons.Items.Core.ItemInstance itemInstance
+            public unsafe global::Sons.Inventory.ItemInstance itemInstance
             {
                 get
                 {
                     Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase instance = this;
-                    global::Sons.Items.Core.ItemInstance ilCppReturn = default;
+                    global::Sons.Inventory.ItemInstance ilCppReturn = default;
                     // Reads the raw native reference stored at the field's runtime offset. The
                     // offset is looked up on each call, so the read always follows the layout the
                     // loaded game reports.
@@ -29,7 +29,7 @@ namespace Sons.Inventory
                         // Each read builds a new managed wrapper around the same native pointer.
                         // Two reads of an unchanged field therefore give different wrapper
                         // objects, so compare the native pointers, not the wrappers' references.
-                        ilCppReturn = new global::Sons.Items.Core.ItemInstance(ilCppValue);
+                        ilCppReturn = new global::Sons.Inventory.ItemInstance(ilCppValue);
                     }
                     return ilCppReturn;
                 }
@@ -129,12 +129,12 @@ namespace Sons.Inventory
         [ObfuscatedName("Sons.Inventory.InWorldLayoutItemGroup/<>c__DisplayClass43_0")]
         public sealed class __c__DisplayClass43_0 : Il2CppSystem.Object
         {
-            public unsafe global::Sons.Items.Core.ItemInstance itemInstance
+            public unsafe global::Sons.Inventory.ItemInstance itemInstance
             {
                 get
                 {
                     Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase instance = this;
-                    global::Sons.Items.Core.ItemInstance ilCppReturn = default;
+                    global::Sons.Inventory.ItemInstance ilCppReturn = default;
                     // Same pattern as the other closure: the raw reference at the runtime field
                     // offset, where zero maps to null.
                     nint ilCppValue = *(nint*)((nint)((byte*)(nint)Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(instance) + (int)Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(global::Sons.Inventory.InWorldLayoutItemGroup.__c__DisplayClass43_0.NativeFieldInfoPtr_itemInstance)));
@@ -146,7 +146,7 @@ namespace Sons.Inventory
                     {
                         // Also returns a new wrapper on every read, so wrapper identity is not
                         // stable across reads.
-                        ilCppReturn = new global::Sons.Items.Core.ItemInstance(ilCppValue);
+                        ilCppReturn = new global::Sons.Inventory.ItemInstance(ilCppValue);
                     }
                     return ilCppReturn;
                 }
@@ -209,125 +209,6 @@ namespace Sons.Inventory
 
         public static partial class Hooks
         {
-            /// <summary>
-            /// A postfix hook runs after the game's method. Adding a handler patches the target
-            /// method and removing it unpatches it.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_SetDisableInteraction SetDisableInteraction
-            {
-                add
-                {
-                    // The target is found by name alone, with no parameter types given, so the
-                    // lookup relies on the name naming a single method.
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetDisableInteraction", null, null), value);
-                }
-                remove
-                {
-                    // Removal looks up the same method and passes the same delegate. Both the
-                    // prefix and postfix events use this one remove call, so the delegate is what
-                    // identifies which patch to drop.
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetDisableInteraction", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// A prefix hook runs before the game's method, in contrast to the event above, which
-            /// attaches after it.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_SetDisableInteractionPrefix SetDisableInteractionPrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetDisableInteraction", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetDisableInteraction", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// Postfix on Awake runs after the game's own Awake has set up the layout.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_Awake Awake
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Awake", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Awake", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// Prefix on Awake runs before the game's setup, so the layout's own state may not be
-            /// ready yet.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_AwakePrefix AwakePrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Awake", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Awake", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// Runs after OnEnable. Like every hook here, it applies to all instances of the class,
-            /// not to a single layout.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_OnEnable OnEnable
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnEnable", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnEnable", null, null), value);
-                }
-            }
-
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_OnEnablePrefix OnEnablePrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnEnable", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnEnable", null, null), value);
-                }
-            }
-
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_OnDisable OnDisable
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnDisable", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnDisable", null, null), value);
-                }
-            }
-
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_OnDisablePrefix OnDisablePrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnDisable", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "OnDisable", null, null), value);
-                }
-            }
 
             /// <summary>
             /// Update hooks fire every frame for every active layout, so handlers should be cheap.
@@ -410,141 +291,6 @@ namespace Sons.Inventory
                 remove
                 {
                     RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "SetStorage", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// Postfix on the count method runs after the game has produced its count.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_GetCurrentCount GetCurrentCount
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetCurrentCount", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetCurrentCount", null, null), value);
-                }
-            }
-
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_GetCurrentCountPrefix GetCurrentCountPrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetCurrentCount", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetCurrentCount", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// Postfix on the space query follows the same pattern as the count hook.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_GetAvailableSpace GetAvailableSpace
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetAvailableSpace", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetAvailableSpace", null, null), value);
-                }
-            }
-
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_GetAvailableSpacePrefix GetAvailableSpacePrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetAvailableSpace", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "GetAvailableSpace", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// Postfix on Clear runs after the layout's items have been cleared.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_Clear Clear
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Clear", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Clear", null, null), value);
-                }
-            }
-
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_ClearPrefix ClearPrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Clear", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "Clear", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// Postfix on AddItem runs after the game's add logic has finished.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_AddItem AddItem
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "AddItem", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "AddItem", null, null), value);
-                }
-            }
-
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_AddItemPrefix AddItemPrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "AddItem", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "AddItem", null, null), value);
-                }
-            }
-
-            /// <summary>
-            /// Postfix on RemoveItem, the counterpart of the AddItem hook.
-            /// </summary>
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_RemoveItem RemoveItem
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "RemoveItem", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "RemoveItem", null, null), value);
-                }
-            }
-
-            public static event Sons.Inventory.InWorldLayoutItemGroup.Hooks.hook_RemoveItemPrefix RemoveItemPrefix
-            {
-                add
-                {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "RemoveItem", null, null), value);
-                }
-                remove
-                {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup), "RemoveItem", null, null), value);
                 }
             }
 

@@ -342,15 +342,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
             add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"SetGoldPlated", null, null), value); } 
             remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"SetGoldPlated", null, null), value); } 
         }
-        /// <summary>
-        /// The handler receives the group, an untyped itemInstance and the InWorldLayoutItem
-        /// listing. The item instance arrives as System.Object, so a handler has to cast it before
-        /// use.
-        /// </summary>
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__OnEnable_b__31_0(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__OnEnable_b__31_0Prefix(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
         public static event hook__OnEnable_b__31_0 _OnEnable_b__31_0 
         { 
             // The method is found by its exact name on the group type. The name must match
@@ -363,10 +354,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
             add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnEnable_b__31_0", null, null), value); } 
             remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnEnable_b__31_0", null, null), value); } 
         }
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__OnEnable_b__31_1(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__OnEnable_b__31_1Prefix(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
         public static event hook__OnEnable_b__31_1 _OnEnable_b__31_1 
         { 
             add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnEnable_b__31_1", null, null), value); } 
@@ -377,10 +364,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
             add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnEnable_b__31_1", null, null), value); } 
             remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnEnable_b__31_1", null, null), value); } 
         }
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__OnEnable_b__31_2(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__OnEnable_b__31_2Prefix(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
         public static event hook__OnEnable_b__31_2 _OnEnable_b__31_2 
         { 
             add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnEnable_b__31_2", null, null), value); } 
@@ -391,14 +374,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
             add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnEnable_b__31_2", null, null), value); } 
             remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnEnable_b__31_2", null, null), value); } 
         }
-        /// <summary>
-        /// These handlers receive the same three arguments as the _OnEnable_b__31 group, but attach
-        /// to the _OnDisable_b__32 methods.
-        /// </summary>
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__OnDisable_b__32_0(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__OnDisable_b__32_0Prefix(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
         public static event hook__OnDisable_b__32_0 _OnDisable_b__32_0 
         { 
             add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnDisable_b__32_0", null, null), value); } 
@@ -409,10 +384,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
             add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnDisable_b__32_0", null, null), value); } 
             remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnDisable_b__32_0", null, null), value); } 
         }
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__OnDisable_b__32_1(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__OnDisable_b__32_1Prefix(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
         public static event hook__OnDisable_b__32_1 _OnDisable_b__32_1 
         { 
             add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnDisable_b__32_1", null, null), value); } 
@@ -423,10 +394,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
             add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnDisable_b__32_1", null, null), value); } 
             remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnDisable_b__32_1", null, null), value); } 
         }
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook__OnDisable_b__32_2(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
-        [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook__OnDisable_b__32_2Prefix(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Object itemInstance, global::Sons.Inventory.InWorldLayoutItem listing);
         public static event hook__OnDisable_b__32_2 _OnDisable_b__32_2 
         { 
             add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"_OnDisable_b__32_2", null, null), value); } 

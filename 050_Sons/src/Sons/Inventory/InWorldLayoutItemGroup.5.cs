@@ -1,14 +1,10 @@
-using Gameplay.Ranches.DomesticAnimals;
 using Sons.Ai.Vail.Inventory;
-using Sons.Animation.Usable;
 using Sons.Animation;
-using Sons.Effects.AstarConnectionLink;
 using Sons.Environment;
 using Sons.Gui;
 using Sons.Input;
 using Sons.Interfaces;
 using Sons.Multiplayer;
-using Sons.Saves;
 using TheForest.Utils;
 using UnityEngine;
 using Il2CppInterop.Runtime.Attributes;

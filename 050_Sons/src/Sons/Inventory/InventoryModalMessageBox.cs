@@ -1,6 +1,5 @@
 #pragma warning disable 1591, 109, 114, 108
 using Il2CppInterop.Runtime.Injection;
-using MonoMod.RuntimeDetour;
 using Il2CppInterop.Runtime;
 using System.ComponentModel;
 using RedLoader.Utils;
@@ -64,7 +63,7 @@ namespace Sons.Inventory {
             System.IntPtr obj0 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc;
             void** param = stackalloc void*[1];
-            *param = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
+            *param = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(obj));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnCloseModal_Private_Void_CallbackContext_0, obj0, param, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -1,6 +1,6 @@
 using HarmonyLib;
 using Il2CppInterop.Runtime;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 using RedLoader.Utils;
 using System;
 using System.ComponentModel;

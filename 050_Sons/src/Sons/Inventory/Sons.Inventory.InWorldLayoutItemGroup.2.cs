@@ -83,54 +83,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<InWorldLayoutItem>
 			}
 		}
 
-		public static event hook_RefreshToggledObjects RefreshToggledObjects
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshToggledObjects"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshToggledObjects"), value);
-			}
-		}
-
-		public static event hook_RefreshToggledObjectsPrefix RefreshToggledObjectsPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshToggledObjects"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshToggledObjects"), value);
-			}
-		}
-
-		public static event hook_RefreshInteractions RefreshInteractions
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshInteractions"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshInteractions"), value);
-			}
-		}
-
-		public static event hook_RefreshInteractionsPrefix RefreshInteractionsPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshInteractions"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshInteractions"), value);
-			}
-		}
-
 		public static event hook_TryRemoveItem TryRemoveItem
 		{
 			add
@@ -152,93 +104,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<InWorldLayoutItem>
 			remove
 			{
 				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "TryRemoveItem"), value);
-			}
-		}
-
-		public static event hook_RefreshLayout RefreshLayout
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshLayout"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshLayout"), value);
-			}
-		}
-
-		public static event hook_RefreshLayoutPrefix RefreshLayoutPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshLayout"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshLayout"), value);
-			}
-		}
-
-		/// <summary>
-		/// This event and RefreshItems below pass the same name, "RefreshItems", with no parameter
-		/// types. Both therefore resolve through the same lookup and reach the same method, even
-		/// though the suffix suggests an int overload.
-		/// </summary>
-		public static event hook_RefreshItems_int RefreshItems_int
-		{
-			add
-			{
-				// The lookup gives only a name and no argument types, so which overload is found
-				// is decided by AccessTools, not by the "_int" in this event's name.
-				HookManager.AddPostfix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshItems"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshItems"), value);
-			}
-		}
-
-		/// <summary>
-		/// As with RefreshItems_int, this prefix resolves "RefreshItems" by name alone, so it
-		/// attaches to the same method as RefreshItemsPrefix.
-		/// </summary>
-		public static event hook_RefreshItems_intPrefix RefreshItems_intPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshItems"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshItems"), value);
-			}
-		}
-
-		/// <summary>
-		/// This looks up the same "RefreshItems" name as RefreshItems_int, so handlers on either
-		/// event end up on one method.
-		/// </summary>
-		public static event hook_RefreshItems RefreshItems
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshItems"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshItems"), value);
-			}
-		}
-
-		public static event hook_RefreshItemsPrefix RefreshItemsPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshItems"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "RefreshItems"), value);
 			}
 		}
 
@@ -287,30 +152,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<InWorldLayoutItem>
 			remove
 			{
 				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "WouldDisableVisualLayoutItem"), value);
-			}
-		}
-
-		public static event hook_GetNonUniqueCollectionValues GetNonUniqueCollectionValues
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "GetNonUniqueCollectionValues"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "GetNonUniqueCollectionValues"), value);
-			}
-		}
-
-		public static event hook_GetNonUniqueCollectionValuesPrefix GetNonUniqueCollectionValuesPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "GetNonUniqueCollectionValues"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "GetNonUniqueCollectionValues"), value);
 			}
 		}
 
@@ -493,35 +334,6 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<InWorldLayoutItem>
 			remove
 			{
 				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "Sons_Ai_Vail_Inventory_IVailDropTarget_SetIsValid"), value);
-			}
-		}
-
-		/// <summary>
-		/// GetFullFactor has its own pair of hooks. Changing the fullness checks in
-		/// Sons_Ai_Vail_Inventory_IVailDropTarget_IsFull does not carry over to this method, or the
-		/// other way round.
-		/// </summary>
-		public static event hook_GetFullFactor GetFullFactor
-		{
-			add
-			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "GetFullFactor"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "GetFullFactor"), value);
-			}
-		}
-
-		public static event hook_GetFullFactorPrefix GetFullFactorPrefix
-		{
-			add
-			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(InWorldLayoutItemGroup), "GetFullFactor"), value);
-			}
-			remove
-			{
-				HookManager.Remove(AccessTools.Method(typeof(InWorldLayoutItemGroup), "GetFullFactor"), value);
 			}
 		}
 	}

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 
 namespace Sons.Inventory;
 

@@ -1,7 +1,8 @@
 using Bolt;
 using Il2CppSystem.ComponentModel;
+using Sons;
+using Sons.Multiplayer;
 
-namespace Sons.Multiplayer;
 
 public partial class CoopClientCallbacks : GlobalEventListener
 {

@@ -3,8 +3,9 @@ using Bolt;
 using HarmonyLib;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
+using Sons;
+using Sons.Multiplayer;
 
-namespace Sons.Multiplayer;
 
 public partial class CoopServerInfo : EntityBehaviour<ICoopServerInfo>
 {

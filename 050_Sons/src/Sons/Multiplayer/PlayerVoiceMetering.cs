@@ -19,8 +19,6 @@ using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Object = UnityEngine.Object;
-using UnityEngine.Playables;
-using UnityEngine.TextCore;
 
 namespace Sons.Multiplayer;
 

@@ -3,12 +3,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Collections.Concurrent;
 using UnityEngine;
-using UnityEngine.Analytics;
 using UnityEngine.Rendering;
 using UnityEngine.SceneManagement;
-using UnityEngine.Serialization;
-using UnityEngine.TextCore;
-using UnityEngine.Scripting;
 using System.Runtime.CompilerServices;
 
 #pragma warning disable CS0108, CS1591, CS0618, CS0649, BHA1034, BHA1035, BHA1038

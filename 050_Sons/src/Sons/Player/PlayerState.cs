@@ -15,7 +15,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader;
 using RedLoader.Utils;
 using Sirenix.OdinInspector;
-using Sons.Gameplay.Combat;
 using Sons.Inventory;
 using Sons.Save;
 using Sons.Settings;

@@ -4,8 +4,9 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using UnityEngine;
 using Object = Il2CppSystem.Object;
+using Sons;
+using Sons.Player;
 
-namespace Sons.Player;
 
 public partial class PlayerStats : MonoBehaviour
 {
@@ -62,13 +63,13 @@ public partial class PlayerStats : MonoBehaviour
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				// The offset is looked up on every access instead of being cached. It comes from
 				// the field handle resolved once in the static constructor.
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				return *(int*)(intPtr + offset);
 			}
 			set
 			{
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				*(int*)(intPtr + offset) = value;
 			}
 		}
@@ -82,7 +83,7 @@ public partial class PlayerStats : MonoBehaviour
 			get
 			{
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IntPtr intPtr2 = *(IntPtr*)(intPtr + offset);
 				// A zero slot reads as null. Any other value is wrapped as a plain Object,
 				// whatever its native runtime type is.
@@ -92,7 +93,7 @@ public partial class PlayerStats : MonoBehaviour
 			{
 				Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(val);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				// The store must go through il2cpp_gc_wbarrier_set_field, not a raw pointer write,
 				// or the native collector may miss the new reference. The value is converted with
 				// the non-NotNull helper, so assigning null clears the slot.
@@ -109,7 +110,7 @@ public partial class PlayerStats : MonoBehaviour
 			get
 			{
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IntPtr intPtr2 = *(IntPtr*)(intPtr + offset);
 				return (intPtr2 == IntPtr.Zero) ? null : new PlayerStats(intPtr2);
 			}
@@ -117,7 +118,7 @@ public partial class PlayerStats : MonoBehaviour
 			{
 				Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(val);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)intPtr, (nint)(intPtr + offset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
@@ -243,13 +244,13 @@ public partial class PlayerStats : MonoBehaviour
 			get
 			{
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				return *(int*)(intPtr + offset);
 			}
 			set
 			{
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
 				*(int*)(intPtr + offset) = value;
 			}
 		}
@@ -259,7 +260,7 @@ public partial class PlayerStats : MonoBehaviour
 			get
 			{
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IntPtr intPtr2 = *(IntPtr*)(intPtr + offset);
 				return (Object)(object)((intPtr2 == IntPtr.Zero) ? null : new Object(intPtr2));
 			}
@@ -267,7 +268,7 @@ public partial class PlayerStats : MonoBehaviour
 			{
 				Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(val);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
 				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)intPtr, (nint)(intPtr + offset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
@@ -277,7 +278,7 @@ public partial class PlayerStats : MonoBehaviour
 			get
 			{
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IntPtr intPtr2 = *(IntPtr*)(intPtr + offset);
 				return (intPtr2 == IntPtr.Zero) ? null : new PlayerStats(intPtr2);
 			}
@@ -285,7 +286,7 @@ public partial class PlayerStats : MonoBehaviour
 			{
 				Il2CppObjectBase val = (Il2CppObjectBase)(object)this;
 				byte* intPtr = (byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(val);
-				int offset = IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+				int offset = (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
 				IL2CPP.il2cpp_gc_wbarrier_set_field((nint)intPtr, (nint)(intPtr + offset), IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
 			}
 		}
@@ -357,6 +358,21 @@ public partial class PlayerStats : MonoBehaviour
 	[ObfuscatedName("PlayerStats/<MultiplayerRespawnWorker>d__251")]
 	public sealed partial class _MultiplayerRespawnWorker_d__251 : Object
 	{
+		static _MultiplayerRespawnWorker_d__251()
+		{
+			Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerStats>.NativeClassPtr, "<MultiplayerRespawnWorker>d__251");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[] { });
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "System.Object", new string[] { });
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void", new string[] { });
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object", new string[] { });
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void", new string[] { });
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerStats._MultiplayerRespawnWorker_d__251>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+		}
+
 		private static readonly nint NativeFieldInfoPtr___1__state;
 
 		private static readonly nint NativeFieldInfoPtr___2__current;

@@ -5,6 +5,7 @@ using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using System;
 using System.Collections.Generic;
+using CrossSceneReferences;
 using UnityEngine;
 using static Sons.Scene.SceneSequenceStage;
 

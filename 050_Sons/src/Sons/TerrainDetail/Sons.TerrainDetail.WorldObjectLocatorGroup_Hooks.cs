@@ -9,12 +9,6 @@ using Sons;
 using Sons.Gui;
 using Sons.Gui.Input;
 using Sons.Input;
-using Sons.Gui.Input.Layout.Navigation;
-using Sons.Cheats;
-using RedLoader.Extensions;
-using RedLoader.Reflection;
-using RedLoader.Preferences;
-using RedLoader.Il2CppInterop.Extensions;
 using UnityEngine.UI;
 using Newtonsoft.Json;
 

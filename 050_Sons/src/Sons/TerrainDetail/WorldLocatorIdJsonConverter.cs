@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppInterop.Common.Attributes;
 using Il2CppSystem.ComponentModel;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 
 
 namespace Sons.TerrainDetail;

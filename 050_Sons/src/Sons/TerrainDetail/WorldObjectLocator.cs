@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Valdalin.Math;
-using Valdalin.Networking;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
@@ -243,7 +241,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 		IntPtr* argsPtr = null;
 		// The native method returns its value type boxed, so the result is unboxed and copied out
 		// here; a zero result pointer would fault on this read rather than give a default Season.
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSeason_Public_Season_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSeason_Public_Season_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 		// Converts a native exception into a managed one. It must run before the result is read,
 		// because resultPtr is not meaningful when the call threw.
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
@@ -262,7 +260,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShouldDoMainThreadRefresh_Public_Virtual_Final_New_get_Boolean_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ShouldDoMainThreadRefresh_Public_Virtual_Final_New_get_Boolean_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -280,7 +278,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Position_Public_get_Vector3_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -296,7 +294,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Ai_Vail_IVailGridObject_Position_Private_Virtual_Final_New_Vector3_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Ai_Vail_IVailGridObject_Position_Private_Virtual_Final_New_Vector3_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(Vector3*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
@@ -310,7 +308,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LodSettings_Public_get_LodSettings_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LodSettings_Public_get_LodSettings_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr objectPtr = resultPtr;
 			// A zero pointer maps to null. Otherwise a new wrapper is built on every read, so two
@@ -333,7 +331,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanSpawn_Private_get_Boolean_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CanSpawn_Private_get_Boolean_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -351,7 +349,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BillboardId_Public_get_Int32_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BillboardId_Public_get_Int32_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -370,7 +368,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentLodTransform_Private_get_Transform_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CurrentLodTransform_Private_get_Transform_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr objectPtr = resultPtr;
 			// As with LodSettings, a missing transform comes back as null and each read builds a
@@ -388,7 +386,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			// argument, and a reference-type argument passes its object pointer directly.
 			IntPtr* argsPtr = stackalloc IntPtr[1];
 			*argsPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentLodTransform_Private_set_Void_Transform_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CurrentLodTransform_Private_set_Void_Transform_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		}
 	}
@@ -401,7 +399,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueId_Public_get_WorldLocatorId_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UniqueId_Public_get_WorldLocatorId_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			IntPtr objectPtr = resultPtr;
 			// A zero pointer yields null, so callers must null-check the id before using it; each
@@ -420,7 +418,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataName_Public_get_String_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DataName_Public_get_String_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			// The native string is copied into a new managed string on every read, and a zero
 			// pointer gives null rather than an empty string.
@@ -436,7 +434,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwitchedFromNull_Public_get_Boolean_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SwitchedFromNull_Public_get_Boolean_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -454,7 +452,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 			IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exceptionPtr = default(IntPtr);
 			IntPtr* argsPtr = null;
-			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTree_Public_get_Boolean_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+			IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsTree_Public_get_Boolean_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 			Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 		}
@@ -468,7 +466,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -479,7 +477,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DespawnCurrent_Public_Void_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DespawnCurrent_Public_Void_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -490,7 +488,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLOD_Private_SByte_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetLOD_Private_SByte_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 		return *(sbyte*)(void*)IL2CPP.il2cpp_object_unbox(resultPtr);
 	}
@@ -502,7 +500,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshLODs_Public_Void_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RefreshLODs_Public_Void_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 
@@ -513,7 +511,7 @@ public partial class WorldObjectLocator : Il2CppSystem.Object
 		IntPtr thisPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exceptionPtr = default(IntPtr);
 		IntPtr* argsPtr = null;
-		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRefreshedLods_Private_Void_0, (void*)thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
+		IntPtr resultPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnRefreshedLods_Private_Void_0, thisPtr, (void**)(IntPtr*)argsPtr, out exceptionPtr);
 		Il2CppException.RaiseExceptionIfNecessary(exceptionPtr);
 	}
 }

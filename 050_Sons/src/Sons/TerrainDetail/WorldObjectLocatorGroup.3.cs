@@ -7,13 +7,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
 using Sons.Areas;
 using Sons.Environment;
-using Sons.Gle;
 using Sons.Loading;
 using Sons.Physics;
 using Sons.Settings;
 using Sons.Weapon;
-using Sons.Weather;
-using TheForest.Commons.Utils;
 using UnityEngine;
 using UnityEngine.Rendering;
 

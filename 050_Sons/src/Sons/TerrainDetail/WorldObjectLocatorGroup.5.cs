@@ -11,6 +11,15 @@ namespace Sons.TerrainDetail
 	{
 		public sealed partial class __c__DisplayClass106_0 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_types;
+
+			static __c__DisplayClass106_0()
+			{
+				Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass106_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WorldObjectLocatorGroup>.NativeClassPtr, "<>c__DisplayClass106_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass106_0>.NativeClassPtr);
+				NativeFieldInfoPtr_types = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass106_0>.NativeClassPtr, "types");
+			}
+
 			/// <summary>
 			/// Captured array of detail-level types for the enclosing search; the getter builds a
 			/// new array wrapper over the same native storage on each read.
@@ -32,6 +41,62 @@ namespace Sons.TerrainDetail
 					IL2CPP.il2cpp_gc_wbarrier_set_field(this.Pointer, (IntPtr)((long)this.Pointer + (long)IL2CPP.il2cpp_field_get_offset(WorldObjectLocatorGroup.__c__DisplayClass106_0.NativeFieldInfoPtr_types)), IL2CPP.Il2CppObjectBaseToPtr(value));
 				}
 			}
+		}
+
+		[ObfuscatedName("Sons.TerrainDetail.WorldObjectLocatorGroup/<>c__DisplayClass101_0")]
+		public sealed class __c__DisplayClass101_0 : Il2CppSystem.Object
+		{
+			[CallerCount(0)]
+			public unsafe bool _GetAllIEnumerable_b__0(WorldObjectLocator eachLocator)
+			{
+				IntPtr* arguments = stackalloc IntPtr[1];
+				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(eachLocator);
+				IntPtr intPtr;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldObjectLocatorGroup.__c__DisplayClass101_0.NativeMethodInfoPtr__GetAllIEnumerable_b__0_Internal_Boolean_WorldObjectLocator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+			}
+
+			static __c__DisplayClass101_0()
+			{
+				Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass101_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WorldObjectLocatorGroup>.NativeClassPtr, "<>c__DisplayClass101_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass101_0>.NativeClassPtr);
+				WorldObjectLocatorGroup.__c__DisplayClass101_0.NativeMethodInfoPtr__GetAllIEnumerable_b__0_Internal_Boolean_WorldObjectLocator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass101_0>.NativeClassPtr, false, "<GetAllIEnumerable>b__0", "System.Boolean", new string[] { "Sons.TerrainDetail.WorldObjectLocator" });
+			}
+
+			public __c__DisplayClass101_0(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly IntPtr NativeMethodInfoPtr__GetAllIEnumerable_b__0_Internal_Boolean_WorldObjectLocator_0;
+		}
+
+		[ObfuscatedName("Sons.TerrainDetail.WorldObjectLocatorGroup/<>c__DisplayClass102_0")]
+		public sealed class __c__DisplayClass102_0 : Il2CppSystem.Object
+		{
+			[CallerCount(0)]
+			public unsafe bool _GetAllIEnumerable_b__0(WorldObjectLocator eachLocator)
+			{
+				IntPtr* arguments = stackalloc IntPtr[1];
+				arguments[0] = IL2CPP.Il2CppObjectBaseToPtr(eachLocator);
+				IntPtr intPtr;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(WorldObjectLocatorGroup.__c__DisplayClass102_0.NativeMethodInfoPtr__GetAllIEnumerable_b__0_Internal_Boolean_WorldObjectLocator_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+			}
+
+			static __c__DisplayClass102_0()
+			{
+				Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass102_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<WorldObjectLocatorGroup>.NativeClassPtr, "<>c__DisplayClass102_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass102_0>.NativeClassPtr);
+				WorldObjectLocatorGroup.__c__DisplayClass102_0.NativeMethodInfoPtr__GetAllIEnumerable_b__0_Internal_Boolean_WorldObjectLocator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<WorldObjectLocatorGroup.__c__DisplayClass102_0>.NativeClassPtr, false, "<GetAllIEnumerable>b__0", "System.Boolean", new string[] { "Sons.TerrainDetail.WorldObjectLocator" });
+			}
+
+			public __c__DisplayClass102_0(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			private static readonly IntPtr NativeMethodInfoPtr__GetAllIEnumerable_b__0_Internal_Boolean_WorldObjectLocator_0;
 		}
 
 		[ObfuscatedName("Sons.TerrainDetail.WorldObjectLocatorGroup/<>c__DisplayClass107_0")]

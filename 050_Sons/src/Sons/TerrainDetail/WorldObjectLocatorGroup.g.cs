@@ -320,25 +320,25 @@ namespace Sons.TerrainDetail
             /// <para>public void Add(WorldLocatorId uid, Int32 locatorDataCacheIndex, Vector3 position, Quaternion rotation, Vector3 scale) { }</para>
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Add(global::Sons.TerrainDetail.WorldObjectLocatorGroup self, global::WorldLocatorId uid, int locatorDataCacheIndex, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, UnityEngine.Vector3 scale);
+            public delegate void hook_Add(global::Sons.TerrainDetail.WorldObjectLocatorGroup self, global::Sons.TerrainDetail.WorldLocatorId uid, int locatorDataCacheIndex, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, UnityEngine.Vector3 scale);
 
             /// <summary>
             /// <para>public Boolean AddPrefix(WorldLocatorId uid, Int32 locatorDataCacheIndex, Vector3 position, Quaternion rotation, Vector3 scale) { }</para>
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_AddPrefix(global::Sons.TerrainDetail.WorldObjectLocatorGroup self, global::WorldLocatorId uid, int locatorDataCacheIndex, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, UnityEngine.Vector3 scale);
+            public delegate bool hook_AddPrefix(global::Sons.TerrainDetail.WorldObjectLocatorGroup self, global::Sons.TerrainDetail.WorldLocatorId uid, int locatorDataCacheIndex, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation, UnityEngine.Vector3 scale);
 
             /// <summary>
             /// <para>public void ApplyState(WorldLocatorId clearedId, WorldObjectState worldObjectState) { }</para>
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_ApplyState(global::Sons.TerrainDetail.WorldObjectLocatorGroup self, global::WorldLocatorId clearedId, global::Sons.TerrainDetail.WorldObjectState worldObjectState);
+            public delegate void hook_ApplyState(global::Sons.TerrainDetail.WorldObjectLocatorGroup self, global::Sons.TerrainDetail.WorldLocatorId clearedId, global::Sons.TerrainDetail.WorldObjectState worldObjectState);
 
             /// <summary>
             /// <para>public Boolean ApplyStatePrefix(WorldLocatorId clearedId, WorldObjectState worldObjectState) { }</para>
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_ApplyStatePrefix(global::Sons.TerrainDetail.WorldObjectLocatorGroup self, global::WorldLocatorId clearedId, global::Sons.TerrainDetail.WorldObjectState worldObjectState);
+            public delegate bool hook_ApplyStatePrefix(global::Sons.TerrainDetail.WorldObjectLocatorGroup self, global::Sons.TerrainDetail.WorldLocatorId clearedId, global::Sons.TerrainDetail.WorldObjectState worldObjectState);
 
             /// <summary>
             /// <para>public void ApplyStatesFromSave(IEnumerable`1 states) { }</para>

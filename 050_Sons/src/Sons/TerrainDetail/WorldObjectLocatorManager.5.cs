@@ -96,7 +96,7 @@ namespace Sons.TerrainDetail
 		/// Each locator id maps to a list of callbacks, so several listeners can follow one
 		/// locator's state.
 		/// </summary>
-		public static unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::Sons.TerrainDetail.WorldLocatorId, global::Il2CppSystem.Collections.Generic.List<global::Sons.Interfaces.IWorldLocatorStateCallback>> _locatorStateCallback
+		public static unsafe global::Il2CppSystem.Collections.Generic.Dictionary<global::Sons.TerrainDetail.WorldLocatorId, global::Il2CppSystem.Collections.Generic.List<global::Sons.TerrainDetail.IWorldLocatorStateCallback>> _locatorStateCallback
 		{
 			get
 			{
@@ -106,7 +106,7 @@ namespace Sons.TerrainDetail
 				{
 					return null;
 				}
-				return new global::Il2CppSystem.Collections.Generic.Dictionary<global::Sons.TerrainDetail.WorldLocatorId, global::Il2CppSystem.Collections.Generic.List<global::Sons.Interfaces.IWorldLocatorStateCallback>>(intPtr);
+				return new global::Il2CppSystem.Collections.Generic.Dictionary<global::Sons.TerrainDetail.WorldLocatorId, global::Il2CppSystem.Collections.Generic.List<global::Sons.TerrainDetail.IWorldLocatorStateCallback>>(intPtr);
 			}
 			set
 			{

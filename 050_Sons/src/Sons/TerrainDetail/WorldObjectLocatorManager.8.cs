@@ -1,19 +1,12 @@
 using System.Collections.Generic;
-using DigitalRuby.ThunderAndLightning;
 using HarmonyLib;
 using RedLoader.Utils;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Blob;
-using Sons.Multiplayer.Gameplay;
-using Sons.Multiplayer.Session;
 using Sons.Save;
-using Sons.Save.Serialization;
 using Sons.TerrainDetail;
-using Sons.Unity.Extensions;
 using Sons.Weapon;
 using TheForest.Utils;
 using UnityEngine;
-using UnityEngine.Rendering.UI;
 
 namespace Sons.TerrainDetail
 {

@@ -12,7 +12,6 @@ using UnityEngine;
 using UnityEngine.InputSystem;
 using UnityEngine.InputSystem.UI;
 using UnityEngine.Localization;
-using UnityEngine.Localization.Components;
 
 namespace Sons.Weapon
 {

@@ -8,7 +8,7 @@ namespace Sons.Weapon;
 public partial class BlueprintBookController : HeldControllerBase
 {
 	[ObfuscatedName("Sons.Weapon.BlueprintBookController/<FlipPageForward>d__56")]
-	public sealed class _FlipPageForward_d__56 : Object
+	public sealed partial class _FlipPageForward_d__56 : Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr___1__state;
 
@@ -59,41 +59,6 @@ public partial class BlueprintBookController : HeldControllerBase
 				}
 				return result;
 			}
-		}
-
-		static _FlipPageForward_d__56()
-		{
-			// The nested type is looked up by its native name under the outer controller class, so
-			// the outer class pointer must already be registered before this static constructor
-			// runs.
-			Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BlueprintBookController>.NativeClassPtr, "<FlipPageForward>d__56");
-			// Runs the native class initializer before any field or method handle is resolved, so
-			// the lookups below see an initialized class.
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr);
-			// Fields are resolved by their native names, including the compiler-generated
-			// angle-bracket forms; these strings must match the native metadata exactly.
-			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, "<>1__state");
-			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, "<>2__current");
-			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, "<>4__this");
-			NativeFieldInfoPtr_forcedPage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, "forcedPage");
-			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, "<>8__1");
-			// Methods are resolved by metadata token, not by name; the tokens are tied to the
-			// exact native build and must change together with it.
-			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, 100681717);
-			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, 100681718);
-			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, 100681719);
-			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, 100681720);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, 100681721);
-			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<_FlipPageForward_d__56>.NativeClassPtr, 100681722);
-		}
-
-		/// <summary>
-		/// Wraps an existing native object without allocating; the pointer must refer to an
-		/// instance of this nested type.
-		/// </summary>
-		public _FlipPageForward_d__56(IntPtr pointer)
-			: base(pointer)
-		{
 		}
 
 		[CallerCount(247)]

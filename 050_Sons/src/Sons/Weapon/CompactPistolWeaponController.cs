@@ -203,7 +203,7 @@ public class CompactPistolWeaponController : RangedWeaponController
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1049355, XrefRangeEnd = 1049356, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe override bool ShouldShowMuzzleFlash()
+	public unsafe virtual bool ShouldShowMuzzleFlash()
 	{
 		// This first conversion throws if the managed wrapper has no native object behind it, so a
 		// collected or never-initialised instance fails here before any native call is attempted.

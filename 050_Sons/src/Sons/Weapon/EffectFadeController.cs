@@ -1,4 +1,3 @@
-using BoltInternal;
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,6 +7,27 @@ namespace Sons.Weapon
 {
     public partial class EffectFadeController : MonoBehaviour
     {
+        private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_Single_0;
+
+        static EffectFadeController()
+        {
+            Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectFadeController>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.dll", "Sons.Weapon", "EffectFadeController");
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectFadeController>.NativeClassPtr);
+            NativeMethodInfoPtr_Update_Private_Void_Single_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<EffectFadeController>.NativeClassPtr, false, "Update", "System.Void", new string[] { "System.Single" });
+        }
+
+        public EffectFadeController(IntPtr pointer) : base(pointer)
+        {
+        }
+
+        private unsafe void Update(float dt)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &dt;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         private void Awake()
         {
             // Starts at 1 while _current keeps its default of 0, so the two values differ before

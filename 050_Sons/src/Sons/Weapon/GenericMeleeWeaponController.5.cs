@@ -427,25 +427,6 @@ public partial class GenericMeleeWeaponController : MeleeWeaponController
 	}
 
 	/// <summary>
-	/// Native field handles, one per wrapped field. The offset is looked up from the handle on
-	/// every access rather than cached, so each property depends on its handle matching the field
-	/// name and type it reads.
-	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr__useOnHitCurve;
-
-	private static readonly IntPtr NativeFieldInfoPtr__onHitDelay;
-
-	private static readonly IntPtr NativeFieldInfoPtr__onHitMinSpeed;
-
-	private static readonly IntPtr NativeFieldInfoPtr__curve;
-
-	private static readonly IntPtr NativeFieldInfoPtr__curveDuration;
-
-	private static readonly IntPtr NativeFieldInfoPtr__fullBodyAttackActivators;
-
-	private static readonly IntPtr NativeFieldInfoPtr__treeAttackActivators;
-
-	/// <summary>
 	/// Writes take effect on the native controller at once. No validation is done, so any bool,
 	/// float or reference is stored as given.
 	/// </summary>

@@ -782,6 +782,30 @@ namespace Sons.Weapon
         /// <summary>
         /// Wraps an existing native object without allocating or running a native constructor.
         /// </summary>
+        public unsafe void EnableOtherLitEffects(bool enable)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &enable;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EnableOtherLitEffects_Private_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public virtual unsafe void UpdateWetness(float wetnessCurrent)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &wetnessCurrent;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateWetness_Public_Virtual_Final_New_Void_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        public virtual unsafe void OnSprinklersInfluenceCountChanged(int count)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &count;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnSprinklersInfluenceCountChanged_Public_Virtual_Final_New_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         public MolotovWeaponController(System.IntPtr pointer) : base(pointer) { }
         static MolotovWeaponController()
         {

@@ -123,6 +123,31 @@ namespace Sons.Weapon
 			/// from the raw _usesInternalAmmoStorage field, because the native method may add its
 			/// own logic.
 			/// </summary>
+			public unsafe void Remove(int count)
+			{
+				void** args = stackalloc void*[1];
+				args[0] = &count;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+
+			public unsafe void AddAmmo(int count)
+			{
+				void** args = stackalloc void*[1];
+				args[0] = &count;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddAmmo_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
+
+			public unsafe bool SetItemType(int ammoType)
+			{
+				void** args = stackalloc void*[1];
+				args[0] = &ammoType;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetItemType_Public_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out IntPtr exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+			}
+
 			[CallerCount(0)]
 			public unsafe bool UsesInternalAmmoStorage()
 			{

@@ -319,49 +319,13 @@ namespace Sons.Weapon
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UpdateImpactLocationPrefix(RangedWeapon self);
 
-            public static partial class AmmoHooks
+            public static partial class za
             {
                 /// <summary>
                 /// Prefix Il2Cpp delegate for <see cref="RangedWeapon.Ammo.Remove"/> method.
                 /// </summary>
                 [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_RemovePrefix(RangedWeapon.Ammo self, int count);
-
-                /// <summary>
-                /// Il2Cpp delegate for <see cref="RangedWeapon.Ammo.SetAmmoProperties"/> method.
-                /// </summary>
-                [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_SetAmmoProperties(RangedWeapon.Ammo self, object ammoProperties);
-
-                /// <summary>
-                /// Prefix Il2Cpp delegate for <see cref="RangedWeapon.Ammo.SetAmmoProperties"/> method.
-                /// </summary>
-                [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_SetAmmoPropertiesPrefix(RangedWeapon.Ammo self, object ammoProperties);
-
-                /// <summary>
-                /// Il2Cpp delegate for <see cref="RangedWeapon.Ammo.SetItemType"/> method.
-                /// </summary>
-                [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_SetItemType(RangedWeapon.Ammo self, Int32 ammoType);
-
-                /// <summary>
-                /// Prefix Il2Cpp delegate for <see cref="RangedWeapon.Ammo.SetItemType"/> method.
-                /// </summary>
-                [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_SetItemTypePrefix(RangedWeapon.Ammo self, Int32 ammoType);
-
-                /// <summary>
-                /// Il2Cpp delegate for <see cref="RangedWeapon.Ammo.UsesInternalAmmoStorage"/> method.
-                /// </summary>
-                [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate void hook_UsesInternalAmmoStorage(RangedWeapon.Ammo self);
-
-                /// <summary>
-                /// Prefix Il2Cpp delegate for <see cref="RangedWeapon.Ammo.UsesInternalAmmoStorage"/> method.
-                /// </summary>
-                [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-                public delegate bool hook_UsesInternalAmmoStoragePrefix(RangedWeapon.Ammo self);
             }
         }
     }

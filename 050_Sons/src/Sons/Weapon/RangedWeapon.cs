@@ -400,5 +400,52 @@ namespace Sons.Weapon
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Ai_Vail_IVailRangedWeapon_ShootClient_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
+    
+
+        public unsafe void SetIsLocalPlayer(bool isLocalPlayer)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &isLocalPlayer;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsLocalPlayer_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe void LockImpactLocationVisibility(bool lockImpactLocationVisibility)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &lockImpactLocationVisibility;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LockImpactLocationVisibility_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe void ShowImpactLocation(bool show)
+        {
+            void** args = stackalloc void*[1];
+            args[0] = &show;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowImpactLocation_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public unsafe bool TryGetRangedWeaponController(out RangedWeaponController weaponController)
+        {
+            nint controllerPtr = 0;
+            void** args = stackalloc void*[1];
+            args[0] = &controllerPtr;
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetRangedWeaponController_Private_Boolean_byref_RangedWeaponController_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            weaponController = controllerPtr == 0 ? null : new RangedWeaponController(controllerPtr);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        public virtual unsafe void Sons_Ai_Vail_IVailRangedWeapon_Shoot(Vector3 targetPos, Vector3 targetVel, Vector3 forwardDir, Vector3 rightDir)
+        {
+            void** args = stackalloc void*[4];
+            args[0] = &targetPos;
+            args[1] = &targetVel;
+            args[2] = &forwardDir;
+            args[3] = &rightDir;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Ai_Vail_IVailRangedWeapon_Shoot_Private_Virtual_Final_New_Void_Vector3_Vector3_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), args, out nint exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
     }
 }

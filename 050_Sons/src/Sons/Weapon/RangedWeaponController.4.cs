@@ -25,6 +25,21 @@ public partial class RangedWeaponController : HeldControllerBase
 
 		private static readonly IntPtr NativeMethodInfoPtr__DelayedDestroyProjectileVisuals_b__111_0_Internal_Boolean_GameObject_0;
 
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RangedWeaponController>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__111_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__111_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+			NativeMethodInfoPtr__DelayedDestroyProjectileVisuals_b__111_0_Internal_Boolean_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<DelayedDestroyProjectileVisuals>b__111_0", "System.Boolean", new string[] { "GameObject" });
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		[CallerCount(247)]
 		[CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()
@@ -446,6 +461,34 @@ public partial class RangedWeaponController : HeldControllerBase
 		set
 		{
 			*(LayerMask*)(((Il2CppObjectBase)this).Pointer + (nint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__aimHitMask)) = value;
+		}
+	}
+
+	public sealed class __c__DisplayClass84_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass84_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RangedWeaponController>.NativeClassPtr, "<>c__DisplayClass84_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass84_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass84_0(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+	}
+
+	public sealed class __c__DisplayClass85_0 : Il2CppSystem.Object
+	{
+		static __c__DisplayClass85_0()
+		{
+			Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RangedWeaponController>.NativeClassPtr, "<>c__DisplayClass85_0");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass85_0>.NativeClassPtr);
+		}
+
+		public __c__DisplayClass85_0(IntPtr pointer)
+			: base(pointer)
+		{
 		}
 	}
 }

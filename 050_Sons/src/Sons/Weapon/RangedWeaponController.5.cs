@@ -299,6 +299,26 @@ public partial class RangedWeaponController : HeldControllerBase
 
 	public sealed partial class _ReloadDelayRoutine_d__87 : Il2CppSystem.Object
 	{
+		private static readonly nint NativeFieldInfoPtr___4__this;
+
+		private static readonly nint NativeFieldInfoPtr_context;
+
+		private static readonly nint NativeFieldInfoPtr__heldControllerBase_5__2;
+
+		static _ReloadDelayRoutine_d__87()
+		{
+			Il2CppClassPointerStore<_ReloadDelayRoutine_d__87>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RangedWeaponController>.NativeClassPtr, "<ReloadDelayRoutine>d__87");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_ReloadDelayRoutine_d__87>.NativeClassPtr);
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadDelayRoutine_d__87>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_context = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadDelayRoutine_d__87>.NativeClassPtr, "context");
+			NativeFieldInfoPtr__heldControllerBase_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_ReloadDelayRoutine_d__87>.NativeClassPtr, "<heldControllerBase>5__2");
+		}
+
+		public _ReloadDelayRoutine_d__87(nint pointer)
+			: base(pointer)
+		{
+		}
+
 		/// <summary>
 		/// _ReloadDelayRoutine_d__87 is the native state machine of a coroutine. Its fields are
 		/// read and written straight from game memory through offsets looked up at runtime.

@@ -1,16 +1,12 @@
 using System;
 using Valdalin.Extensions;
 using HarmonyLib;
-using NodeCanvas.Tasks.Actions;
-using Pathfinding.Serialization.JsonFx;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.AI.Vail;
 using Sons.Animation;
 using Sons.Gui.Input;
 using Sons.Input;
 using Sons.Items;
-using Sons.Multiplayer.Turrets;
 using Sons.VFX;
 using TheForest.Utils;
 using UnityEngine;

@@ -23,10 +23,7 @@ using Valdalin.Extensions;
 using PathCreation;
 using Sons.Ai.Vail;
 using Sons.Animation;
-using Sons.Fmod;
-using Sons.Forces.Thermals;
 using Sons.Gui;
-using Sons.Tutorial;
 using Sons.Weapon;
 using TheForest.Utils;
 using UnityEngine.Events;
@@ -505,7 +502,7 @@ public class SeveredHeadController : HeldControllerBase
         NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<SeveredHeadController>.NativeClassPtr, 100682307);
     }
 
-    public unsafe StimuliTypes.EventStimuli _holdEvent
+    public unsafe Sons.Ai.Vail.StimuliTypes.EventStimuli _holdEvent
     {
         get
         {
@@ -516,7 +513,7 @@ public class SeveredHeadController : HeldControllerBase
             nint num = *(nint*)pointer;
             // A native pointer of 0 maps to C# null. Otherwise a new wrapper is created on every
             // read, so two reads give different managed objects for the same native object.
-            return (num == 0) ? null : new StimuliTypes.EventStimuli(num);
+            return (num == 0) ? null : new Sons.Ai.Vail.StimuliTypes.EventStimuli(num);
         }
         set
         {

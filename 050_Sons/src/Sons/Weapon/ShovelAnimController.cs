@@ -1,8 +1,9 @@
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using UnityEngine;
+using Sons;
+using Sons.Weapon;
 
-namespace Sons.Weapon;
 
 public partial class ShovelAnimController : HeldControllerBase
 {
@@ -241,6 +242,23 @@ public partial class ShovelAnimController : HeldControllerBase
 	[ObfuscatedName("ShovelAnimController/<DiggingTerrainRoutine>d__138")]
 	public sealed partial class _DiggingTerrainRoutine_d__138 : Il2CppSystem.Object
 	{
+		static _DiggingTerrainRoutine_d__138()
+		{
+			Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ShovelAnimController>.NativeClassPtr, "<DiggingTerrainRoutine>d__138");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr_digType = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, "digType");
+			NativeFieldInfoPtr_playerTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, "playerTransform");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, false, "MoveNext", "System.Boolean", new string[] { });
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "System.Object", new string[] { });
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "System.Void", new string[] { });
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "System.Object", new string[] { });
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, false, "System_IDisposable_Dispose", "System.Void", new string[] { });
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ShovelAnimController._DiggingTerrainRoutine_d__138>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "System.Int32" });
+		}
+
 		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
 
 		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;

@@ -6,8 +6,9 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections.Generic;
+using Sons;
+using Sons.Weapon;
 #pragma warning disable CS0109
-namespace Sons.Weapon;
 public partial class ShovelAnimController : HeldControllerBase
 {
 	/// <summary>

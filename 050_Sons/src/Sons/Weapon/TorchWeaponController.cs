@@ -471,7 +471,7 @@ namespace Sons.Weapon
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1057473, XrefRangeEnd = 1057475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnDamageSuccess(Sons.Interfaces.DamageNode damageNode, global::IImpactData impactData)
+        public override unsafe void OnDamageSuccess(Sons.Weapon.DamageNode damageNode, global::IImpactData impactData)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var   __arg1 = IL2CPP.Il2CppObjectBaseToPtr(damageNode);
@@ -483,7 +483,7 @@ namespace Sons.Weapon
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1057475, XrefRangeEnd = 1057494, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public override unsafe void OnAttackBlocked(Sons.Interfaces.DamageNode damageNode, global::IImpactData impactData)
+        public override unsafe void OnAttackBlocked(Sons.Weapon.DamageNode damageNode, global::IImpactData impactData)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             var   __arg1 = IL2CPP.Il2CppObjectBaseToPtr(damageNode);

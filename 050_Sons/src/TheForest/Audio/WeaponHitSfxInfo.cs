@@ -13,7 +13,6 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
 using UnityEngine;
-using UnityEngine.Playables;
 
 namespace TheForest.Audio;
 

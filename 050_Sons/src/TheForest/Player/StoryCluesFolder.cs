@@ -13,8 +13,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Security;
-using Il2CppSystem.Runtime.Serialization;
 namespace TheForest.Player
 {
     public class StoryCluesFolder : MonoBehaviour

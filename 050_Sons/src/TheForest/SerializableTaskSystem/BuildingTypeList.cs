@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
-using TheForest.SerializableTaskSystem.Base.Interfaces;
 
 namespace TheForest.SerializableTaskSystem
 {

@@ -55,7 +55,7 @@ public class ListAnyCondition : ACondition
 			IntPtr intPtr = Il2CppObjectBaseToPtrNotNull(this);
 			// The write goes through the GC write barrier rather than a raw store, so the native
 			// collector learns about the new reference. Assigning null stores a zero pointer.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(obj: intPtr, targetAddress: (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__conditions)), srcObj: Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__conditions)), Il2CppObjectBaseToPtr(value));
 		}
 	}
 

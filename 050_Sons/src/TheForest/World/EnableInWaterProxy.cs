@@ -5,15 +5,9 @@ using System.ComponentModel;
 using RedLoader;
 using RedLoader.Utils;
 using SonsSdk;
-using SonsSdk.Attributes;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
-using static RootMotion.FinalIK.Grounder;
-using UnityEngine.UIElements;
-using static Il2CppSystem.Uri;
-using static NGamepadMapper;
 using Valdalin.Extensions;
-using static UnityEngine.ParticleSystem.PlaybackState;
 using Sons.Weapon;
 using UnityEngine;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -21,7 +15,6 @@ using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
 using static UnityEngine.ParticleSystem;
 using TMPro;
-using MarchingBytes;
 
 namespace TheForest.World
 {

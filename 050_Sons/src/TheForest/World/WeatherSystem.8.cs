@@ -8,7 +8,6 @@ using RedLoader.Utils;
 using Sons.Save;
 using Sons.Settings;
 using TheForest.Utils;
-using TheForest.Utils.Settings;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
@@ -19,100 +18,6 @@ namespace TheForest.World
 	{
 		public static partial class Hooks
 		{
-			/// <summary>
-			/// The delegates below are signatures that HookManager passes to its prefix and postfix
-			/// registration calls. Parameter names such as __instance and __result follow
-			/// HarmonyLib's naming for injected arguments, so renaming them may stop the values
-			/// from being bound. Each parameter is passed by ref, so a handler can replace an
-			/// argument or the result the patched method sees.
-			/// </summary>
-			public delegate void hook_StartRaining_RainTypePrefix(ref WeatherSystem __instance, ref WeatherType newType, ref WeatherSystem.RainType rainType);
-			/// <summary>
-			/// Postfix shape for a method with a bool result. __result comes after __instance here,
-			/// but it comes first in SetRainTypeActive and WatchCleanInRain. Keep each delegate's
-			/// order as declared and don't normalise them.
-			/// </summary>
-			public delegate void hook_ShouldSnow(ref WeatherSystem __instance, ref bool __result);
-			/// <summary>
-			/// Prefix delegates return bool, like HarmonyLib prefixes whose return value decides
-			/// whether the original method body runs. This one has no __result, so a handler that
-			/// returns false can't set the value that ShouldSnow reports.
-			/// </summary>
-			public delegate bool hook_ShouldSnowPrefix(ref WeatherSystem __instance);
-			/// <summary>
-			/// __result is first here, ahead of __instance and the arguments. The names, not the
-			/// positions, tie each parameter to its value.
-			/// </summary>
-			public delegate void hook_SetRainTypeActive(ref bool __result, ref WeatherSystem __instance, ref WeatherSystem.RainType type, ref bool active);
-			public delegate bool hook_SetRainTypeActivePrefix(ref WeatherSystem __instance, ref WeatherSystem.RainType type, ref bool active);
-			public delegate void hook_WatchCleanInRain(ref bool __result, ref WeatherSystem __instance, ref Vector3 point, ref VehicleCore vehicle);
-			public delegate bool hook_WatchCleanInRainPrefix(ref WeatherSystem __instance, ref Vector3 point, ref VehicleCore vehicle);
-			/// <summary>
-			/// The postfix takes the receiver as ref object, but the matching prefix takes the
-			/// typed interface. A handler added here has to cast the receiver before using it.
-			/// </summary>
-			public delegate void hook_Register_IEnvironmentWetnessAndRainReceiver(ref WeatherSystem __instance, ref object receiver);
-			public delegate bool hook_Register_IEnvironmentWetnessAndRainReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
-			/// <summary>
-			/// Unlike Register and the other Unregister postfixes, this one and the
-			/// UnregisterInternal postfixes take the typed receiver rather than object.
-			/// </summary>
-			public delegate void hook_Unregister_IEnvironmentWetnessAndRainReceiver(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
-			public delegate bool hook_Unregister_IEnvironmentWetnessAndRainReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
-			public delegate void hook_UnregisterInternal_IEnvironmentWetnessAndRainReceiver(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
-			public delegate bool hook_UnregisterInternal_IEnvironmentWetnessAndRainReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessAndRainReceiver receiver);
-			/// <summary>
-			/// The Register, Unregister and UnregisterInternal delegates for the four receiver
-			/// interfaces differ only in the receiver type. The events further down still look up
-			/// the target by method name alone.
-			/// </summary>
-			public delegate void hook_Register_IRainAndSnowingReceiver(ref WeatherSystem __instance, ref object _receiver);
-			public delegate bool hook_Register_IRainAndSnowingReceiverPrefix(ref WeatherSystem __instance, ref IRainAndSnowingReceiver receiver);
-			public delegate void hook_Unregister_IRainAndSnowingReceiver(ref WeatherSystem __instance, ref object _receiver);
-			public delegate bool hook_Unregister_IRainAndSnowingReceiverPrefix(ref WeatherSystem __instance, ref IRainAndSnowingReceiver receiver);
-			public delegate void hook_UnregisterInternal_IRainAndSnowingReceiver(ref WeatherSystem __instance, ref IRainAndSnowingReceiver receiver);
-			public delegate bool hook_UnregisterInternal_IRainAndSnowingReceiverPrefix(ref WeatherSystem __instance, ref IRainAndSnowingReceiver receiver);
-			public delegate void hook_Register_IRainReceiver(ref WeatherSystem __instance, ref object _receiver);
-			public delegate bool hook_Register_IRainReceiverPrefix(ref WeatherSystem __instance, ref IRainReceiver receiver);
-			public delegate void hook_Unregister_IRainReceiver(ref WeatherSystem __instance, ref object _receiver);
-			public delegate bool hook_Unregister_IRainReceiverPrefix(ref WeatherSystem __instance, ref IRainReceiver receiver);
-			public delegate void hook_UnregisterInternal_IRainReceiver(ref WeatherSystem __instance, ref IRainReceiver receiver);
-			public delegate bool hook_UnregisterInternal_IRainReceiverPrefix(ref WeatherSystem __instance, ref IRainReceiver receiver);
-			public delegate void hook_Register_IEnvironmentWetnessReceiver(ref WeatherSystem __instance, ref object _receiver);
-			public delegate bool hook_Register_IEnvironmentWetnessReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessReceiver receiver);
-			public delegate void hook_Unregister_IEnvironmentWetnessReceiver(ref WeatherSystem __instance, ref object _receiver);
-			public delegate bool hook_Unregister_IEnvironmentWetnessReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessReceiver receiver);
-			public delegate void hook_UnregisterInternal_IEnvironmentWetnessReceiver(ref WeatherSystem __instance, ref IEnvironmentWetnessReceiver receiver);
-			public delegate bool hook_UnregisterInternal_IEnvironmentWetnessReceiverPrefix(ref WeatherSystem __instance, ref IEnvironmentWetnessReceiver receiver);
-			public delegate void hook_CheckForRainToSnow(ref WeatherSystem __instance, ref WeatherSystem.RainType oldType, ref WeatherSystem.RainType newType, ref float length);
-			public delegate bool hook_CheckForRainToSnowPrefix(ref WeatherSystem __instance, ref WeatherSystem.RainType oldType, ref WeatherSystem.RainType newType, ref float length);
-			public delegate void hook_SetLeavesOnTerrain(ref WeatherSystem __instance, ref float value);
-			public delegate bool hook_SetLeavesOnTerrainPrefix(ref WeatherSystem __instance, ref float value);
-			public delegate void hook_SetupDebugCommands(ref WeatherSystem __instance);
-			public delegate bool hook_SetupDebugCommandsPrefix(ref WeatherSystem __instance);
-			/// <summary>
-			/// The prefix is declared before its postfix here, the reverse of every other pair.
-			/// Order in the file has no effect on registration.
-			/// </summary>
-			public delegate bool hook_DebugCommandSetLightningIntervalPrefix(ref WeatherSystem __instance, ref int min, ref int max);
-			/// <summary>
-			/// min and max are passed by ref, so a prefix can clamp or swap them before the command
-			/// uses them. Nothing shown here checks that min is not greater than max.
-			/// </summary>
-			public delegate void hook_DebugCommandSetLightningInterval(ref WeatherSystem __instance, ref int min, ref int max);
-			public delegate void hook_SetRainBlocked(ref WeatherSystem __instance, ref bool blocked);
-			public delegate bool hook_SetRainBlockedPrefix(ref WeatherSystem __instance, ref bool blocked);
-			public delegate void hook_OnQuit(ref WeatherSystem __instance);
-			public delegate bool hook_OnQuitPrefix(ref WeatherSystem __instance);
-			public delegate void hook_ClearReferences(ref WeatherSystem __instance);
-			public delegate bool hook_ClearReferencesPrefix(ref WeatherSystem __instance);
-			/// <summary>
-			/// Only a postfix is exposed for IsMultiplayerClient; there is no
-			/// IsMultiplayerClientPrefix event. A handler can overwrite __result after the original
-			/// has computed it.
-			/// </summary>
-			public delegate void hook_IsMultiplayerClient(ref WeatherSystem __instance, ref bool __result);
-
 			/// <summary>
 			/// Each event maps add and remove onto HookManager instead of storing a delegate field.
 			/// Subscribing with += patches the game method, and -= asks HookManager to detach the

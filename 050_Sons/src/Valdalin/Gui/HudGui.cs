@@ -5,9 +5,8 @@ using Sons.Inventory;
 using UnityEngine;
 
 using IL2CPPIEnumerator = Il2CppSystem.Collections.IEnumerator;
+using Valdalin;
 
-namespace Valdalin.Gui
-{
     public partial class HudGui : MonoBehaviour
     {
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -334,4 +333,3 @@ namespace Valdalin.Gui
             Il2CppException.RaiseExceptionIfNecessary(ptr2);
         }
     }
-}

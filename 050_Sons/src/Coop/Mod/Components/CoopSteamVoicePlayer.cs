@@ -5,13 +5,11 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppSystem.Collections.Generic;
 using Newtonsoft.Json;
-using Sons.Gameplay.Player;
+using Sons;
 using Sons.Settings;
-using Sons.Sound;
 using UnityEngine;
 using Debug = UnityEngine.Debug;
 
-namespace Coop.Mod.Components;
 
 public partial class CoopSteamVoicePlayer : MonoBehaviour
 {

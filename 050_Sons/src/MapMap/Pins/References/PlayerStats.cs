@@ -4,8 +4,6 @@ using Sons.Gameplay;
 using UnityEngine;
 using static Il2CppInterop.Runtime.IL2CPP;
 
-namespace MapMap.Pins.References
-{
     public unsafe partial class PlayerStats : MonoBehaviour
     {
         /// <summary>
@@ -510,4 +508,3 @@ namespace MapMap.Pins.References
             }
         }
     }
-}

@@ -1,7 +1,7 @@
 using System;
 using Il2CppInterop.Runtime;
 using UnityEngine;
-namespace Sons.Actor.Player;
+using Sons;
 
 public partial class FirstPersonCharacter : MonoBehaviour
 {

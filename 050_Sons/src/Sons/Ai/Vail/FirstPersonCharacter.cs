@@ -6,8 +6,9 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Ai.Vail;
 using UnityEngine;
+using Sons;
+using Sons.Ai;
 
-namespace Sons.Ai.Vail;
 
 public partial class FirstPersonCharacter : MonoBehaviour
 {

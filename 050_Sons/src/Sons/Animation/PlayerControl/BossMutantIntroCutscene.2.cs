@@ -11,7 +11,7 @@ public partial class BossMutantIntroCutscene : EndGameCutscene
 {
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 1062752, XrefRangeEnd = 1062756, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static void OnBossCutsceneEvent( Sons.Animation.PlayerControl.BossCutsceneEvent ev)
+	public unsafe static void OnBossCutsceneEvent(global::BossCutsceneEvent ev)
 	{
 		IntPtr __exception;
 		// There is one slot per parameter. The stackalloc buffer lives only for this call, so the

@@ -1,7 +1,6 @@
 using System;
 using Valdalin.Utilities;
 using FMODUnity;
-using Gameplay.GameControllers;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
@@ -10,11 +9,8 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Areas;
 using Sons.Cutscenes;
 using Sons.FMOD;
-using Sons.Movement;
 using Sons.Player;
-using Sons.Saves;
 using Sons.Settings;
-using Sons.Sound;
 using UnityEngine;
 
 namespace Sons.Animation.PlayerControl

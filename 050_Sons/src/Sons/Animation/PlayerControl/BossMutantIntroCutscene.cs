@@ -312,135 +312,47 @@ public partial class BossMutantIntroCutscene : EndGameCutscene
 	}
 
 	/// <summary>
-	/// These are handles to the native class's fields. They are static readonly, so each is
-	/// assigned once when the type is initialized and is shared by every instance.
+	/// The methods the hooks name; each forwards to the native method through the handle the static
+	/// constructor looks up.
 	/// </summary>
-	private static readonly IntPtr NativeFieldInfoPtr_BossAudioStingEventPath;
+	public unsafe Il2CppSystem.Collections.IEnumerator WaitForPlayerView(Il2CppSystem.Collections.Generic.List<TheForest.Items.Inventory.PlayerInventory.PlayerViews> targetPlayerViews, string waitForMessage, float timeOut)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(targetPlayerViews);
+		args[1] = IL2CPP.ManagedStringToIl2Cpp(waitForMessage);
+		args[2] = (IntPtr)(&timeOut);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WaitForPlayerView_Private_IEnumerator_List_1_PlayerViews_String_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return result == IntPtr.Zero ? null : new Il2CppSystem.Collections.IEnumerator(result);
+	}
 
-	private static readonly IntPtr NativeFieldInfoPtr_BossBattleMusicPath;
+	public unsafe bool MatchesView(TheForest.Items.Inventory.PlayerInventory.PlayerViews queryView, Il2CppSystem.Collections.Generic.List<TheForest.Items.Inventory.PlayerInventory.PlayerViews> views)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&queryView);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(views);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MatchesView_Private_Boolean_PlayerViews_List_1_PlayerViews_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
 
-	private static readonly IntPtr NativeFieldInfoPtr__bossSpawner;
+	public unsafe void LogPlayerViewChange(TheForest.Items.Inventory.PlayerInventory.PlayerViews newView)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&newView);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogPlayerViewChange_Private_Void_PlayerViews_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 
-	private static readonly IntPtr NativeFieldInfoPtr__bossActor;
-
-	private static readonly IntPtr NativeFieldInfoPtr__cutsceneDelayStart;
-
-	private static readonly IntPtr NativeFieldInfoPtr__battleMusicStartDistance;
-
-	private static readonly IntPtr NativeFieldInfoPtr__battleMusicStopDistance;
-
-	private static readonly IntPtr NativeFieldInfoPtr__helicopterPickup;
-
-	private static readonly IntPtr NativeFieldInfoPtr__helicopterPickupStimuli;
-
-	private static readonly IntPtr NativeFieldInfoPtr__waitTimeWhenKilled;
-
-	private static readonly IntPtr NativeFieldInfoPtr__getToTheChopperCutscene;
-
-	private static readonly IntPtr NativeFieldInfoPtr__hideOnBossKilled;
-
-	private static readonly IntPtr NativeFieldInfoPtr__blackScreenCutGroup;
-
-	private static readonly IntPtr NativeFieldInfoPtr__blackScreenHoldDelay;
-
-	private static readonly IntPtr NativeFieldInfoPtr__spawnedBoss;
-
-	private static readonly IntPtr NativeFieldInfoPtr__handledBossKilled;
-
-	private static readonly IntPtr NativeFieldInfoPtr__isPaused;
-
-	private static readonly IntPtr NativeFieldInfoPtr__cutsceneWasPlayed;
-
-	private static readonly IntPtr NativeFieldInfoPtr__bossBattleMusicInstance;
-
-	private static readonly IntPtr NativeFieldInfoPtr__musicPlaying;
-
-	private static readonly IntPtr NativeFieldInfoPtr__instance;
-
-	private static readonly IntPtr NativeFieldInfoPtr__disabledInitialBlackScreen;
-
-	private static readonly IntPtr NativeFieldInfoPtr__startTime;
-
-	private static readonly IntPtr NativeFieldInfoPtr__cutsceneDelayTimer;
-
-	private static readonly IntPtr NativeFieldInfoPtr__hasCompletedDecisionCached;
-
-	private static readonly IntPtr NativeFieldInfoPtr__registeredPlayerViewChange;
-
-	/// <summary>
-	/// These are handles to the native methods, and each wrapper above passes one of them to the
-	/// runtime. The suffix encodes access, virtuality, return and parameter types, and an overload
-	/// index, so two overloads never share a handle.
-	/// </summary>
-	private static readonly IntPtr NativeMethodInfoPtr_get_PlayerCutsceneStartHash_Public_Virtual_get_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_TrackedAnimatorCutsceneStateHash_Public_Virtual_get_Int32_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_HandlePlayerAnimationMoveEvents_Public_Virtual_get_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_ShouldEquipPreviouslyHeldItems_Public_Virtual_get_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_get_HideRemotePlayers_Public_Virtual_get_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_InitializeHook_Internal_Virtual_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_UpdateHook_Internal_Virtual_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_IsCutsceneReady_Internal_Virtual_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PostOnDestroyHook_Protected_Virtual_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnAfterLoad_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Internal_Virtual_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_ClientUpdate_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_HostUpdate_Private_Void_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_RegisterPlayerViewChangeLog_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_UnregisterPlayerViewChangeLog_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Virtual_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_UpdateBossBattleMusic_Private_Void_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_StartBattleMusic_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_StopBattleMusic_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_VerifyInstance_Private_Static_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnHideHelicopterPickup_Public_Static_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_SendBossEvent_Private_Void_BossEventType_GlobalTargets_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnBossCutsceneEvent_Public_Static_Void_BossCutsceneEvent_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_TriggerMutantBoss_Public_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_WaitForBossSpawn_Private_IEnumerator_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnBossKilled_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_OnBossKilledSequence_Private_IEnumerator_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PlayChopperCutscene_Private_Void_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_PlayChopperCutsceneWhenReady_Private_IEnumerator_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_WaitForPlayerView_Private_IEnumerator_List_1_PlayerViews_String_Single_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_MatchesView_Private_Boolean_PlayerViews_List_1_PlayerViews_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_LogPlayerViewChange_Private_Void_PlayerViews_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_CutsceneEnded_Internal_Virtual_Void_CutsceneState_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr_HasCompletedDecision_Private_Boolean_0;
-
-	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+	public unsafe virtual void CutsceneEnded(Sons.Cutscenes.CutsceneState result)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&result);
+		IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_CutsceneEnded_Internal_Virtual_Void_CutsceneState_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
 }

@@ -5,8 +5,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Cutscenes;
-using Sons.Gameplay;
 using Sons.FieldOfView;
+using Sons.Gameplay;
 using UnityEngine;
 
 namespace Sons.Animation.PlayerControl;

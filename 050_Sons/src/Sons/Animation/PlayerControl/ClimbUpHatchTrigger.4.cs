@@ -5,15 +5,10 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
-using Sons.Ai.Vail.Test;
 using Sons.Cutscenes;
-using Sons.GameComposition;
 using Sons.Items.Core;
 using Sons.Weapon;
-using Sons.Weapon.Hands;
-using TheForest.Graphics;
 using UnityEngine;
-using UnityEngine.Playables;
 
 namespace Sons.Animation.PlayerControl;
 
@@ -156,6 +151,24 @@ public partial class ClimbUpHatchTrigger : Cutscene
         public _DismountLadderWorker_d__45(IntPtr pointer) : base(pointer)
         {
         }
+
+        private static readonly IntPtr NativeFieldInfoPtr___1__state;
+
+        private static readonly IntPtr NativeFieldInfoPtr___2__current;
+
+        private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
         static _DismountLadderWorker_d__45()
         {

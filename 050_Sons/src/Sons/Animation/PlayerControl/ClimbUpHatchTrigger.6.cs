@@ -46,10 +46,6 @@ public partial class ClimbUpHatchTrigger : Cutscene
             /// A prefix on Reset that returns false stops the game's Reset from running.
             /// </summary>
             public static event hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix { add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ClimbUpHatchTrigger._ClimbLadderWorker_d__40), "System_Collections_IEnumerator_Reset"), value); } remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ClimbUpHatchTrigger._ClimbLadderWorker_d__40), "System_Collections_IEnumerator_Reset"), value); } }
-            /// <summary>
-            /// This Dispose delegate and the prefix delegate below have no matching events in this
-            /// class, so a handler of either type has nothing to attach to here.
-            /// </summary>
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(ClimbUpHatchTrigger._ClimbLadderWorker_d__40 self);
 

@@ -1,6 +1,5 @@
 using Sons.ObsoleteMonos;
 using Sons.Cutscenes;
-using ThePond.Prefixes;
 using UnityEngine;
 
 namespace Sons.Animation.PlayerControl

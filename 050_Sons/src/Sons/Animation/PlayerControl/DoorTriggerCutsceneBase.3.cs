@@ -5,6 +5,188 @@ namespace Sons.Animation.PlayerControl
 {
 	public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 	{
+		private static readonly IntPtr NativeFieldInfoPtr__debugDoorStateChanges;
+
+		private static readonly IntPtr NativeFieldInfoPtr__doorState;
+
+		private static readonly IntPtr NativeFieldInfoPtr__localPlayerDoorState;
+
+		private static readonly IntPtr NativeFieldInfoPtr__interaction;
+
+		private static readonly IntPtr NativeFieldInfoPtr__doorAnimator;
+
+		private static readonly IntPtr NativeFieldInfoPtr__onDoorNone;
+
+		private static readonly IntPtr NativeFieldInfoPtr__onDoorClosed;
+
+		private static readonly IntPtr NativeFieldInfoPtr__onDoorOpen;
+
+		private static readonly IntPtr NativeFieldInfoPtr__onDoorOpening;
+
+		private static readonly IntPtr NativeFieldInfoPtr__onDoorDenying;
+
+		private static readonly IntPtr NativeFieldInfoPtr__lastUpdatedDoorState;
+
+		private static readonly IntPtr NativeFieldInfoPtr__openPermissionGranted;
+
+		private static readonly IntPtr NativeFieldInfoPtr__playerLocator;
+
+		private static readonly IntPtr NativeFieldInfoPtr__playerAlignTimer;
+
+		private static readonly IntPtr NativeFieldInfoPtr__fov;
+
+		private static readonly IntPtr NativeFieldInfoPtr__fovSpeed;
+
+		private static readonly IntPtr NativeFieldInfoPtr__fovCurve;
+
+		private static readonly IntPtr NativeFieldInfoPtr__playerAnimator;
+
+		private static readonly IntPtr NativeFieldInfoPtr__playerMovementOffset;
+
+		private static readonly IntPtr NativeFieldInfoPtr__playerRotationOffset;
+
+		private static readonly IntPtr NativeFieldInfoPtr__isRemotePlayerInteraction;
+
+		private static readonly IntPtr NativeFieldInfoPtr__closedToOpenSyncData;
+
+		private static readonly IntPtr NativeFieldInfoPtr__cameraFovManager;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PostStartHook_Protected_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_InitializeState_Protected_Virtual_Void_NamedIntData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Virtual_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RefreshGuiDisplay_Protected_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_LocalOpenInputReceived_Internal_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Protected_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RefreshDoorStateVisuals_Protected_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AppliedState_Protected_Virtual_Void_NamedIntData_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetCutscene_Protected_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDisable_Protected_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Update_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_JumpToClosedVisuals_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ForceOpen_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ForceClose_Public_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_JumpToOpenVisuals_Protected_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OpenHook_Internal_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CloseHook_Internal_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_AcquireNetworkPermission_Protected_Virtual_New_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PlayOpenDoorSequenceSynced_Protected_Virtual_New_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PlayDenyEntryDoorSequenceSynced_Protected_Virtual_New_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DoorAnimating_Protected_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PostOpenPlayerSequence_Protected_Virtual_New_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_IdleOpenAnimHash_Protected_Abstract_Virtual_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_IdleClosedAnimHash_Protected_Abstract_Virtual_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_EnterAnimHash_Protected_Abstract_Virtual_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_EnterAnimBoolHash_Protected_Abstract_Virtual_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_DenyEntryAnimHash_Protected_Abstract_Virtual_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_DenyEntryBoolHash_Protected_Abstract_Virtual_New_get_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_CheckCanOpen_Protected_Abstract_Virtual_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_AnimationStateWaitTimeout_Protected_Virtual_New_get_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_SyncAnimators_Internal_Virtual_New_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_ShouldPlayDenySequence_Protected_Virtual_New_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_get_SyncPlayerDenySequence_Protected_Virtual_New_get_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TestSetOpen_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TestSetClosed_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TestSetOpenSequence_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TestSetDenyEntry_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ResetAnim_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Internal_Virtual_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetDoorState_Protected_Void_DoorState_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnDoorStateChanged_Protected_Virtual_New_Void_DoorState_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_JumpToClosed_Private_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_JumpToOpen_Private_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PostDenyEntryPlayerSequence_Protected_Virtual_New_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PlayDenyEntryDoorSequence_Private_IEnumerator_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_PlayOpenDoorSequence_Private_IEnumerator_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartDenyEntryDoorAnimation_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartOpenDoorAnimation_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnPlayerAnimatorMove_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_WaitForStateStartToggleBool_Internal_Static_IEnumerator_Animator_Int32_Int32_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_WaitForDoorSequenceCompleted_Private_IEnumerator_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OnWaitTimeout_Protected_Static_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryDebugOpen_Public_Static_Boolean_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryDebugClose_Public_Static_Boolean_Single_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryDebugDoor_Private_Static_Boolean_Single_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StashHeldItems_Private_Static_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_TryStashKeyItem_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsHoldingKeyItem_Internal_Virtual_New_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DoEquipKeyItem_Internal_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_StartPlayerSequence_Private_Void_Int32_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_RegisterFovChange_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UnregisterFovChange_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_DelayCameraLock_Private_IEnumerator_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_SetPlayerLocked_Public_Static_Void_Boolean_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UpdatePlayerAlign_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_UpdateAnimatorSync_Private_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_FinalizePlayer_Protected_Virtual_New_Void_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr__ctor_Protected_Void_0;
+
 		/// <summary>
 		/// Runs once per closed type before any static member or instance is used, so every native
 		/// field and method pointer below is set before a managed wrapper can call into the native

@@ -440,6 +440,29 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		private static readonly nint NativeMethodInfoPtr__WaitForDoorSequenceCompleted_b__72_0_Internal_Void_0;
 
 		/// <summary>
+		/// Registers the class and resolves the handles above by name (no tokens are known for them).
+		/// </summary>
+		static __c()
+		{
+			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DoorTriggerCutsceneBase>.NativeClassPtr, "<>c");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+			NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+			NativeFieldInfoPtr___9__61_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__61_0");
+			NativeFieldInfoPtr___9__62_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__62_0");
+			NativeFieldInfoPtr___9__71_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__71_0");
+			NativeFieldInfoPtr___9__72_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__72_0");
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+			NativeMethodInfoPtr__PlayOpenDoorSequenceSynced_b__61_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PlayOpenDoorSequenceSynced>b__61_0", "System.Void");
+			NativeMethodInfoPtr__PlayDenyEntryDoorSequenceSynced_b__62_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<PlayDenyEntryDoorSequenceSynced>b__62_0", "System.Void");
+			NativeMethodInfoPtr__WaitForStateStartToggleBool_b__71_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<WaitForStateStartToggleBool>b__71_0", "System.Void");
+			NativeMethodInfoPtr__WaitForDoorSequenceCompleted_b__72_0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<WaitForDoorSequenceCompleted>b__72_0", "System.Void");
+		}
+
+		public __c(IntPtr pointer) : base(pointer)
+		{
+		}
+
+		/// <summary>
 		/// A native object is allocated first and its native constructor is then run on it. Once
 		/// this returns without throwing, the wrapper refers to a fully constructed object.
 		/// </summary>

@@ -1,9 +1,7 @@
-using Berserk.Message;
 using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Ai.Vail;
-using Sons.Cutscenes.Messages;
 using Sons.Gui.Input;
 using Sons.Input;
 using Sons.Interfaces;

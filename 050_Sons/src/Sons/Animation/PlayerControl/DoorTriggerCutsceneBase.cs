@@ -308,4 +308,125 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 		}
 		return result;
 	}
+
+	/// <summary>
+	/// The animation hashes, switches and open check each door trigger supplies (abstract or
+	/// virtual natively); OpenHellDoorTrigger overrides them.
+	/// </summary>
+	public unsafe virtual int EnterAnimHash
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_EnterAnimHash_Protected_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual int EnterAnimBoolHash
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_EnterAnimBoolHash_Protected_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual int DenyEntryAnimHash
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_DenyEntryAnimHash_Protected_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual int DenyEntryBoolHash
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_DenyEntryBoolHash_Protected_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual int IdleOpenAnimHash
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_IdleOpenAnimHash_Protected_Abstract_Virtual_New_get_Int32_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual bool SyncAnimators
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_SyncAnimators_Internal_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual bool SyncPlayerDenySequence
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_SyncPlayerDenySequence_Protected_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual bool ShouldPlayDenySequence
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_ShouldPlayDenySequence_Protected_Virtual_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual float AnimationStateWaitTimeout
+	{
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr exception;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_get_AnimationStateWaitTimeout_Protected_Virtual_New_get_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(float*)((void*)IL2CPP.il2cpp_object_unbox(result));
+		}
+	}
+
+	public unsafe virtual bool CheckCanOpen()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr exception;
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(base.Pointer, DoorTriggerCutsceneBase.NativeMethodInfoPtr_CheckCanOpen_Protected_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(result));
+	}
 }

@@ -265,6 +265,139 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 	private static readonly nint NativeMethodInfoPtr__ctor_Protected_Void_0;
 
 	/// <summary>
+	/// Registers the class and resolves the handles above by name (no tokens are known for them).
+	/// </summary>
+	static EndGameCutscene()
+	{
+		Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "Sons.Animation.PlayerControl", "EndGameCutscene");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr);
+		NativeFieldInfoPtr_FullBodyActivatorName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "FullBodyActivatorName");
+		NativeFieldInfoPtr_SpineAdditiveActivatorName = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "SpineAdditiveActivatorName");
+		NativeFieldInfoPtr__isPreview = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_isPreview");
+		NativeFieldInfoPtr__autoPlay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_autoPlay");
+		NativeFieldInfoPtr__fov = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_fov");
+		NativeFieldInfoPtr__fovCurve = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_fovCurve");
+		NativeFieldInfoPtr__dontAnimatePlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_dontAnimatePlayer");
+		NativeFieldInfoPtr__trackedAnimator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_trackedAnimator");
+		NativeFieldInfoPtr__completedByGoldRoomCompleted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_completedByGoldRoomCompleted");
+		NativeFieldInfoPtr__playerSyncOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_playerSyncOffset");
+		NativeFieldInfoPtr__previewObjectsToEnable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_previewObjectsToEnable");
+		NativeFieldInfoPtr__previewObjectsToDisable = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_previewObjectsToDisable");
+		NativeFieldInfoPtr__objectsToEnableOnPlay = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_objectsToEnableOnPlay");
+		NativeFieldInfoPtr__objectsToEnableOnStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_objectsToEnableOnStart");
+		NativeFieldInfoPtr__objectsToDisableOnStart = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_objectsToDisableOnStart");
+		NativeFieldInfoPtr__objectsToEnableOnEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_objectsToEnableOnEnd");
+		NativeFieldInfoPtr__objectsToDisableOnEnd = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_objectsToDisableOnEnd");
+		NativeFieldInfoPtr__addressableAnimators = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_addressableAnimators");
+		NativeFieldInfoPtr__playerLocator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_playerLocator");
+		NativeFieldInfoPtr__playerEndLocator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_playerEndLocator");
+		NativeFieldInfoPtr__playerEndLocatorAlternates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_playerEndLocatorAlternates");
+		NativeFieldInfoPtr__playingAlignTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_playingAlignTimer");
+		NativeFieldInfoPtr__cutsceneReadyTimeout = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_cutsceneReadyTimeout");
+		NativeFieldInfoPtr__referenceFrameObjects = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_referenceFrameObjects");
+		NativeFieldInfoPtr__referenceFrameRate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_referenceFrameRate");
+		NativeFieldInfoPtr__cutsceneIsPlaying = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_cutsceneIsPlaying");
+		NativeFieldInfoPtr__alignPlayer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_alignPlayer");
+		NativeFieldInfoPtr__animatorStartedCutsceneAnimation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_animatorStartedCutsceneAnimation");
+		NativeFieldInfoPtr__setCutsceneBool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_setCutsceneBool");
+		NativeFieldInfoPtr__playerMovementOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_playerMovementOffset");
+		NativeFieldInfoPtr__playerRotationOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_playerRotationOffset");
+		NativeFieldInfoPtr__currentPlayerPosition = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_currentPlayerPosition");
+		NativeFieldInfoPtr__currentPlayerRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_currentPlayerRotation");
+		NativeFieldInfoPtr__cachedLayerActivators = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_cachedLayerActivators");
+		NativeFieldInfoPtr__lastNormalizedTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_lastNormalizedTime");
+		NativeFieldInfoPtr__cameraFovManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_cameraFovManager");
+		NativeFieldInfoPtr__fovReturnSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_fovReturnSpeed");
+		NativeFieldInfoPtr__overrideVirginiaAlways = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_overrideVirginiaAlways");
+		NativeFieldInfoPtr__overrideRobbyAlways = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_overrideRobbyAlways");
+		NativeFieldInfoPtr__trackedAnimatorIsPlayingSequence = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_trackedAnimatorIsPlayingSequence");
+		NativeFieldInfoPtr__cutsceneState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_cutsceneState");
+		NativeFieldInfoPtr__currentNormalizedTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_currentNormalizedTime");
+		NativeFieldInfoPtr__currentTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_currentTime");
+		NativeFieldInfoPtr__playerNormalizedTimeDifference = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_playerNormalizedTimeDifference");
+		NativeFieldInfoPtr__testedPlayerAlternate = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_testedPlayerAlternate");
+		NativeFieldInfoPtr__goldRoomCheckTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, "_goldRoomCheckTimer");
+		NativeMethodInfoPtr_get_PlayerCutsceneStartHash_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_PlayerCutsceneStartHash", "System.Int32");
+		NativeMethodInfoPtr_get_TrackedAnimatorCutsceneStateHash_Public_Abstract_Virtual_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_TrackedAnimatorCutsceneStateHash", "System.Int32");
+		NativeMethodInfoPtr_get_HandlePlayerAnimationMoveEvents_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_HandlePlayerAnimationMoveEvents", "System.Boolean");
+		NativeMethodInfoPtr_get_ShouldEquipPreviouslyHeldItems_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_ShouldEquipPreviouslyHeldItems", "System.Boolean");
+		NativeMethodInfoPtr_get_ShouldAlignPlayer_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_ShouldAlignPlayer", "System.Boolean");
+		NativeMethodInfoPtr_get_ShouldStashHeldItems_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_ShouldStashHeldItems", "System.Boolean");
+		NativeMethodInfoPtr_get_IgnoreAnimatorState_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_IgnoreAnimatorState", "System.Boolean");
+		NativeMethodInfoPtr_get_HideRemotePlayers_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_HideRemotePlayers", "System.Boolean");
+		NativeMethodInfoPtr_get_HideLocalPlayer_Public_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_HideLocalPlayer", "System.Boolean");
+		NativeMethodInfoPtr_get_IsPreview_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_IsPreview", "System.Boolean");
+		NativeMethodInfoPtr_OnNormalizedTimeChanged_Internal_Virtual_New_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "OnNormalizedTimeChanged", "System.Void", "Single");
+		NativeMethodInfoPtr_GetEndCutsceneFullBodyOnSpineOffActivators_Private_Il2CppReferenceArray_1_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "GetEndCutsceneFullBodyOnSpineOffActivators", "Il2CppReferenceArray<Sons.Animation.ILayerBehaviourActivator>");
+		NativeMethodInfoPtr_GetNewLayerActivators_Private_Static_Il2CppReferenceArray_1_ILayerBehaviourActivator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "GetNewLayerActivators", "Il2CppReferenceArray<Sons.Animation.ILayerBehaviourActivator>");
+		NativeMethodInfoPtr_get_LayerActivationSpeed_Internal_Virtual_New_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_LayerActivationSpeed", "System.Single");
+		NativeMethodInfoPtr_ForcePlayingState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ForcePlayingState", "System.Void");
+		NativeMethodInfoPtr_ForceCompletedState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ForceCompletedState", "System.Void");
+		NativeMethodInfoPtr_ForceSkippedState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ForceSkippedState", "System.Void");
+		NativeMethodInfoPtr_ForceStoppedState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ForceStoppedState", "System.Void");
+		NativeMethodInfoPtr_ForceUnplayedState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ForceUnplayedState", "System.Void");
+		NativeMethodInfoPtr_get_HasPlayedStateSet_Protected_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_HasPlayedStateSet", "System.Boolean");
+		NativeMethodInfoPtr_get_HasIsPlayingState_Protected_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_HasIsPlayingState", "System.Boolean");
+		NativeMethodInfoPtr_get_ShouldAnimatePlayer_Protected_Virtual_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "get_ShouldAnimatePlayer", "System.Boolean");
+		NativeMethodInfoPtr_CanBePlayed_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "CanBePlayed", "System.Boolean");
+		NativeMethodInfoPtr_CutsceneAlignPlayer_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "CutsceneAlignPlayer", "System.Boolean");
+		NativeMethodInfoPtr_SetPlayerLocatorPosition_Protected_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "SetPlayerLocatorPosition", "System.Void", "Vector3");
+		NativeMethodInfoPtr_SetPlayerLocatorRotation_Protected_Void_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "SetPlayerLocatorRotation", "System.Void", "Quaternion");
+		NativeMethodInfoPtr_VirginiaMissingOrDead_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "VirginiaMissingOrDead", "System.Boolean");
+		NativeMethodInfoPtr_RobbyMissingOrDead_Public_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "RobbyMissingOrDead", "System.Boolean");
+		NativeMethodInfoPtr_VirginiaLikesPlayer_Private_Static_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "VirginiaLikesPlayer", "System.Boolean");
+		NativeMethodInfoPtr_InitializeHook_Internal_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "InitializeHook", "System.Void");
+		NativeMethodInfoPtr_InitializeState_Protected_Virtual_Void_NamedIntData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "InitializeState", "System.Void", "Sons.Save.NamedIntData");
+		NativeMethodInfoPtr_AppliedState_Protected_Virtual_Void_NamedIntData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "AppliedState", "System.Void", "Sons.Save.NamedIntData");
+		NativeMethodInfoPtr_RefreshCutsceneStateVisuals_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "RefreshCutsceneStateVisuals", "System.Void");
+		NativeMethodInfoPtr_CutsceneStarted_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "CutsceneStarted", "System.Void");
+		NativeMethodInfoPtr_SetCutsceneState_Private_Void_CutsceneState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "SetCutsceneState", "System.Void", "CutsceneState");
+		NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "Update", "System.Void");
+		NativeMethodInfoPtr_CheckGoldRoomCompleteState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "CheckGoldRoomCompleteState", "System.Void");
+		NativeMethodInfoPtr_GoldRoomCheckTimerPassed_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "GoldRoomCheckTimerPassed", "System.Boolean");
+		NativeMethodInfoPtr_UpdateHook_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "UpdateHook", "System.Void");
+		NativeMethodInfoPtr_LateUpdate_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "LateUpdate", "System.Void");
+		NativeMethodInfoPtr_IsAnimatorPlayingSequence_Public_Boolean_Animator_Int32_byref_Single_byref_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "IsAnimatorPlayingSequence", "System.Boolean", "Animator_Int32_byref_Single_byref_Single");
+		NativeMethodInfoPtr_UpdateSequence_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "UpdateSequence", "System.Void");
+		NativeMethodInfoPtr_UpdateReferenceFrameObjects_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "UpdateReferenceFrameObjects", "System.Void");
+		NativeMethodInfoPtr_TriggerCutsceneEnd_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "TriggerCutsceneEnd", "System.Void");
+		NativeMethodInfoPtr_CheckIsStillPlaying_Internal_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "CheckIsStillPlaying", "System.Boolean");
+		NativeMethodInfoPtr_UpdatePlayerSequence_Private_Void_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "UpdatePlayerSequence", "System.Void", "byref_Boolean");
+		NativeMethodInfoPtr_DoAlignPlayer_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "DoAlignPlayer", "System.Void");
+		NativeMethodInfoPtr_Play_Public_Virtual_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "Play", "System.Boolean");
+		NativeMethodInfoPtr_IsCutsceneReady_Internal_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "IsCutsceneReady", "System.Boolean");
+		NativeMethodInfoPtr_CutsceneReadyChecker_Internal_IEnumerator_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "CutsceneReadyChecker", "Il2CppSystem.Collections.IEnumerator");
+		NativeMethodInfoPtr_StartLoadingAddressables_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "StartLoadingAddressables", "System.Void");
+		NativeMethodInfoPtr_AreAddressableAnimatorsLoaded_Protected_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "AreAddressableAnimatorsLoaded", "System.Boolean");
+		NativeMethodInfoPtr_OnCutsceneReady_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "OnCutsceneReady", "System.Void");
+		NativeMethodInfoPtr_CutsceneEnded_Internal_Virtual_New_Void_CutsceneState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "CutsceneEnded", "System.Void", "CutsceneState");
+		NativeMethodInfoPtr_SetObjectsEnabled_Private_Void_List_1_GameObject_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "SetObjectsEnabled", "System.Void", "List_1_GameObject_Boolean");
+		NativeMethodInfoPtr_SetupPlayer_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "SetupPlayer", "System.Void");
+		NativeMethodInfoPtr_SetPlayerLocked_Public_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "SetPlayerLocked", "System.Void", "Boolean");
+		NativeMethodInfoPtr_SetupFov_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "SetupFov", "System.Void");
+		NativeMethodInfoPtr_RevertFov_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "RevertFov", "System.Void");
+		NativeMethodInfoPtr_IsValidFov_Private_Boolean_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "IsValidFov", "System.Boolean", "Single");
+		NativeMethodInfoPtr_RevertPlayer_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "RevertPlayer", "System.Void");
+		NativeMethodInfoPtr_TestAlternate_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "TestAlternate", "System.Void");
+		NativeMethodInfoPtr_SnapPlayerToEndLocator_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "SnapPlayerToEndLocator", "System.Void");
+		NativeMethodInfoPtr_ResolveMultiplayerLocation_Private_Void_byref_Vector3_byref_Quaternion_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ResolveMultiplayerLocation", "System.Void", "byref_Vector3_byref_Quaternion_byref_Boolean");
+		NativeMethodInfoPtr_GetOtherPlayerPositions_Private_Static_Boolean_byref_List_1_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "GetOtherPlayerPositions", "System.Boolean", "byref_List_1_Vector3");
+		NativeMethodInfoPtr_ResolveAgainstAlternates_Private_Boolean_byref_Vector3_byref_Quaternion_List_1_Vector3_List_1_Transform_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ResolveAgainstAlternates", "System.Boolean", "byref_Vector3_byref_Quaternion_List_1_Vector3_List_1_Transform_byref_Boolean");
+		NativeMethodInfoPtr_ResolveAgainstRandom_Private_Static_Void_byref_Vector3_Quaternion_List_1_Vector3_byref_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ResolveAgainstRandom", "System.Void", "byref_Vector3_Quaternion_List_1_Vector3_byref_Boolean");
+		NativeMethodInfoPtr_CheckPositionOffset_Private_Static_Boolean_Vector3_List_1_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "CheckPositionOffset", "System.Boolean", "Vector3_List_1_Vector3");
+		NativeMethodInfoPtr_ZeroPlayerMovement_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ZeroPlayerMovement", "System.Void");
+		NativeMethodInfoPtr_OnPlayerAnimatorMove_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "OnPlayerAnimatorMove", "System.Void");
+		NativeMethodInfoPtr_UpdatePlayerNormalizedTimeSync_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "UpdatePlayerNormalizedTimeSync", "System.Void");
+		NativeMethodInfoPtr_UpdatePlayerTransformation_Protected_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "UpdatePlayerTransformation", "System.Void");
+		NativeMethodInfoPtr_ResetCutscene_Protected_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ResetCutscene", "System.Void");
+		NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "OnDisable", "System.Void");
+		NativeMethodInfoPtr_ForceVirginiaAlways_Public_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ForceVirginiaAlways", "System.Void", "Boolean");
+		NativeMethodInfoPtr_ForceRobbyAlways_Public_Static_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "ForceRobbyAlways", "System.Void", "Boolean");
+		NativeMethodInfoPtr_StashHeldItems_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, "StashHeldItems", "System.Void");
+		NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<EndGameCutscene>.NativeClassPtr, false, ".ctor", "System.Void");
+	}
+
+	/// <summary>
 	/// Each getter of this shape calls into the native runtime on every read and nothing is cached,
 	/// so a value read twice may differ if the native state changes in between.
 	/// </summary>
@@ -422,7 +555,7 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 	/// </summary>
 	[CallerCount(2)]
 	[CachedScanResults(RefRangeStart = 1065038, RefRangeEnd = 1065040, XrefRangeStart = 1065020, XrefRangeEnd = 1065038, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe Il2CppReferenceArray<Sons.Animation.PlayerControl.ILayerBehaviourActivator> GetEndCutsceneFullBodyOnSpineOffActivators()
+	public unsafe Il2CppReferenceArray<Sons.Animation.ILayerBehaviourActivator> GetEndCutsceneFullBodyOnSpineOffActivators()
 	{
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr value;
@@ -433,7 +566,7 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 		IntPtr value2 = new IntPtr(intPtr);
 		// A zero pointer from the native side is passed on as a null array rather than wrapped, so
 		// callers must check for null before reading any elements.
-		return (value2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Sons.Animation.PlayerControl.ILayerBehaviourActivator>(value2);
+		return (value2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Sons.Animation.ILayerBehaviourActivator>(value2);
 	}
 
 	/// <summary>
@@ -442,7 +575,7 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 	/// </summary>
 	[CallerCount(1)]
 	[CachedScanResults(RefRangeStart = 1065056, RefRangeEnd = 1065057, XrefRangeStart = 1065040, XrefRangeEnd = 1065056, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static Il2CppReferenceArray<Sons.Animation.PlayerControl.ILayerBehaviourActivator> GetNewLayerActivators()
+	public unsafe static Il2CppReferenceArray<Sons.Animation.ILayerBehaviourActivator> GetNewLayerActivators()
 	{
 		IntPtr value;
 		// Static native method: the instance pointer is IntPtr.Zero, and there is no this-check
@@ -452,7 +585,7 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 		IntPtr value2 = new IntPtr(intPtr);
 		// As above, a zero native result becomes null instead of an empty array, so an empty
 		// result and a missing one are told apart.
-		return (value2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Sons.Animation.PlayerControl.ILayerBehaviourActivator>(value2);
+		return (value2 == IntPtr.Zero) ? null : new Il2CppReferenceArray<Sons.Animation.ILayerBehaviourActivator>(value2);
 	}
 
 	public unsafe virtual float LayerActivationSpeed

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
 using UnityEngine;
 namespace Sons.Animation.PlayerControl;
 
@@ -110,6 +109,124 @@ public partial class GetToTheChopperCutscene : EndGameCutscene
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
+
+	private static readonly IntPtr NativeFieldInfoPtr__cutsceneBackpackConstraint;
+
+	private static readonly IntPtr NativeFieldInfoPtr__hasCompletedDecisionCached;
+
+	private static readonly IntPtr NativeFieldInfoPtr__blackScreenCutGroup;
+
+	private static readonly IntPtr NativeFieldInfoPtr__loadScene;
+
+	private static readonly IntPtr NativeFieldInfoPtr__chopperExitCutscene;
+
+	private static readonly IntPtr NativeFieldInfoPtr__chopperGroupLeaveIslandCutscene;
+
+	private static readonly IntPtr NativeFieldInfoPtr__droppedInventorySpawnLocator;
+
+	private static readonly IntPtr NativeFieldInfoPtr__continueTriggerColliders;
+
+	private static readonly IntPtr NativeFieldInfoPtr__timmyLookAt;
+
+	private static readonly IntPtr NativeFieldInfoPtr__timmysDadLookAt;
+
+	private static readonly IntPtr NativeFieldInfoPtr__blackScreenHoldDelay;
+
+	private static readonly IntPtr NativeFieldInfoPtr__settings;
+
+	private static readonly IntPtr NativeFieldInfoPtr__artifactParts;
+
+	private static readonly IntPtr NativeFieldInfoPtr__backpackInteractionLocator;
+
+	private static readonly IntPtr NativeFieldInfoPtr__artifactVfxActiveParts;
+
+	private static readonly IntPtr NativeFieldInfoPtr__artifactVfxInactiveParts;
+
+	private static readonly IntPtr NativeFieldInfoPtr__backpackRoot;
+
+	private static readonly IntPtr NativeFieldInfoPtr__syncToPlayer;
+
+	private static readonly IntPtr NativeFieldInfoPtr__startTime;
+
+	private static readonly IntPtr NativeFieldInfoPtr__disabledInitialBlackScreen;
+
+	private static readonly IntPtr NativeFieldInfoPtr__stayTimer;
+
+	private static readonly IntPtr NativeFieldInfoPtr__refreshTimerCoroutine;
+
+	private static readonly IntPtr NativeFieldInfoPtr__droppedInventoryItemsPickup;
+
+	private static readonly IntPtr NativeFieldInfoPtr__registeredDroppedInventoryItemsPickup;
+
+	private static readonly IntPtr NativeFieldInfoPtr_ArtifactPartIds;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RefreshTimerWorker_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SelectEscapeInternal_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SelectContinueInternal_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_TryUnlockCreativeMode_Private_Static_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DisableTriggers_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnTriggerEnter_Private_Void_Collider_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_GetStayedOnIslandFromGameState_Public_Static_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+	private static readonly IntPtr NativeFieldInfoPtr__getToTheChopperDecisionController;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_HandlePlayerAnimationMoveEvents_Public_Virtual_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_PlayerCutsceneStartHash_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_TrackedAnimatorCutsceneStateHash_Public_Virtual_get_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_get_HideRemotePlayers_Public_Virtual_get_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_UpdateHook_Internal_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DisableLookAts_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_OnCutsceneReady_Internal_Virtual_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetupBackpackConstraint_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_RemoveBackpackConstraint_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EnableLookAts_Private_Void_Transform_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_LerpWeights_Private_IEnumerator_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_InitLookAts_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_Play_Public_Virtual_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetupArtifactVisibility_Public_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CutsceneEnded_Internal_Virtual_Void_CutsceneState_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ActivateController_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_DeactivateController_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SpawnDroppedInventory_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_StartLeaveTimer_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_ClearLeaveTimer_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SelectContinueFromTimer_Private_Void_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_EnableContinueColliders_Private_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetCoreGameCompleted_Public_Static_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetEscapedIsland_Public_Static_Void_Boolean_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetStayedOnIsland_Public_Static_Void_Boolean_0;
 
 	static GetToTheChopperCutscene()
 	{

@@ -2,7 +2,6 @@ using Sons.Ai.Vail;
 using Sons.Cutscenes;
 using Sons.Gameplay;
 using Sons.Gui;
-using Sons.Ui.CutsceneTools.CutSceneShapeAnimation;
 using UnityEngine;
 using UnityEngine.UI;
 

@@ -9,16 +9,13 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem;
-using Il2CppSystem.Runtime.InteropServices;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Animation.PlayerControl;
 using TheForest.Commons;
-using TheForest.Commons.Utilities;
 using UnityEngine;
 using UnityEngine.Rendering;
 using UnityEngine.Rendering.HighDefinition;
-using UnityEngine.Scripting;
 
 namespace Sons.Animation.PlayerControl
 {

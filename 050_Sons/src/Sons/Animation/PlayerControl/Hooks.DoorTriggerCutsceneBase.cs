@@ -1,6 +1,5 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime.Dispatch;
 using Il2CppSystem.ComponentModel;
 using HarmonyLib;
 using RedLoader.Utils;

@@ -10,6 +10,59 @@ namespace Sons.Animation.PlayerControl
     {
         public sealed partial class _WaitForPlayerView_d__62 : Il2CppSystem.Object
         {
+            private static readonly IntPtr NativeFieldInfoPtr__inventory_5__4;
+
+            private static readonly IntPtr NativeFieldInfoPtr__logInterval_5__5;
+
+            private static readonly IntPtr NativeFieldInfoPtr__connectionType_5__6;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+            static _WaitForPlayerView_d__62()
+            {
+                Il2CppClassPointerStore<_WaitForPlayerView_d__62>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<BossMutantIntroCutscene>.NativeClassPtr, "<WaitForPlayerView>d__62");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForPlayerView_d__62>.NativeClassPtr);
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForPlayerView_d__62>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForPlayerView_d__62>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForPlayerView_d__62>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeFieldInfoPtr__inventory_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerView_d__62>.NativeClassPtr, "<inventory>5__4");
+                NativeFieldInfoPtr__logInterval_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerView_d__62>.NativeClassPtr, "<logInterval>5__5");
+                NativeFieldInfoPtr__connectionType_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForPlayerView_d__62>.NativeClassPtr, "<connectionType>5__6");
+            }
+
+            /// <summary>
+            /// Wraps an existing native enumerator; nothing native is created here.
+            /// </summary>
+            public _WaitForPlayerView_d__62(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            public unsafe void System_IDisposable_Dispose()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            public unsafe bool MoveNext()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            public unsafe void System_Collections_IEnumerator_Reset()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
             /// <summary>
             /// This exposes the coroutine's saved inventory local. The wrapper returned on each get
             /// is a new object, so compare instances by their native pointer, not by reference.

@@ -107,7 +107,7 @@ namespace Sons.Crafting.Structures
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247036, XrefRangeEnd = 247061, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
-		public unsafe override void OnEnable()
+		public unsafe virtual void OnEnable()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
@@ -121,7 +121,7 @@ namespace Sons.Crafting.Structures
 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 247061, XrefRangeEnd = 247091, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
 		[CallerCount(0)]
-		public unsafe override void OnDisable()
+		public unsafe virtual void OnDisable()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);

@@ -3,6 +3,7 @@ using System.ComponentModel;
 using Bolt;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
+using Attributes = Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;

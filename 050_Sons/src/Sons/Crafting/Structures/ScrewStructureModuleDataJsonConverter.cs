@@ -1,7 +1,7 @@
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Newtonsoft.Json;
+using Il2CppNewtonsoft.Json;
 using RedLoader.Utils;
 
 namespace Sons.Crafting.Structures;

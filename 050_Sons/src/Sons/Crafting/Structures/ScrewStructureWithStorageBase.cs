@@ -11,7 +11,7 @@ namespace Sons.Crafting.Structures;
 /// Managed wrapper over the native generic class closed over TState. Every member reads native
 /// memory or calls into the native runtime.
 /// </summary>
-public class ScrewStructureWithStorageBase<TState> : ScrewStructureBase<TState>
+public class ScrewStructureWithStorageBase<TState> : ScrewStructureBase<TState> where TState : Bolt.IState
 {
     private static readonly IntPtr StorageSlotsField;
     private static readonly IntPtr CanBeDismantledWhileStoringItemsField;

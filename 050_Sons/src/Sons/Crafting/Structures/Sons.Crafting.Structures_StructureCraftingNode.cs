@@ -1,6 +1,6 @@
 namespace Sons.Crafting.Structures
 {
-    public partial class StructureCraftingNode : Sons.Multiplayer.BoltEntityBehaviourWrapper<Sons.Crafting.Structures.IStructureCraftingNodeState>
+    public partial class StructureCraftingNode : Sons.Multiplayer.BoltEntityBehaviourWrapper<global::IStructureCraftingNodeState>
     {
         public static partial class Hooks
         {

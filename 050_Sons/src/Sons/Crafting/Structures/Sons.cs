@@ -217,7 +217,7 @@ namespace Sons.Item
 
 namespace Sons.Crafting.Structures
 {
-	public class AnimalTrapScrewStructure : Sons.Crafting.Structures.ScrewStructureBase<Sons.Gameplay.Traps.ITrapStructureState>
+	public class AnimalTrapScrewStructure : Sons.Crafting.Structures.ScrewStructureBase<ITrapStructureState>
 	{
 		private static readonly IntPtr NativeFieldInfoPtr__trap;
 

@@ -1,10 +1,8 @@
 using System;
-using Valdalin.StatSystem;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Ai.Vail;
 using Sons.Areas;
-using Sons.Gameplay.StatusEffects;
 using Sons.Input;
 using Sons.Interfaces;
 using Sons.Item;

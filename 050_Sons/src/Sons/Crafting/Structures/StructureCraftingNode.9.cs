@@ -3,15 +3,10 @@ using HarmonyLib;
 using Pathfinding.RVO;
 using RedLoader.Utils;
 using Sons.Gui;
-using Sons.Interacting;
 using Sons.Inventory;
-using Sons.Item.CraftingRecipe;
-using Sons.ItemSystems;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Game.State;
 using Sons.StatSystem;
 using Sons.Weapon;
-using TheForest.Commons.Utils;
 using UnityEngine;
 
 namespace Sons.Crafting.Structures

@@ -212,6 +212,56 @@ public partial class CarryBody : MonoBehaviour
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_BodyInteractDropUiId;
+	private static readonly IntPtr NativeFieldInfoPtr_PickupRequestTimeout;
+	private static readonly IntPtr NativeFieldInfoPtr__attachTransform;
+	private static readonly IntPtr NativeFieldInfoPtr__bodyDefinitions;
+	private static readonly IntPtr NativeFieldInfoPtr__deadBodyActor;
+	private static readonly IntPtr NativeFieldInfoPtr__dropForwardOffset;
+	private static readonly IntPtr NativeFieldInfoPtr__dropRelativeForce;
+	private static readonly IntPtr NativeFieldInfoPtr__dropSpeedAdd;
+	private static readonly IntPtr NativeFieldInfoPtr__dropTorque;
+	private static readonly IntPtr NativeFieldInfoPtr__dropVerticalSpeed;
+	private static readonly IntPtr NativeFieldInfoPtr__heldBody;
+	private static readonly IntPtr NativeFieldInfoPtr__isCarryingBody;
+	private static readonly IntPtr NativeFieldInfoPtr__permissionRequest;
+	private static readonly IntPtr NativeFieldInfoPtr__playerAnimator;
+	private static readonly IntPtr NativeFieldInfoPtr__playerInventory;
+	private static readonly IntPtr NativeFieldInfoPtr__playerRootTransform;
+	private static readonly IntPtr NativeFieldInfoPtr__releasedBodyForDrop;
+	private static readonly IntPtr NativeFieldInfoPtr__transform;
+	private static readonly IntPtr NativeMethodInfoPtr_ApplyThrowPoseAndVelocity_Private_Void_VailActor_Vector3_Quaternion_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_BurnPlayer_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_CancelledPickupBody_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ClientSendPickupBodyEvent_Private_Void_VailActor_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DoDropBodyLocal_Private_IEnumerator_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DoPickupBodyLocal_Private_IEnumerator_VailActor_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DropBodyLocal_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_DropBodyServerOrOffline_Private_Void_Vector3_Quaternion_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ForceDrop_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HideDeadActor_Private_Void_VailActor_0;
+	private static readonly IntPtr NativeMethodInfoPtr_HideHeldBody_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsCarryingBody_Public_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsCarryingBody_Public_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_IsLocalPlayer_Private_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnDropBodyEvent_Public_Void_DropBodyEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnEnable_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnPickupBodyEvent_Public_Void_PickupBodyEvent_0;
+	private static readonly IntPtr NativeMethodInfoPtr_OnValidate_Private_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_PickupBodyLocal_Public_Void_GameObject_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ReleaseBodyForDrop_Public_Void_0;
+	private static readonly IntPtr NativeMethodInfoPtr_RequestBody_Private_Void_VailActor_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SendDropBodyEvent_Private_Void_Vector3_Quaternion_Vector3_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ServerPickupBody_Private_Boolean_BoltEntity_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ServerRespondToPickupRequest_Private_Void_VailActor_BoltConnection_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ServerSendPickupBodyEvent_Private_Void_VailActor_0;
+	private static readonly IntPtr NativeMethodInfoPtr_SetHeldBodyOnFire_Private_Void_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowHeldBody_Private_Void_VailActorTypeId_Int32_Int32_Int32_Int32_Boolean_0;
+	private static readonly IntPtr NativeMethodInfoPtr_ShowHeldBody_Private_Void_VailActor_0;
+	private static readonly IntPtr NativeMethodInfoPtr_StartPickupBodyLocal_Private_IEnumerator_VailActor_0;
+	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
 	/// <summary>
 	/// Class lookup and class init must run before any field or method handle is resolved. Every
 	/// accessor in this type depends on these handles, so removing or reordering a lookup breaks

@@ -13,7 +13,7 @@ namespace Sons.Gameplay.GrabBag;
 /// Managed wrapper over the native arrow grab-bag group; each instance holds a pointer to a native
 /// object and forwards member access to it.
 /// </summary>
-public class ArrowGrabBagLayoutItemGroup : GrabBagLayoutItemGroup
+public unsafe class ArrowGrabBagLayoutItemGroup : GrabBagLayoutItemGroup
 {
     private static readonly IntPtr ArrowTypeLayoutItemsField;
     private static readonly IntPtr GetArrowLayoutItemsMethod;

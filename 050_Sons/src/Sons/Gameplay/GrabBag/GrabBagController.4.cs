@@ -29,6 +29,15 @@ namespace Sons.Gameplay.GrabBag
 			/// Il2Cpp list, not a managed list, so it can be shared with game code.
 			/// </summary>
 			public Il2CppSystem.Collections.Generic.List<GrabBagLayoutItemGroup> _layoutItemGroups;
+
+			static GrabBagCategoryGroup()
+			{
+				Il2CppInterop.Runtime.Il2CppClassPointerStore<GrabBagCategoryGroup>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<GrabBagController>.NativeClassPtr, "GrabBagCategoryGroup");
+			}
+
+			public GrabBagCategoryGroup(IntPtr pointer) : base(pointer)
+			{
+			}
 		}
 
 		public GiveItemsController _giveItemsController;

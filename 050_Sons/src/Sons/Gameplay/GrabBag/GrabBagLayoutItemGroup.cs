@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Inventory;
-using Sons.Sound;
 using TheForest.Items.Inventory;
 using TMPro;
 using UnityEngine;

@@ -336,52 +336,5 @@ namespace Sons.Gameplay.GrabBag
             return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
-        /// <summary>
-        /// Each pointer below names one native method and is read only by the wrapper method of the
-        /// same name; the method calls it targets depend on these holding valid values.
-        /// </summary>
-        private static readonly IntPtr NativeMethodInfoPtr_Initialize_Public_Virtual_Void_Animator_PlayerAnimatorControl_AnimationEventReceiver_Transform_Transform_ItemInstance_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_IsItemIdle_Public_Virtual_Boolean_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_OnItemLeavesHand_Private_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_TossItem_Private_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_OpenDryingRack_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateDryingRack_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CloseDryingRack_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CanDoDryingRackInteraction_Private_Boolean_ItemInstance_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_OpenGardening_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateGardening_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CloseGardening_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CanDoGardeningInteraction_Private_Boolean_ItemInstance_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_OpenGiveItem_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateGiveItem_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CloseGiveItem_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CanDoGiveInteraction_Private_Boolean_ItemInstance_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_OpenItemStorage_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_UpdateItemStorage_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CloseItemStorage_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr_CanDoItemStorageInteraction_Private_Boolean_ItemInstance_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
-
-        private static readonly IntPtr NativeMethodInfoPtr__GetActiveCategoryLayoutItemGroups_b__34_0_Private_Boolean_GrabBagCategoryGroup_0;
     }
 }

@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using PathologicalGames;
 using Sons.Ai.Vail;
 using Sons.Areas;
-using Sons.Gameplay.StatusEffects;
-using Sons.Gameplay.Tools;
 using Sons.Gui;
 using Sons.Interfaces;
-using Sons.Multiplayer.Game.Events;
-using Sons.Multiplayer.Protocol.BoltProtocol;
 using Sons.Physics;
 using Sons.Settings;
 using Sons.TerrainDetail;
@@ -21,17 +17,6 @@ namespace Sons.Gameplay.TreeCutting;
 
 public partial class TreeCutManager : MonoBehaviour
 {
-	/// <summary>
-	/// Serializable so the list of setups can be filled in from the inspector.
-	/// </summary>
-	[Serializable]
-	public class MossMaterialSetup
-	{
-		public TreeType tree;
-
-		public Material[] mossMaterials;
-	}
-
 	public GameObject[] _SnowPrefabs;
 
 	/// <summary>

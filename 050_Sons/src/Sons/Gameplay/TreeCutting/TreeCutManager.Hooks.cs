@@ -1,7 +1,6 @@
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.ComponentModel;
-using Sons.Gameplay.StatusEffects;
 using Sons.Interfaces;
 using Sons.TerrainDetail;
 using UnityEngine;

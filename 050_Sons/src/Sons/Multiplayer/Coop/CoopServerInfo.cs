@@ -6,11 +6,11 @@ using static Sons.Gui.SandboxHUD;
 using Sirenix.OdinInspector;
 using Steamworks;
 using UnityEngine;
-
 using HarmonyLib;
 
-namespace Sons.Multiplayer.Coop
-{
+using Sons;
+using Sons.Multiplayer;
+
     public partial class CoopServerInfo : Bolt.EntityBehaviour<ICoopServerInfo>
     {
         #region Coop Server Info Management
@@ -53,6 +53,8 @@ namespace Sons.Multiplayer.Coop
                 // not only on the method.
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateFromServer"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateIdObjectStateFromServer(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateIdObjectStateFromServer() method.
@@ -65,6 +67,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateFromServer"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateFromServer"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateIdObjectStateFromServerPrefix(CoopServerInfo self);
 
 
 
@@ -81,6 +85,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateFromClient"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateFromClient"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateIdObjectStateFromClient(CoopServerInfo self);
 
 
             /// <summary>
@@ -93,6 +99,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateFromClient"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateFromClient"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateIdObjectStateFromClientPrefix(CoopServerInfo self);
             
 
 
@@ -109,6 +117,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateInternal"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateInternal"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateIdObjectStateInternal(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateIdObjectStateInternal() method.
@@ -120,6 +130,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateInternal"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStateInternal"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateIdObjectStateInternalPrefix(CoopServerInfo self);
 
 
 
@@ -136,6 +148,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStates"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStates"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateIdObjectStates(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateIdObjectStates() method.
@@ -147,6 +161,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStates"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectStates"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateIdObjectStatesPrefix(CoopServerInfo self);
 
 
 
@@ -162,6 +178,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectState"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectState"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateIdObjectState(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateIdObjectState() method.
@@ -172,6 +190,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectState"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateIdObjectState"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateIdObjectStatePrefix(CoopServerInfo self);
 
 
             // hooks for when clients change
@@ -238,6 +258,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayerRoles"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayerRoles"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdatePlayerRoles(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdatePlayerRoles() method.
@@ -249,6 +271,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayerRoles"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayerRoles"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdatePlayerRolesPrefix(CoopServerInfo self);
 
 
 
@@ -289,6 +313,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateStartingSeasonSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateStartingSeasonSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateStartingSeasonSetting(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateStartingSeasonSetting() method.
@@ -299,6 +325,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateStartingSeasonSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateStartingSeasonSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateStartingSeasonSettingPrefix(CoopServerInfo self);
 
 
 
@@ -313,6 +341,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateSeasonDurationSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateSeasonDurationSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateSeasonDurationSetting(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateSeasonDurationSetting() method.
@@ -323,6 +353,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateSeasonDurationSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateSeasonDurationSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateSeasonDurationSettingPrefix(CoopServerInfo self);
 
 
 
@@ -361,6 +393,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateSurvivalDamageSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateSurvivalDamageSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateSurvivalDamageSetting(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateSurvivalDamageSetting() method.
@@ -371,6 +405,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateSurvivalDamageSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateSurvivalDamageSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateSurvivalDamageSettingPrefix(CoopServerInfo self);
 
 
 
@@ -434,6 +470,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateReducedFoodInContainersSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateReducedFoodInContainersSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateReducedFoodInContainersSetting(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateReducedFoodInContainersSetting() method.
@@ -444,6 +482,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateReducedFoodInContainersSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateReducedFoodInContainersSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateReducedFoodInContainersSettingPrefix(CoopServerInfo self);
 
 
 
@@ -458,6 +498,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateReducedAmmoInContainersSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateReducedAmmoInContainersSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateReducedAmmoInContainersSetting(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateReducedAmmoInContainersSetting() method.
@@ -468,6 +510,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateReducedAmmoInContainersSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateReducedAmmoInContainersSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateReducedAmmoInContainersSettingPrefix(CoopServerInfo self);
 
 
 
@@ -482,6 +526,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdateSingleUseContainersSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateSingleUseContainersSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdateSingleUseContainersSetting(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdateSingleUseContainersSetting() method.
@@ -492,6 +538,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdateSingleUseContainersSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdateSingleUseContainersSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdateSingleUseContainersSettingPrefix(CoopServerInfo self);
 
 
 
@@ -506,6 +554,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayersTriggerTrapsSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayersTriggerTrapsSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate void hook_UpdatePlayersTriggerTrapsSetting(CoopServerInfo self);
 
             /// <summary>
             /// Event that_CoopServerInfo triggers just before the UpdatePlayersTriggerTrapsSetting() method.
@@ -516,6 +566,8 @@ namespace Sons.Multiplayer.Coop
                 add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayersTriggerTrapsSetting"), value);
                 remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopServerInfo), "UpdatePlayersTriggerTrapsSetting"), value);
             }
+            [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+            public delegate bool hook_UpdatePlayersTriggerTrapsSettingPrefix(CoopServerInfo self);
 
 
 
@@ -583,4 +635,3 @@ namespace Sons.Multiplayer.Coop
         }
         #endregion
     }
-}

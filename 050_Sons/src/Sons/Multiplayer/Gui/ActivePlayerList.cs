@@ -8,12 +8,10 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Il2CppInterop.Runtime.Runtime.Debugging;
 using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Runtime.CompilerServices;
-using Il2CppSystem.Runtime.InteropServices;
 using Il2CppSystem.Threading.Tasks;
 using RedLoader;
 using RedLoader.Utils;
@@ -104,7 +102,7 @@ public class ActivePlayerList : PlayerListBase
 			// rather than throwing, because Il2CppObjectBaseToPtr is used here, not the NotNull
 			// form.
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(id);
+			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)id);
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_0_Internal_Boolean_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The bool result comes back boxed and is read through the unboxed data pointer. The
@@ -119,7 +117,7 @@ public class ActivePlayerList : PlayerListBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(id);
+			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)id);
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_1_Internal_UInt64_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ulong*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
@@ -132,7 +130,7 @@ public class ActivePlayerList : PlayerListBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(id);
+			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)id);
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_2_Internal_Boolean_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)(nint)IL2CPP.il2cpp_object_unbox(ptr);
@@ -145,7 +143,7 @@ public class ActivePlayerList : PlayerListBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exc = default(nint);
 			nint* intPtr = stackalloc nint[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtr(id);
+			*intPtr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)id);
 			nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__RefreshList_b__10_3_Internal_UInt64_IProtocolToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(ulong*)(nint)IL2CPP.il2cpp_object_unbox(ptr);

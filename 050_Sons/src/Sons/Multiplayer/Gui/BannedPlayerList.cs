@@ -13,7 +13,6 @@ using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading.Tasks;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.Multiplayer.API;
 using UnityEngine.UI;
 
 namespace Sons.Multiplayer.Gui;

@@ -13,6 +13,41 @@ namespace Sons.Multiplayer.Gui
         [ObfuscatedName("Sons.Multiplayer.Gui.PlayerListBase/<RefreshList>d__15")]
         public sealed partial class _RefreshList_d__15 : Il2CppSystem.ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___t__builder;
+            private static readonly IntPtr NativeFieldInfoPtr___u__1;
+
+            static _RefreshList_d__15()
+            {
+                Il2CppClassPointerStore<PlayerListBase._RefreshList_d__15>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerListBase>.NativeClassPtr, "<RefreshList>d__15");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerListBase._RefreshList_d__15>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerListBase._RefreshList_d__15>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___t__builder = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerListBase._RefreshList_d__15>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr___u__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerListBase._RefreshList_d__15>.NativeClassPtr, "<>u__1");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerListBase._RefreshList_d__15>.NativeClassPtr, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerListBase._RefreshList_d__15>.NativeClassPtr, false, "SetStateMachine", "System.Void", new string[] { "System.Runtime.CompilerServices.IAsyncStateMachine" });
+            }
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
+            public unsafe void MoveNext()
+            {
+                IntPtr exception;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+
+            public unsafe void SetStateMachine(Il2CppSystem.Runtime.CompilerServices.IAsyncStateMachine stateMachine)
+            {
+                var il2cpp_objects = stackalloc IntPtr[1];
+                il2cpp_objects[0] = IL2CPP.Il2CppObjectBaseToPtr(stateMachine);
+                IntPtr exception;
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)il2cpp_objects, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+            }
+
             /// <summary>
             /// Reads and writes the int at the native field offset inside this boxed value, so
             /// changes land on the managed copy the wrapper points at. By C# async convention -1
@@ -129,9 +164,9 @@ namespace Sons.Multiplayer.Gui
             {
                 get
                 {
-                    IntPtr field = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                    IntPtr @field = *(IntPtr*)(IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
                     // A zero pointer maps to null instead of a wrapper around nothing.
-                    return field == IntPtr.Zero ? null : new PlayerListBase(field);
+                    return @field == IntPtr.Zero ? null : new PlayerListBase(@field);
                 }
                 set
                 {

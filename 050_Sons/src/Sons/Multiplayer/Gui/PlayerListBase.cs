@@ -319,7 +319,7 @@ namespace Sons.Multiplayer.Gui
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 946610, XrefRangeEnd = 946636, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe global::Il2CppSystem.Collections.Generic.List<global::PlayerData> GetFakeBannedPlayers()
+        public unsafe global::Il2CppSystem.Collections.Generic.List<global::Sons.Multiplayer.PlayerData> GetFakeBannedPlayers()
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;
@@ -329,7 +329,7 @@ namespace Sons.Multiplayer.Gui
             IntPtr intPtr3 = global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlayerListBase.NativeMethodInfoPtr_GetFakeBannedPlayers_Protected_List_1_PlayerData_0, global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
             IntPtr intPtr4 = intPtr3;
-            global::Il2CppSystem.Collections.Generic.List<global::PlayerData> list;
+            global::Il2CppSystem.Collections.Generic.List<global::Sons.Multiplayer.PlayerData> list;
             // A zero pointer becomes null, so callers must handle a missing list separately from
             // an empty one.
             if (intPtr3 == IntPtr.Zero)
@@ -338,14 +338,14 @@ namespace Sons.Multiplayer.Gui
             }
             else
             {
-                list = new global::Il2CppSystem.Collections.Generic.List<global::PlayerData>(intPtr4);
+                list = new global::Il2CppSystem.Collections.Generic.List<global::Sons.Multiplayer.PlayerData>(intPtr4);
             }
             return list;
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]
         [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 946636, XrefRangeEnd = 946640, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-        public unsafe void AddPlayerToList(global::PlayerData playerData)
+        public unsafe void AddPlayerToList(global::Sons.Multiplayer.PlayerData playerData)
         {
             global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr intPtr;

@@ -3,8 +3,10 @@ using FMOD.Studio;
 using Il2CppInterop.Runtime;
 using Sons.Multiplayer;
 using UnityEngine;
+using Sons;
+using Sons.Player;
+using Sons.Player.Stats;
 
-namespace Sons.Player.Stats;
 
 public partial class PlayerStats : MonoBehaviour
 {

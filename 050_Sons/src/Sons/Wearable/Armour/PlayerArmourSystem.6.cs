@@ -196,6 +196,114 @@ namespace Sons.Wearable.Armour
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_IsLocalPlayer(PlayerArmourSystem self);
 
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_SwitchToThirdPersonPrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_SwitchToThirdPerson(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_SwitchToFirstPersonPrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_SwitchToFirstPerson(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_IsWearingGoldenArmourPrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_IsWearingGoldenArmour(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_StartPrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Start(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_OnClothingEquippedEventPrefix(PlayerArmourSystem self, int itemId, Sons.Inventory.ItemInstance itemInstance);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_OnClothingEquippedEvent(PlayerArmourSystem self, int itemId, Sons.Inventory.ItemInstance itemInstance);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_OnValidatePrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_OnValidate(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_TryUnequipSlotPrefix(PlayerArmourSystem self, WearableSlots slot, bool addToInventory);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_TryUnequipSlot(PlayerArmourSystem self, WearableSlots slot, bool addToInventory);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_IsWearingAnyArmourPrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_IsWearingAnyArmour(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_TryGetArmourSlotDataPrefix(PlayerArmourSystem self, WearableSlots slot, ref ArmourSlotData armourSlotData);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_TryGetArmourSlotData(PlayerArmourSystem self, WearableSlots slot, ref ArmourSlotData armourSlotData);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_RemapSkinnedMeshesPrefix(PlayerArmourSystem self, Transform animationRoot, Transform armourInstance);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_RemapSkinnedMeshes(PlayerArmourSystem self, Transform animationRoot, Transform armourInstance);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_SetShadowCastingModePrefix(PlayerArmourSystem self, UnityEngine.Rendering.ShadowCastingMode mode);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_SetShadowCastingMode(PlayerArmourSystem self, UnityEngine.Rendering.ShadowCastingMode mode);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_WearArmourListPrefix(PlayerArmourSystem self, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> armourIds);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_WearArmourList(PlayerArmourSystem self, Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<int> armourIds);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_RefreshBlendShapesPrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_RefreshBlendShapes(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_TestBoneArmourPrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_TestBoneArmour(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_OnDestroyPrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_OnDestroy(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_Sons_Save_ISaveGameSerializer_Sons_Wearable_Armour_PlayerArmourSystem_PlayerArmourSaveData__OnSerializePrefix(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Sons_Save_ISaveGameSerializer_Sons_Wearable_Armour_PlayerArmourSystem_PlayerArmourSaveData__OnSerialize(PlayerArmourSystem self);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_Sons_Save_ISaveGameSerializer_Sons_Wearable_Armour_PlayerArmourSystem_PlayerArmourSaveData__OnDeserializePrefix(PlayerArmourSystem self, PlayerArmourSystem.PlayerArmourSaveData data);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Sons_Save_ISaveGameSerializer_Sons_Wearable_Armour_PlayerArmourSystem_PlayerArmourSaveData__OnDeserialize(PlayerArmourSystem self, PlayerArmourSystem.PlayerArmourSaveData data);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate bool hook_Method_Internal_Static_Void_GameObject_ShadowCastingMode_0Prefix(GameObject go, UnityEngine.Rendering.ShadowCastingMode mode);
+
+            [EditorBrowsable(EditorBrowsableState.Never)]
+            public delegate void hook_Method_Internal_Static_Void_GameObject_ShadowCastingMode_0(GameObject go, UnityEngine.Rendering.ShadowCastingMode mode);
+
             /// <summary>
             /// Subscribe before the component's OnDestroy runs to act while the instance is still
             /// intact.

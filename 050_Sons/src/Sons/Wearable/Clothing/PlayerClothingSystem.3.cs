@@ -283,6 +283,16 @@ public partial class PlayerClothingSystem : MonoBehaviour
 			return *(sbyte*)IL2CPP.il2cpp_object_unbox(obj) != 0;
 		}
 
+		public unsafe bool _VersionUpdate_0_0_0__1_0_0_b__54_0(int id)
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* ptr = stackalloc IntPtr[1];
+			ptr[0] = (IntPtr)(&id);
+			IntPtr obj = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__VersionUpdate_0_0_0__1_0_0_b__54_0_Internal_Boolean_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(obj);
+		}
+
 		static __c()
 		{
 			Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerClothingSystem>.NativeClassPtr, "<>c");

@@ -1,103 +1,13 @@
-using SonsSdk.Attributes;
 
 using System;
 using System.Collections.Generic;
 using Il2CppSystem;
-using Il2CppDataSaving;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
-using Il2CppRewired;
-using Il2CppRewired.RuntimeQualityControl;
 using Il2CppSons;
-using Il2CppSons.Actions;
-using Il2CppSons.AI;
-using Il2CppSons.AI.Attack;
-using Il2CppSons.AI.Contextual;
-using Il2CppSons.AI.Contextual.Jobs;
-using Il2CppSons.AI.Life;
-using Il2CppSons.AI.Vision;
-using Il2CppSons.Ai.Vail;
-using Il2CppSons.Aids;
-using Il2CppSons.Areas;
-using Il2CppSons.Atmosphere;
-using Il2CppSons.Baseplate;
-using Il2CppSons.Combat;
-using Il2CppSons.Common;
-using Il2CppSons.Data;
-using Il2CppSons.Data.Analytics;
-using Il2CppSons.Data.Analytics.Data;
-using Il2CppSons.Data.Analytics.Data.Encounter;
-using Il2CppSons.Data.Analytics.Data.Experiences;
-using Il2CppSons.Data.Analytics.Data.Game;
-using Il2CppSons.Data.Analytics.Data.Player;
-using Il2CppSons.Data.Analytics.Data.World;
-using Il2CppSons.Data.Analytics.Enemactional;
-using Il2CppSons.Data.Analytics.Game.Evaluations;
-using Il2CppSons.Data.Analytics.Player;
-using Il2CppSons.Data.Analytics.Tutorial;
-using Il2CppSons.Data.Analytics.World.Companion;
-using Il2CppSons.Data.Analytics.World.Logs;
-using Il2CppSons.Data.Analytics.World.Worldly;
-using Il2CppSons.Data.Fracturing;
-using Il2CppSons.Data.Layers;
-using Il2CppSons.Data.Loadout;
-using Il2CppSons.Data.Packs;
-using Il2CppSons.Data.Rifts;
-using Il2CppSons.Data.Settings;
-using Il2CppSons.Data.Settings.Containment;
-using Il2CppSons.Data.Settings.DangerZones;
-using Il2CppSons.Data.Settings.Destinations.Caverns;
-using Il2CppSons.Data.Settings.Destinations.Destructibles;
-using Il2CppSons.Data.Settings.Destinations.Worms;
-using Il2CppSons.Data.Settings.Foraging;
-using Il2CppSons.Data.Settings.Spawning;
-using Il2CppSons.Data.Winters;
-using Il2CppSons.Data.Zones;
-using Il2CppSons.Effects.UIEffects;
-using Il2CppSons.Endurance;
-using Il2CppSons.Events;
-using Il2CppSons.Fog;
-using Il2CppSons.Gear;
-using Il2CppSons.Gui;
-using Il2CppSons.Hazard.Destruction;
-using Il2CppSons.Hazard.Pooling;
-using Il2CppSons.Hud;
-using Il2CppSons.Infliction;
-using Il2CppSons.IO;
-using Il2CppSons.Item;
-using Il2CppSons.Leafs.Components;
-using Il2CppSons.Localization;
-using Il2CppSons.LODding;
-using Il2CppSons.Menu;
-using Il2CppSons.Menu.Elements;
-using Il2CppSons.Menu.Elements.Design.DimTransitions;
-using Il2CppSons.Menu.Elements.Design.Element;
-using Il2CppSons.Menu.Elements.Graphs;
-using Il2CppSons.Menu.Screens;
-using Il2CppSons.Menu.Screens.Design.DimTransitions;
-using Il2CppSons.Menu.Screens.Design.Screen;
-using Il2CppSons.Menu.Screens.PlayerStats;
-using Il2CppSons.Multiplayer;
-using Il2CppSons.Physics;
-using Il2CppSons.Props;
-using Il2CppSons.Rendering;
-using Il2CppSons.Rivers.RiverTraversing;
-using Il2CppSons.Save;
-using Il2CppSons.Scenery;
-using Il2CppSons.Sfx;
-using Il2CppSons.Skills;
-using Il2CppSons.StatSystem;
-using Il2CppSons.UI;
-using Il2CppTekly.Blackboards;
-using Il2CppTekly.Blackboards.EventDetectors;
-using Il2CppTekly.Blackboards.Events;
-using Il2CppTekly.Jobs;
-using Il2CppTekly.Rendering;
-using Il2CppTekly.TerrainSystem;
-using Il2CppTMPro;
 using RedLoader.Utils;
 
 namespace Sons.Wearable.Clothing
@@ -129,9 +39,9 @@ namespace Sons.Wearable.Clothing
         /// update chain works on, rather than a copy of it.
         /// </summary>
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_ExecuteVersionUpdateChainPrefix(PlayerClothingSystem self, ref Il2CppSons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
+        public delegate bool hook_ExecuteVersionUpdateChainPrefix(PlayerClothingSystem self, ref Sons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_ExecuteVersionUpdateChain(PlayerClothingSystem self, ref Il2CppSons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
+        public delegate void hook_ExecuteVersionUpdateChain(PlayerClothingSystem self, ref Sons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
         /// <summary>
         /// Only the id is passed. The piece that the routine looks up is not one of the parameters,
         /// so a handler sees the request but not its result.
@@ -177,9 +87,9 @@ namespace Sons.Wearable.Clothing
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_LoadClothing(PlayerClothingSystem self, UnityEngine.Transform objectTransform);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_LoadRenderablePrefix(PlayerClothingSystem self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData hookupData);
+        public delegate bool hook_LoadRenderablePrefix(PlayerClothingSystem self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData hookupData);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_LoadRenderable(PlayerClothingSystem self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData hookupData);
+        public delegate void hook_LoadRenderable(PlayerClothingSystem self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData hookupData);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_OnDestroyPrefix(PlayerClothingSystem self);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -201,18 +111,18 @@ namespace Sons.Wearable.Clothing
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RetargetBonesToPlayer(PlayerClothingSystem self, UnityEngine.Transform clothing);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_SetShadowCastingModePrefix(PlayerClothingSystem self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData clothingHookupData, UnityEngine.Rendering.ShadowCastingMode mode);
+        public delegate bool hook_SetShadowCastingModePrefix(PlayerClothingSystem self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData clothingHookupData, UnityEngine.Rendering.ShadowCastingMode mode);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_SetShadowCastingMode(PlayerClothingSystem self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData clothingHookupData, UnityEngine.Rendering.ShadowCastingMode mode);
+        public delegate void hook_SetShadowCastingMode(PlayerClothingSystem self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData clothingHookupData, UnityEngine.Rendering.ShadowCastingMode mode);
         /// <summary>
         /// These long names spell out the save-serializer interface member in full, so the
         /// deserialize and serialize hooks are kept apart from any other OnDeserialize or
         /// OnSerialize.
         /// </summary>
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserializePrefix(PlayerClothingSystem self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
+        public delegate bool hook_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserializePrefix(PlayerClothingSystem self, Sons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize(PlayerClothingSystem self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
+        public delegate void hook_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize(PlayerClothingSystem self, Sons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
         /// <summary>
         /// The serialize hook takes only self. The save data it produces is not among the
         /// parameters.
@@ -238,9 +148,9 @@ namespace Sons.Wearable.Clothing
         /// which lets a handler change the data during this one version step.
         /// </summary>
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_VersionUpdate_0_0_0__1_0_0Prefix(ref Il2CppSons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
+        public delegate bool hook_VersionUpdate_0_0_0__1_0_0Prefix(ref Sons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_VersionUpdate_0_0_0__1_0_0(ref Il2CppSons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
+        public delegate void hook_VersionUpdate_0_0_0__1_0_0(ref Sons.Wearable.Clothing.PlayerClothingSystem.PlayerClothingSaveData data);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_WearClothesPreviousToGoldArmourPrefix(PlayerClothingSystem self);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -261,9 +171,9 @@ namespace Sons.Wearable.Clothing
         public static partial class nx
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate bool hook__Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0Prefix(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
+            public delegate bool hook__Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0Prefix(Sons.Wearable.Clothing.PlayerClothingSystem.__c self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate void hook__Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
+            public delegate void hook__Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0(Sons.Wearable.Clothing.PlayerClothingSystem.__c self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
             /// <summary>
             /// Adding a handler installs it as a prefix on the target method through HookManager.
             /// Removing one passes the same method and the same delegate, so unsubscribing only
@@ -274,17 +184,17 @@ namespace Sons.Wearable.Clothing
             {
                 // The target is found by name alone, with no parameter types given. This relies on
                 // that name being a single method on the type.
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c._Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c._Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c._Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c._Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0)), value);
             }
             /// <summary>
             /// The id parameter is a single entry handed to the inner routine. Handlers run once
             /// for each entry it is called with, not once per update.
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate bool hook__VersionUpdate_0_0_0__1_0_0_b__54_0Prefix(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c self, System.Int32 id);
+            public delegate bool hook__VersionUpdate_0_0_0__1_0_0_b__54_0Prefix(Sons.Wearable.Clothing.PlayerClothingSystem.__c self, System.Int32 id);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate void hook__VersionUpdate_0_0_0__1_0_0_b__54_0(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c self, System.Int32 id);
+            public delegate void hook__VersionUpdate_0_0_0__1_0_0_b__54_0(Sons.Wearable.Clothing.PlayerClothingSystem.__c self, System.Int32 id);
             /// <summary>
             /// This event registers the after-hook through AddPostfix, and the event below
             /// registers the before-hook through AddPrefix. Both point at the same method, so a
@@ -292,13 +202,13 @@ namespace Sons.Wearable.Clothing
             /// </summary>
             public static event hook__VersionUpdate_0_0_0__1_0_0_b__54_0 _VersionUpdate_0_0_0__1_0_0_b__54_0
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
             }
             public static event hook__VersionUpdate_0_0_0__1_0_0_b__54_0Prefix _VersionUpdate_0_0_0__1_0_0_b__54_0Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
             }
         }
         public static class ny
@@ -308,9 +218,9 @@ namespace Sons.Wearable.Clothing
             /// state on PlayerClothingSystem has to be reached some other way.
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate bool hook__GetClothingPiece_b__0Prefix(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0 self, Il2CppSons.Wearable.Armour.Clothing.ClothingPiece x);
+            public delegate bool hook__GetClothingPiece_b__0Prefix(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0 self, Sons.Wearable.Armour.Clothing.ClothingPiece x);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate void hook__GetClothingPiece_b__0(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0 self, Il2CppSons.Wearable.Armour.Clothing.ClothingPiece x);
+            public delegate void hook__GetClothingPiece_b__0(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0 self, Sons.Wearable.Armour.Clothing.ClothingPiece x);
             /// <summary>
             /// Subscribing to this event patches a method on the holder type named in typeof. A
             /// rename of that member breaks the lookup when a handler is added, not when this class
@@ -318,13 +228,13 @@ namespace Sons.Wearable.Clothing
             /// </summary>
             public static event hook__GetClothingPiece_b__0Prefix _GetClothingPiece_b__0Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
             }
             public static event hook__GetClothingPiece_b__0 _GetClothingPiece_b__0
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
             }
         }
         public static class nz
@@ -334,18 +244,18 @@ namespace Sons.Wearable.Clothing
             /// examined during a wear.
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate bool hook__TryWearClothingPiece_b__0Prefix(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0 self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
+            public delegate bool hook__TryWearClothingPiece_b__0Prefix(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0 self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate void hook__TryWearClothingPiece_b__0(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0 self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
+            public delegate void hook__TryWearClothingPiece_b__0(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0 self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
             public static event hook__TryWearClothingPiece_b__0Prefix _TryWearClothingPiece_b__0Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
             }
             public static event hook__TryWearClothingPiece_b__0 _TryWearClothingPiece_b__0
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
             }
         }
         public static class oa
@@ -356,45 +266,45 @@ namespace Sons.Wearable.Clothing
             /// self.
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate bool hook__LoadClothing_b__0Prefix(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Il2CppSons.Wearable.Armour.Clothing.ClothingPiece clothingPiece);
+            public delegate bool hook__LoadClothing_b__0Prefix(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Sons.Wearable.Armour.Clothing.ClothingPiece clothingPiece);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate void hook__LoadClothing_b__0(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Il2CppSons.Wearable.Armour.Clothing.ClothingPiece clothingPiece);
+            public delegate void hook__LoadClothing_b__0(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Sons.Wearable.Armour.Clothing.ClothingPiece clothingPiece);
             public static event hook__LoadClothing_b__0Prefix _LoadClothing_b__0Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__0)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__0)), value);
             }
             public static event hook__LoadClothing_b__0 _LoadClothing_b__0
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__0)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__0)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__0)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__0)), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate bool hook__LoadClothing_b__1Prefix(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
+            public delegate bool hook__LoadClothing_b__1Prefix(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate void hook__LoadClothing_b__1(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
+            public delegate void hook__LoadClothing_b__1(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
             public static event hook__LoadClothing_b__1Prefix _LoadClothing_b__1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__1)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__1)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__1)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__1)), value);
             }
             public static event hook__LoadClothing_b__1 _LoadClothing_b__1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__1)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__1)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__1)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__1)), value);
             }
             /// <summary>
             /// The delayed blend-shape entry lets a handler see each queued blend-shape change as
             /// it is processed during loading.
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate bool hook__LoadClothing_b__2Prefix(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.DelayedBlendShapeDataToApply x);
+            public delegate bool hook__LoadClothing_b__2Prefix(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Sons.Wearable.Clothing.PlayerClothingSystem.DelayedBlendShapeDataToApply x);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
-            public delegate void hook__LoadClothing_b__2(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Il2CppSons.Wearable.Clothing.PlayerClothingSystem.DelayedBlendShapeDataToApply x);
+            public delegate void hook__LoadClothing_b__2(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0 self, Sons.Wearable.Clothing.PlayerClothingSystem.DelayedBlendShapeDataToApply x);
             public static event hook__LoadClothing_b__2Prefix _LoadClothing_b__2Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__2)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__2)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__2)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__2)), value);
             }
             /// <summary>
             /// Like every event here, remove mirrors add with the same method lookup and the same
@@ -403,8 +313,8 @@ namespace Sons.Wearable.Clothing
             /// </summary>
             public static event hook__LoadClothing_b__2 _LoadClothing_b__2
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__2)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Il2CppSons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__2)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__2)), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass30_0._LoadClothing_b__2)), value);
             }
         }
     }

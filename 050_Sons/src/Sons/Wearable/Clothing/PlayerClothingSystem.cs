@@ -83,6 +83,56 @@ namespace Sons.Wearable.Clothing
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
+        private static readonly System.IntPtr NativeFieldInfoPtr_ClothingSlotCount;
+        private static readonly System.IntPtr NativeFieldInfoPtr_OnClothingEquipped;
+        private static readonly System.IntPtr NativeFieldInfoPtr_OnClothingUnequipped;
+        private static readonly System.IntPtr NativeFieldInfoPtr_ProjectVersion;
+        private static readonly System.IntPtr NativeFieldInfoPtr__allClothing;
+        private static readonly System.IntPtr NativeFieldInfoPtr__animationRoot;
+        private static readonly System.IntPtr NativeFieldInfoPtr__cachedClothingPriorToGoldenArmour;
+        private static readonly System.IntPtr NativeFieldInfoPtr__clothingHookupData;
+        private static readonly System.IntPtr NativeFieldInfoPtr__clothingIdsCurrentlyLoading;
+        private static readonly System.IntPtr NativeFieldInfoPtr__defaultClothing;
+        private static readonly System.IntPtr NativeFieldInfoPtr__delayedBlendShapeDataToApply;
+        private static readonly System.IntPtr NativeFieldInfoPtr__isRobbyPlayer;
+        private static readonly System.IntPtr NativeFieldInfoPtr__itemIdsToAddBackToInventory;
+        private static readonly System.IntPtr NativeFieldInfoPtr__itemInstancesToAddBackToInventory;
+        private static readonly System.IntPtr NativeFieldInfoPtr__shouldSerialize;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ApplyBlendShapeWeight_Public_Void_Int32_Int32_Int32_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Awake_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_ExecuteVersionUpdateChain_Public_Virtual_Final_New_Boolean_byref_PlayerClothingSaveData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetClothingPiece_Private_ClothingPiece_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetCurrentClothingIds_Public_List_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_GetItemInstanceForClothingPiece_Public_ItemInstance_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_HideArms_Public_Void_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsLocalPlayer_Private_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_IsWearingItem_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LateUpdate_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadClothing_Private_Void_Transform_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_LoadRenderable_Private_Void_ClothingHookupData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnDestroy_Private_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnEnable_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_OnLoadDone_Private_Void_AsyncOperationHandle_1_GameObject_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_RetargetBonesToPlayer_Private_Void_Transform_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_SetShadowCastingMode_Private_Void_ClothingHookupData_ShadowCastingMode_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_Private_Virtual_Final_New_Void_PlayerClothingSaveData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnSerialize_Private_Virtual_Final_New_PlayerClothingSaveData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__get_IncludeInPlayerSave_Private_Virtual_Final_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__get_ShouldSerialize_Private_Virtual_Final_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__get_UniqueFile_Private_Virtual_Final_New_get_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TryRemoveClothingPiece_Public_Boolean_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_TryWearClothingPiece_Public_Boolean_Int32_Boolean_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_VersionUpdate_0_0_0__1_0_0_Private_Static_Void_byref_PlayerClothingSaveData_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WearClothesPreviousToGoldArmour_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WearClothingList_Public_Void_IEnumerable_1_Int32_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_WearDefaultClothingIfNeeded_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_add_OnClothingEquipped_Public_add_Void_Action_2_Int32_ItemInstance_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_add_OnClothingUnequipped_Public_add_Void_Action_2_Int32_ItemInstance_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_get_SerializedName_Public_Virtual_Final_New_get_String_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnClothingEquipped_Public_rem_Void_Action_2_Int32_ItemInstance_0;
+        private static readonly System.IntPtr NativeMethodInfoPtr_remove_OnClothingUnequipped_Public_rem_Void_Action_2_Int32_ItemInstance_0;
+
         static PlayerClothingSystem()
         {
             // The class pointer must be stored before any field or method lookup below, because

@@ -4,7 +4,6 @@ using global::Il2CppInterop.Runtime;
 using global::Il2CppInterop.Runtime.Attributes;
 using global::Il2CppInterop.Runtime.InteropTypes;
 using global::Il2CppInterop.Runtime.InteropTypes.Arrays;
-using global::Il2CppInterop.Runtime.Runtime;
 using global::UnityEngine.InputSystem;
 using global::Il2CppInterop.Runtime.Injection;
 using System.Runtime.CompilerServices;

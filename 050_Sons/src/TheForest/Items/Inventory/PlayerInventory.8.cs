@@ -76,6 +76,22 @@ namespace TheForest.Items.Inventory
                     IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)(void*)intPtr + (int)IL2CPP.il2cpp_field_get_offset(PlayerInventory.__c__DisplayClass257_0.NativeFieldInfoPtr___9__1)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
                 }
             }
+
+            private static readonly IntPtr NativeFieldInfoPtr_itemData;
+
+            private static readonly IntPtr NativeFieldInfoPtr___9__1;
+
+            static __c__DisplayClass257_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass257_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType( Il2CppClassPointerStore<PlayerInventory>.NativeClassPtr, "<>c__DisplayClass257_0" );
+                IL2CPP.il2cpp_runtime_class_init( Il2CppClassPointerStore<__c__DisplayClass257_0>.NativeClassPtr );
+                PlayerInventory.__c__DisplayClass257_0.NativeFieldInfoPtr_itemData = IL2CPP.GetIl2CppField( Il2CppClassPointerStore<__c__DisplayClass257_0>.NativeClassPtr, "itemData" );
+                PlayerInventory.__c__DisplayClass257_0.NativeFieldInfoPtr___9__1 = IL2CPP.GetIl2CppField( Il2CppClassPointerStore<__c__DisplayClass257_0>.NativeClassPtr, "<>9__1" );
+            }
+
+            public __c__DisplayClass257_0( IntPtr pointer ) : base( pointer )
+            {
+            }
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName( "TheForest.Items.Inventory.PlayerInventory/<>c__DisplayClass258_0" )]

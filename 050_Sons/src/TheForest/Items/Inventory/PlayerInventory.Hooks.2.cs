@@ -9,15 +9,6 @@ public partial class PlayerInventory
     {
         #region StashRightHandItem
         /// <summary>
-        /// Handler type for code that runs before StashRightHandItem. The parameter name __instance
-        /// follows the Harmony convention, where the patched object is matched by name, so renaming
-        /// it would stop it being filled in.
-        /// </summary>
-        public delegate void hook_StashRightHandItemPrefix
-        (
-            PlayerInventory __instance
-        );
-        /// <summary>
         /// Subscribing attaches the handler as a prefix on StashRightHandItem, and unsubscribing
         /// detaches it. No field stores the handler, so the delegate reference passed to remove
         /// must be the same one that was added.
@@ -30,7 +21,7 @@ public partial class PlayerInventory
                 // StashRightHandItem is renamed, this lookup stops finding the method.
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashRightHandItem)), value);
+                        typeof(PlayerInventory), "StashRightHandItem"), value);
             }
             remove
             {
@@ -38,21 +29,13 @@ public partial class PlayerInventory
                 // target method.
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashRightHandItem)), value);
+                        typeof(PlayerInventory), "StashRightHandItem"), value);
             }
         }
 
         #endregion
 
         #region StashLeftHandItem
-        /// <summary>
-        /// Handler type for the postfix on StashLeftHandItem. It carries only the instance, because
-        /// the hooked method returns nothing.
-        /// </summary>
-        public delegate void hook_StashLeftHandItem
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This event has no suffix, and it runs after StashLeftHandItem. The Prefix-suffixed event
         /// below is the one that runs before it.
@@ -65,24 +48,16 @@ public partial class PlayerInventory
                 // the same target method.
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashLeftHandItem)), value);
+                        typeof(PlayerInventory), "StashLeftHandItem"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashLeftHandItem)), value);
+                        typeof(PlayerInventory), "StashLeftHandItem"), value);
             }
         }
 
-        /// <summary>
-        /// Handler type for the prefix on StashLeftHandItem. It returns void, so this handler
-        /// cannot tell the hooked call whether to run.
-        /// </summary>
-        public delegate void hook_StashLeftHandItemPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This is the before-call counterpart of StashLeftHandItem and attaches to the same target
         /// method.
@@ -93,26 +68,19 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashLeftHandItem)), value);
+                        typeof(PlayerInventory), "StashLeftHandItem"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashLeftHandItem)), value);
+                        typeof(PlayerInventory), "StashLeftHandItem"), value);
             }
         }
 
         #endregion
 
         #region StashHeldItems
-        /// <summary>
-        /// Handler type for the postfix on StashHeldItems. It receives only the instance.
-        /// </summary>
-        public delegate void hook_StashHeldItems
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs after StashHeldItems. Adding and removing must pass the same delegate
         /// instance, or the handler stays attached.
@@ -123,24 +91,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashHeldItems)), value);
+                        typeof(PlayerInventory), "StashHeldItems"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashHeldItems)), value);
+                        typeof(PlayerInventory), "StashHeldItems"), value);
             }
         }
 
-        /// <summary>
-        /// Handler type for the prefix on StashHeldItems. It returns void, like the other stash
-        /// prefixes.
-        /// </summary>
-        public delegate void hook_StashHeldItemsPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before StashHeldItems and shares its target lookup with the StashHeldItems
         /// event.
@@ -151,28 +111,19 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashHeldItems)), value);
+                        typeof(PlayerInventory), "StashHeldItems"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.StashHeldItems)), value);
+                        typeof(PlayerInventory), "StashHeldItems"), value);
             }
         }
 
         #endregion
 
         #region TryGetEquipped (int slot, out ItemInstance itemInstance)
-        /// <summary>
-        /// Postfix handler type for TryGetEquipped. In the Harmony convention, __result receives
-        /// the hooked method's return value. The slot and out item are not passed to the handler.
-        /// </summary>
-        public delegate void hook_TryGetEquipped_int_refItemInstance
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// The region title names the (int slot, out ItemInstance) overload. The lookup below gives
         /// only the method name, with no parameter types.
@@ -185,24 +136,16 @@ public partial class PlayerInventory
                 // to depends on the overloads PlayerInventory declares.
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetEquipped)), value);
+                        typeof(PlayerInventory), "TryGetEquipped"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetEquipped)), value);
+                        typeof(PlayerInventory), "TryGetEquipped"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for TryGetEquipped. In Harmony, a bool-returning prefix that returns
-        /// false skips the hooked method.
-        /// </summary>
-        public delegate bool hook_TryGetEquipped_int_refItemInstancePrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before TryGetEquipped and uses the same name-only lookup as the postfix event
         /// above.
@@ -213,27 +156,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetEquipped)), value);
+                        typeof(PlayerInventory), "TryGetEquipped"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetEquipped)), value);
+                        typeof(PlayerInventory), "TryGetEquipped"), value);
             }
         }
         #endregion
 
         #region TryGetEquipped (int slot, out ItemInstance itemInstance, List<uint> OutOLM1ids)
-        /// <summary>
-        /// Postfix handler type meant for the overload that also takes a List&lt;uint&gt;. The list
-        /// is not handed to the handler.
-        /// </summary>
-        public delegate void hook_TryGetEquipped_int_refItemInstance_List1
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// The lookup below is identical to the one for TryGetEquipped_int_refItemInstance. Both
         /// events end up on whatever method that name resolves to.
@@ -246,24 +180,16 @@ public partial class PlayerInventory
                 // parameter types are supplied to pick the three-argument overload.
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetEquipped)), value);
+                        typeof(PlayerInventory), "TryGetEquipped"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetEquipped)), value);
+                        typeof(PlayerInventory), "TryGetEquipped"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for the list-taking TryGetEquipped. Returning false from a Harmony
-        /// prefix skips the hooked call.
-        /// </summary>
-        public delegate bool hook_TryGetEquipped_int_refItemInstance_List1Prefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before TryGetEquipped and shares its target with
         /// TryGetEquipped_int_refItemInstancePrefix.
@@ -274,27 +200,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetEquipped)), value);
+                        typeof(PlayerInventory), "TryGetEquipped"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetEquipped)), value);
+                        typeof(PlayerInventory), "TryGetEquipped"), value);
             }
         }
         #endregion
 
         #region IsSlotEmpty
-        /// <summary>
-        /// Postfix handler type for IsSlotEmpty. __result carries the bool the hooked method
-        /// returned, but the queried slot is not passed.
-        /// </summary>
-        public delegate void hook_IsSlotEmpty
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after IsSlotEmpty. Add and remove look up the same method by name.
         /// </summary>
@@ -304,24 +221,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotEmpty"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotEmpty"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for IsSlotEmpty. Its bool return follows the Harmony rule that false
-        /// skips the hooked method.
-        /// </summary>
-        public delegate bool hook_IsSlotEmptyPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before IsSlotEmpty.
         /// </summary>
@@ -331,27 +240,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotEmpty"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotEmpty"), value);
             }
         }
         #endregion
 
         #region IsSlotNextEmpty
-        /// <summary>
-        /// Postfix handler type for IsSlotNextEmpty. It receives the instance and the hooked
-        /// method's bool result.
-        /// </summary>
-        public delegate void hook_IsSlotNextEmpty
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after IsSlotNextEmpty.
         /// </summary>
@@ -361,24 +261,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotNextEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotNextEmpty"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotNextEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotNextEmpty"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for IsSlotNextEmpty. A false return skips the hooked method under
-        /// Harmony's prefix rule.
-        /// </summary>
-        public delegate bool hook_IsSlotNextEmptyPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before IsSlotNextEmpty.
         /// </summary>
@@ -388,27 +280,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotNextEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotNextEmpty"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotNextEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotNextEmpty"), value);
             }
         }
         #endregion
 
         #region IsSlotAndNextSlotEmpty
-        /// <summary>
-        /// Postfix handler type for IsSlotAndNextSlotEmpty. It receives the instance and the bool
-        /// result.
-        /// </summary>
-        public delegate void hook_IsSlotAndNextSlotEmpty
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after IsSlotAndNextSlotEmpty.
         /// </summary>
@@ -418,23 +301,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotAndNextSlotEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotAndNextSlotEmpty"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotAndNextSlotEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotAndNextSlotEmpty"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for IsSlotAndNextSlotEmpty. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_IsSlotAndNextSlotEmptyPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before IsSlotAndNextSlotEmpty.
         /// </summary>
@@ -444,26 +320,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotAndNextSlotEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotAndNextSlotEmpty"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsSlotAndNextSlotEmpty)), value);
+                        typeof(PlayerInventory), "IsSlotAndNextSlotEmpty"), value);
             }
         }
         #endregion
 
         #region IsRightHandEmpty
-        /// <summary>
-        /// Postfix handler type for IsRightHandEmpty. It receives the instance and the bool result.
-        /// </summary>
-        public delegate void hook_IsRightHandEmpty
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after IsRightHandEmpty.
         /// </summary>
@@ -483,13 +351,6 @@ public partial class PlayerInventory
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for IsRightHandEmpty. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_IsRightHandEmptyPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before IsRightHandEmpty.
         /// </summary>
@@ -512,15 +373,6 @@ public partial class PlayerInventory
 
         #region IsRightHandHolding
         /// <summary>
-        /// Postfix handler type for IsRightHandHolding. It receives the instance and the bool
-        /// result.
-        /// </summary>
-        public delegate void hook_IsRightHandHolding
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
-        /// <summary>
         /// This runs after IsRightHandHolding.
         /// </summary>
         public static event hook_IsRightHandHolding IsRightHandHolding
@@ -529,23 +381,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsRightHandHolding)), value);
+                        typeof(PlayerInventory), "IsRightHandHolding"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsRightHandHolding)), value);
+                        typeof(PlayerInventory), "IsRightHandHolding"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for IsRightHandHolding. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_IsRightHandHoldingPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before IsRightHandHolding.
         /// </summary>
@@ -555,26 +400,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsRightHandHolding)), value);
+                        typeof(PlayerInventory), "IsRightHandHolding"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsRightHandHolding)), value);
+                        typeof(PlayerInventory), "IsRightHandHolding"), value);
             }
         }
         #endregion
 
         #region IsLeftHandEmpty
-        /// <summary>
-        /// Postfix handler type for IsLeftHandEmpty. It receives the instance and the bool result.
-        /// </summary>
-        public delegate void hook_IsLeftHandEmpty
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after IsLeftHandEmpty.
         /// </summary>
@@ -594,13 +431,6 @@ public partial class PlayerInventory
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for IsLeftHandEmpty. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_IsLeftHandEmptyPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before IsLeftHandEmpty.
         /// </summary>
@@ -623,15 +453,6 @@ public partial class PlayerInventory
 
         #region IsLeftHandHolding
         /// <summary>
-        /// Postfix handler type for IsLeftHandHolding. It receives the instance and the bool
-        /// result.
-        /// </summary>
-        public delegate void hook_IsLeftHandHolding
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
-        /// <summary>
         /// This runs after IsLeftHandHolding.
         /// </summary>
         public static event hook_IsLeftHandHolding IsLeftHandHolding
@@ -640,23 +461,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsLeftHandHolding)), value);
+                        typeof(PlayerInventory), "IsLeftHandHolding"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsLeftHandHolding)), value);
+                        typeof(PlayerInventory), "IsLeftHandHolding"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for IsLeftHandHolding. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_IsLeftHandHoldingPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before IsLeftHandHolding.
         /// </summary>
@@ -666,27 +480,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsLeftHandHolding)), value);
+                        typeof(PlayerInventory), "IsLeftHandHolding"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.IsLeftHandHolding)), value);
+                        typeof(PlayerInventory), "IsLeftHandHolding"), value);
             }
         }
         #endregion
 
         #region HasInSlot
-        /// <summary>
-        /// Postfix handler type for HasInSlot. It receives the instance and the bool result, but
-        /// the item being asked about is not passed.
-        /// </summary>
-        public delegate void hook_HasInSlot
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after HasInSlot.
         /// </summary>
@@ -696,23 +501,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInSlot)), value);
+                        typeof(PlayerInventory), "HasInSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInSlot)), value);
+                        typeof(PlayerInventory), "HasInSlot"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for HasInSlot. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_HasInSlotPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before HasInSlot.
         /// </summary>
@@ -722,27 +520,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInSlot)), value);
+                        typeof(PlayerInventory), "HasInSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInSlot)), value);
+                        typeof(PlayerInventory), "HasInSlot"), value);
             }
         }
         #endregion
 
         #region HasInPreviousSlot
-        /// <summary>
-        /// Postfix handler type for HasInPreviousSlot. It receives the instance and the bool
-        /// result.
-        /// </summary>
-        public delegate void hook_HasInPreviousSlot
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after HasInPreviousSlot.
         /// </summary>
@@ -752,23 +541,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInPreviousSlot)), value);
+                        typeof(PlayerInventory), "HasInPreviousSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInPreviousSlot)), value);
+                        typeof(PlayerInventory), "HasInPreviousSlot"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for HasInPreviousSlot. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_HasInPreviousSlotPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before HasInPreviousSlot.
         /// </summary>
@@ -778,26 +560,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInPreviousSlot)), value);
+                        typeof(PlayerInventory), "HasInPreviousSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInPreviousSlot)), value);
+                        typeof(PlayerInventory), "HasInPreviousSlot"), value);
             }
         }
         #endregion
 
         #region TryGetItemInNextSlot
-        /// <summary>
-        /// Postfix handler type for TryGetItemInNextSlot. It carries no __result, so the handler
-        /// sees only the instance.
-        /// </summary>
-        public delegate void hook_TryGetItemInNextSlot
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs after TryGetItemInNextSlot.
         /// </summary>
@@ -807,24 +581,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetItemInNextSlot)), value);
+                        typeof(PlayerInventory), "TryGetItemInNextSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetItemInNextSlot)), value);
+                        typeof(PlayerInventory), "TryGetItemInNextSlot"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for TryGetItemInNextSlot. It returns void, so it has no say over
-        /// whether the hooked call runs.
-        /// </summary>
-        public delegate void hook_TryGetItemInNextSlotPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before TryGetItemInNextSlot.
         /// </summary>
@@ -834,26 +600,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetItemInNextSlot)), value);
+                        typeof(PlayerInventory), "TryGetItemInNextSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetItemInNextSlot)), value);
+                        typeof(PlayerInventory), "TryGetItemInNextSlot"), value);
             }
         }
         #endregion
 
         #region HasInNextSlot
-        /// <summary>
-        /// Postfix handler type for HasInNextSlot. It receives the instance and the bool result.
-        /// </summary>
-        public delegate void hook_HasInNextSlot
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after HasInNextSlot.
         /// </summary>
@@ -863,23 +621,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInNextSlot)), value);
+                        typeof(PlayerInventory), "HasInNextSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInNextSlot)), value);
+                        typeof(PlayerInventory), "HasInNextSlot"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for HasInNextSlot. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_HasInNextSlotPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before HasInNextSlot.
         /// </summary>
@@ -889,27 +640,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInNextSlot)), value);
+                        typeof(PlayerInventory), "HasInNextSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInNextSlot)), value);
+                        typeof(PlayerInventory), "HasInNextSlot"), value);
             }
         }
         #endregion
 
         #region HasInSlotOrNextSlot
-        /// <summary>
-        /// Postfix handler type for HasInSlotOrNextSlot. It receives the instance and the bool
-        /// result.
-        /// </summary>
-        public delegate void hook_HasInSlotOrNextSlot
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after HasInSlotOrNextSlot.
         /// </summary>
@@ -919,23 +661,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInSlotOrNextSlot)), value);
+                        typeof(PlayerInventory), "HasInSlotOrNextSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInSlotOrNextSlot)), value);
+                        typeof(PlayerInventory), "HasInSlotOrNextSlot"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for HasInSlotOrNextSlot. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_HasInSlotOrNextSlotPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before HasInSlotOrNextSlot.
         /// </summary>
@@ -945,26 +680,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInSlotOrNextSlot)), value);
+                        typeof(PlayerInventory), "HasInSlotOrNextSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.HasInSlotOrNextSlot)), value);
+                        typeof(PlayerInventory), "HasInSlotOrNextSlot"), value);
             }
         }
         #endregion
 
         #region TryGetItemInSlot
-        /// <summary>
-        /// Postfix handler type for TryGetItemInSlot. It receives only the instance, with no result
-        /// or arguments.
-        /// </summary>
-        public delegate void hook_TryGetItemInSlot
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs after TryGetItemInSlot.
         /// </summary>
@@ -974,24 +701,16 @@ public partial class PlayerInventory
             {
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetItemInSlot)), value);
+                        typeof(PlayerInventory), "TryGetItemInSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetItemInSlot)), value);
+                        typeof(PlayerInventory), "TryGetItemInSlot"), value);
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for TryGetItemInSlot. It returns void, so it cannot skip the hooked
-        /// call.
-        /// </summary>
-        public delegate void hook_TryGetItemInSlotPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before TryGetItemInSlot.
         /// </summary>
@@ -1001,27 +720,18 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetItemInSlot)), value);
+                        typeof(PlayerInventory), "TryGetItemInSlot"), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), nameof(PlayerInventory.TryGetItemInSlot)), value);
+                        typeof(PlayerInventory), "TryGetItemInSlot"), value);
             }
         }
         #endregion
 
         #region CycleUtility
-        /// <summary>
-        /// Postfix handler type for CycleUtility. Unlike the other postfixes, it returns bool, and
-        /// it also receives the hooked method's result in __result.
-        /// </summary>
-        public delegate bool hook_CycleUtility
-        (
-            PlayerInventory __instance,
-            bool __result
-        );
         /// <summary>
         /// This runs after CycleUtility.
         /// </summary>
@@ -1041,13 +751,6 @@ public partial class PlayerInventory
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for CycleUtility. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_CycleUtilityPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before CycleUtility.
         /// </summary>
@@ -1070,18 +773,6 @@ public partial class PlayerInventory
 
         #region ToggleGpsTracker
         /// <summary>
-        /// Postfix handler type for ToggleGpsTracker. Harmony fills toggle, muted and immediate
-        /// from the hooked method's parameters of the same names, so these names must match them
-        /// exactly.
-        /// </summary>
-        public delegate void hook_ToggleGpsTracker
-        (
-            PlayerInventory __instance,
-            bool toggle,
-            bool muted,
-            bool immediate
-        );
-        /// <summary>
         /// This runs after ToggleGpsTracker.
         /// </summary>
         public static event hook_ToggleGpsTracker ToggleGpsTracker
@@ -1100,17 +791,6 @@ public partial class PlayerInventory
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for ToggleGpsTracker. It receives the same three arguments as the
-        /// postfix, and returning void means it cannot skip the call.
-        /// </summary>
-        public delegate void hook_ToggleGpsTrackerPrefix
-        (
-            PlayerInventory __instance,
-            bool toggle,
-            bool muted,
-            bool immediate
-        );
         /// <summary>
         /// This runs before ToggleGpsTracker.
         /// </summary>
@@ -1133,13 +813,6 @@ public partial class PlayerInventory
 
         #region ToggleBook
         /// <summary>
-        /// Postfix handler type for ToggleBook. It receives only the instance.
-        /// </summary>
-        public delegate void hook_ToggleBook
-        (
-            PlayerInventory __instance
-        );
-        /// <summary>
         /// This runs after ToggleBook.
         /// </summary>
         public static event hook_ToggleBook ToggleBook
@@ -1158,13 +831,6 @@ public partial class PlayerInventory
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for ToggleBook. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_ToggleBookPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before ToggleBook.
         /// </summary>
@@ -1187,13 +853,6 @@ public partial class PlayerInventory
 
         #region CloseBook
         /// <summary>
-        /// Postfix handler type for CloseBook. It receives only the instance.
-        /// </summary>
-        public delegate void hook_CloseBook
-        (
-            PlayerInventory __instance
-        );
-        /// <summary>
         /// This runs after CloseBook.
         /// </summary>
         public static event hook_CloseBook CloseBook
@@ -1212,13 +871,6 @@ public partial class PlayerInventory
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for CloseBook. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_CloseBookPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before CloseBook.
         /// </summary>
@@ -1241,13 +893,6 @@ public partial class PlayerInventory
 
         #region ToggleVoiceChat
         /// <summary>
-        /// Postfix handler type for ToggleVoiceChat. It receives only the instance.
-        /// </summary>
-        public delegate void hook_ToggleVoiceChat
-        (
-            PlayerInventory __instance
-        );
-        /// <summary>
         /// This runs after ToggleVoiceChat.
         /// </summary>
         public static event hook_ToggleVoiceChat ToggleVoiceChat
@@ -1266,13 +911,6 @@ public partial class PlayerInventory
             }
         }
 
-        /// <summary>
-        /// Prefix handler type for ToggleVoiceChat. A false return skips the hooked method.
-        /// </summary>
-        public delegate bool hook_ToggleVoiceChatPrefix
-        (
-            PlayerInventory __instance
-        );
         /// <summary>
         /// This runs before ToggleVoiceChat.
         /// </summary>
@@ -1294,15 +932,6 @@ public partial class PlayerInventory
         #endregion
 
         #region ToggleLeftHandLight
-        /// <summary>
-        /// Postfix handler type for ToggleLeftHandLight. isOn is filled from the hooked method's
-        /// parameter of that name.
-        /// </summary>
-        public delegate void hook_ToggleLeftHandLight
-        (
-            PlayerInventory __instance,
-            bool isOn
-        );
         /// <summary>
         /// This runs after ToggleLeftHandLight. This region offers only the after-call event.
         /// </summary>

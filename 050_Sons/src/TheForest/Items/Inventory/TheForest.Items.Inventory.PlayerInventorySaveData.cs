@@ -319,6 +319,21 @@ public partial class PlayerInventory : UnityEngine.MonoBehaviour {
 				Il2CppException.RaiseExceptionIfNecessary(returnValue);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
+
+			static __c__DisplayClass5_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerInventorySaveData>.NativeClassPtr, "<>c__DisplayClass5_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr);
+				NativeFieldInfoPtr_itemId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, "itemId");
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, ".ctor", "Void", new string[0]);
+				NativeMethodInfoPtr__RemoveItem_b__0_Internal_Boolean_ItemBlock_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "_RemoveItem_b__0", "Boolean", new string[] { "ItemBlock" });
+				NativeMethodInfoPtr__RemoveItem_b__1_Internal_Boolean_QuickSlotSaveData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "_RemoveItem_b__1", "Boolean", new string[] { "QuickSlotSaveData" });
+				NativeMethodInfoPtr__RemoveItem_b__2_Internal_Boolean_EquippedItem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass5_0>.NativeClassPtr, false, "_RemoveItem_b__2", "Boolean", new string[] { "EquippedItem" });
+			}
+
+			public __c__DisplayClass5_0(IntPtr pointer) : base(pointer)
+			{
+			}
 		}
 	}
 }

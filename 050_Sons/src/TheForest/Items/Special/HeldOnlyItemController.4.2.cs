@@ -3,6 +3,54 @@ using Il2CppInterop.Runtime;
 namespace TheForest.Items.Special;
 public partial class HeldOnlyItemController : Bolt.EntityBehaviour<IPlayerState> {
 	public sealed partial class _SpawnDropItemDelayed_d__39 : Il2CppSystem.Object {
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___1__state;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___2__current;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr___4__this;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_itemId;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_delay;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr_preSpawned;
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__heldItemInstance_5__2;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public unsafe bool MoveNext() {
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var val = IL2CPP.il2cpp_runtime_invoke(HeldOnlyItemController._SpawnDropItemDelayed_d__39.NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(val);
+		}
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public unsafe void System_Collections_IEnumerator_Reset() {
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var val = IL2CPP.il2cpp_runtime_invoke(HeldOnlyItemController._SpawnDropItemDelayed_d__39.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		public unsafe void System_IDisposable_Dispose() {
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var val = IL2CPP.il2cpp_runtime_invoke(HeldOnlyItemController._SpawnDropItemDelayed_d__39.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+		}
+
 		/// <summary>
 		/// Reads the native iterator's current value by calling its getter through the IL2CPP
 		/// runtime rather than reading the field, so any logic inside the native getter still runs.

@@ -7,7 +7,7 @@ namespace TheForest.Items.Special
     {
         public static partial class Hooks
         {
-            public static partial class kq
+            public static partial class ControllerItemDataHooks
             {
                 /// <summary>
                 /// Postfix signature. The first parameter is the ControllerItemData instance the

@@ -76,37 +76,37 @@ public partial class HeldOnlyItemController
         {
             // Each add patches the method by name through AccessTools; if the name matches more
             // than one overload, the lookup is ambiguous and attaching fails.
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Controlling)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Controlling)), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Controlling"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Controlling"), value);
         }
         public static event hook_ControllingPrefix ControllingPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Controlling)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Controlling)), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Controlling"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Controlling"), value);
         }
         // Has
         public static event hook_Has Has
         {
             // A postfix on Has runs after the check has produced its result.
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Has)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Has)), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Has"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Has"), value);
         }
         public static event hook_HasPrefix HasPrefix
         {
             // A prefix on Has runs before the check has read any state.
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Has)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Has)), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Has"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Has"), value);
         }
         // Lift
         public static event hook_Lift Lift
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Lift)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Lift)), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Lift"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Lift"), value);
         }
         public static event hook_LiftPrefix LiftPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Lift)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.Lift)), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Lift"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "Lift"), value);
         }
         // GetHeldItem
         public static event hook_GetHeldItem GetHeldItem
@@ -124,34 +124,34 @@ public partial class HeldOnlyItemController
         public static event hook_GetControlledItem GetControlledItem
         {
             // A postfix sees the item GetControlledItem has already looked up.
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.GetControlledItem)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.GetControlledItem)), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "GetControlledItem"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "GetControlledItem"), value);
         }
         public static event hook_GetControlledItemPrefix GetControlledItemPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.GetControlledItem)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.GetControlledItem)), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "GetControlledItem"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "GetControlledItem"), value);
         }
         // RemoveHeldItem
         public static event hook_RemoveHeldItem RemoveHeldItem
         {
             // RemoveHeldItem postfix runs once the original removal has finished.
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.RemoveHeldItem)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.RemoveHeldItem)), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "RemoveHeldItem"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "RemoveHeldItem"), value);
         }
         public static event hook_RemoveHeldItemPrefix RemoveHeldItemPrefix
         {
             // A prefix runs while the item is still held, before the removal.
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.RemoveHeldItem)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.RemoveHeldItem)), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "RemoveHeldItem"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "RemoveHeldItem"), value);
         }
         // DelaySetActive
         public static event hook_DelaySetActive DelaySetActive
         {
             // Only a postfix is offered for DelaySetActive, and it runs when the original call
             // returns.
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.DelaySetActive)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), nameof(HeldOnlyItemController.DelaySetActive)), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "DelaySetActive"), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(HeldOnlyItemController), "DelaySetActive"), value);
         }
     }
 }

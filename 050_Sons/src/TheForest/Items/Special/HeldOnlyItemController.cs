@@ -10,7 +10,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Sons.Gameplay;
 using Sons.Save;
-using TheForest.Items.Core;
 using UnityEngine;
 using UnityEngine.Rendering.HighDefinition;
 

@@ -10,7 +10,6 @@ using Sons.Ai.Vail;
 using Sons.Gameplay.GameSetup;
 using Sons.Gui.Input;
 using Sons.Inventory;
-using Sons.Inventory.Actions;
 using Sons.Item;
 using Sons.StatSystem;
 using Sons.Weapon;
@@ -436,6 +435,79 @@ namespace TheForest.Items.Special
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IL2CPP.il2cpp_runtime_invoke(HeldOnlyItemController.NativeMethodInfoPtr_IEnterSwimmingReceiver_OnEnterSwimming_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
+		}
+
+		static HeldOnlyItemController()
+		{
+			Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "TheForest.Items.Special", "HeldOnlyItemController");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr);
+			NativeFieldInfoPtr__heldOnlyItems = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_heldOnlyItems");
+			NativeFieldInfoPtr__lighterItemId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_lighterItemId");
+			NativeFieldInfoPtr__player = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_player");
+			NativeFieldInfoPtr__layerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_layerMask");
+			NativeFieldInfoPtr__pickupAudioEvent = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_pickupAudioEvent");
+			NativeFieldInfoPtr__heldItemInstance = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_heldItemInstance");
+			NativeFieldInfoPtr__heldItemId = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_heldItemId");
+			NativeFieldInfoPtr__heldCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_heldCount");
+			NativeFieldInfoPtr__dropSpawnOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_dropSpawnOffset");
+			NativeFieldInfoPtr__dropSpawnRotationOffsetMin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_dropSpawnRotationOffsetMin");
+			NativeFieldInfoPtr__dropSpawnRotationOffsetMax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_dropSpawnRotationOffsetMax");
+			NativeFieldInfoPtr__logDropForce = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_logDropForce");
+			NativeFieldInfoPtr__logDropUpForce = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_logDropUpForce");
+			NativeFieldInfoPtr__logDropTorqueMin = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_logDropTorqueMin");
+			NativeFieldInfoPtr__logDropTorqueMax = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_logDropTorqueMax");
+			NativeFieldInfoPtr__ItemRemovedEvent_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "<ItemRemovedEvent>k__BackingField");
+			NativeFieldInfoPtr__ItemAddedEvent_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "<ItemAddedEvent>k__BackingField");
+			NativeFieldInfoPtr__timedFailSafeCancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "_timedFailSafeCancellationToken");
+			NativeFieldInfoPtr__InfiniteHack_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "<InfiniteHack>k__BackingField");
+			NativeFieldInfoPtr__PlaceFullLoadHack_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, "<PlaceFullLoadHack>k__BackingField");
+			NativeMethodInfoPtr_get_ItemRemovedEvent_Public_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "get_ItemRemovedEvent", "Action", new string[0]);
+			NativeMethodInfoPtr_set_ItemRemovedEvent_Public_Virtual_Final_New_set_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "set_ItemRemovedEvent", "Void", new string[] { "Action" });
+			NativeMethodInfoPtr_get_ItemAddedEvent_Public_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "get_ItemAddedEvent", "Action", new string[0]);
+			NativeMethodInfoPtr_set_ItemAddedEvent_Public_Virtual_Final_New_set_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "set_ItemAddedEvent", "Void", new string[] { "Action" });
+			NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Awake", "Void", new string[0]);
+			NativeMethodInfoPtr_OnDestroy_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "OnDestroy", "Void", new string[0]);
+			NativeMethodInfoPtr_Start_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Start", "Void", new string[0]);
+			NativeMethodInfoPtr_Update_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Update", "Void", new string[0]);
+			NativeMethodInfoPtr_OnDisable_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "OnDisable", "Void", new string[0]);
+			NativeMethodInfoPtr_Controlling_Public_Virtual_Final_New_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Controlling", "Boolean", new string[] { "Int32" });
+			NativeMethodInfoPtr_Has_Public_Virtual_Final_New_Boolean_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Has", "Boolean", new string[] { "Int32" });
+			NativeMethodInfoPtr_Lift_Public_Virtual_Final_New_Boolean_Int32_ItemInstance_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Lift", "Boolean", new string[] { "Int32", "ItemInstance" });
+			NativeMethodInfoPtr_GetHeldItem_Private_ControllerItemData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "GetHeldItem", "ControllerItemData", new string[0]);
+			NativeMethodInfoPtr_GetControlledItem_Private_ControllerItemData_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "GetControlledItem", "ControllerItemData", new string[] { "Int32" });
+			NativeMethodInfoPtr_RemoveHeldItem_Private_Void_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "RemoveHeldItem", "Void", new string[] { "Boolean", "Boolean" });
+			NativeMethodInfoPtr_DelaySetActive_Private_IEnumerator_GameObject_Boolean_Single_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "DelaySetActive", "IEnumerator", new string[] { "GameObject", "Boolean", "Single", "Boolean" });
+			NativeMethodInfoPtr_DropAll_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "DropAll", "Void", new string[0]);
+			NativeMethodInfoPtr_PutDown_Public_Virtual_Final_New_Boolean_Boolean_Boolean_Boolean_GameObject_Int32_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "PutDown", "Boolean", new string[] { "Boolean", "Boolean", "Boolean", "GameObject", "Int32", "Single" });
+			NativeMethodInfoPtr_SpawnDropItemDelayed_Private_IEnumerator_GameObject_Single_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "SpawnDropItemDelayed", "IEnumerator", new string[] { "GameObject", "Single", "Int32" });
+			NativeMethodInfoPtr_SpawnHeldItemDrop_Private_Void_GameObject_Int32_ItemInstance_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "SpawnHeldItemDrop", "Void", new string[] { "GameObject", "Int32", "ItemInstance" });
+			NativeMethodInfoPtr_UpdateBoltEntity_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "UpdateBoltEntity", "Void", new string[0]);
+			NativeMethodInfoPtr_GetCurrentHeldGo_Private_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "GetCurrentHeldGo", "GameObject", new string[0]);
+			NativeMethodInfoPtr_GetCurrentHeldGo_Private_GameObject_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "GetCurrentHeldGo", "GameObject", new string[] { "Int32" });
+			NativeMethodInfoPtr_get_HeldItem_Public_Virtual_Final_New_get_ItemInstance_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "get_HeldItem", "ItemInstance", new string[0]);
+			NativeMethodInfoPtr_get_Amount_Public_Virtual_Final_New_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "get_Amount", "Int32", new string[0]);
+			NativeMethodInfoPtr_get_HasItem_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "get_HasItem", "Boolean", new string[0]);
+			NativeMethodInfoPtr_get_InfiniteHack_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "get_InfiniteHack", "Boolean", new string[0]);
+			NativeMethodInfoPtr_set_InfiniteHack_Public_Virtual_Final_New_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "set_InfiniteHack", "Void", new string[] { "Boolean" });
+			NativeMethodInfoPtr_get_PlaceFullLoadHack_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "get_PlaceFullLoadHack", "Boolean", new string[0]);
+			NativeMethodInfoPtr_set_PlaceFullLoadHack_Public_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "set_PlaceFullLoadHack", "Void", new string[] { "Boolean" });
+			NativeMethodInfoPtr_IKnockDownReceiver_OnKnockDownStarted_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "IKnockDownReceiver_OnKnockDownStarted", "Void", new string[0]);
+			NativeMethodInfoPtr_IEnterSwimmingReceiver_OnEnterSwimming_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "IEnterSwimmingReceiver_OnEnterSwimming", "Void", new string[0]);
+			NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__get_SerializedName_Private_Virtual_Final_New_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__get_SerializedName", "String", new string[0]);
+			NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__get_UniqueFile_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__get_UniqueFile", "Boolean", new string[0]);
+			NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__get_ShouldSerialize_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__get_ShouldSerialize", "Boolean", new string[0]);
+			NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__get_IncludeInPlayerSave_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__get_IncludeInPlayerSave", "Boolean", new string[0]);
+			NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__OnSerialize_Private_Virtual_Final_New_HeldOnlyItemSaveData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__OnSerialize", "HeldOnlyItemSaveData", new string[0]);
+			NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__OnDeserialize_Private_Virtual_Final_New_Void_HeldOnlyItemSaveData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "Sons_Save_ISaveGameSerializer_TheForest_Items_Special_HeldOnlyItemController_HeldOnlyItemSaveData__OnDeserialize", "Void", new string[] { "HeldOnlyItemSaveData" });
+			NativeMethodInfoPtr_InitSettings_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "InitSettings", "Void", new string[0]);
+			NativeMethodInfoPtr_ClearSettings_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "ClearSettings", "Void", new string[0]);
+			NativeMethodInfoPtr_SetInfiniteItemsHackSetting_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "SetInfiniteItemsHackSetting", "Void", new string[] { "Boolean" });
+			NativeMethodInfoPtr_SetPlaceFullLoadHackSetting_Private_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, "SetPlaceFullLoadHackSetting", "Void", new string[] { "Boolean" });
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<HeldOnlyItemController>.NativeClassPtr, false, ".ctor", "Void", new string[0]);
+		}
+
+		public HeldOnlyItemController(IntPtr pointer) : base(pointer)
+		{
 		}
     }
 }

@@ -168,8 +168,8 @@ namespace TheForest.Networking.UI
             {
                 // With parameters null, the method is matched by name alone, so add and remove
                 // resolve the same target.
-                add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Awake", parameters: null, generics: null), value);
-                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Awake", parameters: null, generics: null), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Awake", parameters: null, generics: null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Awake", parameters: null, generics: null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -177,8 +177,8 @@ namespace TheForest.Networking.UI
 
             public static event hook_AwakePrefix AwakePrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Awake", parameters: null, generics: null), value);
-                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Awake", parameters: null, generics: null), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Awake", parameters: null, generics: null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Awake", parameters: null, generics: null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -186,8 +186,8 @@ namespace TheForest.Networking.UI
 
             public static event hook_Open Open
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Open", parameters: null, generics: null), value);
-                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Open", parameters: null, generics: null), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Open", parameters: null, generics: null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Open", parameters: null, generics: null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -195,8 +195,8 @@ namespace TheForest.Networking.UI
 
             public static event hook_OpenPrefix OpenPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Open", parameters: null, generics: null), value);
-                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Open", parameters: null, generics: null), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Open", parameters: null, generics: null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Open", parameters: null, generics: null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -204,8 +204,8 @@ namespace TheForest.Networking.UI
 
             public static event hook_Close Close
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Close", parameters: null, generics: null), value);
-                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Close", parameters: null, generics: null), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Close", parameters: null, generics: null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Close", parameters: null, generics: null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -213,8 +213,8 @@ namespace TheForest.Networking.UI
 
             public static event hook_ClosePrefix ClosePrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Close", parameters: null, generics: null), value);
-                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(wrapper_type: typeof(KickedOrBannedMessage), name: "Close", parameters: null, generics: null), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Close", parameters: null, generics: null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(type: typeof(KickedOrBannedMessage), name: "Close", parameters: null, generics: null), value);
             }
         }
     }

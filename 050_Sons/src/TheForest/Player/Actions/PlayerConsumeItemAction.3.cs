@@ -6,7 +6,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
 using Sons.Environment;
-using Sons.Gameplay.StatusEffects;
 using Sons.Input;
 using Sons.Item;
 using TheForest.Utils;

@@ -380,5 +380,24 @@ public partial class PlayerConsumeItemAction : MonoBehaviour
 			nint ex = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out result);
 			Il2CppException.RaiseExceptionIfNecessary(result);
 		}
+
+		static _WaitForAnimationEnd_d__29()
+		{
+			Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerConsumeItemAction>.NativeClassPtr, "<WaitForAnimationEnd>d__29");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, "<>4__this");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, false, ".ctor", "Void", new string[] { "Int32" });
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void", new string[0]);
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, false, "MoveNext", "Boolean", new string[0]);
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "Object", new string[0]);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void", new string[0]);
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForAnimationEnd_d__29>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object", new string[0]);
+		}
+
+		public _WaitForAnimationEnd_d__29(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 }

@@ -18,6 +18,39 @@ public partial class PlayerConsumeItemAction : MonoBehaviour
 {
     public sealed partial class _WaitForIdle_d__27 : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr__controller_5__2;
+
+        private static readonly nint NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe bool MoveNext()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe void System_Collections_IEnumerator_Reset()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
+        [Il2CppInterop.Common.Attributes.CallerCount(0)]
+        public unsafe void System_IDisposable_Dispose()
+        {
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+        }
+
         /// <summary>
         /// Typed view of the held controller field inside the wait-for-idle routine's state object.
         /// It reads and writes the native field directly, so it always reflects what the game last
@@ -47,6 +80,20 @@ public partial class PlayerConsumeItemAction : MonoBehaviour
                 nint instancePointer = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IL2CPP.il2cpp_gc_wbarrier_set_field(instancePointer, instancePointer + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__controller_5__2), IL2CPP.Il2CppObjectBaseToPtr(value));
             }
+        }
+
+        static _WaitForIdle_d__27()
+        {
+            Il2CppClassPointerStore<_WaitForIdle_d__27>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerConsumeItemAction>.NativeClassPtr, "<WaitForIdle>d__27");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_WaitForIdle_d__27>.NativeClassPtr);
+            NativeFieldInfoPtr__controller_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_WaitForIdle_d__27>.NativeClassPtr, "<controller>5__2");
+            NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForIdle_d__27>.NativeClassPtr, false, "MoveNext", "Boolean", new string[0]);
+            NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForIdle_d__27>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void", new string[0]);
+            NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_WaitForIdle_d__27>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void", new string[0]);
+        }
+
+        public _WaitForIdle_d__27(IntPtr pointer) : base(pointer)
+        {
         }
     }
 

@@ -9,7 +9,6 @@ using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.Runtime.VersionSpecific.MethodInfo.NET6CE;
 using Il2CppSystem.Reflection;
 using Newtonsoft.Json;
 using RedLoader;
@@ -18,14 +17,11 @@ using Sons.Gui;
 using Sons.ObsoleteMonos;
 using Sons.Settings;
 using TheForest.Player.Actions;
-using TheForest.Player.Actions.States;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.Events;
 using UnityEngine.Localization;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.UIElements;
 using Type = Il2CppSystem.Type;
 
 

@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.Injection;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Inventory;
-using Sons.Specialized;
 using UnityEngine;
 
 namespace TheForest.Player.Actions;

@@ -9,11 +9,9 @@ using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using Sons.Gameplay;
-using Sons.Gameplay.StatusEffects;
 using Sons.Input;
 using UnityEngine;
 using UnityEngine.InputSystem;
-using UnityEngine.InputSystem.Users;
 
 namespace TheForest.Player.Actions
 {

@@ -2,27 +2,16 @@ using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using Bolt;
-using TheForest.Buildings.Interfaces;
-using TheForest.Buildings.Utils;
-using TheForest.Buildings.World;
-using TheForest.Buildings.Creation;
 using TheForest.Utils;
 using TheForest.World;
-using TheForest.Graphal;
 using Pathfinding;
 using Sons.Ai.Vail;
 using UnityEngine;
 using UnityEngine.UI;
-using Random = UnityEngine.Random;
-using TheForest.Player.Items.Tools.Weapons;
 using Sons.Item;
-using Sons.Multiplayer.Game;
 using Il2CppSystem;
-using Sons.Multiplayer.Api;
-using Multiplayer;
 using RedLoader;
 using RedLoader.Utils;
-using RedObjects;
 using HarmonyLib;
 
 namespace TheForest.Player.Actions

@@ -225,6 +225,54 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_0;
 
 		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_Single_0;
+
+		static MultiplePlaceOperation()
+		{
+			Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerStructurePlaceAction>.NativeClassPtr, "MultiplePlaceOperation");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr);
+			NativeFieldInfoPtr__placementSurfaceLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "_placementSurfaceLayerMask");
+			NativeFieldInfoPtr__placeAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "_placeAction");
+			NativeFieldInfoPtr__primaryAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "_primaryAction");
+			NativeFieldInfoPtr__secondaryAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "_secondaryAction");
+			NativeFieldInfoPtr__points = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "_points");
+			NativeFieldInfoPtr__nodesBetweenPoints = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "_nodesBetweenPoints");
+			NativeFieldInfoPtr__Recipe_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "<Recipe>k__BackingField");
+			NativeFieldInfoPtr__HasValidPlacementTarget_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "<HasValidPlacementTarget>k__BackingField");
+			NativeFieldInfoPtr__StartingFacing_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "<StartingFacing>k__BackingField");
+			NativeFieldInfoPtr__OnPlaced_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "<OnPlaced>k__BackingField");
+			NativeFieldInfoPtr__OnCancelled_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "<OnCancelled>k__BackingField");
+			NativeFieldInfoPtr__GhostSwappers_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, "<GhostSwappers>k__BackingField");
+			NativeMethodInfoPtr_get_Recipe_Public_Virtual_Final_New_get_StructureRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "get_Recipe", "StructureRecipe", new string[0]);
+			NativeMethodInfoPtr_set_Recipe_Private_set_Void_StructureRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "set_Recipe", "Void", new string[] { "StructureRecipe" });
+			NativeMethodInfoPtr_get_HasValidPlacementTarget_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "get_HasValidPlacementTarget", "Boolean", new string[0]);
+			NativeMethodInfoPtr_set_HasValidPlacementTarget_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "set_HasValidPlacementTarget", "Void", new string[] { "Boolean" });
+			NativeMethodInfoPtr_get_StartingFacing_Public_Virtual_Final_New_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "get_StartingFacing", "Vector3", new string[0]);
+			NativeMethodInfoPtr_set_StartingFacing_Public_Virtual_Final_New_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "set_StartingFacing", "Void", new string[] { "Vector3" });
+			NativeMethodInfoPtr_get_OnPlaced_Public_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "get_OnPlaced", "Action", new string[0]);
+			NativeMethodInfoPtr_set_OnPlaced_Private_set_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "set_OnPlaced", "Void", new string[] { "Action" });
+			NativeMethodInfoPtr_get_OnCancelled_Public_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "get_OnCancelled", "Action", new string[0]);
+			NativeMethodInfoPtr_set_OnCancelled_Private_set_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "set_OnCancelled", "Void", new string[] { "Action" });
+			NativeMethodInfoPtr_get_GhostSwappers_Public_Virtual_Final_New_get_List_1_StructureGhostSwapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "get_GhostSwappers", "List`1<StructureGhostSwapper>", new string[0]);
+			NativeMethodInfoPtr_set_GhostSwappers_Private_set_Void_List_1_StructureGhostSwapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "set_GhostSwappers", "Void", new string[] { "List`1<StructureGhostSwapper>" });
+			NativeMethodInfoPtr_Init_Public_Void_InputAction_InputAction_InputAction_Action_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "Init", "Void", new string[] { "InputAction", "InputAction", "InputAction", "Action", "Action" });
+			NativeMethodInfoPtr_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin_Private_Virtual_Final_New_Void_StructureRecipe_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin", "Void", new string[] { "StructureRecipe", "Boolean" });
+			NativeMethodInfoPtr_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop", "Void", new string[0]);
+			NativeMethodInfoPtr_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace_Private_Virtual_Final_New_Void_StructureCraftingSystem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace", "Void", new string[] { "StructureCraftingSystem" });
+			NativeMethodInfoPtr_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update", "Void", new string[0]);
+			NativeMethodInfoPtr_GetNewPreviewNode_Private_StructureCraftingNode_Vector3_Quaternion_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "GetNewPreviewNode", "StructureCraftingNode", new string[] { "Vector3", "Quaternion" });
+			NativeMethodInfoPtr_CancelPlacement_Private_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "CancelPlacement", "Void", new string[] { "CallbackContext" });
+			NativeMethodInfoPtr_ValidatePlacement_Private_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "ValidatePlacement", "Void", new string[] { "CallbackContext" });
+			NativeMethodInfoPtr_LockPoint_Private_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "LockPoint", "Void", new string[] { "CallbackContext" });
+			NativeMethodInfoPtr_TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient_Private_Virtual_Final_New_Void_StructureGhostSwapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient", "Void", new string[] { "StructureGhostSwapper" });
+			NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, ".ctor", "Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Boolean_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "Method", "Boolean", new string[] { "byref", "Vector3" });
+			NativeMethodInfoPtr_Method_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "Method", "Void", new string[0]);
+			NativeMethodInfoPtr_Method_Private_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MultiplePlaceOperation>.NativeClassPtr, false, "Method", "Void", new string[] { "Single" });
+		}
+
+		public MultiplePlaceOperation(IntPtr pointer) : base(pointer)
+		{
+		}
 	}
 
 	public unsafe TreeStructurePlaceOperation _treeStructurePlaceOperation

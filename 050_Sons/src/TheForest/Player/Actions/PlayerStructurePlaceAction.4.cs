@@ -31,13 +31,5 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
 		/// points.
 		/// </summary>
 		public List<List<StructureCraftingNode>> _nodesBetweenPoints;
-
-		public StructureRecipe Recipe { get; private set; }
-
-		public bool HasValidPlacementTarget { get; private set; }
-
-		public Vector3 StartingFacing { get; set; }
-
-		public Action OnPlaced { get; private set; }
 	}
 }

@@ -378,6 +378,74 @@ namespace TheForest.Player.Actions
                     return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2).ToPointer();
                 }
             }
+
+            static SinglePlaceOperation()
+            {
+                Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerStructurePlaceAction>.NativeClassPtr, "SinglePlaceOperation");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr);
+                NativeFieldInfoPtr__maxPlacementRange = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_maxPlacementRange");
+                NativeFieldInfoPtr__rotationSpeed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_rotationSpeed");
+                NativeFieldInfoPtr__placementRayAngleOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_placementRayAngleOffset");
+                NativeFieldInfoPtr__placementSurfaceLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_placementSurfaceLayerMask");
+                NativeFieldInfoPtr__invalidOverlapsLayerMask = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_invalidOverlapsLayerMask");
+                NativeFieldInfoPtr__placementBoundsThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_placementBoundsThreshold");
+                NativeFieldInfoPtr__rotateAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_rotateAction");
+                NativeFieldInfoPtr__primaryAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_primaryAction");
+                NativeFieldInfoPtr__secondaryAction = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_secondaryAction");
+                NativeFieldInfoPtr__onPlaced = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_onPlaced");
+                NativeFieldInfoPtr__onCancelled = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_onCancelled");
+                NativeFieldInfoPtr__rayTransform = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_rayTransform");
+                NativeFieldInfoPtr__placementTargetRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_placementTargetRoot");
+                NativeFieldInfoPtr__placementTargetRotation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_placementTargetRotation");
+                NativeFieldInfoPtr__overlapCastResults = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_overlapCastResults");
+                NativeFieldInfoPtr__rotationAnglesDegrees = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_rotationAnglesDegrees");
+                NativeFieldInfoPtr__startingAngleOffsetDegrees = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_startingAngleOffsetDegrees");
+                NativeFieldInfoPtr__placeBuilt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_placeBuilt");
+                NativeFieldInfoPtr__placeRequested = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "_placeRequested");
+                NativeFieldInfoPtr__PreviewStructureNode_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "<PreviewStructureNode>k__BackingField");
+                NativeFieldInfoPtr__Recipe_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "<Recipe>k__BackingField");
+                NativeFieldInfoPtr__HasValidPlacementTarget_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "<HasValidPlacementTarget>k__BackingField");
+                NativeFieldInfoPtr__StartingFacing_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "<StartingFacing>k__BackingField");
+                NativeFieldInfoPtr__TargetTree_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "<TargetTree>k__BackingField");
+                NativeFieldInfoPtr__GhostSwappers_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, "<GhostSwappers>k__BackingField");
+                NativeMethodInfoPtr_get_PreviewStructureNode_Public_get_StructureCraftingNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "get_PreviewStructureNode", "StructureCraftingNode", new string[0]);
+                NativeMethodInfoPtr_set_PreviewStructureNode_Private_set_Void_StructureCraftingNode_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "set_PreviewStructureNode", "Void", new string[] { "StructureCraftingNode" });
+                NativeMethodInfoPtr_get_Recipe_Public_Virtual_Final_New_get_StructureRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "get_Recipe", "StructureRecipe", new string[0]);
+                NativeMethodInfoPtr_set_Recipe_Private_set_Void_StructureRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "set_Recipe", "Void", new string[] { "StructureRecipe" });
+                NativeMethodInfoPtr_get_HasValidPlacementTarget_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "get_HasValidPlacementTarget", "Boolean", new string[0]);
+                NativeMethodInfoPtr_set_HasValidPlacementTarget_Private_set_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "set_HasValidPlacementTarget", "Void", new string[] { "Boolean" });
+                NativeMethodInfoPtr_get_StartingFacing_Public_Virtual_Final_New_get_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "get_StartingFacing", "Vector3", new string[0]);
+                NativeMethodInfoPtr_set_StartingFacing_Public_Virtual_Final_New_set_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "set_StartingFacing", "Void", new string[] { "Vector3" });
+                NativeMethodInfoPtr_get_TargetTree_Public_get_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "get_TargetTree", "Transform", new string[0]);
+                NativeMethodInfoPtr_set_TargetTree_Private_set_Void_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "set_TargetTree", "Void", new string[] { "Transform" });
+                NativeMethodInfoPtr_get_GhostSwappers_Public_Virtual_Final_New_get_List_1_StructureGhostSwapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "get_GhostSwappers", "List`1<StructureGhostSwapper>", new string[0]);
+                NativeMethodInfoPtr_set_GhostSwappers_Private_set_Void_List_1_StructureGhostSwapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "set_GhostSwappers", "Void", new string[] { "List`1<StructureGhostSwapper>" });
+                NativeMethodInfoPtr_Init_Public_Void_InputAction_InputAction_InputAction_Action_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "Init", "Void", new string[] { "InputAction", "InputAction", "InputAction", "Action", "Action" });
+                NativeMethodInfoPtr_InitPlacementObjects_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "InitPlacementObjects", "Void", new string[0]);
+                NativeMethodInfoPtr_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin_Private_Virtual_Final_New_Void_StructureRecipe_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin", "Void", new string[] { "StructureRecipe", "Boolean" });
+                NativeMethodInfoPtr_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop", "Void", new string[0]);
+                NativeMethodInfoPtr_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace_Private_Virtual_Final_New_Void_StructureCraftingSystem_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace", "Void", new string[] { "StructureCraftingSystem" });
+                NativeMethodInfoPtr_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update", "Void", new string[0]);
+                NativeMethodInfoPtr_PassesAreaMask_Private_Boolean_StructureRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "PassesAreaMask", "Boolean", new string[] { "StructureRecipe" });
+                NativeMethodInfoPtr_ProcessRotationAndAlignment_Private_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "ProcessRotationAndAlignment", "Void", new string[] { "Vector3" });
+                NativeMethodInfoPtr_PhysicsPlacementLookup_Private_Void_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "PhysicsPlacementLookup", "Void", new string[] { "Vector3", "byref", "Vector3" });
+                NativeMethodInfoPtr_LookupTargetInFront_Private_Boolean_Vector3_Boolean_Boolean_byref_Vector3_byref_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "LookupTargetInFront", "Boolean", new string[] { "Vector3", "Boolean", "Boolean", "byref", "Vector3", "byref", "Vector3" });
+                NativeMethodInfoPtr_IgnoreTreeCastTargetValidation_Private_Boolean_Ray_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "IgnoreTreeCastTargetValidation", "Boolean", new string[] { "Ray", "Collider" });
+                NativeMethodInfoPtr_IgnoreDynamicButAllowTreeTargetValidation_Private_Boolean_Ray_Collider_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "IgnoreDynamicButAllowTreeTargetValidation", "Boolean", new string[] { "Ray", "Collider" });
+                NativeMethodInfoPtr_CheckIfPlacementSpaceIsValid_Private_Boolean_StructureCraftingNode_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "CheckIfPlacementSpaceIsValid", "Boolean", new string[] { "StructureCraftingNode", "Single" });
+                NativeMethodInfoPtr_CancelPlacement_Private_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "CancelPlacement", "Void", new string[] { "CallbackContext" });
+                NativeMethodInfoPtr_ValidatePlacement_Private_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "ValidatePlacement", "Void", new string[] { "CallbackContext" });
+                NativeMethodInfoPtr_InitPreviewStructure_Private_Void_StructureRecipe_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "InitPreviewStructure", "Void", new string[] { "StructureRecipe" });
+                NativeMethodInfoPtr_CleanUpPreviewStructure_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "CleanUpPreviewStructure", "Void", new string[0]);
+                NativeMethodInfoPtr_CleanUp_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "CleanUp", "Void", new string[0]);
+                NativeMethodInfoPtr_TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient_Private_Virtual_Final_New_Void_StructureGhostSwapper_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient", "Void", new string[] { "StructureGhostSwapper" });
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, ".ctor", "Void", new string[0]);
+                NativeMethodInfoPtr_Method_Private_Boolean_Collider_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<SinglePlaceOperation>.NativeClassPtr, false, "Method", "Boolean", new string[] { "Collider", "Boolean" });
+            }
+
+            public SinglePlaceOperation(IntPtr pointer) : base(pointer)
+            {
+            }
         }
     }
 }

@@ -176,34 +176,6 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
     public static partial class Hooks
     {
         /// <summary>
-        /// Hidden from IL2CPP so the interop layer does not try to register these managed-only
-        /// delegate types with the native runtime.
-        /// </summary>
-        [HideFromIl2Cpp]
-        public delegate void hook_Start(OriginalCall<PlayerStructurePlaceAction> cpp, PlayerStructurePlaceAction self);
-
-        [HideFromIl2Cpp]
-        public delegate void hook_OnDestroy(OriginalCall<PlayerStructurePlaceAction> cpp, PlayerStructurePlaceAction self);
-
-        [HideFromIl2Cpp]
-        public delegate void hook_LateUpdate(OriginalCall<PlayerStructurePlaceAction> cpp, PlayerStructurePlaceAction self);
-
-        [HideFromIl2Cpp]
-        public delegate void hook_EnterPlacementMode(OriginalCall<PlayerStructurePlaceAction> cpp, PlayerStructurePlaceAction self, StructureRecipe recipe);
-
-        [HideFromIl2Cpp]
-        public delegate void hook_StartPrefix(PlayerStructurePlaceAction self);
-
-        [HideFromIl2Cpp]
-        public delegate void hook_OnDestroyPrefix(PlayerStructurePlaceAction self);
-
-        [HideFromIl2Cpp]
-        public delegate void hook_LateUpdatePrefix(PlayerStructurePlaceAction self);
-
-        [HideFromIl2Cpp]
-        public delegate void hook_EnterPlacementModePrefix(PlayerStructurePlaceAction self, StructureRecipe recipe);
-
-        /// <summary>
         /// Adding a handler registers a postfix on the native Start through HookManager; the method
         /// is resolved by name through AccessTools, so a rename on the native side makes the lookup
         /// fail.

@@ -71,11 +71,11 @@ namespace TheForest.Utils.Items
                 {
                     // Handlers added here run after ApplyAnimVars; remove resolves the same
                     // method, so handlers match.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ItemAnimatorHashHelper), nameof(ItemAnimatorHashHelper.ApplyAnimVars), null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(ItemAnimatorHashHelper), "ApplyAnimVars", null, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ItemAnimatorHashHelper), nameof(ItemAnimatorHashHelper.ApplyAnimVars), null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ItemAnimatorHashHelper), "ApplyAnimVars", null, null), value);
                 }
             }
 
@@ -83,11 +83,11 @@ namespace TheForest.Utils.Items
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ItemAnimatorHashHelper), nameof(ItemAnimatorHashHelper.ApplyAnimVars), null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(ItemAnimatorHashHelper), "ApplyAnimVars", null, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ItemAnimatorHashHelper), nameof(ItemAnimatorHashHelper.ApplyAnimVars), null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ItemAnimatorHashHelper), "ApplyAnimVars", null, null), value);
                 }
             }
         }

@@ -8,35 +8,22 @@ using Il2CppSystem.Reflection;
 using PathologicalGames;
 using Sons.Ai.Vail;
 using Sons.Areas;
-using Sons.Gameplay.StatusEffects;
 using Sons.Gui;
 using Sons.Gui.Input;
 using Sons.Item;
 using Sons.Lodding;
-using Sons.Multiplayer.Api;
-using Sons.Multiplayer.Game;
-using Sons.Utils.Math;
 using Sons.VFX;
 using Sons.Weapon;
-using Sons.Weapon.Burst;
-using Sons.Weapon.Projectiles;
-using Sons.Weapon.Special;
-using Sons.Weapon.WeaponTypes;
-using Sons.Weapon.Special.Types;
-using Sons.Weapon.WeaponTypes.Rifle;
-using Sons.Weapon.WeaponTypes.Shotgun;
 using UnityEngine;
-using Sons.Weapon.WeaponTypes.HandGun;
 using Il2CppSystem.Threading.Tasks;
 using System.Threading.Channels;
 using Obi;
 using Random = UnityEngine.Random;
 using Obj = Il2CppSystem.Object;
 using Type = Il2CppSystem.Type;
+using Sons;
 
 
-namespace Sons.Weapon.Special.Types
-{
     public partial class ShovelAnimController : HeldControllerBase
     {
         /// <summary>
@@ -49,12 +36,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadBool(base.PtrMain!, NativeFieldInfoPtr__skipDigEffects);
+                return NativeData.ReadBool(Pointer, NativeFieldInfoPtr__skipDigEffects);
             }
 
             set
             {
-                NativeData.WriteBool(base.PtrMain!, NativeFieldInfoPtr__skipDigEffects, value);
+                NativeData.WriteBool(Pointer, NativeFieldInfoPtr__skipDigEffects, value);
             }
         }
 
@@ -62,12 +49,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__diggingTileMaxDistance);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__diggingTileMaxDistance);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__diggingTileMaxDistance, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__diggingTileMaxDistance, value);
             }
         }
 
@@ -75,12 +62,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__groundAimThreshold);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__groundAimThreshold);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__groundAimThreshold, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__groundAimThreshold, value);
             }
         }
 
@@ -88,12 +75,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__movementSlowSpeed);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__movementSlowSpeed);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__movementSlowSpeed, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__movementSlowSpeed, value);
             }
         }
 
@@ -101,12 +88,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__diggingMovementSlowSpeed);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__diggingMovementSlowSpeed);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__diggingMovementSlowSpeed, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__diggingMovementSlowSpeed, value);
             }
         }
 
@@ -114,12 +101,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__rotationSlowSpeed);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__rotationSlowSpeed);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__rotationSlowSpeed, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__rotationSlowSpeed, value);
             }
         }
 
@@ -129,7 +116,7 @@ namespace Sons.Weapon.Special.Types
             {
                 // This follows the same null rule as every object field. When the native field
                 // holds zero, the getter returns null rather than a wrapper around a null pointer.
-                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__uiTarget);
+                nint ptr = NativeData.ReadObject(Pointer, NativeFieldInfoPtr__uiTarget);
                 return ptr == 0 ? null : new LinkUiElement(ptr);
             }
 
@@ -137,7 +124,7 @@ namespace Sons.Weapon.Special.Types
             {
                 // Assigning null writes zero to the native field. Any other value stores the
                 // pointer of the wrapped native object, not a managed copy of it.
-                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__uiTarget, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+                NativeData.WriteObject(Pointer, NativeFieldInfoPtr__uiTarget, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
             }
         }
 
@@ -145,12 +132,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__uiTargetOffset);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__uiTargetOffset);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__uiTargetOffset, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__uiTargetOffset, value);
             }
         }
 
@@ -162,12 +149,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__digStaminaCost);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__digStaminaCost);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__digStaminaCost, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__digStaminaCost, value);
             }
         }
 
@@ -179,13 +166,13 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__weaponInfo);
+                nint ptr = NativeData.ReadObject(Pointer, NativeFieldInfoPtr__weaponInfo);
                 return ptr == 0 ? null : new weaponInfo(ptr);
             }
 
             set
             {
-                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__weaponInfo, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+                NativeData.WriteObject(Pointer, NativeFieldInfoPtr__weaponInfo, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
             }
         }
 
@@ -193,12 +180,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__groundAimDetection);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__groundAimDetection);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__groundAimDetection, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__groundAimDetection, value);
             }
         }
 
@@ -210,12 +197,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadBool(base.PtrMain!, NativeFieldInfoPtr__isDigAimActive);
+                return NativeData.ReadBool(Pointer, NativeFieldInfoPtr__isDigAimActive);
             }
 
             set
             {
-                NativeData.WriteBool(base.PtrMain!, NativeFieldInfoPtr__isDigAimActive, value);
+                NativeData.WriteBool(Pointer, NativeFieldInfoPtr__isDigAimActive, value);
             }
         }
 
@@ -227,7 +214,7 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__attachedObjectVelocityFrames);
+                nint ptr = NativeData.ReadObject(Pointer, NativeFieldInfoPtr__attachedObjectVelocityFrames);
                 // A new wrapper is made on each read, so keeping it across frames still refers to
                 // the same native queue, as long as that queue stays the one stored in the field.
                 return ptr == 0 ? null : new Il2CppSystem.Collections.Generic.Queue<UnityEngine.Vector3>(ptr);
@@ -235,7 +222,7 @@ namespace Sons.Weapon.Special.Types
 
             set
             {
-                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__attachedObjectVelocityFrames, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+                NativeData.WriteObject(Pointer, NativeFieldInfoPtr__attachedObjectVelocityFrames, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
             }
         }
 
@@ -243,13 +230,13 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__alignTr);
+                nint ptr = NativeData.ReadObject(Pointer, NativeFieldInfoPtr__alignTr);
                 return ptr == 0 ? null : new Transform(ptr);
             }
 
             set
             {
-                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__alignTr, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+                NativeData.WriteObject(Pointer, NativeFieldInfoPtr__alignTr, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
             }
         }
 
@@ -257,12 +244,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadBool(base.PtrMain!, NativeFieldInfoPtr__isDigging);
+                return NativeData.ReadBool(Pointer, NativeFieldInfoPtr__isDigging);
             }
 
             set
             {
-                NativeData.WriteBool(base.PtrMain!, NativeFieldInfoPtr__isDigging, value);
+                NativeData.WriteBool(Pointer, NativeFieldInfoPtr__isDigging, value);
             }
         }
 
@@ -275,12 +262,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr_smoothPos);
+                return NativeData.ReadStruct<UnityEngine.Vector3>(Pointer, NativeFieldInfoPtr_smoothPos);
             }
 
             set
             {
-                NativeData.WriteStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr_smoothPos, value);
+                NativeData.WriteStruct<UnityEngine.Vector3>(Pointer, NativeFieldInfoPtr_smoothPos, value);
             }
         }
 
@@ -291,12 +278,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadStruct<UnityEngine.Quaternion>(base.PtrMain!, NativeFieldInfoPtr_smoothRot);
+                return NativeData.ReadStruct<UnityEngine.Quaternion>(Pointer, NativeFieldInfoPtr_smoothRot);
             }
 
             set
             {
-                NativeData.WriteStruct<UnityEngine.Quaternion>(base.PtrMain!, NativeFieldInfoPtr_smoothRot, value);
+                NativeData.WriteStruct<UnityEngine.Quaternion>(Pointer, NativeFieldInfoPtr_smoothRot, value);
             }
         }
 
@@ -304,12 +291,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr_lastShovelPos);
+                return NativeData.ReadStruct<UnityEngine.Vector3>(Pointer, NativeFieldInfoPtr_lastShovelPos);
             }
 
             set
             {
-                NativeData.WriteStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr_lastShovelPos, value);
+                NativeData.WriteStruct<UnityEngine.Vector3>(Pointer, NativeFieldInfoPtr_lastShovelPos, value);
             }
         }
 
@@ -317,12 +304,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr__lastTargetPos);
+                return NativeData.ReadStruct<UnityEngine.Vector3>(Pointer, NativeFieldInfoPtr__lastTargetPos);
             }
 
             set
             {
-                NativeData.WriteStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr__lastTargetPos, value);
+                NativeData.WriteStruct<UnityEngine.Vector3>(Pointer, NativeFieldInfoPtr__lastTargetPos, value);
             }
         }
 
@@ -359,12 +346,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadInt32(base.PtrMain!, NativeFieldInfoPtr__terrainHoleCount);
+                return NativeData.ReadInt32(Pointer, NativeFieldInfoPtr__terrainHoleCount);
             }
 
             set
             {
-                NativeData.WriteInt32(base.PtrMain!, NativeFieldInfoPtr__terrainHoleCount, value);
+                NativeData.WriteInt32(Pointer, NativeFieldInfoPtr__terrainHoleCount, value);
             }
         }
 
@@ -372,12 +359,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadInt32(base.PtrMain!, NativeFieldInfoPtr__terrainLineCount);
+                return NativeData.ReadInt32(Pointer, NativeFieldInfoPtr__terrainLineCount);
             }
 
             set
             {
-                NativeData.WriteInt32(base.PtrMain!, NativeFieldInfoPtr__terrainLineCount, value);
+                NativeData.WriteInt32(Pointer, NativeFieldInfoPtr__terrainLineCount, value);
             }
         }
 
@@ -385,12 +372,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadSingle(base.PtrMain!, NativeFieldInfoPtr__attachedTime);
+                return NativeData.ReadSingle(Pointer, NativeFieldInfoPtr__attachedTime);
             }
 
             set
             {
-                NativeData.WriteSingle(base.PtrMain!, NativeFieldInfoPtr__attachedTime, value);
+                NativeData.WriteSingle(Pointer, NativeFieldInfoPtr__attachedTime, value);
             }
         }
 
@@ -398,12 +385,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr__attachedLocalPosition);
+                return NativeData.ReadStruct<UnityEngine.Vector3>(Pointer, NativeFieldInfoPtr__attachedLocalPosition);
             }
 
             set
             {
-                NativeData.WriteStruct<UnityEngine.Vector3>(base.PtrMain!, NativeFieldInfoPtr__attachedLocalPosition, value);
+                NativeData.WriteStruct<UnityEngine.Vector3>(Pointer, NativeFieldInfoPtr__attachedLocalPosition, value);
             }
         }
 
@@ -411,12 +398,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadStruct<UnityEngine.Quaternion>(base.PtrMain!, NativeFieldInfoPtr__attachedLocalRotation);
+                return NativeData.ReadStruct<UnityEngine.Quaternion>(Pointer, NativeFieldInfoPtr__attachedLocalRotation);
             }
 
             set
             {
-                NativeData.WriteStruct<UnityEngine.Quaternion>(base.PtrMain!, NativeFieldInfoPtr__attachedLocalRotation, value);
+                NativeData.WriteStruct<UnityEngine.Quaternion>(Pointer, NativeFieldInfoPtr__attachedLocalRotation, value);
             }
         }
 
@@ -424,12 +411,12 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                return NativeData.ReadBool(base.PtrMain!, NativeFieldInfoPtr__canDigAgain);
+                return NativeData.ReadBool(Pointer, NativeFieldInfoPtr__canDigAgain);
             }
 
             set
             {
-                NativeData.WriteBool(base.PtrMain!, NativeFieldInfoPtr__canDigAgain, value);
+                NativeData.WriteBool(Pointer, NativeFieldInfoPtr__canDigAgain, value);
             }
         }
 
@@ -441,13 +428,13 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__existingRoutine);
+                nint ptr = NativeData.ReadObject(Pointer, NativeFieldInfoPtr__existingRoutine);
                 return ptr == 0 ? null : new UnityEngine.Coroutine(ptr);
             }
 
             set
             {
-                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__existingRoutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+                NativeData.WriteObject(Pointer, NativeFieldInfoPtr__existingRoutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
             }
         }
 
@@ -455,13 +442,13 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__alignRoutine);
+                nint ptr = NativeData.ReadObject(Pointer, NativeFieldInfoPtr__alignRoutine);
                 return ptr == 0 ? null : new UnityEngine.Coroutine(ptr);
             }
 
             set
             {
-                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__alignRoutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+                NativeData.WriteObject(Pointer, NativeFieldInfoPtr__alignRoutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
             }
         }
 
@@ -473,13 +460,13 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__disableLayerCoroutine);
+                nint ptr = NativeData.ReadObject(Pointer, NativeFieldInfoPtr__disableLayerCoroutine);
                 return ptr == 0 ? null : new UnityEngine.Coroutine(ptr);
             }
 
             set
             {
-                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__disableLayerCoroutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+                NativeData.WriteObject(Pointer, NativeFieldInfoPtr__disableLayerCoroutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
             }
         }
 
@@ -487,14 +474,40 @@ namespace Sons.Weapon.Special.Types
         {
             get
             {
-                nint ptr = NativeData.ReadObject(base.PtrMain!, NativeFieldInfoPtr__enableLayerCoroutine);
+                nint ptr = NativeData.ReadObject(Pointer, NativeFieldInfoPtr__enableLayerCoroutine);
                 return ptr == 0 ? null : new UnityEngine.Coroutine(ptr);
             }
 
             set
             {
-                NativeData.WriteObject(base.PtrMain!, NativeFieldInfoPtr__enableLayerCoroutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
+                NativeData.WriteObject(Pointer, NativeFieldInfoPtr__enableLayerCoroutine, ((Il2CppObjectBase)value!)?.Pointer ?? 0);
             }
         }
+
+        /// <summary>
+        /// The field reads and writes above go through these helpers: each adds the native field's
+        /// offset to the object's address (or reads the static field's storage) and copies the value.
+        /// Object fields are written through the write barrier.
+        /// </summary>
+        private static unsafe class NativeData
+        {
+            private static byte* At(IntPtr obj, IntPtr field) => (byte*)obj + IL2CPP.il2cpp_field_get_offset(field);
+            public static bool ReadBool(IntPtr obj, IntPtr field) => *(bool*)At(obj, field);
+            public static void WriteBool(IntPtr obj, IntPtr field, bool value) => *(bool*)At(obj, field) = value;
+            public static int ReadInt32(IntPtr obj, IntPtr field) => *(int*)At(obj, field);
+            public static void WriteInt32(IntPtr obj, IntPtr field, int value) => *(int*)At(obj, field) = value;
+            public static float ReadSingle(IntPtr obj, IntPtr field) => *(float*)At(obj, field);
+            public static void WriteSingle(IntPtr obj, IntPtr field, float value) => *(float*)At(obj, field) = value;
+            public static T ReadStruct<T>(IntPtr obj, IntPtr field) where T : unmanaged => *(T*)At(obj, field);
+            public static void WriteStruct<T>(IntPtr obj, IntPtr field, T value) where T : unmanaged => *(T*)At(obj, field) = value;
+            public static nint ReadObject(IntPtr obj, IntPtr field) => *(nint*)At(obj, field);
+            public static void WriteObject(IntPtr obj, IntPtr field, nint value) => IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)At(obj, field), value);
+            public static nint ReadStaticObjectField(IntPtr field)
+            {
+                nint value;
+                IL2CPP.il2cpp_field_static_get_value(field, &value);
+                return value;
+            }
+            public static void WriteStaticObjectField(IntPtr field, nint value) => IL2CPP.il2cpp_field_static_set_value(field, &value);
+        }
     }
-}

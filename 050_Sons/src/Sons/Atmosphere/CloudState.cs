@@ -1,0 +1,7 @@
+
+namespace Sons.Atmosphere
+{
+    public enum CloudState
+    {
+    }
+}

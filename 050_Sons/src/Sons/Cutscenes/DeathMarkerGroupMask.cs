@@ -1,0 +1,6 @@
+namespace Sons.Cutscenes
+{
+    public enum DeathMarkerGroupMask
+    {
+    }
+}

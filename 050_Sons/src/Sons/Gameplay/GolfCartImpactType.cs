@@ -1,0 +1,6 @@
+namespace Sons.Gameplay
+{
+    public enum GolfCartImpactType
+    {
+    }
+}

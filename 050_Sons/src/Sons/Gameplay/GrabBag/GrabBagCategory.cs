@@ -1,0 +1,6 @@
+namespace Sons.Gameplay.GrabBag
+{
+    public enum GrabBagCategory
+    {
+    }
+}

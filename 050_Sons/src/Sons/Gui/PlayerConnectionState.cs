@@ -1,0 +1,6 @@
+namespace Sons.Gui
+{
+    public enum PlayerConnectionState
+    {
+    }
+}

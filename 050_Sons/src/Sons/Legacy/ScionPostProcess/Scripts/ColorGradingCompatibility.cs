@@ -1,0 +1,6 @@
+namespace Sons.Legacy.ScionPostProcess.Scripts
+{
+    public enum ColorGradingCompatibility
+    {
+    }
+}

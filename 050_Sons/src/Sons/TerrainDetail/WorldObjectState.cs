@@ -1,0 +1,6 @@
+namespace Sons.TerrainDetail
+{
+    public enum WorldObjectState
+    {
+    }
+}

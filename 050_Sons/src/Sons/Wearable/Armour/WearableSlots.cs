@@ -1,0 +1,6 @@
+namespace Sons.Wearable.Armour
+{
+    public enum WearableSlots
+    {
+    }
+}

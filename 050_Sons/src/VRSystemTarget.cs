@@ -1,0 +1,6 @@
+/// <summary>
+/// The VR system VRSwitcher activates; the callers name no value.
+/// </summary>
+public enum VRSystemTarget
+{
+}
