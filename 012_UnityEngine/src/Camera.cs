@@ -59,9 +59,13 @@ public sealed partial class Camera : Behaviour
 
     private static readonly set_usePhysicalPropertiesDelegate set_usePhysicalPropertiesDelegateField;
 
+    private static readonly set_fieldOfViewDelegate set_fieldOfViewDelegateField;
+
     private delegate void set_allowDynamicResolutionDelegate(IntPtr _this, bool value);
 
     private delegate void set_usePhysicalPropertiesDelegate(IntPtr _this, bool value);
+
+    private delegate void set_fieldOfViewDelegate(IntPtr _this, float value);
 
     static Camera()
     {
@@ -93,6 +97,7 @@ public sealed partial class Camera : Behaviour
         NativeMethodInfoPtr_get_aperture_Public_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Camera>.NativeClassPtr, false, "get_aperture", "System.Single", new string[0]);
         set_allowDynamicResolutionDelegateField = IL2CPP.ResolveICall<set_allowDynamicResolutionDelegate>("UnityEngine.Camera::set_allowDynamicResolution");
         set_usePhysicalPropertiesDelegateField = IL2CPP.ResolveICall<set_usePhysicalPropertiesDelegate>("UnityEngine.Camera::set_usePhysicalProperties");
+        set_fieldOfViewDelegateField = IL2CPP.ResolveICall<set_fieldOfViewDelegate>("UnityEngine.Camera::set_fieldOfView");
     }
 
     public Camera(IntPtr pointer) : base(pointer)
@@ -141,6 +146,10 @@ public sealed partial class Camera : Behaviour
             IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_fieldOfView_Public_get_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)parms, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             return *(float*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+        }
+        set
+        {
+            set_fieldOfViewDelegateField(IL2CPP.Il2CppObjectBaseToPtrNotNull(this), value);
         }
     }
 

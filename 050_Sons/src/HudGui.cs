@@ -527,6 +527,18 @@ public partial class HudGui : MonoBehaviour {
     Il2CppException.RaiseExceptionIfNecessary(exception);
   }
 
+  public unsafe void DisplayGeneralMessage(string message, float duration, Sons.Items.Core.ItemUiData uiData = null) {
+    // Shows a message line on the HUD for duration seconds, with the item's icon when uiData is given.
+    IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+    IntPtr* args = stackalloc IntPtr[3];
+    args[0] = IL2CPP.ManagedStringToIl2Cpp(message);
+    args[1] = (IntPtr)(&duration);
+    args[2] = IL2CPP.Il2CppObjectBaseToPtr(uiData);
+    IntPtr exception;
+    IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DisplayGeneralMessage_Public_Void_String_Single_ItemUiData_0, self, (void**)args, out exception);
+    Il2CppException.RaiseExceptionIfNecessary(exception);
+  }
+
   [CallerCount(0)]
   [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 876362, XrefRangeEnd = 876384, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
   public unsafe void OnDestroy() {

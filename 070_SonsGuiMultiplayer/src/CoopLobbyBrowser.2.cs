@@ -9,7 +9,6 @@ using Sons;
 using Sons.Gameplay.GameSetup;
 using Sons.Gui;
 using Sons.Gui.Multiplayer;
-using Sons.Gui.Multiplayer.Notifications;
 using Sons.Input;
 using Sons.Loading;
 using Sons.Multiplayer;

@@ -7,8 +7,127 @@ namespace Sons.Gui.Multiplayer
 {
 	public partial class CoopLobbyBrowser : MonoBehaviour
 	{
+		/// <summary>
+		/// Closure of JoinLobby; only the members the hooks name are wrapped, looked up by name.
+		/// </summary>
+		[ObfuscatedName("Sons.Gui.Multiplayer.CoopLobbyBrowser/<>c__DisplayClass30_0")]
+		public sealed class __c__DisplayClass30_0 : Il2CppSystem.Object
+		{
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly nint NativeMethodInfoPtr__JoinLobby_b__0_Internal_Void_0;
+			private static readonly nint NativeMethodInfoPtr__JoinLobby_b__1_Internal_Void_String_0;
+
+			[CallerCount(0)]
+			public unsafe __c__DisplayClass30_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr))
+			{
+				nint intPtr;
+				nint* ptr = null;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			[CallerCount(0)]
+			public unsafe void _JoinLobby_b__0()
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint intPtr;
+				nint* ptr = null;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__JoinLobby_b__0_Internal_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			[CallerCount(0)]
+			public unsafe void _JoinLobby_b__1(string reason)
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint intPtr;
+				nint* ptr = stackalloc nint[1];
+				*ptr = IL2CPP.ManagedStringToIl2Cpp(reason);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__JoinLobby_b__1_Internal_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			static __c__DisplayClass30_0()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CoopLobbyBrowser>.NativeClassPtr, "<>c__DisplayClass30_0");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr);
+				NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+				NativeMethodInfoPtr__JoinLobby_b__0_Internal_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, "<JoinLobby>b__0", "System.Void", new string[0]);
+				NativeMethodInfoPtr__JoinLobby_b__1_Internal_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass30_0>.NativeClassPtr, false, "<JoinLobby>b__1", "System.Void", new string[] { "System.String" });
+			}
+
+			public __c__DisplayClass30_0(nint pointer) : base(pointer)
+			{
+			}
+		}
+
 		public sealed partial class __c__DisplayClass51_0 : Il2CppSystem.Object
 		{
+			private static readonly nint NativeFieldInfoPtr___4__this;
+			private static readonly nint NativeFieldInfoPtr_saves;
+			private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+			private static readonly nint NativeMethodInfoPtr__ApplyLobbySearch_b__0_Internal_Boolean_CoopLobby_0;
+			private static readonly nint NativeMethodInfoPtr__ApplyLobbySearch_b__1_Internal_Boolean_CoopLobby_0;
+			private static readonly nint NativeMethodInfoPtr__ApplyLobbySearch_b__2_Internal_Boolean_CoopLobby_0;
+			private static readonly nint NativeMethodInfoPtr__ApplyLobbySearch_b__3_Internal_Boolean_CoopLobby_0;
+
+			[CallerCount(0)]
+			public unsafe __c__DisplayClass51_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass51_0>.NativeClassPtr))
+			{
+				nint intPtr;
+				nint* ptr = null;
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+
+			[CallerCount(0)]
+			public unsafe bool _ApplyLobbySearch_b__0(CoopLobby l)
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint intPtr;
+				nint* ptr = stackalloc nint[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(l);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ApplyLobbySearch_b__0_Internal_Boolean_CoopLobby_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+
+			[CallerCount(0)]
+			public unsafe bool _ApplyLobbySearch_b__1(CoopLobby l)
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint intPtr;
+				nint* ptr = stackalloc nint[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(l);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ApplyLobbySearch_b__1_Internal_Boolean_CoopLobby_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+
+			[CallerCount(0)]
+			public unsafe bool _ApplyLobbySearch_b__2(CoopLobby lobby)
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint intPtr;
+				nint* ptr = stackalloc nint[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(lobby);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ApplyLobbySearch_b__2_Internal_Boolean_CoopLobby_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+
+			[CallerCount(0)]
+			public unsafe bool _ApplyLobbySearch_b__3(CoopLobby lobby)
+			{
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+				nint intPtr;
+				nint* ptr = stackalloc nint[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(lobby);
+				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ApplyLobbySearch_b__3_Internal_Boolean_CoopLobby_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			}
+
 			static __c__DisplayClass51_0()
 			{
 				// The nested type is resolved through the outer class pointer, so the outer class

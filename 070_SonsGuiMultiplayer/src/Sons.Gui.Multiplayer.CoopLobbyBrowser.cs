@@ -345,6 +345,32 @@ public partial class CoopLobbyBrowser : MonoBehaviour
 
 		private static readonly nint NativeMethodInfoPtr__ApplyLobbySearch_b__51_4_Internal_Boolean_CoopLobby_0;
 
+		/// <summary>
+		/// No token is known for these members, so they are looked up by name.
+		/// </summary>
+		static __c()
+		{
+			Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppNestedType(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser>.NativeClassPtr, "<>c");
+			Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr);
+			CoopLobbyBrowser.__c.NativeFieldInfoPtr___9 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, "<>9");
+			CoopLobbyBrowser.__c.NativeFieldInfoPtr___9__44_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, "<>9__44_0");
+			CoopLobbyBrowser.__c.NativeFieldInfoPtr___9__44_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, "<>9__44_1");
+			CoopLobbyBrowser.__c.NativeFieldInfoPtr___9__47_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, "<>9__47_0");
+			CoopLobbyBrowser.__c.NativeFieldInfoPtr___9__47_1 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, "<>9__47_1");
+			CoopLobbyBrowser.__c.NativeFieldInfoPtr___9__51_4 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, "<>9__51_4");
+			CoopLobbyBrowser.__c.NativeMethodInfoPtr__ctor_Public_Void_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, false, ".ctor", "System.Void", new string[0]);
+			CoopLobbyBrowser.__c.NativeMethodInfoPtr__RequestFriendsLobbiesAsync_b__44_0_Internal_Boolean_CoopLobby_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, false, "<RequestFriendsLobbiesAsync>b__44_0", "System.Boolean", new string[] { "Sons.Multiplayer.CoopLobby" });
+			CoopLobbyBrowser.__c.NativeMethodInfoPtr__RequestFriendsLobbiesAsync_b__44_1_Internal_Boolean_CoopLobby_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, false, "<RequestFriendsLobbiesAsync>b__44_1", "System.Boolean", new string[] { "Sons.Multiplayer.CoopLobby" });
+			CoopLobbyBrowser.__c.NativeMethodInfoPtr__AddLobbiesWithLateFiltering_b__47_0_Internal_Boolean_CoopLobby_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, false, "<AddLobbiesWithLateFiltering>b__47_0", "System.Boolean", new string[] { "Sons.Multiplayer.CoopLobby" });
+			CoopLobbyBrowser.__c.NativeMethodInfoPtr__AddLobbiesWithLateFiltering_b__47_1_Internal_String_CoopLobby_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, false, "<AddLobbiesWithLateFiltering>b__47_1", "System.String", new string[] { "Sons.Multiplayer.CoopLobby" });
+			CoopLobbyBrowser.__c.NativeMethodInfoPtr__ApplyLobbySearch_b__51_4_Internal_Boolean_CoopLobby_0 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppMethod(Il2CppInterop.Runtime.Il2CppClassPointerStore<CoopLobbyBrowser.__c>.NativeClassPtr, false, "<ApplyLobbySearch>b__51_4", "System.Boolean", new string[] { "Sons.Multiplayer.CoopLobby" });
+		}
+
+		public __c(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		[CallerCount(247)]
 		[CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe __c()

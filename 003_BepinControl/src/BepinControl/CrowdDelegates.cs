@@ -9,24 +9,17 @@ using TheForest.Items.Craft;
 using TheForest.Items.Inventory;
 using TheForest.Tools;
 using TheForest.Utils.Settings;
-using TheForest.Utils.Enums;
 using System.Threading;
 using TheForest.Items.World;
-using Behemoth.Config;
 using Object = UnityEngine.Object;
-using Behemoth.Network;
 using Steamworks;
 using FMODUnity;
-using TheForest.Buildings.Creation;
-using Behemoth.Commons;
 using TheForest.Networking;
 using Sons.Gui;
 using Newtonsoft.Json;
 using TheForest.Save;
 using System.Reflection;
 
-using SEnemyHeal = TheForest.Utils.Settings.EnemyHeal;
-using TheForest.Toolbox;
 
 namespace BepinControl
 {
@@ -365,7 +358,7 @@ namespace BepinControl
                 // The order of this array defines the step between difficulties and must match the
                 // order used by DecreaseDifficulty. The names must match
                 // GameSetup.Difficulty.ToString() exactly.
-                string[] difficulties = { "Easy", "Normal", "Hard", "HardSurvival" };
+                string[] difficulties = { "Peaceful", "Normal", "Hard", "HardSurvival" };
                 int difficultyIndex = Array.IndexOf(difficulties, difficultyStr);
 
                 CrowdControl.Main.ActionQueue.Enqueue(() =>
@@ -395,15 +388,15 @@ namespace BepinControl
             {
 
                 string difficultyStr = GameSetup.Difficulty.ToString();
-                // Easy is the first entry, so rejecting it keeps difficultyIndex - 1 at zero or
+                // Peaceful is the first entry, so rejecting it keeps difficultyIndex - 1 at zero or
                 // above for every listed mode. For example, Hard at index 2 becomes Normal.
-                if (difficultyStr == "Easy")
+                if (difficultyStr == "Peaceful")
                 {
                     return new CrowdResponse(req.GetReqID(), CrowdResponse.Status.STATUS_RETRY, message);
                 }
 
                 // Same ordered list as IncreaseDifficulty; the two must stay in sync.
-                string[] difficulties = { "Easy", "Normal", "Hard", "HardSurvival" };
+                string[] difficulties = { "Peaceful", "Normal", "Hard", "HardSurvival" };
                 int difficultyIndex = Array.IndexOf(difficulties, difficultyStr);
 
                 CrowdControl.Main.ActionQueue.Enqueue(() =>

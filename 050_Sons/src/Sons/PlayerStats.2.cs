@@ -151,6 +151,12 @@ using Sons;
         /// </summary>
         public unsafe Il2CppReferenceArray<ILayerBehaviourActivator> _getupLayerBehaviourActivators { get { IntPtr ptr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getupLayerBehaviourActivators)); return ptr == IntPtr.Zero ? null : new Il2CppReferenceArray<ILayerBehaviourActivator>(ptr); } set { IntPtr obj = IL2CPP.Il2CppObjectBaseToPtrNotNull(this); IL2CPP.il2cpp_gc_wbarrier_set_field(obj, (IntPtr)((byte*)obj + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__getupLayerBehaviourActivators)), IL2CPP.Il2CppObjectBaseToPtr(value)); } }
 
+        public unsafe void Update()
+        {
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
         /// <summary>
         /// The enum is read and written at the size of its own underlying type. This matches the
         /// native layout only while the native field has that same underlying type.

@@ -166,6 +166,20 @@ public partial class Vitals : MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr_get_Temperature_Private_get_TemperatureStat_0;
 
+    private static readonly IntPtr NativeMethodInfoPtr_SetHealth_Public_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetFullness_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetFullness_Public_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetHydration_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetHydration_Public_Void_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_GetStamina_Public_Single_0;
+
+    private static readonly IntPtr NativeMethodInfoPtr_SetStamina_Public_Void_Single_0;
+
     static Vitals()
     {
         Il2CppClassPointerStore<Vitals>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "", "Vitals");
@@ -240,6 +254,13 @@ public partial class Vitals : MonoBehaviour
         NativeMethodInfoPtr_IsAlive_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "IsAlive", "System.Boolean", new string[] { });
         NativeMethodInfoPtr_IsHealing_Public_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "IsHealing", "System.Boolean", new string[] { });
         NativeMethodInfoPtr_SetFullHealth_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "SetFullHealth", "System.Void", new string[] { });
+        NativeMethodInfoPtr_SetHealth_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "SetHealth", "System.Void", new string[] { "System.Single" });
+        NativeMethodInfoPtr_GetFullness_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetFullness", "System.Single", new string[] {  });
+        NativeMethodInfoPtr_SetFullness_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "SetFullness", "System.Void", new string[] { "System.Single" });
+        NativeMethodInfoPtr_GetHydration_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetHydration", "System.Single", new string[] {  });
+        NativeMethodInfoPtr_SetHydration_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "SetHydration", "System.Void", new string[] { "System.Single" });
+        NativeMethodInfoPtr_GetStamina_Public_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "GetStamina", "System.Single", new string[] {  });
+        NativeMethodInfoPtr_SetStamina_Public_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "SetStamina", "System.Void", new string[] { "System.Single" });
         NativeMethodInfoPtr_SetFullVitality_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "SetFullVitality", "System.Void", new string[] { });
         NativeMethodInfoPtr_get_CurrentStrengthLevel_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_CurrentStrengthLevel", "System.Int32", new string[] { });
         NativeMethodInfoPtr_get_HealthPerStrengthLevel_Private_get_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Vitals>.NativeClassPtr, false, "get_HealthPerStrengthLevel", "System.Single", new string[] { });

@@ -453,6 +453,30 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
+		static _DoLocalPlayerOutroPhase_d__84()
+		{
+			Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerDeathCutsceneBase>.NativeClassPtr, "<DoLocalPlayerOutroPhase>d__84");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr);
+			NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, "<>1__state");
+			NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, "<>2__current");
+			NativeFieldInfoPtr_animator = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, "animator");
+			NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, "<>4__this");
+			NativeFieldInfoPtr___8__1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, "<>8__1");
+			NativeFieldInfoPtr__breakout_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, "<breakout>5__2");
+			NativeFieldInfoPtr__cutSceneTrigger_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, "<cutSceneTrigger>5__3");
+			NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, false, ".ctor", "Void", new string[] { "Int32" });
+			NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, false, "System_IDisposable_Dispose", "Void");
+			NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, false, "MoveNext", "Boolean");
+			NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, false, "System_Collections_Generic_IEnumerator_System_Object__get_Current", "Object");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, false, "System_Collections_IEnumerator_Reset", "Void");
+			NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_DoLocalPlayerOutroPhase_d__84>.NativeClassPtr, false, "System_Collections_IEnumerator_get_Current", "Object");
+		}
+
+		public _DoLocalPlayerOutroPhase_d__84(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		public unsafe void System_IDisposable_Dispose()
 		{
 			IntPtr exc;

@@ -372,7 +372,7 @@ namespace Sons.Cutscenes
             PlayerDeathCutsceneBase.NativeMethodInfoPtr_GetAreaMask_Public_Static_AreaMask_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDeathCutsceneBase>.NativeClassPtr, false, "GetAreaMask", "AreaMask", new string[0]);
             PlayerDeathCutsceneBase.NativeMethodInfoPtr_GetGroupIdMask_Public_Static_DeathMarkerGroupMask_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDeathCutsceneBase>.NativeClassPtr, false, "GetGroupIdMask", "DeathMarkerGroupMask", new string[0]);
             // The native parameterless constructor is looked up as ".ctor". This type creates
-            // instances only through the pointer constructor below.
+            // instances only through the pointer constructor.
             PlayerDeathCutsceneBase.NativeMethodInfoPtr__ctor_Protected_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerDeathCutsceneBase>.NativeClassPtr, false, ".ctor", "Void", new string[0]);
         }
 

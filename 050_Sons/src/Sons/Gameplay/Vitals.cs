@@ -285,6 +285,80 @@ public partial class Vitals : MonoBehaviour
 		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
 	}
 
+	public unsafe void SetHealth(float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&value);
+		IntPtr il2CppMethodInfoPointer = Vitals.NativeMethodInfoPtr_SetHealth_Public_Void_Single_0;
+		IntPtr value2;
+		IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
+		Il2CppException.RaiseExceptionIfNecessary(value2);
+	}
+
+	public unsafe float GetFullness()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr il2CppMethodInfoPointer = Vitals.NativeMethodInfoPtr_GetFullness_Public_Single_0;
+		IntPtr value2;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
+		Il2CppException.RaiseExceptionIfNecessary(value2);
+		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe void SetFullness(float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&value);
+		IntPtr il2CppMethodInfoPointer = Vitals.NativeMethodInfoPtr_SetFullness_Public_Void_Single_0;
+		IntPtr value2;
+		IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
+		Il2CppException.RaiseExceptionIfNecessary(value2);
+	}
+
+	public unsafe float GetHydration()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr il2CppMethodInfoPointer = Vitals.NativeMethodInfoPtr_GetHydration_Public_Single_0;
+		IntPtr value2;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
+		Il2CppException.RaiseExceptionIfNecessary(value2);
+		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe void SetHydration(float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&value);
+		IntPtr il2CppMethodInfoPointer = Vitals.NativeMethodInfoPtr_SetHydration_Public_Void_Single_0;
+		IntPtr value2;
+		IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
+		Il2CppException.RaiseExceptionIfNecessary(value2);
+	}
+
+	public unsafe float GetStamina()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr il2CppMethodInfoPointer = Vitals.NativeMethodInfoPtr_GetStamina_Public_Single_0;
+		IntPtr value2;
+		IntPtr value = IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out value2);
+		Il2CppException.RaiseExceptionIfNecessary(value2);
+		return *(float*)(void*)IL2CPP.il2cpp_object_unbox(value);
+	}
+
+	public unsafe void SetStamina(float value)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)(&value);
+		IntPtr il2CppMethodInfoPointer = Vitals.NativeMethodInfoPtr_SetStamina_Public_Void_Single_0;
+		IntPtr value2;
+		IL2CPP.il2cpp_runtime_invoke(il2CppMethodInfoPointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out value2);
+		Il2CppException.RaiseExceptionIfNecessary(value2);
+	}
+
 	[CallerCount(3)]
 	[CachedScanResults(RefRangeStart = 835154, RefRangeEnd = 835157, XrefRangeStart = 835146, XrefRangeEnd = 835154, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void SetFullHealth()

@@ -199,38 +199,38 @@ public partial class FakeParent : MonoBehaviour {
         get {
             // The address is the object base plus the field offset, looked up afresh on each
             // access.
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnAwake);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnAwake);
             // Reads a single byte as bool, so the native field must be one byte wide for this cast
             // to line up.
-            return *(bool*)@field;
+            return *(bool*)field;
         }
         set {
             // This is a plain store. No write barrier is needed because a bool holds no object
             // reference.
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnAwake);
-            *(bool*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_disableOnAwake);
+            *(bool*)field = value;
         }
     }
 
     public unsafe bool ignoreWeaponPositionFix {
         get {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ignoreWeaponPositionFix);
-            return *(bool*)@field;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ignoreWeaponPositionFix);
+            return *(bool*)field;
         }
         set {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ignoreWeaponPositionFix);
-            *(bool*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ignoreWeaponPositionFix);
+            *(bool*)field = value;
         }
     }
 
     public unsafe bool useScale {
         get {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useScale);
-            return *(bool*)@field;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useScale);
+            return *(bool*)field;
         }
         set {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useScale);
-            *(bool*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_useScale);
+            *(bool*)field = value;
         }
     }
 
@@ -238,55 +238,55 @@ public partial class FakeParent : MonoBehaviour {
         get {
             // The Vector3 is copied out by value. Changing the returned struct does not touch the
             // native field until the struct is assigned back through the setter.
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pos);
-            return *(Vector3*)@field;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pos);
+            return *(Vector3*)field;
         }
         set {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pos);
-            *(Vector3*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__pos);
+            *(Vector3*)field = value;
         }
     }
 
     public unsafe Vector3 _scale {
         get {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scale);
-            return *(Vector3*)@field;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scale);
+            return *(Vector3*)field;
         }
         set {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scale);
-            *(Vector3*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__scale);
+            *(Vector3*)field = value;
         }
     }
 
     public unsafe Quaternion _rot {
         get {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rot);
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rot);
             // The Quaternion is copied the same way. The cast relies on the native field having
             // Unity's four-float Quaternion layout.
-            return *(Quaternion*)@field;
+            return *(Quaternion*)field;
         }
         set {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rot);
-            *(Quaternion*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__rot);
+            *(Quaternion*)field = value;
         }
     }
 
     public unsafe float timer {
         get {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
-            return *(float*)@field;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
+            return *(float*)field;
         }
         set {
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
-            *(float*)@field = value;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_timer);
+            *(float*)field = value;
         }
     }
 
     public unsafe Transform _target {
         get {
             // The slot holds a native object pointer, not the object itself.
-            byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target);
-            IntPtr target = *(IntPtr*)@field;
+            byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target);
+            IntPtr target = *(IntPtr*)field;
             // Zero reads as null. Any other value gets a new Transform wrapper on each call, so
             // two reads give distinct managed objects for one native Transform.
             return target == IntPtr.Zero ? null : new Transform(target);
@@ -296,10 +296,10 @@ public partial class FakeParent : MonoBehaviour {
             // garbage collector records the new reference. A raw pointer store, as the value
             // fields use, would bypass it.
             IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr @field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target));
+            IntPtr field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__target));
             // Unlike the NotNull form used for self, Il2CppObjectBaseToPtr accepts null, so
             // assigning null stores zero and clears the target.
-            IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+            IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
         }
     }
 
@@ -401,41 +401,41 @@ public partial class FakeParent : MonoBehaviour {
         // Fields
         public unsafe int __1__state {
             get {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)@field;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)field;
             }
             set {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)@field = value;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)field = value;
             }
         }
 
         public unsafe Il2CppSystem.Object __2__current {
             get {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr current = *(IntPtr*)@field;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                IntPtr current = *(IntPtr*)field;
                 return current == IntPtr.Zero ? null : new Il2CppSystem.Object(current);
             }
             set {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr @field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                IntPtr field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 // Same write-barrier rule as _target. Null clears the slot.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe FakeParent __4__this {
             get {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr owner = *(IntPtr*)@field;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                IntPtr owner = *(IntPtr*)field;
                 // Each read wraps the owner in a new FakeParent through the pointer constructor,
                 // so no native constructor runs.
                 return owner == IntPtr.Zero ? null : new FakeParent(owner);
             }
             set {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr @field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }
@@ -535,39 +535,39 @@ public partial class FakeParent : MonoBehaviour {
         // Fields
         public unsafe int __1__state {
             get {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                return *(int*)@field;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                return *(int*)field;
             }
             set {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
-                *(int*)@field = value;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___1__state);
+                *(int*)field = value;
             }
         }
 
         public unsafe Il2CppSystem.Object __2__current {
             get {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
-                IntPtr current = *(IntPtr*)@field;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current);
+                IntPtr current = *(IntPtr*)field;
                 return current == IntPtr.Zero ? null : new Il2CppSystem.Object(current);
             }
             set {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr @field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
+                IntPtr field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___2__current));
                 // Reference slot, so the store goes through the write barrier.
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
         public unsafe FakeParent __4__this {
             get {
-                byte* @field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
-                IntPtr owner = *(IntPtr*)@field;
+                byte* field = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this);
+                IntPtr owner = *(IntPtr*)field;
                 return owner == IntPtr.Zero ? null : new FakeParent(owner);
             }
             set {
                 IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr @field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
-                IL2CPP.il2cpp_gc_wbarrier_set_field(self, @field, IL2CPP.Il2CppObjectBaseToPtr(value));
+                IntPtr field = new IntPtr((byte*)self.ToPointer() + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr___4__this));
+                IL2CPP.il2cpp_gc_wbarrier_set_field(self, field, IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

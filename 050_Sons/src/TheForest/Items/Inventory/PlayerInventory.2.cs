@@ -238,6 +238,23 @@ namespace TheForest.Items.Inventory
 			}
 		}
 
+		/// <summary>
+		/// How many of the item the player holds: the inventory, and the hands or the hand craft slot
+		/// when asked.
+		/// </summary>
+		public unsafe int AmountOf(int itemId, bool checkHands, bool checkHandCraftSlot)
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr* args = stackalloc IntPtr[3];
+			args[0] = (IntPtr)(&itemId);
+			args[1] = (IntPtr)(&checkHands);
+			args[2] = (IntPtr)(&checkHandCraftSlot);
+			IntPtr intPtr;
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlayerInventory.NativeMethodInfoPtr_AmountOf_Public_Int32_Int32_Boolean_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+		}
+
 		public unsafe PlayerInventory.PlayerViews CurrentView
 		{
 			[CallerCount(0)]

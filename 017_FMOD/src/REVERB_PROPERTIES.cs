@@ -1,10 +1,11 @@
-// Stand-in for the FMOD low-level API's FMOD.REVERB_PROPERTIES struct (the reverb preset values), with
-// the API's fields in their order; held by value in the game's reverb settings.
 using System.Runtime.InteropServices;
 
 namespace FMOD
 {
     [StructLayout(LayoutKind.Sequential)]
+    /// <summary>
+    /// Reverb preset values, held by value in the game's reverb settings; the fields in the API's order.
+    /// </summary>
     public struct REVERB_PROPERTIES
     {
         public float DecayTime;
