@@ -1,7 +1,11 @@
+extern alias Sons024;
 using System;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Sons.Interfaces;
+using Sons024::Sons.Interfaces;
+using IMonoBehaviour = Sons024::IMonoBehaviour;
+using MonoBehaviourExtensions = Sons024::MonoBehaviourExtensions;
+using MonoScriptTypes = Sons024::UnitySourceGeneratedAssemblyMonoScriptTypes_v1;
 using Sons.StatSystem;
 using TMPro;
 using UnityEngine;
@@ -18,20 +22,20 @@ public unsafe class WrapperRuntimeTests
         var structure = NativeRuntime.New<IMonoBehaviour>();
         NativeRuntime.SetBody(typeof(MonoBehaviourExtensions), "IsNullOrDestroyed", call => call.ArgObject(0) == structure.Pointer);
 
-        Assert.True(structure.IsNullOrDestroyed());
-        Assert.False(NativeRuntime.New<IMonoBehaviour>().IsNullOrDestroyed());
+        Assert.True(MonoBehaviourExtensions.IsNullOrDestroyed(structure));
+        Assert.False(MonoBehaviourExtensions.IsNullOrDestroyed(NativeRuntime.New<IMonoBehaviour>()));
     }
 
     [Fact]
     public void ConstructedObjectKeepsItsInstanceFields()
     {
         bool constructed = false;
-        NativeRuntime.SetBody(typeof(UnitySourceGeneratedAssemblyMonoScriptTypes_v1), ".ctor", call => constructed = true);
-        var holder = new UnitySourceGeneratedAssemblyMonoScriptTypes_v1();
+        NativeRuntime.SetBody(typeof(MonoScriptTypes), ".ctor", call => constructed = true);
+        var holder = new MonoScriptTypes();
         Assert.True(constructed);
-        Assert.Equal(Il2CppClassPointerStore<UnitySourceGeneratedAssemblyMonoScriptTypes_v1>.NativeClassPtr, holder.ObjectClass);
+        Assert.Equal(Il2CppClassPointerStore<MonoScriptTypes>.NativeClassPtr, holder.ObjectClass);
 
-        var data = NativeRuntime.New<UnitySourceGeneratedAssemblyMonoScriptTypes_v1.MonoScriptData>();
+        var data = NativeRuntime.New<MonoScriptTypes.MonoScriptData>();
         data.TotalTypes = 7;
         data.TotalFiles = 3;
         data.IsEditorOnly = true;
@@ -106,6 +110,6 @@ public unsafe class WrapperRuntimeTests
     [Fact]
     public void MethodWithoutBodyReturnsZero()
     {
-        Assert.Equal(0f, NativeRuntime.New<Camera>().fieldOfView);
+        Assert.Equal(0f, NativeRuntime.New<Camera>().orthographicSize);
     }
 }

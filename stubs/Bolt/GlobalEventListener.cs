@@ -82,5 +82,34 @@ namespace Bolt
         public virtual void OnEvent(StructureCraftingNodeCancel evnt) { }
         public virtual void OnEvent(StructureCraftingNodeComplete evnt) { }
         public virtual void OnEvent(RequestBreakableGroupData evnt) { }
+        public virtual void OnEvent(CookingBeginCookingEvent evnt) { }
+        public virtual void OnEvent(CookingPotRemovedEvent evnt) { }
+        public virtual void OnEvent(CookingSpotIsBusyEvent evnt) { }
+        public virtual void OnEvent(CookingUpdateVolumeEvent evnt) { }
+        public virtual void OnEvent(DismantleScrewStructure evnt) { }
+        public virtual void OnEvent(FireCookEvent evnt) { }
+        public virtual void OnEvent(FireLightEvent evnt) { }
+        public virtual void OnEvent(FireStokeEvent evnt) { }
+        public virtual void OnEvent(FreeFormFreeLinkChange evnt) { }
+        public virtual void OnEvent(FreeFormLargeBatchBegin evnt) { }
+        public virtual void OnEvent(FreeFormLargeBatchFinished evnt) { }
+        public virtual void OnEvent(FreeFormRequestAllData evnt) { }
+        public virtual void OnEvent(FreeFormScrewLinkChange evnt) { }
+        public virtual void OnEvent(FreeFormStructureCascadeRepositionSupported evnt) { }
+        public virtual void OnEvent(FreeFormStructureCreated evnt) { }
+        public virtual void OnEvent(FreeFormStructureCreationValidated evnt) { }
+        public virtual void OnEvent(FreeFormStructureDamagedStatus evnt) { }
+        public virtual void OnEvent(FreeFormStructureDestroyed evnt) { }
+        public virtual void OnEvent(FreeFormStructureEditedElements evnt) { }
+        public virtual void OnEvent(FreeFormStructureEditedLinks evnt) { }
+        public virtual void OnEvent(FreeFormStructureEditedTransform evnt) { }
+        public virtual void OnEvent(FreeFormStructureInsertedElement evnt) { }
+        public virtual void OnEvent(FreeFormStructureRejected evnt) { }
+        public virtual void OnEvent(FreeFormSwitchLightState evnt) { }
+        public virtual void OnEvent(FreeFormSwitchState evnt) { }
+        public virtual void OnEvent(FreeWireConnectorChange evnt) { }
+        public virtual void OnEvent(StructureCraftingNodeCreate evnt) { }
+        public virtual void OnEvent(SwitchElectricDeviceStateEvent evnt) { }
+        public virtual void OnEvent(ThrowHeldScrewStructure evnt) { }
     }
 }
