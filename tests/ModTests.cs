@@ -83,6 +83,16 @@ public class ModTests : IClassFixture<ModFixture>
     }
 
     [Fact]
+    public void ReconnectsWhenTheConnectionDrops()
+    {
+        Assert.True(mod.Until(() => mod.App.Connected));
+        int connections = mod.App.Connections;
+        mod.App.Disconnect();
+        Assert.True(mod.Until(() => mod.App.Connections > connections && mod.App.Connected));
+        Assert.Equal(CrowdResponse.Status.STATUS_SUCCESS, StatusOf(mod.Request("daytime")));
+    }
+
+    [Fact]
     public void HealthAndVitalsEffectsSetTheVitals()
     {
         Host.Health = 50;

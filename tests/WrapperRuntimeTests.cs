@@ -108,6 +108,36 @@ public unsafe class WrapperRuntimeTests
     }
 
     [Fact]
+    public void VirtualCallReachesTheOverrideOfTheObjectsClass()
+    {
+        NativeRuntime.SetBody(typeof(Sons.Multiplayer.BoltPrefabPoolManager), "GetDontDestroyOnLoad", call => true);
+        var manager = NativeRuntime.New<Sons.Multiplayer.BoltPrefabPoolManager>();
+        Assert.True(new Valdalin.Types.SingletonBehaviour<Sons.Multiplayer.BoltPrefabPoolManager>(manager.Pointer).GetDontDestroyOnLoad());
+        Assert.False(NativeRuntime.New<Valdalin.Types.SingletonBehaviour<Sons.Multiplayer.BoltPrefabPoolManager>>().GetDontDestroyOnLoad());
+    }
+
+    [Fact]
+    public void CastFollowsTheNativeClass()
+    {
+        var camera = NativeRuntime.New<Camera>();
+        Assert.NotNull(camera.TryCast<Behaviour>());
+        Assert.Null(camera.TryCast<Mesh>());
+        Assert.Throws<InvalidCastException>(() => camera.Cast<Mesh>());
+    }
+
+    [Fact]
+    public void DelegatesCombineRunAndRemove()
+    {
+        var calls = new System.Collections.Generic.List<string>();
+        TheForest.Commons.Delegates.WsTask a = (Action)(() => calls.Add("a"));
+        TheForest.Commons.Delegates.WsTask b = (Action)(() => calls.Add("b"));
+        (a + b).Invoke();
+        ((a + b) - b).Invoke();
+        Assert.Equal(new[] { "a", "b", "a" }, calls);
+        Assert.Null(a - a);
+    }
+
+    [Fact]
     public void MethodWithoutBodyReturnsZero()
     {
         Assert.Equal(0f, NativeRuntime.New<Camera>().orthographicSize);
