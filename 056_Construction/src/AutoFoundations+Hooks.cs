@@ -5,15 +5,9 @@ using RedLoader.Utils;
 using Sons.Crafting;
 using Sons.Crafting.Structures;
 using Sons.Input;
-using Sons.Item.Data;
 using Sons.Player;
-using Sons.Player.Actions;
-using Sons.Player.Interaction;
-using Sons.Structural;
-using Sons.Utility;
 using System.Collections.Generic;
 using TheForest.Player.Actions;
-using Visuals.Conventional;
 
 namespace Construction;
 

@@ -5,13 +5,8 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Collections.Generic;
-using Sons.Construction.Utils;
-using Sons.Crafting.Recipes;
 using Sons.Crafting.Structures;
 using Sons.Input;
-using Sons.Item.CraftingNodes;
-using Sons.Structure.Construction.Utils;
-using TheForest.Utils.GameObjectLookUp;
 using UnityEngine;
 
 namespace Construction;

@@ -398,6 +398,19 @@ namespace Construction
         [ObfuscatedName("Construction.AutoFoundations/<>c__DisplayClass34_0")]
         public sealed partial class __c__DisplayClass34_0 : Object
         {
+            static __c__DisplayClass34_0()
+            {
+                Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AutoFoundations>.NativeClassPtr, "<>c__DisplayClass34_0");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr);
+                NativeFieldInfoPtr_siblingAtDir = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, "siblingAtDir");
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, false, ".ctor", "System.Void");
+                NativeMethodInfoPtr__Awake_b__0_Internal_Boolean_PillarDefinition_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass34_0>.NativeClassPtr, false, "<Awake>b__0", "System.Boolean", "Construction.AutoFoundations/PillarDefinition");
+            }
+
+            public __c__DisplayClass34_0(IntPtr pointer) : base(pointer)
+            {
+            }
+
             [CallerCount(247)]
             [CachedScanResults(RefRangeStart = 11, RefRangeEnd = 258, XrefRangeStart = 11, XrefRangeEnd = 258, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
             public unsafe __c__DisplayClass34_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<AutoFoundations.__c__DisplayClass34_0>.NativeClassPtr))
@@ -423,8 +436,7 @@ namespace Construction
             }
 
             /// <summary>
-            /// Field handle for the neighbour-in-direction value captured by the closure. It is
-            /// declared here and assigned only outside this class.
+            /// Field handle for the neighbour-in-direction value captured by the closure.
             /// </summary>
             private static readonly IntPtr NativeFieldInfoPtr_siblingAtDir;
 

@@ -12,13 +12,12 @@ public partial class AutoFoundations : GroundOffsetProviderBase
 {
     public static partial class Hooks
     {
-        public static partial class PillarRuntimeDataHooks
+        public static partial class bz
         {
             /// <summary>
             /// Prefix and postfix events come in pairs on the same game method. The Prefix event
             /// registers through HookManager.AddPrefix, and the plain-named event registers through
-            /// AddPostfix. Only the Prefix variant exists for CheckUnusedPresetBeamsReset, so a
-            /// postfix there has no event to attach through.
+            /// AddPostfix.
             /// </summary>
             public static event hook_CheckUnusedPresetBeamsResetPrefix CheckUnusedPresetBeamsResetPrefix
             {
@@ -118,7 +117,7 @@ public partial class AutoFoundations : GroundOffsetProviderBase
             }
 
             /// <summary>
-            /// This nested class reuses the name Hooks inside PillarRuntimeDataHooks. Inside this
+            /// This nested class reuses the name Hooks inside bz. Inside this
             /// scope, an unqualified Hooks refers to this class and not to the enclosing
             /// AutoFoundations.Hooks.
             /// </summary>
@@ -381,27 +380,27 @@ public partial class AutoFoundations : GroundOffsetProviderBase
             /// </summary>
             public static event hook_Method_Internal_Boolean_Ray_Collider_PDM_0 Method_Internal_Boolean_Ray_Collider_PDM_0
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(__c__DisplayClass53_0), "Method_Internal_Boolean_Ray_Collider_PDM_0"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(__c__DisplayClass53_0), "Method_Internal_Boolean_Ray_Collider_PDM_0"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PillarRuntimeData.__c__DisplayClass53_0), "Method_Internal_Boolean_Ray_Collider_PDM_0"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PillarRuntimeData.__c__DisplayClass53_0), "Method_Internal_Boolean_Ray_Collider_PDM_0"), value);
             }
 
             public static event hook_Method_Internal_Boolean_Ray_Collider_PDM_0Prefix Method_Internal_Boolean_Ray_Collider_PDM_0Prefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(__c__DisplayClass53_0), "Method_Internal_Boolean_Ray_Collider_PDM_0"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(__c__DisplayClass53_0), "Method_Internal_Boolean_Ray_Collider_PDM_0"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PillarRuntimeData.__c__DisplayClass53_0), "Method_Internal_Boolean_Ray_Collider_PDM_0"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PillarRuntimeData.__c__DisplayClass53_0), "Method_Internal_Boolean_Ray_Collider_PDM_0"), value);
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate void hook_Method_Internal_Boolean_Ray_Collider_PDM_0(__c__DisplayClass53_0 self, Ray ray,
+            public delegate void hook_Method_Internal_Boolean_Ray_Collider_PDM_0(PillarRuntimeData.__c__DisplayClass53_0 self, Ray ray,
                 Collider col);
 
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-            public delegate bool hook_Method_Internal_Boolean_Ray_Collider_PDM_0Prefix(__c__DisplayClass53_0 self,
+            public delegate bool hook_Method_Internal_Boolean_Ray_Collider_PDM_0Prefix(PillarRuntimeData.__c__DisplayClass53_0 self,
                 Ray ray,
                 Collider col);
         }
 
-        public static partial class DisplayClass9Hooks
+        public static partial class cd
         {
             /// <summary>
             /// The target returns an IEnumerator. A postfix here runs when the enumerator is

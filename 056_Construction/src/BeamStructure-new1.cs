@@ -11,7 +11,7 @@ namespace Construction
     {
         public static partial class Hooks
         {
-            public static partial class cn
+            public static partial class UtilsHooks
             {
                 /// <summary>
                 /// Each hook comes in a pair. The plain event attaches its handler as a postfix,
@@ -25,12 +25,12 @@ namespace Construction
                     // Utils therefore breaks compilation here rather than failing silently at
                     // runtime. The lookup passes no parameter types, so it depends on the name
                     // matching a single method.
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_BeamStructure_BeamStructure_BeamStructure_Directions_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_BeamStructure_BeamStructure_BeamStructure_Directions_0"), value);
                     // Removal must resolve exactly the same MethodInfo as the add accessor, and
                     // must pass the same delegate instance. If either differs, HookManager has no
                     // reliable way to match this registration. Keep the two lookups textually
                     // identical.
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_BeamStructure_BeamStructure_BeamStructure_Directions_0)), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_BeamStructure_BeamStructure_BeamStructure_Directions_0"), value);
                 }
 
                 /// <summary>
@@ -41,8 +41,8 @@ namespace Construction
                 {
                     // This is the prefix registration for the routine whose suffix encodes a
                     // Directions parameter and a BeamStructure result.
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_BeamStructure_BeamStructure_BeamStructure_Directions_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_BeamStructure_BeamStructure_BeamStructure_Directions_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_BeamStructure_BeamStructure_BeamStructure_Directions_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_BeamStructure_BeamStructure_BeamStructure_Directions_0"), value);
                 }
 
                 /// <summary>
@@ -51,8 +51,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Boolean_BeamStructure_Directions_0 Method_Internal_Static_Boolean_BeamStructure_Directions_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_BeamStructure_Directions_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_BeamStructure_Directions_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_BeamStructure_Directions_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_BeamStructure_Directions_0"), value);
                 }
 
                 /// <summary>
@@ -62,8 +62,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Boolean_BeamStructure_Directions_0Prefix Method_Internal_Static_Boolean_BeamStructure_Directions_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_BeamStructure_Directions_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_BeamStructure_Directions_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_BeamStructure_Directions_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_BeamStructure_Directions_0"), value);
                 }
 
                 /// <summary>
@@ -72,8 +72,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0 Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0"), value);
                 }
 
                 /// <summary>
@@ -81,8 +81,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0Prefix Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_BeamDirections_ITileEdge_ITileEdge_0"), value);
                 }
 
                 /// <summary>
@@ -91,8 +91,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Boolean_BeamStructure_0 Method_Internal_Static_Boolean_BeamStructure_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_BeamStructure_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_BeamStructure_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_BeamStructure_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_BeamStructure_0"), value);
                 }
 
                 /// <summary>
@@ -100,8 +100,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Boolean_BeamStructure_0Prefix Method_Internal_Static_Boolean_BeamStructure_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_BeamStructure_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_BeamStructure_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_BeamStructure_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_BeamStructure_0"), value);
                 }
 
                 /// <summary>
@@ -110,8 +110,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_List_1_BeamStructure_BeamStructure_0 Method_Internal_Static_List_1_BeamStructure_BeamStructure_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_List_1_BeamStructure_BeamStructure_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_List_1_BeamStructure_BeamStructure_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_List_1_BeamStructure_BeamStructure_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_List_1_BeamStructure_BeamStructure_0"), value);
                 }
 
                 /// <summary>
@@ -119,8 +119,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_List_1_BeamStructure_BeamStructure_0Prefix Method_Internal_Static_List_1_BeamStructure_BeamStructure_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_List_1_BeamStructure_BeamStructure_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_List_1_BeamStructure_BeamStructure_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_List_1_BeamStructure_BeamStructure_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_List_1_BeamStructure_BeamStructure_0"), value);
                 }
 
                 /// <summary>
@@ -130,8 +130,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0 Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0"), value);
                 }
 
                 /// <summary>
@@ -140,8 +140,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0Prefix Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_List_1_BeamStructure_BeamStructure_0"), value);
                 }
 
                 /// <summary>
@@ -150,8 +150,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0 Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0"), value);
                 }
 
                 /// <summary>
@@ -160,8 +160,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0Prefix Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_List_1_PilarStructure_BeamStructure_BeamDirections_Vector3_0"), value);
                 }
 
                 /// <summary>
@@ -170,8 +170,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0 Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0"), value);
                 }
 
                 /// <summary>
@@ -179,8 +179,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0Prefix Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_FakePilarStructure_Single_PDM_0"), value);
                 }
 
                 /// <summary>
@@ -189,8 +189,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0 Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0"), value);
                 }
 
                 /// <summary>
@@ -199,8 +199,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0Prefix Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Void_FakePilarStructure_ModuleProfileDatabase_ItemData_PDM_0"), value);
                 }
 
                 /// <summary>
@@ -209,8 +209,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0 Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0
                 {
-                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0)), value);
+                    add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0"), value);
                 }
 
                 /// <summary>
@@ -219,8 +219,8 @@ namespace Construction
                 /// </summary>
                 public static event hook_Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0Prefix Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0Prefix
                 {
-                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0)), value);
-                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0)), value);
+                    add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0"), value);
+                    remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), "Method_Internal_Static_Boolean_FakePilarStructure_BeamStructure_0"), value);
                 }
 #pragma warning disable CS0067
                 /// <summary>

@@ -20,13 +20,13 @@ public static partial class Hooks
                 // The target method is looked up by reflection on every add and every remove, not
                 // cached. Each subscription resolves the same method object that its removal later
                 // resolves.
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IClimbRopeSupport_GetClimbRopeSnapPos)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_IClimbRopeSupport_GetClimbRopeSnapPos"), value);
             }
 
             remove {
                 // Removal must pass the same delegate instance that was added. A new lambda with
                 // the same body is a different instance and leaves the original hook in place.
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IClimbRopeSupport_GetClimbRopeSnapPos)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IClimbRopeSupport_GetClimbRopeSnapPos"), value);
             }
         }
 
@@ -37,11 +37,11 @@ public static partial class Hooks
         public static event hook_GetDirName GetDirName
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.GetDirName)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "GetDirName"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.GetDirName)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "GetDirName"), value);
             }
         }
 
@@ -53,11 +53,11 @@ public static partial class Hooks
         public static event hook_GetDirNamePrefix GetDirNamePrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.GetDirName)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "GetDirName"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.GetDirName)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "GetDirName"), value);
             }
         }
 
@@ -69,22 +69,22 @@ public static partial class Hooks
         public static event hook_SetStructureAtDir SetStructureAtDir
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.SetStructureAtDir)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "SetStructureAtDir"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.SetStructureAtDir)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "SetStructureAtDir"), value);
             }
         }
 
         public static event hook_SetStructureAtDirPrefix SetStructureAtDirPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.SetStructureAtDir)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "SetStructureAtDir"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.SetStructureAtDir)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "SetStructureAtDir"), value);
             }
         }
 
@@ -96,44 +96,44 @@ public static partial class Hooks
         public static event hook_HasStructureAtDir_BeamDirections HasStructureAtDir_BeamDirections
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasStructureAtDir)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasStructureAtDir)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
             }
         }
 
         public static event hook_HasStructureAtDir_BeamDirectionsPrefix HasStructureAtDir_BeamDirectionsPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasStructureAtDir)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasStructureAtDir)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
             }
         }
 
         public static event hook_HasSupportAtDir HasSupportAtDir
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasSupportAtDir)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "HasSupportAtDir"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasSupportAtDir)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasSupportAtDir"), value);
             }
         }
 
         public static event hook_HasSupportAtDirPrefix HasSupportAtDirPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasSupportAtDir)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "HasSupportAtDir"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasSupportAtDir)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasSupportAtDir"), value);
             }
         }
 
@@ -144,22 +144,22 @@ public static partial class Hooks
         public static event hook_HasStructureAtDir_BeamDirections_IStructure HasStructureAtDir_BeamDirections_IStructure
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasStructureAtDir)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasStructureAtDir)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
             }
         }
 
         public static event hook_HasStructureAtDir_BeamDirections_IStructurePrefix HasStructureAtDir_BeamDirections_IStructurePrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasStructureAtDir)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.HasStructureAtDir)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
             }
         }
 
@@ -170,22 +170,22 @@ public static partial class Hooks
         public static event hook_CheckIfRequiresInversion CheckIfRequiresInversion
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.CheckIfRequiresInversion)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "CheckIfRequiresInversion"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.CheckIfRequiresInversion)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "CheckIfRequiresInversion"), value);
             }
         }
 
         public static event hook_CheckIfRequiresInversionPrefix CheckIfRequiresInversionPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.CheckIfRequiresInversion)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "CheckIfRequiresInversion"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.CheckIfRequiresInversion)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "CheckIfRequiresInversion"), value);
             }
         }
 
@@ -245,44 +245,44 @@ public static partial class Hooks
         public static event hook_TryGetFallbackSupport TryGetFallbackSupport
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryGetFallbackSupport)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "TryGetFallbackSupport"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryGetFallbackSupport)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "TryGetFallbackSupport"), value);
             }
         }
 
         public static event hook_TryGetFallbackSupportPrefix TryGetFallbackSupportPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryGetFallbackSupport)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "TryGetFallbackSupport"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryGetFallbackSupport)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "TryGetFallbackSupport"), value);
             }
         }
 
         public static event hook_SwitchToFallbackSupport SwitchToFallbackSupport
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.SwitchToFallbackSupport)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "SwitchToFallbackSupport"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.SwitchToFallbackSupport)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "SwitchToFallbackSupport"), value);
             }
         }
 
         public static event hook_SwitchToFallbackSupportPrefix SwitchToFallbackSupportPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.SwitchToFallbackSupport)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "SwitchToFallbackSupport"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.SwitchToFallbackSupport)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "SwitchToFallbackSupport"), value);
             }
         }
 
@@ -318,22 +318,22 @@ public static partial class Hooks
         public static event hook_GetStructuralResistanceFactor GetStructuralResistanceFactor
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.GetStructuralResistanceFactor)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "GetStructuralResistanceFactor"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.GetStructuralResistanceFactor)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "GetStructuralResistanceFactor"), value);
             }
         }
 
         public static event hook_GetStructuralResistanceFactorPrefix GetStructuralResistanceFactorPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.GetStructuralResistanceFactor)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "GetStructuralResistanceFactor"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.GetStructuralResistanceFactor)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "GetStructuralResistanceFactor"), value);
             }
         }
 
@@ -416,22 +416,22 @@ public static partial class Hooks
         public static event hook_ApplyRepair ApplyRepair
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.ApplyRepair)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "ApplyRepair"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.ApplyRepair)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "ApplyRepair"), value);
             }
         }
 
         public static event hook_ApplyRepairPrefix ApplyRepairPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.ApplyRepair)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "ApplyRepair"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.ApplyRepair)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "ApplyRepair"), value);
             }
         }
 
@@ -486,22 +486,22 @@ public static partial class Hooks
         public static event hook_IsSupportingStructure IsSupportingStructure
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.IsSupportingStructure)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "IsSupportingStructure"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.IsSupportingStructure)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "IsSupportingStructure"), value);
             }
         }
 
         public static event hook_IsSupportingStructurePrefix IsSupportingStructurePrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.IsSupportingStructure)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "IsSupportingStructure"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.IsSupportingStructure)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "IsSupportingStructure"), value);
             }
         }
 
@@ -511,22 +511,22 @@ public static partial class Hooks
         public static event hook_TryLookupLeaningElementPosition TryLookupLeaningElementPosition
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryLookupLeaningElementPosition)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "TryLookupLeaningElementPosition"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryLookupLeaningElementPosition)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "TryLookupLeaningElementPosition"), value);
             }
         }
 
         public static event hook_TryLookupLeaningElementPositionPrefix TryLookupLeaningElementPositionPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryLookupLeaningElementPosition)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "TryLookupLeaningElementPosition"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryLookupLeaningElementPosition)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "TryLookupLeaningElementPosition"), value);
             }
         }
 
@@ -536,22 +536,22 @@ public static partial class Hooks
         public static event hook_CalcSupportedBeamElementPosition CalcSupportedBeamElementPosition
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.CalcSupportedBeamElementPosition)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "CalcSupportedBeamElementPosition"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.CalcSupportedBeamElementPosition)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "CalcSupportedBeamElementPosition"), value);
             }
         }
 
         public static event hook_CalcSupportedBeamElementPositionPrefix CalcSupportedBeamElementPositionPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.CalcSupportedBeamElementPosition)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "CalcSupportedBeamElementPosition"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.CalcSupportedBeamElementPosition)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "CalcSupportedBeamElementPosition"), value);
             }
         }
 
@@ -584,11 +584,11 @@ public static partial class Hooks
         public static event hook_TryTransferAboveStructures TryTransferAboveStructures
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryTransferAboveStructures)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "TryTransferAboveStructures"), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryTransferAboveStructures)), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "TryTransferAboveStructures"), value);
             }
         }
     }

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using RedLoader;
 using RedLoader.Utils;
 using HarmonyLib;
-using Sons.Construction.Utils;
 using Construction;
 using UnityEngine;
 using Sons.Gui;

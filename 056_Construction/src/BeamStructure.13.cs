@@ -378,7 +378,7 @@ namespace Construction
                 }
             }
 
-            public static partial class cm
+            public static partial class StitchingHooks
             {
                 /// <summary>
                 /// In this class the lookup type is Stitching, not BeamStructure. nameof still

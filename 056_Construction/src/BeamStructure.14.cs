@@ -23,7 +23,7 @@ namespace Construction
 
                     /// <inheritdoc cref="Construction.BeamStructure.Stitching.StitchingData.ResetWithMinHeight(float)"/>
                     public static event hook_ResetWithMinHeight ResetWithMinHeight
-                    { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Stitching.StitchingData), nameof(Construction.BeamStructure.Stitching.StitchingData.ResetWithMinHeight)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Stitching.StitchingData), nameof(Construction.BeamStructure.Stitching.StitchingData.ResetWithMinHeight)), value); }
+                    { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Stitching.StitchingData), "ResetWithMinHeight"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Stitching.StitchingData), "ResetWithMinHeight"), value); }
 
                     /// <inheritdoc cref="Construction.BeamStructure.Stitching.StitchingData.ResetWithMinHeight(float)"/>
                     [EditorBrowsable(EditorBrowsableState.Never)]
@@ -31,7 +31,7 @@ namespace Construction
 
                     /// <inheritdoc cref="Construction.BeamStructure.Stitching.StitchingData.ResetWithMinHeight(float)"/>
                     public static event hook_ResetWithMinHeightPrefix ResetWithMinHeightPrefix
-                    { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Stitching.StitchingData), nameof(Construction.BeamStructure.Stitching.StitchingData.ResetWithMinHeight)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Stitching.StitchingData), nameof(Construction.BeamStructure.Stitching.StitchingData.ResetWithMinHeight)), value); }
+                    { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Stitching.StitchingData), "ResetWithMinHeight"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Stitching.StitchingData), "ResetWithMinHeight"), value); }
 
                     /// <summary>Hook delegate for StitchingData.CheckHeightMadness</summary>
                     /// <param name="self">StitchingData that called the method</param>
@@ -88,35 +88,35 @@ namespace Construction
             {
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.GetBackSupport"/>
                 public static event hook_GetBackSupport GetBackSupport
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBackSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBackSupport)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBackSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBackSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.GetBackSupport"/>
                 public static event hook_GetBackSupportPrefix GetBackSupportPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBackSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBackSupport)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBackSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBackSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.TryGetBackSupport"/>
                 public static event hook_TryGetBackSupport TryGetBackSupport
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.TryGetBackSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.TryGetBackSupport)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "TryGetBackSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "TryGetBackSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.TryGetBackSupport"/>
                 public static event hook_TryGetBackSupportPrefix TryGetBackSupportPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.TryGetBackSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.TryGetBackSupport)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "TryGetBackSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "TryGetBackSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.GetForwardSupport"/>
                 public static event hook_GetForwardSupport GetForwardSupport
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetForwardSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetForwardSupport)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetForwardSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetForwardSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.GetForwardSupport"/>
                 public static event hook_GetForwardSupportPrefix GetForwardSupportPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetForwardSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetForwardSupport)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetForwardSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetForwardSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.TryGetForwardSupport"/>
                 public static event hook_TryGetForwardSupport TryGetForwardSupport
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.TryGetForwardSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.TryGetForwardSupport)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "TryGetForwardSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "TryGetForwardSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.TryGetForwardSupport"/>
                 public static event hook_TryGetForwardSupportPrefix TryGetForwardSupportPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.TryGetForwardSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.TryGetForwardSupport)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "TryGetForwardSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "TryGetForwardSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.IsSupportedByAnotherBeam"/>
                 public static event hook_IsSupportedByAnotherBeam IsSupportedByAnotherBeam
@@ -144,19 +144,19 @@ namespace Construction
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.IsSupportedByLeaningBeam"/>
                 public static event hook_IsSupportedByLeaningBeam IsSupportedByLeaningBeam
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.IsSupportedByLeaningBeam)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.IsSupportedByLeaningBeam)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "IsSupportedByLeaningBeam"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "IsSupportedByLeaningBeam"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.IsSupportedByLeaningBeam"/>
                 public static event hook_IsSupportedByLeaningBeamPrefix IsSupportedByLeaningBeamPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.IsSupportedByLeaningBeam)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.IsSupportedByLeaningBeam)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "IsSupportedByLeaningBeam"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "IsSupportedByLeaningBeam"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.HasGroundedSupport"/>
                 public static event hook_HasGroundedSupport HasGroundedSupport
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.HasGroundedSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.HasGroundedSupport)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "HasGroundedSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "HasGroundedSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.HasGroundedSupport"/>
                 public static event hook_HasGroundedSupportPrefix HasGroundedSupportPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.HasGroundedSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.HasGroundedSupport)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "HasGroundedSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "HasGroundedSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.CanBeLifted"/>
                 public static event hook_CanBeLifted CanBeLifted
@@ -176,27 +176,27 @@ namespace Construction
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.CalcDroopingLevels"/>
                 public static event hook_CalcDroopingLevels CalcDroopingLevels
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.CalcDroopingLevels)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.CalcDroopingLevels)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "CalcDroopingLevels"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "CalcDroopingLevels"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.CalcDroopingLevels"/>
                 public static event hook_CalcDroopingLevelsPrefix CalcDroopingLevelsPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.CalcDroopingLevels)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.CalcDroopingLevels)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "CalcDroopingLevels"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "CalcDroopingLevels"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.GetBeamDirectionFromBeamSupport"/>
                 public static event hook_GetBeamDirectionFromBeamSupport GetBeamDirectionFromBeamSupport
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBeamDirectionFromBeamSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBeamDirectionFromBeamSupport)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBeamDirectionFromBeamSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBeamDirectionFromBeamSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.GetBeamDirectionFromBeamSupport"/>
                 public static event hook_GetBeamDirectionFromBeamSupportPrefix GetBeamDirectionFromBeamSupportPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBeamDirectionFromBeamSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBeamDirectionFromBeamSupport)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBeamDirectionFromBeamSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBeamDirectionFromBeamSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.LinkBeamWithSupport"/>
                 public static event hook_LinkBeamWithSupport LinkBeamWithSupport
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.LinkBeamWithSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.LinkBeamWithSupport)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "LinkBeamWithSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "LinkBeamWithSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.LinkBeamWithSupport"/>
                 public static event hook_LinkBeamWithSupportPrefix LinkBeamWithSupportPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.LinkBeamWithSupport)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.LinkBeamWithSupport)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "LinkBeamWithSupport"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "LinkBeamWithSupport"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.CalcStructureToElementDistance"/>
                 public static event hook_CalcStructureToElementDistance CalcStructureToElementDistance
@@ -208,19 +208,19 @@ namespace Construction
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.GetBeamDirectionsForTargetPosFromPilar"/>
                 public static event hook_GetBeamDirectionsForTargetPosFromPilar GetBeamDirectionsForTargetPosFromPilar
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBeamDirectionsForTargetPosFromPilar)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBeamDirectionsForTargetPosFromPilar)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBeamDirectionsForTargetPosFromPilar"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBeamDirectionsForTargetPosFromPilar"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.GetBeamDirectionsForTargetPosFromPilar"/>
                 public static event hook_GetBeamDirectionsForTargetPosFromPilarPrefix GetBeamDirectionsForTargetPosFromPilarPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBeamDirectionsForTargetPosFromPilar)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.GetBeamDirectionsForTargetPosFromPilar)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBeamDirectionsForTargetPosFromPilar"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "GetBeamDirectionsForTargetPosFromPilar"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.CalcBeamOnSideOfApexEndExtremity"/>
                 public static event hook_CalcBeamOnSideOfApexEndExtremity CalcBeamOnSideOfApexEndExtremity
-                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.CalcBeamOnSideOfApexEndExtremity)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.CalcBeamOnSideOfApexEndExtremity)), value); }
+                { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "CalcBeamOnSideOfApexEndExtremity"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "CalcBeamOnSideOfApexEndExtremity"), value); }
 
                 /// <inheritdoc cref="Construction.BeamStructure.Utils.CalcBeamOnSideOfApexEndExtremity"/>
                 public static event hook_CalcBeamOnSideOfApexEndExtremityPrefix CalcBeamOnSideOfApexEndExtremityPrefix
-                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.CalcBeamOnSideOfApexEndExtremity)), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), nameof(Construction.BeamStructure.Utils.CalcBeamOnSideOfApexEndExtremity)), value); }
+                { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "CalcBeamOnSideOfApexEndExtremity"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Construction.BeamStructure.Utils), "CalcBeamOnSideOfApexEndExtremity"), value); }
             }
         }
     }

@@ -1,6 +1,4 @@
-using Sons.Ai.Utilities;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.Gui;
 using Sons.Item;
 using Sons.Multiplayer;

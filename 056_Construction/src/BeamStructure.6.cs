@@ -10,12 +10,10 @@ using Sons.Atmosphere;
 using Sons.Construction;
 using Sons.ConstructionBoltToken;
 using Sons.Electricity;
-using Sons.Gameplay.DismantleBuilding;
 using Sons.Gui;
 using Sons.Input;
 using Sons.Item;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Api;
 using Sons.VFX;
 using Sons.Weapon;
 using TheForest.UI;
@@ -329,18 +327,6 @@ namespace Construction
 					*(Vector3*)((byte*)global::Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)global::Il2CppInterop.Runtime.IL2CPP.il2cpp_field_get_offset(BeamStructure.__c__DisplayClass100_0.NativeFieldInfoPtr_nearPos)) = value;
 				}
 			}
-		}
-
-		[ObfuscatedName("Construction.BeamStructure/<>c__DisplayClass107_0")]
-		public sealed partial class __c__DisplayClass107_0 : Il2CppSystem.ValueType
-		{
-			/// <summary>
-			/// Field pointers for this holder are declared here; their lookups and accessors live
-			/// in another part of the partial class.
-			/// </summary>
-			private static readonly IntPtr NativeFieldInfoPtr___4__this;
-			private static readonly IntPtr NativeFieldInfoPtr_list;
-			private static readonly IntPtr NativeFieldInfoPtr_siblingDistance;
 		}
 	}
 }

@@ -450,7 +450,7 @@ namespace Construction
         }
 
         [Il2CppInterop.Common.Attributes.ObfuscatedName("Construction.BeamStructure/<>c__DisplayClass64_0")]
-        public sealed class __c__DisplayClass64_0 : Il2CppSystem.Object
+        public sealed partial class __c__DisplayClass64_0 : Il2CppSystem.Object
         {
             // Fields
             private static readonly nint NativeFieldInfoPtr_supportDirForThis;

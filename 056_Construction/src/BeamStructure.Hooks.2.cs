@@ -1,12 +1,10 @@
 using System.Runtime.CompilerServices;
 using Valdalin.Utilities;
 using Il2CppSystem.ComponentModel;
-using Sons.Ai.Utilities;
 using Sons.Gui;
 using Sons.Item;
 using Sons.Save;
 using Sons.Weapon;
-using Sons.Construction.Utils;
 using Sons.VFX;
 using Sons.Atmosphere;
 using TheForest.Utils;

@@ -20,14 +20,14 @@ public partial class BeamStructure : Construction.Structure
                 // The target is found by name through AccessTools.Method, so a renamed or
                 // overloaded game method changes which method gets patched. Keep the nameof
                 // reference so a rename fails at compile time instead of at hook time.
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryTransferAboveStructures)), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "TryTransferAboveStructures"), value);
             }
             remove
             {
                 // Removal looks up the same method again and passes the same delegate. A handler
                 // is only taken off if the very delegate instance that was added is passed back,
                 // so keep a reference to it instead of building a new lambda.
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.TryTransferAboveStructures)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "TryTransferAboveStructures"), value);
             }
         }
     
@@ -217,11 +217,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.RefreshSuperStructureLinks)), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "RefreshSuperStructureLinks"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.RefreshSuperStructureLinks)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "RefreshSuperStructureLinks"), value);
             }
         }
     
@@ -229,11 +229,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.RefreshSuperStructureLinks)), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "RefreshSuperStructureLinks"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.RefreshSuperStructureLinks)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "RefreshSuperStructureLinks"), value);
             }
         }
     
@@ -246,11 +246,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_ITileEdge_GetBottomExtremities)), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "Construction_ITileEdge_GetBottomExtremities"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_ITileEdge_GetBottomExtremities)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_ITileEdge_GetBottomExtremities"), value);
             }
         }
     
@@ -258,11 +258,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_ITileEdge_GetBottomExtremities)), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_ITileEdge_GetBottomExtremities"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_ITileEdge_GetBottomExtremities)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_ITileEdge_GetBottomExtremities"), value);
             }
         }
     
@@ -274,11 +274,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_ITileEdge_GetTopExtremities)), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "Construction_ITileEdge_GetTopExtremities"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_ITileEdge_GetTopExtremities)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_ITileEdge_GetTopExtremities"), value);
             }
         }
     
@@ -286,11 +286,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_ITileEdge_GetTopExtremities)), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_ITileEdge_GetTopExtremities"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_ITileEdge_GetTopExtremities)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_ITileEdge_GetTopExtremities"), value);
             }
         }
     
@@ -355,11 +355,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IElectricWireSupport_GetPlaceInfo)), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "Construction_IElectricWireSupport_GetPlaceInfo"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IElectricWireSupport_GetPlaceInfo)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IElectricWireSupport_GetPlaceInfo"), value);
             }
         }
     
@@ -367,11 +367,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IElectricWireSupport_GetPlaceInfo)), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_IElectricWireSupport_GetPlaceInfo"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IElectricWireSupport_GetPlaceInfo)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IElectricWireSupport_GetPlaceInfo"), value);
             }
         }
     
@@ -535,11 +535,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IElectricWireSupport_TryGetElectricWire)), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "Construction_IElectricWireSupport_TryGetElectricWire"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IElectricWireSupport_TryGetElectricWire)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IElectricWireSupport_TryGetElectricWire"), value);
             }
         }
     
@@ -547,11 +547,11 @@ public partial class BeamStructure : Construction.Structure
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IElectricWireSupport_TryGetElectricWire)), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_IElectricWireSupport_TryGetElectricWire"), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), nameof(BeamStructure.Construction_IElectricWireSupport_TryGetElectricWire)), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IElectricWireSupport_TryGetElectricWire"), value);
             }
         }
     

@@ -9,7 +9,7 @@ namespace Construction
     {
         public static partial class Hooks
         {
-            public static partial class cn
+            public static partial class UtilsHooks
             {
                 /// <summary>
                 /// Hidden from IDE completion only. It can still be compiled against and used as a

@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.ComponentModel;
-using Il2CppSystem.Diagnostics.CodeAnalysis;
 using RedLoader;
 using RedLoader.Utils;
 using UnityEngine;

@@ -14,7 +14,6 @@ using RedLoader.Utils;
 using Sons.Multiplayer;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.Serialization;
 using UnityEngine.UI;
 using Type = Il2CppSystem.Type;
 

@@ -10,7 +10,7 @@ namespace Construction
 /// of a HarmonyX prefix: returning false skips the method it intercepts. Keep every pair's
 /// parameter lists identical, or a handler written for one will not bind to the other.
 /// </summary>
-public static class Hooks
+public static partial class Hooks
 {
 
 	/// <summary>
@@ -172,52 +172,52 @@ public static class Hooks
 	public delegate bool hook_RefreshGridBounds_IEnumerable1Prefix(global::Construction.SuperStructure self, global::System.Object allCoords);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_RegisterTarpFloorOrRamp(global::Construction.SuperStructure self, global::PresetTarpStructure tarp);
+	public delegate void hook_RegisterTarpFloorOrRamp(global::Construction.SuperStructure self, global::Construction.PresetTarpStructure tarp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_RegisterTarpFloorOrRampPrefix(global::Construction.SuperStructure self, global::PresetTarpStructure tarp);
+	public delegate bool hook_RegisterTarpFloorOrRampPrefix(global::Construction.SuperStructure self, global::Construction.PresetTarpStructure tarp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_RegisterTarpWall(global::Construction.SuperStructure self, global::PresetTarpStructure tarp);
+	public delegate void hook_RegisterTarpWall(global::Construction.SuperStructure self, global::Construction.PresetTarpStructure tarp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_RegisterTarpWallPrefix(global::Construction.SuperStructure self, global::PresetTarpStructure tarp);
+	public delegate bool hook_RegisterTarpWallPrefix(global::Construction.SuperStructure self, global::Construction.PresetTarpStructure tarp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Register_CornerRampStructure(global::Construction.SuperStructure self, global::CornerRampStructure ramp);
+	public delegate void hook_Register_CornerRampStructure(global::Construction.SuperStructure self, global::Construction.CornerRampStructure ramp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Register_CornerRampStructurePrefix(global::Construction.SuperStructure self, global::CornerRampStructure ramp);
+	public delegate bool hook_Register_CornerRampStructurePrefix(global::Construction.SuperStructure self, global::Construction.CornerRampStructure ramp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Register_ISuperStructureNode(global::Construction.SuperStructure self, global::ISuperStructureNode node);
+	public delegate void hook_Register_ISuperStructureNode(global::Construction.SuperStructure self, global::Construction.ISuperStructureNode node);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Register_ISuperStructureNodePrefix(global::Construction.SuperStructure self, global::ISuperStructureNode node);
+	public delegate bool hook_Register_ISuperStructureNodePrefix(global::Construction.SuperStructure self, global::Construction.ISuperStructureNode node);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Register_ISuperStructureNode_Vector3Int(global::Construction.SuperStructure self, global::ISuperStructureNode node, global::UnityEngine.Vector3Int tile);
+	public delegate void hook_Register_ISuperStructureNode_Vector3Int(global::Construction.SuperStructure self, global::Construction.ISuperStructureNode node, global::UnityEngine.Vector3Int tile);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Register_ISuperStructureNode_Vector3IntPrefix(global::Construction.SuperStructure self, global::ISuperStructureNode node, global::UnityEngine.Vector3Int tile);
+	public delegate bool hook_Register_ISuperStructureNode_Vector3IntPrefix(global::Construction.SuperStructure self, global::Construction.ISuperStructureNode node, global::UnityEngine.Vector3Int tile);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Register_ITileCenter(global::Construction.SuperStructure self, global::ITileCenter middle);
+	public delegate void hook_Register_ITileCenter(global::Construction.SuperStructure self, global::Construction.ITileCenter middle);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Register_ITileCenterPrefix(global::Construction.SuperStructure self, global::ITileCenter middle);
+	public delegate bool hook_Register_ITileCenterPrefix(global::Construction.SuperStructure self, global::Construction.ITileCenter middle);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Register_RampStructure(global::Construction.SuperStructure self, global::RampStructure ramp);
+	public delegate void hook_Register_RampStructure(global::Construction.SuperStructure self, global::Construction.RampStructure ramp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Register_RampStructurePrefix(global::Construction.SuperStructure self, global::RampStructure ramp);
+	public delegate bool hook_Register_RampStructurePrefix(global::Construction.SuperStructure self, global::Construction.RampStructure ramp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Register_WallStructure(global::Construction.SuperStructure self, global::WallStructure wall);
+	public delegate void hook_Register_WallStructure(global::Construction.SuperStructure self, global::Construction.WallStructure wall);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Register_WallStructurePrefix(global::Construction.SuperStructure self, global::WallStructure wall);
+	public delegate bool hook_Register_WallStructurePrefix(global::Construction.SuperStructure self, global::Construction.WallStructure wall);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void hook_RemoveIsolatedQuads(global::Construction.SuperStructure self);
@@ -279,10 +279,10 @@ public static class Hooks
 	/// including a failed lookup.
 	/// </summary>
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_TryGetNewSuperStructure(global::IStructure origin, out global::Construction.SuperStructure ss);
+	public delegate void hook_TryGetNewSuperStructure(global::Construction.IStructure origin, out global::Construction.SuperStructure ss);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_TryGetNewSuperStructurePrefix(global::IStructure origin, out global::Construction.SuperStructure ss);
+	public delegate bool hook_TryGetNewSuperStructurePrefix(global::Construction.IStructure origin, out global::Construction.SuperStructure ss);
 
 	/// <summary>
 	/// flushSlots is a second TileSlots mask passed next to slots. Treat each as a bit mask, not as
@@ -301,46 +301,46 @@ public static class Hooks
 	public delegate bool hook_TryUnsetSlotOnTilePrefix(global::Construction.SuperStructure self, global::UnityEngine.Vector3Int tile, global::Construction.SuperStructure.TileSlots slots);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_UnregisterFloorOrRamp(global::Construction.SuperStructure self, global::PresetTarpStructure tarp);
+	public delegate void hook_UnregisterFloorOrRamp(global::Construction.SuperStructure self, global::Construction.PresetTarpStructure tarp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_UnregisterFloorOrRampPrefix(global::Construction.SuperStructure self, global::PresetTarpStructure tarp);
+	public delegate bool hook_UnregisterFloorOrRampPrefix(global::Construction.SuperStructure self, global::Construction.PresetTarpStructure tarp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_UnregisterTarpWall(global::Construction.SuperStructure self, global::PresetTarpStructure tarp);
+	public delegate void hook_UnregisterTarpWall(global::Construction.SuperStructure self, global::Construction.PresetTarpStructure tarp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_UnregisterTarpWallPrefix(global::Construction.SuperStructure self, global::PresetTarpStructure tarp);
+	public delegate bool hook_UnregisterTarpWallPrefix(global::Construction.SuperStructure self, global::Construction.PresetTarpStructure tarp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Unregister_CornerRampStructure(global::Construction.SuperStructure self, global::CornerRampStructure ramp);
+	public delegate void hook_Unregister_CornerRampStructure(global::Construction.SuperStructure self, global::Construction.CornerRampStructure ramp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Unregister_CornerRampStructurePrefix(global::Construction.SuperStructure self, global::CornerRampStructure ramp);
+	public delegate bool hook_Unregister_CornerRampStructurePrefix(global::Construction.SuperStructure self, global::Construction.CornerRampStructure ramp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Unregister_ISuperStructureNode(global::Construction.SuperStructure self, global::ISuperStructureNode node);
+	public delegate void hook_Unregister_ISuperStructureNode(global::Construction.SuperStructure self, global::Construction.ISuperStructureNode node);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Unregister_ISuperStructureNodePrefix(global::Construction.SuperStructure self, global::ISuperStructureNode node);
+	public delegate bool hook_Unregister_ISuperStructureNodePrefix(global::Construction.SuperStructure self, global::Construction.ISuperStructureNode node);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Unregister_ITileCenter(global::Construction.SuperStructure self, global::ITileCenter middle);
+	public delegate void hook_Unregister_ITileCenter(global::Construction.SuperStructure self, global::Construction.ITileCenter middle);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Unregister_ITileCenterPrefix(global::Construction.SuperStructure self, global::ITileCenter middle);
+	public delegate bool hook_Unregister_ITileCenterPrefix(global::Construction.SuperStructure self, global::Construction.ITileCenter middle);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Unregister_RampStructure(global::Construction.SuperStructure self, global::RampStructure ramp);
+	public delegate void hook_Unregister_RampStructure(global::Construction.SuperStructure self, global::Construction.RampStructure ramp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Unregister_RampStructurePrefix(global::Construction.SuperStructure self, global::RampStructure ramp);
+	public delegate bool hook_Unregister_RampStructurePrefix(global::Construction.SuperStructure self, global::Construction.RampStructure ramp);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate void hook_Unregister_WallStructure(global::Construction.SuperStructure self, global::WallStructure wall);
+	public delegate void hook_Unregister_WallStructure(global::Construction.SuperStructure self, global::Construction.WallStructure wall);
 
 	[global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-	public delegate bool hook_Unregister_WallStructurePrefix(global::Construction.SuperStructure self, global::WallStructure wall);
+	public delegate bool hook_Unregister_WallStructurePrefix(global::Construction.SuperStructure self, global::Construction.WallStructure wall);
 
 	/// <summary>
 	/// allDirFlags is a TileSlots mask such as AllLeftSide, not one direction.

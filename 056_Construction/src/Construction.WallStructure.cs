@@ -8,6 +8,7 @@ using System.Runtime;
 using System.Runtime.CompilerServices;
 
 using Debug = UnityEngine.Debug;
+using static Construction.WallStructure.Hooks.Utils;
 
 
 

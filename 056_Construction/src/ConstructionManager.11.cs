@@ -223,9 +223,30 @@ public partial class ConstructionManager : MonoBehaviour
 
     public partial class ActiveModuleInfo : Il2CppSystem.Object
     {
+        static ActiveModuleInfo()
+        {
+            Il2CppClassPointerStore<ConstructionManager.ActiveModuleInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConstructionManager>.NativeClassPtr, "ActiveModuleInfo");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConstructionManager.ActiveModuleInfo>.NativeClassPtr);
+        }
+
+        public ActiveModuleInfo(IntPtr pointer) : base(pointer)
+        {
+        }
 
         public sealed partial class _DelayedResetAll_d__26 : Il2CppSystem.Object
         {
+
+            private static readonly IntPtr NativeFieldInfoPtr___1__state;
+            private static readonly IntPtr NativeFieldInfoPtr___2__current;
+            private static readonly IntPtr NativeFieldInfoPtr___4__this;
+            private static readonly IntPtr NativeFieldInfoPtr__failSafeTimer_5__2;
+
+            private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Int32_0;
 
             static _DelayedResetAll_d__26()
             {

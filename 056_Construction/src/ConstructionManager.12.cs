@@ -209,6 +209,33 @@ namespace Construction
             private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
             private static readonly IntPtr NativeMethodInfoPtr_UpdatePlayerState_Private_Void_0;
 
+            static StagedModuleInfo()
+            {
+                Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ConstructionManager>.NativeClassPtr, "StagedModuleInfo");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr);
+                NativeFieldInfoPtr__Manager_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, "<Manager>k__BackingField");
+                NativeFieldInfoPtr__Module_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, "<Module>k__BackingField");
+                NativeFieldInfoPtr__Profile_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, "<Profile>k__BackingField");
+                NativeFieldInfoPtr__StateManager_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, "<StateManager>k__BackingField");
+                NativeFieldInfoPtr__placementMode = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, "_placementMode");
+                NativeFieldInfoPtr__targetElement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, "_targetElement");
+                NativeFieldInfoPtr__targetInfo = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, "_targetInfo");
+                NativeMethodInfoPtr_Reset_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "Reset", "System.Void", new string[] { });
+                NativeMethodInfoPtr_StageModule_Public_Void_IConstructionModule_ModuleProfile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "StageModule", "System.Void", new string[] { "IConstructionModule", "ModuleProfile" });
+                NativeMethodInfoPtr_UpdatePlayerState_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "UpdatePlayerState", "System.Void", new string[] { });
+                NativeMethodInfoPtr__ctor_Public_Void_ConstructionManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { "ConstructionManager" });
+                NativeMethodInfoPtr_get_Manager_Private_get_ConstructionManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "get_Manager", "ConstructionManager", new string[] { });
+                NativeMethodInfoPtr_get_Module_Public_get_IConstructionModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "get_Module", "IConstructionModule", new string[] { });
+                NativeMethodInfoPtr_get_Profile_Public_get_ModuleProfile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "get_Profile", "ModuleProfile", new string[] { });
+                NativeMethodInfoPtr_get_StateManager_Private_get_ModuleStateManager_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "get_StateManager", "ModuleStateManager", new string[] { });
+                NativeMethodInfoPtr_set_Module_Private_set_Void_IConstructionModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "set_Module", "System.Void", new string[] { "IConstructionModule" });
+                NativeMethodInfoPtr_set_Profile_Private_set_Void_ModuleProfile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ConstructionManager.StagedModuleInfo>.NativeClassPtr, false, "set_Profile", "System.Void", new string[] { "ModuleProfile" });
+            }
+
+            public StagedModuleInfo(IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// This constructor relies on StagedModuleInfo's native class pointer already being
             /// registered; if it is still zero, the allocation cannot produce an object.

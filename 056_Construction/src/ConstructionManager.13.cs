@@ -6,10 +6,6 @@ public partial class ConstructionManager : MonoBehaviour
 {
     public partial class StagedModuleInfo
     {
-        public StagedModuleInfo(ConstructionManager manager)
-        {
-            Manager = manager;
-        }
 
         private ConstructionManager Manager { get; }
 

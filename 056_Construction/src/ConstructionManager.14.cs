@@ -4,19 +4,14 @@ using RedLoader.Utils;
 
 namespace Construction;
 
-public class ConstructionManager : MonoBehaviour
+public partial class ConstructionManager : MonoBehaviour
 {
     /// <summary>
     /// Each event pairs with a Harmony patch on the ConstructionManager method of the same name:
     /// the plain event runs after that method (postfix) and the "Prefix" event runs before it.
     /// </summary>
-    public static class Hooks
+    public static partial class Hooks
     {
-        /// <summary>
-        /// The parameter must stay named __instance, since Harmony binds a patch's arguments by
-        /// name and that name receives the patched object.
-        /// </summary>
-        public delegate void hook_InitCallbacks(ConstructionManager __instance);
         public static event hook_InitCallbacks InitCallbacks
         {
             // The method is looked up by its name as a string on every add and remove, so renaming
@@ -26,23 +21,16 @@ public class ConstructionManager : MonoBehaviour
             // delegate instance that was added.
             remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "InitCallbacks"), value); }
         }
-        /// <summary>
-        /// Prefix and postfix share one target method, so unsubscribing uses the same Remove call
-        /// for both kinds.
-        /// </summary>
-        public delegate void hook_InitCallbacksPrefix(ConstructionManager __instance);
         public static event hook_InitCallbacksPrefix InitCallbacksPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), "InitCallbacks"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "InitCallbacks"), value); }
         }
-        public delegate void hook_CleanUpCallbacks(ConstructionManager __instance);
         public static event hook_CleanUpCallbacks CleanUpCallbacks
         {
             add { HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "CleanUpCallbacks"), value); }
             remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "CleanUpCallbacks"), value); }
         }
-        public delegate void hook_CleanUpCallbacksPrefix(ConstructionManager __instance);
         public static event hook_CleanUpCallbacksPrefix CleanUpCallbacksPrefix
         {
             add { HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), "CleanUpCallbacks"), value); }

@@ -10,7 +10,6 @@ using Sons.Item;
 using Sons.Weapon;
 using Sons.Multiplayer;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using UnityEngine.UI;
 using Il2CppSystem.Collections;
 using Il2CppSystem.Reflection;

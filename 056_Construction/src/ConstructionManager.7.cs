@@ -10,7 +10,6 @@ namespace Construction
     {
 
 
-        [Serializable]
         public partial class PredictedSnapPointRepository : Il2CppSystem.Object
         {
             /// <summary>

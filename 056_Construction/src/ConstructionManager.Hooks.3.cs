@@ -565,9 +565,9 @@ public partial class ConstructionManager : UnityEngine.MonoBehaviour
         /// The handler receives the UiMessages object that is passed to EnablePlacePrompt.
         /// </summary>
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_EnablePlacePrompt(Construction.ConstructionManager self, Sons.Gui.UiMessages messages);
+        public delegate void hook_EnablePlacePrompt(Construction.ConstructionManager self, Construction.UiMessages messages);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate bool hook_EnablePlacePromptPrefix(Construction.ConstructionManager self, Sons.Gui.UiMessages messages);
+        public delegate bool hook_EnablePlacePromptPrefix(Construction.ConstructionManager self, Construction.UiMessages messages);
 
         /// <summary>
         /// fileName is passed through unchanged. A prefix can inspect it before any export happens
@@ -608,5 +608,164 @@ public partial class ConstructionManager : UnityEngine.MonoBehaviour
         public delegate void hook_InitCallbacks(Construction.ConstructionManager self);
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_InitCallbacksPrefix(Construction.ConstructionManager self);
+
+        /// <summary>
+        /// The events for these methods are declared with the other ConstructionManager events. Where the
+        /// method's parameters are not known here, the delegate takes only the manager instance.
+        /// </summary>
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_InitCommands(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_InitCommandsPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_InitSettings(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_InitSettingsPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_IsWithinAutoMoveDistance(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_IsWithinAutoMoveDistancePrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_LateUpdate(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_LateUpdatePrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Method_Private_IEnumerator_PDM_0(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_Method_Private_IEnumerator_PDM_0Prefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDestroy(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_OnDestroyPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_OnDisable(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_OnDisablePrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlaceActionCompleted(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_PlaceActionCompletedPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PlaceActionCompletedNoReset(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_PlaceActionCompletedNoResetPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_PostProcessElementPlacement(Construction.ConstructionManager self, Construction.IStructure structure, Construction.IPlaceElementProfile profile, Construction.StructureElement instance, Construction.ElementPlaceAnimation placeElementAnim);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_PostProcessElementPlacementPrefix(Construction.ConstructionManager self, Construction.IStructure structure, Construction.IPlaceElementProfile profile, Construction.StructureElement instance, Construction.ElementPlaceAnimation placeElementAnim);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Register_IBeginPlaceActionReceiver(Construction.ConstructionManager self, Construction.IBeginPlaceActionReceiver receiver);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_Register_IBeginPlaceActionReceiverPrefix(Construction.ConstructionManager self, Construction.IBeginPlaceActionReceiver receiver);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Register_IIdleStateUpdateReceiver_int(Construction.ConstructionManager self, Construction.IIdleStateUpdateReceiver receiver, System.Int32 p2);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_Register_IIdleStateUpdateReceiver_intPrefix(Construction.ConstructionManager self, Construction.IIdleStateUpdateReceiver receiver, System.Int32 p2);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Register_IStoppedPlaceActionReceiver(Construction.ConstructionManager self, Construction.IStoppedPlaceActionReceiver receiver);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_Register_IStoppedPlaceActionReceiverPrefix(Construction.ConstructionManager self, Construction.IStoppedPlaceActionReceiver receiver);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ResetAll(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ResetAllPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_RunBlocking(Construction.ConstructionManager self, System.Object routine, System.Object onCancelCallback, System.Single killDelay);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_RunBlockingPrefix(Construction.ConstructionManager self, System.Object routine, System.Object onCancelCallback, System.Single killDelay);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetAdvancedBuildMode(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetAdvancedBuildModePrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetAllowFreeFormInCaves(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetAllowFreeFormInCavesPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetCreativeModeSetting(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetCreativeModeSettingPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSkipConstructionAnimationsSetting(Construction.ConstructionManager self, System.String modeString);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetSkipConstructionAnimationsSettingPrefix(Construction.ConstructionManager self, System.String modeString);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSkipCuttingsSpawn(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetSkipCuttingsSpawnPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetSlowDownMovingLogsForCuts(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetSlowDownMovingLogsForCutsPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetTrampolineMaxVelocity(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetTrampolineMaxVelocityPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_SetTrampolineVelocityMultiplier(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_SetTrampolineVelocityMultiplierPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_ShowDebugGizmos(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_ShowDebugGizmosPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_StageModule(Construction.ConstructionManager self, Construction.IConstructionModule module, Construction.ModuleProfile profile);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_StageModulePrefix(Construction.ConstructionManager self, Construction.IConstructionModule module, Construction.ModuleProfile profile);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Start(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_StartPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_TestForceLod(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_TestForceLodPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_Update(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdatePrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook_UpdateSkipConstructionAnimationsSetting(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook_UpdateSkipConstructionAnimationsSettingPrefix(Construction.ConstructionManager self);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook__Start_b__106_0(Construction.ConstructionManager self, Construction.IConstructionModule m);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook__Start_b__106_0Prefix(Construction.ConstructionManager self, Construction.IConstructionModule m);
+
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate void hook__Start_b__106_1(Construction.ConstructionManager self);
+        [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
+        public delegate bool hook__Start_b__106_1Prefix(Construction.ConstructionManager self);
     }
 }

@@ -10,7 +10,7 @@ public partial class ConstructionManager
 	/// <summary>
 	/// Manages items related to construction, such as keeping track of what items you're holding, adding back items that you're no longer holding etc.
 	/// </summary>
-	public partial class ItemManager
+	public partial class ItemManager : Il2CppSystem.Object
 	{
 		/// <summary>
 		/// Raw access to the native auto-property storage, read and written directly at the field
@@ -280,6 +280,29 @@ public partial class ConstructionManager
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(num);
 		}
+
+		private static readonly System.IntPtr NativeFieldInfoPtr__Held_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__LastConsumed_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__Manager_k__BackingField;
+		private static readonly System.IntPtr NativeFieldInfoPtr__lastEquipChangedItem;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AddOrDrop_Public_Void_ItemData_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_AmountOfHeldOnly_Public_Int32_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CheckIfShouldEquipPrevious_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_CheckOwns_Public_Boolean_ItemData_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_ConsumeModuleProfileItem_Public_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_GetCurrentItem_Public_Virtual_Final_New_ItemInstance_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_LookupHeld_Public_Void_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TryEquip_Public_Boolean_ItemData_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TryEquip_Public_Virtual_Final_New_Boolean_ItemInstance_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_TryRemove_Public_Virtual_Final_New_Boolean_ItemInstance_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_LastConsumed_Public_get_ItemData_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_LastConsumed_Private_set_Void_ItemData_0;
+
+		private static readonly System.IntPtr NativeMethodInfoPtr_LookupHeld_Public_Void_byref_Boolean_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr__ctor_Public_Void_ConstructionManager_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Held_Public_get_ItemData_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_get_Manager_Private_get_ConstructionManager_0;
+		private static readonly System.IntPtr NativeMethodInfoPtr_set_Held_Private_set_Void_ItemData_0;
 
 		/// <summary>
 		/// Every field and method pointer used above is resolved here, so no member works before

@@ -5,7 +5,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.Multiplayer;
 using UnityEngine;
 

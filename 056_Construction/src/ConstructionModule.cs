@@ -98,6 +98,214 @@ public partial class ConstructionModule : Il2CppSystem.Object
 		}
 	}
 
+	public virtual unsafe int ID
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ID_Public_Virtual_Final_New_get_Int32_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+		set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = (System.IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ID_Public_Virtual_Final_New_set_Void_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+		}
+	}
+
+	public virtual unsafe string Name
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_Name_Public_Virtual_Final_New_get_String_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return IL2CPP.Il2CppStringToManaged(value);
+		}
+		private set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Name_Private_set_Void_String_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+		}
+	}
+
+	protected unsafe ConstructionManager Manager
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Manager_Protected_get_ConstructionManager_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return value == System.IntPtr.Zero ? null : new ConstructionManager(value);
+		}
+		private set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Manager_Private_set_Void_ConstructionManager_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+		}
+	}
+
+	public virtual unsafe bool ConsumesProfileItem
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_ConsumesProfileItem_Public_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+		protected set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = (System.IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_ConsumesProfileItem_Protected_Virtual_New_set_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+		}
+	}
+
+	public virtual unsafe bool AllowInCaves
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowInCaves_Public_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+		protected set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = (System.IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_AllowInCaves_Protected_Virtual_New_set_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+		}
+	}
+
+	public virtual unsafe bool AllowsMovementWhenActivated
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowsMovementWhenActivated_Public_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
+	public virtual unsafe bool AllowsPlaceWhenDamaged
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowsPlaceWhenDamaged_Public_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
+	public virtual unsafe bool AllowsStagingWhileFacingEnemies
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_AllowsStagingWhileFacingEnemies_Public_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
+	public virtual unsafe bool IsDismantleAction
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsDismantleAction_Public_Virtual_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+	}
+
+	public virtual unsafe bool InPlacePromptState
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_InPlacePromptState_Public_Virtual_Final_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+		set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = (System.IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_InPlacePromptState_Public_set_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+		}
+	}
+
+	public virtual unsafe bool IsPerformingAnimation
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_IsPerformingAnimation_Public_Virtual_Final_New_get_Boolean_0), Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(value);
+		}
+		set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = (System.IntPtr)(&value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsPerformingAnimation_Public_set_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+		}
+	}
+
+	public unsafe TargetInfo StitchingTarget
+	{
+		[Il2CppInterop.Common.Attributes.CallerCount(0)]
+		get
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			var value = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StitchingTarget_Public_get_TargetInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+			return value == System.IntPtr.Zero ? null : new TargetInfo(value);
+		}
+		private set
+		{
+			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			System.IntPtr* args = stackalloc System.IntPtr[1];
+			args[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_StitchingTarget_Private_set_Void_TargetInfo_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var ret);
+			Il2CppException.RaiseExceptionIfNecessary(ret);
+		}
+	}
+
 	/// <summary>
 	/// Allocates the native object first through the base constructor, then runs the native
 	/// constructor on it with the three arguments in declared order.

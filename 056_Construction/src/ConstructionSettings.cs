@@ -1,6 +1,5 @@
 using System;
 using Il2CppInterop.Runtime;
-using Sons.Construction.Utils;
 using UnityEngine;
 
 namespace Construction;

@@ -130,7 +130,7 @@ namespace Construction
 
             // IL2CPP constructors
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
-            public FireSaveData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CookingFireNew.FireSaveData>.NativeClassPtr))
+            public unsafe FireSaveData() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CookingFireNew.FireSaveData>.NativeClassPtr))
             {
                 // il2cpp_object_new only allocates. This call runs the native parameterless
                 // constructor on the new object, so fields get their native defaults.
@@ -307,7 +307,7 @@ namespace Construction
 
             // IL2CPP constructors
             [Il2CppInterop.Common.Attributes.CallerCount(0)]
-            public FlameVisualController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CookingFireNew.FlameVisualController>.NativeClassPtr))
+            public unsafe FlameVisualController() : this(Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(Il2CppInterop.Runtime.Il2CppClassPointerStore<CookingFireNew.FlameVisualController>.NativeClassPtr))
             {
                 // The native constructor runs after allocation, so serialized defaults such as
                 // curves and thresholds come from the native class.

@@ -13,7 +13,6 @@ namespace Construction
         /// <summary>
         /// Handles the Cooking Fire side effects like flames and light
         /// </summary>
-        [Serializable]
         public partial class FlameVisualController : Il2CppSystem.Object
         {
             static FlameVisualController()

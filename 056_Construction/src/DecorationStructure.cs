@@ -11,16 +11,11 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader;
 using RedLoader.Utils;
-using Sons.Construction.Utils;
 using Sons.ConstructionBoltToken;
 using Sons.Gui;
 using Sons.Items.Core;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Game;
-using Sons.Serialization;
 using Sons.Weapon;
-using Sons.Weapons;
-using Sons.Weapons.Core;
 using UnityEngine;
 
 namespace Construction;

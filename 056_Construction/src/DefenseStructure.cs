@@ -4,7 +4,6 @@ using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
-using Sons.Ai.Utilities;
 using UnityEngine;
 
 namespace Construction

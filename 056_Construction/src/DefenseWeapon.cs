@@ -9,10 +9,8 @@ using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Sons.AI.Vail;
 using Sons.Ai.Vail;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.Gameplay;
 using Sons.Save;
 using Sons.Weapon;
@@ -27,7 +25,7 @@ namespace Construction
 	/// Wrapper for the native DefenseWeapon. Calls go into the native runtime, and Hooks lets mods
 	/// patch them.
 	/// </summary>
-	public class DefenseWeapon : MeleeWeapon
+	public class DefenseWeapon : Sons.Gameplay.MeleeWeapon
 	{
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 764207, XrefRangeEnd = 764229)]

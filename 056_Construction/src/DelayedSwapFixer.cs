@@ -148,8 +148,10 @@ namespace Construction {
         public static unsafe Bolt.IProtocolToken GetToken() {
             var ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetToken_Public_Static_IProtocolToken_0, (nint)0, (void**)0, out var ex2);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex2);
-            // A null native token comes back as null, so callers must handle a missing token.
-            return ptr == 0 ? null : new Bolt.IProtocolToken(ptr);
+            // A null native token comes back as null, so callers must handle a missing token. The
+            // stand-in's Bolt.IProtocolToken is a C# interface with no pointer wrapper, so a native
+            // token reads as null too.
+            return null;
         }
 
         [Il2CppInterop.Common.Attributes.CallerCount(0)]

@@ -7,7 +7,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
 using Sons.Ai;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using UnityEngine;
 namespace Construction;
 public class DoorStructure : Structure

@@ -6,7 +6,6 @@ using Il2CppSystem.Collections;
 using Il2CppSystem.ComponentModel;
 using RedLoader.Utils;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using System;
 using UnityEngine;
 

@@ -11,11 +11,9 @@ using UnityEngine;
 using Valdalin.Utilities;
 using Sons;
 using Sons.Ai;
-using Sons.Ai.Utilities;
 using Sons.Items.Core;
 using Sons.Multiplayer;
 using Sons.Save;
-using Sons.Save.Data;
 using Sons.Weapon;
 
 namespace Construction

@@ -28,7 +28,7 @@ public partial class FloorStructure : Structure
 		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
 		// The instance goes in the separate this slot, not in the argument array; the exception
 		// pointer is filled in only if native code throws.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FloorStructure.NativeMethodInfoPtr_Method_Private_Void_BeamStructure_byref___c__DisplayClass63_0_0, (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FloorStructure.NativeMethodInfoPtr_Method_Private_Void_BeamStructure_byref___c__DisplayClass63_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
 		// A native exception is rethrown here as a managed one, so callers see it after the native
 		// call has already returned.
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -2,7 +2,6 @@ using HarmonyLib;
 using RedLoader;
 using RedLoader.Utils;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using System.Collections.Generic;
 using UnityEngine;
 

@@ -6,21 +6,11 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader;
-using Sons.Ai.Utilities;
-using Sons.Construction.Utils;
 using Sons.ConstructionBoltToken;
-using Sons.Gameplay.Generator;
 using Sons.Item;
-using Sons.Metabolism;
 using Sons.Multiplayer;
 using Sons.Save;
-using Sons.Serialization;
-using Sons.Serialization.Codecs;
-using Sons.Serialization.Part;
-using Sons.VFX.ElectricArcs;
 using Sons.Weapon;
-using Sons.Zipline;
-using Sons.Zipline.PaginationPlatforms;
 using UnityEngine;
 
 namespace Construction

@@ -1,11 +1,9 @@
 using System;
 using System.ComponentModel;
 using Bolt;
-using Construction.Placeables;
 using Sons.Crafting.Structures;
 using UnityEngine;
 using FMODUnity;
-using Sons.Common;
 using Sons.Electricity;
 using Sons.Save;
 using TheForest.Utils;

@@ -1,8 +1,12 @@
+using System;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
 using System.Collections.Generic;
 using RedLoader.Utils;
 using HarmonyLib;
 using UnityEngine;
 using static Construction.BeamStructure;
+using static Construction.BeamStructure.Hooks.UtilsHooks;
 using RedLoader;
 
 namespace Construction
@@ -304,6 +308,155 @@ namespace Construction
                     add { HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_byref___c__DisplayClass10_0_0)), value); }
                     remove { HookManager.Remove(AccessTools.Method(typeof(BeamStructure.Utils), nameof(BeamStructure.Utils.Method_Internal_Static_Boolean_byref___c__DisplayClass10_0_0)), value); }
                 }
+            }
+        }
+
+        /// <summary>
+        /// The static helpers the cn events above hook, each a call into the native static method.
+        /// </summary>
+        public abstract partial class Utils
+        {
+            [CallerCount(0)]
+            public unsafe static WallDirections GetBeamOnWallDirFromWall(Vector3 lookAtPos, WallStructure wall)
+            {
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = (IntPtr)(&lookAtPos);
+                args[1] = IL2CPP.Il2CppObjectBaseToPtr(wall);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBeamOnWallDirFromWall_Public_Static_WallDirections_Vector3_WallStructure_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(WallDirections*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            [CallerCount(0)]
+            public unsafe static void CheckFakePilarCompletion(ModuleProfileDatabase groundedFakePilarProfileDatabase, IStructure support, bool refreshBeam)
+            {
+                IntPtr* args = stackalloc IntPtr[3];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(groundedFakePilarProfileDatabase);
+                args[1] = IL2CPP.Il2CppObjectBaseToPtr(support);
+                args[2] = (IntPtr)(&refreshBeam);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckFakePilarCompletion_Public_Static_Void_ModuleProfileDatabase_IStructure_Boolean_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            [CallerCount(0)]
+            public unsafe static bool CheckForwardFakePilarCreation(TargetInfo targetInfo, ModuleProfileDatabase groundedFakePilarDb, ModuleProfileDatabase waterBorneFakePilarDb, ModuleProfile beamProfile, BeamStructure editingBeamStructure, bool simulateOnly)
+            {
+                IntPtr* args = stackalloc IntPtr[6];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(targetInfo);
+                args[1] = IL2CPP.Il2CppObjectBaseToPtr(groundedFakePilarDb);
+                args[2] = IL2CPP.Il2CppObjectBaseToPtr(waterBorneFakePilarDb);
+                args[3] = IL2CPP.Il2CppObjectBaseToPtr(beamProfile);
+                args[4] = IL2CPP.Il2CppObjectBaseToPtr(editingBeamStructure);
+                args[5] = (IntPtr)(&simulateOnly);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckForwardFakePilarCreation_Public_Static_Boolean_TargetInfo_ModuleProfileDatabase_ModuleProfileDatabase_ModuleProfile_BeamStructure_Boolean_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            [CallerCount(0)]
+            public unsafe static FakePilarStructure GenerateFakePilar(StructureElement fakePilarPrefab, BeamStructure beamStructure, Vector3 pilarPos, Directions pilarBeamDir, BeamDirections beamPilarDir, bool addElement, bool placingUpHill)
+            {
+                IntPtr* args = stackalloc IntPtr[7];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(fakePilarPrefab);
+                args[1] = IL2CPP.Il2CppObjectBaseToPtr(beamStructure);
+                args[2] = (IntPtr)(&pilarPos);
+                args[3] = (IntPtr)(&pilarBeamDir);
+                args[4] = (IntPtr)(&beamPilarDir);
+                args[5] = (IntPtr)(&addElement);
+                args[6] = (IntPtr)(&placingUpHill);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GenerateFakePilar_Public_Static_FakePilarStructure_StructureElement_BeamStructure_Vector3_Directions_BeamDirections_Boolean_Boolean_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return result == IntPtr.Zero ? null : new FakePilarStructure(result);
+            }
+
+            [CallerCount(0)]
+            public unsafe static bool HasSiblingStruttedBeam(BeamStructure beam, bool atBack, bool atBackOfStrutOnly)
+            {
+                IntPtr* args = stackalloc IntPtr[3];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(beam);
+                args[1] = (IntPtr)(&atBack);
+                args[2] = (IntPtr)(&atBackOfStrutOnly);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasSiblingStruttedBeam_Public_Static_Boolean_BeamStructure_Boolean_Boolean_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            [CallerCount(0)]
+            public unsafe static bool HasSupportingStruttedBeam(BeamStructure beam, bool atBack)
+            {
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(beam);
+                args[1] = (IntPtr)(&atBack);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HasSupportingStruttedBeam_Public_Static_Boolean_BeamStructure_Boolean_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            [CallerCount(0)]
+            public unsafe static void InvertBeamOrientation(BeamStructure beam, bool preserveElementPos)
+            {
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(beam);
+                args[1] = (IntPtr)(&preserveElementPos);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvertBeamOrientation_Public_Static_Void_BeamStructure_Boolean_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            [CallerCount(0)]
+            public unsafe static void InvertBeamOrientation(BeamStructure beam, Vector3 forwardPos)
+            {
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(beam);
+                args[1] = (IntPtr)(&forwardPos);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InvertBeamOrientation_Public_Static_Void_BeamStructure_Vector3_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
+
+            [CallerCount(0)]
+            public unsafe static bool TryGetAboveLeaningBeam(BeamStructure supportingBeam, BeamDirections beamDir, out BeamStructure aboveLeaningBeam)
+            {
+                IntPtr* args = stackalloc IntPtr[3];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(supportingBeam);
+                IntPtr aboveLeaningBeamPointer = IntPtr.Zero;
+                args[1] = (IntPtr)(&beamDir);
+                args[2] = (IntPtr)(&aboveLeaningBeamPointer);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetAboveLeaningBeam_Public_Static_Boolean_BeamStructure_BeamDirections_byref_BeamStructure_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                aboveLeaningBeam = aboveLeaningBeamPointer == IntPtr.Zero ? null : new BeamStructure(aboveLeaningBeamPointer);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            [CallerCount(0)]
+            public unsafe static bool Method_Internal_Static_Boolean_BeamStructure_Boolean_0(BeamStructure beam1, bool atBack1)
+            {
+                IntPtr* args = stackalloc IntPtr[2];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(beam1);
+                args[1] = (IntPtr)(&atBack1);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_BeamStructure_Boolean_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            [CallerCount(0)]
+            public unsafe static bool Method_Internal_Static_Boolean_BeamStructure_Boolean_byref___c__DisplayClass8_0_0(BeamStructure beam1, bool atBack1, ref __c__DisplayClass8_0 p2)
+            {
+                IntPtr* args = stackalloc IntPtr[3];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtr(beam1);
+                args[1] = (IntPtr)(&atBack1);
+                args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(p2);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_BeamStructure_Boolean_byref___c__DisplayClass8_0_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+
+            [CallerCount(0)]
+            public unsafe static bool Method_Internal_Static_Boolean_byref___c__DisplayClass10_0_0(ref __c__DisplayClass10_0 p0)
+            {
+                IntPtr* args = stackalloc IntPtr[1];
+                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(p0);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_byref___c__DisplayClass10_0_0, IntPtr.Zero, (void**)args, out var exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

@@ -14,7 +14,6 @@ using RedLoader;
 using RedLoader.Utils;
 using Sons.Atmosphere;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.ConstructionBoltToken;
 using Sons.Electricity;
 using Sons.Gui;
@@ -229,7 +228,7 @@ public class IElectricBatterySupport : Il2CppObjectBase
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			// The method is resolved on the object's own runtime class, so the implementing
 			// building piece's override runs, not the interface slot itself.
-			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Wire_Public_Abstract_Virtual_New_get_Wire_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
+			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_get_Wire_Public_Abstract_Virtual_New_get_Wire_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out var exc);
 			// Any exception thrown on the native side is rethrown here as a managed exception
 			// before the result is read.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -246,7 +245,7 @@ public class IElectricBatterySupport : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_CanHostNewElectricBattery_Public_Abstract_Virtual_New_Boolean_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_CanHostNewElectricBattery_Public_Abstract_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 		// The native call returns a boxed bool; unboxing and reading one byte turns any nonzero
 		// value into true.
@@ -258,7 +257,7 @@ public class IElectricBatterySupport : Il2CppObjectBase
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr exc2 = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetElectricBatteryDirs_Public_Abstract_Virtual_New_Il2CppStructArray_1_Directions_0), (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc2);
+		IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(((Il2CppObjectBase)this).Pointer, NativeMethodInfoPtr_GetElectricBatteryDirs_Public_Abstract_Virtual_New_Il2CppStructArray_1_Directions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out exc2);
 		Il2CppException.RaiseExceptionIfNecessary(exc2);
 		IntPtr intPtr = val;
 		// A zero pointer yields null rather than an empty array, so callers must check for null

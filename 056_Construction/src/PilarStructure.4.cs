@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Construction;
 using UnityEngine;
-using Sons.Construction.Utils;
 
 namespace Construction;
 

@@ -47,50 +47,50 @@ namespace Construction
             {
                 // The target MethodInfo is looked up anew on every add and remove rather than
                 // cached, and the lookup passes no parameter types.
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetBeamSnapPos)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "GetBeamSnapPos"), value); }
                 // Remove is the same call for prefixes and postfixes, so a hook is told apart only
                 // by the target method and the delegate. Unsubscribe with the same delegate
                 // instance that was added, for example one kept in a field. Writing the lambda out
                 // again gives a separate method, and that delegate is not equal to the first.
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetBeamSnapPos)), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "GetBeamSnapPos"), value); }
             }
             public static event hook_GetBeamSnapPosPrefix GetBeamSnapPosPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetBeamSnapPos)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "GetBeamSnapPos"), value); }
                 // This remove is identical to the one on the postfix event for the same routine.
                 // Either event's remove therefore passes the same arguments to HookManager,
                 // whichever kind the delegate was added as.
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetBeamSnapPos)), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "GetBeamSnapPos"), value); }
             }
             public static event hook_Construction_IBeamSupport_TryGetBeamSnapPoint Construction_IBeamSupport_TryGetBeamSnapPoint
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_TryGetBeamSnapPoint)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_TryGetBeamSnapPoint)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_TryGetBeamSnapPoint"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_TryGetBeamSnapPoint"), value); }
             }
             public static event hook_Construction_IBeamSupport_TryGetBeamSnapPointPrefix Construction_IBeamSupport_TryGetBeamSnapPointPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_TryGetBeamSnapPoint)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_TryGetBeamSnapPoint)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_TryGetBeamSnapPoint"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_TryGetBeamSnapPoint"), value); }
             }
             public static event hook_Construction_IBeamSupport_LinkSupportedBeamsTogether Construction_IBeamSupport_LinkSupportedBeamsTogether
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_LinkSupportedBeamsTogether)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_LinkSupportedBeamsTogether)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_LinkSupportedBeamsTogether"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_LinkSupportedBeamsTogether"), value); }
             }
             public static event hook_Construction_IBeamSupport_LinkSupportedBeamsTogetherPrefix Construction_IBeamSupport_LinkSupportedBeamsTogetherPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_LinkSupportedBeamsTogether)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_LinkSupportedBeamsTogether)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_LinkSupportedBeamsTogether"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_LinkSupportedBeamsTogether"), value); }
             }
             public static event hook_HasNearbyBeamSnapPoint HasNearbyBeamSnapPoint
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.HasNearbyBeamSnapPoint)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.HasNearbyBeamSnapPoint)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "HasNearbyBeamSnapPoint"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "HasNearbyBeamSnapPoint"), value); }
             }
             public static event hook_HasNearbyBeamSnapPointPrefix HasNearbyBeamSnapPointPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.HasNearbyBeamSnapPoint)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.HasNearbyBeamSnapPoint)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "HasNearbyBeamSnapPoint"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "HasNearbyBeamSnapPoint"), value); }
             }
             public static event hook_Construction_IBeamSupport_CanHostNewBeam Construction_IBeamSupport_CanHostNewBeam
             {
@@ -114,23 +114,23 @@ namespace Construction
             }
             public static event hook_Construction_IBeamSupport_TryGetBeamPlaceInfo Construction_IBeamSupport_TryGetBeamPlaceInfo
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_TryGetBeamPlaceInfo)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_TryGetBeamPlaceInfo)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_TryGetBeamPlaceInfo"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_TryGetBeamPlaceInfo"), value); }
             }
             public static event hook_Construction_IBeamSupport_TryGetBeamPlaceInfoPrefix Construction_IBeamSupport_TryGetBeamPlaceInfoPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_TryGetBeamPlaceInfo)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IBeamSupport_TryGetBeamPlaceInfo)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_TryGetBeamPlaceInfo"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "Construction_IBeamSupport_TryGetBeamPlaceInfo"), value); }
             }
             public static event hook_GetBeamPlaceAxisFromBeamDir GetBeamPlaceAxisFromBeamDir
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetBeamPlaceAxisFromBeamDir)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetBeamPlaceAxisFromBeamDir)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "GetBeamPlaceAxisFromBeamDir"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "GetBeamPlaceAxisFromBeamDir"), value); }
             }
             public static event hook_GetBeamPlaceAxisFromBeamDirPrefix GetBeamPlaceAxisFromBeamDirPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetBeamPlaceAxisFromBeamDir)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetBeamPlaceAxisFromBeamDir)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "GetBeamPlaceAxisFromBeamDir"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "GetBeamPlaceAxisFromBeamDir"), value); }
             }
             public static event hook_Construction_IBeamSupport_IsCompatibleWith Construction_IBeamSupport_IsCompatibleWith
             {
@@ -144,13 +144,13 @@ namespace Construction
             }
             public static event hook_TryGetUnusedFakePilarLeveledPos TryGetUnusedFakePilarLeveledPos
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetUnusedFakePilarLeveledPos)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetUnusedFakePilarLeveledPos)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "TryGetUnusedFakePilarLeveledPos"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "TryGetUnusedFakePilarLeveledPos"), value); }
             }
             public static event hook_TryGetUnusedFakePilarLeveledPosPrefix TryGetUnusedFakePilarLeveledPosPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetUnusedFakePilarLeveledPos)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetUnusedFakePilarLeveledPos)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "TryGetUnusedFakePilarLeveledPos"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "TryGetUnusedFakePilarLeveledPos"), value); }
             }
 
             public static event hook_AllowsLiftingBeam AllowsLiftingBeam

@@ -16,11 +16,11 @@ namespace Construction
                 // The target method is looked up by name on every subscription. AccessTools.Method
                 // with no parameter types fails if PilarStructure declares more than one overload
                 // with this name.
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.IsSupportingStructure)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "IsSupportingStructure"), value); }
                 // Removal passes the same method lookup and the same delegate as the add.
                 // Unsubscribe with the exact delegate instance you subscribed, because a new
                 // lambda will not match it.
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.IsSupportingStructure)), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "IsSupportingStructure"), value); }
             }
 
             /// <summary>
@@ -31,11 +31,11 @@ namespace Construction
             {
                 // The nameof target and the lookup key must stay the same method. Renaming the
                 // game method breaks compilation here instead of failing silently at patch time.
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetFallbackSupport)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "TryGetFallbackSupport"), value); }
                 // Prefix and postfix events for one method call the same HookManager.Remove
                 // overload. Only the delegate tells the two registrations apart, so one handler
                 // subscribed to both events shares that identity.
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetFallbackSupport)), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "TryGetFallbackSupport"), value); }
             }
             /// <summary>
             /// This prefix targets the same method as the postfix above. Both can be active
@@ -43,8 +43,8 @@ namespace Construction
             /// </summary>
             public static event hook_TryGetFallbackSupportPrefix TryGetFallbackSupportPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetFallbackSupport)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetFallbackSupport)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "TryGetFallbackSupport"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "TryGetFallbackSupport"), value); }
             }
 
             public static event hook_IsMissingSupport IsMissingSupport
@@ -113,24 +113,24 @@ namespace Construction
 
             public static event hook_TryGetRemoveableElement TryGetRemoveableElement
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetRemoveableElement)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetRemoveableElement)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "TryGetRemoveableElement"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "TryGetRemoveableElement"), value); }
             }
             public static event hook_TryGetRemoveableElementPrefix TryGetRemoveableElementPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetRemoveableElement)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryGetRemoveableElement)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "TryGetRemoveableElement"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "TryGetRemoveableElement"), value); }
             }
 
             public static event hook_TryRemoveElement TryRemoveElement
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryRemoveElement)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryRemoveElement)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "TryRemoveElement"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "TryRemoveElement"), value); }
             }
             public static event hook_TryRemoveElementPrefix TryRemoveElementPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryRemoveElement)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.TryRemoveElement)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "TryRemoveElement"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "TryRemoveElement"), value); }
             }
 
             /// <summary>
@@ -150,13 +150,13 @@ namespace Construction
 
             public static event hook_ApplyRepair ApplyRepair
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.ApplyRepair)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.ApplyRepair)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "ApplyRepair"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "ApplyRepair"), value); }
             }
             public static event hook_ApplyRepairPrefix ApplyRepairPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.ApplyRepair)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.ApplyRepair)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "ApplyRepair"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "ApplyRepair"), value); }
             }
 
             /// <summary>
@@ -210,13 +210,13 @@ namespace Construction
             /// </summary>
             public static event hook_GetPlaceInfo GetPlaceInfo
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetPlaceInfo)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetPlaceInfo)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "GetPlaceInfo"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "GetPlaceInfo"), value); }
             }
             public static event hook_GetPlaceInfoPrefix GetPlaceInfoPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetPlaceInfo)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.GetPlaceInfo)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "GetPlaceInfo"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "GetPlaceInfo"), value); }
             }
 
             public static event hook_Construction_IElectricWireSupport_GetElectricWireDir Construction_IElectricWireSupport_GetElectricWireDir
@@ -261,13 +261,13 @@ namespace Construction
             /// </summary>
             public static event hook_Construction_IElectricWireSupport_TryGetElectricWire Construction_IElectricWireSupport_TryGetElectricWire
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IElectricWireSupport_TryGetElectricWire)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IElectricWireSupport_TryGetElectricWire)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), "Construction_IElectricWireSupport_TryGetElectricWire"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "Construction_IElectricWireSupport_TryGetElectricWire"), value); }
             }
             public static event hook_Construction_IElectricWireSupport_TryGetElectricWirePrefix Construction_IElectricWireSupport_TryGetElectricWirePrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IElectricWireSupport_TryGetElectricWire)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.Construction_IElectricWireSupport_TryGetElectricWire)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "Construction_IElectricWireSupport_TryGetElectricWire"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "Construction_IElectricWireSupport_TryGetElectricWire"), value); }
             }
 
             /// <summary>

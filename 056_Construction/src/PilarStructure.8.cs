@@ -4,16 +4,9 @@ using System.Runtime.InteropServices;
 using Valdalin.Extensions;
 using Sons.Animation;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.ConstructionBoltToken;
-using Sons.Link;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Ownership;
 using Sons.Electricity;
-using Sons.Sound;
-using Sons.Structures;
-using Sons.Structures.Elements;
-using Sons.Structures.Link;
 using Sons.VFX;
 using Il2CppSystem;
 using UnityEngine;
@@ -28,14 +21,14 @@ namespace Construction
     /// Partial view of the pillar piece; only the nested hook signatures are declared here, so this
     /// file adds no behaviour of its own.
     /// </summary>
-    public class PilarStructure : Structure
+    public partial class PilarStructure : Structure
     {
         /// <summary>
         /// Each intercepted method has two delegate shapes: a void one that stands in for the
         /// method, and a bool "Prefix" one that runs before it. By the HarmonyX prefix convention,
         /// returning false from a prefix skips the original, and returning true lets it run.
         /// </summary>
-        public static class Hooks
+        public static partial class Hooks
         {
             /// <summary>
             /// Unlike the other out values, the wire parameter here is object with [Out] but

@@ -13,7 +13,7 @@ namespace Construction;
 /// Wrapper over a native support pillar object. Each member forwards to the native method held in
 /// the matching static handle and converts the boxed result back into a managed value.
 /// </summary>
-public class PilarStructure : Structure
+public partial class PilarStructure : Structure
 {
     /// <summary>
     /// Handles to native fields and methods. Every call below passes one of these to

@@ -2,7 +2,6 @@ using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
 using Sons.Ai.Vail;
-using Sons.Ai.Vail.Sense;
 using Sons.Weapon;
 using UnityEngine;
 

@@ -106,8 +106,46 @@ namespace Construction
 			}
 		}
 
+		public sealed partial class __c__DisplayClass17_1 : Il2CppSystem.Object
+		{
+			private static readonly IntPtr NativeMethodInfoPtr__TryGetPredictedCornerRampSnapPointFromCornerRampBeam_b__0_Internal_Void_ModuleProfile_0;
+
+			static __c__DisplayClass17_1()
+			{
+				Il2CppClassPointerStore<__c__DisplayClass17_1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlaceCornerRampAndStairsStructureModule>.NativeClassPtr, "<>c__DisplayClass17_1");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass17_1>.NativeClassPtr);
+				NativeMethodInfoPtr__TryGetPredictedCornerRampSnapPointFromCornerRampBeam_b__0_Internal_Void_ModuleProfile_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c__DisplayClass17_1>.NativeClassPtr, false, "<TryGetPredictedCornerRampSnapPointFromCornerRampBeam>b__0", "System.Void", "Construction.ModuleProfile");
+			}
+
+			public __c__DisplayClass17_1(IntPtr pointer) : base(pointer)
+			{
+			}
+
+			public unsafe void _TryGetPredictedCornerRampSnapPointFromCornerRampBeam_b__0(ModuleProfile profile)
+			{
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(profile);
+				IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass17_1.NativeMethodInfoPtr__TryGetPredictedCornerRampSnapPointFromCornerRampBeam_b__0_Internal_Void_ModuleProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out IntPtr intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			}
+		}
+
 		public sealed partial class __c__DisplayClass18_0 : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_elementPrefab;
+
+			private static readonly IntPtr NativeFieldInfoPtr_cornerRampStructure;
+
+			private static readonly IntPtr NativeFieldInfoPtr_predictedSnapPointRepos;
+
+			private static readonly IntPtr NativeFieldInfoPtr_targetInfo;
+
+			private static readonly IntPtr NativeFieldInfoPtr___4__this;
+
+			private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+			private static readonly IntPtr NativeMethodInfoPtr__TryGetPredictedRampSnapPointFromCornerRamp_b__0_Internal_Void_ModuleProfile_0;
+
 			public unsafe PlaceCornerRampAndStairsStructureModule __4__this
 			{
 				get

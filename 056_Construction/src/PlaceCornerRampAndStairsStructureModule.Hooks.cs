@@ -1,6 +1,5 @@
 using HarmonyLib;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppSons.ConstructionBoltToken;
 using RedLoader;
 using RedLoader.Utils;
 using Sons;

@@ -11,7 +11,6 @@ using Il2CppInterop.Runtime.Injection;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using RedLoader.Utils;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.Electricity;
 using Sons.Interfaces;
 using Sons.Item;

@@ -339,7 +339,7 @@ public class PredictedTarget : Il2CppSystem.Object
 
 	[CachedScanResults(RefRangeStart = 761739, RefRangeEnd = 761741, XrefRangeStart = 761733, XrefRangeEnd = 761739, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(2)]
-	public void Dispose()
+	public unsafe void Dispose()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// Forwards to the native Dispose; any exception it raises is rethrown as a managed
@@ -350,7 +350,7 @@ public class PredictedTarget : Il2CppSystem.Object
 
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 761741, XrefRangeEnd = 761798, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	[CallerCount(0)]
-	public override string ToString()
+	public override unsafe string ToString()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// ToString is virtual, so the implementation is looked up on the object's actual native

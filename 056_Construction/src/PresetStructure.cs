@@ -169,7 +169,7 @@ public class PresetStructure : Structure
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 795211, XrefRangeEnd = 795217, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-    public PresetStructure()
+    public unsafe PresetStructure()
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<PresetStructure>.NativeClassPtr))
     {
         IntPtr exc;

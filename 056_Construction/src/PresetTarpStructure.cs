@@ -563,11 +563,11 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), nameof(PresetTarpStructure.ApplyRepair)), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), "ApplyRepair"), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), nameof(PresetTarpStructure.ApplyRepair)), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), "ApplyRepair"), value);
                 }
             }
 
@@ -575,11 +575,11 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), nameof(PresetTarpStructure.ApplyRepair)), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), "ApplyRepair"), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), nameof(PresetTarpStructure.ApplyRepair)), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), "ApplyRepair"), value);
                 }
             }
 
@@ -874,11 +874,11 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), nameof(PresetTarpStructure.GetTileSlots)), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), "GetTileSlots"), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), nameof(PresetTarpStructure.GetTileSlots)), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), "GetTileSlots"), value);
                 }
             }
 
@@ -886,11 +886,11 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), nameof(PresetTarpStructure.GetTileSlots)), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), "GetTileSlots"), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), nameof(PresetTarpStructure.GetTileSlots)), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure), "GetTileSlots"), value);
                 }
             }
 
@@ -991,11 +991,11 @@ namespace Construction
                 {
                     add
                     {
-                        RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure.Utils), nameof(PresetTarpStructure.Utils.CalcTarpPosFromPilar)), value);
+                        RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure.Utils), "CalcTarpPosFromPilar"), value);
                     }
                     remove
                     {
-                        RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure.Utils), nameof(PresetTarpStructure.Utils.CalcTarpPosFromPilar)), value);
+                        RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure.Utils), "CalcTarpPosFromPilar"), value);
                     }
                 }
 
@@ -1003,11 +1003,11 @@ namespace Construction
                 {
                     add
                     {
-                        RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure.Utils), nameof(PresetTarpStructure.Utils.CalcTarpPosFromPilar)), value);
+                        RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure.Utils), "CalcTarpPosFromPilar"), value);
                     }
                     remove
                     {
-                        RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure.Utils), nameof(PresetTarpStructure.Utils.CalcTarpPosFromPilar)), value);
+                        RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PresetTarpStructure.Utils), "CalcTarpPosFromPilar"), value);
                     }
                 }
             }

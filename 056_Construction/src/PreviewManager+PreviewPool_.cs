@@ -5,47 +5,10 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using RedLoader.Utils;
 using UnityEngine;
-using UnityEngine.Scripting;
 namespace Construction;
 
 public partial class PreviewManager : UnityEngine.MonoBehaviour
 {
-    /// <summary>
-    /// Field handles for the runtime object, filled in elsewhere by name lookup; every property
-    /// below reads its offset from one of these, so a zero handle breaks that property.
-    /// </summary>
-    private static readonly System.IntPtr NativeFieldInfoPtr__placeDecalCirclePreviews;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__placeSquarePreviews;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__cutSquarePreviews;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__placeSquareOnTerrainPreviews;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__placeSquareOnTerrainInvalidPreviews;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__in3D;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__worldPos;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__lastUiMessage;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__uiMessageIn3d;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__uiMessageIdCache;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__uiMessageIdHashCache;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__uiMessageCache;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__uiMessageSlots;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__activePrimaryMessage;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__activeSecondaryMessage;
-
-    private static readonly System.IntPtr NativeFieldInfoPtr__activeTertiaryMessage;
-
     public unsafe global::Construction.PreviewManager.PreviewPool<global::Construction.PreviewDecalCircleManager> _placeDecalCirclePreviews
     {
         get

@@ -1,25 +1,17 @@
 using Construction.Utils;
 using Valdalin.Extensions;
-using Sons.ConstructionBoltToken.Runtime;
 using Sons.Gui;
-using Sons.Gui.Cursor;
 using Sons.Gui.Input;
 using Sons.Input;
-using Sons.Multiplayer.Trowel;
 using Sons.Utilities;
 using Sons.Weapon;
 using TheForest.Utils;
 using UnityEngine;
 using HarmonyLib;
-using static Camera.CameraExtensions;
-using static Construction.BasicBuildingHelper;
-using static Construction.PreviewHelper;
 using static RedLoader.Utils.HookManager;
 using RedLoader;
-using TheForest.Utils.Schematics;
 using Sons.VFX;
 using UnityEngine.Rendering.HighDefinition;
-using Tab = Utils.Tab;
 
 namespace Construction;
 

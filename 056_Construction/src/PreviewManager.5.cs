@@ -1,16 +1,13 @@
 using HarmonyLib;
 using RedLoader.Utils;
-using Construction.Additions;
 using Il2CppInterop.Runtime.Injection;
 using JetBrains.Annotations;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.ConstructionBoltToken;
 using Sons.Input;
 using Sons.Item;
 using Sons.Weapon;
 using System.ComponentModel;
-using Construction.Preview;
 using UnityEngine;
 
 namespace Construction;

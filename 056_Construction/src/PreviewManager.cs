@@ -4,6 +4,7 @@ using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Sons.Gui;
 using Sons.Item;
+using Sons.Items.Core;
 using UnityEngine;
 using UnityEngine.InputSystem;
 
@@ -207,6 +208,98 @@ public partial class PreviewManager : MonoBehaviour
 
 	private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
+	static PreviewManager()
+	{
+		Il2CppClassPointerStore<PreviewManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Construction.dll", "Construction", "PreviewManager");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr);
+		NativeFieldInfoPtr__activePrimaryMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_activePrimaryMessage");
+		NativeFieldInfoPtr__activeSecondaryMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_activeSecondaryMessage");
+		NativeFieldInfoPtr__activeTertiaryMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_activeTertiaryMessage");
+		NativeFieldInfoPtr__arrowPreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_arrowPreviews");
+		NativeFieldInfoPtr__branchingUI = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_branchingUI");
+		NativeFieldInfoPtr__cutLinePreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_cutLinePreviews");
+		NativeFieldInfoPtr__cutSquarePreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_cutSquarePreviews");
+		NativeFieldInfoPtr__dashedLine3DInvalidPreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_dashedLine3DInvalidPreviews");
+		NativeFieldInfoPtr__dashedLine3DPreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_dashedLine3DPreviews");
+		NativeFieldInfoPtr__decalInvalidPreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_decalInvalidPreviews");
+		NativeFieldInfoPtr__decalPreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_decalPreviews");
+		NativeFieldInfoPtr__decalPreviewsSecondary = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_decalPreviewsSecondary");
+		NativeFieldInfoPtr__detachedPlacementPreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_detachedPlacementPreviews");
+		NativeFieldInfoPtr__in3D = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_in3D");
+		NativeFieldInfoPtr__itemPicker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_itemPicker");
+		NativeFieldInfoPtr__lastUiMessage = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_lastUiMessage");
+		NativeFieldInfoPtr__placeDecalCirclePreview = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_placeDecalCirclePreview");
+		NativeFieldInfoPtr__placeDecalCirclePreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_placeDecalCirclePreviews");
+		NativeFieldInfoPtr__placeLinePreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_placeLinePreviews");
+		NativeFieldInfoPtr__placeSquareOnTerrainInvalidPreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_placeSquareOnTerrainInvalidPreviews");
+		NativeFieldInfoPtr__placeSquareOnTerrainPreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_placeSquareOnTerrainPreviews");
+		NativeFieldInfoPtr__placeSquarePreviews = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_placeSquarePreviews");
+		NativeFieldInfoPtr__previewAnimation = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewAnimation");
+		NativeFieldInfoPtr__previewArrow = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewArrow");
+		NativeFieldInfoPtr__previewDashedLine3D = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewDashedLine3D");
+		NativeFieldInfoPtr__previewDashedLine3DInvalid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewDashedLine3DInvalid");
+		NativeFieldInfoPtr__previewDecal = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewDecal");
+		NativeFieldInfoPtr__previewDecalInvalid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewDecalInvalid");
+		NativeFieldInfoPtr__previewDetachedPlacement = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewDetachedPlacement");
+		NativeFieldInfoPtr__previewLineCut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewLineCut");
+		NativeFieldInfoPtr__previewLinePlace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewLinePlace");
+		NativeFieldInfoPtr__previewSquareCut = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewSquareCut");
+		NativeFieldInfoPtr__previewSquareOnTerrainPlace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewSquareOnTerrainPlace");
+		NativeFieldInfoPtr__previewSquareOnTerrainPlaceInvalid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewSquareOnTerrainPlaceInvalid");
+		NativeFieldInfoPtr__previewSquarePlace = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_previewSquarePlace");
+		NativeFieldInfoPtr__uiMessageCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_uiMessageCache");
+		NativeFieldInfoPtr__uiMessageIdCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_uiMessageIdCache");
+		NativeFieldInfoPtr__uiMessageIdHashCache = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_uiMessageIdHashCache");
+		NativeFieldInfoPtr__uiMessageIn3d = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_uiMessageIn3d");
+		NativeFieldInfoPtr__uiMessageSlots = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_uiMessageSlots");
+		NativeFieldInfoPtr__worldPos = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, "_worldPos");
+		NativeMethodInfoPtr_Awake_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "Awake", "System.Void", new string[] { });
+		NativeMethodInfoPtr_CleanupPreview_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "CleanupPreview", "System.Void", new string[] { });
+		NativeMethodInfoPtr_ClearAll_Public_Void_UiMessages_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ClearAll", "System.Void", new string[] { "UiMessages" });
+		NativeMethodInfoPtr_GetPreviewAnimationTarget_Public_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "GetPreviewAnimationTarget", "Transform", new string[] { });
+		NativeMethodInfoPtr_HideBranching_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "HideBranching", "System.Void", new string[] { });
+		NativeMethodInfoPtr_HideDashedLine3D_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "HideDashedLine3D", "System.Void", new string[] { });
+		NativeMethodInfoPtr_HideItemPicker_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "HideItemPicker", "System.Void", new string[] { });
+		NativeMethodInfoPtr_HideLinePreviewPlace_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "HideLinePreviewPlace", "System.Void", new string[] { });
+		NativeMethodInfoPtr_HidePlacementArrow_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "HidePlacementArrow", "System.Void", new string[] { });
+		NativeMethodInfoPtr_HideSquarePreviewDashes_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "HideSquarePreviewDashes", "System.Void", new string[] { });
+		NativeMethodInfoPtr_InitUiMessageIdCache_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "InitUiMessageIdCache", "System.Void", new string[] { });
+		NativeMethodInfoPtr_OnRotateItemPicker_Public_Void_CallbackContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "OnRotateItemPicker", "System.Void", new string[] { "CallbackContext" });
+		NativeMethodInfoPtr_PlayPreviewAnimation_Public_Void_ClipTypes_TweenTypes_Transform_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "PlayPreviewAnimation", "System.Void", new string[] { "ClipTypes", "TweenTypes", "Transform" });
+		NativeMethodInfoPtr_Set3DMode_Private_Void_Boolean_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "Set3DMode", "System.Void", new string[] { "System.Boolean", "Vector3" });
+		NativeMethodInfoPtr_SetUiIcon_Public_Void_String_ItemUiData_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "SetUiIcon", "System.Void", new string[] { "System.String", "ItemUiData" });
+		NativeMethodInfoPtr_SetUiMessage_Private_Void_String_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "SetUiMessage", "System.Void", new string[] { "System.String", "System.Boolean" });
+		NativeMethodInfoPtr_ShowBranching_Public_Void_IBranchingAction_StructureElement_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowBranching", "System.Void", new string[] { "IBranchingAction", "StructureElement", "System.Boolean" });
+		NativeMethodInfoPtr_ShowBranching_Public_Void_IBranchingAction_TargetInfo_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowBranching", "System.Void", new string[] { "IBranchingAction", "TargetInfo", "System.Boolean" });
+		NativeMethodInfoPtr_ShowDetachedPlacement_Public_Void_Vector3_Single_Single_Quaternion_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowDetachedPlacement", "System.Void", new string[] { "Vector3", "System.Single", "System.Single", "Quaternion", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowItemPicker_Public_Void_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowItemPicker", "System.Void", new string[] { "Vector3" });
+		NativeMethodInfoPtr_ShowLinePreviewCut_Public_Void_Vector3_Single_Single_Quaternion_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowLinePreviewCut", "System.Void", new string[] { "Vector3", "System.Single", "System.Single", "Quaternion", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowLinePreviewPlace_Public_Void_Vector3_Single_Single_Quaternion_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowLinePreviewPlace", "System.Void", new string[] { "Vector3", "System.Single", "System.Single", "Quaternion", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowLinePreviewPlace_Public_Void_Vector3_Vector3_Vector3_Single_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowLinePreviewPlace", "System.Void", new string[] { "Vector3", "Vector3", "Vector3", "System.Single", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewArrowAnimated_Public_Void_Vector3_Vector3_Quaternion_Quaternion_ArrowTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewArrowAnimated", "System.Void", new string[] { "Vector3", "Vector3", "Quaternion", "Quaternion", "ArrowTypes", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewArrowCentered_Public_Void_Vector3_Vector3_ArrowTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewArrowCentered", "System.Void", new string[] { "Vector3", "Vector3", "ArrowTypes", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewArrowCentered_Public_Void_Vector3_Vector3_Vector3_ArrowTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewArrowCentered", "System.Void", new string[] { "Vector3", "Vector3", "Vector3", "ArrowTypes", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewArrow_Public_Void_Vector3_Quaternion_ArrowTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewArrow", "System.Void", new string[] { "Vector3", "Quaternion", "ArrowTypes", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewArrow_Public_Void_Vector3_Vector3_ArrowTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewArrow", "System.Void", new string[] { "Vector3", "Vector3", "ArrowTypes", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewArrow_Public_Void_Vector3_Vector3_Vector3_ArrowTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewArrow", "System.Void", new string[] { "Vector3", "Vector3", "Vector3", "ArrowTypes", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewDashedCircle3D_Public_Void_Vector3_Single_Vector3_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewDashedCircle3D", "System.Void", new string[] { "Vector3", "System.Single", "Vector3", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewDashedLine3D_Public_Void_Vector3_Vector3_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewDashedLine3D", "System.Void", new string[] { "Vector3", "Vector3", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewSecondary_Public_Void_Vector3_Vector3_Quaternion_Decals_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewSecondary", "System.Void", new string[] { "Vector3", "Vector3", "Quaternion", "Decals", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreviewSplitArrows_Public_Void_Vector3_Vector3_Vector3_Vector3_SplitArrowTypes_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreviewSplitArrows", "System.Void", new string[] { "Vector3", "Vector3", "Vector3", "Vector3", "SplitArrowTypes", "System.Boolean" });
+		NativeMethodInfoPtr_ShowPreview_Public_Void_Vector3_Vector3_Quaternion_Decals_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowPreview", "System.Void", new string[] { "Vector3", "Vector3", "Quaternion", "Decals", "System.Boolean", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowSquareOnTerrainPreviewPlace_Public_Void_Vector3_Vector3_Quaternion_Boolean_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowSquareOnTerrainPreviewPlace", "System.Void", new string[] { "Vector3", "Vector3", "Quaternion", "System.Boolean", "System.Boolean", "System.Boolean" });
+		NativeMethodInfoPtr_ShowSquarePreviewCut_Public_Void_Vector3_Vector3_Quaternion_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowSquarePreviewCut", "System.Void", new string[] { "Vector3", "Vector3", "Quaternion", "System.Boolean" });
+		NativeMethodInfoPtr_ShowSquarePreviewPlace_Public_Void_Vector3_Vector3_Quaternion_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ShowSquarePreviewPlace", "System.Void", new string[] { "Vector3", "Vector3", "Quaternion", "System.Boolean" });
+		NativeMethodInfoPtr_StopPreviewAnimation_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "StopPreviewAnimation", "System.Void", new string[] { });
+		NativeMethodInfoPtr_ToggleUI_Public_Void_UiMessages_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ToggleUI", "System.Void", new string[] { "UiMessages" });
+		NativeMethodInfoPtr_ToggleUI_Public_Void_UiMessages_Vector3_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ToggleUI", "System.Void", new string[] { "UiMessages", "Vector3" });
+		NativeMethodInfoPtr_ToggleUiInternal_Private_Void_UiMessages_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "ToggleUiInternal", "System.Void", new string[] { "UiMessages" });
+		NativeMethodInfoPtr_TryGetUiMessage_Private_Boolean_String_byref_Int32_byref_GameObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "TryGetUiMessage", "System.Boolean", new string[] { "System.String", "System.Int32&", "GameObject&" });
+		NativeMethodInfoPtr_UpdateItemPicker_Public_Void_ConstructionManager_IReadOnlyList_1_ModuleProfile_byref_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "UpdateItemPicker", "System.Void", new string[] { "ConstructionManager", "IReadOnlyList`1", "System.Int32&" });
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+		NativeMethodInfoPtr_get_UseOverrideUiMessage_Private_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PreviewManager>.NativeClassPtr, false, "get_UseOverrideUiMessage", "System.Boolean", new string[] { });
+	}
+
 	/// <summary>
 	/// Forwards Unity's Awake to the native startup logic; any native exception surfaces as a
 	/// managed exception after the call.
@@ -368,6 +461,402 @@ public partial class PreviewManager : MonoBehaviour
 		args[1] = IL2CPP.Il2CppObjectBaseToPtr(uiData);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUiIcon_Public_Void_String_ItemUiData_0, self, (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ClearAll(UiMessages uiMessages)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&uiMessages);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAll_Public_Void_UiMessages_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void PlayPreviewAnimation(ClipTypes clipType, TweenTypes tweenType, Transform target)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = (IntPtr)(&clipType);
+		args[1] = (IntPtr)(&tweenType);
+		args[2] = IL2CPP.Il2CppObjectBaseToPtr(target);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PlayPreviewAnimation_Public_Void_ClipTypes_TweenTypes_Transform_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	private unsafe void Set3DMode(bool in3D, Vector3 pos)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&in3D);
+		args[1] = (IntPtr)(&pos);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Set3DMode_Private_Void_Boolean_Vector3_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	private unsafe void SetUiMessage(string id, bool onOff)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
+		args[1] = (IntPtr)(&onOff);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetUiMessage_Private_Void_String_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowBranching(Sons.Construction.Branching.IBranchingAction action, StructureElement element, bool showBranchingLabel)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(element);
+		args[2] = (IntPtr)(&showBranchingLabel);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowBranching_Public_Void_IBranchingAction_StructureElement_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowBranching(Sons.Construction.Branching.IBranchingAction action, TargetInfo targetInfo, bool useBranchingLabel)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(action);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetInfo);
+		args[2] = (IntPtr)(&useBranchingLabel);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowBranching_Public_Void_IBranchingAction_TargetInfo_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowDetachedPlacement(Vector3 previewCenter, float lineWidth, float depth, Quaternion rot, bool reUseActive, bool onTerrain)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[6];
+		args[0] = (IntPtr)(&previewCenter);
+		args[1] = (IntPtr)(&lineWidth);
+		args[2] = (IntPtr)(&depth);
+		args[3] = (IntPtr)(&rot);
+		args[4] = (IntPtr)(&reUseActive);
+		args[5] = (IntPtr)(&onTerrain);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowDetachedPlacement_Public_Void_Vector3_Single_Single_Quaternion_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowItemPicker(Vector3 worldPosition)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&worldPosition);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowItemPicker_Public_Void_Vector3_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowLinePreviewCut(Vector3 previewCenter, float lineWidth, float depth, Quaternion rot, bool reUseActive, bool onTerrain)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[6];
+		args[0] = (IntPtr)(&previewCenter);
+		args[1] = (IntPtr)(&lineWidth);
+		args[2] = (IntPtr)(&depth);
+		args[3] = (IntPtr)(&rot);
+		args[4] = (IntPtr)(&reUseActive);
+		args[5] = (IntPtr)(&onTerrain);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowLinePreviewCut_Public_Void_Vector3_Single_Single_Quaternion_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowLinePreviewPlace(Vector3 previewCenter, float lineWidth, float depth, Quaternion rot, bool reUseActive, bool onTerrain)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[6];
+		args[0] = (IntPtr)(&previewCenter);
+		args[1] = (IntPtr)(&lineWidth);
+		args[2] = (IntPtr)(&depth);
+		args[3] = (IntPtr)(&rot);
+		args[4] = (IntPtr)(&reUseActive);
+		args[5] = (IntPtr)(&onTerrain);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowLinePreviewPlace_Public_Void_Vector3_Single_Single_Quaternion_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowLinePreviewPlace(Vector3 from, Vector3 to, Vector3 dir, float depth, bool reUseActive, bool onTerrain)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[6];
+		args[0] = (IntPtr)(&from);
+		args[1] = (IntPtr)(&to);
+		args[2] = (IntPtr)(&dir);
+		args[3] = (IntPtr)(&depth);
+		args[4] = (IntPtr)(&reUseActive);
+		args[5] = (IntPtr)(&onTerrain);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowLinePreviewPlace_Public_Void_Vector3_Vector3_Vector3_Single_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewArrowAnimated(Vector3 fromPos, Vector3 toPos, Quaternion fromRot, Quaternion toRot, ArrowTypes arrowType, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[6];
+		args[0] = (IntPtr)(&fromPos);
+		args[1] = (IntPtr)(&toPos);
+		args[2] = (IntPtr)(&fromRot);
+		args[3] = (IntPtr)(&toRot);
+		args[4] = (IntPtr)(&arrowType);
+		args[5] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewArrowAnimated_Public_Void_Vector3_Vector3_Quaternion_Quaternion_ArrowTypes_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewArrowCentered(Vector3 arrowPos, Vector3 lookAtPos, ArrowTypes arrowType, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&arrowPos);
+		args[1] = (IntPtr)(&lookAtPos);
+		args[2] = (IntPtr)(&arrowType);
+		args[3] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewArrowCentered_Public_Void_Vector3_Vector3_ArrowTypes_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewArrowCentered(Vector3 arrowPos, Vector3 lookAtPos, Vector3 lookAtUp, ArrowTypes arrowType, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[5];
+		args[0] = (IntPtr)(&arrowPos);
+		args[1] = (IntPtr)(&lookAtPos);
+		args[2] = (IntPtr)(&lookAtUp);
+		args[3] = (IntPtr)(&arrowType);
+		args[4] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewArrowCentered_Public_Void_Vector3_Vector3_Vector3_ArrowTypes_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewArrow(Vector3 arrowPos, Quaternion arrowRot, ArrowTypes arrowType, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&arrowPos);
+		args[1] = (IntPtr)(&arrowRot);
+		args[2] = (IntPtr)(&arrowType);
+		args[3] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewArrow_Public_Void_Vector3_Quaternion_ArrowTypes_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewArrow(Vector3 arrowPos, Vector3 lookAtPos, ArrowTypes arrowType, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&arrowPos);
+		args[1] = (IntPtr)(&lookAtPos);
+		args[2] = (IntPtr)(&arrowType);
+		args[3] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewArrow_Public_Void_Vector3_Vector3_ArrowTypes_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewArrow(Vector3 arrowPos, Vector3 lookAtPos, Vector3 lookAtUp, ArrowTypes arrowType, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[5];
+		args[0] = (IntPtr)(&arrowPos);
+		args[1] = (IntPtr)(&lookAtPos);
+		args[2] = (IntPtr)(&lookAtUp);
+		args[3] = (IntPtr)(&arrowType);
+		args[4] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewArrow_Public_Void_Vector3_Vector3_Vector3_ArrowTypes_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewDashedCircle3D(Vector3 center, float radius, Vector3 normal, bool onTerrain, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[5];
+		args[0] = (IntPtr)(&center);
+		args[1] = (IntPtr)(&radius);
+		args[2] = (IntPtr)(&normal);
+		args[3] = (IntPtr)(&onTerrain);
+		args[4] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewDashedCircle3D_Public_Void_Vector3_Single_Vector3_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewDashedLine3D(Vector3 fromPos, Vector3 toPos, bool reUseActive, bool isInvalid)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&fromPos);
+		args[1] = (IntPtr)(&toPos);
+		args[2] = (IntPtr)(&reUseActive);
+		args[3] = (IntPtr)(&isInvalid);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewDashedLine3D_Public_Void_Vector3_Vector3_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewSecondary(Vector3 previewCenter, Vector3 size, Quaternion rot, Decals decal, bool reUseActive, bool onTerrain)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[6];
+		args[0] = (IntPtr)(&previewCenter);
+		args[1] = (IntPtr)(&size);
+		args[2] = (IntPtr)(&rot);
+		args[3] = (IntPtr)(&decal);
+		args[4] = (IntPtr)(&reUseActive);
+		args[5] = (IntPtr)(&onTerrain);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewSecondary_Public_Void_Vector3_Vector3_Quaternion_Decals_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreviewSplitArrows(Vector3 arrow1Pos, Vector3 arrow2Pos, Vector3 lookDir, Vector3 lookAtUp, SplitArrowTypes arrowType, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[6];
+		args[0] = (IntPtr)(&arrow1Pos);
+		args[1] = (IntPtr)(&arrow2Pos);
+		args[2] = (IntPtr)(&lookDir);
+		args[3] = (IntPtr)(&lookAtUp);
+		args[4] = (IntPtr)(&arrowType);
+		args[5] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreviewSplitArrows_Public_Void_Vector3_Vector3_Vector3_Vector3_SplitArrowTypes_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowPreview(Vector3 previewCenter, Vector3 size, Quaternion rot, Decals decal, bool reUseActive, bool onTerrain, bool isInvalid)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[7];
+		args[0] = (IntPtr)(&previewCenter);
+		args[1] = (IntPtr)(&size);
+		args[2] = (IntPtr)(&rot);
+		args[3] = (IntPtr)(&decal);
+		args[4] = (IntPtr)(&reUseActive);
+		args[5] = (IntPtr)(&onTerrain);
+		args[6] = (IntPtr)(&isInvalid);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowPreview_Public_Void_Vector3_Vector3_Quaternion_Decals_Boolean_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowSquareOnTerrainPreviewPlace(Vector3 previewCenter, Vector3 size, Quaternion rot, bool reUseActive, bool isInvalid, bool dark)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[6];
+		args[0] = (IntPtr)(&previewCenter);
+		args[1] = (IntPtr)(&size);
+		args[2] = (IntPtr)(&rot);
+		args[3] = (IntPtr)(&reUseActive);
+		args[4] = (IntPtr)(&isInvalid);
+		args[5] = (IntPtr)(&dark);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowSquareOnTerrainPreviewPlace_Public_Void_Vector3_Vector3_Quaternion_Boolean_Boolean_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowSquarePreviewCut(Vector3 previewCenter, Vector3 size, Quaternion rot, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&previewCenter);
+		args[1] = (IntPtr)(&size);
+		args[2] = (IntPtr)(&rot);
+		args[3] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowSquarePreviewCut_Public_Void_Vector3_Vector3_Quaternion_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ShowSquarePreviewPlace(Vector3 previewCenter, Vector3 size, Quaternion rot, bool reUseActive)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[4];
+		args[0] = (IntPtr)(&previewCenter);
+		args[1] = (IntPtr)(&size);
+		args[2] = (IntPtr)(&rot);
+		args[3] = (IntPtr)(&reUseActive);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShowSquarePreviewPlace_Public_Void_Vector3_Vector3_Quaternion_Boolean_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ToggleUI(UiMessages uiMessage)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&uiMessage);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleUI_Public_Void_UiMessages_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe void ToggleUI(UiMessages uiMessage, Vector3 worldPos)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[2];
+		args[0] = (IntPtr)(&uiMessage);
+		args[1] = (IntPtr)(&worldPos);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleUI_Public_Void_UiMessages_Vector3_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	private unsafe void ToggleUiInternal(UiMessages uiMessage)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&uiMessage);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ToggleUiInternal_Private_Void_UiMessages_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	private unsafe bool TryGetUiMessage(string id, out int isHash, out GameObject instanceGo)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		int isHashValue = default;
+		IntPtr instanceGoPointer = IntPtr.Zero;
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.ManagedStringToIl2Cpp(id);
+		args[1] = (IntPtr)(&isHashValue);
+		args[2] = (IntPtr)(&instanceGoPointer);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetUiMessage_Private_Boolean_String_byref_Int32_byref_GameObject_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		isHash = isHashValue;
+		instanceGo = instanceGoPointer == IntPtr.Zero ? null : new GameObject(instanceGoPointer);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+	}
+
+	[CallerCount(0)]
+	public unsafe void UpdateItemPicker(ConstructionManager manager, Il2CppSystem.Collections.Generic.IReadOnlyList<ModuleProfile> profiles, out int outActiveProfileIndex)
+	{
+		IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		int outActiveProfileIndexValue = default;
+		IntPtr* args = stackalloc IntPtr[3];
+		args[0] = IL2CPP.Il2CppObjectBaseToPtr(manager);
+		args[1] = IL2CPP.Il2CppObjectBaseToPtr(profiles);
+		args[2] = (IntPtr)(&outActiveProfileIndexValue);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateItemPicker_Public_Void_ConstructionManager_IReadOnlyList_1_ModuleProfile_byref_Int32_0, self, (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		outActiveProfileIndex = outActiveProfileIndexValue;
 	}
 
 	[CallerCount(0)]

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using Valdalin.Construction;
 using Valdalin.Types;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;

@@ -67,7 +67,7 @@ public class RockWallStructure : WallStructure
 		}
 	}
 
-	public static Counter Counter
+	public static unsafe Counter Counter
 	{
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 803672, XrefRangeEnd = 803676, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -145,7 +145,7 @@ public class RockWallStructure : WallStructure
 
 	[Il2CppInterop.Common.Attributes.CallerCount(0)]
 	[Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 803704, XrefRangeEnd = 803714, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public RockWallStructure()
+	public unsafe RockWallStructure()
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RockWallStructure>.NativeClassPtr))
 	{
 		// Runs the native parameterless constructor on the object just allocated. A native

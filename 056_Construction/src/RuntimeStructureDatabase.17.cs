@@ -315,23 +315,6 @@ namespace Construction
             }
             public static partial class ag
             {
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_Dispose(RegisterSwapIdAction self);
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate bool hook_DisposePrefix(RegisterSwapIdAction self);
-                /// <summary>
-                /// The instance argument of this delegate is the database on which the ID swap
-                /// runs.
-                /// </summary>
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_Execute(RegisterSwapIdAction self, RuntimeStructureDatabase instance);
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate bool hook_ExecutePrefix(RegisterSwapIdAction self, RuntimeStructureDatabase instance);
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate void hook_ShouldFlushFor(RegisterSwapIdAction self, Structure structure);
-                [EditorBrowsableAttribute(EditorBrowsableState.Never)]
-                public delegate bool hook_ShouldFlushForPrefix(RegisterSwapIdAction self, Structure structure);
-
                 public static event hook_ShouldFlushFor ShouldFlushFor
                 {
                     add { HookManager.AddPostfix(AccessTools.Method(typeof(RegisterSwapIdAction), nameof(RegisterSwapIdAction.ShouldFlushFor)), value); }

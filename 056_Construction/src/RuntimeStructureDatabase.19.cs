@@ -5,7 +5,6 @@ using Construction.Utils;
 using Valdalin.Extensions;
 using FMOD.Studio;
 using FMODUnity;
-using Sons.Construction.Utils;
 using Sons.Electricity;
 using Sons.Interfaces;
 using Sons.Item;

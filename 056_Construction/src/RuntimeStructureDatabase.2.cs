@@ -7,16 +7,11 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Valdalin.Types;
 using Sons.Interfaces;
 using UnityEngine;
-using Il2CppSystem.Runtime.InteropServices;
-using Il2CppType = Il2CppInterop.Runtime.Il2CppType;
 using Il2CppException = Il2CppInterop.Runtime.Il2CppException;
 using Sons.Gui;
 using Sons.Multiplayer;
 using Bolt;
-using Sons.Multiplayer.Save;
 using Il2CppSystem.Collections.Generic;
-using LiTo;
-using Sons.Construction.Utils;
 using Sons.Item;
 using Construction;
 using Sons.Construction;
@@ -186,6 +181,16 @@ namespace Construction
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
+			// The setter is private but still writes through the native setter. value is passed by its
+			// address, which stays valid for the whole invoke.
+			private set
+			{
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&value);
+				IntPtr exc = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLocked_Private_set_Void_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
 		}
 
 		/// <summary>
@@ -202,6 +207,14 @@ namespace Construction
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
+			private set
+			{
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&value);
+				IntPtr exc = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Verbose_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
+			}
 		}
 
 		/// <summary>
@@ -217,6 +230,14 @@ namespace Construction
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(RuntimeStructureDatabase.NativeMethodInfoPtr_get_IgnoreDestruction_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			}
+			private set
+			{
+				IntPtr* ptr = stackalloc IntPtr[1];
+				*ptr = (IntPtr)(&value);
+				IntPtr exc = default(IntPtr);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IgnoreDestruction_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
+				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
 

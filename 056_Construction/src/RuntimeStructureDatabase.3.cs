@@ -197,6 +197,14 @@ namespace Construction
                 // on the native method always producing a boxed value.
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
+            private set
+            {
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = (IntPtr)(&value);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLoadingSave_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
+            }
         }
 
         public static unsafe bool IsLoadingPrefab
@@ -212,6 +220,14 @@ namespace Construction
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(RuntimeStructureDatabase.NativeMethodInfoPtr_get_IsLoadingPrefab_Public_Static_get_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+            }
+            private set
+            {
+                IntPtr* ptr = stackalloc IntPtr[1];
+                *ptr = (IntPtr)(&value);
+                IntPtr exc = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLoadingPrefab_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
+                Il2CppException.RaiseExceptionIfNecessary(exc);
             }
         }
 

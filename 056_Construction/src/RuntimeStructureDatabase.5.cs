@@ -5,11 +5,9 @@ using Valdalin.Types;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
-using Sons.Construction.Utils;
 using Sons.Electricity;
 using Sons.Item;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Player;
 using Sons.Save;
 using Sons.VFX;
 using UnityEngine;
@@ -186,22 +184,15 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		NativeMethodInfoPtr_ReplaceSupportRefByFreeWires_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663813);
 		NativeMethodInfoPtr_UpgradeVersion0To1_Private_String_ConstructionSaveData_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663814);
 		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100663815);
-	}
-
-	/// <summary>
-	/// Allocates a fresh native object and then runs the native parameterless constructor on it.
-	/// The pointer-taking constructor below only wraps an object that already exists and runs no
-	/// native constructor, so use that one for instances the game created.
-	/// </summary>
-	public unsafe RuntimeStructureDatabase() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<RuntimeStructureDatabase>.NativeClassPtr))
-	{
-		IntPtr exc = default(IntPtr);
-		// Passing null as the argument array is valid only because the native constructor takes no
-		// parameters.
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		// Turns a native exception recorded in exc into a managed throw. Without this step a
-		// failing native call would return as if it had succeeded.
-		Il2CppException.RaiseExceptionIfNecessary(exc);
+		NativeMethodInfoPtr_Method_Internal_Static_Boolean_StructureData_List_1_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Boolean_StructureData_List_1_Int32_0", "System.Boolean", new string[] { });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_GameObject_byref___c__DisplayClass147_0_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Void_GameObject_byref___c__DisplayClass147_0_0", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_GameObject_byref___c__DisplayClass147_0_PDM_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Void_GameObject_byref___c__DisplayClass147_0_PDM_0", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_Il2CppReferenceArray_1_Structure_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Void_Il2CppReferenceArray_1_Structure_0", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_List_1_StructureData_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Void_List_1_StructureData_0", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_List_1_StructureData_List_1_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Void_List_1_StructureData_List_1_Int32_0", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_List_1_StructureData_List_1_Int32_Boolean_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Void_List_1_StructureData_List_1_Int32_Boolean_0", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_List_1_StructureData_List_1_Int32_UInt16_List_1_UInt16_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Void_List_1_StructureData_List_1_Int32_UInt16_List_1_UInt16_0", "System.Void", new string[] { });
+		NativeMethodInfoPtr_Method_Internal_Static_Void_List_1_StructureData_PDM_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Method_Internal_Static_Void_List_1_StructureData_PDM_0", "System.Void", new string[] { });
 	}
 
 	/// <summary>
@@ -209,326 +200,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	/// </summary>
 	public RuntimeStructureDatabase(IntPtr pointer) : base(pointer)
 	{
-	}
-
-	/// <summary>
-	/// This is a static native method, so the instance slot is IntPtr.Zero. Each argument slot
-	/// holds either an object pointer (for reference types) or the address of a local (for value
-	/// types). The stackalloc block lives only until this method returns, so it is valid only for
-	/// the duration of the invoke.
-	/// </summary>
-	public static unsafe void RegisterBlobSyncDeserializeAction(Il2CppSystem.Action blobSyncDeserializeAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(blobSyncDeserializeAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterBlobSyncDeserializeAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterBlobSyncDeserializeAction(Il2CppSystem.Action blobSyncDeserializeAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(blobSyncDeserializeAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterBlobSyncDeserializeAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// The interface is cast to Il2CppObjectBase before marshalling, so the receiver must be backed
-	/// by a native object. A purely managed implementation of ILargeStructureActionBatchReceiver
-	/// throws InvalidCastException here, before the native call is made.
-	/// </summary>
-	public static unsafe void RegisterLargeActionBatchReceiver(ILargeStructureActionBatchReceiver receiver)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)receiver);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterLargeActionBatchReceiver_Public_Static_Void_ILargeStructureActionBatchReceiver_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Same native-backed requirement as RegisterLargeActionBatchReceiver, because of the
-	/// Il2CppObjectBase cast.
-	/// </summary>
-	public static unsafe void UnregisterLargeActionBatchReceiver(ILargeStructureActionBatchReceiver receiver)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)receiver);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterLargeActionBatchReceiver_Public_Static_Void_ILargeStructureActionBatchReceiver_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// The callback crosses as a native delegate pointer. The native side stores that
-	/// Il2CppSystem.Action&lt;Structure&gt; object itself.
-	/// </summary>
-	public static unsafe void RegisterStructureCreatedAction(Il2CppSystem.Action<Structure> structureCreatedAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureCreatedAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureCreatedAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterStructureCreatedAction(Il2CppSystem.Action<Structure> structureCreatedAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureCreatedAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureCreatedAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void RegisterStructureEditedTransformAction(Il2CppSystem.Action<Structure> structureEditedTransformAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedTransformAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedTransformAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterStructureEditedTransformAction(Il2CppSystem.Action<Structure> structureEditedTransformAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedTransformAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedTransformAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void RegisterStructureEditedElementsAction(Il2CppSystem.Action<Structure, ElementPlaceAnimation, bool> structureEditedElementsAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedElementsAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedElementsAction_Public_Static_Void_Action_3_Structure_ElementPlaceAnimation_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterStructureEditedElementsAction(Il2CppSystem.Action<Structure, ElementPlaceAnimation, bool> structureEditedElementsAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedElementsAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedElementsAction_Public_Static_Void_Action_3_Structure_ElementPlaceAnimation_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void RegisterStructureInsertedElementAction(Il2CppSystem.Action<Structure, StructureElement, ElementPlaceAnimation> structureInsertedElementAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureInsertedElementAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureInsertedElementAction_Public_Static_Void_Action_3_Structure_StructureElement_ElementPlaceAnimation_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterStructureInsertedElementAction(Il2CppSystem.Action<Structure, StructureElement, ElementPlaceAnimation> structureInsertedElementAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureInsertedElementAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureInsertedElementAction_Public_Static_Void_Action_3_Structure_StructureElement_ElementPlaceAnimation_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void RegisterStructureEditedLinksAction(Il2CppSystem.Action<Structure> structureEditedLinksAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedLinksAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructureEditedLinksAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterStructureEditedLinksAction(Il2CppSystem.Action<Structure> structureEditedLinksAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structureEditedLinksAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterStructureEditedLinksAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Cascade callbacks receive a native List&lt;Structure&gt;, not a managed list.
-	/// </summary>
-	public static unsafe void RegisterCascadeRepositionSupportedAction(Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<Structure>> cascadeStructuresAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cascadeStructuresAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCascadeRepositionSupportedAction_Public_Static_Void_Action_1_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterCascadeRepositionSupportedAction(Il2CppSystem.Action<Il2CppSystem.Collections.Generic.List<Structure>> cascadeStructuresAction)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(cascadeStructuresAction);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterCascadeRepositionSupportedAction_Public_Static_Void_Action_1_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void RegisterOnDestroyingStructureAction(Il2CppSystem.Action<Structure> action)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnDestroyingStructureAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterOnDestroyingStructureAction(Il2CppSystem.Action<Structure> action)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnDestroyingStructureAction_Public_Static_Void_Action_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Callbacks receive the structure together with a uint. The native side decides what that uint
-	/// holds.
-	/// </summary>
-	public static unsafe void RegisterOnModifyingStructureIdAction(Il2CppSystem.Action<Structure, uint> action)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnModifyingStructureIdAction_Public_Static_Void_Action_2_Structure_UInt32_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterOnModifyingStructureIdAction(Il2CppSystem.Action<Structure, uint> action)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnModifyingStructureIdAction_Public_Static_Void_Action_2_Structure_UInt32_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// The native getter returns a boxed int, which is unboxed and read in place.
-	/// </summary>
-	public static unsafe int StructureTypeCount
-	{
-		get
-		{
-			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StructureTypeCount_Public_Static_get_Int32_0, IntPtr.Zero, null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			// The result is unboxed only after RaiseExceptionIfNecessary, so a failing call throws
-			// before a possibly zero result pointer is dereferenced.
-			return *(int*)IL2CPP.il2cpp_object_unbox(result);
-		}
-	}
-
-	/// <summary>
-	/// An instance property, unlike the static Verbose, IgnoreDestruction, IsLoadingSave and
-	/// IsLoadingPrefab, so it needs a live native instance pointer.
-	/// </summary>
-	public unsafe bool IsLocked
-	{
-		get
-		{
-			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLocked_Public_get_Boolean_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			// A native bool is one byte. Reading it as sbyte and comparing with zero keeps the
-			// read to that byte and treats any non-zero byte as true.
-			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
-		}
-		// The setter is private but still writes through the native setter. value is passed by its
-		// address, which stays valid for the whole invoke.
-		private set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLocked_Private_set_Void_Boolean_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	/// <summary>
-	/// Static, so the native getter is invoked with a zero instance pointer and needs no singleton
-	/// instance.
-	/// </summary>
-	public static unsafe bool Verbose
-	{
-		get
-		{
-			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Verbose_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
-		}
-		private set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Verbose_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public static unsafe bool IgnoreDestruction
-	{
-		get
-		{
-			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IgnoreDestruction_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
-		}
-		private set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IgnoreDestruction_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	/// <summary>
-	/// Forwards to the native PostAwake on this instance. Calling it from managed code runs the
-	/// native body one more time.
-	/// </summary>
-	protected override unsafe void PostAwake()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PostAwake_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Unity invokes LateUpdate on the native component by itself. This private proxy only forwards
-	/// an explicit managed call, which would run the native body an extra time.
-	/// </summary>
-	private unsafe void LateUpdate()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LateUpdate_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	protected override unsafe void OnDestroy()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_OnDestroy_Protected_Virtual_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -555,13 +226,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = (IntPtr)(&num);
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIgnoreStructureTypeOnLoad_Private_Void_Int32_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void Prewarm()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Prewarm_Public_Static_Void_0, IntPtr.Zero, null, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -603,16 +267,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	}
 
 	/// <summary>
-	/// Takes no arguments. The batch size is supplied only when FinishLargeActionBatch is called.
-	/// </summary>
-	public static unsafe void BeginLargeActionBatch()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginLargeActionBatch_Public_Static_Void_0, IntPtr.Zero, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
 	/// batchSize is handed over unchanged as an int. No range check is made on the managed side.
 	/// </summary>
 	public static unsafe void FinishLargeActionBatch(int batchSize)
@@ -622,59 +276,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*ptr = (IntPtr)(&num);
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FinishLargeActionBatch_Public_Static_Void_Int32_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// The Action is handed over as a native delegate pointer, with no managed wrapper kept by this
-	/// proxy.
-	/// </summary>
-	public static unsafe void RegisterCustomCallbackAction(Il2CppSystem.Action action)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterCustomCallbackAction_Public_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void RegisterStructure(Structure structure)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void CascadeRepositionSupportedStructures(Structure structure)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CascadeRepositionSupportedStructures_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Same native call name as the single-structure overload, but bound by a different token. The
-	/// list is passed as one native object pointer.
-	/// </summary>
-	public static unsafe void CascadeRepositionSupportedStructures(Il2CppSystem.Collections.Generic.List<Structure> structures)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structures);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CascadeRepositionSupportedStructures_Public_Static_Void_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void EditedStructureTransform(Structure structure)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureTransform_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -703,50 +304,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*(ptr + 1) = (IntPtr)(&addDefaultSocketConnections);
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureElements_Public_Static_Void_Structure_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Both arguments are object pointers. A null structureElement crosses as a zero pointer.
-	/// </summary>
-	public static unsafe void InsertedStructureElement(Structure structure, StructureElement structureElement)
-	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(structureElement);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InsertedStructureElement_Public_Static_Void_Structure_StructureElement_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void EditedStructureLinks(Structure structure)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EditedStructureLinks_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void DestroyStructure(Structure structure)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Separate from DestroyStructure and bound to its own native method. Pick the one matching how
-	/// the structure was created.
-	/// </summary>
-	public static unsafe void DestroyAnticipatedStructure(Structure structure)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DestroyAnticipatedStructure_Public_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -814,59 +371,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	}
 
 	/// <summary>
-	/// Unboxes the native int result. The value is not cached on the managed side, so each call
-	/// crosses into native code.
-	/// </summary>
-	public static unsafe int GetVersion()
-	{
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetVersion_Public_Static_Int32_0, IntPtr.Zero, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return *(int*)IL2CPP.il2cpp_object_unbox(result);
-	}
-
-	private unsafe void Init()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// action is marshalled to a new native string on every call. structure defaults to null, which
-	/// crosses as a zero pointer.
-	/// </summary>
-	private unsafe void BumpVersion(string action, Structure structure = null)
-	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(action);
-		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BumpVersion_Private_Void_String_Structure_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// newController is cast to Il2CppObjectBase, so it must be a native-backed IVersionController.
-	/// A managed-only implementation fails the cast.
-	/// </summary>
-	public static unsafe void SetVersionController(IVersionController newController)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)newController);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetVersionController_Public_Static_Void_IVersionController_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private unsafe void ClearAllStructures()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearAllStructures_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
 	/// The IStructure is cast to Il2CppObjectBase, so only native-backed structures can be passed.
 	/// dirty crosses as the address of the parameter.
 	/// </summary>
@@ -877,74 +381,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*(ptr + 1) = (IntPtr)(&dirty);
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetStructureDirty_Private_Static_Void_IStructure_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void ClearDirtiedStructuresCache()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ClearDirtiedStructuresCache_Public_Static_Void_0, IntPtr.Zero, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// The receiver must be native-backed, for the same Il2CppObjectBase cast reason as the other
-	/// interface registrations.
-	/// </summary>
-	public static unsafe void RegisterOnStructureDirtyReceiver(IStructureDirtyReceiver receiver)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)receiver);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterOnStructureDirtyReceiver_Public_Static_Void_IStructureDirtyReceiver_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void UnregisterOnStructureDirtyReceiver(IStructureDirtyReceiver receiver)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)receiver);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UnregisterOnStructureDirtyReceiver_Public_Static_Void_IStructureDirtyReceiver_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	public static unsafe void ExecutePendingActions()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecutePendingActions_Public_Static_Void_0, IntPtr.Zero, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Both arguments cross as object pointers. The IPendingAction must be native-backed because of
-	/// the cast.
-	/// </summary>
-	private static unsafe void LogRegisteringAction(RuntimeStructureDatabase database, IPendingAction action)
-	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(database);
-		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)action);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogRegisteringAction_Private_Static_Void_RuntimeStructureDatabase_IPendingAction_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private static unsafe void RegisterAction(Il2CppSystem.Action action)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(action);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_Action_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private static unsafe void FlushStructureActions(Structure structure)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FlushStructureActions_Private_Static_Void_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
@@ -969,71 +405,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		IntPtr exc = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExecuteAction_Private_Static_Void_Structure_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// parent may be null, which crosses as a zero pointer. The token keeps this overload apart
-	/// from the Action and List overloads.
-	/// </summary>
-	private static unsafe void RegisterAction(Structure structure, Structure parent)
-	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structure);
-		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(parent);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_Structure_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private static unsafe void RegisterAction(Il2CppSystem.Collections.Generic.List<Structure> structures)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structures);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterAction_Private_Static_Void_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Static, with a private setter. Managed callers can read it but cannot change it through this
-	/// proxy.
-	/// </summary>
-	public static unsafe bool IsLoadingSave
-	{
-		get
-		{
-			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoadingSave_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
-		}
-		private set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLoadingSave_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
-	}
-
-	public static unsafe bool IsLoadingPrefab
-	{
-		get
-		{
-			IntPtr exc = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsLoadingPrefab_Public_Static_get_Boolean_0, IntPtr.Zero, null, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(sbyte*)IL2CPP.il2cpp_object_unbox(result) != 0;
-		}
-		private set
-		{
-			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = (IntPtr)(&value);
-			IntPtr exc = default(IntPtr);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_IsLoadingPrefab_Private_Static_set_Void_Boolean_0, IntPtr.Zero, (void**)ptr, out exc);
-			Il2CppException.RaiseExceptionIfNecessary(exc);
-		}
 	}
 
 	/// <summary>
@@ -1105,91 +476,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	}
 
 	/// <summary>
-	/// Stands in for ISaveGameSerializer&lt;ConstructionSaveData&gt;.OnSerialize. A zero result
-	/// maps to null, not to an empty save object.
-	/// </summary>
-	private unsafe ConstructionSaveData Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnSerialize()
-	{
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnSerialize_Private_Virtual_Final_New_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new ConstructionSaveData(result);
-	}
-
-	/// <summary>
-	/// data crosses as an object pointer. The native method receives the same object, not a copy
-	/// made here.
-	/// </summary>
-	private unsafe void Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnDeserialize(ConstructionSaveData data)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Save_ISaveGameSerializer_Construction_RuntimeStructureDatabase_ConstructionSaveData__OnDeserialize_Private_Virtual_Final_New_Void_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Static, returning the native blob serializer wrapped as
-	/// IBlobSerializer&lt;ConstructionBlobData&gt;, or null for a zero pointer.
-	/// </summary>
-	public static unsafe IBlobSerializer<ConstructionBlobData> GetBlobSerializer()
-	{
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetBlobSerializer_Public_Static_IBlobSerializer_1_ConstructionBlobData_0, IntPtr.Zero, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new IBlobSerializer<ConstructionBlobData>(result);
-	}
-
-	/// <summary>
-	/// Stands in for IBlobSerializer&lt;ConstructionBlobData&gt;.OnSerialize. A zero result maps to
-	/// null.
-	/// </summary>
-	private unsafe ConstructionBlobData Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnSerialize()
-	{
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnSerialize_Private_Virtual_Final_New_ConstructionBlobData_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new ConstructionBlobData(result);
-	}
-
-	private unsafe void Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnDeserialize(ConstructionBlobData data)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(data);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Sons_Multiplayer_IBlobSerializer_Construction_RuntimeStructureDatabase_ConstructionBlobData__OnDeserialize_Private_Virtual_Final_New_Void_ConstructionBlobData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// The structures go across as one native list. The returned native string is copied into a
-	/// managed string.
-	/// </summary>
-	public static unsafe string ExportToSaveData(Il2CppSystem.Collections.Generic.List<Structure> structures)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(structures);
-		IntPtr exc = default(IntPtr);
-		IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ExportToSaveData_Public_Static_String_List_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(val);
-	}
-
-	/// <summary>
-	/// saveData is marshalled to a new native string before the call. Nothing is returned, so
-	/// failures surface only as exceptions from RaiseExceptionIfNecessary.
-	/// </summary>
-	public static unsafe void ImportFromSaveData(string saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(saveData);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ImportFromSaveData_Public_Static_Void_String_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
 	/// The prefab slot starts at zero and only the native method can fill it. generatedPrefab is
 	/// set from whatever pointer is left, without regard to the bool result.
 	/// </summary>
@@ -1226,33 +512,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 	}
 
 	/// <summary>
-	/// As the parameter name says, the outer array groups structures per type. It crosses as one
-	/// object pointer. A zero result maps to null.
-	/// </summary>
-	public static unsafe GameObject GeneratePrefabFromStructures(string name, Il2CppReferenceArray<Il2CppReferenceArray<Structure>> structuresPerType)
-	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(name);
-		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(structuresPerType);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GeneratePrefabFromStructures_Public_Static_GameObject_String_Il2CppReferenceArray_1_Il2CppReferenceArray_1_Structure_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return result == IntPtr.Zero ? null : new GameObject(result);
-	}
-
-	/// <summary>
-	/// Single-argument overload, bound by its own token. blob crosses as one object pointer.
-	/// </summary>
-	private static unsafe void LoadStructuresFromData(Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<StructureData>> blob)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(blob);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LoadStructuresFromData_Private_Static_Void_Il2CppReferenceArray_1_List_1_StructureData_0, IntPtr.Zero, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
 	/// The out array slot starts at zero, and loadOnlyInactive defaults to false. ptr[1] and *(ptr
 	/// + 1) address the same slot.
 	/// </summary>
@@ -1268,13 +527,6 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// A zero pointer after the call leaves structuresPerType null rather than an empty array.
 		structuresPerType = structuresPerTypePtr == IntPtr.Zero ? null : new Il2CppReferenceArray<Il2CppReferenceArray<Structure>>(structuresPerTypePtr);
-	}
-
-	private unsafe void FirePostLoad()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FirePostLoad_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
 
 	/// <summary>
@@ -1296,164 +548,4 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		totalCount = num;
 	}
 
-	/// <summary>
-	/// Instance method with no arguments. It acts only on state held by the native instance.
-	/// </summary>
-	private unsafe void InitVersionUpgrade()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitVersionUpgrade_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// saveData crosses as an object pointer. The method returns nothing, so its effects stay on
-	/// the native side.
-	/// </summary>
-	private unsafe void CheckVersionUpgrade(ConstructionSaveData saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CheckVersionUpgrade_Private_Void_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// fromSerializedVersion is a string key, not a number. saveDataMigrator has the same
-	/// Func&lt;ConstructionSaveData, string&gt; shape that every Upgrade method below has.
-	/// </summary>
-	private unsafe void RegisterVersionUpgradeAction(string fromSerializedVersion, Il2CppSystem.Func<ConstructionSaveData, string> saveDataMigrator)
-	{
-		IntPtr* ptr = stackalloc IntPtr[2];
-		*ptr = IL2CPP.ManagedStringToIl2Cpp(fromSerializedVersion);
-		*(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(saveDataMigrator);
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RegisterVersionUpgradeAction_Private_Void_String_Func_2_ConstructionSaveData_String_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Takes the save data and returns a string, matching the migrator shape that
-	/// RegisterVersionUpgradeAction accepts. The native string is copied into a managed string.
-	/// </summary>
-	private unsafe string UpgradePatch13ToPatch16(ConstructionSaveData saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch13ToPatch16_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
-
-	/// <summary>
-	/// Takes no save data. It works only on state held by the native instance, and the same holds
-	/// for the other parameterless Fix, Remove and Replace methods below.
-	/// </summary>
-	private unsafe void UpdateBridgeFloorElements()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpdateBridgeFloorElements_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private unsafe string UpgradePatch12Hotfix2ToPatch13(ConstructionSaveData saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch12Hotfix2ToPatch13_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
-
-	private unsafe void FixBrokenCombineLodRamps()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenCombineLodRamps_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private unsafe string UpgradePatch12ToPatch12Hotfix2(ConstructionSaveData saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch12ToPatch12Hotfix2_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
-
-	private unsafe void FixBrokenFloorLinks12Hotfix2()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenFloorLinks12Hotfix2_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private unsafe string UpgradePatch11Hotfix1ToPatch12(ConstructionSaveData saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch11Hotfix1ToPatch12_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
-
-	private unsafe void FixBrokenFloorLinks12()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FixBrokenFloorLinks12_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private unsafe string UpgradePatch11ToPatch11Hotfix1(ConstructionSaveData saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradePatch11ToPatch11Hotfix1_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
-
-	private unsafe void RemoveBrokenStoneFloors()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_RemoveBrokenStoneFloors_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	private unsafe string UpgradeVersion1ToPatch11(ConstructionSaveData saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradeVersion1ToPatch11_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
-
-	private unsafe void ReplaceSupportRefByFreeWires()
-	{
-		IntPtr exc = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReplaceSupportRefByFreeWires_Private_Void_0, ((Il2CppObjectBase)this).Pointer, null, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-	}
-
-	/// <summary>
-	/// Same shape as the other Upgrade methods. A zero native string pointer comes back from
-	/// Il2CppStringToManaged however that call maps it.
-	/// </summary>
-	private unsafe string UpgradeVersion0To1(ConstructionSaveData saveData)
-	{
-		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtr(saveData);
-		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_UpgradeVersion0To1_Private_String_ConstructionSaveData_0, ((Il2CppObjectBase)this).Pointer, (void**)ptr, out exc);
-		Il2CppException.RaiseExceptionIfNecessary(exc);
-		return IL2CPP.Il2CppStringToManaged(result);
-	}
 }

@@ -1,8 +1,6 @@
 using Il2CppInterop.Runtime;
 using Construction.Utils;
 using Valdalin.Extensions;
-using Valdalin.FileSystem;
-using Valdalin.System;
 using Valdalin.Types;
 using Il2CppInterop.Runtime.Attributes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
@@ -10,20 +8,16 @@ using Il2CppSystem;
 using Il2CppSystem.Collections.Generic;
 using Il2CppSystem.IO;
 using RedLoader;
-using Sons.Blobs;
-using Sons.Gameplay.GridSystem;
 using Sons.Item;
 using Sons.Multiplayer;
-using Sons.Multiplayer.Api;
 using Sons.Save;
-using Sons.Tools.Cha;
 using Sons.Weapon;
 using UnityEngine;
 using IEnumerator = System.Collections.IEnumerator;
 
 namespace Construction;
 
-public partial class RuntimeStructureDatabase(nint pointer) : SingletonBehaviour<RuntimeStructureDatabase>(pointer)
+public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStructureDatabase>
 {
     public static Action _onBlobSyncDeserializedActions;
 

@@ -84,6 +84,17 @@ namespace Construction {
             }
 
             [CallerCount(0)]
+            public virtual unsafe void Init(int version)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *ptr = &version;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RuntimeStructureDatabase.VersionControllerAuto.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            [CallerCount(0)]
             public virtual unsafe void TryBump()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
@@ -109,8 +120,7 @@ namespace Construction {
         }
 
         /// <summary>
-        /// The manual counter mirrors the auto one but also binds a Set(int) method, which is not
-        /// exposed as a wrapper method in this class.
+        /// The manual counter mirrors the auto one but also has a Set(int) method.
         /// </summary>
         public class VersionControllerManual : Il2CppSystem.Object
         {
@@ -162,6 +172,28 @@ namespace Construction {
                 {
                     *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(RuntimeStructureDatabase.VersionControllerManual.NativeFieldInfoPtr__Version_k__BackingField)) = value;
                 }
+            }
+
+            [CallerCount(0)]
+            public unsafe void Set(int version)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *ptr = &version;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RuntimeStructureDatabase.VersionControllerManual.NativeMethodInfoPtr_Set_Public_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            }
+
+            [CallerCount(0)]
+            public virtual unsafe void Init(int version)
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                void** ptr = stackalloc void*[1];
+                *ptr = &version;
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RuntimeStructureDatabase.VersionControllerManual.NativeMethodInfoPtr_Init_Public_Virtual_Final_New_Void_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
             }
 
             /// <summary>
@@ -342,6 +374,35 @@ namespace Construction {
             private static readonly IntPtr NativeMethodInfoPtr_GetVersionLog_Public_Virtual_Final_New_String_0;
 
             private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
+            static CustomCallbackAction()
+            {
+                Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<RuntimeStructureDatabase>.NativeClassPtr, "CustomCallbackAction");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr);
+                NativeFieldInfoPtr__Callback_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, "<Callback>k__BackingField");
+                NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, false, "Dispose", "System.Void", new string[] { });
+                NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_RuntimeStructureDatabase_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, false, "Execute", "System.Void", new string[] { "RuntimeStructureDatabase" });
+                NativeMethodInfoPtr_GetVersionLog_Public_Virtual_Final_New_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, false, "GetVersionLog", "System.String", new string[] { });
+                NativeMethodInfoPtr_Init_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, false, "Init", "System.Void", new string[] { "Action" });
+                NativeMethodInfoPtr_ShouldFlushFor_Public_Virtual_Final_New_Boolean_Structure_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, false, "ShouldFlushFor", "System.Boolean", new string[] { "Structure" });
+                NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, false, ".ctor", "System.Void", new string[] { });
+                NativeMethodInfoPtr_get_Callback_Public_Virtual_Final_New_get_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, false, "get_Callback", "Action", new string[] { });
+                NativeMethodInfoPtr_set_Callback_Public_Virtual_Final_New_set_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<RuntimeStructureDatabase.CustomCallbackAction>.NativeClassPtr, false, "set_Callback", "System.Void", new string[] { "Action" });
+            }
+
+            public CustomCallbackAction(IntPtr pointer) : base(pointer)
+            {
+            }
+
+            [CallerCount(0)]
+            public virtual unsafe string GetVersionLog()
+            {
+                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr intPtr = default(IntPtr);
+                IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(RuntimeStructureDatabase.CustomCallbackAction.NativeMethodInfoPtr_GetVersionLog_Public_Virtual_Final_New_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return IL2CPP.Il2CppStringToManaged(intPtr2);
+            }
         }
 
         public sealed partial class StructureGenerator : Il2CppSystem.MulticastDelegate

@@ -5,8 +5,6 @@ using Valdalin.Types;
 using HarmonyLib;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Sons.Ai.Utilities;
-using Sons.Construction.Utils;
 using Sons.Gui.Input;
 using Sons.ConstructionBoltToken;
 using Sons.Save;

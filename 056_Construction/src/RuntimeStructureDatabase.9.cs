@@ -1,16 +1,9 @@
 using System.Collections.Generic;
 using Valdalin.Types;
 using RedLoader;
-using Sons.Construction.Utils;
-using Sons.Construction.Utils.FixedJoint;
 using Sons.Crafting;
-using Sons.Equipment;
 using Sons.Input;
-using Sons.Multiplayer.Menu;
 using Sons.Save;
-using Sons.SaveLoad;
-using Sons.Steam;
-using Sons.World.Blob;
 using UnityEngine;
 
 namespace Construction

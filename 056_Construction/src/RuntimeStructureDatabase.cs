@@ -1,7 +1,6 @@
 using System;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime;
-using Valdalin.Construction;
 using Valdalin.Types;
 
 namespace Construction

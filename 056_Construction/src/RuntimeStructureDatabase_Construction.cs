@@ -46,6 +46,10 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
                 return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(obj);
             }
 
+            private static readonly IntPtr NativeFieldInfoPtr_structure;
+            private static readonly IntPtr NativeMethodInfoPtr__ShouldFlushFor_b__0_Internal_Boolean_Structure_0;
+            private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
+
             static __c__DisplayClass4_0()
             {
                 // The native name keeps its angle brackets and differs from this managed class

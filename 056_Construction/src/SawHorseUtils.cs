@@ -9,7 +9,6 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using UnityEngine;
 using Construction;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.Interfaces;
 namespace Construction;
 

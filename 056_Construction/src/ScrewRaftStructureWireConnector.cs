@@ -10,7 +10,6 @@ using Sons.Electricity;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.SceneManagement;
-using UnityEngine.Serialization;
 
 namespace Construction
 {

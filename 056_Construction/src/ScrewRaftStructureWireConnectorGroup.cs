@@ -1,12 +1,9 @@
-using ConstructionBoltToken;
 using Valdalin.Extensions;
-using Sons.Construction.Utils;
 using Sons.Electricity;
 using Sons.Gameplay;
 using Sons.Gui;
 using Sons.Input;
 using Sons.Item;
-using Sons.Multiplayer.Save;
 using Sons.Save;
 using Sons.Weapon;
 using System;

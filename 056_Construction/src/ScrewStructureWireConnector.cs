@@ -85,7 +85,7 @@ public class ScrewStructureWireConnector : EntityBehaviour<IElectricDeviceScrewS
 	/// </summary>
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 783904, XrefRangeEnd = 783919, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe void Awake()
+	public virtual unsafe void Awake()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception;

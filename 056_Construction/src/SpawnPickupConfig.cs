@@ -196,9 +196,9 @@ public class SpawnPickupConfig : Il2CppSystem.Object
 			if (!(intPtr == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				// The token is wrapped as the interface proxy type itself, not as its concrete
-				// native class.
-				result = new IProtocolToken((nint)intPtr3);
+				// The stand-in's Bolt.IProtocolToken is a C# interface with no pointer wrapper, so a
+				// native token reads as null.
+				result = null;
 			}
 			else
 			{
@@ -331,7 +331,7 @@ public class SpawnPickupConfig : Il2CppSystem.Object
 			if (!(intPtr2 == IntPtr.Zero))
 			{
 				IntPtr intPtr3 = intPtr2;
-				result = new IProtocolToken((nint)intPtr3);
+				result = null;
 			}
 			else
 			{
@@ -343,7 +343,7 @@ public class SpawnPickupConfig : Il2CppSystem.Object
 		{
 			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			// Same write-barrier rule as the item field, since the token is also a reference.
-			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BoltToken_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr(value));
+			IL2CPP.il2cpp_gc_wbarrier_set_field(intPtr, (IntPtr)((byte*)intPtr + (nint)(uint)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__BoltToken_k__BackingField)), IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)value));
 		}
 	}
 

@@ -20,6 +20,17 @@ namespace Construction
 
 		private static readonly IntPtr NativeMethodInfoPtr_RemoveAllStimuliInternal_Private_Static_Void_List_1_MonoBehaviourStimuli_Transform_0;
 
+		static StimuliUtils()
+		{
+			// A static class cannot be a type argument of Il2CppClassPointerStore, so its class
+			// pointer is kept in a local; no tokens are known, so the methods are found by name.
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Construction.dll", "Construction", "StimuliUtils");
+			NativeMethodInfoPtr_AddStimuli_Public_Static_T_GameObject_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "AddStimuli", "T", new string[] { "UnityEngine.GameObject" });
+			NativeMethodInfoPtr_AddOrGetStimuli_Public_Static_T_GameObject_Boolean_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, true, "AddOrGetStimuli", "T", new string[] { "UnityEngine.GameObject", "System.Boolean" });
+			NativeMethodInfoPtr_RemoveAllStimuli_Public_Static_Void_Transform_Boolean_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RemoveAllStimuli", "System.Void", new string[] { "UnityEngine.Transform", "System.Boolean" });
+			NativeMethodInfoPtr_RemoveAllStimuliInternal_Private_Static_Void_List_1_MonoBehaviourStimuli_Transform_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "RemoveAllStimuliInternal", "System.Void", new string[] { "System.Collections.Generic.List<Sons.Ai.Vail.MonoBehaviourStimuli>", "UnityEngine.Transform" });
+		}
+
 		[CallerCount(0)]
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 806683, XrefRangeEnd = 806695, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static T AddStimuli<T>(this GameObject go) where T : MonoBehaviourStimuli
@@ -55,12 +66,24 @@ namespace Construction
 		/// </summary>
 		private sealed class MethodInfoStoreGeneric_AddStimuli_Public_Static_T_GameObject_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(
+					new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddStimuli_Public_Static_T_GameObject_0, IntPtr.Zero))
+						.MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+						{
+							Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+						}))));
 		}
 
 		private sealed class MethodInfoStoreGeneric_AddOrGetStimuli_Public_Static_T_GameObject_Boolean_0<T>
 		{
-			internal static IntPtr Pointer;
+			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(
+					new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(NativeMethodInfoPtr_AddOrGetStimuli_Public_Static_T_GameObject_Boolean_0, IntPtr.Zero))
+						.MakeGenericMethod(new Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
+						{
+							Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+						}))));
 		}
 
 		public static class Hooks

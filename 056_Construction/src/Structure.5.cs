@@ -39,12 +39,12 @@ namespace Construction {
           public static event hook_ApplyRepair ApplyRepair {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.ApplyRepair)), value);
+                "ApplyRepair"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.ApplyRepair)), value);
+                "ApplyRepair"), value);
             }
           }
 
@@ -55,12 +55,12 @@ namespace Construction {
           public static event hook_ApplyRepairPrefix ApplyRepairPrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.ApplyRepair)), value);
+                "ApplyRepair"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.ApplyRepair)), value);
+                "ApplyRepair"), value);
             }
           }
 
@@ -101,24 +101,24 @@ namespace Construction {
           public static event hook_SetStructureAtDir_Directions_IStructure SetStructureAtDir_Directions_IStructure {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(SetStructureAtDir)), value);
+                "SetStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(SetStructureAtDir)), value);
+                "SetStructureAtDir"), value);
             }
           }
 
           public static event hook_SetStructureAtDir_Directions_IStructurePrefix SetStructureAtDir_Directions_IStructurePrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(SetStructureAtDir)), value);
+                "SetStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(SetStructureAtDir)), value);
+                "SetStructureAtDir"), value);
             }
           }
 
@@ -130,12 +130,12 @@ namespace Construction {
           public static event hook_SetStructureAtDir_int_IStructure SetStructureAtDir_int_IStructure {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.SetStructureAtDir)), value);
+                "SetStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.SetStructureAtDir)), value);
+                "SetStructureAtDir"), value);
             }
           }
 
@@ -146,12 +146,12 @@ namespace Construction {
           public static event hook_SetStructureAtDir_int_IStructurePrefix SetStructureAtDir_int_IStructurePrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.SetStructureAtDir)), value);
+                "SetStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.SetStructureAtDir)), value);
+                "SetStructureAtDir"), value);
             }
           }
 
@@ -163,24 +163,24 @@ namespace Construction {
           public static event hook_GetStructureAtDir GetStructureAtDir {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.GetStructureAtDir)), value);
+                "GetStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.GetStructureAtDir)), value);
+                "GetStructureAtDir"), value);
             }
           }
 
           public static event hook_GetStructureAtDirPrefix GetStructureAtDirPrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.GetStructureAtDir)), value);
+                "GetStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.GetStructureAtDir)), value);
+                "GetStructureAtDir"), value);
             }
           }
 
@@ -191,48 +191,48 @@ namespace Construction {
           public static event hook_TryGetStructureAtDir TryGetStructureAtDir {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.TryGetStructureAtDir)), value);
+                "TryGetStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.TryGetStructureAtDir)), value);
+                "TryGetStructureAtDir"), value);
             }
           }
 
           public static event hook_TryGetStructureAtDirPrefix TryGetStructureAtDirPrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.TryGetStructureAtDir)), value);
+                "TryGetStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.TryGetStructureAtDir)), value);
+                "TryGetStructureAtDir"), value);
             }
           }
 
           public static event hook_HasStructureAtDir HasStructureAtDir {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.HasStructureAtDir)), value);
+                "HasStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.HasStructureAtDir)), value);
+                "HasStructureAtDir"), value);
             }
           }
 
           public static event hook_HasStructureAtDirPrefix HasStructureAtDirPrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.HasStructureAtDir)), value);
+                "HasStructureAtDir"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.HasStructureAtDir)), value);
+                "HasStructureAtDir"), value);
             }
           }
 
@@ -600,24 +600,24 @@ namespace Construction {
           public static event hook_IsSupportingStructure IsSupportingStructure {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportingStructure)), value);
+                "IsSupportingStructure"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportingStructure)), value);
+                "IsSupportingStructure"), value);
             }
           }
 
           public static event hook_IsSupportingStructurePrefix IsSupportingStructurePrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportingStructure)), value);
+                "IsSupportingStructure"), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportingStructure)), value);
+                "IsSupportingStructure"), value);
             }
           }
 

@@ -20,12 +20,12 @@ public partial class Structure : MonoBehaviour
             // parameter types, so it relies on Structure having only one method named
             // GetStructuralResistanceFactor. The handler also receives the maxDepth the caller
             // passed.
-            add { HookManager.AddPrefix(AccessTools.Method(typeof(Structure), nameof(Structure.GetStructuralResistanceFactor)), value); }
+            add { HookManager.AddPrefix(AccessTools.Method(typeof(Structure), "GetStructuralResistanceFactor"), value); }
             // Remove takes no prefix or postfix flag. Only the resolved method and the handler are
             // passed, so the handler given here has to be the one that was added. The method is
             // looked up again instead of cached, so both accessors must keep naming the same
             // target.
-            remove { HookManager.Remove(AccessTools.Method(typeof(Structure), nameof(Structure.GetStructuralResistanceFactor)), value); }
+            remove { HookManager.Remove(AccessTools.Method(typeof(Structure), "GetStructuralResistanceFactor"), value); }
         }
         /// <summary>
         /// Structure.CreateNavMeshCut() : void
@@ -62,10 +62,10 @@ public partial class Structure : MonoBehaviour
         {
             // Handlers get isEnabled and forceUpdate exactly as the caller passed them to
             // EnableNavMeshCut. They run after the original has acted on those values.
-            add { HookManager.AddPostfix(AccessTools.Method(typeof(Structure), nameof(Structure.EnableNavMeshCut)), value); }
+            add { HookManager.AddPostfix(AccessTools.Method(typeof(Structure), "EnableNavMeshCut"), value); }
             // Remove resolves EnableNavMeshCut again by name. It must name the same method as the
             // add accessor above, or the handler stays attached.
-            remove { HookManager.Remove(AccessTools.Method(typeof(Structure), nameof(Structure.EnableNavMeshCut)), value); }
+            remove { HookManager.Remove(AccessTools.Method(typeof(Structure), "EnableNavMeshCut"), value); }
         }
         /// <summary>
         /// Structure.EnableNavMeshCut(bool isEnabled, bool forceUpdate) : void
@@ -75,10 +75,10 @@ public partial class Structure : MonoBehaviour
             // This runs before EnableNavMeshCut with the same isEnabled and forceUpdate the caller
             // passed. The delegate type returns bool, unlike the void postfix delegate for the
             // same method.
-            add { HookManager.AddPrefix(AccessTools.Method(typeof(Structure), nameof(Structure.EnableNavMeshCut)), value); }
+            add { HookManager.AddPrefix(AccessTools.Method(typeof(Structure), "EnableNavMeshCut"), value); }
             // Remove takes the same method as the postfix removal above. Only the handler passed
             // tells the two subscriptions apart.
-            remove { HookManager.Remove(AccessTools.Method(typeof(Structure), nameof(Structure.EnableNavMeshCut)), value); }
+            remove { HookManager.Remove(AccessTools.Method(typeof(Structure), "EnableNavMeshCut"), value); }
         }
         /// <summary>
         /// Structure.Construction_IStructure_get_name() : string
@@ -156,32 +156,32 @@ public partial class Structure : MonoBehaviour
         /// <summary>
         /// Structure.AddElement(Structure.StructureElement elementPrefab) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddElement_StructureElement(Structure self, Construction.Structure.StructureElement elementPrefab);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddElement_StructureElement(Structure self, Construction.StructureElement elementPrefab);
 
         /// <summary>
         /// Structure.AddElement(Structure.StructureElement elementPrefab) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_AddElement_StructureElementPrefix(Structure self, Construction.Structure.StructureElement elementPrefab);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_AddElement_StructureElementPrefix(Structure self, Construction.StructureElement elementPrefab);
 
         /// <summary>
         /// Structure.AddElement(Structure.StructureElement elementPrefab, UnityEngine.Vector3 position) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddElement_StructureElement_Vector3(Structure self, Construction.Structure.StructureElement elementPrefab, UnityEngine.Vector3 position);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddElement_StructureElement_Vector3(Structure self, Construction.StructureElement elementPrefab, UnityEngine.Vector3 position);
 
         /// <summary>
         /// Structure.AddElement(Structure.StructureElement elementPrefab, UnityEngine.Vector3 position) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_AddElement_StructureElement_Vector3Prefix(Structure self, Construction.Structure.StructureElement elementPrefab, UnityEngine.Vector3 position);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_AddElement_StructureElement_Vector3Prefix(Structure self, Construction.StructureElement elementPrefab, UnityEngine.Vector3 position);
 
         /// <summary>
         /// Structure.AddElement(Structure.StructureElement elementPrefab, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddElement_StructureElement_Vector3_Quaternion(Structure self, Construction.Structure.StructureElement elementPrefab, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_AddElement_StructureElement_Vector3_Quaternion(Structure self, Construction.StructureElement elementPrefab, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
 
         /// <summary>
         /// Structure.AddElement(Structure.StructureElement elementPrefab, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_AddElement_StructureElement_Vector3_QuaternionPrefix(Structure self, Construction.Structure.StructureElement elementPrefab, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_AddElement_StructureElement_Vector3_QuaternionPrefix(Structure self, Construction.StructureElement elementPrefab, UnityEngine.Vector3 position, UnityEngine.Quaternion rotation);
 
         /// <summary>
         /// Structure.ApplyRepair(float healthAlpha) : void
@@ -216,32 +216,32 @@ public partial class Structure : MonoBehaviour
         /// <summary>
         /// Structure.CalcElementPosition(Structure.StructureElement elementPrefab, UnityEngine.Vector3 position) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcElementPosition_StructureElement_Vector3(Structure self, Construction.Structure.StructureElement elementPrefab, UnityEngine.Vector3 position);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcElementPosition_StructureElement_Vector3(Structure self, Construction.StructureElement elementPrefab, UnityEngine.Vector3 position);
 
         /// <summary>
         /// Structure.CalcElementPosition(Structure.StructureElement elementPrefab, UnityEngine.Vector3 position) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcElementPosition_StructureElement_Vector3Prefix(Structure self, Construction.Structure.StructureElement elementPrefab, UnityEngine.Vector3 position);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcElementPosition_StructureElement_Vector3Prefix(Structure self, Construction.StructureElement elementPrefab, UnityEngine.Vector3 position);
 
         /// <summary>
         /// Structure.CalcElementPosition(Structure.StructureElement elementPrefab, int elementIndex) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcElementPosition_StructureElement_int(Structure self, Construction.Structure.StructureElement elementPrefab, int elementIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcElementPosition_StructureElement_int(Structure self, Construction.StructureElement elementPrefab, int elementIndex);
 
         /// <summary>
         /// Structure.CalcElementPosition(Structure.StructureElement elementPrefab, int elementIndex) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcElementPosition_StructureElement_intPrefix(Structure self, Construction.Structure.StructureElement elementPrefab, int elementIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcElementPosition_StructureElement_intPrefix(Structure self, Construction.StructureElement elementPrefab, int elementIndex);
 
         /// <summary>
         /// Structure.CalcElementRotation(Structure.StructureElement elementPrefab, int elementIndex) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcElementRotation(Structure self, Construction.Structure.StructureElement elementPrefab, int elementIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcElementRotation(Structure self, Construction.StructureElement elementPrefab, int elementIndex);
 
         /// <summary>
         /// Structure.CalcElementRotation(Structure.StructureElement elementPrefab, int elementIndex) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcElementRotationPrefix(Structure self, Construction.Structure.StructureElement elementPrefab, int elementIndex);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcElementRotationPrefix(Structure self, Construction.StructureElement elementPrefab, int elementIndex);
 
         /// <summary>
         /// Structure.CalcMaxElements() : void
@@ -256,12 +256,12 @@ public partial class Structure : MonoBehaviour
         /// <summary>
         /// Structure.CalcMaxElements(Structure.StructureElement prefab) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcMaxElements_StructureElement(Structure self, Construction.Structure.StructureElement prefab);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcMaxElements_StructureElement(Structure self, Construction.StructureElement prefab);
 
         /// <summary>
         /// Structure.CalcMaxElements(Structure.StructureElement prefab) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcMaxElements_StructureElementPrefix(Structure self, Construction.Structure.StructureElement prefab);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcMaxElements_StructureElementPrefix(Structure self, Construction.StructureElement prefab);
 
         /// <summary>
         /// Structure.CalcNextElementNumber() : void
@@ -276,22 +276,22 @@ public partial class Structure : MonoBehaviour
         /// <summary>
         /// Structure.CalcNextElementPosition(Structure.StructureElement elementPrefab) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcNextElementPosition(Structure self, Construction.Structure.StructureElement elementPrefab);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcNextElementPosition(Structure self, Construction.StructureElement elementPrefab);
 
         /// <summary>
         /// Structure.CalcNextElementPosition(Structure.StructureElement elementPrefab) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcNextElementPositionPrefix(Structure self, Construction.Structure.StructureElement elementPrefab);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcNextElementPositionPrefix(Structure self, Construction.StructureElement elementPrefab);
 
         /// <summary>
         /// Structure.CalcNextElementRotation(Structure.StructureElement elementPrefab) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcNextElementRotation(Structure self, Construction.Structure.StructureElement elementPrefab);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_CalcNextElementRotation(Structure self, Construction.StructureElement elementPrefab);
 
         /// <summary>
         /// Structure.CalcNextElementRotation(Structure.StructureElement elementPrefab) : void
         /// </summary>
-        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcNextElementRotationPrefix(Structure self, Construction.Structure.StructureElement elementPrefab);
+        [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook_CalcNextElementRotationPrefix(Structure self, Construction.StructureElement elementPrefab);
 
         /// <summary>
         /// Structure.CalcTopHeight() : void

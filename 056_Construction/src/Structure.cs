@@ -309,5 +309,178 @@ namespace Construction
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == IntPtr.Zero ? null : new UnityEngine.Transform(result);
         }
+
+        /// <summary>
+        /// The virtual members below are the ones the structure subclasses override; each is looked
+        /// up through the object's vtable so the native subclass's own implementation runs. The
+        /// native OnDisassemblingStructure is protected; it is public here, as its overrides are.
+        /// </summary>
+        public virtual unsafe void OnPostLoad()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnPostLoad_Public_Virtual_New_Void_0);
+            IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe void OnDisassemblingStructure()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnDisassemblingStructure_Protected_Virtual_New_Void_0);
+            IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe void OnDestroyingStructure()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnDestroyingStructure_Public_Virtual_New_Void_0);
+            IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe void OnDestroyingStructureClient()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnDestroyingStructureClient_Public_Virtual_New_Void_0);
+            IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe void OnElementsChanged()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnElementsChanged_Public_Virtual_New_Void_0);
+            IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe void OnElementsChangedClient()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnElementsChangedClient_Public_Virtual_New_Void_0);
+            IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe void OnLinkedStructuresChanged()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnLinkedStructuresChanged_Public_Virtual_New_Void_0);
+            IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe void OnLinkedStructuresChangedClient()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_OnLinkedStructuresChangedClient_Public_Virtual_New_Void_0);
+            IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+        }
+
+        public virtual unsafe Construction.RepositionResults TryRepositionOnSupports(ElementRepositionAnimationTool repositionAnim)
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(repositionAnim);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_TryRepositionOnSupports_Public_Virtual_New_RepositionResults_ElementRepositionAnimationTool_0);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(Construction.RepositionResults*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+        }
+
+        public virtual unsafe bool IsCompleted()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_IsCompleted_Public_Virtual_New_Boolean_0);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+        }
+
+        public virtual unsafe int CalcMaxElements()
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            void** args = null;
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_CalcMaxElements_Public_Virtual_New_Int32_0);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+        }
+
+        public virtual unsafe int CalcMaxElements(Construction.StructureElement prefab)
+        {
+            IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr exception;
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_CalcMaxElements_Public_Virtual_New_Int32_StructureElement_0);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, (void**)args, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+        }
+
+        public virtual unsafe bool AllowCombineLods
+        {
+            get
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception;
+                void** args = null;
+                IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_AllowCombineLods_Public_Virtual_New_get_Boolean_0);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+            }
+        }
+
+        public virtual unsafe int ElementsToCombineLods
+        {
+            get
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception;
+                void** args = null;
+                IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_ElementsToCombineLods_Public_Virtual_New_get_Int32_0);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+            }
+        }
+
+        public virtual unsafe bool IgnoreStructureDestructionOption
+        {
+            get
+            {
+                IntPtr self = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr exception;
+                void** args = null;
+                IntPtr method = IL2CPP.il2cpp_object_get_virtual_method(self, NativeMethodInfoPtr_get_IgnoreStructureDestructionOption_Public_Virtual_New_get_Boolean_0);
+                IntPtr result = IL2CPP.il2cpp_runtime_invoke(method, self, args, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result).ToPointer();
+            }
+        }
     }
 }

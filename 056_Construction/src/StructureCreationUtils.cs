@@ -384,13 +384,13 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewWall)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewWall"), value);
                 }
                 remove
                 {
                     // Remove is not told whether the handler was a prefix or a postfix. The
                     // delegate instance alone identifies what to take off.
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewWall)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewWall"), value);
                 }
             }
 
@@ -402,13 +402,13 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewWall)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewWall"), value);
                 }
                 remove
                 {
                     // This uses the same Remove call as the postfix event, so an unsubscribe here
                     // is keyed only by the delegate.
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewWall)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewWall"), value);
                 }
             }
 
@@ -424,11 +424,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledWall)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledWall"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledWall)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledWall"), value);
                 }
             }
 
@@ -439,11 +439,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledWall)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledWall"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledWall)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledWall"), value);
                 }
             }
 
@@ -459,11 +459,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPilar)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPilar"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPilar)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPilar"), value);
                 }
             }
 
@@ -474,11 +474,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPilar)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPilar"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPilar)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPilar"), value);
                 }
             }
 
@@ -493,11 +493,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFakePilar)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFakePilar"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFakePilar)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFakePilar"), value);
                 }
             }
 
@@ -508,11 +508,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFakePilar)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFakePilar"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFakePilar)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFakePilar"), value);
                 }
             }
 
@@ -532,11 +532,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBeam)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBeam"), value);
                 }
             }
 
@@ -547,11 +547,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBeam)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBeam"), value);
                 }
             }
 
@@ -566,11 +566,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledBeam)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledBeam"), value);
                 }
             }
 
@@ -581,11 +581,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledBeam)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledBeam"), value);
                 }
             }
 
@@ -600,11 +600,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFloor)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFloor"), value);
                 }
             }
 
@@ -615,11 +615,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFloor)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFloor"), value);
                 }
             }
 
@@ -634,11 +634,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledFloor)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledFloor"), value);
                 }
             }
 
@@ -649,11 +649,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledFloor)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewAngledFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewAngledFloor"), value);
                 }
             }
 
@@ -668,11 +668,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRamp)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRamp"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRamp)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRamp"), value);
                 }
             }
 
@@ -683,11 +683,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRamp)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRamp"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRamp)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRamp"), value);
                 }
             }
 
@@ -703,11 +703,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStairs)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStairs"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStairs)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStairs"), value);
                 }
             }
 
@@ -718,11 +718,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStairs)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStairs"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStairs)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStairs"), value);
                 }
             }
 
@@ -741,11 +741,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewApex)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewApex"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewApex)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewApex"), value);
                 }
             }
 
@@ -756,11 +756,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewApex)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewApex"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewApex)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewApex"), value);
                 }
             }
 
@@ -775,11 +775,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewOneSidedApex)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewOneSidedApex"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewOneSidedApex)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewOneSidedApex"), value);
                 }
             }
 
@@ -790,11 +790,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewOneSidedApex)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewOneSidedApex"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewOneSidedApex)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewOneSidedApex"), value);
                 }
             }
 
@@ -812,11 +812,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewWalkway)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewWalkway"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewWalkway)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewWalkway"), value);
                 }
             }
 
@@ -827,11 +827,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewWalkway)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewWalkway"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewWalkway)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewWalkway"), value);
                 }
             }
 
@@ -847,11 +847,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefensiveWall)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefensiveWall"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefensiveWall)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefensiveWall"), value);
                 }
             }
 
@@ -862,11 +862,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefensiveWall)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefensiveWall"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefensiveWall)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefensiveWall"), value);
                 }
             }
 
@@ -882,11 +882,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTarp)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTarp"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTarp)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTarp"), value);
                 }
             }
 
@@ -897,11 +897,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTarp)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTarp"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTarp)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTarp"), value);
                 }
             }
 
@@ -916,11 +916,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTarpStake)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTarpStake"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTarpStake)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTarpStake"), value);
                 }
             }
 
@@ -931,11 +931,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTarpStake)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTarpStake"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTarpStake)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTarpStake"), value);
                 }
             }
 
@@ -950,11 +950,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPresetStructure)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPresetStructure"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPresetStructure)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPresetStructure"), value);
                 }
             }
 
@@ -965,11 +965,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPresetStructure)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPresetStructure"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPresetStructure)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPresetStructure"), value);
                 }
             }
 
@@ -984,11 +984,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFurniture)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFurniture"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFurniture)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFurniture"), value);
                 }
             }
 
@@ -999,11 +999,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFurniture)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFurniture"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFurniture)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFurniture"), value);
                 }
             }
 
@@ -1018,11 +1018,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFire)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFire"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFire)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFire"), value);
                 }
             }
 
@@ -1033,11 +1033,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFire)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFire"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFire)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFire"), value);
                 }
             }
 
@@ -1052,11 +1052,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewHalfStairs)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewHalfStairs"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewHalfStairs)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewHalfStairs"), value);
                 }
             }
 
@@ -1067,11 +1067,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewHalfStairs)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewHalfStairs"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewHalfStairs)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewHalfStairs"), value);
                 }
             }
 
@@ -1086,11 +1086,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewHalfFloor)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewHalfFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewHalfFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewHalfFloor"), value);
                 }
             }
 
@@ -1101,11 +1101,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewHalfFloor)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewHalfFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewHalfFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewHalfFloor"), value);
                 }
             }
 
@@ -1120,11 +1120,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRaft)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRaft"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRaft)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRaft"), value);
                 }
             }
 
@@ -1135,11 +1135,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRaft)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRaft"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRaft)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRaft"), value);
                 }
             }
 
@@ -1154,11 +1154,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCompoundStructure)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCompoundStructure"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCompoundStructure)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCompoundStructure"), value);
                 }
             }
 
@@ -1169,11 +1169,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCompoundStructure)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCompoundStructure"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCompoundStructure)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCompoundStructure"), value);
                 }
             }
 
@@ -1188,11 +1188,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDoor)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDoor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDoor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDoor"), value);
                 }
             }
 
@@ -1203,11 +1203,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDoor)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDoor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDoor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDoor"), value);
                 }
             }
 
@@ -1222,11 +1222,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewShutter)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewShutter"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewShutter)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewShutter"), value);
                 }
             }
 
@@ -1237,11 +1237,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewShutter)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewShutter"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewShutter)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewShutter"), value);
                 }
             }
 
@@ -1256,11 +1256,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDecoration)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDecoration"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDecoration)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDecoration"), value);
                 }
             }
 
@@ -1271,11 +1271,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDecoration)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDecoration"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDecoration)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDecoration"), value);
                 }
             }
 
@@ -1290,11 +1290,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewLadder)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewLadder"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewLadder)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewLadder"), value);
                 }
             }
 
@@ -1305,11 +1305,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewLadder)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewLadder"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewLadder)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewLadder"), value);
                 }
             }
 
@@ -1324,11 +1324,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStrut)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStrut"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStrut)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStrut"), value);
                 }
             }
 
@@ -1339,11 +1339,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStrut)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStrut"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStrut)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStrut"), value);
                 }
             }
 
@@ -1359,11 +1359,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockWall)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockWall"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockWall)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockWall"), value);
                 }
             }
 
@@ -1374,11 +1374,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockWall)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockWall"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockWall)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockWall"), value);
                 }
             }
 
@@ -1393,11 +1393,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockBeam)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockBeam"), value);
                 }
             }
 
@@ -1408,11 +1408,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockBeam)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockBeam"), value);
                 }
             }
 
@@ -1427,11 +1427,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockPilar)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockPilar"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockPilar)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockPilar"), value);
                 }
             }
 
@@ -1442,11 +1442,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockPilar)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockPilar"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockPilar)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockPilar"), value);
                 }
             }
 
@@ -1461,11 +1461,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockFloor)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockFloor"), value);
                 }
             }
 
@@ -1476,11 +1476,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockFloor)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewRockFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewRockFloor"), value);
                 }
             }
 
@@ -1495,11 +1495,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFence)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFence"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFence)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFence"), value);
                 }
             }
 
@@ -1510,11 +1510,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFence)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFence"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFence)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFence"), value);
                 }
             }
 
@@ -1529,11 +1529,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFencePost)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFencePost"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFencePost)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFencePost"), value);
                 }
             }
 
@@ -1544,11 +1544,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFencePost)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFencePost"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewFencePost)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewFencePost"), value);
                 }
             }
 
@@ -1563,11 +1563,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTreeStructure)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTreeStructure"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTreeStructure)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTreeStructure"), value);
                 }
             }
 
@@ -1578,11 +1578,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTreeStructure)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTreeStructure"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewTreeStructure)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewTreeStructure"), value);
                 }
             }
 
@@ -1597,11 +1597,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewEffigy)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewEffigy"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewEffigy)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewEffigy"), value);
                 }
             }
 
@@ -1612,11 +1612,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewEffigy)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewEffigy"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewEffigy)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewEffigy"), value);
                 }
             }
 
@@ -1631,11 +1631,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDeckRail)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDeckRail"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDeckRail)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDeckRail"), value);
                 }
             }
 
@@ -1646,11 +1646,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDeckRail)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDeckRail"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDeckRail)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDeckRail"), value);
                 }
             }
 
@@ -1666,11 +1666,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefenseStructure)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefenseStructure"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefenseStructure)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefenseStructure"), value);
                 }
             }
 
@@ -1681,11 +1681,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefenseStructure)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefenseStructure"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefenseStructure)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefenseStructure"), value);
                 }
             }
 
@@ -1700,11 +1700,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBridgeRope)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBridgeRope"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBridgeRope)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBridgeRope"), value);
                 }
             }
 
@@ -1715,11 +1715,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBridgeRope)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBridgeRope"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBridgeRope)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBridgeRope"), value);
                 }
             }
 
@@ -1734,11 +1734,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBridgeFloor)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBridgeFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBridgeFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBridgeFloor"), value);
                 }
             }
 
@@ -1749,11 +1749,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBridgeFloor)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBridgeFloor"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewBridgeFloor)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewBridgeFloor"), value);
                 }
             }
 
@@ -1768,11 +1768,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStack)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStack"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStack)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStack"), value);
                 }
             }
 
@@ -1783,11 +1783,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStack)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStack"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewStack)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewStack"), value);
                 }
             }
 
@@ -1802,11 +1802,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefensiveWallGate)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefensiveWallGate"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefensiveWallGate)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefensiveWallGate"), value);
                 }
             }
 
@@ -1817,11 +1817,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefensiveWallGate)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefensiveWallGate"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewDefensiveWallGate)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewDefensiveWallGate"), value);
                 }
             }
 
@@ -1837,11 +1837,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetSingleStep)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetSingleStep"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetSingleStep)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetSingleStep"), value);
                 }
             }
 
@@ -1852,11 +1852,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetSingleStep)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetSingleStep"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetSingleStep)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetSingleStep"), value);
                 }
             }
 
@@ -1871,11 +1871,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetFakeBeam)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetFakeBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetFakeBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetFakeBeam"), value);
                 }
             }
 
@@ -1886,11 +1886,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetFakeBeam)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetFakeBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetFakeBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetFakeBeam"), value);
                 }
             }
 
@@ -1905,11 +1905,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricWire)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricWire"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricWire)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricWire"), value);
                 }
             }
 
@@ -1920,11 +1920,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricWire)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricWire"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricWire)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricWire"), value);
                 }
             }
 
@@ -1939,11 +1939,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewSolarPanel)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewSolarPanel"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewSolarPanel)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewSolarPanel"), value);
                 }
             }
 
@@ -1954,11 +1954,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewSolarPanel)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewSolarPanel"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewSolarPanel)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewSolarPanel"), value);
                 }
             }
 
@@ -1974,11 +1974,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricDevice)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricDevice"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricDevice)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricDevice"), value);
                 }
             }
 
@@ -1989,11 +1989,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricDevice)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricDevice"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricDevice)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricDevice"), value);
                 }
             }
 
@@ -2008,11 +2008,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPresetTarp)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPresetTarp"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPresetTarp)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPresetTarp"), value);
                 }
             }
 
@@ -2023,11 +2023,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPresetTarp)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPresetTarp"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewPresetTarp)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewPresetTarp"), value);
                 }
             }
 
@@ -2042,11 +2042,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCornerRamp)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCornerRamp"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCornerRamp)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCornerRamp"), value);
                 }
             }
 
@@ -2057,11 +2057,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCornerRamp)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCornerRamp"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCornerRamp)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCornerRamp"), value);
                 }
             }
 
@@ -2077,11 +2077,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCornerBeam)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCornerBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCornerBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCornerBeam"), value);
                 }
             }
 
@@ -2092,11 +2092,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCornerBeam)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCornerBeam"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewCornerBeam)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewCornerBeam"), value);
                 }
             }
 
@@ -2113,11 +2113,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricBattery)), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricBattery"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricBattery)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricBattery"), value);
                 }
             }
 
@@ -2128,11 +2128,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricBattery)), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricBattery"), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), nameof(StructureCreationUtils.GetNewElectricBattery)), value);
+                    HookManager.Remove(AccessTools.Method(typeof(StructureCreationUtils), "GetNewElectricBattery"), value);
                 }
             }
         }

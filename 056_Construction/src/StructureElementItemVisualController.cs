@@ -8,7 +8,6 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Construction;
 using Sons.Construction;
-using Sons.Construction.Utils;
 using Sons.Interfaces;
 namespace Construction;
 

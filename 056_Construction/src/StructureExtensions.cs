@@ -7,7 +7,6 @@ using System.Collections.Generic;
 using UnityEngine;
 using HarmonyLib;
 using RedLoader.Utils;
-using Il2CppInterop.Common.Host;
 using Il2CppInterop.Common.Attributes;
 using Il2CppInterop.Runtime.Attributes;
 
@@ -40,6 +39,14 @@ namespace Construction
 			Il2CppException.RaiseExceptionIfNecessary(ptr);
 			// The runtime returns the bool boxed, so it is unboxed and read back as a bool.
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+
+		static StructureExtensions()
+		{
+			// A static class cannot be a type argument of Il2CppClassPointerStore, so its class pointer
+			// is kept in a local.
+			IntPtr nativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Construction.dll", "Construction", "StructureExtensions");
+			NativeMethodInfoPtr_IsNullOrDestroyed_Public_Static_Boolean_IStructure_0 = IL2CPP.GetIl2CppMethod(nativeClassPtr, false, "IsNullOrDestroyed", "System.Boolean", new string[] { "IStructure" });
 		}
 
 		public static class Hooks

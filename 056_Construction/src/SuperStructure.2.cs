@@ -5,18 +5,10 @@ using Valdalin.Extensions;
 using FMODUnity;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Attributes;
-using Il2CppInterop.Runtime.XrefScans;
-using Sons.AI.Vail;
-using Sons.Campfire;
-using Sons.Creature;
-using Sons.Creature.Interactions;
 using Sons.Gameplay;
 using Sons.Gameplay.GPS;
 using Sons.Item;
 using Sons.Multiplayer;
-using Sons.Sequences;
-using Sons.Structures;
-using Sons.Structures.CorruptionGateway;
 using Sons.Weapon;
 using TheForest.Utils;
 using UnityEngine;
@@ -220,10 +212,5 @@ public partial class SuperStructure : Il2CppSystem.Object
 			/// </summary>
 			North = 128
 		}
-	}
-
-	// Nested type: Room
-	internal struct Room
-	{
 	}
 }

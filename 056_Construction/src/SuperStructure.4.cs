@@ -10,6 +10,42 @@ namespace Construction
 	{
 		public partial class Room : Il2CppSystem.Object
 		{
+			private static readonly IntPtr NativeFieldInfoPtr_ClosedCeiling;
+			private static readonly IntPtr NativeFieldInfoPtr_ClosedWalls;
+			private static readonly IntPtr NativeFieldInfoPtr_Connexions;
+			private static readonly IntPtr NativeFieldInfoPtr_From;
+			private static readonly IntPtr NativeFieldInfoPtr_IsRamp;
+			private static readonly IntPtr NativeFieldInfoPtr_IsSealed;
+			private static readonly IntPtr NativeFieldInfoPtr_IsTopDownShell;
+			private static readonly IntPtr NativeFieldInfoPtr_To;
+			private static readonly IntPtr NativeFieldInfoPtr__SuperStructure_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__WorldBottomHeight_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__WorldCenter_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__WorldCorner1_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__WorldCorner2_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__WorldCorner3_k__BackingField;
+			private static readonly IntPtr NativeFieldInfoPtr__WorldCorner4_k__BackingField;
+
+			static Room()
+			{
+				Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<SuperStructure>.NativeClassPtr, "Room");
+				IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr);
+				NativeFieldInfoPtr_ClosedCeiling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "ClosedCeiling");
+				NativeFieldInfoPtr_ClosedWalls = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "ClosedWalls");
+				NativeFieldInfoPtr_Connexions = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "Connexions");
+				NativeFieldInfoPtr_From = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "From");
+				NativeFieldInfoPtr_IsRamp = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "IsRamp");
+				NativeFieldInfoPtr_IsSealed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "IsSealed");
+				NativeFieldInfoPtr_IsTopDownShell = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "IsTopDownShell");
+				NativeFieldInfoPtr_To = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "To");
+				NativeFieldInfoPtr__SuperStructure_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "<SuperStructure>k__BackingField");
+				NativeFieldInfoPtr__WorldBottomHeight_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "<WorldBottomHeight>k__BackingField");
+				NativeFieldInfoPtr__WorldCenter_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "<WorldCenter>k__BackingField");
+				NativeFieldInfoPtr__WorldCorner1_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "<WorldCorner1>k__BackingField");
+				NativeFieldInfoPtr__WorldCorner2_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "<WorldCorner2>k__BackingField");
+				NativeFieldInfoPtr__WorldCorner3_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "<WorldCorner3>k__BackingField");
+				NativeFieldInfoPtr__WorldCorner4_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SuperStructure.Room>.NativeClassPtr, "<WorldCorner4>k__BackingField");
+			}
 			/// <summary>
 			/// From and To are integer grid coordinates stored as Vector3Int; setting them changes
 			/// the native room directly with no recalculation of the world-space corner or center

@@ -255,13 +255,13 @@ namespace Construction
         remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure), "Method_Private_Boolean_Room_byref___c__DisplayClass126_0_0"), (Delegate) value);
       }
 
-      public static partial class az
+      public static partial class RoomHooks
       {
         /// <summary>
         /// This nested class hooks methods on SuperStructure.Room, not on SuperStructure. Every
         /// lookup below passes typeof(SuperStructure.Room).
         /// </summary>
-        public static event SuperStructure.Hooks.az.hook_CalcWorldCenterPos CalcWorldCenterPos
+        public static event SuperStructure.Hooks.RoomHooks.hook_CalcWorldCenterPos CalcWorldCenterPos
         {
           // This is a postfix on Room.CalcWorldCenterPos, so it runs after the game has computed
           // the room's centre.
@@ -273,7 +273,7 @@ namespace Construction
         /// This prefix runs before the centre calculation on the same Room method as the event
         /// above.
         /// </summary>
-        public static event SuperStructure.Hooks.az.hook_CalcWorldCenterPosPrefix CalcWorldCenterPosPrefix
+        public static event SuperStructure.Hooks.RoomHooks.hook_CalcWorldCenterPosPrefix CalcWorldCenterPosPrefix
         {
           add => HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcWorldCenterPos"), (Delegate) value);
           remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcWorldCenterPos"), (Delegate) value);
@@ -283,13 +283,13 @@ namespace Construction
         /// This is a postfix on Room.CalcBottomCornerAndCenter. It runs once that method has
         /// finished.
         /// </summary>
-        public static event SuperStructure.Hooks.az.hook_CalcBottomCornerAndCenter CalcBottomCornerAndCenter
+        public static event SuperStructure.Hooks.RoomHooks.hook_CalcBottomCornerAndCenter CalcBottomCornerAndCenter
         {
           add => HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcBottomCornerAndCenter"), (Delegate) value);
           remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcBottomCornerAndCenter"), (Delegate) value);
         }
 
-        public static event SuperStructure.Hooks.az.hook_CalcBottomCornerAndCenterPrefix CalcBottomCornerAndCenterPrefix
+        public static event SuperStructure.Hooks.RoomHooks.hook_CalcBottomCornerAndCenterPrefix CalcBottomCornerAndCenterPrefix
         {
           add => HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcBottomCornerAndCenter"), (Delegate) value);
           remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcBottomCornerAndCenter"), (Delegate) value);
@@ -299,13 +299,13 @@ namespace Construction
         /// CalcWorldBottomCenterPos is a separate Room method from CalcWorldCenterPos. Handlers on
         /// one are never called for the other.
         /// </summary>
-        public static event SuperStructure.Hooks.az.hook_CalcWorldBottomCenterPos CalcWorldBottomCenterPos
+        public static event SuperStructure.Hooks.RoomHooks.hook_CalcWorldBottomCenterPos CalcWorldBottomCenterPos
         {
           add => HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcWorldBottomCenterPos"), (Delegate) value);
           remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcWorldBottomCenterPos"), (Delegate) value);
         }
 
-        public static event SuperStructure.Hooks.az.hook_CalcWorldBottomCenterPosPrefix CalcWorldBottomCenterPosPrefix
+        public static event SuperStructure.Hooks.RoomHooks.hook_CalcWorldBottomCenterPosPrefix CalcWorldBottomCenterPosPrefix
         {
           add => HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcWorldBottomCenterPos"), (Delegate) value);
           remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure.Room), "CalcWorldBottomCenterPos"), (Delegate) value);

@@ -241,7 +241,7 @@ namespace Construction
             /// The general structure reference; the typed getters below return the same target
             /// viewed as one specific kind.
             /// </summary>
-            public unsafe Sons.Construction.Structure Structure
+            public unsafe Construction.Structure Structure
             {
                 [CachedScanResults(RefRangeStart = 2824, RefRangeEnd = 2827, XrefRangeStart = 2824, XrefRangeEnd = 2827, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(3)]
@@ -261,7 +261,7 @@ namespace Construction
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // A null native result becomes null here; callers must check for it when the
                     // target has no structure.
-                    return (!(intPtr2 == 0)) ? new Sons.Construction.Structure(intPtr2) : null;
+                    return (!(intPtr2 == 0)) ? new Construction.Structure(intPtr2) : null;
                 }
                 [CachedScanResults(RefRangeStart = 12985, RefRangeEnd = 13081, XrefRangeStart = 12985, XrefRangeEnd = 13081, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(96)]
@@ -286,7 +286,7 @@ namespace Construction
             /// Typed view of the target as a wall; the native getter decides the result, and a zero
             /// result maps to null, so check for null when the target may be some other kind.
             /// </summary>
-            public unsafe Sons.Construction.WallStructure Wall
+            public unsafe Construction.WallStructure Wall
             {
                 [CachedScanResults(RefRangeStart = 751926, RefRangeEnd = 751985, XrefRangeStart = 751925, XrefRangeEnd = 751926, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(59)]
@@ -299,13 +299,13 @@ namespace Construction
                     // returned, exception pointer checked next.
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetInfo.Structures.NativeMethodInfoPtr_get_Wall_Public_get_WallStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (!(intPtr2 == 0)) ? new Sons.Construction.WallStructure(intPtr2) : null;
+                    return (!(intPtr2 == 0)) ? new Construction.WallStructure(intPtr2) : null;
                 }
             }
             /// <summary>
             /// Typed view as a rock wall; null when the native getter returns no object.
             /// </summary>
-            public unsafe Sons.Construction.RockWallStructure RockWall
+            public unsafe Construction.RockWallStructure RockWall
             {
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 751985, XrefRangeEnd = 751986, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(0)]
@@ -316,13 +316,13 @@ namespace Construction
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetInfo.Structures.NativeMethodInfoPtr_get_RockWall_Public_get_RockWallStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (!(intPtr2 == 0)) ? new Sons.Construction.RockWallStructure(intPtr2) : null;
+                    return (!(intPtr2 == 0)) ? new Construction.RockWallStructure(intPtr2) : null;
                 }
             }
             /// <summary>
             /// Typed view as a beam; null when the native getter returns no object.
             /// </summary>
-            public unsafe Sons.Construction.BeamStructure Beam
+            public unsafe Construction.BeamStructure Beam
             {
                 [CachedScanResults(RefRangeStart = 751987, RefRangeEnd = 752066, XrefRangeStart = 751986, XrefRangeEnd = 751987, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(79)]
@@ -333,13 +333,13 @@ namespace Construction
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetInfo.Structures.NativeMethodInfoPtr_get_Beam_Public_get_BeamStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (!(intPtr2 == 0)) ? new Sons.Construction.BeamStructure(intPtr2) : null;
+                    return (!(intPtr2 == 0)) ? new Construction.BeamStructure(intPtr2) : null;
                 }
             }
             /// <summary>
             /// Typed view as an angled beam; null when the native getter returns no object.
             /// </summary>
-            public unsafe Sons.Construction.AngledBeamStructure AngledBeam
+            public unsafe Construction.AngledBeamStructure AngledBeam
             {
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 752066, XrefRangeEnd = 752067, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(0)]
@@ -350,13 +350,13 @@ namespace Construction
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetInfo.Structures.NativeMethodInfoPtr_get_AngledBeam_Public_get_AngledBeamStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (!(intPtr2 == 0)) ? new Sons.Construction.AngledBeamStructure(intPtr2) : null;
+                    return (!(intPtr2 == 0)) ? new Construction.AngledBeamStructure(intPtr2) : null;
                 }
             }
             /// <summary>
             /// Typed view as a rock beam; null when the native getter returns no object.
             /// </summary>
-            public unsafe Sons.Construction.RockBeamStructure RockBeam
+            public unsafe Construction.RockBeamStructure RockBeam
             {
                 [CachedScanResults(RefRangeStart = 752068, RefRangeEnd = 752073, XrefRangeStart = 752067, XrefRangeEnd = 752068, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(5)]
@@ -367,13 +367,13 @@ namespace Construction
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetInfo.Structures.NativeMethodInfoPtr_get_RockBeam_Public_get_RockBeamStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (!(intPtr2 == 0)) ? new Sons.Construction.RockBeamStructure(intPtr2) : null;
+                    return (!(intPtr2 == 0)) ? new Construction.RockBeamStructure(intPtr2) : null;
                 }
             }
             /// <summary>
             /// Typed view as a deck rail; null when the native getter returns no object.
             /// </summary>
-            public unsafe Sons.Construction.DeckRailStructure DeckRail
+            public unsafe Construction.DeckRailStructure DeckRail
             {
                 [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 752073, XrefRangeEnd = 752074, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(0)]
@@ -384,13 +384,13 @@ namespace Construction
                     IntPtr intPtr;
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(TargetInfo.Structures.NativeMethodInfoPtr_get_DeckRail_Public_get_DeckRailStructure_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(il2CppObjectBase), (void**)null, out intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return (!(intPtr2 == 0)) ? new Sons.Construction.DeckRailStructure(intPtr2) : null;
+                    return (!(intPtr2 == 0)) ? new Construction.DeckRailStructure(intPtr2) : null;
                 }
             }
             /// <summary>
             /// Typed view as a floor; null when the native getter returns no object.
             /// </summary>
-            public unsafe Sons.Construction.FloorStructure Floor
+            public unsafe Construction.FloorStructure Floor
             {
                 [CachedScanResults(RefRangeStart = 752075, RefRangeEnd = 752086, XrefRangeStart = 752074, XrefRangeEnd = 752075, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
                 [CallerCount(11)]
@@ -403,7 +403,7 @@ namespace Construction
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // A new wrapper is built on every call, so compare the results by their native
                     // pointer, not by reference.
-                    return (!(intPtr2 == 0)) ? new Sons.Construction.FloorStructure(intPtr2) : null;
+                    return (!(intPtr2 == 0)) ? new Construction.FloorStructure(intPtr2) : null;
                 }
             }
         }

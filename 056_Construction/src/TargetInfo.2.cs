@@ -150,6 +150,129 @@ public partial class TargetInfo : Il2CppSystem.Object
         Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
     }
 
+    public unsafe void Init(UnityEngine.RaycastHit hit)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&hit);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_RaycastHit_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void Init(UnityEngine.Collider col, UnityEngine.Vector3 lookPos)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[2];
+        ptr[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)col);
+        ptr[1] = (System.IntPtr)(&lookPos);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Init_Public_Void_Collider_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void SetHitDistance(float hitDistance)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&hitDistance);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHitDistance_Public_Void_Single_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void SetLookAtPoint(UnityEngine.Vector3 lookatPoint)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&lookatPoint);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetLookAtPoint_Public_Void_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void SetHitPoint(UnityEngine.Vector3 hitPoint)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&hitPoint);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHitPoint_Public_Void_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void SetHitNormal(UnityEngine.Vector3 hitNormal)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&hitNormal);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetHitNormal_Public_Void_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void SetPlaceAxis(UnityEngine.Vector3 placeAxis)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&placeAxis);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlaceAxis_Public_Void_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void SetPlacePosition(UnityEngine.Vector3 placePosition)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&placePosition);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetPlacePosition_Public_Void_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void SetCutPosition(UnityEngine.Vector3 cutPosition)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&cutPosition);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetCutPosition_Public_Void_Vector3_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe void SetIsInvalid(bool isInvalid)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&isInvalid);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetIsInvalid_Public_Void_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+    }
+
+    public unsafe Structures GetSupport(int num)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&num);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSupport_Public_Structures_Int32_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return (obj == System.IntPtr.Zero) ? null : new Structures(obj);
+    }
+
+    public unsafe Structures GetSupport(Directions dir)
+    {
+        Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+        System.IntPtr intPtr;
+        System.IntPtr* ptr = stackalloc System.IntPtr[1];
+        ptr[0] = (System.IntPtr)(&dir);
+        System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetSupport_Public_Structures_Directions_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        return (obj == System.IntPtr.Zero) ? null : new Structures(obj);
+    }
+
     [Il2CppInterop.Common.Attributes.CallerCount(5)]
     [Il2CppInterop.Common.Attributes.CachedScanResults(RefRangeStart = 752897, RefRangeEnd = 752902, XrefRangeStart = 752884, XrefRangeEnd = 752897, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
     public unsafe TargetInfo()

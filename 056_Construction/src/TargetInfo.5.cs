@@ -6,17 +6,15 @@ using System;
 
 namespace Construction;
 
-[Serializable]
 public partial class TargetInfo : Il2CppSystem.Object
 {
-    [Serializable]
     public partial class Structures : Il2CppSystem.Object
     {
         /// <summary>
         /// Each support getter returns null when the current target lacks that capability, because
         /// a zero native pointer maps to null instead of a wrapper around address zero.
         /// </summary>
-        public unsafe Sons.Construction.ISingleStepSupport SingleStepSupport
+        public unsafe Construction.ISingleStepSupport SingleStepSupport
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 752406, XrefRangeEnd = 752409, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -37,7 +35,7 @@ public partial class TargetInfo : Il2CppSystem.Object
                 // A fresh wrapper is built on every call, so two reads of this property give
                 // different managed objects for the same native object; compare the native
                 // pointers, not the references.
-                return __result == IntPtr.Zero? null : new Sons.Construction.ISingleStepSupport(__result); 
+                return __result == IntPtr.Zero? null : new Construction.ISingleStepSupport(__result); 
             }
         }
 
@@ -45,7 +43,7 @@ public partial class TargetInfo : Il2CppSystem.Object
         /// Null when the target does not support electric wires; see SingleStepSupport for the
         /// shared null and exception rules.
         /// </summary>
-        public unsafe Sons.Construction.IElectricWireSupport ElectricWireSupport
+        public unsafe Construction.IElectricWireSupport ElectricWireSupport
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 752409, XrefRangeEnd = 752412, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -56,14 +54,14 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ElectricWireSupport_Public_get_IElectricWireSupport_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return __result == IntPtr.Zero? null : new Sons.Construction.IElectricWireSupport(__result); 
+                return __result == IntPtr.Zero? null : new Construction.IElectricWireSupport(__result); 
             }
         }
 
         /// <summary>
         /// Null when the target does not support free electric wires.
         /// </summary>
-        public unsafe Sons.Construction.IFreeElectricWireSupport FreeElectricWireSupport
+        public unsafe Construction.IFreeElectricWireSupport FreeElectricWireSupport
         {
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 752415, RefRangeEnd = 752416, XrefRangeStart = 752412, XrefRangeEnd = 752415, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -74,14 +72,14 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FreeElectricWireSupport_Public_get_IFreeElectricWireSupport_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return __result == IntPtr.Zero? null : new Sons.Construction.IFreeElectricWireSupport(__result); 
+                return __result == IntPtr.Zero? null : new Construction.IFreeElectricWireSupport(__result); 
             }
         }
 
         /// <summary>
         /// Null when the target is not an electric device.
         /// </summary>
-        public unsafe Sons.Construction.IElectricDeviceSupport ElectricDeviceSupport
+        public unsafe Construction.IElectricDeviceSupport ElectricDeviceSupport
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 752416, XrefRangeEnd = 752419, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -92,14 +90,14 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ElectricDeviceSupport_Public_get_IElectricDeviceSupport_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return __result == IntPtr.Zero? null : new Sons.Construction.IElectricDeviceSupport(__result); 
+                return __result == IntPtr.Zero? null : new Construction.IElectricDeviceSupport(__result); 
             }
         }
 
         /// <summary>
         /// Null when the target does not support batteries.
         /// </summary>
-        public unsafe Sons.Construction.IElectricBatterySupport ElectricBatterySupport
+        public unsafe Construction.IElectricBatterySupport ElectricBatterySupport
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 752419, XrefRangeEnd = 752422, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -110,14 +108,14 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ElectricBatterySupport_Public_get_IElectricBatterySupport_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return __result == IntPtr.Zero? null : new Sons.Construction.IElectricBatterySupport(__result); 
+                return __result == IntPtr.Zero? null : new Construction.IElectricBatterySupport(__result); 
             }
         }
 
         /// <summary>
         /// Null when the target does not support effigies.
         /// </summary>
-        public unsafe Sons.Construction.IEffigySupport EffigySupport
+        public unsafe Construction.IEffigySupport EffigySupport
         {
             [CallerCount(0)]
             [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 752422, XrefRangeEnd = 752425, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -128,14 +126,14 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_EffigySupport_Public_get_IEffigySupport_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return __result == IntPtr.Zero? null : new Sons.Construction.IEffigySupport(__result); 
+                return __result == IntPtr.Zero? null : new Construction.IEffigySupport(__result); 
             }
         }
 
         /// <summary>
         /// Null when the target does not support preset tarps.
         /// </summary>
-        public unsafe Sons.Construction.IPresetTarpSupport PresetTarpSupport
+        public unsafe Construction.IPresetTarpSupport PresetTarpSupport
         {
             [CallerCount(4)]
             [CachedScanResults(RefRangeStart = 752428, RefRangeEnd = 752432, XrefRangeStart = 752425, XrefRangeEnd = 752428, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -146,7 +144,7 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_PresetTarpSupport_Public_get_IPresetTarpSupport_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return __result == IntPtr.Zero? null : new Sons.Construction.IPresetTarpSupport(__result); 
+                return __result == IntPtr.Zero? null : new Construction.IPresetTarpSupport(__result); 
             }
         }
 
@@ -155,7 +153,7 @@ public partial class TargetInfo : Il2CppSystem.Object
         /// pointer, so no null check is made; the native getter must return a boxed value of this
         /// enum type or the read is invalid.
         /// </summary>
-        public unsafe Sons.Construction.Directions Direction
+        public unsafe Construction.Directions Direction
         {
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 19533, RefRangeEnd = 19534, XrefRangeStart = 19533, XrefRangeEnd = 19534, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -168,7 +166,7 @@ public partial class TargetInfo : Il2CppSystem.Object
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
                 // Reads the enum from the unboxed payload; if the native side returned a null box
                 // this dereference fails rather than yielding a default direction.
-                return *(Sons.Construction.Directions*) IL2CPP.il2cpp_object_unbox(__result);
+                return *(Construction.Directions*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -176,7 +174,7 @@ public partial class TargetInfo : Il2CppSystem.Object
         /// Same unboxing pattern as Direction; the result is a WallDirections value, not a
         /// nullable, so callers always get some value back.
         /// </summary>
-        public unsafe Sons.Construction.WallDirections WallDirection
+        public unsafe Construction.WallDirections WallDirection
         {
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 19533, RefRangeEnd = 19534, XrefRangeStart = 19533, XrefRangeEnd = 19534, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -187,14 +185,14 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_WallDirection_Public_get_WallDirections_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return *(Sons.Construction.WallDirections*) IL2CPP.il2cpp_object_unbox(__result);
+                return *(Construction.WallDirections*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
         /// <summary>
         /// Same unboxing pattern as Direction, typed as FloorDirections.
         /// </summary>
-        public unsafe Sons.Construction.FloorDirections FloorDirection
+        public unsafe Construction.FloorDirections FloorDirection
         {
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 19533, RefRangeEnd = 19534, XrefRangeStart = 19533, XrefRangeEnd = 19534, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -205,14 +203,14 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_FloorDirection_Public_get_FloorDirections_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return *(Sons.Construction.FloorDirections*) IL2CPP.il2cpp_object_unbox(__result);
+                return *(Construction.FloorDirections*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
         /// <summary>
         /// Same unboxing pattern as Direction, typed as TarpDirections.
         /// </summary>
-        public unsafe Sons.Construction.TarpDirections TarpDirection
+        public unsafe Construction.TarpDirections TarpDirection
         {
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 19533, RefRangeEnd = 19534, XrefRangeStart = 19533, XrefRangeEnd = 19534, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -223,14 +221,14 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TarpDirection_Public_get_TarpDirections_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return *(Sons.Construction.TarpDirections*) IL2CPP.il2cpp_object_unbox(__result);
+                return *(Construction.TarpDirections*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
         /// <summary>
         /// Same unboxing pattern as Direction, typed as BeamDirections.
         /// </summary>
-        public unsafe Sons.Construction.BeamDirections BeamDirection
+        public unsafe Construction.BeamDirections BeamDirection
         {
             [CallerCount(1)]
             [CachedScanResults(RefRangeStart = 19533, RefRangeEnd = 19534, XrefRangeStart = 19533, XrefRangeEnd = 19534, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
@@ -241,7 +239,7 @@ public partial class TargetInfo : Il2CppSystem.Object
 
                 IntPtr __result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_BeamDirection_Public_get_BeamDirections_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__args, out var __exception);
                 if (__exception != (IntPtr) 0) throw new global::Il2CppInterop.Runtime.Il2CppException(__exception);
-                return *(Sons.Construction.BeamDirections*) IL2CPP.il2cpp_object_unbox(__result);
+                return *(Construction.BeamDirections*) IL2CPP.il2cpp_object_unbox(__result);
             }
         }
 
@@ -251,7 +249,7 @@ public partial class TargetInfo : Il2CppSystem.Object
         /// </summary>
         [CachedScanResults(RefRangeStart = 752434, RefRangeEnd = 752605, XrefRangeStart = 752432, XrefRangeEnd = 752434, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         [CallerCount(171)]
-        public unsafe void Set(Sons.Construction.IStructure structure)
+        public unsafe void Set(Construction.IStructure structure)
         {
             Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // One pointer-sized slot on the stack holds the single argument; it lives only for

@@ -286,13 +286,13 @@ public partial class TargetInfo : Il2CppSystem.Object
             remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
         }
 
-        public static partial class Structures
+        public static partial class au
         {
             /// <summary>
             /// Structures hooks look up "Set" on the nested type TargetInfo.Structures, not on
             /// TargetInfo itself.
             /// </summary>
-            public static event Structures.hook_Set_int Set_int
+            public static event hook_Set_int Set_int
             {
                 // The lookup passes only the name "Set", with no parameter types. The int,
                 // Directions, WallDirections and FloorDirections events therefore all hand
@@ -302,7 +302,7 @@ public partial class TargetInfo : Il2CppSystem.Object
                 remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
             }
 
-            public static event Structures.hook_Set_intPrefix Set_intPrefix
+            public static event hook_Set_intPrefix Set_intPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
@@ -312,13 +312,13 @@ public partial class TargetInfo : Il2CppSystem.Object
             /// This uses the same "Set" lookup as Set_int. Keep the add and remove accessors
             /// consistent across all four Set pairs.
             /// </summary>
-            public static event Structures.hook_Set_Directions Set_Directions
+            public static event hook_Set_Directions Set_Directions
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
             }
 
-            public static event Structures.hook_Set_DirectionsPrefix Set_DirectionsPrefix
+            public static event hook_Set_DirectionsPrefix Set_DirectionsPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
@@ -328,13 +328,13 @@ public partial class TargetInfo : Il2CppSystem.Object
             /// The wall variant relies on the same name-only lookup of "Set" on
             /// TargetInfo.Structures.
             /// </summary>
-            public static event Structures.hook_Set_WallDirections Set_WallDirections
+            public static event hook_Set_WallDirections Set_WallDirections
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
             }
 
-            public static event Structures.hook_Set_WallDirectionsPrefix Set_WallDirectionsPrefix
+            public static event hook_Set_WallDirectionsPrefix Set_WallDirectionsPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
@@ -344,13 +344,13 @@ public partial class TargetInfo : Il2CppSystem.Object
             /// The floor variant relies on the same name-only lookup of "Set" on
             /// TargetInfo.Structures.
             /// </summary>
-            public static event Structures.hook_Set_FloorDirections Set_FloorDirections
+            public static event hook_Set_FloorDirections Set_FloorDirections
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
             }
 
-            public static event Structures.hook_Set_FloorDirectionsPrefix Set_FloorDirectionsPrefix
+            public static event hook_Set_FloorDirectionsPrefix Set_FloorDirectionsPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);

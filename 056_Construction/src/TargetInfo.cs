@@ -1,38 +1,17 @@
 using System;
 using System.Runtime.CompilerServices;
-using Construction.Cache;
-using Construction.connections;
-using Construction.Placeable;
-using Construction.Shared;
 using Construction.Utils;
 using Valdalin.Extensions;
 using Sons;
-using Sons.Building;
 using Sons.Crafting;
-using Sons.Groups;
 using Sons.TerrainDetail;
-using Sons.Tree;
 using UnityEngine;
 
 namespace Construction
 {
     // a container class for raytrace result to be reused
-    [Serializable]
     public partial class TargetInfo
     {
-        private float _hitDistance;
-        private Vector3 _hitPoint;
-        private Vector3 _hitNormal;
-        private Vector3 _lookAtPoint;
-        private int _transformIndex;
-        private Transform _transform;
-        private IElementIdentifier _elementIdentifier;
-        private StructureElement _instance;
-        private Vector3 _placeAxis;
-        private Vector3 _calculatedPosition;
-        private WorldLocatorId _worldLocatorId;
-        private ObjectCategory _objectCategory;
-
         public float HitDistance => _hitDistance;
         public Vector3 HitPoint => _hitPoint;
         public Vector3 HitNormal => _hitNormal;
@@ -51,20 +30,27 @@ namespace Construction
         /// </summary>
         public bool IsTree => ElementIdentifier != null && ElementIdentifier.IsTree && Transform && Transform.GetComponent<Tree>();
         public bool IsWireConnector => ElementIdentifier != null && ElementIdentifier.IsWire;
-        /// <summary>
-        /// Counts as usable rock only on terrain whose cut material is neither FIRE nor FLOWER; any
-        /// other terrain hit, including one with a material outside those two flags, passes.
-        /// </summary>
-        public bool IsValidTerrainRock => IsTerrain && !(RockType.FIRE | RockType.FLOWER).HasFlag(GetCutTerrain().MaterialType);
-
-        public bool IsValidCaveGround
+        public unsafe bool IsValidTerrainRock
         {
             get
             {
-                // HasFlag on the combined mask is true when the cut ground type is SAND, SNOW, or
-                // has no bits set, so a zero ground type also counts as valid cave ground.
-                var valid = IsTerrain && (GroundType.SAND | GroundType.SNOW).HasFlag(GetCutTerrain().GroundType);
-                return valid;
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr intPtr;
+                System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValidTerrainRock_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
+            }
+        }
+
+        public unsafe bool IsValidCaveGround
+        {
+            get
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                System.IntPtr intPtr;
+                System.IntPtr obj = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsValidCaveGround_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(obj);
             }
         }
 

@@ -213,7 +213,7 @@ public partial class WallStructure : Structure
             /// </summary>
             [CallerCount(6)]
             [CachedScanResults(RefRangeStart = 803760, RefRangeEnd = 803766, XrefRangeStart = 803731, XrefRangeEnd = 803760, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-            public unsafe static global::Construction.WallDirections Method_Internal_Static_WallDirections_ITileEdge_ITileEdge_0(global::Il2CppTekly.BuildingSystem.ITileEdge from, global::Il2CppTekly.BuildingSystem.ITileEdge to)
+            public unsafe static global::Construction.WallDirections Method_Internal_Static_WallDirections_ITileEdge_ITileEdge_0(global::Construction.ITileEdge from, global::Construction.ITileEdge to)
             {
                 IntPtr intPtr;
                 IntPtr* ptr = stackalloc IntPtr[2];

@@ -381,7 +381,7 @@ namespace Construction
                 /// with AccessTools.Method, so a rename of the target method breaks both accessors
                 /// together.
                 /// </summary>
-                public static event hook_HasSiblingCompleteWallWithBeam HasSiblingCompleteWallWithBeam { add { HookManager.AddPostfix(AccessTools.Method(typeof(WallStructure.Utils), nameof(WallStructure.Utils.HasSiblingCompleteWallWithBeam)), (Delegate)value); } remove { HookManager.Remove(AccessTools.Method(typeof(WallStructure.Utils), nameof(WallStructure.Utils.HasSiblingCompleteWallWithBeam)), (Delegate)value); } }
+                public static event hook_HasSiblingCompleteWallWithBeam HasSiblingCompleteWallWithBeam { add { HookManager.AddPostfix(AccessTools.Method(typeof(WallStructure.Utils), "HasSiblingCompleteWallWithBeam"), (Delegate)value); } remove { HookManager.Remove(AccessTools.Method(typeof(WallStructure.Utils), "HasSiblingCompleteWallWithBeam"), (Delegate)value); } }
                 /// <summary>
                 /// The name is kept exactly as the member is exposed on WallStructure.Utils,
                 /// because nameof and AccessTools.Method must match it character for character.
@@ -393,14 +393,14 @@ namespace Construction
                 /// both on every path. If the handler returns false to skip the original, those
                 /// assigned values are the ones the caller sees.
                 /// </summary>
-                public static event hook_GetSupportedBeamsDirsPrefix GetSupportedBeamsDirsPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(WallStructure.Utils), nameof(WallStructure.Utils.GetSupportedBeamsDirs)), (Delegate)value); } remove { HookManager.Remove(AccessTools.Method(typeof(WallStructure.Utils), nameof(WallStructure.Utils.GetSupportedBeamsDirs)), (Delegate)value); } }
+                public static event hook_GetSupportedBeamsDirsPrefix GetSupportedBeamsDirsPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(WallStructure.Utils), "GetSupportedBeamsDirs"), (Delegate)value); } remove { HookManager.Remove(AccessTools.Method(typeof(WallStructure.Utils), "GetSupportedBeamsDirs"), (Delegate)value); } }
                 /// <summary>
                 /// Under Harmony's prefix convention, returning false from this handler skips the
                 /// original sibling-wall check, and true lets it run. The same target method is
                 /// also exposed as a postfix event above. Subscribing to both runs one handler
                 /// before the original and the other after it.
                 /// </summary>
-                public static event hook_HasSiblingCompleteWallWithBeamPrefix HasSiblingCompleteWallWithBeamPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(WallStructure.Utils), nameof(WallStructure.Utils.HasSiblingCompleteWallWithBeam)), (Delegate)value); } remove { HookManager.Remove(AccessTools.Method(typeof(WallStructure.Utils), nameof(WallStructure.Utils.HasSiblingCompleteWallWithBeam)), (Delegate)value); } }
+                public static event hook_HasSiblingCompleteWallWithBeamPrefix HasSiblingCompleteWallWithBeamPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(WallStructure.Utils), "HasSiblingCompleteWallWithBeam"), (Delegate)value); } remove { HookManager.Remove(AccessTools.Method(typeof(WallStructure.Utils), "HasSiblingCompleteWallWithBeam"), (Delegate)value); } }
                 /// <summary>
                 /// This is the prefix counterpart of the event above, on the same method. Adding
                 /// and removing go through HookManager for the same method, so a handler removed

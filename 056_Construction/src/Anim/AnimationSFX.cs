@@ -5,6 +5,15 @@ namespace Construction.Anim;
 /// </summary>
 public class AnimationSFX : IAnimationClipSFX
 {
+    static AnimationSFX()
+    {
+        Il2CppInterop.Runtime.Il2CppClassPointerStore<AnimationSFX>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.Construction.dll", "Construction.Anim", "AnimationSFX");
+    }
+
+    public AnimationSFX(System.IntPtr pointer) : base(pointer)
+    {
+    }
+
     public AudioClipProfile Sfx1 { get; set; }
 
     public AudioClipProfile Sfx2 { get; set; }

@@ -263,12 +263,33 @@ public partial class AnimationStateSequencer : Il2CppSystem.Object
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 816493, XrefRangeEnd = 816500, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe bool CheckPrivateCondition()
+	public unsafe bool Method_Private_Boolean_PDM_0()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		// The result is read as a boxed bool like the other predicates. Any native exception is
 		// raised before the unbox, so no value is read after a failure.
 		nint returnValue = IL2CPP.il2cpp_runtime_invoke(AnimationStateSequencer.NativeMethodInfoPtr_Method_Private_Boolean_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox((nint)returnValue);
+	}
+
+	[CallerCount(0)]
+	public unsafe void SetLayerActivators(bool onOff)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&onOff);
+		IL2CPP.il2cpp_runtime_invoke(AnimationStateSequencer.NativeMethodInfoPtr_SetLayerActivators_Protected_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+	}
+
+	[CallerCount(0)]
+	public unsafe bool Method_Private_Boolean_Single_PDM_0(float normTimeThreshold)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr* args = stackalloc IntPtr[1];
+		args[0] = (IntPtr)(&normTimeThreshold);
+		nint returnValue = IL2CPP.il2cpp_runtime_invoke(AnimationStateSequencer.NativeMethodInfoPtr_Method_Private_Boolean_Single_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox((nint)returnValue);
 	}

@@ -233,6 +233,31 @@ namespace Construction.Anim
 
             private static readonly nint NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0;
 
+            static _StateSequencingRoutine_d__45()
+            {
+                Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<AnimationStateSequencer>.NativeClassPtr, "<StateSequencingRoutine>d__45");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr);
+                NativeFieldInfoPtr___1__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr___2__current = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<>2__current");
+                NativeFieldInfoPtr___4__this = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr__timer_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<timer>5__2");
+                NativeFieldInfoPtr__animationDone_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<animationDone>5__3");
+                NativeFieldInfoPtr__prevLayerWeight_5__4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<prevLayerWeight>5__4");
+                NativeFieldInfoPtr__canExitNow_5__5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<canExitNow>5__5");
+                NativeFieldInfoPtr__waitingEndOfAnimation_5__6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<waitingEndOfAnimation>5__6");
+                NativeFieldInfoPtr__targetState_5__7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, "<targetState>5__7");
+                NativeMethodInfoPtr__ctor_Public_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, false, ".ctor", "System.Void", "System.Int32");
+                NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, false, "System.IDisposable.Dispose", "System.Void");
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, false, "MoveNext", "System.Boolean");
+                NativeMethodInfoPtr_System_Collections_Generic_IEnumerator_System_Object__get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, false, "System.Collections.Generic.IEnumerator<System.Object>.get_Current", "System.Object");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, false, "System.Collections.IEnumerator.Reset", "System.Void");
+                NativeMethodInfoPtr_System_Collections_IEnumerator_get_Current_Private_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<_StateSequencingRoutine_d__45>.NativeClassPtr, false, "System.Collections.IEnumerator.get_Current", "System.Object");
+            }
+
+            public _StateSequencingRoutine_d__45(nint pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
             /// Calls a parameterless native method on this instance. A managed exception thrown in
             /// native code comes back through the out pointer and is rethrown here, so failures

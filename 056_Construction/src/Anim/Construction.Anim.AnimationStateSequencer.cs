@@ -235,10 +235,9 @@ public partial class AnimationStateSequencer : Il2CppSystem.Object
         public static event hook_CheckIfCanAutoMovePrefix CheckIfCanAutoMovePrefix { add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(AnimationStateSequencer), nameof(CheckIfCanAutoMove)), value); } remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(AnimationStateSequencer), nameof(CheckIfCanAutoMove)), value); } }
 
         /// <summary>
-        /// Postfix hook on Method_Private_Boolean_PDM_0. The target is referenced through nameof,
-        /// so the name is checked at compile time against the member on AnimationStateSequencer. If
-        /// that member is renamed or removed, this line stops compiling instead of failing at
-        /// runtime.
+        /// Postfix hook on Method_Private_Boolean_PDM_0. The target is named through nameof, which
+        /// here binds to this event; its text is the method's name, looked up on
+        /// AnimationStateSequencer at runtime.
         /// </summary>
         public static event hook_Method_Private_Boolean_PDM_0 Method_Private_Boolean_PDM_0 { add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(AnimationStateSequencer), nameof(Method_Private_Boolean_PDM_0)), value); } remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(AnimationStateSequencer), nameof(Method_Private_Boolean_PDM_0)), value); } }
 

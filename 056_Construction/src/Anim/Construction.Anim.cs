@@ -96,5 +96,299 @@ namespace Construction.Anim
             IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_Method_Private_Void_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
             Il2CppException.RaiseExceptionIfNecessary(ex);
         }
+
+        public unsafe void Awake()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_Awake_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void LateUpdate()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_LateUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void EnableLeftHandAxe()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_EnableLeftHandAxe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void DisableLeftHandAxe()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_DisableLeftHandAxe_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void StopLiveUpdate()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_StopLiveUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void BeginPerfectFinishIk()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_BeginPerfectFinishIk_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void CheckValidAnimEventSequencer()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_CheckValidAnimEventSequencer_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void TriggerPartialPlace()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_TriggerPartialPlace_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void TriggerPlace()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_TriggerPlace_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void ClearSequencer()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_ClearSequencer_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void ClearNextSequencer()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_ClearNextSequencer_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void CrashCancelAnim()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_CrashCancelAnim_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void OnPostIkUpdate()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_OnPostIkUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void TargetStateBeginLiveUpdate()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_TargetStateBeginLiveUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void TargetStateLiveUpdate()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_TargetStateLiveUpdate_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void TargetStateReachTriggerTime()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_TargetStateReachTriggerTime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void TargetStateReachExitTime()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_TargetStateReachExitTime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void TargetStateReachBouncePartialExitTime()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_TargetStateReachBouncePartialExitTime_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void DelayDisableRemoteBuildMode()
+        {
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_DelayDisableRemoteBuildMode_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void RegisterMoveCallback(Il2CppSystem.Action moveCallback)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(moveCallback);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_RegisterMoveCallback_Public_Void_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void BeginPlace(int triggerParameterHash, int triggerParameterValue)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&triggerParameterHash);
+            args[1] = (IntPtr)(&triggerParameterValue);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_BeginPlace_Public_Void_Int32_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void Register(IPlaceActionCompletedReceiver placeActionCompletedReceiver)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(placeActionCompletedReceiver);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_Register_Public_Void_IPlaceActionCompletedReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void UnRegister(IPlaceActionCompletedReceiver placeActionCompletedReceiver)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(placeActionCompletedReceiver);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_UnRegister_Public_Void_IPlaceActionCompletedReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void Register(IConstructionAnimationActor actor)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(actor);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_Register_Public_Void_IConstructionAnimationActor_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void Register(IStoppedPlaceActionReceiver stoppedPlaceActionReceiver)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(stoppedPlaceActionReceiver);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_Register_Public_Void_IStoppedPlaceActionReceiver_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void Register(PlaceElementTypes animType, IAnimationSequencer sequencer)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&animType);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(sequencer);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_Register_Public_Void_PlaceElementTypes_IAnimationSequencer_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void Run(IAnimationSequencer newSequencer, IConstructionModule newSequencerModule, StructureElement newSequencerPrefab, bool syncToRemote)
+        {
+            IntPtr* args = stackalloc IntPtr[4];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(newSequencer);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(newSequencerModule);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(newSequencerPrefab);
+            args[3] = (IntPtr)(&syncToRemote);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_Run_Public_Void_IAnimationSequencer_IConstructionModule_StructureElement_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void KillRunningSequencer(CancelModes cancelMode)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&cancelMode);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_KillRunningSequencer_Public_Void_CancelModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void TogglePlacementPromptState(bool onOff, IConstructionModule activeModule)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = (IntPtr)(&onOff);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(activeModule);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_TogglePlacementPromptState_Public_Void_Boolean_IConstructionModule_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void EnableBuildMode(Il2CppSystem.Object caller)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(caller);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_EnableBuildMode_Public_Void_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void DisableBuildMode(Il2CppSystem.Object caller, CancelModes cancelMode)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(caller);
+            args[1] = (IntPtr)(&cancelMode);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_DisableBuildMode_Public_Void_Object_CancelModes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void ToggleLeftHandAxe(bool isOn)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = (IntPtr)(&isOn);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_ToggleLeftHandAxe_Public_Void_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe Il2CppSystem.Collections.IEnumerator StashLeftHandItem(Il2CppSystem.Action onStashedCallback)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(onStashedCallback);
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_StashLeftHandItem_Public_IEnumerator_Action_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+            return (result == IntPtr.Zero) ? null : new Il2CppSystem.Collections.IEnumerator(result);
+        }
+
+        public unsafe void RegisterLayerActivators(Il2CppObjectBase activators, Il2CppObjectBase disablers)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(activators);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(disablers);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_RegisterLayerActivators_Public_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void UnregisterLayerActivators(Il2CppObjectBase activators, Il2CppObjectBase disablers)
+        {
+            IntPtr* args = stackalloc IntPtr[2];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(activators);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(disablers);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_UnregisterLayerActivators_Public_Void_Object_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void Play(PlaceElementTypes animType, TargetInfo targetInfo, IConstructionModule module, StructureElement prefab, bool syncToRemote)
+        {
+            IntPtr* args = stackalloc IntPtr[5];
+            args[0] = (IntPtr)(&animType);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetInfo);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(module);
+            args[3] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            args[4] = (IntPtr)(&syncToRemote);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_Play_Public_Void_PlaceElementTypes_TargetInfo_IConstructionModule_StructureElement_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void SetPerfectFinishIK(IPerfectFinishSettings perfectFinish)
+        {
+            IntPtr* args = stackalloc IntPtr[1];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(perfectFinish);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_SetPerfectFinishIK_Public_Void_IPerfectFinishSettings_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void MakeRightHeldRendererFinishPerfect(IIkSingleGoalProviderModule goalProvider, TargetInfo targetInfo, StructureElement prefab, float ikDelay, float ikSmoothDuration)
+        {
+            IntPtr* args = stackalloc IntPtr[5];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(goalProvider);
+            args[1] = IL2CPP.Il2CppObjectBaseToPtr(targetInfo);
+            args[2] = IL2CPP.Il2CppObjectBaseToPtr(prefab);
+            args[3] = (IntPtr)(&ikDelay);
+            args[4] = (IntPtr)(&ikSmoothDuration);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_MakeRightHeldRendererFinishPerfect_Public_Void_IIkSingleGoalProviderModule_TargetInfo_StructureElement_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
+
+        public unsafe void MakeRightHeldRendererFinishPerfect(TargetInfo targetInfo, float ikDelay, float ikSmoothDuration)
+        {
+            IntPtr* args = stackalloc IntPtr[3];
+            args[0] = IL2CPP.Il2CppObjectBaseToPtr(targetInfo);
+            args[1] = (IntPtr)(&ikDelay);
+            args[2] = (IntPtr)(&ikSmoothDuration);
+            IL2CPP.il2cpp_runtime_invoke(PlayerBuildingModeAction.NativeMethodInfoPtr_MakeRightHeldRendererFinishPerfect_Public_Void_TargetInfo_Single_Single_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint ex);
+            Il2CppException.RaiseExceptionIfNecessary(ex);
+        }
     }
 }

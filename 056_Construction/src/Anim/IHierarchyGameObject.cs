@@ -13,7 +13,7 @@ namespace Construction.Anim
     {
         private static readonly nint NativeMethodInfoPtr_get_Identifier_Public_Abstract_Virtual_New_get_GameObjectIdentifier_0;
         
-        public unsafe virtual Sons.Gameplay.GameObjectIdentifier Identifier
+        public unsafe virtual GameObjectIdentifier Identifier
         {
             [CallerCount(0)]
             get
@@ -28,7 +28,7 @@ namespace Construction.Anim
                 {
                     return null;
                 }
-                return new Sons.Gameplay.GameObjectIdentifier(intPtr);
+                return new GameObjectIdentifier(intPtr);
             }
         }
         

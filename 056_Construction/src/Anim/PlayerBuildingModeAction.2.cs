@@ -2,19 +2,14 @@ using System;
 using Construction;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
-using Il2CppInterop.Common.Extensions;
-using Il2CppInterop.Common.Fields;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Injection;
-using Il2CppInterop.Runtime.XrefScans;
 using Sons.Animation;
 using Sons.Construction;
 using Sons.Gui;
 using Sons.Input;
 using Sons.Items.Core;
 using Sons.Multiplayer;
-using Sons.Update;
-using Sons.VisualEffects;
 using Sons.Weapon;
 using UnityEngine;
 
@@ -25,7 +20,7 @@ namespace Construction.Anim;
 /// field of the native object at a runtime-resolved offset, so nothing is stored on the managed
 /// side.
 /// </summary>
-public unsafe class PlayerBuildingModeAction : MonoBehaviour
+public unsafe partial class PlayerBuildingModeAction : MonoBehaviour
 {
 	/// <summary>
 	/// Native field handle used to look up the field offset on each access; one handle exists per
@@ -76,6 +71,134 @@ public unsafe class PlayerBuildingModeAction : MonoBehaviour
 	private static readonly nint NativeFieldInfoPtr__perfectFinish;
 
 	private static readonly nint NativeFieldInfoPtr__animSFX;
+
+	private static readonly nint NativeMethodInfoPtr_CheckPerfectFinish_Public_Virtual_Final_New_Void_0;
+	private static readonly nint NativeMethodInfoPtr_SetAnimationSfx_Public_Void_IAnimationSfx_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySfx1RightHand_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySfx2RightHand_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySfx1LeftHand_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_PlaySfx2LeftHand_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_Method_Private_Void_PDM_0;
+	private static readonly nint NativeMethodInfoPtr_Awake_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_LateUpdate_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_EnableLeftHandAxe_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_DisableLeftHandAxe_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_StopLiveUpdate_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_BeginPerfectFinishIk_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_CheckValidAnimEventSequencer_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_TriggerPartialPlace_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_TriggerPlace_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ClearSequencer_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_ClearNextSequencer_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_CrashCancelAnim_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_OnPostIkUpdate_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_TargetStateBeginLiveUpdate_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_TargetStateLiveUpdate_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_TargetStateReachTriggerTime_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_TargetStateReachExitTime_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_TargetStateReachBouncePartialExitTime_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_DelayDisableRemoteBuildMode_Public_Void_0;
+	private static readonly nint NativeMethodInfoPtr_RegisterMoveCallback_Public_Void_Action_0;
+	private static readonly nint NativeMethodInfoPtr_BeginPlace_Public_Void_Int32_Int32_0;
+	private static readonly nint NativeMethodInfoPtr_Register_Public_Void_IPlaceActionCompletedReceiver_0;
+	private static readonly nint NativeMethodInfoPtr_UnRegister_Public_Void_IPlaceActionCompletedReceiver_0;
+	private static readonly nint NativeMethodInfoPtr_Register_Public_Void_IConstructionAnimationActor_0;
+	private static readonly nint NativeMethodInfoPtr_Register_Public_Void_IStoppedPlaceActionReceiver_0;
+	private static readonly nint NativeMethodInfoPtr_Register_Public_Void_PlaceElementTypes_IAnimationSequencer_0;
+	private static readonly nint NativeMethodInfoPtr_Run_Public_Void_IAnimationSequencer_IConstructionModule_StructureElement_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_KillRunningSequencer_Public_Void_CancelModes_0;
+	private static readonly nint NativeMethodInfoPtr_TogglePlacementPromptState_Public_Void_Boolean_IConstructionModule_0;
+	private static readonly nint NativeMethodInfoPtr_EnableBuildMode_Public_Void_Object_0;
+	private static readonly nint NativeMethodInfoPtr_DisableBuildMode_Public_Void_Object_CancelModes_0;
+	private static readonly nint NativeMethodInfoPtr_ToggleLeftHandAxe_Public_Void_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_StashLeftHandItem_Public_IEnumerator_Action_0;
+	private static readonly nint NativeMethodInfoPtr_RegisterLayerActivators_Public_Void_Object_Object_0;
+	private static readonly nint NativeMethodInfoPtr_UnregisterLayerActivators_Public_Void_Object_Object_0;
+	private static readonly nint NativeMethodInfoPtr_Play_Public_Void_PlaceElementTypes_TargetInfo_IConstructionModule_StructureElement_Boolean_0;
+	private static readonly nint NativeMethodInfoPtr_SetPerfectFinishIK_Public_Void_IPerfectFinishSettings_0;
+	private static readonly nint NativeMethodInfoPtr_MakeRightHeldRendererFinishPerfect_Public_Void_IIkSingleGoalProviderModule_TargetInfo_StructureElement_Single_Single_0;
+	private static readonly nint NativeMethodInfoPtr_MakeRightHeldRendererFinishPerfect_Public_Void_TargetInfo_Single_Single_0;
+
+	/// <summary>
+	/// Registers the class with the runtime and looks up its field and method handles by name.
+	/// </summary>
+	static PlayerBuildingModeAction()
+	{
+		Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Construction.dll", "Construction.Anim", "PlayerBuildingModeAction");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr);
+		NativeFieldInfoPtr__constructionSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_constructionSettings");
+		NativeFieldInfoPtr_Manager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "Manager");
+		NativeFieldInfoPtr_LayersController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "LayersController");
+		NativeFieldInfoPtr_IkTargetsController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "IkTargetsController");
+		NativeFieldInfoPtr_LogVisibilityController = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "LogVisibilityController");
+		NativeFieldInfoPtr__accessories = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_accessories");
+		NativeFieldInfoPtr_RepositioningBeamLookAt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "RepositioningBeamLookAt");
+		NativeFieldInfoPtr_RepositioningBeamWithStrutLookAtRight = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "RepositioningBeamWithStrutLookAtRight");
+		NativeFieldInfoPtr_RepositioningBeamWithStrutLookAtLeft = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "RepositioningBeamWithStrutLookAtLeft");
+		NativeFieldInfoPtr_AttachTarpLookAt = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "AttachTarpLookAt");
+		NativeFieldInfoPtr_StickClothCollider = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "StickClothCollider");
+		NativeFieldInfoPtr_HeldLogsVisOverride = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "HeldLogsVisOverride");
+		NativeFieldInfoPtr_RightHandItemsRoot = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "RightHandItemsRoot");
+		NativeFieldInfoPtr__verboseBuildModeState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_verboseBuildModeState");
+		NativeFieldInfoPtr__verboseSequencerOperations = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_verboseSequencerOperations");
+		NativeFieldInfoPtr__verboseAnimEvents = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_verboseAnimEvents");
+		NativeFieldInfoPtr__sequencers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_sequencers");
+		NativeFieldInfoPtr__placeActionBeganReceiver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_placeActionBeganReceiver");
+		NativeFieldInfoPtr__stoppedPlaceActionReceiver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_stoppedPlaceActionReceiver");
+		NativeFieldInfoPtr__placeActionCompletedReceivers = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_placeActionCompletedReceivers");
+		NativeFieldInfoPtr__placeActionFinishedReceiver = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_placeActionFinishedReceiver");
+		NativeFieldInfoPtr__perfectFinish = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_perfectFinish");
+		NativeFieldInfoPtr__animSFX = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "_animSFX");
+		NativeMethodInfoPtr_CheckPerfectFinish_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "CheckPerfectFinish", "System.Void");
+		NativeMethodInfoPtr_SetAnimationSfx_Public_Void_IAnimationSfx_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "SetAnimationSfx", "System.Void", "Construction.Anim.IAnimationSfx");
+		NativeMethodInfoPtr_PlaySfx1RightHand_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "PlaySfx1RightHand", "System.Void");
+		NativeMethodInfoPtr_PlaySfx2RightHand_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "PlaySfx2RightHand", "System.Void");
+		NativeMethodInfoPtr_PlaySfx1LeftHand_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "PlaySfx1LeftHand", "System.Void");
+		NativeMethodInfoPtr_PlaySfx2LeftHand_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "PlaySfx2LeftHand", "System.Void");
+		NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, ".ctor", "System.Void");
+		NativeMethodInfoPtr_Method_Private_Void_PDM_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "Method_Private_Void_PDM_0", "System.Void");
+		NativeMethodInfoPtr_Awake_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "Awake", "System.Void");
+		NativeMethodInfoPtr_LateUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "LateUpdate", "System.Void");
+		NativeMethodInfoPtr_EnableLeftHandAxe_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "EnableLeftHandAxe", "System.Void");
+		NativeMethodInfoPtr_DisableLeftHandAxe_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "DisableLeftHandAxe", "System.Void");
+		NativeMethodInfoPtr_StopLiveUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "StopLiveUpdate", "System.Void");
+		NativeMethodInfoPtr_BeginPerfectFinishIk_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "BeginPerfectFinishIk", "System.Void");
+		NativeMethodInfoPtr_CheckValidAnimEventSequencer_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "CheckValidAnimEventSequencer", "System.Void");
+		NativeMethodInfoPtr_TriggerPartialPlace_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "TriggerPartialPlace", "System.Void");
+		NativeMethodInfoPtr_TriggerPlace_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "TriggerPlace", "System.Void");
+		NativeMethodInfoPtr_ClearSequencer_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "ClearSequencer", "System.Void");
+		NativeMethodInfoPtr_ClearNextSequencer_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "ClearNextSequencer", "System.Void");
+		NativeMethodInfoPtr_CrashCancelAnim_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "CrashCancelAnim", "System.Void");
+		NativeMethodInfoPtr_OnPostIkUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "OnPostIkUpdate", "System.Void");
+		NativeMethodInfoPtr_TargetStateBeginLiveUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "TargetStateBeginLiveUpdate", "System.Void");
+		NativeMethodInfoPtr_TargetStateLiveUpdate_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "TargetStateLiveUpdate", "System.Void");
+		NativeMethodInfoPtr_TargetStateReachTriggerTime_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "TargetStateReachTriggerTime", "System.Void");
+		NativeMethodInfoPtr_TargetStateReachExitTime_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "TargetStateReachExitTime", "System.Void");
+		NativeMethodInfoPtr_TargetStateReachBouncePartialExitTime_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "TargetStateReachBouncePartialExitTime", "System.Void");
+		NativeMethodInfoPtr_DelayDisableRemoteBuildMode_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "DelayDisableRemoteBuildMode", "System.Void");
+		NativeMethodInfoPtr_RegisterMoveCallback_Public_Void_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "RegisterMoveCallback", "System.Void", "System.Action");
+		NativeMethodInfoPtr_BeginPlace_Public_Void_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "BeginPlace", "System.Void", "System.Int32", "System.Int32");
+		NativeMethodInfoPtr_Register_Public_Void_IPlaceActionCompletedReceiver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "Register", "System.Void", "Construction.Anim.IPlaceActionCompletedReceiver");
+		NativeMethodInfoPtr_UnRegister_Public_Void_IPlaceActionCompletedReceiver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "UnRegister", "System.Void", "Construction.Anim.IPlaceActionCompletedReceiver");
+		NativeMethodInfoPtr_Register_Public_Void_IConstructionAnimationActor_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "Register", "System.Void", "Construction.Anim.IConstructionAnimationActor");
+		NativeMethodInfoPtr_Register_Public_Void_IStoppedPlaceActionReceiver_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "Register", "System.Void", "Construction.Anim.IStoppedPlaceActionReceiver");
+		NativeMethodInfoPtr_Register_Public_Void_PlaceElementTypes_IAnimationSequencer_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "Register", "System.Void", "Construction.Anim.PlaceElementTypes", "Construction.Anim.IAnimationSequencer");
+		NativeMethodInfoPtr_Run_Public_Void_IAnimationSequencer_IConstructionModule_StructureElement_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "Run", "System.Void", "Construction.Anim.IAnimationSequencer", "Construction.IConstructionModule", "Construction.StructureElement", "System.Boolean");
+		NativeMethodInfoPtr_KillRunningSequencer_Public_Void_CancelModes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "KillRunningSequencer", "System.Void", "Construction.Anim.CancelModes");
+		NativeMethodInfoPtr_TogglePlacementPromptState_Public_Void_Boolean_IConstructionModule_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "TogglePlacementPromptState", "System.Void", "System.Boolean", "Construction.IConstructionModule");
+		NativeMethodInfoPtr_EnableBuildMode_Public_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "EnableBuildMode", "System.Void", "System.Object");
+		NativeMethodInfoPtr_DisableBuildMode_Public_Void_Object_CancelModes_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "DisableBuildMode", "System.Void", "System.Object", "Construction.Anim.CancelModes");
+		NativeMethodInfoPtr_ToggleLeftHandAxe_Public_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "ToggleLeftHandAxe", "System.Void", "System.Boolean");
+		NativeMethodInfoPtr_StashLeftHandItem_Public_IEnumerator_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "StashLeftHandItem", "System.Collections.IEnumerator", "System.Action");
+		NativeMethodInfoPtr_RegisterLayerActivators_Public_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "RegisterLayerActivators", "System.Void", "System.Object", "System.Object");
+		NativeMethodInfoPtr_UnregisterLayerActivators_Public_Void_Object_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "UnregisterLayerActivators", "System.Void", "System.Object", "System.Object");
+		NativeMethodInfoPtr_Play_Public_Void_PlaceElementTypes_TargetInfo_IConstructionModule_StructureElement_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "Play", "System.Void", "Construction.Anim.PlaceElementTypes", "Construction.TargetInfo", "Construction.IConstructionModule", "Construction.StructureElement", "System.Boolean");
+		NativeMethodInfoPtr_SetPerfectFinishIK_Public_Void_IPerfectFinishSettings_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "SetPerfectFinishIK", "System.Void", "Construction.Anim.IPerfectFinishSettings");
+		NativeMethodInfoPtr_MakeRightHeldRendererFinishPerfect_Public_Void_IIkSingleGoalProviderModule_TargetInfo_StructureElement_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "MakeRightHeldRendererFinishPerfect", "System.Void", "Construction.Anim.IIkSingleGoalProviderModule", "Construction.TargetInfo", "Construction.StructureElement", "System.Single", "System.Single");
+		NativeMethodInfoPtr_MakeRightHeldRendererFinishPerfect_Public_Void_TargetInfo_Single_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, false, "MakeRightHeldRendererFinishPerfect", "System.Void", "Construction.TargetInfo", "System.Single", "System.Single");
+	}
+
 
 	/// <summary>
 	/// Returns null when the native field is unset.

@@ -372,8 +372,40 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
 
     public sealed partial class __c__DisplayClass78_0 : Il2CppSystem.Object
     {
+        static __c__DisplayClass78_0()
+        {
+            Il2CppClassPointerStore<__c__DisplayClass78_0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<PlayerBuildingModeAction>.NativeClassPtr, "<>c__DisplayClass78_0");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c__DisplayClass78_0>.NativeClassPtr);
+        }
+
+        public __c__DisplayClass78_0(System.IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
         public sealed partial class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObIAseICmoStprCoObUnique : Il2CppSystem.Object
         {
+            private static readonly System.IntPtr NativeFieldInfoPtr__caller_5__2;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr__runningSequencerRoutine_5__3;
+
+            /// <summary>
+            /// The native name of this iterator class is not known, so it is looked up under the
+            /// wrapper's own name.
+            /// </summary>
+            static ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObIAseICmoStprCoObUnique()
+            {
+                Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObIAseICmoStprCoObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<__c__DisplayClass78_0>.NativeClassPtr, "ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObIAseICmoStprCoObUnique");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObIAseICmoStprCoObUnique>.NativeClassPtr);
+                NativeFieldInfoPtr__caller_5__2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObIAseICmoStprCoObUnique>.NativeClassPtr, "<caller>5__2");
+                NativeFieldInfoPtr__runningSequencerRoutine_5__3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObIAseICmoStprCoObUnique>.NativeClassPtr, "<runningSequencerRoutine>5__3");
+            }
+
+            public ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObIAseICmoStprCoObUnique(System.IntPtr pointer)
+                : base(pointer)
+            {
+            }
+
             /// <summary>
             /// The caller is kept only as a general object, so callers must cast it themselves.
             /// </summary>

@@ -1,22 +1,17 @@
 using FMODUnity;
 using System;
 using Valdalin.Animation;
-using Valdalin.FMODAudio;
-using Valdalin.IK;
 using Il2CppInterop.Runtime;
 using Sons;
-using Sons.Ai.Utilities;
 using Sons.Animation;
 using Sons.ConstructionBoltToken;
 using Sons.Gameplay;
 using Sons.Gui.Input;
-using Sons.Gui.Input.ControlIcons;
 using Sons.Input;
 using Sons.Item;
 using Sons.Save;
 using Sons.VFX;
 using Sons.Weapon;
-using Sons.Weapon.Attachment;
 using TheForest.Utils;
 using UnityEngine;
 using UnityEngine.InputSystem;
@@ -218,17 +213,17 @@ public partial class PlayerBuildingModeAction : MonoBehaviour {
             /// works with. That makes it the place to see those arguments before iteration begins.
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Method_Internal_IEnumerator_IAnimationSequencer_IConstructionModule_StructureElement_PDM_0(__c__DisplayClass78_0 self, Valdalin.Animation.IAnimationSequencer sequencer, IConstructionModule module, StructureElement prefab);
+            public delegate void hook_Method_Internal_IEnumerator_IAnimationSequencer_IConstructionModule_StructureElement_PDM_0(__c__DisplayClass78_0 self, IAnimationSequencer sequencer, IConstructionModule module, StructureElement prefab);
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Method_Internal_IEnumerator_IAnimationSequencer_IConstructionModule_StructureElement_PDM_0Prefix(__c__DisplayClass78_0 self, Valdalin.Animation.IAnimationSequencer sequencer, IConstructionModule module, StructureElement prefab);
+            public delegate bool hook_Method_Internal_IEnumerator_IAnimationSequencer_IConstructionModule_StructureElement_PDM_0Prefix(__c__DisplayClass78_0 self, IAnimationSequencer sequencer, IConstructionModule module, StructureElement prefab);
 
             /// <summary>
             /// The void variant shares its parameters with the IEnumerator-returning method above.
             /// Only the return type, spelled into the name, tells them apart.
             /// </summary>
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate void hook_Method_Internal_Void_IAnimationSequencer_IConstructionModule_StructureElement_PDM_0(__c__DisplayClass78_0 self, Valdalin.Animation.IAnimationSequencer sequencer, IConstructionModule module, StructureElement prefab);
+            public delegate void hook_Method_Internal_Void_IAnimationSequencer_IConstructionModule_StructureElement_PDM_0(__c__DisplayClass78_0 self, IAnimationSequencer sequencer, IConstructionModule module, StructureElement prefab);
             /// <summary>
             /// Subscribing patches the void-returning variant as a prefix. Handlers receive the
             /// display-class instance plus the sequencer, module and prefab.
@@ -239,7 +234,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour {
             }
 
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-            public delegate bool hook_Method_Internal_Void_IAnimationSequencer_IConstructionModule_StructureElement_PDM_0Prefix(__c__DisplayClass78_0 self, Valdalin.Animation.IAnimationSequencer sequencer, IConstructionModule module, StructureElement prefab);
+            public delegate bool hook_Method_Internal_Void_IAnimationSequencer_IConstructionModule_StructureElement_PDM_0Prefix(__c__DisplayClass78_0 self, IAnimationSequencer sequencer, IConstructionModule module, StructureElement prefab);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

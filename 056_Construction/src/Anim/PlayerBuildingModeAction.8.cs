@@ -2,7 +2,6 @@ using System;
 using HarmonyLib;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
-using Il2CppSystem.Runtime.InteropServices;
 
 namespace Construction.Anim
 {

@@ -499,20 +499,20 @@ public class FreeFormSystemNetworkProxyClient : FreeFormSystemNetworkProxyBase
 
     private static readonly nint NativeFieldInfoPtr__blobStuff;
 
-    public unsafe FreeFormSystemNetworkProxyBase.BlobStuffClient _blobStuff
+    public unsafe BlobStuffClient _blobStuff
     {
         get
         {
             IntPtr intPtr = (IntPtr)((byte*)(nint)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr__blobStuff));
             IntPtr intPtr2 = *(nint*)intPtr;
-            FreeFormSystemNetworkProxyBase.BlobStuffClient result;
+            BlobStuffClient result;
             if (intPtr2 == IntPtr.Zero)
             {
                 result = null;
             }
             else
             {
-                result = new FreeFormSystemNetworkProxyBase.BlobStuffClient(intPtr2);
+                result = new BlobStuffClient(intPtr2);
             }
             return result;
         }

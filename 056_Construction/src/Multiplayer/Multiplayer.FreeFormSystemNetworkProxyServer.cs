@@ -648,21 +648,21 @@ namespace Construction.Multiplayer
         {
         }
 
-        public unsafe FreeFormSystemNetworkProxyBase.BlobStuffServer _blobStuff
+        public unsafe BlobStuffServer _blobStuff
         {
             get
             {
                 // Reads the reference straight from the object's memory at the field offset,
                 // without calling any getter. A zero value comes back as null.
                 IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(FreeFormSystemNetworkProxyServer.NativeFieldInfoPtr__blobStuff));
-                FreeFormSystemNetworkProxyBase.BlobStuffServer result;
+                BlobStuffServer result;
                 if (intPtr == IntPtr.Zero)
                 {
                     result = null!;
                 }
                 else
                 {
-                    result = new FreeFormSystemNetworkProxyBase.BlobStuffServer(intPtr);
+                    result = new BlobStuffServer(intPtr);
                 }
                 return result;
             }

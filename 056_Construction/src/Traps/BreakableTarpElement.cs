@@ -1,8 +1,6 @@
 using Valdalin.Extensions;
 using HarmonyLib;
 using RedLoader;
-using Sons.Ai.Vail.Activities;
-using Sons.Gameplay.WaterZoneSystem;
 using Sons.Item;
 using Sons.Multiplayer;
 using Sons.Weapon;

@@ -1,0 +1,9 @@
+namespace Construction
+{
+    /// <summary>
+    /// A preview or dismantle animation clip; the callers name no value.
+    /// </summary>
+    public enum ClipTypes
+    {
+    }
+}

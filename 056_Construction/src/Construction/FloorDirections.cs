@@ -1,0 +1,9 @@
+namespace Construction
+{
+    /// <summary>
+    /// A side of a floor a neighbour or support sits on; the callers name no value.
+    /// </summary>
+    public enum FloorDirections
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Construction
+{
+    /// <summary>
+    /// The notches cut into an element; the callers name no value.
+    /// </summary>
+    public enum Notches
+    {
+    }
+}

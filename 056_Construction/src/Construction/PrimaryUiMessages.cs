@@ -1,0 +1,9 @@
+namespace Construction
+{
+    /// <summary>
+    /// The primary construction UI prompt; the callers name no value.
+    /// </summary>
+    public enum PrimaryUiMessages
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Construction
+{
+    /// <summary>
+    /// The secondary construction UI prompt; the callers name no value.
+    /// </summary>
+    public enum SecondaryUiMessages
+    {
+    }
+}
