@@ -36,14 +36,11 @@ public sealed class ModFixture : IDisposable
     public JObject Request(string code, int durationMs = 0) => App.WaitFor(App.Send(code, RequestType.Start, durationMs));
 
     /// <summary>Waits until the game side has seen the line (console command or HUD message).</summary>
-    public bool Saw(System.Collections.Generic.List<string> lines, string line)
+    public bool Saw(System.Collections.Generic.List<string> lines, string line) => Until(() =>
     {
-        for (var deadline = DateTime.UtcNow.AddSeconds(5); DateTime.UtcNow < deadline; Thread.Sleep(5))
-            lock (lines)
-                if (lines.Contains(line))
-                    return true;
-        return false;
-    }
+        lock (lines)
+            return lines.Contains(line);
+    });
 
     public bool Until(Func<bool> condition)
     {

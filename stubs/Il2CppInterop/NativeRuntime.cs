@@ -18,14 +18,12 @@ public delegate object NativeBody(NativeCall call);
 /// <summary>One call of a native method as the body sees it.</summary>
 public sealed unsafe class NativeCall
 {
-    internal NativeCall(NativeRuntime.MethodData method, IntPtr self, void** args)
+    internal NativeCall(IntPtr self, void** args)
     {
-        Method = method.Name;
         Self = self;
         Args = args;
     }
 
-    public string Method { get; }
     public IntPtr Self { get; }
     public void** Args { get; }
 
@@ -36,10 +34,6 @@ public sealed unsafe class NativeCall
     public IntPtr ArgObject(int i) => (IntPtr)Args[i];
 
     public string ArgString(int i) => IL2CPP.Il2CppStringToManaged((IntPtr)Args[i]);
-
-    /// <summary>The receiver wrapped as T, or the argument at index i.</summary>
-    public T SelfAs<T>() where T : Il2CppObjectBase => NativeRuntime.Wrap<T>(Self);
-    public T ArgAs<T>(int i) where T : Il2CppObjectBase => NativeRuntime.Wrap<T>((IntPtr)Args[i]);
 }
 
 public static unsafe class NativeRuntime
@@ -52,9 +46,7 @@ public static unsafe class NativeRuntime
     {
         public IntPtr Handle;
         public string Assembly, Namespace, Name;
-        public ClassData Declaring, GenericDefinition;
-        public ClassData[] GenericArguments;
-        public ClassData Element;
+        public ClassData Declaring;
         public Type Managed;
         public readonly List<FieldData> Fields = new();
         public readonly Dictionary<string, MethodData> MethodsByName = new();
@@ -79,7 +71,6 @@ public static unsafe class NativeRuntime
     {
         public IntPtr Handle;
         public ClassData Class;
-        public int Token;
         public string Name;
         public MethodData GenericDefinition;
         public NativeBody Body;
@@ -96,6 +87,8 @@ public static unsafe class NativeRuntime
     static readonly Dictionary<IntPtr, ClassData> TypeObjects = new();
     static readonly Dictionary<IntPtr, Exception> Exceptions = new();
     static readonly Dictionary<IntPtr, Delegate> Delegates = new();
+    // The methods with a body, by class and name: where a virtual call looks for an override.
+    static readonly Dictionary<(ClassData, string), IntPtr> Bodies = new();
     static readonly IntPtr Zeroes = (IntPtr)NativeMemory.AllocZeroed(4096);
 
     static IntPtr Handle() => (IntPtr)NativeMemory.AllocZeroed(64);
@@ -168,17 +161,7 @@ public static unsafe class NativeRuntime
                 return c.Handle;
         }
         if (managed.IsArray)
-        {
-            var element = ClassOf(ClassFor(managed.GetElementType()));
-            lock (Gate)
-            {
-                var a = NewClass(element.Assembly, element.Namespace, element.Name + "[]", element.Declaring);
-                a.Element = element;
-                a.Managed = managed;
-                ClassesByManaged[managed] = a;
-                return a.Handle;
-            }
-        }
+            return Bound(ArrayClass(ClassFor(managed.GetElementType())), managed);
         RuntimeHelpers.RunClassConstructor(managed.TypeHandle);
         lock (Gate)
         {
@@ -209,8 +192,6 @@ public static unsafe class NativeRuntime
         return ClassOf(ClassFor(baseType));
     }
 
-    internal static IntPtr ParentClass(IntPtr klass) => Parent(ClassOf(klass))?.Handle ?? IntPtr.Zero;
-
     /// <summary>True when the object's class is klass or derives from it.</summary>
     internal static bool IsInstanceOf(IntPtr obj, IntPtr klass)
     {
@@ -230,8 +211,6 @@ public static unsafe class NativeRuntime
             if (ClassesByName.TryGetValue(key, out var c))
                 return c.Handle;
             c = NewClass(def.Assembly, def.Namespace, def.Name, def.Declaring);
-            c.GenericDefinition = def;
-            c.GenericArguments = args;
             ClassesByName[key] = c;
             return c.Handle;
         }
@@ -431,23 +410,23 @@ public static unsafe class NativeRuntime
 
     internal const int ArrayDataOffset = HeaderSize + 16;
 
-    internal static IntPtr NewArray(IntPtr elementClass, long length, int elementSize)
+    /// <summary>The class of arrays of the element class, one per element class.</summary>
+    static IntPtr ArrayClass(IntPtr elementClass)
     {
-        IntPtr klass;
         lock (Gate)
         {
             var e = ClassOf(elementClass);
             string key = e.FullName + "#" + e.Handle + "[]";
             if (!ClassesByName.TryGetValue(key, out var a))
-            {
-                a = NewClass(e.Assembly, e.Namespace, e.Name + "[]", e.Declaring);
-                a.Element = e;
-                ClassesByName[key] = a;
-            }
-            klass = a.Handle;
+                ClassesByName[key] = a = NewClass(e.Assembly, e.Namespace, e.Name + "[]", e.Declaring);
+            return a.Handle;
         }
+    }
+
+    internal static IntPtr NewArray(IntPtr elementClass, long length, int elementSize)
+    {
         var obj = (IntPtr)NativeMemory.AllocZeroed((nuint)(ArrayDataOffset + length * elementSize));
-        *(IntPtr*)obj = klass;
+        *(IntPtr*)obj = ArrayClass(elementClass);
         *(long*)(obj + HeaderSize + 8) = length;
         return obj;
     }
@@ -492,7 +471,7 @@ public static unsafe class NativeRuntime
         {
             if (MethodsByToken.TryGetValue((klass, token), out var m))
                 return m.Handle;
-            m = new MethodData { Handle = Handle(), Class = c, Token = token };
+            m = new MethodData { Handle = Handle(), Class = c };
             MethodsByToken[(klass, token)] = m;
             Methods[m.Handle] = m;
             return m.Handle;
@@ -562,13 +541,10 @@ public static unsafe class NativeRuntime
         string name = NameOf(m);
         if (name == null)
             return method;
-        lock (Gate)
-        {
-            for (var c = objClass; c != null && c != m.Class; c = Parent(c))
-                foreach (var other in Methods.Values)
-                    if (other.Class == c && other.Body != null && other.Name == name)
-                        return other.Handle;
-        }
+        for (var c = objClass; c != null && c != m.Class; c = Parent(c))
+            lock (Gate)
+                if (Bodies.TryGetValue((c, name), out var overriding))
+                    return overriding;
         return method;
     }
 
@@ -593,7 +569,7 @@ public static unsafe class NativeRuntime
         var def = MethodOf(method);
         lock (Gate)
         {
-            var m = new MethodData { Handle = Handle(), Class = def.Class, Token = def.Token, Name = def.Name, GenericDefinition = def };
+            var m = new MethodData { Handle = Handle(), Class = def.Class, Name = def.Name, GenericDefinition = def };
             Methods[m.Handle] = m;
             return m.Handle;
         }
@@ -619,6 +595,7 @@ public static unsafe class NativeRuntime
             {
                 m.Name = method;
                 m.Body = body;
+                Bodies[(m.Class, method)] = handle;
             }
             found++;
         }
@@ -639,7 +616,7 @@ public static unsafe class NativeRuntime
             return IntPtr.Zero;
         try
         {
-            return ToNative(body(new NativeCall(m, obj, args)));
+            return ToNative(body(new NativeCall(obj, args)));
         }
         catch (Exception e)
         {

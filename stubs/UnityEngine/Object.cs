@@ -83,19 +83,9 @@ namespace UnityEngine
 
         internal static IntPtr FindInChildren(IntPtr gameObject, IntPtr klass)
         {
-            var found = Find(gameObject, klass);
-            if (found != IntPtr.Zero)
-                return found;
-            IntPtr[] children;
-            lock (Gate)
-                children = Of(Transform(gameObject)).Children.ToArray();
-            foreach (var child in children)
-            {
-                found = FindInChildren(Of(child).GameObject, klass);
-                if (found != IntPtr.Zero)
-                    return found;
-            }
-            return IntPtr.Zero;
+            var found = new List<IntPtr>();
+            FindAllInChildren(gameObject, klass, found);
+            return found.Count > 0 ? found[0] : IntPtr.Zero;
         }
 
         internal static void FindAllInChildren(IntPtr gameObject, IntPtr klass, List<IntPtr> found)
