@@ -49,7 +49,7 @@ namespace Example
             NativeRuntime.SetBody<Vitals>("GetStamina", call => Stamina);
             NativeRuntime.SetBody<Vitals>("SetStamina", call => Stamina = call.Arg<float>(0));
             NativeRuntime.SetBody<PlayerInventory>("AmountOf", call => Amount(call.Arg<int>(0)));
-            NativeRuntime.SetBody<PlayerInventory>("get_CurrentView", call => InWorldView ? PlayerInventory.PlayerViews.World : default(PlayerInventory.PlayerViews) + 1);
+            NativeRuntime.SetBody<PlayerInventory>("get_CurrentView", call => InWorldView ? PlayerInventory.PlayerViews.World : PlayerInventory.PlayerViews.Inventory);
             NativeRuntime.SetBody<HudGui>("DisplayGeneralMessage", call => Record(HudMessages, "HUD: ", call.ArgString(0)));
             NativeRuntime.SetBody<DebugConsole>("HandleConsoleInput", call => Record(ConsoleLines, "console: ", call.ArgString(0)));
             NativeRuntime.SetBody<PauseMenu>("get_IsActive", call => PauseMenuOpen);
