@@ -23,26 +23,22 @@ namespace BepinControl {
             remaining = durationMs;
         }
 
-        public static bool isRunning(TimedType type) {
+        static TimedThread find(TimedType type) {
             lock (threads) {
-                foreach (TimedThread thread in threads) {
-                    if (thread.effect.type == type) return true;
-                }
+                return threads.Find(thread => thread.effect.type == type);
             }
-            return false;
+        }
+
+        public static bool isRunning(TimedType type) {
+            return find(type) != null;
         }
 
         /// <summary>Ends the running effect of this type early, as a stop request asks; false if none runs.</summary>
         public static bool stop(TimedType type) {
-            lock (threads) {
-                foreach (TimedThread thread in threads) {
-                    if (thread.effect.type == type) {
-                        thread.stopped = true;
-                        return true;
-                    }
-                }
-            }
-            return false;
+            TimedThread thread = find(type);
+            if (thread == null) return false;
+            thread.stopped = true;
+            return true;
         }
 
         public void Run() {
