@@ -266,9 +266,7 @@ public static unsafe class NativeRuntime
                 return Math.Max(1, InstanceSize(ClassOf(ClassFor(t))) - HeaderSize);
             return IntPtr.Size;
         }
-        if (t.IsEnum)
-            t = Enum.GetUnderlyingType(t);
-        return (int)typeof(Unsafe).GetMethod(nameof(Unsafe.SizeOf)).MakeGenericMethod(t).Invoke(null, null);
+        return RuntimeHelpers.SizeOf(t.TypeHandle);
     }
 
     static int Align(int size) => size <= 0 ? FallbackFieldSize : (size + 7) & ~7;
