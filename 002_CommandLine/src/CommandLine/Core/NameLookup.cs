@@ -18,10 +18,9 @@ public abstract class NameLookup
     /// </summary>
     public static NameLookupResult Contains(string name, IEnumerable<OptionSpecification> specifications, StringComparer comparer)
     {
-        // A specification with a non-empty short name is matched on its short name alone, and its
-        // long name is compared only when the short name is empty. The comparer decides case
+        // A specification is matched on its non-empty short name or on its long name. The comparer decides case
         // sensitivity. An empty sequence yields no match.
-        bool exists = specifications.FirstOrDefault(s => s.ShortName.Length > 0 ? comparer.Equals(s.ShortName, name) : comparer.Equals(s.LongName, name)) is not null;
+        bool exists = specifications.FirstOrDefault(s => (s.ShortName.Length > 0 && comparer.Equals(s.ShortName, name)) || comparer.Equals(s.LongName, name)) is not null;
 
         // Any match reports HaveNameAndValue, whether or not the option has a separator.
         return exists ? NameLookupResult.HaveNameAndValue : NameLookupResult.NoOptionFound;
@@ -31,7 +30,7 @@ public abstract class NameLookup
     /// Checks if any specification is found with a specified name, that has a separator.
     /// </summary>
     public static Maybe<char> HavingSeparator(string name, IEnumerable<OptionSpecification> specifications, StringComparer comparer) =>
-        specifications.FirstOrDefault(s => s.ShortName.Length > 0 ? comparer.Equals(s.ShortName, name) : comparer.Equals(s.LongName, name))
+        specifications.FirstOrDefault(s => (s.ShortName.Length > 0 && comparer.Equals(s.ShortName, name)) || comparer.Equals(s.LongName, name))
             .ToMaybe<OptionSpecification>()
             .Return(
                 spec => spec.Separator.ToMaybe(),
