@@ -121,7 +121,7 @@ namespace CommandLine
         {
             // Only strings get quotes; numbers, enums and other values keep their plain ToString
             // form.
-            return value is Il2CppSystem.String ? "\"".JoinTo("\"").JoinTo(value) : value;
+            return value is Il2CppSystem.String ? "\"".JoinTo(value).JoinTo("\"") : value;
         }
 
         private static char SeperatorOrSpace(this Specification spec)
@@ -142,13 +142,14 @@ namespace CommandLine
 
         private static string FormatName(this OptionSpecification optionSpec, Il2CppSystem.Object value, UnParserSettings settings)
         {
-            // The long name is forced when the short one could be ambiguous, when there is no
+            // A non-empty long name is forced when the short one could be ambiguous, when there is no
             // short name, or when the settings do not prefer short names. For example, ShortName
             // "v" with PreferShortName true and no ambiguity gives "v"; an empty ShortName always
             // gives LongName.
-            var shouldUseLongName = MayCauseAmbiguity(optionSpec)
+            var shouldUseLongName = (MayCauseAmbiguity(optionSpec)
                                     || optionSpec.ShortName.Length == 0
-                                    || !settings.PreferShortName;
+                                    || !settings.PreferShortName)
+                                    && optionSpec.LongName.Length > 0;
             return
                 shouldUseLongName
                 ? optionSpec.LongName
@@ -167,9 +168,8 @@ namespace CommandLine
             // A boolean option is a bare switch and never carries a value, so it counts as empty
             // regardless of ignoreValue. For values, only ignoreValue decides.
             var shouldBeEmpty = spec.IsOption() ? spec.ConversionType.IsBoolean() || ignoreValue : ignoreValue;
-            // An enumerable with no items is also empty. A null value is empty only when
-            // shouldBeEmpty already holds.
-            return shouldBeEmpty || (value != null && value is System.Collections.IEnumerable && !((System.Collections.IEnumerable)value).RuntimeCast<Il2CppSystem.Object>().Any());
+            // An enumerable with no items is also empty. A null value is always empty.
+            return shouldBeEmpty || value == null || (value is System.Collections.IEnumerable && !((System.Collections.IEnumerable)value).RuntimeCast<Il2CppSystem.Object>().Any());
         }
 
         /// <summary>
