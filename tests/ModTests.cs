@@ -167,6 +167,20 @@ public class ModTests : IClassFixture<ModFixture>
     }
 
     [Fact]
+    public void TakeFoodAndMedsRetryWhenNoneIsOwned()
+    {
+        lock (Host.Items)
+            Host.Items.Remove(434);
+        Assert.Equal(CrowdResponse.Status.STATUS_RETRY, StatusOf(mod.Request("takefood")));
+        Assert.Equal(CrowdResponse.Status.STATUS_RETRY, StatusOf(mod.Request("takemeds")));
+
+        lock (Host.Items)
+            Host.Items[434] = 1;
+        Assert.Equal(CrowdResponse.Status.STATUS_SUCCESS, StatusOf(mod.Request("takefood")));
+        Assert.True(mod.Saw(Host.ConsoleLines, "removeitem 434"));
+    }
+
+    [Fact]
     public void TeleportWaitsOutItsCooldown()
     {
         Assert.True(mod.Until(() => CrowdControl.Main.TPcooldown == 0));

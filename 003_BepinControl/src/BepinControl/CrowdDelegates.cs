@@ -2295,7 +2295,7 @@ namespace BepinControl
                 int foodChoice = 0;
                 // Food is taken in the dictionary's enumeration order, so the first owned entry in
                 // the list is always the one removed. If nothing is found, no action is queued and
-                // the status stays success.
+                // the request is retried.
                 for (int i = 0; i < foodList.Count; i++)
                 {
                     foodChoice = foodList.ElementAt(i).Key;
@@ -2314,6 +2314,10 @@ namespace BepinControl
 
                         break;
                     }
+                }
+                if (amount <= 0)
+                {
+                    resultStatus = CrowdResponse.Status.STATUS_RETRY;
                 }
             }
             catch (Exception e)
@@ -2384,7 +2388,7 @@ namespace BepinControl
                 int amount = 0;
                 int choice = 0;
                 // Meds are checked in enumeration order, and only the first owned kind is removed.
-                // If none is owned, nothing is queued and the status stays success.
+                // If none is owned, nothing is queued and the request is retried.
                 for (int i = 0; i < medsList.Count; i++)
                 {
                     choice = medsList.ElementAt(i).Key;
@@ -2403,6 +2407,10 @@ namespace BepinControl
 
                         break;
                     }
+                }
+                if (amount <= 0)
+                {
+                    resultStatus = CrowdResponse.Status.STATUS_RETRY;
                 }
             }
             catch (Exception e)
