@@ -480,32 +480,32 @@ namespace Valdalin.Animation
 			}
 			/// <summary>
 			/// This postfix targets the same method name as the parameterless FixedUpdateManaged
-			/// hook, so the name string alone does not tell the two overloads apart.
+			/// hook, so the two Animator parameter types are passed to select this overload.
 			/// </summary>
 			public static event hook_FixedUpdateManaged_Animator_Animator FixedUpdateManaged_Animator_Animator
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged", new Type[] { typeof(Animator), typeof(Animator) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged"), value);
+					HookManager.Remove(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged", new Type[] { typeof(Animator), typeof(Animator) }), value);
 				}
 			}
 			/// <summary>
-			/// This prefix also names only FixedUpdateManaged, so adding and removing it goes
-			/// through the same name lookup as the parameterless overload's prefix.
+			/// This prefix also names FixedUpdateManaged, and adding and removing it select the
+			/// overload by its two Animator parameter types.
 			/// </summary>
 			public static event hook_FixedUpdateManaged_Animator_AnimatorPrefix FixedUpdateManaged_Animator_AnimatorPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged", new Type[] { typeof(Animator), typeof(Animator) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged"), value);
+					HookManager.Remove(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged", new Type[] { typeof(Animator), typeof(Animator) }), value);
 				}
 			}
 			public static event hook_SyncParameters SyncParameters
