@@ -61,7 +61,7 @@ namespace BoneLib
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_LerpFloatPrefix(Vector2 minMax, float t);
 			/// <summary>
-			/// The method is found only by its name. The remove accessor does the same lookup as
+			/// The method is found by its name and, for overloads, its parameter types. The remove accessor does the same lookup as
 			/// add, so the same target and delegate reach HookManager.Remove.
 			/// </summary>
 			public static event hook_AverageVector2_Il2CppStructArray1 AverageVector2_Il2CppStructArray1
@@ -70,66 +70,66 @@ namespace BoneLib
 				{
 					// Reflection runs again on every subscription, so adding a handler in a hot
 					// path costs one AccessTools lookup each time.
-					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(Il2CppStructArray<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(Il2CppStructArray<Vector2>) }), value);
 				}
 			}
 			public static event hook_AverageVector2_Il2CppStructArray1Prefix AverageVector2_Il2CppStructArray1Prefix
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(Il2CppStructArray<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(Il2CppStructArray<Vector2>) }), value);
 				}
 			}
 			public static event hook_AverageVector2_List1 AverageVector2_List1
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(List<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(List<Vector2>) }), value);
 				}
 			}
 			public static event hook_AverageVector2_List1Prefix AverageVector2_List1Prefix
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(List<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(List<Vector2>) }), value);
 				}
 			}
 			public static event hook_AverageVector2_IEnumerable1 AverageVector2_IEnumerable1
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector2>) }), value);
 				}
 			}
 			public static event hook_AverageVector2_IEnumerable1Prefix AverageVector2_IEnumerable1Prefix
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "AverageVector2", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector2>) }), value);
 				}
 			}
 			public static event hook_SumVector2_Il2CppStructArray1 SumVector2_Il2CppStructArray1
@@ -137,67 +137,67 @@ namespace BoneLib
 				add
 				{
 					// The Sum events mirror the Average events and target the SumVector2 overloads
-					// by the same name-only lookup.
-					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					// by the same name and parameter-type lookup.
+					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(Il2CppStructArray<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(Il2CppStructArray<Vector2>) }), value);
 				}
 			}
 			public static event hook_SumVector2_Il2CppStructArray1Prefix SumVector2_Il2CppStructArray1Prefix
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(Il2CppStructArray<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(Il2CppStructArray<Vector2>) }), value);
 				}
 			}
 			public static event hook_SumVector2_List1 SumVector2_List1
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(List<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(List<Vector2>) }), value);
 				}
 			}
 			public static event hook_SumVector2_List1Prefix SumVector2_List1Prefix
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(List<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(List<Vector2>) }), value);
 				}
 			}
 			public static event hook_SumVector2_IEnumerable1 SumVector2_IEnumerable1
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector2>) }), value);
 				}
 			}
 			public static event hook_SumVector2_IEnumerable1Prefix SumVector2_IEnumerable1Prefix
 			{
 				add
 				{
-					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector2>) }), value);
 				}
 				remove
 				{
-					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2"), value);
+					global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(global::BoneLib.Vector2ExtensionMethods), "SumVector2", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector2>) }), value);
 				}
 			}
 			public static event hook_GetXnY GetXnY
