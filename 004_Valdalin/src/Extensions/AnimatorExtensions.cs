@@ -32,8 +32,8 @@ namespace Valdalin.Extensions
 
         public static Dictionary<int, List<int>> GetNewCache(Animator animator)
         {
-            // One list per layer index, 0 to layerCount - 1; an Animator with no layers gives an
-            // empty dictionary.
+            // One list per layer index, 0 to layerCount - 1, plus any other bucket a parameter hash
+            // names.
             Dictionary<int, List<int>> dictionary = new Dictionary<int, List<int>>();
             for (int i = 0; i < animator.layerCount; i++)
             {
@@ -43,17 +43,22 @@ namespace Valdalin.Extensions
             AnimatorControllerParameter[] parameters = animator.parameters;
             foreach (AnimatorControllerParameter animatorControllerParameter in parameters)
             {
-                // Buckets by the top ten bits of the hash, which works only when that value is
-                // below layerCount; a hash whose bucket does not exist (including any negative
-                // hash) throws KeyNotFoundException here.
-                dictionary[animatorControllerParameter.nameHash >> 22].Add(animatorControllerParameter
+                // Buckets by the hash shifted right by 22; a bucket that does not exist yet is
+                // created here.
+                int bucketKey = animatorControllerParameter.nameHash >> 22;
+                if (!dictionary.TryGetValue(bucketKey, out List<int> bucketList))
+                {
+                    bucketList = new List<int>();
+                    dictionary[bucketKey] = bucketList;
+                }
+                bucketList.Add(animatorControllerParameter
                     .nameHash);
             }
 
             // Sorted so a caller can binary-search a bucket.
-            for (int k = 0; k < animator.layerCount; k++)
+            foreach (List<int> sortedBucket in dictionary.Values)
             {
-                dictionary[k].Sort();
+                sortedBucket.Sort();
             }
 
             return dictionary;
