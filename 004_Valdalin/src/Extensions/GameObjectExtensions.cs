@@ -80,13 +80,13 @@ namespace Valdalin.Extensions
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_GetFullPath_ComponentPrefix(UnityEngine.Component objectTarget);
             /// <summary>
-            /// Postfix hook for the Component overload of GetFullPath. The lookup is by the bare
-            /// name "GetFullPath", which three overloads share.
+            /// Postfix hook for the Component overload of GetFullPath. The lookup gives the
+            /// parameter type, because three overloads share the name "GetFullPath".
             /// </summary>
             public static event hook_GetFullPath_Component GetFullPath_Component
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.Component) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.Component) }), value);
             }
             /// <summary>
             /// Prefix hook for the Component overload of GetFullPath. It uses the same name lookup
@@ -94,8 +94,8 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_GetFullPath_ComponentPrefix GetFullPath_ComponentPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.Component) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.Component) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_GetFullPath_GameObject(UnityEngine.GameObject objectTarget);
@@ -106,16 +106,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_GetFullPath_GameObject GetFullPath_GameObject
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.GameObject) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.GameObject) }), value);
             }
             /// <summary>
             /// Prefix hook for the GameObject overload of GetFullPath.
             /// </summary>
             public static event hook_GetFullPath_GameObjectPrefix GetFullPath_GameObjectPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.GameObject) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.GameObject) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_GetFullPath_Transform(UnityEngine.Transform objectTarget);
@@ -126,16 +126,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_GetFullPath_Transform GetFullPath_Transform
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.Transform) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.Transform) }), value);
             }
             /// <summary>
             /// Prefix hook for the Transform overload of GetFullPath.
             /// </summary>
             public static event hook_GetFullPath_TransformPrefix GetFullPath_TransformPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.Transform) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "GetFullPath", new[] { typeof(UnityEngine.Transform) }), value);
             }
             /// <summary>
             /// The StringBuilder parameter is typed as object here, so a handler has to cast it
@@ -174,16 +174,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesLayerAndTag_Component_LayerMask_List1 PassesLayerAndTag_Component_LayerMask_List1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag", new[] { typeof(UnityEngine.Component), typeof(UnityEngine.LayerMask), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag", new[] { typeof(UnityEngine.Component), typeof(UnityEngine.LayerMask), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             /// <summary>
             /// Prefix hook for PassesLayerAndTag on a Component.
             /// </summary>
             public static event hook_PassesLayerAndTag_Component_LayerMask_List1Prefix PassesLayerAndTag_Component_LayerMask_List1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag", new[] { typeof(UnityEngine.Component), typeof(UnityEngine.LayerMask), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag", new[] { typeof(UnityEngine.Component), typeof(UnityEngine.LayerMask), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesLayer_Component_LayerMask(UnityEngine.Component other, UnityEngine.LayerMask layerMask);
@@ -194,16 +194,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesLayer_Component_LayerMask PassesLayer_Component_LayerMask
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer", new[] { typeof(UnityEngine.Component), typeof(UnityEngine.LayerMask) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer", new[] { typeof(UnityEngine.Component), typeof(UnityEngine.LayerMask) }), value);
             }
             /// <summary>
             /// Prefix hook for the Component layer-mask check.
             /// </summary>
             public static event hook_PassesLayer_Component_LayerMaskPrefix PassesLayer_Component_LayerMaskPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer", new[] { typeof(UnityEngine.Component), typeof(UnityEngine.LayerMask) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer", new[] { typeof(UnityEngine.Component), typeof(UnityEngine.LayerMask) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesTag_Component_string(UnityEngine.Component other, string tagWhiteList);
@@ -214,16 +214,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesTag_Component_string PassesTag_Component_string
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.Component), typeof(string) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.Component), typeof(string) }), value);
             }
             /// <summary>
             /// Prefix hook for PassesTag with a single allowed tag string.
             /// </summary>
             public static event hook_PassesTag_Component_stringPrefix PassesTag_Component_stringPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.Component), typeof(string) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.Component), typeof(string) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesTag_Component_List1(UnityEngine.Component other, object tagWhiteList);
@@ -234,16 +234,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesTag_Component_List1 PassesTag_Component_List1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.Component), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.Component), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             /// <summary>
             /// Prefix hook for PassesTag with a list of allowed tags.
             /// </summary>
             public static event hook_PassesTag_Component_List1Prefix PassesTag_Component_List1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.Component), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.Component), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesTagBlackList_Component_List1(UnityEngine.Component other, object tagBlackList);
@@ -254,16 +254,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesTagBlackList_Component_List1 PassesTagBlackList_Component_List1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.Component), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.Component), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             /// <summary>
             /// Prefix hook for the block-list check with a list of tags.
             /// </summary>
             public static event hook_PassesTagBlackList_Component_List1Prefix PassesTagBlackList_Component_List1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.Component), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.Component), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesTagBlackList_Component_string(UnityEngine.Component other, string tagBlackList);
@@ -274,16 +274,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesTagBlackList_Component_string PassesTagBlackList_Component_string
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.Component), typeof(string) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.Component), typeof(string) }), value);
             }
             /// <summary>
             /// Prefix hook for the block-list check with a single tag string.
             /// </summary>
             public static event hook_PassesTagBlackList_Component_stringPrefix PassesTagBlackList_Component_stringPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.Component), typeof(string) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.Component), typeof(string) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesLayerAndTag_GameObject_LayerMask_List1(UnityEngine.GameObject other, UnityEngine.LayerMask layerMask, object tagWhiteList);
@@ -294,16 +294,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesLayerAndTag_GameObject_LayerMask_List1 PassesLayerAndTag_GameObject_LayerMask_List1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag", new[] { typeof(UnityEngine.GameObject), typeof(UnityEngine.LayerMask), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag", new[] { typeof(UnityEngine.GameObject), typeof(UnityEngine.LayerMask), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             /// <summary>
             /// Prefix hook for the layer-and-tag check on a GameObject.
             /// </summary>
             public static event hook_PassesLayerAndTag_GameObject_LayerMask_List1Prefix PassesLayerAndTag_GameObject_LayerMask_List1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag", new[] { typeof(UnityEngine.GameObject), typeof(UnityEngine.LayerMask), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayerAndTag", new[] { typeof(UnityEngine.GameObject), typeof(UnityEngine.LayerMask), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesLayer_GameObject_LayerMask(UnityEngine.GameObject other, UnityEngine.LayerMask layerMask);
@@ -314,16 +314,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesLayer_GameObject_LayerMask PassesLayer_GameObject_LayerMask
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer", new[] { typeof(UnityEngine.GameObject), typeof(UnityEngine.LayerMask) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer", new[] { typeof(UnityEngine.GameObject), typeof(UnityEngine.LayerMask) }), value);
             }
             /// <summary>
             /// Prefix hook for the layer check on a GameObject.
             /// </summary>
             public static event hook_PassesLayer_GameObject_LayerMaskPrefix PassesLayer_GameObject_LayerMaskPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer", new[] { typeof(UnityEngine.GameObject), typeof(UnityEngine.LayerMask) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesLayer", new[] { typeof(UnityEngine.GameObject), typeof(UnityEngine.LayerMask) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesTag_GameObject_List1(UnityEngine.GameObject other, object tagWhiteList);
@@ -334,16 +334,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesTag_GameObject_List1 PassesTag_GameObject_List1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.GameObject), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.GameObject), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             /// <summary>
             /// Prefix hook for PassesTag on a GameObject with a list of allowed tags.
             /// </summary>
             public static event hook_PassesTag_GameObject_List1Prefix PassesTag_GameObject_List1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.GameObject), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.GameObject), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesTagBlackList_GameObject_List1(UnityEngine.GameObject other, object tagBlackList);
@@ -354,16 +354,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesTagBlackList_GameObject_List1 PassesTagBlackList_GameObject_List1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.GameObject), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.GameObject), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             /// <summary>
             /// Prefix hook for the GameObject block-list check with a list of tags.
             /// </summary>
             public static event hook_PassesTagBlackList_GameObject_List1Prefix PassesTagBlackList_GameObject_List1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.GameObject), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.GameObject), typeof(Il2CppSystem.Collections.Generic.List<string>) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesTagBlackList_GameObject_string(UnityEngine.GameObject other, string tagBlackList);
@@ -374,16 +374,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesTagBlackList_GameObject_string PassesTagBlackList_GameObject_string
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.GameObject), typeof(string) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.GameObject), typeof(string) }), value);
             }
             /// <summary>
             /// Prefix hook for the GameObject block-list check with a single tag string.
             /// </summary>
             public static event hook_PassesTagBlackList_GameObject_stringPrefix PassesTagBlackList_GameObject_stringPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.GameObject), typeof(string) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTagBlackList", new[] { typeof(UnityEngine.GameObject), typeof(string) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_PassesTag_GameObject_string(UnityEngine.GameObject other, string tagWhiteList);
@@ -394,16 +394,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_PassesTag_GameObject_string PassesTag_GameObject_string
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.GameObject), typeof(string) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.GameObject), typeof(string) }), value);
             }
             /// <summary>
             /// Prefix hook for PassesTag on a GameObject with a single allowed tag string.
             /// </summary>
             public static event hook_PassesTag_GameObject_stringPrefix PassesTag_GameObject_stringPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.GameObject), typeof(string) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "PassesTag", new[] { typeof(UnityEngine.GameObject), typeof(string) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_SetActiveTrue(UnityEngine.GameObject target);
@@ -459,16 +459,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_DestroySafe_List1 DestroySafe_List1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe", new[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe", new[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>) }), value);
             }
             /// <summary>
             /// Prefix hook for DestroySafe on a list. Returning false skips the destroy.
             /// </summary>
             public static event hook_DestroySafe_List1Prefix DestroySafe_List1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe", new[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe", new[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.GameObject>) }), value);
             }
             [Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_DestroySafe_IEnumerable1(object objects);
@@ -479,16 +479,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_DestroySafe_IEnumerable1 DestroySafe_IEnumerable1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe", new[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.GameObject>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe", new[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.GameObject>) }), value);
             }
             /// <summary>
             /// Prefix hook for DestroySafe on any sequence of objects.
             /// </summary>
             public static event hook_DestroySafe_IEnumerable1Prefix DestroySafe_IEnumerable1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe", new[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.GameObject>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameObjectExtensions), "DestroySafe", new[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.GameObject>) }), value);
             }
             /// <summary>
             /// The objects and the target active state both go to handlers, with the collection
