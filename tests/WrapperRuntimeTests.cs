@@ -108,6 +108,20 @@ public unsafe class WrapperRuntimeTests
     }
 
     [Fact]
+    public void HookOnAnOverloadedMethodAttachesToTheOverloadItsEventNames()
+    {
+        var seen = new System.Collections.Generic.List<float>();
+        Valdalin.Extensions.MathExtensions.Hooks.hook_CalculateRemap_float_float_float after = (factor, remapMin, remapMax) => seen.Add(remapMax);
+
+        Valdalin.Extensions.MathExtensions.Hooks.CalculateRemap_float_float_float += after;
+        Valdalin.Extensions.MathExtensions.CalculateRemap(0.5f, 1f, 2f);
+        Valdalin.Extensions.MathExtensions.CalculateRemap(0.5f, new Vector2(1f, 3f));
+        Valdalin.Extensions.MathExtensions.Hooks.CalculateRemap_float_float_float -= after;
+
+        Assert.Equal(new[] { 2f }, seen);
+    }
+
+    [Fact]
     public void VirtualCallReachesTheOverrideOfTheObjectsClass()
     {
         NativeRuntime.SetBody(typeof(Sons.Multiplayer.BoltPrefabPoolManager), "GetDontDestroyOnLoad", call => true);

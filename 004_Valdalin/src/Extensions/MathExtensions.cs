@@ -92,12 +92,12 @@ namespace Valdalin.Extensions
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_CalculateRemap_float_Vector2(float factor, UnityEngine.Vector2 remap);
             /// <summary>
-            /// Add and remove look the target up by name on every call, and always with null for
-            /// the parameter types. To unsubscribe, pass the same delegate instance that was added.
+            /// Add and remove look the target up by name and parameter types on every call, so each
+            /// event hooks its own overload. To unsubscribe, pass the same delegate instance that was added.
             /// </summary>
             public static event hook_CalculateRemap_float_Vector2 CalculateRemap_float_Vector2 {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), null), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), null), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), new Type[] { typeof(float), typeof(UnityEngine.Vector2) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), new Type[] { typeof(float), typeof(UnityEngine.Vector2) }), value);
             }
             /// <summary>
             /// Prefix delegates return bool so a handler can intercept the call. Postfix handlers
@@ -106,20 +106,20 @@ namespace Valdalin.Extensions
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_CalculateRemap_float_Vector2Prefix(float factor, UnityEngine.Vector2 remap);
             public static event hook_CalculateRemap_float_Vector2Prefix CalculateRemap_float_Vector2Prefix {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), null), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), null), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), new Type[] { typeof(float), typeof(UnityEngine.Vector2) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), new Type[] { typeof(float), typeof(UnityEngine.Vector2) }), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_CalculateRemap_float_float_float(float factor, float remapMin, float remapMax);
             public static event hook_CalculateRemap_float_float_float CalculateRemap_float_float_float {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), null), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), null), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), new Type[] { typeof(float), typeof(float), typeof(float) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), new Type[] { typeof(float), typeof(float), typeof(float) }), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_CalculateRemap_float_float_floatPrefix(float factor, float remapMin, float remapMax);
             public static event hook_CalculateRemap_float_float_floatPrefix CalculateRemap_float_float_floatPrefix {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), null), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), null), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), new Type[] { typeof(float), typeof(float), typeof(float) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateRemap), new Type[] { typeof(float), typeof(float), typeof(float) }), value);
             }
             /// <summary>
             /// The inverse hooks follow the same postfix and prefix pattern. Their first parameter
@@ -128,26 +128,26 @@ namespace Valdalin.Extensions
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_CalculateInverseRemap_float_Vector2(float remapedValue, UnityEngine.Vector2 remap);
             public static event hook_CalculateInverseRemap_float_Vector2 CalculateInverseRemap_float_Vector2 {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), null), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), null), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), new Type[] { typeof(float), typeof(UnityEngine.Vector2) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), new Type[] { typeof(float), typeof(UnityEngine.Vector2) }), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_CalculateInverseRemap_float_Vector2Prefix(float remapedValue, UnityEngine.Vector2 remap);
             public static event hook_CalculateInverseRemap_float_Vector2Prefix CalculateInverseRemap_float_Vector2Prefix {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), null), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), null), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), new Type[] { typeof(float), typeof(UnityEngine.Vector2) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), new Type[] { typeof(float), typeof(UnityEngine.Vector2) }), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_CalculateInverseRemap_float_float_float(float remapedValue, float remapMin, float remapMax);
             public static event hook_CalculateInverseRemap_float_float_float CalculateInverseRemap_float_float_float {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), null), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), null), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), new Type[] { typeof(float), typeof(float), typeof(float) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), new Type[] { typeof(float), typeof(float), typeof(float) }), value);
             }
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_CalculateInverseRemap_float_float_floatPrefix(float remapedValue, float remapMin, float remapMax);
             public static event hook_CalculateInverseRemap_float_float_floatPrefix CalculateInverseRemap_float_float_floatPrefix {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), null), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), null), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), new Type[] { typeof(float), typeof(float), typeof(float) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathExtensions), nameof(CalculateInverseRemap), new Type[] { typeof(float), typeof(float), typeof(float) }), value);
             }
         }
         #endregion
