@@ -364,13 +364,13 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                // The lookup uses the name "AverageVector4" alone, without parameter types. The
-                // array, list and sequence events therefore all resolve their target the same way.
-                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                // The lookup uses the name "AverageVector4" together with the parameter type, so the
+                // array, list and sequence events each resolve their own overload.
+                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppStructArray<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppStructArray<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -382,11 +382,11 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppStructArray<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppStructArray<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -394,12 +394,12 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                // The list overload's event uses the same name-only lookup as the array overload.
-                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                // The list overload's event looks up its overload by name and parameter type, as the array overload does.
+                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -407,11 +407,11 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -419,12 +419,12 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                // The sequence overload's event also resolves its target by name only.
-                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                // The sequence overload's event also resolves its target by name and parameter type.
+                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -432,11 +432,11 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "AverageVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -444,13 +444,13 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                // As with the average events, the sum events look up "SumVector4" by name without
-                // parameter types.
-                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                // As with the average events, the sum events look up "SumVector4" by name and
+                // parameter type.
+                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppStructArray<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppStructArray<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -458,11 +458,11 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppStructArray<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppStructArray<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -474,11 +474,11 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -486,11 +486,11 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -502,11 +502,11 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Vector4>) }), value);
             }
         }
 
@@ -514,11 +514,11 @@ public static class Vector4ExtensionMethods
         {
             add
             {
-                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Vector4>) }), value);
             }
             remove
             {
-                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4"), value);
+                global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(Vector4ExtensionMethods), "SumVector4", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<UnityEngine.Vector4>) }), value);
             }
         }
     }
