@@ -318,18 +318,17 @@ public abstract class MeshReferenceFinder : Il2CppSystem.Object
         }
 
         /// <summary>
-        /// Both GetGameObjectPath overloads are resolved here by name alone, with no parameter
-        /// types given.
+        /// Each GetGameObjectPath overload is resolved here by name and its parameter type.
         /// </summary>
         public static event hook_GetGameObjectPath_Component GetGameObjectPath_Component
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath", new Type[] { typeof(Component) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath"), value);
+                HookManager.Remove(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath", new Type[] { typeof(Component) }), value);
             }
         }
 
@@ -337,11 +336,11 @@ public abstract class MeshReferenceFinder : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath", new Type[] { typeof(Component) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath"), value);
+                HookManager.Remove(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath", new Type[] { typeof(Component) }), value);
             }
         }
 
@@ -349,11 +348,11 @@ public abstract class MeshReferenceFinder : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath", new Type[] { typeof(GameObject) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath"), value);
+                HookManager.Remove(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath", new Type[] { typeof(GameObject) }), value);
             }
         }
 
@@ -361,11 +360,11 @@ public abstract class MeshReferenceFinder : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath", new Type[] { typeof(GameObject) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath"), value);
+                HookManager.Remove(AccessTools.Method(typeof(MeshReferenceFinder), "GetGameObjectPath", new Type[] { typeof(GameObject) }), value);
             }
         }
 
