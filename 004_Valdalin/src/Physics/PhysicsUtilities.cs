@@ -80,20 +80,20 @@ namespace Valdalin.Physics {
         /// </summary>
         public static class Hooks {
             public static event hook_CalculateForwardFromRayHitNormal_Transform_LayerMask_Vector3_float_float CalculateForwardFromRayHitNormal_Transform_LayerMask_Vector3_float_float {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), new Type[] { typeof(Transform), typeof(LayerMask), typeof(Vector3), typeof(float), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), new Type[] { typeof(Transform), typeof(LayerMask), typeof(Vector3), typeof(float), typeof(float) }, null), value);
             }
             public static event hook_CalculateForwardFromRayHitNormal_Transform_LayerMask_Vector3_float_floatPrefix CalculateForwardFromRayHitNormal_Transform_LayerMask_Vector3_float_floatPrefix {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), new Type[] { typeof(Transform), typeof(LayerMask), typeof(Vector3), typeof(float), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), new Type[] { typeof(Transform), typeof(LayerMask), typeof(Vector3), typeof(float), typeof(float) }, null), value);
             }
             public static event hook_CalculateForwardFromRayHitNormal_Vector3_Vector3_LayerMask_float_float_Vector3_refVector3 CalculateForwardFromRayHitNormal_Vector3_Vector3_LayerMask_float_float_Vector3_refVector3 {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), new Type[] { typeof(Vector3), typeof(Vector3), typeof(LayerMask), typeof(float), typeof(float), typeof(Vector3), typeof(Vector3).MakeByRefType() }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), new Type[] { typeof(Vector3), typeof(Vector3), typeof(LayerMask), typeof(float), typeof(float), typeof(Vector3), typeof(Vector3).MakeByRefType() }, null), value);
             }
             public static event hook_CalculateForwardFromRayHitNormal_Vector3_Vector3_LayerMask_float_float_Vector3_refVector3Prefix CalculateForwardFromRayHitNormal_Vector3_Vector3_LayerMask_float_float_Vector3_refVector3Prefix {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), new Type[] { typeof(Vector3), typeof(Vector3), typeof(LayerMask), typeof(float), typeof(float), typeof(Vector3), typeof(Vector3).MakeByRefType() }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PhysicsUtilities), nameof( PhysicsUtilities.CalculateForwardFromRayHitNormal), new Type[] { typeof(Vector3), typeof(Vector3), typeof(LayerMask), typeof(float), typeof(float), typeof(Vector3), typeof(Vector3).MakeByRefType() }, null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
