@@ -134,20 +134,18 @@ public class QuaternionExtensionMethods : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// All three RandomRotation event pairs look up the method by name alone, with null
-		/// parameter types. The method they patch is therefore not chosen by the delegate's
-		/// signature, and handlers for the float, Vector3 and Vector3-pair versions all go to the
-		/// same lookup.
+		/// Each RandomRotation event passes the parameter types of its overload, so the method it
+		/// patches is chosen by the delegate's signature.
 		/// </summary>
 		public static event hook_RandomRotation_float RandomRotation_float
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(float) }, null), value);
 			}
 		}
 
@@ -155,11 +153,11 @@ public class QuaternionExtensionMethods : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(float) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(float) }, null), value);
 			}
 		}
 
@@ -167,11 +165,11 @@ public class QuaternionExtensionMethods : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(Vector3) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(Vector3) }, null), value);
 			}
 		}
 
@@ -179,27 +177,26 @@ public class QuaternionExtensionMethods : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(Vector3) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(Vector3) }, null), value);
 			}
 		}
 
 		/// <summary>
-		/// The two-vector version resolves by name in the same way as the other RandomRotation
-		/// events above.
+		/// The two-vector postfix and prefix events pass both parameter types.
 		/// </summary>
 		public static event hook_RandomRotation_Vector3_Vector3 RandomRotation_Vector3_Vector3
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(Vector3), typeof(Vector3) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(Vector3), typeof(Vector3) }, null), value);
 			}
 		}
 
@@ -207,11 +204,11 @@ public class QuaternionExtensionMethods : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(Vector3), typeof(Vector3) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(QuaternionExtensionMethods), "RandomRotation", new Type[] { typeof(Vector3), typeof(Vector3) }, null), value);
 			}
 		}
 	}
