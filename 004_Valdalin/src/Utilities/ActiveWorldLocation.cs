@@ -252,6 +252,16 @@ public class ActiveWorldLocation : Types.SingletonBehaviour<ActiveWorldLocation>
         }
     }
 
+    public static unsafe bool TryGetTransform(out Transform result)
+    {
+        nint value = 0;
+        nint* args = stackalloc nint[1];
+        args[0] = (nint)(&value);
+        nint returned = Invoke(NativeMethodInfoPtr_TryGetTransform_Public_Static_Boolean_byref_Transform_0, 0, (void**)args);
+        result = value == 0 ? null : new Transform(value);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
+    }
+
     public static unsafe WorldAreaTypeTracker WorldAreaTypeTracker
     {
         get
@@ -313,6 +323,17 @@ public class ActiveWorldLocation : Types.SingletonBehaviour<ActiveWorldLocation>
     public void OnDrawGizmos()
     {
         InvokeInstance(NativeMethodInfoPtr_OnDrawGizmos_Private_Void_0);
+    }
+
+    public static unsafe bool TryGetInstance(out ActiveWorldLocation result, bool createIfMissing)
+    {
+        nint value = 0;
+        nint* args = stackalloc nint[2];
+        args[0] = (nint)(&value);
+        args[1] = (nint)(&createIfMissing);
+        nint returned = Invoke(NativeMethodInfoPtr_TryGetInstance_Private_Static_Boolean_byref_ActiveWorldLocation_Boolean_0, 0, (void**)args);
+        result = value == 0 ? null : new ActiveWorldLocation(value);
+        return *(bool*)IL2CPP.il2cpp_object_unbox(returned);
     }
 
     public Il2CppSystem.Collections.Generic.List<Camera> _cameras
@@ -531,8 +552,8 @@ public class ActiveWorldLocation : Types.SingletonBehaviour<ActiveWorldLocation>
         }
 
         /// <summary>
-        /// TryGetTransform and TryGetInstance have no wrapper methods on this class. So Target can
-        /// return null for them, and what HookManager then does is not shown here.
+        /// TryGetTransform and TryGetInstance resolve to the static wrapper methods declared on
+        /// this class.
         /// </summary>
         public static event hook_TryGetTransform TryGetTransform
         {
