@@ -298,53 +298,52 @@ public Easing(System.IntPtr pointer) : base(pointer)
             }
 
             /// <summary>
-            /// This event and the Vector2 form below both find their target by the name
-            /// "LineLineIntersection" alone. The overload shown in the event name does not take
-            /// part in the lookup.
+            /// This event finds its target by the name "LineLineIntersection" and the parameter
+            /// types of the overload shown in the event name.
             /// </summary>
             public static event hook_LineLineIntersection_refVector3_Vector3_Vector3_Vector3_Vector3 LineLineIntersection_refVector3_Vector3_Vector3_Vector3_Vector3 {
                 add {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(MathEx), "LineLineIntersection"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(MathEx), "LineLineIntersection", new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3) }), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "LineLineIntersection"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "LineLineIntersection", new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3) }), value);
                 }
             }
 
             /// <summary>
-            /// Prefix counterpart that uses the same name-only lookup as the postfix event above.
+            /// Prefix counterpart that uses the same typed lookup as the postfix event above.
             /// </summary>
             public static event hook_LineLineIntersection_refVector3_Vector3_Vector3_Vector3_Vector3Prefix LineLineIntersection_refVector3_Vector3_Vector3_Vector3_Vector3Prefix {
                 add {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(MathEx), "LineLineIntersection"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(MathEx), "LineLineIntersection", new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3) }), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "LineLineIntersection"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "LineLineIntersection", new Type[] { typeof(Vector3).MakeByRefType(), typeof(Vector3), typeof(Vector3), typeof(Vector3), typeof(Vector3) }), value);
                 }
             }
 
             /// <summary>
-            /// Uses the same lookup string as the Vector3 form, so both events resolve through one
-            /// AccessTools.Method call on that name.
+            /// Looks up the Vector2 overload of LineLineIntersection by name and parameter types,
+            /// so the other overloads are not picked.
             /// </summary>
             public static event hook_LineLineIntersection_refVector2_Vector2_Vector2_Vector2_Vector2 LineLineIntersection_refVector2_Vector2_Vector2_Vector2_Vector2 {
                 add {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(MathEx), "LineLineIntersection"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(MathEx), "LineLineIntersection", new Type[] { typeof(Vector2).MakeByRefType(), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "LineLineIntersection"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "LineLineIntersection", new Type[] { typeof(Vector2).MakeByRefType(), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }), value);
                 }
             }
 
             /// <summary>
-            /// Prefix counterpart of the Vector2 form, which uses the same lookup string.
+            /// Prefix counterpart of the Vector2 form, which uses the same lookup.
             /// </summary>
             public static event hook_LineLineIntersection_refVector2_Vector2_Vector2_Vector2_Vector2Prefix LineLineIntersection_refVector2_Vector2_Vector2_Vector2_Vector2Prefix {
                 add {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(MathEx), "LineLineIntersection"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(MathEx), "LineLineIntersection", new Type[] { typeof(Vector2).MakeByRefType(), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "LineLineIntersection"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "LineLineIntersection", new Type[] { typeof(Vector2).MakeByRefType(), typeof(Vector2), typeof(Vector2), typeof(Vector2), typeof(Vector2) }), value);
                 }
             }
 
@@ -385,27 +384,27 @@ public Easing(System.IntPtr pointer) : base(pointer)
             }
 
             /// <summary>
-            /// The lookup uses only the name "ProjectPointOnLineSegment". The parameter types in
-            /// the event name are not passed to AccessTools.
+            /// The lookup uses the name "ProjectPointOnLineSegment" and the parameter types in the
+            /// event name, so the three-parameter overload is selected.
             /// </summary>
             public static event hook_ProjectPointOnLineSegment_Vector3_Vector3_Vector3 ProjectPointOnLineSegment_Vector3_Vector3_Vector3 {
                 add {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }), value);
                 }
             }
 
             /// <summary>
-            /// Prefix form that uses the same name-only lookup as the postfix event above.
+            /// Prefix form that uses the same typed lookup as the postfix event above.
             /// </summary>
             public static event hook_ProjectPointOnLineSegment_Vector3_Vector3_Vector3Prefix ProjectPointOnLineSegment_Vector3_Vector3_Vector3Prefix {
                 add {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", new Type[] { typeof(Vector3), typeof(Vector3), typeof(Vector3) }), value);
                 }
             }
 
