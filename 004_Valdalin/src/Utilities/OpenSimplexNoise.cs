@@ -65,6 +65,7 @@ namespace Valdalin.Utilities
             // parameterless constructor allocate an instance of the right native class.
             Il2CppClassPointerStore<OpenSimplexNoise>.NativeClassPtr = IL2CPP.GetIl2CppClass("Valdalin.dll", "Valdalin.Utilities", "OpenSimplexNoise");
             var classPtr = Il2CppClassPointerStore<OpenSimplexNoise>.NativeClassPtr;
+            IL2CPP.il2cpp_runtime_class_init(classPtr);
             NativeFieldInfoPtr_STRETCH_2D = IL2CPP.GetIl2CppField(classPtr, "STRETCH_2D");
             NativeFieldInfoPtr_STRETCH_3D = IL2CPP.GetIl2CppField(classPtr, "STRETCH_3D");
             NativeFieldInfoPtr_STRETCH_4D = IL2CPP.GetIl2CppField(classPtr, "STRETCH_4D");
@@ -421,8 +422,8 @@ namespace Valdalin.Utilities
             {
                 // Postfix on Evaluate that receives the instance and the two coordinates but not
                 // the returned value.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float) }, null), value);
             }
             /// <summary>
             /// <inheritdoc cref="hook_Evaluate_float_floatPrefix"/>
@@ -430,8 +431,8 @@ namespace Valdalin.Utilities
             /// </summary>
             public static event hook_Evaluate_float_floatPrefix Evaluate_float_floatPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float) }, null), value);
             }
 
             /// <summary>
@@ -450,8 +451,8 @@ namespace Valdalin.Utilities
             public static event hook_Evaluate_float_float_float Evaluate_float_float_float
             {
                 // Postfix on Evaluate that receives the instance and three coordinates.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
             /// <summary>
             /// <inheritdoc cref="hook_Evaluate_float_float_floatPrefix"/>
@@ -459,8 +460,8 @@ namespace Valdalin.Utilities
             /// </summary>
             public static event hook_Evaluate_float_float_floatPrefix Evaluate_float_float_floatPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float), typeof(float) }, null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -476,8 +477,8 @@ namespace Valdalin.Utilities
             public static event hook_Evaluate_float_float_float_float Evaluate_float_float_float_float
             {
                 // Postfix on Evaluate that receives the instance and four coordinates.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
             /// <summary>
             /// <inheritdoc cref="hook_Evaluate_float_float_float_floatPrefix"/>
@@ -485,8 +486,8 @@ namespace Valdalin.Utilities
             /// </summary>
             public static event hook_Evaluate_float_float_float_floatPrefix Evaluate_float_float_float_floatPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(OpenSimplexNoise), "Evaluate", new Type[] { typeof(float), typeof(float), typeof(float), typeof(float) }, null), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
