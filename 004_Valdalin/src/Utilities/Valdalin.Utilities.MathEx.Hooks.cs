@@ -269,18 +269,18 @@ public static partial class MathEx
 		}
 
 		/// <summary>
-		/// The three Vector3 parameters in this event name appear nowhere in the lookup. It asks
-		/// only for "GetDistPointToLine", the same name the Vector2 event below uses.
+		/// The three Vector3 parameters in this event name are passed to the lookup, so it selects
+		/// the Vector3 overload of "GetDistPointToLine" and not the Vector2 one below.
 		/// </summary>
 		public static event hook_GetDistPointToLine_Vector3_Vector3_Vector3 GetDistPointToLine_Vector3_Vector3_Vector3
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -288,27 +288,27 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
 		/// <summary>
-		/// This event uses the same name-only lookup as the Vector3 event above. The
-		/// "_Vector2_Vector2_Vector2" suffix lives only in the event and delegate names.
+		/// This event passes its three Vector2 parameter types to the lookup, like the Vector3 event
+		/// above, so it selects the Vector2 overload.
 		/// </summary>
 		public static event hook_GetDistPointToLine_Vector2_Vector2_Vector2 GetDistPointToLine_Vector2_Vector2_Vector2
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -316,11 +316,11 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToLine", new Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -349,18 +349,18 @@ public static partial class MathEx
 		}
 
 		/// <summary>
-		/// Both GetDistPointToPolyLine event pairs look up the bare name "GetDistPointToPolyLine".
-		/// The parameter lists in their names are not given to the lookup.
+		/// Both GetDistPointToPolyLine event pairs pass the parameter types of their overload to
+		/// the lookup.
 		/// </summary>
 		public static event hook_GetDistPointToPolyLine_IList1_int_int_Vector2 GetDistPointToPolyLine_IList1_int_int_Vector2
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", new Type[] { typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>), typeof(int), typeof(int), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", new Type[] { typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>), typeof(int), typeof(int), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -368,11 +368,11 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", new Type[] { typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>), typeof(int), typeof(int), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", new Type[] { typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>), typeof(int), typeof(int), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -380,11 +380,11 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", new Type[] { typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", new Type[] { typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -392,27 +392,27 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", new Type[] { typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "GetDistPointToPolyLine", new Type[] { typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>), typeof(UnityEngine.Vector2) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
 		/// <summary>
-		/// The ref Vector3 in the event name is not passed to the lookup either. Only the name
-		/// "ProjectPointOnLineSegment" is resolved.
+		/// The parameter types in the event name, with the ref Vector3, are passed to the lookup of
+		/// "ProjectPointOnLineSegment".
 		/// </summary>
 		public static event hook_ProjectPointOnLineSegment_Vector3_Vector3_Vector3_refVector3 ProjectPointOnLineSegment_Vector3_Vector3_Vector3_refVector3
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3).MakeByRefType() }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3).MakeByRefType() }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -420,11 +420,11 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3).MakeByRefType() }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "ProjectPointOnLineSegment", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3).MakeByRefType() }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -453,18 +453,18 @@ public static partial class MathEx
 		}
 
 		/// <summary>
-		/// RotateY appears with a Vector2 pair and a Vector3 pair of events. All four resolve the
-		/// target from the same name string, with no parameter types.
+		/// RotateY appears with a Vector2 pair and a Vector3 pair of events. Each pair passes its
+		/// parameter types to the lookup.
 		/// </summary>
 		public static event hook_RotateY_Vector2_float RotateY_Vector2_float
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -472,11 +472,11 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", new Type[] { typeof(UnityEngine.Vector2), typeof(float) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -484,11 +484,11 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", new Type[] { typeof(UnityEngine.Vector3), typeof(float) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", new Type[] { typeof(UnityEngine.Vector3), typeof(float) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -496,11 +496,11 @@ public static partial class MathEx
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", new Type[] { typeof(UnityEngine.Vector3), typeof(float) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "RotateY", new Type[] { typeof(UnityEngine.Vector3), typeof(float) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -606,17 +606,17 @@ public static partial class MathEx
 
 		/// <summary>
 		/// This event pair is postfix only, as no Prefix event for IsPointInPolygon is declared in
-		/// this class. It looks up by name like the others.
+		/// this class. It looks up by name and parameter types.
 		/// </summary>
 		public static event hook_IsPointInPolygon_Vector3_IList1 IsPointInPolygon_Vector3_IList1
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "IsPointInPolygon", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MathEx), "IsPointInPolygon", new Type[] { typeof(UnityEngine.Vector3), typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "IsPointInPolygon", (Type[])null, (Type[])null), (Delegate)(object)value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MathEx), "IsPointInPolygon", new Type[] { typeof(UnityEngine.Vector3), typeof(Il2CppSystem.Collections.Generic.IList<UnityEngine.Vector2>) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 	}
