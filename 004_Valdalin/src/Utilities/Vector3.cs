@@ -214,15 +214,15 @@ public static class Hooks
 	{
 		add
 		{
-			// The method is looked up by name only, so the lookup is the same for every
-			// AverageVector3 event.
-			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			// The method is looked up by name and parameter types, so each AverageVector3 event
+			// targets its own overload.
+			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppStructArray<Vector3>) }), value);
 		}
 		remove
 		{
 			// Removal repeats the exact lookup used in add, so it targets the same method that the
 			// handler was attached to.
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppStructArray<Vector3>) }), value);
 		}
 	}
 
@@ -234,11 +234,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppStructArray<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppStructArray<Vector3>) }), value);
 		}
 	}
 	/// <summary>
@@ -261,11 +261,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Vector3>) }), value);
 		}
 	}
 
@@ -276,11 +276,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Vector3>) }), value);
 		}
 	}
 	/// <summary>
@@ -299,11 +299,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector3>) }), value);
 		}
 	}
 
@@ -314,11 +314,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "AverageVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector3>) }), value);
 		}
 	}
 	/// <summary>
@@ -338,11 +338,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppStructArray<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppStructArray<Vector3>) }), value);
 		}
 	}
 
@@ -353,11 +353,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppStructArray<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppStructArray<Vector3>) }), value);
 		}
 	}
 	/// <summary>
@@ -376,11 +376,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Vector3>) }), value);
 		}
 	}
 
@@ -391,11 +391,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Vector3>) }), value);
 		}
 	}
 	/// <summary>
@@ -414,11 +414,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector3>) }), value);
 		}
 	}
 
@@ -429,11 +429,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector3>) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "SumVector3", new Type[] { typeof(Il2CppSystem.Collections.Generic.IEnumerable<Vector3>) }), value);
 		}
 	}
 	/// <summary>
@@ -470,8 +470,8 @@ public static class Hooks
 		}
 	}
 	/// <summary>
-	/// This one- and two-parameter FlattenedNormalized pair shares one method name. The lookup
-	/// string is the same for both events.
+	/// This one- and two-parameter FlattenedNormalized pair shares one method name. Each event
+	/// passes its parameter types to the lookup.
 	/// </summary>
 	[EditorBrowsable(EditorBrowsableState.Never)]
 	public delegate void hook_FlattenedNormalized_Vector3(Vector3 vector);
@@ -483,11 +483,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized"), value);
+			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized", new Type[] { typeof(Vector3) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized", new Type[] { typeof(Vector3) }), value);
 		}
 	}
 
@@ -495,11 +495,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized"), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized", new Type[] { typeof(Vector3) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized", new Type[] { typeof(Vector3) }), value);
 		}
 	}
 	[EditorBrowsable(EditorBrowsableState.Never)]
@@ -545,11 +545,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized"), value);
+			HookManager.AddPostfix(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized", new Type[] { typeof(Vector3), typeof(Vector3) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized", new Type[] { typeof(Vector3), typeof(Vector3) }), value);
 		}
 	}
 
@@ -557,11 +557,11 @@ public static class Hooks
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized"), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized", new Type[] { typeof(Vector3), typeof(Vector3) }), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized"), value);
+			HookManager.Remove(AccessTools.Method(typeof(Vector3ExtensionMethods), "FlattenedNormalized", new Type[] { typeof(Vector3), typeof(Vector3) }), value);
 		}
 	}
 	[EditorBrowsable(EditorBrowsableState.Never)]
