@@ -107,9 +107,8 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				// The method is found by name alone; both type filters are null. Every hook on a
-				// given name therefore resolves through the same lookup, whatever its parameter
-				// list.
+				// The method is found by name alone; both type filters are null. That is enough
+				// here because SetDsLogFlag has a single overload.
 				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "SetDsLogFlag", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
@@ -160,14 +159,13 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				// Log has two overloads, yet this event and Log_Object_Object pass an identical
-				// lookup. Both therefore attach to whichever method that name-only lookup returns,
-				// not to the overload their delegate's parameters describe.
-				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				// Log has two overloads, so the lookup names the parameter types and attaches to
+				// the overload this event's delegate describes.
+				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -175,11 +173,11 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -187,13 +185,13 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				// Same name-only lookup as Log_Object. The two-parameter delegate shape does not
-				// select the two-argument overload.
-				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				// Unlike Log_Object, this lookup names both parameter types, so it selects the
+				// two-argument overload.
+				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -201,11 +199,11 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "Log", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -213,13 +211,13 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				// LogError is overloaded too. The one-argument and two-argument events share this
-				// lookup, just as the Log events do.
-				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				// LogError is overloaded too. The one-argument and two-argument events each name
+				// their parameter types, just as the Log events do.
+				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -227,11 +225,11 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -239,11 +237,11 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -251,11 +249,11 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogError", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -263,11 +261,11 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -275,11 +273,11 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", new global::System.Type[] { typeof(global::Il2CppSystem.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -287,13 +285,13 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				// Same sharing as the other overloaded pairs. Both LogWarning events go through
-				// one name-only lookup.
-				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				// Same as the other overloaded pairs. Each LogWarning event names its own
+				// parameter types.
+				global::RedLoader.Utils.HookManager.AddPostfix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
@@ -301,11 +299,11 @@ public abstract class DsDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.AddPrefix(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", (global::System.Type[])null, (global::System.Type[])null), (global::System.Delegate)value);
+				global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(DsDebug), "LogWarning", new global::System.Type[] { typeof(global::Il2CppSystem.Object), typeof(global::UnityEngine.Object) }, (global::System.Type[])null), (global::System.Delegate)value);
 			}
 		}
 
