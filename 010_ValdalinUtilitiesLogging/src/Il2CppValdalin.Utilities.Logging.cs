@@ -37,18 +37,18 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		public delegate bool hook_Log_ObjectPrefix(object message);
 
 		/// <summary>
-		/// The target is found by the name "Log" alone, so adding and removing a handler must name
-		/// the same method for the removal to match.
+		/// The target is found by the name "Log" and its parameter types, so adding and removing a
+		/// handler must name the same method for the removal to match.
 		/// </summary>
 		public static event hook_Log_Object Log_Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -60,11 +60,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -78,11 +78,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 		}
 
@@ -90,11 +90,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "Log", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 		}
 
@@ -108,11 +108,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -120,11 +120,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -138,11 +138,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 		}
 
@@ -150,11 +150,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogError", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 		}
 
@@ -168,11 +168,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -180,11 +180,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -198,11 +198,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 		}
 
@@ -210,11 +210,11 @@ public abstract class EditorDebug : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditorDebug), "LogWarning", new Type[] { typeof(Il2CppSystem.Object), typeof(UnityEngine.Object) }), value);
 			}
 		}
 
