@@ -347,7 +347,7 @@ namespace FidelityFX
                 _commandBuffer.SetComputeTextureParam(_accumulatePipeline._shaderInfo, FSR3_ACCUMULATE_PASS, "r_dilated_reactive_masks", _resources.LockInitialReactive);
 
                 // Uses fixed 8x8 groups. For example, 1920x1080 gives 240x135 groups.
-                Vector2Int reprojectDispatch = new Vector2Int((int)(dispatchParams.RenderWidth + 7) / 8, (int)(dispatchParams.RenderHeight + 7) / 8);
+                Vector2Int reprojectDispatch = new Vector2Int((int)(dispatchParams.DisplayWidth + 7) / 8, (int)(dispatchParams.DisplayHeight + 7) / 8);
 
                 Fsr3SetRcasConfigState();
                 SetupSpdConstants(dispatchParams, out _);
@@ -369,8 +369,12 @@ namespace FidelityFX
                 // reactive pass uses.
                 _commandBuffer.SetComputeBufferParam(_rcasPipeline._shaderInfo, 0, "cbFSR3Upscaler", _rcasConstantsBuffer);
                 _commandBuffer.SetComputeTextureParam(_rcasPipeline._shaderInfo, FSR3_RCAS_PASS, "r_input_exposure", _resources.Exposure[_resourceFrameIndex]);
-                // This is the same output slot the accumulate pass wrote this frame.
-                _commandBuffer.SetComputeTextureParam(_rcasPipeline._shaderInfo, FSR3_RCAS_PASS, "r_input_upscaled_color", _resources.InternalUpscaled[(_resourceFrameIndex + 1) % _resources.FrameCount]);
+                // When upscaling, this is the same output slot the accumulate pass wrote this frame.
+                // On the sharpen-only path, it is the input color copied into DilatedColor.
+                if (renderingSharpenedOnly)
+                    _commandBuffer.SetComputeTextureParam(_rcasPipeline._shaderInfo, FSR3_RCAS_PASS, "r_input_upscaled_color", _resources.DilatedColor[_resourceFrameIndex]);
+                else
+                    _commandBuffer.SetComputeTextureParam(_rcasPipeline._shaderInfo, FSR3_RCAS_PASS, "r_input_upscaled_color", _resources.InternalUpscaled[(_resourceFrameIndex + 1) % _resources.FrameCount]);
                 _commandBuffer.SetComputeTextureParam(_rcasPipeline._shaderInfo, FSR3_RCAS_PASS, "r_lock_status", _resources.LockStatus[_resourceFrameIndex]);
                 _commandBuffer.SetComputeTextureParam(_rcasPipeline._shaderInfo, FSR3_RCAS_PASS, "r_upscaled_output", dispatchParams.Output);
 
@@ -383,10 +387,10 @@ namespace FidelityFX
             }
             else if (_resources.IsUpscaling)
             {
-                // This copies from this frame's TempRgbaF16 output slot into the caller's color
+                // This copies from this frame's upscaled output slot into the caller's output
                 // texture.
                 int outputIndex = (_resourceFrameIndex + 1) % _resources.FrameCount;
-                CommonUtils.CopyTexture(_commandBuffer, _resources.TempRgbaF16[outputIndex], dispatchParams.Color.Resource, 0);
+                CommonUtils.CopyTexture(_commandBuffer, _resources.InternalUpscaled[outputIndex], dispatchParams.Output, 0);
             }
 
             _firstExecution = false;
