@@ -22,6 +22,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("com.alvavan.lannerel-fsr.Runtime.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr_411F79DD9BDDD9D2FFBBBC7C798FC034A3E177D2BBD99FC1096FFEDB15F77CEE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "411F79DD9BDDD9D2FFBBBC7C798FC034A3E177D2BBD99FC1096FFEDB15F77CEE");
         NativeFieldInfoPtr_A70CF625B6FD57F7FBE201F897D1C6CB361D65CCBA873D8455B139BDEA9EB996 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "A70CF625B6FD57F7FBE201F897D1C6CB361D65CCBA873D8455B139BDEA9EB996");
         NativeFieldInfoPtr_D2A280477A2A9CFB86C2B7CFE67098D4DC275FF1E0B5F2000F6B19D6DA0A6541 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "D2A280477A2A9CFB86C2B7CFE67098D4DC275FF1E0B5F2000F6B19D6DA0A6541");
@@ -77,7 +78,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Opaque 661-byte block with no fields exposed. Its size must match the native nested type
     /// named in the attribute.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 661)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=661")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -89,7 +90,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 797)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=797")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -102,7 +103,7 @@ public sealed unsafe class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// Opaque 1024-byte block, resolved the same way as the other two blocks.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 1024)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1024")]
     public struct ValueTypeNPrivateSealed2
     {

@@ -23,6 +23,7 @@ public sealed unsafe class _PrivateImplementationDetails_: Il2CppSystem.Object
     {
         IntPtr classPtr = IL2CPP.GetIl2CppClass("Sons.Crest.dll", "", "<PrivateImplementationDetails>");
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = classPtr;
+        IL2CPP.il2cpp_runtime_class_init(classPtr);
         NativeFieldInfoPtr_362F07D2DD95FEA4DC01CD3755E48A3D4D533974BEFECC2BAC95F0B14E8ED299 = IL2CPP.GetIl2CppField(classPtr, "362F07D2DD95FEA4DC01CD3755E48A3D4D533974BEFECC2BAC95F0B14E8ED299");
         NativeFieldInfoPtr_CBD0091EA007089B13D777380F4FE242E470D0BA100CCE03C3348DBE2FC52ED4 = IL2CPP.GetIl2CppField(classPtr, "CBD0091EA007089B13D777380F4FE242E470D0BA100CCE03C3348DBE2FC52ED4");
     }

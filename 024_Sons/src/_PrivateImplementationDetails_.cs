@@ -47,6 +47,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         // This class has no namespace, so the namespace argument is empty. The nested value types
         // below look themselves up through this pointer.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Interfaces.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // Field handles are found by their exact native names. The strings here must stay
         // identical to the ones the native class declares.
         _PrivateImplementationDetails_.NativeFieldInfoPtr_2A10ECFD77E0B071C1E3AE756925BCA8EDC4BE72274ABD2A2DE469D587E158AE = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "2A10ECFD77E0B071C1E3AE756925BCA8EDC4BE72274ABD2A2DE469D587E158AE");
