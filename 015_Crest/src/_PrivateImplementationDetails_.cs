@@ -54,7 +54,7 @@ public sealed unsafe class _PrivateImplementationDetails_: Il2CppSystem.Object
     /// This struct is bound to its nested native type by name. The lookup needs the outer class
     /// pointer to be set first.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 62)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=62")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -64,7 +64,7 @@ public sealed unsafe class _PrivateImplementationDetails_: Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 122)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=122")]
     public struct ValueTypeNPrivateSealed1
     {
