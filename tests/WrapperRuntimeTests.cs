@@ -152,6 +152,16 @@ public unsafe class WrapperRuntimeTests
     }
 
     [Fact]
+    public void TrianglePoolCountsAndCopiesWhatItHolds()
+    {
+        var pool = NativeRuntime.New<TriangleNet.TrianglePool>();
+        pool.Release(NativeRuntime.New<TriangleNet.Topology.Triangle>());
+        pool.Add(NativeRuntime.New<TriangleNet.Topology.Triangle>());
+        Assert.Equal(2, pool.Count);
+        Assert.Equal(2, new System.Collections.Generic.List<TriangleNet.Topology.Triangle>(pool).Count);
+    }
+
+    [Fact]
     public void MethodWithoutBodyReturnsZero()
     {
         Assert.Equal(0f, NativeRuntime.New<Camera>().orthographicSize);

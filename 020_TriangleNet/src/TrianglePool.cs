@@ -56,7 +56,7 @@ namespace TriangleNet
             count = 0;
             return this;
         }
-        public int Count => count;
+        public int Count => stack.Count;
         public bool IsReadOnly => false;
         /// <summary>
         /// Adding to the collection is the same as releasing a triangle into the pool.
