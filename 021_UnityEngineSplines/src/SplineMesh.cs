@@ -31,7 +31,7 @@ namespace UnityEngine.Splines
         /// <summary>
         /// Minimum number of segments the spline/curve is subdivided into.
         /// </summary>
-        public const int k_SegmentsMin = 0;
+        public const int k_SegmentsMin = 2;
         /// <summary>
         /// Maximum number of segments the spline/curve is subdivided into.
         /// </summary>

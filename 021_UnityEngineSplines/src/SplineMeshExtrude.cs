@@ -208,7 +208,7 @@ namespace UnityEngine.Splines
                 // The segment count scales with the length of curve actually covered. The cast
                 // truncates the result, and the clamp keeps it within allowed bounds. For example,
                 // 2 segments per unit on a 10-unit spline with span 0.5 gives 10 segments; a very
-                // short spline can give 0 segments, which is a single ring.
+                // short spline is raised to k_SegmentsMin.
                 int segments = math.clamp((int)(segmentsPerUnit * splines[i].GetLength() * span), k_SegmentsMin, k_SegmentsMax);
                 // Radius and sides are not range-checked on this path, unlike the single-spline
                 // overloads.
