@@ -64,7 +64,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// agree with it character for character.
     /// </summary>
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=303")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 303)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()
@@ -76,7 +76,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [Il2CppInterop.Common.Attributes.ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=538")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 538)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
