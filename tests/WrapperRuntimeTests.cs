@@ -162,6 +162,18 @@ public unsafe class WrapperRuntimeTests
     }
 
     [Fact]
+    public void BitField64ReadsAndWritesAllSixtyFourBits()
+    {
+        var field = new Unity.Collections.BitField64(0x8000_0000_0000_0001UL);
+        Assert.Equal(0x8000_0000_0000_0001UL, field.GetBits(0, 64));
+        Assert.Equal((true, false, false), (field.TestAny(0, 64), field.TestNone(0, 64), field.TestAll(0, 64)));
+        field.SetBits(0, true, 64);
+        Assert.Equal(ulong.MaxValue, field.Value);
+        field.SetBits(0, false, 64);
+        Assert.Equal(0UL, field.Value);
+    }
+
+    [Fact]
     public void MethodWithoutBodyReturnsZero()
     {
         Assert.Equal(0f, NativeRuntime.New<Camera>().orthographicSize);

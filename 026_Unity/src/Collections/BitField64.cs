@@ -34,17 +34,17 @@ namespace Unity.Collections
             {
                 // Mask example: pos 4 and numBits 3 give 0b111 << 4, which is 0x70, so only bits 4
                 // to 6 change.
-                Value |= ((1UL << numBits) - 1UL) << pos;
+                Value |= (~0UL >> (64 - numBits)) << pos;
             }
             else
-                Value &= ~(((1UL << numBits) - 1UL) << pos);
+                Value &= ~((~0UL >> (64 - numBits)) << pos);
         }
 
         public ulong GetBits(int pos, int numBits)
         {
             CheckArgs(pos, numBits);
             // Bits stay in place and are not shifted down to bit 0.
-            return Value & (((1UL << numBits) - 1UL) << pos);
+            return Value & ((~0UL >> (64 - numBits)) << pos);
         }
         public bool IsSet(int pos)
         {
@@ -54,18 +54,18 @@ namespace Unity.Collections
         {
             CheckArgs(pos, numBits);
             // This is true when clearing the run leaves Value unchanged.
-            return Value == (Value & ~(((1UL << numBits) - 1UL) << pos));
+            return Value == (Value & ~((~0UL >> (64 - numBits)) << pos));
         }
         public bool TestAny(int pos, int numBits)
         {
             CheckArgs(pos, numBits);
-            return (Value & (((1UL << numBits) - 1UL) << pos)) != 0;
+            return (Value & ((~0UL >> (64 - numBits)) << pos)) != 0;
         }
         public bool TestAll(int pos, int numBits)
         {
             CheckArgs(pos, numBits);
             // This is true when setting the run changes nothing.
-            return Value == (Value | (((1UL << numBits) - 1UL) << pos));
+            return Value == (Value | ((~0UL >> (64 - numBits)) << pos));
         }
         public int CountBits()
         {
