@@ -62,9 +62,10 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
     static _PrivateImplementationDetails_()
     {
-        // No class initialization runs here, unlike the other wrappers; the getters read the
-        // static fields as stored.
+        // The native class is initialized here, as in the other wrappers, so the getters read
+        // populated static fields.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("StreamingAssetsManager.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // Field names are looked up verbatim, so the managed property names keep only an added
         // leading underscore to form valid identifiers.
         NativeFieldInfoPtr_110BB3C279241EF0F7025329490AA7CDB875E94AC52F3E3070C88A95AEFA120B = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "110BB3C279241EF0F7025329490AA7CDB875E94AC52F3E3070C88A95AEFA120B");
