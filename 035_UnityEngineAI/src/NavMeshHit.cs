@@ -48,6 +48,10 @@ public struct NavMeshHit
 
 	public Vector3 position
 	{
+		get
+		{
+			return m_Position;
+		}
 		set
 		{
 			m_Position = value;
