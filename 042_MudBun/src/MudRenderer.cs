@@ -134,26 +134,30 @@ namespace MudBun
     private static void InitSyncJobData()
     {
       // A default NativeArray has Length 0, so each buffer is allocated on first call only; once
-      // it holds one element, later calls keep it. The Dispose before allocating targets a buffer
-      // that was never allocated or was already freed.
+      // it holds one element, later calls keep it. The Dispose before allocating only runs on a
+      // buffer that is still created.
       if (s_aSingleSampleSync.Length < 1)
       {
-        s_aSingleSampleSync.Dispose();
+        if (s_aSingleSampleSync.IsCreated)
+          s_aSingleSampleSync.Dispose();
         s_aSingleSampleSync = new NativeArray<Vector3>(1, Allocator.Persistent);
       }
       if (s_aSingleRaySync.Length < 1)
       {
-        s_aSingleRaySync.Dispose();
+        if (s_aSingleRaySync.IsCreated)
+          s_aSingleRaySync.Dispose();
         s_aSingleRaySync = new NativeArray<Sdf.Ray>(1, Allocator.Persistent);
       }
       if (s_aSingleResultSync.Length < 1)
       {
-        s_aSingleResultSync.Dispose();
+        if (s_aSingleResultSync.IsCreated)
+          s_aSingleResultSync.Dispose();
         s_aSingleResultSync = new NativeArray<Sdf.Result>(1, Allocator.Persistent);
       }
       if (s_aSingleContactSync.Length < 1)
       {
-        s_aSingleContactSync.Dispose();
+        if (s_aSingleContactSync.IsCreated)
+          s_aSingleContactSync.Dispose();
         s_aSingleContactSync = new NativeArray<Sdf.Contact>(1, Allocator.Persistent);
       }
     }
