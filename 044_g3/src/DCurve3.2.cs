@@ -111,14 +111,14 @@ namespace g3
 
 			// closed case: path is t = [0,1], with t = 1 being identifcal to t = 0
 			//   so we use [0,1) and wrap-around when we hit the end
-			int iStart = (int)(t * (double)N) % N;
+			int iStart = (IsClosed) ? (int)(t * (double)N) % N : Math.Min((int)(t * (double)N), N - 1);
 			Vector3d v0 = vertices[iStart];
 			double u = (t * (double)N) - (double)iStart;
 			// An exact hit on a vertex returns it directly without reading the next vertex.
 			if ( u == 0 )
 				return v0;
-			// On the last edge, an open curve wraps iNext to 0 as well.
-			int iNext = (iStart == N - 1) ? 0 : iStart + 1;
+			// Only a closed curve wraps iNext back to 0 on its last edge.
+			int iNext = (iStart + 1) % vertices.Count;
 			Vector3d v1 = vertices[iNext];
 
 			return v0 * (1 - u) + u * v1;
@@ -129,9 +129,9 @@ namespace g3
 			int N = (IsClosed) ? vertices.Count : vertices.Count - 1;
 
 			// Uses the same edge selection as SampleT; the tangent is constant along each edge.
-			int iStart = (int)(t * (double)N) % N;
+			int iStart = (IsClosed) ? (int)(t * (double)N) % N : Math.Min((int)(t * (double)N), N - 1);
 			Vector3d v0 = vertices[iStart];
-			int iNext = (iStart == N - 1) ? 0 : iStart + 1;
+			int iNext = (iStart + 1) % vertices.Count;
 			Vector3d v1 = vertices[iNext];
 
 			return (v1 - v0).Normalized;
