@@ -14,9 +14,7 @@ namespace g3
 			if (reverse == false) {
 				int nMaxV = MaxVertexID;
 				for (int i = 0; i < nMaxV; ++i) {
-					// This class reads vertex i at stride 2, unlike the stride-3 checks in the
-					// base class.
-					if (vertices[2 * i] != -1)
+					if (IsVertex(i))
 						yield return GetVertex(i);
 				}
 			} else {
@@ -24,7 +22,7 @@ namespace g3
 				// above the forward range.
 				int sz = vertices.Count/2;
 				for ( int i = sz-1; i >= 0; i-- ) {
-					if ( vertices[2*i] != -1 )
+					if ( IsVertex(i) )
 						yield return GetVertex(i);
 				}
 			}
