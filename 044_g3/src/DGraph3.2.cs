@@ -19,14 +19,14 @@ namespace g3
 			if (reverse == false) {
 				int nMaxV = MaxVertexID;
 				for (int i = 0; i < nMaxV; ++i) {
-					if (vertices[3 * i] != -1)
+					if (IsVertex(i))
 						yield return GetVertex(i);
 				}
 			} else {
 				// The reverse pass uses the array length divided by 3 rather than MaxVertexID.
 				int sz = vertices.Count / 3;
 				for (int i = sz - 1; i >= 0; i--) {
-					if (vertices[3 * i] != -1)
+					if (IsVertex(i))
 						yield return GetVertex(i);
 				}
 			}
