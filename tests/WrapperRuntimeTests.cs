@@ -131,6 +131,15 @@ public unsafe class WrapperRuntimeTests
     }
 
     [Fact]
+    public void GenericMethodRunsOnTheClassOfItsInstance()
+    {
+        var buffer = new Il2CppStructArray<float>(new[] { 1f, 2f });
+        NativeRuntime.SetBody(typeof(g3.DVector<int>), "GetBufferCast", call => buffer);
+        var vector = NativeRuntime.New<g3.DVector<int>>();
+        Assert.Equal(new[] { 1f, 2f }, vector.GetBufferCast<float>().ToArray());
+    }
+
+    [Fact]
     public void CastFollowsTheNativeClass()
     {
         var camera = NativeRuntime.New<Camera>();

@@ -497,7 +497,7 @@ namespace g3
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DVector<T2>.MethodInfoStoreGeneric_GetBufferCast_Public_Il2CppArrayBase_1_T2_0.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(DVector<T>.MethodInfoStoreGeneric_GetBufferCast_Public_Il2CppArrayBase_1_T2_0<T2>.Pointer, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			return Il2CppArrayBase<T2>.WrapNativeGenericArrayPointer(intPtr2);
 		}
@@ -1079,19 +1079,19 @@ namespace g3
 
 		/// <summary>
 		/// Caches the closed GetBufferCast method pointer. Its static initializer runs once per
-		/// closed DVector&lt;X&gt;, on first access to Pointer.
+		/// closed DVector&lt;X&gt; and target type, on first access to Pointer.
 		/// </summary>
-		private sealed class MethodInfoStoreGeneric_GetBufferCast_Public_Il2CppArrayBase_1_T2_0
+		private sealed class MethodInfoStoreGeneric_GetBufferCast_Public_Il2CppArrayBase_1_T2_0<T2>
 		{
 			/// <summary>
 			/// A generic method cannot be invoked while open. The open method is turned into a
-			/// reflection object, closed with MakeGenericMethod over this class's element type, and
+			/// reflection object, closed with MakeGenericMethod over the target type T2, and
 			/// then turned back into a native method pointer. Reading the outer handle runs
 			/// DVector&lt;T&gt;'s static constructor first if it has not run yet.
 			/// </summary>
 			internal static IntPtr Pointer = IL2CPP.il2cpp_method_get_from_reflection(IL2CPP.Il2CppObjectBaseToPtrNotNull(new Il2CppSystem.Reflection.MethodInfo(IL2CPP.il2cpp_method_get_object(DVector<T>.NativeMethodInfoPtr_GetBufferCast_Public_Il2CppArrayBase_1_T2_0, Il2CppClassPointerStore<DVector<T>>.NativeClassPtr)).MakeGenericMethod(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[]
 			{
-				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr))
+				Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T2>.NativeClassPtr))
 			}))));
 		}
 	}
