@@ -44,10 +44,10 @@ namespace g3
 						if (EdgeVertices <= 0)
 							append_quad(i01, i11, i10, i00);
 						else {
-							int[] path_left = MakeLinePath(i01, i00, EdgeVertices);
-							int[] path_bottom = MakeLinePath(i00, i10, EdgeVertices);
-							int[] path_right = MakeLinePath(i10, i11, EdgeVertices);
-							int[] path_top = MakeLinePath(i11, i01, EdgeVertices);
+							int[] path_left = MakeLinePath(i00, i01, EdgeVertices);
+							int[] path_bottom = MakeLinePath(i10, i00, EdgeVertices);
+							int[] path_right = MakeLinePath(i11, i10, EdgeVertices);
+							int[] path_top = MakeLinePath(i01, i11, EdgeVertices);
 							append_polygon(path_top, path_right, path_bottom, path_left);
 						}
 					}
