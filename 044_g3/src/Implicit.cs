@@ -34,9 +34,9 @@ namespace g3
         public virtual double Value(ref Vector3d pt)
         {
             double dist = Segment.DistanceSquared(pt);
-            // Positive within Radius of the segment, zero on the surface, negative outside; e.g.
-            // Radius 2 at distance 3 gives -1.
-            return Radius - Math.Sqrt(dist);
+            // Negative within Radius of the segment, zero on the surface, positive outside; e.g.
+            // Radius 2 at distance 3 gives 1.
+            return Math.Sqrt(dist) - Radius;
         }
 
 
