@@ -126,16 +126,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_GetMask_int GetMask_int
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(int) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(int) }), value);
             }
             /// <summary>
             /// Prefix hook: runs before the mask is built and can stop it by returning false.
             /// </summary>
             public static event hook_GetMask_intPrefix GetMask_intPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(int) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(int) }), value);
             }
 
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -147,16 +147,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_GetMask_Int32Array GetMask_Int32Array
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(int[]) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(int[]) }), value);
             }
             /// <summary>
             /// Prefix hook for the managed int array form; returning false skips the original.
             /// </summary>
             public static event hook_GetMask_Int32ArrayPrefix GetMask_Int32ArrayPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(int[]) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(int[]) }), value);
             }
 
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -168,16 +168,16 @@ namespace Valdalin.Extensions
             /// </summary>
             public static event hook_GetMask_Il2CppStructArray1 GetMask_Il2CppStructArray1
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(Il2CppStructArray<int>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(Il2CppStructArray<int>) }), value);
             }
             /// <summary>
             /// Prefix hook for the native int array form; returning false skips the original.
             /// </summary>
             public static event hook_GetMask_Il2CppStructArray1Prefix GetMask_Il2CppStructArray1Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(Il2CppStructArray<int>) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Valdalin.Extensions.LayerHelper), nameof(global::Valdalin.Extensions.LayerHelper.GetMask), new Type[] { typeof(Il2CppStructArray<int>) }), value);
             }
         }
     }

@@ -107,9 +107,9 @@ public static class UnityActionExtensions
         public static event hook_SafeInvoke_UnityEvent SafeInvoke_UnityEvent
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(UnityEvent) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(UnityEvent) }, null), value);
         }
         /// <summary>
         /// Prefix delegates take the same parameters as the postfix ones but return bool.
@@ -120,9 +120,9 @@ public static class UnityActionExtensions
         public static event hook_SafeInvoke_UnityEventPrefix SafeInvoke_UnityEventPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(UnityEvent) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(UnityEvent) }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_SafeInvoke_List1(object eventDelegates);
@@ -130,9 +130,9 @@ public static class UnityActionExtensions
         public static event hook_SafeInvoke_List1 SafeInvoke_List1
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>) }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_SafeInvoke_List1Prefix(object eventDelegates);
@@ -140,9 +140,9 @@ public static class UnityActionExtensions
         public static event hook_SafeInvoke_List1Prefix SafeInvoke_List1Prefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Action>) }, null), value);
         }
         /// <summary>
         /// logHandlers reaches the handler alongside the delegate being invoked.
@@ -153,9 +153,9 @@ public static class UnityActionExtensions
         public static event hook_SafeInvoke_Action_bool SafeInvoke_Action_bool
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(Il2CppSystem.Action), typeof(bool) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(Il2CppSystem.Action), typeof(bool) }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_SafeInvoke_Action_boolPrefix(object eventDelegate, bool logHandlers);
@@ -163,9 +163,9 @@ public static class UnityActionExtensions
         public static event hook_SafeInvoke_Action_boolPrefix SafeInvoke_Action_boolPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(Il2CppSystem.Action), typeof(bool) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityActionExtensions), "SafeInvoke",
-            null, null), value);
+            new Type[] { typeof(Il2CppSystem.Action), typeof(bool) }, null), value);
         }
     }
 

@@ -60,9 +60,9 @@ public static class UnityEngineObjectExtensions
         public static event hook_DestroyAll_List1 DestroyAll_List1
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(UnityEngineObjectExtensions),
-            "DestroyAll", null, null), value);
+            "DestroyAll", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Object>) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityEngineObjectExtensions),
-            "DestroyAll", null, null), value);
+            "DestroyAll", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Object>) }, null), value);
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_DestroyAll_List1Prefix(object objects);
@@ -70,9 +70,9 @@ public static class UnityEngineObjectExtensions
         public static event hook_DestroyAll_List1Prefix DestroyAll_List1Prefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(UnityEngineObjectExtensions),
-            "DestroyAll", null, null), value);
+            "DestroyAll", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Object>) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityEngineObjectExtensions),
-            "DestroyAll", null, null), value);
+            "DestroyAll", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<UnityEngine.Object>) }, null), value);
         }
         /// <summary>
         /// This hook takes the array wrapper type, while the list hook receives object.
@@ -83,9 +83,9 @@ public static class UnityEngineObjectExtensions
         public static event hook_DestroyAll_Il2CppReferenceArray1 DestroyAll_Il2CppReferenceArray1
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(UnityEngineObjectExtensions),
-            "DestroyAll", null, null), value);
+            "DestroyAll", new Type[] { typeof(Il2CppReferenceArray<UnityEngine.Object>) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityEngineObjectExtensions),
-            "DestroyAll", null, null), value);
+            "DestroyAll", new Type[] { typeof(Il2CppReferenceArray<UnityEngine.Object>) }, null), value);
         }
         /// <summary>
         /// The prefix form returns bool and takes the same array argument.
@@ -96,9 +96,9 @@ public static class UnityEngineObjectExtensions
         public static event hook_DestroyAll_Il2CppReferenceArray1Prefix DestroyAll_Il2CppReferenceArray1Prefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(UnityEngineObjectExtensions),
-            "DestroyAll", null, null), value);
+            "DestroyAll", new Type[] { typeof(Il2CppReferenceArray<UnityEngine.Object>) }, null), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(UnityEngineObjectExtensions),
-            "DestroyAll", null, null), value);
+            "DestroyAll", new Type[] { typeof(Il2CppReferenceArray<UnityEngine.Object>) }, null), value);
         }
     }
 
