@@ -145,6 +145,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         // The namespace is empty because this generated type sits at the root of the native
         // assembly.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Valdalin.Utilities.Configurations.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // The fields are looked up by their exact native names, so the string must match the
         // native field name character for character.
         NativeFieldInfoPtr_4B1E52C12763B0D3CBE7911960CF9449F4809FCF44C45F97B6767D6816783CA4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "4B1E52C12763B0D3CBE7911960CF9449F4809FCF44C45F97B6767D6816783CA4");

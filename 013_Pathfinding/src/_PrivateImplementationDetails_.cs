@@ -22,6 +22,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         IntPtr klass = IL2CPP.GetIl2CppClass("PackageTools.dll", "", "<PrivateImplementationDetails>");
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = klass;
+        IL2CPP.il2cpp_runtime_class_init(klass);
         NativeFieldInfoPtr_45AC90C50A721809D4937493C7CE39D6F241B0902D9E633C2BC1AECF7C35680F = IL2CPP.GetIl2CppField(klass, "45AC90C50A721809D4937493C7CE39D6F241B0902D9E633C2BC1AECF7C35680F");
         NativeFieldInfoPtr_FF24E0CC7284CFCCFEA77DBDBC11035ED5C9F0E3E7E0F186F4056174026E3434 = IL2CPP.GetIl2CppField(klass, "FF24E0CC7284CFCCFEA77DBDBC11035ED5C9F0E3E7E0F186F4056174026E3434");
     }

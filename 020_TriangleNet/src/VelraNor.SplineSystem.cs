@@ -205,6 +205,7 @@ namespace TriangleNet
             // Assembly, namespace and class name must match the loaded native metadata exactly,
             // since every field and method handle below is looked up from this class pointer.
             Il2CppClassPointerStore<Log>.NativeClassPtr = IL2CPP.GetIl2CppClass("VelraNor.SplineSystem.dll", "TriangleNet", "Log");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Log>.NativeClassPtr);
             // This is the backing field the compiler emits for the auto-property Verbose, so the
             // name includes the angle brackets.
             Log.NativeFieldInfoPtr__Verbose_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Log>.NativeClassPtr, "<Verbose>k__BackingField");

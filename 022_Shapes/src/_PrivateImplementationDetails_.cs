@@ -17,6 +17,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("ShapesRuntime.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         _PrivateImplementationDetails_.NativeFieldInfoPtr_323559F579327F123D04EAFF6D8C82BFEF39A6CB1E6C0A94A06C27645C21AE2F = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "323559F579327F123D04EAFF6D8C82BFEF39A6CB1E6C0A94A06C27645C21AE2F");
         _PrivateImplementationDetails_.NativeFieldInfoPtr_3431F1024662F3E59F4C07B69F106C99C7F808B635C9816FEE0E5591EADB162D = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "3431F1024662F3E59F4C07B69F106C99C7F808B635C9816FEE0E5591EADB162D");
         _PrivateImplementationDetails_.NativeFieldInfoPtr_445A475179961BCB622652C5414D66CA42673A441116914FDB20714DE47A8D33 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "445A475179961BCB622652C5414D66CA42673A441116914FDB20714DE47A8D33");

@@ -65,6 +65,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         // The outer class is in the global namespace, hence the empty namespace argument.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("TheForest.Modding.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // Fields are found by their exact native names, so any change in the game's build makes
         // the lookup fail.
         _PrivateImplementationDetails_.NativeFieldInfoPtr_6DDF65B4F8EB6441E6EE464687F68773AED5F6A6DDA07E50E6640ECDE0DBADF9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "6DDF65B4F8EB6441E6EE464687F68773AED5F6A6DDA07E50E6640ECDE0DBADF9");

@@ -63,6 +63,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		// The namespace is empty because the native class sits at global scope. The field names
 		// below must match the native names exactly.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("EvdeVia.GaussianBlurHDRP.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_4676C0F5354186E46281F933D5E6011794372B312714AC52ACB6565DE65D51E8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "4676C0F5354186E46281F933D5E6011794372B312714AC52ACB6565DE65D51E8");
 		NativeFieldInfoPtr_F4CDA8CEBBAEAA2FC142971E0CC1EB6C574DECB2AEC226E02D7EE6E7F608B4FF = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "F4CDA8CEBBAEAA2FC142971E0CC1EB6C574DECB2AEC226E02D7EE6E7F608B4FF");
 	}

@@ -18,6 +18,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     {
         // The namespace is empty. This pointer must be set before the field lookups that use it.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("LibNoise.Unity.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr_783B86DB486276222DEFDC756C4542DAE60CAA36FBDAD4316D523055459E7BA0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "783B86DB486276222DEFDC756C4542DAE60CAA36FBDAD4316D523055459E7BA0");
         NativeFieldInfoPtr_887B0A69A24129C98288ECCA54890B12C3C75AD207180E5A1722911E5B32DD00 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "887B0A69A24129C98288ECCA54890B12C3C75AD207180E5A1722911E5B32DD00");
         NativeFieldInfoPtr_CCD10C63118488DB1782CB08F8E59E8FB8FECB147020BA3667FAE6C96F263F90 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "CCD10C63118488DB1782CB08F8E59E8FB8FECB147020BA3667FAE6C96F263F90");

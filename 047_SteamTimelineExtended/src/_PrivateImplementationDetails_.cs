@@ -69,6 +69,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.SteamTimelineExtended.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		// Fields are looked up by their exact hashed names, so any change to the data in the
 		// library changes these names and the lookup.
 		NativeFieldInfoPtr_3AF6C2C11C782FC8CA1B3211FD3B7C82A765FF6E169AE5E1C8A1371BB2127E1E = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "3AF6C2C11C782FC8CA1B3211FD3B7C82A765FF6E169AE5E1C8A1371BB2127E1E");

@@ -154,6 +154,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		// Both field lookups below search this class, so this assignment has to happen first.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Ai.Utilities.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		// Fields are resolved by their exact native name. A renamed field leaves the pointer
 		// unresolved, and the getter above then has nothing to read.
 		NativeFieldInfoPtr_4BF4913D76E782C0FB12EA029B098AF9792EE199B77BEA5DCEA91B8965E397CA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "4BF4913D76E782C0FB12EA029B098AF9792EE199B77BEA5DCEA91B8965E397CA");

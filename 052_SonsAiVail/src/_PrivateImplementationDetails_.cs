@@ -37,6 +37,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		// The class pointer must be resolved first. Every field and method lookup below reads it.
 		Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass(@"Sons.Ai.Vail.dll", @"", @"<PrivateImplementationDetails>");
+		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_479119B4ED0F69BA8A2B606CD333FA03EFEEDD93EA5744903D98C28A417A28B7 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, @"479119B4ED0F69BA8A2B606CD333FA03EFEEDD93EA5744903D98C28A417A28B7");
 		NativeFieldInfoPtr_9D1E5A0643B1AF5A6458948B869054821B5060DBADA05A957F0502824DB91647 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppInterop.Runtime.Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, @"9D1E5A0643B1AF5A6458948B869054821B5060DBADA05A957F0502824DB91647");
 		// This method is found by metadata token, not by name, so the token must match the loaded

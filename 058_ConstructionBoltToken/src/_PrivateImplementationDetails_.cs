@@ -64,6 +64,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         // The empty namespace argument matches the native type, which sits in the global
         // namespace.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.ConstructionBoltToken.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr_E0D719FFA4B87B13553AA7E17F0E5BFEBAE0FD6C2467E8DD26801392AB5F9808 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "E0D719FFA4B87B13553AA7E17F0E5BFEBAE0FD6C2467E8DD26801392AB5F9808");
         NativeFieldInfoPtr_F96EF56552C88E61A6739B829E35C3F9F63E6D5A84FE912AF201D588BFF3C8F3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "F96EF56552C88E61A6739B829E35C3F9F63E6D5A84FE912AF201D588BFF3C8F3");
     }

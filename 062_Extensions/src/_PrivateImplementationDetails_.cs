@@ -140,6 +140,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Extensions.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		_PrivateImplementationDetails_.NativeFieldInfoPtr_652423C9572EE56BEAF5ADA2D9EE28AC872FEE4AF16792A5218BDC59C3104011 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "652423C9572EE56BEAF5ADA2D9EE28AC872FEE4AF16792A5218BDC59C3104011");
 		_PrivateImplementationDetails_.NativeFieldInfoPtr_7DBD58FA2A77A6200EEDE25C011AF9CC362DA188AD0C03CD225CC04EAD509D6E = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "7DBD58FA2A77A6200EEDE25C011AF9CC362DA188AD0C03CD225CC04EAD509D6E");
 	}

@@ -19,6 +19,7 @@ public unsafe sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         // Must run before the field lookups below, because both take this class pointer; a wrong
         // assembly, namespace or class name leaves it unresolved and the field lookups fail.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.Gui.dll", "", "<PrivateImplementationDetails>");
+        Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // The field is looked up by its exact native name, so renaming the managed property never
         // affects it, but the string must stay unchanged.
         NativeFieldInfoPtr_140496E10D099E427FEBCB1682105997ADD6C71E998D41D59A83AEC11F49F690 = Il2CppInterop.Runtime.IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "140496E10D099E427FEBCB1682105997ADD6C71E998D41D59A83AEC11F49F690");

@@ -50,6 +50,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         // The empty namespace string selects a type that sits in the global namespace of the
         // module.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Gui.Multiplayer.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr_1CF1AA615A7E2DB10F8BC24CF140FDA2551DD073153B22EE167487CDA055F567 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "1CF1AA615A7E2DB10F8BC24CF140FDA2551DD073153B22EE167487CDA055F567");
         NativeFieldInfoPtr_4769A4091F1A72A4267FD79CDB01B52806D6CFA7910607B1F81A98D09FB9F507 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "4769A4091F1A72A4267FD79CDB01B52806D6CFA7910607B1F81A98D09FB9F507");
     }

@@ -26,6 +26,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Item.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		// These strings must match the native field names exactly, since the lookup is by name.
 		NativeFieldInfoPtr_236D0B73204BDBF59B8DCB1546E65438DD6F7A92F2B64FCB54A30DC39C20EBAC = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "236D0B73204BDBF59B8DCB1546E65438DD6F7A92F2B64FCB54A30DC39C20EBAC");
 		NativeFieldInfoPtr_60F7C35D88F0A4FD2BFFC0DC9D0B2CAD89984D699BD46A1104D85184366CA6AA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "60F7C35D88F0A4FD2BFFC0DC9D0B2CAD89984D699BD46A1104D85184366CA6AA");

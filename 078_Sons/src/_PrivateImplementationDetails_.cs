@@ -124,6 +124,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         // The namespace is empty, so the class is matched by assembly and name alone. It must be
         // resolved before the two field lookups that depend on it.
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Multiplayer.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         // The field names are passed exactly as the native class stores them, so any other
         // spelling fails the lookup.
         NativeFieldInfoPtr_71F73105E1EEC85F326E0238F1CA1D6521AC5B9F1CA2637C8285037B1D35DBA7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "71F73105E1EEC85F326E0238F1CA1D6521AC5B9F1CA2637C8285037B1D35DBA7");

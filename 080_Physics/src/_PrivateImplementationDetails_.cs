@@ -58,6 +58,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Physics.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_33072F02FF667F90B6711F1E7958E2A3F03B04284133B5AC5B34F6D4BD05C662 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "33072F02FF667F90B6711F1E7958E2A3F03B04284133B5AC5B34F6D4BD05C662");
 		NativeFieldInfoPtr_5D9552773F73C28DDB2F5449A8BB89BA818DE03954C0B0C598E044ED80854580 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "5D9552773F73C28DDB2F5449A8BB89BA818DE03954C0B0C598E044ED80854580");
 	}

@@ -142,6 +142,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Quality.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_C3C69AE9C4809D0A4ECCDD5D28DB460511B5936D76B52D0B908E478D31DED2AD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "C3C69AE9C4809D0A4ECCDD5D28DB460511B5936D76B52D0B908E478D31DED2AD");
 		NativeFieldInfoPtr_FFFB4DB98554A9ECF6DF6A0C68CE567874A8193B2E74EF854D1B24330834BB5B = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "FFFB4DB98554A9ECF6DF6A0C68CE567874A8193B2E74EF854D1B24330834BB5B");
 	}

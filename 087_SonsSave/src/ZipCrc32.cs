@@ -165,6 +165,7 @@ public abstract class ZipCrc32 : Il2CppSystem.Object
 		// The class pointer must be stored before the field and method lookups below, since each
 		// of them reads it.
 		Il2CppClassPointerStore<ZipCrc32>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Save.dll", "Sons.Save", "ZipCrc32");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ZipCrc32>.NativeClassPtr);
 		NativeFieldInfoPtr_BufferSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZipCrc32>.NativeClassPtr, "BufferSize");
 		NativeFieldInfoPtr_Crc32Table = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZipCrc32>.NativeClassPtr, "Crc32Table");
 		NativeFieldInfoPtr_Buffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ZipCrc32>.NativeClassPtr, "Buffer");

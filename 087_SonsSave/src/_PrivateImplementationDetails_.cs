@@ -157,6 +157,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	static _PrivateImplementationDetails_()
 	{
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Save.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_08B8B439A5C2776D41F86731BB36F78F76815FAFF4E5FD779CA6BB8BF927D181 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "08B8B439A5C2776D41F86731BB36F78F76815FAFF4E5FD779CA6BB8BF927D181");
 		NativeFieldInfoPtr_7AFF66C2113FC068731C41F1452621A5763C69AE21C0933969BA7F2DCBFA65FA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "7AFF66C2113FC068731C41F1452621A5763C69AE21C0933969BA7F2DCBFA65FA");
 	}

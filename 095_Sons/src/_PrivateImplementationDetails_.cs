@@ -167,6 +167,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	{
 		// Must run before the nested types resolve, since they read this class pointer.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.VFX.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_27E40CC5FDC027ED94CA367D91E89F75A8B3AA86AA3620B7C9B480163F8F4412 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "27E40CC5FDC027ED94CA367D91E89F75A8B3AA86AA3620B7C9B480163F8F4412");
 		NativeFieldInfoPtr_BBE2BC49479F64D864AF69259BC352847E13D686EDBF185F663DC06557F994BD = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "BBE2BC49479F64D864AF69259BC352847E13D686EDBF185F663DC06557F994BD");
 	}

@@ -157,6 +157,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		// Every later lookup reads this class pointer, so it must be set first; the nested struct
 		// constructors and both field lookups depend on it.
 		Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Weapon.dll", "", "<PrivateImplementationDetails>");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
 		NativeFieldInfoPtr_1A46347E5AC538C76DA72C5AFCCB63E8AB9E54B66D0A15EC98911E35F7FD84ED = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "1A46347E5AC538C76DA72C5AFCCB63E8AB9E54B66D0A15EC98911E35F7FD84ED");
 		NativeFieldInfoPtr_C5C06F42ECE29E7CC6C1F1AF8BBF4F90F925BA02ED7625D3958FBBC26EFEC1E7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "C5C06F42ECE29E7CC6C1F1AF8BBF4F90F925BA02ED7625D3958FBBC26EFEC1E7");
 	}

@@ -113,6 +113,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Unity.Splines.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         _PrivateImplementationDetails_.NativeFieldInfoPtr_967794BAC724FAF015DD0105742E40CD702D619CE5B50465C0A436DC54C057E7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "967794BAC724FAF015DD0105742E40CD702D619CE5B50465C0A436DC54C057E7");
         _PrivateImplementationDetails_.NativeFieldInfoPtr_AC643518988EDE5FDDA2AC0F770295D4421A48A48F6F913D6BF17BEA2008DDCA = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "AC643518988EDE5FDDA2AC0F770295D4421A48A48F6F913D6BF17BEA2008DDCA");
     }

@@ -313,6 +313,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     static _PrivateImplementationDetails_()
     {
         Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr = IL2CPP.GetIl2CppClass("Valdalin.Localization.dll", "", "<PrivateImplementationDetails>");
+        IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr);
         NativeFieldInfoPtr_7002263F481D26150F810271AFBF48D441B9D9A9ADE6603F7D30A638F4EC1F5C = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "7002263F481D26150F810271AFBF48D441B9D9A9ADE6603F7D30A638F4EC1F5C");
         NativeFieldInfoPtr_FDF0E9330AD5F3B4EBBDE860015C6CD960FA159F48C6137D969A374B4E9AFA93 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "FDF0E9330AD5F3B4EBBDE860015C6CD960FA159F48C6137D969A374B4E9AFA93");
     }

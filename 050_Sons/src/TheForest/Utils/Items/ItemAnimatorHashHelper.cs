@@ -46,6 +46,7 @@ namespace TheForest.Utils.Items
             // The class pointer is stored before the lookups below, which resolve the field and
             // method against it.
             Il2CppClassPointerStore<ItemAnimatorHashHelper>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.dll", "TheForest.Utils.Items", "ItemAnimatorHashHelper");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ItemAnimatorHashHelper>.NativeClassPtr);
             ItemAnimatorHashHelper.NativeFieldInfoPtr__hashes = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ItemAnimatorHashHelper>.NativeClassPtr, "_hashes");
             ItemAnimatorHashHelper.NativeMethodInfoPtr_ApplyAnimVars_Public_Static_Void_ItemData_Boolean_Animator_Nullable_1_EquipmentSlot_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ItemAnimatorHashHelper>.NativeClassPtr, 100670546);
         }
