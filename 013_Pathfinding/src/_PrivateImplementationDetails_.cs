@@ -60,7 +60,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// stored when this runs.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=301")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 301)]
     public struct ValueTypeNPrivateSealed1
     {
         static ValueTypeNPrivateSealed1()
@@ -70,7 +70,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=237")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 237)]
     public struct ValueTypeNPrivateSealed0
     {
         static ValueTypeNPrivateSealed0()

@@ -89,7 +89,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 20)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=20")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -100,7 +100,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2299)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2299")]
     public struct ValueTypeNPrivateSealed1
     {
@@ -110,7 +110,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 6344)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=6344")]
     public struct ValueTypeNPrivateSealed2
     {

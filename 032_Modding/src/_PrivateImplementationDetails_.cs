@@ -13,7 +13,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// These structs carry only the native block's type, by name. The size in the native name is
     /// the byte length of the data that the runtime copies into the value.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 625)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=625")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -25,7 +25,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 907)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=907")]
     public struct ValueTypeNPrivateSealed1
     {

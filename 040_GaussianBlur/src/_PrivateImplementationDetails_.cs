@@ -12,7 +12,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// <summary>
 	/// Opaque value type with no managed fields. Only its class pointer is registered.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 179)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=179")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -22,7 +22,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 524)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=524")]
 	public struct ValueTypeNPrivateSealed1
 	{

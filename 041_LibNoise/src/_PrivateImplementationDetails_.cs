@@ -74,7 +74,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// The struct's only job is to resolve the native nested type named with its size. It relies on
     /// the outer class pointer already being set.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 8192)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=8192")]
     public struct ValueTypeNPrivateSealed2
     {
@@ -84,7 +84,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 960)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=960")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -94,7 +94,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2280)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2280")]
     public struct ValueTypeNPrivateSealed1
     {

@@ -14,7 +14,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 [ObfuscatedName("<PrivateImplementationDetails>")]
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 285)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=285")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -24,7 +24,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 433)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=433")]
 	public struct ValueTypeNPrivateSealed1
 	{

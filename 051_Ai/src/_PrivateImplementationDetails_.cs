@@ -92,7 +92,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 517)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=517")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -104,7 +104,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1047)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1047")]
 	public struct ValueTypeNPrivateSealed1
 	{

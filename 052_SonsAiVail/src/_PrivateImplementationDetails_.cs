@@ -70,7 +70,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 24231)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=24231")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -82,7 +82,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 37772)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=37772")]
 	public struct ValueTypeNPrivateSealed1
 	{

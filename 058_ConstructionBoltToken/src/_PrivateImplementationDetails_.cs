@@ -26,7 +26,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Opaque value type whose native name gives a size of 528 bytes. Only its class pointer is
     /// bound here, and it declares no fields.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 528)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=528")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -41,7 +41,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// <summary>
     /// The same pattern applied to the 778-byte initialiser block.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 778)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=778")]
     public struct ValueTypeNPrivateSealed1
     {

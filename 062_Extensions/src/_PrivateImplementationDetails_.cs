@@ -83,7 +83,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Explicit layout with no declared fields. The struct only carries the native type identity,
 	/// and its contents are defined on the native side.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 282)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=282")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -95,7 +95,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 310)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=310")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -60,7 +60,7 @@ public unsafe sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// Explicit layout with no fields; the native size is carried only by the type name.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2921")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2921)]
     public struct __StaticArrayInitTypeSize_2921
     {
         static __StaticArrayInitTypeSize_2921()
@@ -73,7 +73,7 @@ public unsafe sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=4867")]
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 4867)]
     public struct __StaticArrayInitTypeSize_4867
     {
         static __StaticArrayInitTypeSize_4867()

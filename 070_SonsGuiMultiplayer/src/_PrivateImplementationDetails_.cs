@@ -22,7 +22,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// An opaque value type named after its native counterpart. Its contents are never interpreted
     /// here.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 572)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=572")]
     public struct StaticArrayInitTypeSize572
     {
@@ -34,7 +34,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 997)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=997")]
     public struct StaticArrayInitTypeSize997
     {

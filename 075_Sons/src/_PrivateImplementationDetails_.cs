@@ -63,7 +63,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// This struct declares no managed fields. Only the nested native type name, with its 1277,
 	/// ties it to the native data.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1277)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1277")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -75,7 +75,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1958)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1958")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -19,7 +19,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     /// It has explicit layout and no declared fields, so the managed struct shows none of the
     /// block's bytes.
     /// </summary>
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 2804)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2804")]
     public struct StaticArrayInitTypeSize2804
     {
@@ -30,7 +30,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
             Il2CppClassPointerStore<StaticArrayInitTypeSize2804>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "__StaticArrayInitTypeSize=2804");
         }
     }
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 3660)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=3660")]
     public struct StaticArrayInitTypeSize3660
     {

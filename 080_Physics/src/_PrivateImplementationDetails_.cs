@@ -67,7 +67,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Explicit layout with no declared fields; the native type name carries the block size, 1423
 	/// bytes here.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1423)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1423")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -79,7 +79,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1860)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1860")]
 	public struct ValueTypeNPrivateSealed1
 	{

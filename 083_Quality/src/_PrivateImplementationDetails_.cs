@@ -147,7 +147,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		NativeFieldInfoPtr_FFFB4DB98554A9ECF6DF6A0C68CE567874A8193B2E74EF854D1B24330834BB5B = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<_PrivateImplementationDetails_>.NativeClassPtr, "FFFB4DB98554A9ECF6DF6A0C68CE567874A8193B2E74EF854D1B24330834BB5B");
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 471)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=471")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -159,7 +159,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 790)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=790")]
 	public struct ValueTypeNPrivateSealed1
 	{

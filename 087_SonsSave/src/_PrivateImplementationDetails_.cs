@@ -92,7 +92,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// <summary>
 	/// Opaque storage type with no declared fields; its size is only known on the native side.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 778)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=778")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -104,7 +104,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 838)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=838")]
 	public struct ValueTypeNPrivateSealed1
 	{

@@ -28,7 +28,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	/// Opaque fixed-size value type; the size in its native name is the only layout it carries, and
 	/// no managed fields are declared.
 	/// </summary>
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1741)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1741")]
 	public struct ValueTypeNPrivateSealed0
 	{
@@ -40,7 +40,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 	}
 
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 3005)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=3005")]
 	public struct ValueTypeNPrivateSealed1
 	{

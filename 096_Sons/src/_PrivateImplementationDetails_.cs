@@ -12,7 +12,7 @@ using UnityEngine;
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1108")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1108)]
 	public struct ValueTypeNPrivateSealed0
 	{
 		static ValueTypeNPrivateSealed0()
@@ -25,7 +25,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=1412")]
-	[StructLayout(LayoutKind.Explicit)]
+	[StructLayout(LayoutKind.Explicit, Size = 1412)]
 	public struct ValueTypeNPrivateSealed1
 	{
 		static ValueTypeNPrivateSealed1()

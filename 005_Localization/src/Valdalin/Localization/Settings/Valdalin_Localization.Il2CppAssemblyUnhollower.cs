@@ -235,7 +235,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 215)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=215")]
     public struct ValueTypeNPrivateSealed0
     {
@@ -245,7 +245,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
         }
     }
 
-    [StructLayout(LayoutKind.Explicit)]
+    [StructLayout(LayoutKind.Explicit, Size = 367)]
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=367")]
     public struct ValueTypeNPrivateSealed1
     {
