@@ -12,15 +12,15 @@ namespace Valdalin.Extensions
         {
             public static event hook_IsName_AnimatorStateInfo_intPrefix IsName_AnimatorStateInfo_intPrefix
             {
-                // The target method is found by name only, with no parameter types. If
-                // AnimatorExtensions gains a second overload called IsName, this lookup stops
-                // identifying a single method. That applies to every add and remove in this class.
+                // The target method is found by name and parameter types. The other events in this
+                // class find theirs by name only; if AnimatorExtensions gains a second overload of
+                // such a name, that lookup stops identifying a single method.
                 add => RedLoader.Utils.HookManager.AddPrefix(
-                    HarmonyLib.AccessTools.Method(typeof(AnimatorExtensions), "IsName"), value);
+                    HarmonyLib.AccessTools.Method(typeof(AnimatorExtensions), "IsName", new Type[] { typeof(AnimatorStateInfo), typeof(int) }), value);
                 // Removal looks the method up again and passes the handler back. Unsubscribe with
                 // the same delegate instance that was added, not a new lambda with the same body.
                 remove => RedLoader.Utils.HookManager.Remove(
-                    HarmonyLib.AccessTools.Method(typeof(AnimatorExtensions), "IsName"), value);
+                    HarmonyLib.AccessTools.Method(typeof(AnimatorExtensions), "IsName", new Type[] { typeof(AnimatorStateInfo), typeof(int) }), value);
             }
 
             public static event hook_SetFloatSafe SetFloatSafe

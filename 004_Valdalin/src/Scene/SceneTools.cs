@@ -465,18 +465,17 @@ public abstract class SceneTools : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Both ClearDontDestroy event pairs look up the method by name alone, without parameter
-		/// types.
+		/// Both ClearDontDestroy event pairs look up the method by name and parameter types.
 		/// </summary>
 		public static event hook_ClearDontDestroy_Level ClearDontDestroy_Level
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy", new Type[] { typeof(ProtectLevel.Level) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy", new Type[] { typeof(ProtectLevel.Level) }), value);
 			}
 		}
 
@@ -484,11 +483,11 @@ public abstract class SceneTools : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy", new Type[] { typeof(ProtectLevel.Level) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy", new Type[] { typeof(ProtectLevel.Level) }), value);
 			}
 		}
 
@@ -496,11 +495,11 @@ public abstract class SceneTools : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy", new Type[] { typeof(Il2CppReferenceArray<GameObject>), typeof(ProtectLevel.Level) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy", new Type[] { typeof(Il2CppReferenceArray<GameObject>), typeof(ProtectLevel.Level) }), value);
 			}
 		}
 
@@ -508,11 +507,11 @@ public abstract class SceneTools : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy", new Type[] { typeof(Il2CppReferenceArray<GameObject>), typeof(ProtectLevel.Level) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SceneTools), "ClearDontDestroy", new Type[] { typeof(Il2CppReferenceArray<GameObject>), typeof(ProtectLevel.Level) }), value);
 			}
 		}
 	}
