@@ -96,12 +96,12 @@ public class UniqueReference : UnityEngine.ScriptableObject
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals), new System.Type[] { typeof(Valdalin.PrefabStore.UniqueReference) }), value);
             }
 
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals), new System.Type[] { typeof(Valdalin.PrefabStore.UniqueReference) }), value);
             }
         }
 
@@ -112,12 +112,12 @@ public class UniqueReference : UnityEngine.ScriptableObject
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals), new System.Type[] { typeof(Valdalin.PrefabStore.UniqueReference) }), value);
             }
 
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals), new System.Type[] { typeof(Valdalin.PrefabStore.UniqueReference) }), value);
             }
         }
 
@@ -128,12 +128,12 @@ public class UniqueReference : UnityEngine.ScriptableObject
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals), new System.Type[] { typeof(Il2CppSystem.Object) }), value);
             }
 
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals), new System.Type[] { typeof(Il2CppSystem.Object) }), value);
             }
         }
 
@@ -144,12 +144,12 @@ public class UniqueReference : UnityEngine.ScriptableObject
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals), new System.Type[] { typeof(Il2CppSystem.Object) }), value);
             }
 
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Valdalin.PrefabStore.UniqueReference), nameof(Valdalin.PrefabStore.UniqueReference.Equals), new System.Type[] { typeof(Il2CppSystem.Object) }), value);
             }
         }
 
