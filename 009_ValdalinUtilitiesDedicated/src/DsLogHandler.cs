@@ -56,17 +56,16 @@ public class DsLogHandler : Il2CppSystem.Object
 
         public static event hook_LogFormat_LogType_Object_string_Il2CppReferenceArray1 LogFormat_LogType_Object_string_Il2CppReferenceArray1
         {
-            // The target method is looked up by name on every add and remove, and no parameter
-            // types are given.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(DsLogHandler), "LogFormat", null, null), value);
+            // The target method is looked up by name and parameter types on every add and remove.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(DsLogHandler), "LogFormat", new Type[] { typeof(UnityEngine.LogType), typeof(UnityEngine.Object), typeof(System.String), typeof(Il2CppObjectBase) }, null), value);
             // Unsubscribe with the same delegate that was added.
-            remove => HookManager.Remove(AccessTools.Method(typeof(DsLogHandler), "LogFormat", null, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(DsLogHandler), "LogFormat", new Type[] { typeof(UnityEngine.LogType), typeof(UnityEngine.Object), typeof(System.String), typeof(Il2CppObjectBase) }, null), value);
         }
 
         public static event hook_LogFormat_LogType_Object_string_Il2CppReferenceArray1Prefix LogFormat_LogType_Object_string_Il2CppReferenceArray1Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(DsLogHandler), "LogFormat", null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(DsLogHandler), "LogFormat", null, null), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(DsLogHandler), "LogFormat", new Type[] { typeof(UnityEngine.LogType), typeof(UnityEngine.Object), typeof(System.String), typeof(Il2CppObjectBase) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(DsLogHandler), "LogFormat", new Type[] { typeof(UnityEngine.LogType), typeof(UnityEngine.Object), typeof(System.String), typeof(Il2CppObjectBase) }, null), value);
         }
 
         public static event hook_LogException LogException
