@@ -258,9 +258,11 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener {
 		}
 
 		/// <summary>
-		/// Every OnEvent_* event in this class looks up "OnEvent" by name alone with no parameter
-		/// types. They therefore all attach to the same resolved method, whatever event type their
-		/// names suggest. A handler added through one of them also runs for events the others name.
+		/// The OnEvent_* events in this class whose event type the build lacks, this one among them,
+		/// look up "OnEvent" by name alone with no parameter types; the others pass their event
+		/// type and bind their own overload. The name-only ones therefore all attach to the same
+		/// resolved method, whatever event type their names suggest. A handler added through one
+		/// of them also runs for events the others name.
 		/// </summary>
 		public static event hook_OnEvent_ServerStatusInfo OnEvent_ServerStatusInfo {
 			add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
@@ -277,13 +279,13 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener {
 		}
 
 		public static event hook_OnEvent_DeathMarkerRequest OnEvent_DeathMarkerRequest {
-			add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+			add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new Type[] { typeof(DeathMarkerRequest) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new Type[] { typeof(DeathMarkerRequest) }), value);
 		}
 
 		public static event hook_OnEvent_DeathMarkerRequestPrefix OnEvent_DeathMarkerRequestPrefix {
-			add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+			add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new Type[] { typeof(DeathMarkerRequest) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new Type[] { typeof(DeathMarkerRequest) }), value);
 		}
 
 		public static event hook_OnEvent_SetMasterClient OnEvent_SetMasterClient {

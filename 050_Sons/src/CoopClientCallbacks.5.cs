@@ -32,10 +32,10 @@ public partial class CoopClientCallbacks : GlobalEventListener
             // This uses AddPostfix, not AddPrefix, and that choice is the only thing separating
             // this event from its Prefix twin. Swapping the call silently changes when every
             // subscriber runs.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotPlantSeed) }), value);
             // The same Remove serves prefixes and postfixes. HookManager is left to tell them
             // apart from the delegate, so the event name does not affect detaching.
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotPlantSeed) }), value);
         }
 
         /// <summary>
@@ -46,24 +46,24 @@ public partial class CoopClientCallbacks : GlobalEventListener
         {
             // Prefix handlers get their chance before the game's own handling. What they can
             // change or skip depends on HookManager and on the delegate type.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotPlantSeed) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotPlantSeed) }), value);
         }
 
         /// <summary>
-        /// Each event wraps a Harmony patch on a shared OnEvent target. Subscribing to several of
-        /// these events stacks several patches on that one method.
+        /// Each event wraps a Harmony patch on the OnEvent overload for its event type. Subscribing
+        /// to both events of a pair stacks two patches on that one method.
         /// </summary>
         public static event hook_OnEvent_GardenPlotIsBusy OnEvent_GardenPlotIsBusy
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotIsBusy) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotIsBusy) }), value);
         }
 
         public static event hook_OnEvent_GardenPlotIsBusyPrefix OnEvent_GardenPlotIsBusyPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotIsBusy) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotIsBusy) }), value);
         }
 
         /// <summary>
@@ -73,38 +73,38 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_GardenPlotClearPlot OnEvent_GardenPlotClearPlot
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotClearPlot) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotClearPlot) }), value);
         }
 
         public static event hook_OnEvent_GardenPlotClearPlotPrefix OnEvent_GardenPlotClearPlotPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotClearPlot) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GardenPlotClearPlot) }), value);
         }
 
         public static event hook_OnEvent_RainCatcherRemoveWater OnEvent_RainCatcherRemoveWater
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RainCatcherRemoveWater) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RainCatcherRemoveWater) }), value);
         }
 
         public static event hook_OnEvent_RainCatcherRemoveWaterPrefix OnEvent_RainCatcherRemoveWaterPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RainCatcherRemoveWater) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RainCatcherRemoveWater) }), value);
         }
 
         public static event hook_OnEvent_RainCatcherIsBusy OnEvent_RainCatcherIsBusy
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RainCatcherIsBusy) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RainCatcherIsBusy) }), value);
         }
 
         public static event hook_OnEvent_RainCatcherIsBusyPrefix OnEvent_RainCatcherIsBusyPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RainCatcherIsBusy) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RainCatcherIsBusy) }), value);
         }
 
         /// <summary>
@@ -113,78 +113,78 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_TrapActivateEvent OnEvent_TrapActivateEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TrapActivateEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TrapActivateEvent) }), value);
         }
 
         public static event hook_OnEvent_TrapActivateEventPrefix OnEvent_TrapActivateEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TrapActivateEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TrapActivateEvent) }), value);
         }
 
         public static event hook_OnEvent_TrapResetEvent OnEvent_TrapResetEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TrapResetEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TrapResetEvent) }), value);
         }
 
         public static event hook_OnEvent_TrapResetEventPrefix OnEvent_TrapResetEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TrapResetEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TrapResetEvent) }), value);
         }
 
         /// <summary>
         /// The printer events are paired the same way. Start-print and item-removed are separate
-        /// events, but both patch the one OnEvent target.
+        /// events, and each patches its own OnEvent overload.
         /// </summary>
         public static event hook_OnEvent_Resin3dPrinterStartPrintEvent OnEvent_Resin3dPrinterStartPrintEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(Resin3dPrinterStartPrintEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(Resin3dPrinterStartPrintEvent) }), value);
         }
 
         public static event hook_OnEvent_Resin3dPrinterStartPrintEventPrefix OnEvent_Resin3dPrinterStartPrintEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(Resin3dPrinterStartPrintEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(Resin3dPrinterStartPrintEvent) }), value);
         }
 
         public static event hook_OnEvent_Resin3dPrinterItemRemovedEvent OnEvent_Resin3dPrinterItemRemovedEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(Resin3dPrinterItemRemovedEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(Resin3dPrinterItemRemovedEvent) }), value);
         }
 
         public static event hook_OnEvent_Resin3dPrinterItemRemovedEventPrefix OnEvent_Resin3dPrinterItemRemovedEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(Resin3dPrinterItemRemovedEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(Resin3dPrinterItemRemovedEvent) }), value);
         }
 
         public static event hook_OnEvent_GolfCartImpactEvent OnEvent_GolfCartImpactEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GolfCartImpactEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GolfCartImpactEvent) }), value);
         }
 
         public static event hook_OnEvent_GolfCartImpactEventPrefix OnEvent_GolfCartImpactEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GolfCartImpactEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(GolfCartImpactEvent) }), value);
         }
 
         public static event hook_OnEvent_ShowNotSafeToSleepTutorialEvent OnEvent_ShowNotSafeToSleepTutorialEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ShowNotSafeToSleepTutorialEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ShowNotSafeToSleepTutorialEvent) }), value);
         }
 
         public static event hook_OnEvent_ShowNotSafeToSleepTutorialEventPrefix OnEvent_ShowNotSafeToSleepTutorialEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ShowNotSafeToSleepTutorialEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ShowNotSafeToSleepTutorialEvent) }), value);
         }
 
         /// <summary>
@@ -193,26 +193,26 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_ragdollActivate OnEvent_ragdollActivate
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ragdollActivate) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ragdollActivate) }), value);
         }
 
         public static event hook_OnEvent_ragdollActivatePrefix OnEvent_ragdollActivatePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ragdollActivate) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ragdollActivate) }), value);
         }
 
         public static event hook_OnEvent_CutTriggerActivated OnEvent_CutTriggerActivated
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(CutTriggerActivated) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(CutTriggerActivated) }), value);
         }
 
         public static event hook_OnEvent_CutTriggerActivatedPrefix OnEvent_CutTriggerActivatedPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(CutTriggerActivated) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(CutTriggerActivated) }), value);
         }
 
         /// <summary>
@@ -221,38 +221,38 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_ValidSleepTime OnEvent_ValidSleepTime
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ValidSleepTime) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ValidSleepTime) }), value);
         }
 
         public static event hook_OnEvent_ValidSleepTimePrefix OnEvent_ValidSleepTimePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ValidSleepTime) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(ValidSleepTime) }), value);
         }
 
         public static event hook_OnEvent_TriggerFishTrap OnEvent_TriggerFishTrap
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TriggerFishTrap) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TriggerFishTrap) }), value);
         }
 
         public static event hook_OnEvent_TriggerFishTrapPrefix OnEvent_TriggerFishTrapPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TriggerFishTrap) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(TriggerFishTrap) }), value);
         }
 
         public static event hook_OnEvent_PlayerFireWeaponEvent OnEvent_PlayerFireWeaponEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(PlayerFireWeaponEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(PlayerFireWeaponEvent) }), value);
         }
 
         public static event hook_OnEvent_PlayerFireWeaponEventPrefix OnEvent_PlayerFireWeaponEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(PlayerFireWeaponEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(PlayerFireWeaponEvent) }), value);
         }
 
         /// <summary>
@@ -261,26 +261,26 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_RequestMecanimSync OnEvent_RequestMecanimSync
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RequestMecanimSync) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RequestMecanimSync) }), value);
         }
 
         public static event hook_OnEvent_RequestMecanimSyncPrefix OnEvent_RequestMecanimSyncPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RequestMecanimSync) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RequestMecanimSync) }), value);
         }
 
         public static event hook_OnEvent_SetPlayerSpawnPoint OnEvent_SetPlayerSpawnPoint
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(SetPlayerSpawnPoint) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(SetPlayerSpawnPoint) }), value);
         }
 
         public static event hook_OnEvent_SetPlayerSpawnPointPrefix OnEvent_SetPlayerSpawnPointPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(SetPlayerSpawnPoint) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(SetPlayerSpawnPoint) }), value);
         }
 
         /// <summary>
@@ -288,26 +288,26 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_updateMecanimRemoteState OnEvent_updateMecanimRemoteState
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(updateMecanimRemoteState) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(updateMecanimRemoteState) }), value);
         }
 
         public static event hook_OnEvent_updateMecanimRemoteStatePrefix OnEvent_updateMecanimRemoteStatePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(updateMecanimRemoteState) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(updateMecanimRemoteState) }), value);
         }
 
         public static event hook_OnEvent_RobbyOrderEvent OnEvent_RobbyOrderEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RobbyOrderEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RobbyOrderEvent) }), value);
         }
 
         public static event hook_OnEvent_RobbyOrderEventPrefix OnEvent_RobbyOrderEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RobbyOrderEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), nameof(OnEvent), new System.Type[] { typeof(RobbyOrderEvent) }), value);
         }
 
         public static event hook_OnEvent_HitEngineEvent OnEvent_HitEngineEvent

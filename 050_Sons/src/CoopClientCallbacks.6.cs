@@ -50,8 +50,8 @@ public partial class CoopClientCallbacks : GlobalEventListener
         public static event hook_OnEvent_SpawnImpactEffectPrefix OnEvent_SpawnImpactEffectPrefix
         {
             // The method is resolved by name through AccessTools.Method on every add and remove,
-            // with no parameter list given. Every event in this class therefore names the same
-            // "OnEvent" target, and the delegate type alone tells the pairs apart.
+            // with no parameter list given. Every such name-only event in this class therefore
+            // names the same "OnEvent" target, and the delegate type alone tells those pairs apart.
             add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
         }
@@ -64,8 +64,8 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_VailZoneStateEvent OnEvent_VailZoneStateEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailZoneStateEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailZoneStateEvent) }), value);
         }
 
         #endregion
@@ -75,8 +75,8 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_VailZoneStateEventPrefix OnEvent_VailZoneStateEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailZoneStateEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailZoneStateEvent) }), value);
         }
 
         #endregion
@@ -86,16 +86,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_BreakableGroupEvent OnEvent_BreakableGroupEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(BreakableGroupEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(BreakableGroupEvent) }), value);
         }
 
         #endregion
         #region BreakableGroupEventPrefix
         public static event hook_OnEvent_BreakableGroupEventPrefix OnEvent_BreakableGroupEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(BreakableGroupEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(BreakableGroupEvent) }), value);
         }
 
         #endregion
@@ -163,16 +163,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_VailAttachItemEvent OnEvent_VailAttachItemEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailAttachItemEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailAttachItemEvent) }), value);
         }
 
         #endregion
         #region VailAttachItemEventPrefix
         public static event hook_OnEvent_VailAttachItemEventPrefix OnEvent_VailAttachItemEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailAttachItemEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailAttachItemEvent) }), value);
         }
 
         #endregion
@@ -182,16 +182,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_VailVoiceEvent OnEvent_VailVoiceEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailVoiceEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailVoiceEvent) }), value);
         }
 
         #endregion
         #region VailVoiceEventPrefix
         public static event hook_OnEvent_VailVoiceEventPrefix OnEvent_VailVoiceEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailVoiceEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(VailVoiceEvent) }), value);
         }
 
         #endregion
@@ -220,16 +220,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_TriggerDemonBossEvent OnEvent_TriggerDemonBossEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(TriggerDemonBossEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(TriggerDemonBossEvent) }), value);
         }
 
         #endregion
         #region TriggerDemonBossEventPrefix
         public static event hook_OnEvent_TriggerDemonBossEventPrefix OnEvent_TriggerDemonBossEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(TriggerDemonBossEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(TriggerDemonBossEvent) }), value);
         }
 
         #endregion
@@ -239,16 +239,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_BossCutsceneEvent OnEvent_BossCutsceneEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(BossCutsceneEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(BossCutsceneEvent) }), value);
         }
 
         #endregion
         #region BossCutsceneEventPrefix
         public static event hook_OnEvent_BossCutsceneEventPrefix OnEvent_BossCutsceneEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(BossCutsceneEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(BossCutsceneEvent) }), value);
         }
 
         #endregion
@@ -258,16 +258,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_RequestOpenDoorEvent OnEvent_RequestOpenDoorEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(RequestOpenDoorEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(RequestOpenDoorEvent) }), value);
         }
 
         #endregion
         #region RequestOpenDoorEventPrefix
         public static event hook_OnEvent_RequestOpenDoorEventPrefix OnEvent_RequestOpenDoorEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(RequestOpenDoorEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(RequestOpenDoorEvent) }), value);
         }
 
         #endregion
@@ -297,16 +297,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_SpawnCutTree OnEvent_SpawnCutTree
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(SpawnCutTree) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(SpawnCutTree) }), value);
         }
 
         #endregion
         #region SpawnCutTreePrefix
         public static event hook_OnEvent_SpawnCutTreePrefix OnEvent_SpawnCutTreePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(SpawnCutTree) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(SpawnCutTree) }), value);
         }
 
         #endregion
@@ -354,16 +354,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_SpawnVailPrefabEvent OnEvent_SpawnVailPrefabEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(SpawnVailPrefabEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(SpawnVailPrefabEvent) }), value);
         }
 
         #endregion
         #region SpawnVailPrefabEventPrefix
         public static event hook_OnEvent_SpawnVailPrefabEventPrefix OnEvent_SpawnVailPrefabEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(SpawnVailPrefabEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(SpawnVailPrefabEvent) }), value);
         }
 
         #endregion
@@ -373,16 +373,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_TerrainDigNodeAdded OnEvent_TerrainDigNodeAdded
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(TerrainDigNodeAdded) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(TerrainDigNodeAdded) }), value);
         }
 
         #endregion
         #region TerrainDigNodeAddedPrefix
         public static event hook_OnEvent_TerrainDigNodeAddedPrefix OnEvent_TerrainDigNodeAddedPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(TerrainDigNodeAdded) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(TerrainDigNodeAdded) }), value);
         }
 
         #endregion
@@ -393,16 +393,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_StructureCraftingNodeAddIngredientRejected OnEvent_StructureCraftingNodeAddIngredientRejected
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeAddIngredientRejected) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeAddIngredientRejected) }), value);
         }
 
         #endregion
         #region StructureCraftingNodeAddIngredientRejectedPrefix
         public static event hook_OnEvent_StructureCraftingNodeAddIngredientRejectedPrefix OnEvent_StructureCraftingNodeAddIngredientRejectedPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeAddIngredientRejected) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeAddIngredientRejected) }), value);
         }
 
         #endregion
@@ -412,16 +412,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_StructureCraftingNodeAddIngredient OnEvent_StructureCraftingNodeAddIngredient
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeAddIngredient) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeAddIngredient) }), value);
         }
 
         #endregion
         #region StructureCraftingNodeAddIngredientPrefix
         public static event hook_OnEvent_StructureCraftingNodeAddIngredientPrefix OnEvent_StructureCraftingNodeAddIngredientPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeAddIngredient) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeAddIngredient) }), value);
         }
 
         #endregion
@@ -431,16 +431,16 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_StructureCraftingNodeCancel OnEvent_StructureCraftingNodeCancel
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeCancel) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeCancel) }), value);
         }
 
         #endregion
         #region StructureCraftingNodeCancelPrefix
         public static event hook_OnEvent_StructureCraftingNodeCancelPrefix OnEvent_StructureCraftingNodeCancelPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeCancel) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeCancel) }), value);
         }
 
         #endregion
@@ -452,8 +452,8 @@ public partial class CoopClientCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_StructureCraftingNodeComplete OnEvent_StructureCraftingNodeComplete
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeComplete) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeComplete) }), value);
         }
 
         #endregion

@@ -6,8 +6,8 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener
     public static partial class Hooks
     {
         /// <summary>
-        /// Targets the method named "OnEvent" as a prefix. The lookup goes by name alone, so it
-        /// binds to whatever AccessTools.Method resolves for that name on CoopClientCallbacks.
+        /// Targets the method named "OnEvent" as a prefix. The lookup goes by name and parameter
+        /// type, so it binds to the StructureCraftingNodeComplete overload on CoopClientCallbacks.
         /// </summary>
         public static event hook_OnEvent_StructureCraftingNodeCompletePrefix OnEvent_StructureCraftingNodeCompletePrefix
         {
@@ -15,11 +15,11 @@ public partial class CoopClientCallbacks : Bolt.GlobalEventListener
             // target method must change both, or removal will address a different method than the
             // one patched.
             add => HookManager.AddPrefix(
-                AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
-            // Removal resolves the method again by name. The handler passed in has to be the same
-            // delegate that was added for the hook to be found.
+                AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeComplete) }), value);
+            // Removal resolves the method again by name and parameter type. The handler passed in
+            // has to be the same delegate that was added for the hook to be found.
             remove => HookManager.Remove(
-                AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent"), value);
+                AccessTools.Method(typeof(CoopClientCallbacks), "OnEvent", new System.Type[] { typeof(StructureCraftingNodeComplete) }), value);
         }
 
         /// <summary>

@@ -664,11 +664,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
             {
                 // Every add registers one postfix. Each postfix runs after the native handler has
                 // returned.
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(JumpTimeEvent) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(JumpTimeEvent) }), value);
             }
         }
 
@@ -677,11 +677,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
             add
             {
                 // The prefix runs before the native handler and can veto it by returning false.
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(JumpTimeEvent) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(JumpTimeEvent) }), value);
             }
         }
 
@@ -695,11 +695,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(TakeBodyApprove) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(TakeBodyApprove) }), value);
             }
         }
 
@@ -707,11 +707,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(TakeBodyApprove) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(TakeBodyApprove) }), value);
             }
         }
 
@@ -725,11 +725,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(ItemRemoveFromPlayer) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(ItemRemoveFromPlayer) }), value);
             }
         }
 
@@ -737,11 +737,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(ItemRemoveFromPlayer) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(ItemRemoveFromPlayer) }), value);
             }
         }
 
@@ -755,11 +755,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(DisablePickup) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(DisablePickup) }), value);
             }
         }
 
@@ -767,11 +767,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(DisablePickup) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(DisablePickup) }), value);
             }
         }
 
@@ -785,11 +785,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(TakeClothingOutfit) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(TakeClothingOutfit) }), value);
             }
         }
 
@@ -797,11 +797,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(TakeClothingOutfit) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(TakeClothingOutfit) }), value);
             }
         }
 
@@ -815,11 +815,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(DestroyPickUp) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(DestroyPickUp) }), value);
             }
         }
 
@@ -827,11 +827,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(DestroyPickUp) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(DestroyPickUp) }), value);
             }
         }
 
@@ -845,11 +845,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(FmodOneShot) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(FmodOneShot) }), value);
             }
         }
 
@@ -857,11 +857,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(FmodOneShot) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(FmodOneShot) }), value);
             }
         }
 
@@ -875,11 +875,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(FmodOneShotParameter) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(FmodOneShotParameter) }), value);
             }
         }
 
@@ -887,11 +887,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(FmodOneShotParameter) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(FmodOneShotParameter) }), value);
             }
         }
 
@@ -905,11 +905,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(AdminAuthed) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(AdminAuthed) }), value);
             }
         }
 
@@ -917,11 +917,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(AdminAuthed) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(AdminAuthed) }), value);
             }
         }
 
@@ -935,11 +935,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(ChatEvent) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(ChatEvent) }), value);
             }
         }
 
@@ -947,11 +947,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(ChatEvent) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(ChatEvent) }), value);
             }
         }
 
@@ -998,11 +998,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(RequestDestroy) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(RequestDestroy) }), value);
             }
         }
 
@@ -1010,11 +1010,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(RequestDestroy) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(RequestDestroy) }), value);
             }
         }
 
@@ -1125,11 +1125,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(PlayerHealed) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(PlayerHealed) }), value);
             }
         }
 
@@ -1137,11 +1137,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(PlayerHealed) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(PlayerHealed) }), value);
             }
         }
 
@@ -1155,11 +1155,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(StealItem) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(StealItem) }), value);
             }
         }
 
@@ -1167,11 +1167,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(StealItem) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(StealItem) }), value);
             }
         }
 
@@ -1185,11 +1185,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(PlayerAddItem) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(PlayerAddItem) }), value);
             }
         }
 
@@ -1197,11 +1197,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(PlayerAddItem) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(PlayerAddItem) }), value);
             }
         }
 
@@ -1215,11 +1215,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(Sleep) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(Sleep) }), value);
             }
         }
 
@@ -1227,11 +1227,11 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         { 
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(Sleep) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent)), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopPlayerCallbacks), nameof(OnEvent), new Type[] { typeof(Sleep) }), value);
             }
         }
 

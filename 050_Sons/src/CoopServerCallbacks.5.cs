@@ -19,7 +19,7 @@ public partial class CoopServerCallbacks : GlobalEventListener
         public static event hook_OnEvent_AdminCommand OnEvent_AdminCommand
         {
             // The target is looked up by method name only, with no parameter types. So every
-            // OnEvent_* event in this class, whatever bolt event its name mentions, passes the
+            // name-only OnEvent_* event in this class, whatever bolt event its name mentions, passes the
             // same name "OnEvent" to AccessTools.Method. Only the delegate type differs between
             // them. The lookup runs again on every subscribe and unsubscribe, not once.
             add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
@@ -94,13 +94,13 @@ public partial class CoopServerCallbacks : GlobalEventListener
         }
         public static event hook_OnEvent_DeathMarkerRequest OnEvent_DeathMarkerRequest
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(DeathMarkerRequest) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(DeathMarkerRequest) }), value);
         }
         public static event hook_OnEvent_DeathMarkerRequestPrefix OnEvent_DeathMarkerRequestPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(DeathMarkerRequest) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(DeathMarkerRequest) }), value);
         }
         public static event hook_OnEvent_RequestBannedPlayerList OnEvent_RequestBannedPlayerList
         {
@@ -166,23 +166,23 @@ public partial class CoopServerCallbacks : GlobalEventListener
         }
         public static event hook_OnEvent_CutTriggerActivated OnEvent_CutTriggerActivated
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(CutTriggerActivated) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(CutTriggerActivated) }), value);
         }
         public static event hook_OnEvent_CutTriggerActivatedPrefix OnEvent_CutTriggerActivatedPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(CutTriggerActivated) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(CutTriggerActivated) }), value);
         }
         public static event hook_OnEvent_ValidSleepTime OnEvent_ValidSleepTime
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(ValidSleepTime) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(ValidSleepTime) }), value);
         }
         public static event hook_OnEvent_ValidSleepTimePrefix OnEvent_ValidSleepTimePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(ValidSleepTime) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(ValidSleepTime) }), value);
         }
         public static event hook_OnEvent_DropItem OnEvent_DropItem
         {
@@ -244,8 +244,8 @@ public partial class CoopServerCallbacks : GlobalEventListener
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "TryGetVailActor"), value);
         }
         /// <summary>
-        /// The Vail hit, parry and revive events, like the other OnEvent_* hooks, resolve the
-        /// target by the single name "OnEvent". The event name tells subscribers which delegate
+        /// The Vail hit, parry and revive events, like the other name-only OnEvent_* hooks, resolve
+        /// the target by the single name "OnEvent". The event name tells subscribers which delegate
         /// signature to use. It does not change which method gets patched.
         /// </summary>
         public static event hook_OnEvent_VailHitEvent OnEvent_VailHitEvent
@@ -284,10 +284,10 @@ public partial class CoopServerCallbacks : GlobalEventListener
         /// </summary>
         public static event hook_OnEvent_DismemberHitEvent OnEvent_DismemberHitEvent
         {
-            // This resolves the same "OnEvent" target and attaches a postfix, like the hit events
-            // above.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            // This resolves the "OnEvent" overload for DismemberHitEvent and attaches a postfix,
+            // like the hit events above.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(DismemberHitEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(DismemberHitEvent) }), value);
         }
     }
 }

@@ -10,19 +10,21 @@ public partial class CoopServerCallbacks : GlobalEventListener
     public static partial class Hooks
     {
         /// <summary>
-        /// Every OnEvent hook in this class resolves its target by the name "OnEvent" alone, with
-        /// no parameter types. The event type in the hook's name therefore does not choose the
+        /// OnEvent hooks in this class whose event type the build declares, this one among them,
+        /// look up "OnEvent" by name and that parameter type, so the event type chooses the
+        /// patched overload. The rest resolve their target by the name "OnEvent" alone, with no
+        /// parameter types; for them the event type in the hook's name does not choose the
         /// patched method. It is the same name lookup for all of them.
         /// </summary>
         public static event hook_OnEvent_DismemberHitEventPrefix OnEvent_DismemberHitEventPrefix
         {
             // Prefix handlers run before the patched method. The delegate type
             // hook_OnEvent_DismemberHitEventPrefix decides which arguments the handler gets.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(DismemberHitEvent) }), value);
             // Removal repeats the exact lookup used by add. This way HookManager sees the same
             // method and can find the handler it stored. If one side changes, the other must
             // change with it, or the handler stays attached.
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(DismemberHitEvent) }), value);
         }
         /// <summary>
         /// This is the postfix half of a pair. It runs after the patched method, while the Prefix
@@ -54,13 +56,13 @@ public partial class CoopServerCallbacks : GlobalEventListener
         }
         public static event hook_OnEvent_PlayerGiveActorItem OnEvent_PlayerGiveActorItem
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(PlayerGiveActorItem) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(PlayerGiveActorItem) }), value);
         }
         public static event hook_OnEvent_PlayerGiveActorItemPrefix OnEvent_PlayerGiveActorItemPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(PlayerGiveActorItem) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(PlayerGiveActorItem) }), value);
         }
         public static event hook_OnEvent_VailNoiseEvent OnEvent_VailNoiseEvent
         {
@@ -74,33 +76,33 @@ public partial class CoopServerCallbacks : GlobalEventListener
         }
         public static event hook_OnEvent_RobbyOrderEvent OnEvent_RobbyOrderEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(RobbyOrderEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(RobbyOrderEvent) }), value);
         }
         public static event hook_OnEvent_RobbyOrderEventPrefix OnEvent_RobbyOrderEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(RobbyOrderEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(RobbyOrderEvent) }), value);
         }
         public static event hook_OnEvent_RadioActivate OnEvent_RadioActivate
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(RadioActivate) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(RadioActivate) }), value);
         }
         public static event hook_OnEvent_RadioActivatePrefix OnEvent_RadioActivatePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(RadioActivate) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(RadioActivate) }), value);
         }
         public static event hook_OnEvent_BasicAimEvent OnEvent_BasicAimEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(BasicAimEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(BasicAimEvent) }), value);
         }
         public static event hook_OnEvent_BasicAimEventPrefix OnEvent_BasicAimEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(BasicAimEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(BasicAimEvent) }), value);
         }
         public static event hook_OnEvent_ActorInteractEvent OnEvent_ActorInteractEvent
         {
@@ -114,13 +116,13 @@ public partial class CoopServerCallbacks : GlobalEventListener
         }
         public static event hook_OnEvent_CaveBoardBroken OnEvent_CaveBoardBroken
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(CaveBoardBroken) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(CaveBoardBroken) }), value);
         }
         public static event hook_OnEvent_CaveBoardBrokenPrefix OnEvent_CaveBoardBrokenPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(CaveBoardBroken) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(CaveBoardBroken) }), value);
         }
         public static event hook_OnEvent_ItemStorageAddItemEvent OnEvent_ItemStorageAddItemEvent
         {
@@ -173,19 +175,18 @@ public partial class CoopServerCallbacks : GlobalEventListener
             remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
         }
         /// <summary>
-        /// Chat events are hooked in the same way as the others. The event type is not checked at
-        /// lookup, so the handler delegate's signature has to fit the method that "OnEvent"
-        /// resolves to.
+        /// Chat events are hooked in the same way as the others. The lookup passes the ChatEvent
+        /// type, so it resolves the "OnEvent" overload that takes it.
         /// </summary>
         public static event hook_OnEvent_ChatEvent OnEvent_ChatEvent
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(ChatEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(ChatEvent) }), value);
         }
         public static event hook_OnEvent_ChatEventPrefix OnEvent_ChatEventPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(ChatEvent) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(ChatEvent) }), value);
         }
 
         #region EntityDetached
@@ -264,18 +265,18 @@ public partial class CoopServerCallbacks : GlobalEventListener
         }
         #endregion
         /// <summary>
-        /// Sleep is not grouped with the other OnEvent hooks, but it resolves "OnEvent" by name in
-        /// exactly the same way.
+        /// Sleep is not grouped with the other OnEvent hooks. It resolves "OnEvent" by name and its
+        /// event type, so it binds the Sleep overload.
         /// </summary>
         public static event hook_OnEvent_Sleep OnEvent_Sleep
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(Sleep) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(Sleep) }), value);
         }
         public static event hook_OnEvent_SleepPrefix OnEvent_SleepPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(Sleep) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopServerCallbacks), nameof(OnEvent), new System.Type[] { typeof(Sleep) }), value);
         }
         /// <summary>
         /// Glider pickup also uses the shared "OnEvent" name lookup. The same rule holds: the event

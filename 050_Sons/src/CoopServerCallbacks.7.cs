@@ -5,10 +5,10 @@ public partial class CoopServerCallbacks : GlobalEventListener
     public static partial class Hooks
     {
         /// <summary>
-        /// Every OnEvent_* event below looks the method up by the name "OnEvent" alone, with no
-        /// parameter types. The event's name therefore does not pick an overload; all of them
-        /// resolve through the same lookup. The handler's delegate type must still match whichever
-        /// method that lookup returns.
+        /// Every OnEvent_* event below except SpawnCutTree looks the method up by the name
+        /// "OnEvent" alone, with no parameter types. The event's name therefore does not pick an
+        /// overload; all of them resolve through the same lookup. The handler's delegate type must
+        /// still match whichever method that lookup returns.
         /// </summary>
         public static event hook_OnEvent_loadEndGamePrefabs OnEvent_loadEndGamePrefabs
         {
@@ -200,19 +200,19 @@ public partial class CoopServerCallbacks : GlobalEventListener
         }
 
         /// <summary>
-        /// The SpawnCutTree hooks also resolve to the same "OnEvent" lookup as the other OnEvent_*
-        /// events.
+        /// The SpawnCutTree hooks pass the SpawnCutTree type, so unlike the other OnEvent_* events
+        /// here they resolve their own "OnEvent" overload.
         /// </summary>
         public static event hook_OnEvent_SpawnCutTree OnEvent_SpawnCutTree
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(SpawnCutTree) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(SpawnCutTree) }), value);
         }
 
         public static event hook_OnEvent_SpawnCutTreePrefix OnEvent_SpawnCutTreePrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(SpawnCutTree) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopServerCallbacks), "OnEvent", new System.Type[] { typeof(SpawnCutTree) }), value);
         }
 
         /// <summary>

@@ -25,16 +25,15 @@ public static class CoopSteamUtils
         {
             add
             {
-                // All four events look up the method by the name "ToEndPoint" alone, passing no
-                // parameter types, so the CSteamID and ulong hooks target whichever method that
-                // lookup returns rather than being tied to their own overload.
-                HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", (Type[])null, (Type[])null), (Delegate)value);
+                // All four events look up "ToEndPoint" by name and parameter types, so the
+                // CSteamID and ulong hooks are each tied to their own overload.
+                HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", new Type[] { typeof(Steamworks.CSteamID) }, (Type[])null), (Delegate)value);
             }
             remove
             {
                 // Removal repeats the exact lookup used when adding, so the delegate is detached
                 // from the same method it was attached to.
-                HookManager.Remove(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", (Type[])null, (Type[])null), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", new Type[] { typeof(Steamworks.CSteamID) }, (Type[])null), (Delegate)value);
             }
         }
 
@@ -48,11 +47,11 @@ public static class CoopSteamUtils
             {
                 // AddPrefix is used here while the event without the suffix uses AddPostfix, so
                 // the bool result of this delegate decides whether the method body runs.
-                HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", (Type[])null, (Type[])null), (Delegate)value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", new Type[] { typeof(Steamworks.CSteamID) }, (Type[])null), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", (Type[])null, (Type[])null), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", new Type[] { typeof(Steamworks.CSteamID) }, (Type[])null), (Delegate)value);
             }
         }
 
@@ -60,11 +59,11 @@ public static class CoopSteamUtils
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", (Type[])null, (Type[])null), (Delegate)value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", new Type[] { typeof(ulong) }, (Type[])null), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", (Type[])null, (Type[])null), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", new Type[] { typeof(ulong) }, (Type[])null), (Delegate)value);
             }
         }
 
@@ -72,11 +71,11 @@ public static class CoopSteamUtils
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", (Type[])null, (Type[])null), (Delegate)value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", new Type[] { typeof(ulong) }, (Type[])null), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", (Type[])null, (Type[])null), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopSteamUtils), "ToEndPoint", new Type[] { typeof(ulong) }, (Type[])null), (Delegate)value);
             }
         }
     }

@@ -135,37 +135,36 @@ public partial class CoopSteamVoicePlayer : MonoBehaviour
         }
 
         /// <summary>
-        /// This event and the one below look up UpdatePlayedAudioSamples by name only, with no
-        /// parameter types, just like the plain UpdatePlayedAudioSamples event. The Dictionary2
-        /// suffix therefore does not pick a different target here; all three pairs resolve through
-        /// the same name lookup.
+        /// This event and the one below look up UpdatePlayedAudioSamples by name and parameter
+        /// types, unlike the plain UpdatePlayedAudioSamples event. The Dictionary2 suffix therefore
+        /// picks its own overload here.
         /// </summary>
         public static event hook_UpdatePlayedAudioSamples_Dictionary2 UpdatePlayedAudioSamples_Dictionary2
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), (Delegate)value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), new Type[] { typeof(Il2CppSystem.Collections.Generic.Dictionary<ulong, FmodVoiceBuffer>) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), new Type[] { typeof(Il2CppSystem.Collections.Generic.Dictionary<ulong, FmodVoiceBuffer>) }), (Delegate)value);
         }
 
         public static event hook_UpdatePlayedAudioSamples_Dictionary2Prefix UpdatePlayedAudioSamples_Dictionary2Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), (Delegate)value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), new Type[] { typeof(Il2CppSystem.Collections.Generic.Dictionary<ulong, FmodVoiceBuffer>) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), new Type[] { typeof(Il2CppSystem.Collections.Generic.Dictionary<ulong, FmodVoiceBuffer>) }), (Delegate)value);
         }
 
         /// <summary>
-        /// Same as the Dictionary2 pair. The FmodVoiceBuffer suffix appears only in the delegate
-        /// type name, and the method lookup is still by name alone.
+        /// Same as the Dictionary2 pair. The lookup passes the FmodVoiceBuffer parameter type, so it
+        /// picks that overload.
         /// </summary>
         public static event hook_UpdatePlayedAudioSamples_FmodVoiceBuffer UpdatePlayedAudioSamples_FmodVoiceBuffer
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), (Delegate)value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), new Type[] { typeof(FmodVoiceBuffer) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), new Type[] { typeof(FmodVoiceBuffer) }), (Delegate)value);
         }
 
         public static event hook_UpdatePlayedAudioSamples_FmodVoiceBufferPrefix UpdatePlayedAudioSamples_FmodVoiceBufferPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), (Delegate)value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), new Type[] { typeof(FmodVoiceBuffer) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), new Type[] { typeof(FmodVoiceBuffer) }), (Delegate)value);
         }
 
         public static event hook_Apply Apply
@@ -205,19 +204,19 @@ public partial class CoopSteamVoicePlayer : MonoBehaviour
         }
 
         /// <summary>
-        /// The lookup is by name alone, as with the plain UpdateFMODChannel3D pair, so the
-        /// FmodVoiceBuffer suffix does not narrow which method receives the patch.
+        /// Unlike the plain UpdateFMODChannel3D pair, the lookup passes the FmodVoiceBuffer
+        /// parameter type, so that overload receives the patch.
         /// </summary>
         public static event hook_UpdateFMODChannel3D_FmodVoiceBuffer UpdateFMODChannel3D_FmodVoiceBuffer
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D)), (Delegate)value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D), new Type[] { typeof(FmodVoiceBuffer) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D), new Type[] { typeof(FmodVoiceBuffer) }), (Delegate)value);
         }
 
         public static event hook_UpdateFMODChannel3D_FmodVoiceBufferPrefix UpdateFMODChannel3D_FmodVoiceBufferPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D)), (Delegate)value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D), new Type[] { typeof(FmodVoiceBuffer) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D), new Type[] { typeof(FmodVoiceBuffer) }), (Delegate)value);
         }
 
         /// <summary>

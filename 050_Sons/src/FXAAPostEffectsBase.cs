@@ -168,11 +168,11 @@ public class FXAAPostEffectsBase : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", new Type[] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", new Type[] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -180,11 +180,11 @@ public class FXAAPostEffectsBase : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", new Type[] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", new Type[] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -192,11 +192,11 @@ public class FXAAPostEffectsBase : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", new Type[] { typeof(bool), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", new Type[] { typeof(bool), typeof(bool) }, null), value);
 			}
 		}
 
@@ -204,11 +204,11 @@ public class FXAAPostEffectsBase : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", new Type[] { typeof(bool), typeof(bool) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", new Type[] { typeof(bool), typeof(bool) }, null), value);
 			}
 		}
 

@@ -17,13 +17,13 @@ public partial class FirstPersonCharacter : MonoBehaviour
         public static event hook_SetPrimaryCollider_Vector3_float SetPrimaryCollider_Vector3_float 
         { 
             // Subscribing installs a postfix on the game routine, which is found by its name
-            // alone. The string must match the game's method name exactly, because a renamed
-            // routine is only noticed when this runs, not at compile time.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider"), value); 
+            // and parameter types. The string must match the game's method name exactly, because
+            // a renamed routine is only noticed when this runs, not at compile time.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider", new Type[] { typeof(Vector3), typeof(float) }), value); 
             // Unsubscribing has to name the same routine as the subscription and pass the same
             // delegate instance. Otherwise HookManager is asked to remove something that was never
             // added, and the first patch stays in place.
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider"), value); 
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider", new Type[] { typeof(Vector3), typeof(float) }), value); 
         }
 
         /// <summary>
@@ -33,11 +33,11 @@ public partial class FirstPersonCharacter : MonoBehaviour
         { 
             // A prefix runs before the game's own body. The delegate type ending in Prefix is
             // separate from the postfix type, so one handler cannot be added to both by mistake.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider"), value); 
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider", new Type[] { typeof(Vector3), typeof(float) }), value); 
             // The same removal path serves both prefixes and postfixes. The routine and the
             // delegate identify which patch is removed, so the prefix and postfix events need no
             // separate remove call.
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider"), value); 
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider", new Type[] { typeof(Vector3), typeof(float) }), value); 
         }
 
         /// <summary>
@@ -45,10 +45,10 @@ public partial class FirstPersonCharacter : MonoBehaviour
         /// </summary>
         public static event hook_SetPrimaryCollider_bool SetPrimaryCollider_bool 
         { 
-            // The lookup here uses the same name string as the other SetPrimaryCollider events.
-            // Which routine gets patched depends only on that lookup, not on the event's name.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider"), value); 
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider"), value); 
+            // The lookup here uses the same name string as the other SetPrimaryCollider events,
+            // and its bool parameter type picks the SetPrimaryCollider(bool) routine.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider", new Type[] { typeof(bool) }), value); 
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider", new Type[] { typeof(bool) }), value); 
         }
 
         /// <summary>
@@ -59,8 +59,8 @@ public partial class FirstPersonCharacter : MonoBehaviour
             // Adding the same delegate twice is passed to HookManager twice. Whether that gives
             // two patches is up to HookManager, so each add should be paired with exactly one
             // remove.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider"), value); 
-            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider"), value); 
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider", new Type[] { typeof(bool) }), value); 
+            remove => HookManager.Remove(AccessTools.Method(typeof(FirstPersonCharacter), "SetPrimaryCollider", new Type[] { typeof(bool) }), value); 
         }
 
         /// <summary>

@@ -299,20 +299,20 @@ public partial class HudGui : MonoBehaviour
 
         public static event hook_CheckTimedGOs_List1 CheckTimedGOs_List1
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(HudGui), "CheckTimedGOs"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGOs"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(HudGui), "CheckTimedGOs", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<TimedGameObject>) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGOs", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<TimedGameObject>) }), value);
         }
 
         public static event hook_CheckTimedGOs_List1Prefix CheckTimedGOs_List1Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(HudGui), "CheckTimedGOs"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGOs"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(HudGui), "CheckTimedGOs", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<TimedGameObject>) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGOs", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<TimedGameObject>) }), value);
         }
 
         public static event hook_CheckTimedGOs_Dictionary2 CheckTimedGOs_Dictionary2
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(HudGui), "CheckTimedGOs"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGOs"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(HudGui), "CheckTimedGOs", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.Dictionary<int, TimedGameObject>) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGOs", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.Dictionary<int, TimedGameObject>) }), value);
         }
     }
 }

@@ -6,7 +6,7 @@ public partial class HudGui : MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static event hook_CheckTimedGOs_Dictionary2Prefix CheckTimedGOs_Dictionary2Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(HudGui), "CheckTimedGOs"), value); remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGOs"), value); }
+        public static event hook_CheckTimedGOs_Dictionary2Prefix CheckTimedGOs_Dictionary2Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(HudGui), "CheckTimedGOs", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.Dictionary<int, TimedGameObject>) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGOs", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.Dictionary<int, TimedGameObject>) }), value); }
         public static event hook_CheckTimedGameObject CheckTimedGameObject { add => HookManager.AddPostfix(AccessTools.Method(typeof(HudGui), "CheckTimedGameObject"), value); remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGameObject"), value); }
         public static event hook_CheckTimedGameObjectPrefix CheckTimedGameObjectPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(HudGui), "CheckTimedGameObject"), value); remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "CheckTimedGameObject"), value); }
         public static event hook_SetupRemove SetupRemove { add => HookManager.AddPostfix(AccessTools.Method(typeof(HudGui), "SetupRemove"), value); remove => HookManager.Remove(AccessTools.Method(typeof(HudGui), "SetupRemove"), value); }

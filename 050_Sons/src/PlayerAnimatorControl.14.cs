@@ -481,19 +481,19 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 
 		/// <summary>
 		/// Only a postfix is offered for this method; the event name carries the Vector2 parameter,
-		/// but the lookup is by name alone.
+		/// and the lookup passes that type too.
 		/// </summary>
 		public static event hook_UpdatePlayerVelocity_Vector2 UpdatePlayerVelocity_Vector2
 		{
 			add
 			{
-				// Resolves by name only, so an overload of UpdatePlayerVelocity with other
-				// parameters would make this lookup ambiguous.
-				HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity"), value);
+				// Resolves by name and the Vector2 parameter type, so an overload of
+				// UpdatePlayerVelocity with other parameters does not make this lookup ambiguous.
+				HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", new System.Type[] { typeof(Vector2) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity"), value);
+				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", new System.Type[] { typeof(Vector2) }), value);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -8,11 +8,10 @@ public partial class PlayerAnimatorControl : MonoBehaviour
     {
         /// <summary>
         /// UpdatePlayerVelocity has only a prefix event. Each accessor resolves the target by name
-        /// with AccessTools.Method, which throws if the name matches more than one overload, so an
-        /// overload added to PlayerAnimatorControl under this name would break attaching and
-        /// detaching here.
+        /// and the Vector2 parameter type with AccessTools.Method, so another overload under this
+        /// name does not break attaching and detaching here.
         /// </summary>
-        public static event hook_UpdatePlayerVelocity_Vector2Prefix UpdatePlayerVelocity_Vector2Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity"), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity"), value); }
+        public static event hook_UpdatePlayerVelocity_Vector2Prefix UpdatePlayerVelocity_Vector2Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", new System.Type[] { typeof(Vector2) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", new System.Type[] { typeof(Vector2) }), value); }
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_UpdatePlayerVelocity_Vector2Prefix(PlayerAnimatorControl self, Vector2 arg0);
 

@@ -80,39 +80,38 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		public delegate bool hook_UpdateCameraAngleParamsPrefix(PlayerAnimatorControl self);
 
 		/// <summary>
-		/// The parameter list in this event name (float, float, float, Vector2) is not passed to
-		/// the lookup. The target is still chosen by the name UpdatePlayerVelocity only.
+		/// The parameter list in this event name (float, float, float, Vector2) is passed to the
+		/// lookup, so it chooses the UpdatePlayerVelocity overload.
 		/// </summary>
 		public static event hook_UpdatePlayerVelocity_float_float_float_Vector2 UpdatePlayerVelocity_float_float_float_Vector2
 		{
 			add
 			{
-				// Null parameter types mean the lookup cannot pick among overloads by signature.
-				// If the game class gains another UpdatePlayerVelocity, the method patched here
-				// may stop being the one this event name describes.
-				HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", null, null), value);
+				// The parameter types let the lookup pick this overload by signature, even if the
+				// game class gains another UpdatePlayerVelocity.
+				HookManager.AddPostfix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", new System.Type[] { typeof(float), typeof(float), typeof(float), typeof(Vector2) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", new System.Type[] { typeof(float), typeof(float), typeof(float), typeof(Vector2) }, null), value);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_UpdatePlayerVelocity_float_float_float_Vector2(PlayerAnimatorControl self, float arg0, float arg1, float arg2, Vector2 arg3);
 
 		/// <summary>
-		/// This prefix uses the same name-only lookup as the postfix above. Both therefore always
+		/// This prefix uses the same typed lookup as the postfix above. Both therefore always
 		/// resolve to the same method.
 		/// </summary>
 		public static event hook_UpdatePlayerVelocity_float_float_float_Vector2Prefix UpdatePlayerVelocity_float_float_float_Vector2Prefix
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", new System.Type[] { typeof(float), typeof(float), typeof(float), typeof(Vector2) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(PlayerAnimatorControl), "UpdatePlayerVelocity", new System.Type[] { typeof(float), typeof(float), typeof(float), typeof(Vector2) }, null), value);
 			}
 		}
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,8 +9,9 @@ public partial class PlayerStats : MonoBehaviour
         /// <summary>
         /// Each game method gets a pair of events: the plain name attaches a postfix that runs
         /// after the method, and the name ending in Prefix attaches a prefix that runs before it.
-        /// Both add and remove look the target up by name on every call, so renaming or overloading
-        /// the game method changes what these accessors resolve to.
+        /// Both add and remove look the target up by name on every call, so renaming the game
+        /// method, or overloading one looked up by name alone, changes what these accessors
+        /// resolve to.
         /// </summary>
         public static event PlayerStats.Hooks.hook_UpdateHealthVisuals UpdateHealthVisuals
         {
@@ -381,8 +382,8 @@ public partial class PlayerStats : MonoBehaviour
         /// </summary>
         public static event PlayerStats.Hooks.hook_Burn Burn
         {
-            add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStats), "Burn"), value); }
-            remove { HookManager.Remove(AccessTools.Method(typeof(PlayerStats), "Burn"), value); }
+            add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStats), "Burn", System.Type.EmptyTypes), value); }
+            remove { HookManager.Remove(AccessTools.Method(typeof(PlayerStats), "Burn", System.Type.EmptyTypes), value); }
         }
     }
 }

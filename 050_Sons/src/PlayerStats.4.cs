@@ -17,49 +17,49 @@ public partial class PlayerStats : MonoBehaviour
 			// is cached, so each subscription pays for its own AccessTools.Method call.
 			add
 			{
-				// AccessTools.Method is given only a name, with no parameter types. If PlayerStats
-				// has several methods with that name, which one gets patched is up to HarmonyLib's
-				// lookup, not this code.
-				HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStats), nameof(Burn)), value);
+				// AccessTools.Method is given the name and an empty parameter-type list, so the
+				// parameterless Burn is patched, not Burn(float).
+				HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStats), nameof(Burn), System.Type.EmptyTypes), value);
 			}
 			// Remove repeats exactly the lookup that add made and passes back the same delegate
 			// instance it was given. Unsubscribing with a freshly built lambda hands over a
 			// different delegate from the one that was added.
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(PlayerStats), nameof(Burn)), value);
+				HookManager.Remove(AccessTools.Method(typeof(PlayerStats), nameof(Burn), System.Type.EmptyTypes), value);
 			}
 		}
 
 		/// <summary>
-		/// Despite the _float suffix, this looks up the same plain name as BurnPrefix. It is the
-		/// postfix side of that same Burn lookup.
+		/// This looks up the same name as BurnPrefix, but with the float parameter type, so it
+		/// patches Burn(float).
 		/// </summary>
 		public static event Hooks.hook_Burn_float Burn_float
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStats), nameof(Burn)), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStats), nameof(Burn), new System.Type[] { typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(PlayerStats), nameof(Burn)), value);
+				HookManager.Remove(AccessTools.Method(typeof(PlayerStats), nameof(Burn), new System.Type[] { typeof(float) }), value);
 			}
 		}
 
 		/// <summary>
-		/// Burn_floatPrefix and BurnPrefix call AddPrefix with an identical name-only lookup. Both
-		/// resolve to the same target, so subscribing to both puts two prefixes on one method.
+		/// Burn_floatPrefix and BurnPrefix call AddPrefix with the same name but different
+		/// parameter types. Each resolves its own overload, so subscribing to both puts one prefix
+		/// on each method.
 		/// </summary>
 		public static event Hooks.hook_Burn_floatPrefix Burn_floatPrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStats), nameof(Burn)), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStats), nameof(Burn), new System.Type[] { typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(PlayerStats), nameof(Burn)), value);
+				HookManager.Remove(AccessTools.Method(typeof(PlayerStats), nameof(Burn), new System.Type[] { typeof(float) }), value);
 			}
 		}
 

@@ -140,13 +140,13 @@ public class PostEffectsBase : MonoBehaviour
         public delegate void hook_CheckSupport_bool(PostEffectsBase self, bool needDepth);
 
         /// <summary>
-        /// Resolved by name alone, like the parameterless CheckSupport hooks, so the method it
-        /// attaches to is the one AccessTools picks for that name.
+        /// Resolved by name and the bool parameter type, unlike the parameterless CheckSupport
+        /// hooks, so it attaches to CheckSupport(bool).
         /// </summary>
         public static event hook_CheckSupport_bool CheckSupport_bool
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", new Type[] { typeof(bool) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", new Type[] { typeof(bool) }), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -154,20 +154,21 @@ public class PostEffectsBase : MonoBehaviour
 
         public static event hook_CheckSupport_boolPrefix CheckSupport_boolPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", new Type[] { typeof(bool) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", new Type[] { typeof(bool) }), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckSupport_bool_bool(PostEffectsBase self, bool needDepth, bool needHdr);
 
         /// <summary>
-        /// Resolved by name alone as well, with no parameter types given to AccessTools.
+        /// Resolved by name and both bool parameter types, so it attaches to
+        /// CheckSupport(bool, bool).
         /// </summary>
         public static event hook_CheckSupport_bool_bool CheckSupport_bool_bool
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", new Type[] { typeof(bool), typeof(bool) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", new Type[] { typeof(bool), typeof(bool) }), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -175,8 +176,8 @@ public class PostEffectsBase : MonoBehaviour
 
         public static event hook_CheckSupport_bool_boolPrefix CheckSupport_bool_boolPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", new Type[] { typeof(bool), typeof(bool) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", new Type[] { typeof(bool), typeof(bool) }), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -198,12 +198,12 @@ public class SpotLightScrewStructure : ScrewStructureBase<IElectricDeviceScrewSt
 		{
 			add
 			{
-				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", null, null);
+				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", new Type[] { typeof(Vector3), typeof(int) }, null);
 				HookManager.AddPostfix(method, value);
 			}
 			remove
 			{
-				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", null, null);
+				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", new Type[] { typeof(Vector3), typeof(int) }, null);
 				HookManager.Remove(method, value);
 			}
 		}
@@ -212,12 +212,12 @@ public class SpotLightScrewStructure : ScrewStructureBase<IElectricDeviceScrewSt
 		{
 			add
 			{
-				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", null, null);
+				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", new Type[] { typeof(Vector3), typeof(int) }, null);
 				HookManager.AddPrefix(method, value);
 			}
 			remove
 			{
-				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", null, null);
+				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", new Type[] { typeof(Vector3), typeof(int) }, null);
 				HookManager.Remove(method, value);
 			}
 		}

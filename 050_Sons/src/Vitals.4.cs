@@ -92,10 +92,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SpendNutrients(Vitals __instance, float amount);
         public static event hook_SpendNutrients SpendNutrients{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients", new System.Type[] { typeof(float) }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients", new System.Type[] { typeof(float) }), value);
             }
         }
         /// <summary>
@@ -105,10 +105,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SpendNutrientsPrefix(Vitals __instance, ref float amount);
         public static event hook_SpendNutrientsPrefix SpendNutrientsPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients", new System.Type[] { typeof(float).MakeByRefType() }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendNutrients", new System.Type[] { typeof(float).MakeByRefType() }), value);
             }
         }
 
@@ -267,10 +267,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SetRest(Vitals __instance, float value);
         public static event hook_SetRest SetRest{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest", new System.Type[] { typeof(float) }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest", new System.Type[] { typeof(float) }), value);
             }
         }
         /// <summary>
@@ -280,10 +280,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SetRestPrefix(Vitals __instance, ref float value);
         public static event hook_SetRestPrefix SetRestPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest", new System.Type[] { typeof(float).MakeByRefType() }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SetRest", new System.Type[] { typeof(float).MakeByRefType() }), value);
             }
         }
 
@@ -293,10 +293,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SpendRest(Vitals __instance, float amount);
         public static event hook_SpendRest SpendRest{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest", new System.Type[] { typeof(float) }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest", new System.Type[] { typeof(float) }), value);
             }
         }
         /// <summary>
@@ -305,10 +305,10 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_SpendRestPrefix(Vitals __instance, ref float amount);
         public static event hook_SpendRestPrefix SpendRestPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest", new System.Type[] { typeof(float).MakeByRefType() }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "SpendRest", new System.Type[] { typeof(float).MakeByRefType() }), value);
             }
         }
 
@@ -402,19 +402,19 @@ public partial class Vitals : MonoBehaviour
         public delegate void hook_ValidateStats(Vitals __instance, ref bool __return);
         public static event hook_ValidateStats ValidateStats{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats", new System.Type[] { typeof(bool).MakeByRefType() }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats", new System.Type[] { typeof(bool).MakeByRefType() }), value);
             }
         }
         public delegate void hook_ValidateStatsPrefix(Vitals __instance);
         public static event hook_ValidateStatsPrefix ValidateStatsPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats", System.Type.EmptyTypes), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "ValidateStats", System.Type.EmptyTypes), value);
             }
         }
 
@@ -480,18 +480,18 @@ public partial class Vitals : MonoBehaviour
 
         public static event hook_GainStrength_float GainStrength_float{
             add {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength", new System.Type[] { typeof(float) }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength", new System.Type[] { typeof(float) }), value);
             }
         }
         public static event hook_GainStrength_floatPrefix GainStrength_floatPrefix{
             add {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength", new System.Type[] { typeof(float) }), value);
             }
             remove {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Vitals), "GainStrength", new System.Type[] { typeof(float) }), value);
             }
         }
 

@@ -181,8 +181,8 @@ public partial class Vitals : MonoBehaviour
 
 		/// <summary>
 		/// Every event from here on targets a method on Vitals itself. Passing null for both type
-		/// arrays makes AccessTools match by name alone, so an overloaded name would make the
-		/// target ambiguous.
+		/// arrays, as all but the GainStrength_string pair do, makes AccessTools match by name
+		/// alone, so an overloaded name would make the target ambiguous.
 		/// </summary>
 		public static event hook_GetStatsReadoutPrefix GetStatsReadoutPrefix
 		{
@@ -562,18 +562,18 @@ public partial class Vitals : MonoBehaviour
 		}
 
 		/// <summary>
-		/// Named GainStrength_string although the lookup is by name alone. The event applies to
-		/// whichever single GainStrength method the type has.
+		/// Named GainStrength_string, and the lookup passes the string parameter type. The event
+		/// applies to the GainStrength(string) overload.
 		/// </summary>
 		public static event hook_GainStrength_string GainStrength_string
 		{
 			add
 			{
-				HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(Vitals), "GainStrength", (Type[])null, (Type[])null), (Delegate)(object)value);
+				HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(Vitals), "GainStrength", new Type[] { typeof(string) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				HookManager.Remove((MethodBase)AccessTools.Method(typeof(Vitals), "GainStrength", (Type[])null, (Type[])null), (Delegate)(object)value);
+				HookManager.Remove((MethodBase)AccessTools.Method(typeof(Vitals), "GainStrength", new Type[] { typeof(string) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 
@@ -581,11 +581,11 @@ public partial class Vitals : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(Vitals), "GainStrength", (Type[])null, (Type[])null), (Delegate)(object)value);
+				HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(Vitals), "GainStrength", new Type[] { typeof(string) }, (Type[])null), (Delegate)(object)value);
 			}
 			remove
 			{
-				HookManager.Remove((MethodBase)AccessTools.Method(typeof(Vitals), "GainStrength", (Type[])null, (Type[])null), (Delegate)(object)value);
+				HookManager.Remove((MethodBase)AccessTools.Method(typeof(Vitals), "GainStrength", new Type[] { typeof(string) }, (Type[])null), (Delegate)(object)value);
 			}
 		}
 

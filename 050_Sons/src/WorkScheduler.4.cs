@@ -229,17 +229,17 @@ public partial class WorkScheduler : MonoBehaviour {
 
         public static event hook_register_WsTask_Vector3_bool register_WsTask_Vector3_bool
         {
-            // These two lookups pass only the name "register" and no parameter types, so the
-            // target is picked by name alone; the WsTask and IThreadSafeTask variants below use
-            // the same lookup.
-            add => HM.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "register"), value);
-            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "register"), value);
+            // These two lookups pass the name "register" and the WsTask, Vector3 and bool
+            // parameter types, so the target is picked by signature; the IThreadSafeTask variant
+            // below passes its own parameter types.
+            add => HM.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "register", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(Vector3), typeof(bool) }), value);
+            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "register", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(Vector3), typeof(bool) }), value);
         }
 
         public static event hook_register_WsTask_Vector3_boolPrefix register_WsTask_Vector3_boolPrefix
         {
-            add => HM.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "register"), value);
-            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "register"), value);
+            add => HM.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "register", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(Vector3), typeof(bool) }), value);
+            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "register", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(Vector3), typeof(bool) }), value);
         }
 
         /// <summary>
@@ -248,30 +248,30 @@ public partial class WorkScheduler : MonoBehaviour {
         /// </summary>
         public static event hook_Register_WsTask_Vector3_bool Register_WsTask_Vector3_bool
         {
-            add => HM.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "Register"), value);
-            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "Register"), value);
+            add => HM.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "Register", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(Vector3), typeof(bool) }), value);
+            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "Register", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(Vector3), typeof(bool) }), value);
         }
 
         public static event hook_Register_WsTask_Vector3_boolPrefix Register_WsTask_Vector3_boolPrefix
         {
-            add => HM.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "Register"), value);
-            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "Register"), value);
+            add => HM.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "Register", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(Vector3), typeof(bool) }), value);
+            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "Register", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(Vector3), typeof(bool) }), value);
         }
 
         /// <summary>
-        /// This lookup is the same call as the register_WsTask_Vector3_bool pair above, so which
-        /// overload is hooked depends on the name lookup rather than on this event's name.
+        /// This lookup uses the same name as the register_WsTask_Vector3_bool pair above, with the
+        /// IThreadSafeTask parameter type, so it hooks the overload this event's name describes.
         /// </summary>
         public static event hook_register_IThreadSafeTask_Vector3_bool register_IThreadSafeTask_Vector3_bool
         {
-            add => HM.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "register"), value);
-            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "register"), value);
+            add => HM.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "register", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(Vector3), typeof(bool) }), value);
+            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "register", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(Vector3), typeof(bool) }), value);
         }
 
         public static event hook_register_IThreadSafeTask_Vector3_boolPrefix register_IThreadSafeTask_Vector3_boolPrefix
         {
-            add => HM.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "register"), value);
-            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "register"), value);
+            add => HM.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "register", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(Vector3), typeof(bool) }), value);
+            remove => HM.Remove(AccessTools.Method(typeof(WorkScheduler), "register", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(Vector3), typeof(bool) }), value);
         }
     }
 }

@@ -69,18 +69,18 @@ public partial class WorkScheduler : MonoBehaviour
 		}
 
 		/// <summary>
-		/// The event name lists the parameter types. The lookup passes only the name "Register",
-		/// with no parameter types.
+		/// The event name lists the parameter types. The lookup passes the name "Register" with
+		/// those parameter types.
 		/// </summary>
 		public static event hook_Register_IThreadSafeTask_Vector3_bool Register_IThreadSafeTask_Vector3_bool
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "Register"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "Register", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(Vector3), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Register", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(Vector3), typeof(bool) }), value);
 			}
 		}
 
@@ -88,28 +88,28 @@ public partial class WorkScheduler : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "Register"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "Register", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(Vector3), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Register", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(Vector3), typeof(bool) }), value);
 			}
 		}
 
 		/// <summary>
 		/// The lookup names "unregister" in lower case, which is a separate method from
-		/// "Unregister". The WsTask and IThreadSafeTask events pass the same name with no parameter
-		/// types.
+		/// "Unregister". The WsTask and IThreadSafeTask events pass the same name, each with its
+		/// own parameter types.
 		/// </summary>
 		public static event hook_unregister_WsTask_int unregister_WsTask_int
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "unregister", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "unregister", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(int) }), value);
 			}
 		}
 
@@ -117,11 +117,11 @@ public partial class WorkScheduler : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "unregister", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "unregister", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(int) }), value);
 			}
 		}
 
@@ -133,11 +133,11 @@ public partial class WorkScheduler : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "Unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "Unregister", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Unregister", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(int) }), value);
 			}
 		}
 
@@ -145,27 +145,27 @@ public partial class WorkScheduler : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "Unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "Unregister", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Unregister", new System.Type[] { typeof(TheForest.Commons.Delegates.WsTask), typeof(int) }), value);
 			}
 		}
 
 		/// <summary>
-		/// This uses the same name-only lookup as unregister_WsTask_int, so both events resolve the
-		/// target the same way.
+		/// This uses the same name as unregister_WsTask_int, with the IThreadSafeTask parameter
+		/// type, so each event resolves its own overload.
 		/// </summary>
 		public static event hook_unregister_IThreadSafeTask_int unregister_IThreadSafeTask_int
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "unregister", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "unregister", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(int) }), value);
 			}
 		}
 
@@ -173,26 +173,27 @@ public partial class WorkScheduler : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "unregister", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "unregister", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(int) }), value);
 			}
 		}
 
 		/// <summary>
-		/// This uses the same name-only lookup as Unregister_WsTask_int.
+		/// This uses the same name as Unregister_WsTask_int, with the IThreadSafeTask parameter
+		/// type.
 		/// </summary>
 		public static event hook_Unregister_IThreadSafeTask_int Unregister_IThreadSafeTask_int
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "Unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(WorkScheduler), "Unregister", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Unregister", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(int) }), value);
 			}
 		}
 
@@ -200,11 +201,11 @@ public partial class WorkScheduler : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "Unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(WorkScheduler), "Unregister", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorkScheduler), "Unregister", new System.Type[] { typeof(TheForest.Utils.WorkSchedulerInterfaces.IThreadSafeTask), typeof(int) }), value);
 			}
 		}
 

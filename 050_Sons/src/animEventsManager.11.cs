@@ -50,29 +50,27 @@ public partial class animEventsManager : Bolt.EntityEventListener
         public static event hook_PlayFallEventPrefix PlayFallEventPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), "PlayFallEvent"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "PlayFallEvent"), value); } }
 
         /// <summary>
-        /// Both this event and OnEvent_SfxFallHeavy look up "OnEvent" by name alone, with no
-        /// parameter types. They therefore attach to the same method, and a handler here runs for
-        /// every call of that method, not only for the light-fall event. Handlers that should react
-        /// only to light falls must check the event themselves.
+        /// Both this event and OnEvent_SfxFallHeavy look up "OnEvent" by name and their own event
+        /// type. They therefore attach to different overloads, and a handler here runs only for
+        /// calls of the SfxFallLight overload.
         /// </summary>
-        public static event hook_OnEvent_SfxFallLight OnEvent_SfxFallLight { add { HookManager.AddPostfix(AccessTools.Method(typeof(animEventsManager), "OnEvent"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "OnEvent"), value); } }
+        public static event hook_OnEvent_SfxFallLight OnEvent_SfxFallLight { add { HookManager.AddPostfix(AccessTools.Method(typeof(animEventsManager), "OnEvent", new System.Type[] { typeof(SfxFallLight) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "OnEvent", new System.Type[] { typeof(SfxFallLight) }), value); } }
         /// <summary>
-        /// Prefix counterpart that also resolves the name-only "OnEvent" lookup. Subscribing
-        /// through both the light and heavy prefix events registers two prefixes on the same
-        /// method, and both run on every call.
+        /// Prefix counterpart that also resolves the SfxFallLight "OnEvent" overload. Subscribing
+        /// through both the light and heavy prefix events registers one prefix on each overload.
         /// </summary>
-        public static event hook_OnEvent_SfxFallLightPrefix OnEvent_SfxFallLightPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), "OnEvent"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "OnEvent"), value); } }
+        public static event hook_OnEvent_SfxFallLightPrefix OnEvent_SfxFallLightPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), "OnEvent", new System.Type[] { typeof(SfxFallLight) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "OnEvent", new System.Type[] { typeof(SfxFallLight) }), value); } }
 
         public static event hook_soundFallLight soundFallLight { add { HookManager.AddPostfix(AccessTools.Method(typeof(animEventsManager), "soundFallLight"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "soundFallLight"), value); } }
         public static event hook_soundFallLightPrefix soundFallLightPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), "soundFallLight"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "soundFallLight"), value); } }
 
         /// <summary>
-        /// This shares the "OnEvent" lookup with OnEvent_SfxFallLight, so adding a handler here or
-        /// there patches one and the same method. The event's name does not narrow which OnEvent
-        /// calls reach the handler.
+        /// This looks up "OnEvent" with the SfxFallHeavy type, unlike OnEvent_SfxFallLight, so
+        /// adding a handler here or there patches different overloads. The event's name narrows
+        /// which OnEvent calls reach the handler.
         /// </summary>
-        public static event hook_OnEvent_SfxFallHeavy OnEvent_SfxFallHeavy { add { HookManager.AddPostfix(AccessTools.Method(typeof(animEventsManager), "OnEvent"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "OnEvent"), value); } }
-        public static event hook_OnEvent_SfxFallHeavyPrefix OnEvent_SfxFallHeavyPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), "OnEvent"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "OnEvent"), value); } }
+        public static event hook_OnEvent_SfxFallHeavy OnEvent_SfxFallHeavy { add { HookManager.AddPostfix(AccessTools.Method(typeof(animEventsManager), "OnEvent", new System.Type[] { typeof(SfxFallHeavy) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "OnEvent", new System.Type[] { typeof(SfxFallHeavy) }), value); } }
+        public static event hook_OnEvent_SfxFallHeavyPrefix OnEvent_SfxFallHeavyPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), "OnEvent", new System.Type[] { typeof(SfxFallHeavy) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "OnEvent", new System.Type[] { typeof(SfxFallHeavy) }), value); } }
 
         public static event hook_soundFallHeavy soundFallHeavy { add { HookManager.AddPostfix(AccessTools.Method(typeof(animEventsManager), "soundFallHeavy"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "soundFallHeavy"), value); } }
         public static event hook_soundFallHeavyPrefix soundFallHeavyPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(animEventsManager), "soundFallHeavy"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(animEventsManager), "soundFallHeavy"), value); } }

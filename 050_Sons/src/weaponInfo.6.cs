@@ -562,21 +562,20 @@ public partial class weaponInfo : Bolt.EntityEventListener
         }
 
         /// <summary>
-        /// Both this pair and the _string pair below patch the same method name with no parameter
-        /// types. So each of them resolves to whichever single PlaySurfaceHitAudio the name lookup
-        /// returns, not to one overload each as their names suggest.
+        /// Both this pair and the _string pair below patch the same method name, each with its own
+        /// parameter type. So each of them resolves to one overload, as their names suggest.
         /// </summary>
         public static event hook_PlaySurfaceHitAudio_Collider PlaySurfaceHitAudio_Collider
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", (System.Type[])null, (System.Type[])null), (System.Delegate)(object)value);
+                RedLoader.Utils.HookManager.AddPostfix((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", new Type[] { typeof(UnityEngine.Collider) }, (System.Type[])null), (System.Delegate)(object)value);
             }
             remove
             {
-                // Removal uses the same name-only lookup as the add, so it acts on the same method
+                // Removal uses the same typed lookup as the add, so it acts on the same method
                 // the add resolved to.
-                RedLoader.Utils.HookManager.Remove((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", (System.Type[])null, (System.Type[])null), (System.Delegate)(object)value);
+                RedLoader.Utils.HookManager.Remove((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", new Type[] { typeof(UnityEngine.Collider) }, (System.Type[])null), (System.Delegate)(object)value);
             }
         }
 
@@ -584,27 +583,27 @@ public partial class weaponInfo : Bolt.EntityEventListener
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", (System.Type[])null, (System.Type[])null), (System.Delegate)(object)value);
+                RedLoader.Utils.HookManager.AddPrefix((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", new Type[] { typeof(UnityEngine.Collider) }, (System.Type[])null), (System.Delegate)(object)value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", (System.Type[])null, (System.Type[])null), (System.Delegate)(object)value);
+                RedLoader.Utils.HookManager.Remove((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", new Type[] { typeof(UnityEngine.Collider) }, (System.Type[])null), (System.Delegate)(object)value);
             }
         }
 
         /// <summary>
-        /// This shares its lookup with the _Collider events above, so handlers from both pairs land
-        /// on the same method.
+        /// This looks up the same name as the _Collider events above, with the string parameter
+        /// type, so handlers from the two pairs land on different overloads.
         /// </summary>
         public static event hook_PlaySurfaceHitAudio_string PlaySurfaceHitAudio_string
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", (System.Type[])null, (System.Type[])null), (System.Delegate)(object)value);
+                RedLoader.Utils.HookManager.AddPostfix((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", new Type[] { typeof(string) }, (System.Type[])null), (System.Delegate)(object)value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", (System.Type[])null, (System.Type[])null), (System.Delegate)(object)value);
+                RedLoader.Utils.HookManager.Remove((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", new Type[] { typeof(string) }, (System.Type[])null), (System.Delegate)(object)value);
             }
         }
 
@@ -612,11 +611,11 @@ public partial class weaponInfo : Bolt.EntityEventListener
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", (System.Type[])null, (System.Type[])null), (System.Delegate)(object)value);
+                RedLoader.Utils.HookManager.AddPrefix((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", new Type[] { typeof(string) }, (System.Type[])null), (System.Delegate)(object)value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", (System.Type[])null, (System.Type[])null), (System.Delegate)(object)value);
+                RedLoader.Utils.HookManager.Remove((System.Reflection.MethodBase)HarmonyLib.AccessTools.Method(typeof(weaponInfo), "PlaySurfaceHitAudio", new Type[] { typeof(string) }, (System.Type[])null), (System.Delegate)(object)value);
             }
         }
 

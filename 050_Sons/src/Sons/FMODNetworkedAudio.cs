@@ -100,13 +100,13 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 			// looks up the same method that add hooked.
 			add
 			{
-				// The target is found by name only. All four PlayOneShot events pass the same
-				// name, so the delegate type is the only thing that tells these events apart.
-				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				// The target is found by name and parameter types. All four PlayOneShot events
+				// pass the same name, so their parameter types tell these events apart.
+				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3) }), value);
 			}
 		}
 
@@ -114,11 +114,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3) }), value);
 			}
 		}
 
@@ -126,11 +126,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(bool) }), value);
 			}
 		}
 
@@ -138,11 +138,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(bool) }), value);
 			}
 		}
 
@@ -150,11 +150,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(float) }), value);
 			}
 		}
 
@@ -162,11 +162,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(float) }), value);
 			}
 		}
 
@@ -174,11 +174,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(bool), typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(bool), typeof(float) }), value);
 			}
 		}
 
@@ -186,11 +186,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(bool), typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "PlayOneShot", new Type[] { typeof(string), typeof(Vector3), typeof(bool), typeof(float) }), value);
 			}
 		}
 
@@ -198,13 +198,13 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				// Both SendEvent events resolve the target by the name alone, the same way as
-				// PlayOneShot.
-				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent"), value);
+				// Both SendEvent events resolve the target by name and parameter types, the same
+				// way as PlayOneShot.
+				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent", new Type[] { typeof(string), typeof(Vector3), typeof(BoltConnection) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent", new Type[] { typeof(string), typeof(Vector3), typeof(BoltConnection) }), value);
 			}
 		}
 
@@ -212,11 +212,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent", new Type[] { typeof(string), typeof(Vector3), typeof(BoltConnection) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent", new Type[] { typeof(string), typeof(Vector3), typeof(BoltConnection) }), value);
 			}
 		}
 
@@ -224,11 +224,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent", new Type[] { typeof(string), typeof(Vector3), typeof(BoltConnection), typeof(uint), typeof(uint), typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent", new Type[] { typeof(string), typeof(Vector3), typeof(BoltConnection), typeof(uint), typeof(uint), typeof(float) }), value);
 			}
 		}
 
@@ -236,11 +236,11 @@ public abstract class FMODNetworkedAudio : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent", new Type[] { typeof(string), typeof(Vector3), typeof(BoltConnection), typeof(uint), typeof(uint), typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent"), value);
+				HookManager.Remove(AccessTools.Method(typeof(FMODNetworkedAudio), "SendEvent", new Type[] { typeof(string), typeof(Vector3), typeof(BoltConnection), typeof(uint), typeof(uint), typeof(float) }), value);
 			}
 		}
 	}

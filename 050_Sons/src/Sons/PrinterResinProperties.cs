@@ -163,11 +163,11 @@ public class PrinterResinProperties : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(PrinterResinProperties), "Equals"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(PrinterResinProperties), "Equals", new Type[] { typeof(PrinterResinProperties) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(PrinterResinProperties), "Equals"), value);
+                HookManager.Remove(AccessTools.Method(typeof(PrinterResinProperties), "Equals", new Type[] { typeof(PrinterResinProperties) }), value);
             }
         }
 
@@ -175,11 +175,11 @@ public class PrinterResinProperties : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(PrinterResinProperties), "Equals"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(PrinterResinProperties), "Equals", new Type[] { typeof(PrinterResinProperties) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(PrinterResinProperties), "Equals"), value);
+                HookManager.Remove(AccessTools.Method(typeof(PrinterResinProperties), "Equals", new Type[] { typeof(PrinterResinProperties) }), value);
             }
         }
     }

@@ -1354,13 +1354,13 @@ public abstract class LocalPlayerAnimationUtils : Il2CppSystem.Object
 		{
 			add
 			{
-				// The method is looked up by name alone, so which MovePlayerInRange overload this
-				// patches depends on what that lookup resolves.
-				HookManager.AddPostfix(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", null, null), value);
+				// The method is looked up by name and parameter types, so this patches the
+				// MovePlayerInRange overload that takes a Vector3, two floats, an Action and an int.
+				HookManager.AddPostfix(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", new Type[] { typeof(Vector3), typeof(float), typeof(float), typeof(Action), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", new Type[] { typeof(Vector3), typeof(float), typeof(float), typeof(Action), typeof(int) }, null), value);
 			}
 		}
 
@@ -1368,11 +1368,11 @@ public abstract class LocalPlayerAnimationUtils : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", new Type[] { typeof(Vector3), typeof(float), typeof(float), typeof(Action), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", new Type[] { typeof(Vector3), typeof(float), typeof(float), typeof(Action), typeof(int) }, null), value);
 			}
 		}
 
@@ -1380,11 +1380,11 @@ public abstract class LocalPlayerAnimationUtils : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", new Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(float), typeof(Action), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", new Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(float), typeof(Action), typeof(int) }, null), value);
 			}
 		}
 
@@ -1392,11 +1392,11 @@ public abstract class LocalPlayerAnimationUtils : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", new Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(float), typeof(Action), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(LocalPlayerAnimationUtils), "MovePlayerInRange", new Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(float), typeof(Action), typeof(int) }, null), value);
 			}
 		}
 

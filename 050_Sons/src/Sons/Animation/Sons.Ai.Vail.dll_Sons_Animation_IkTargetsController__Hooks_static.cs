@@ -40,35 +40,35 @@ public partial class IkTargetsController
             remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandsIK"), value);
         }
         /// <summary>
-        /// The parameter types in this event's name describe the delegate's shape only. The lookup
-        /// passes just the name "BeginHandIK", the same lookup used by the other BeginHandIK events
+        /// The parameter types in this event's name are passed to the lookup with the name
+        /// "BeginHandIK", so it resolves its own overload, as do the other BeginHandIK events
         /// below.
         /// </summary>
         public static event hook_BeginHandIK_float_float_Vector3_Quaternion_bool_bool_float_Transform BeginHandIK_float_float_Vector3_Quaternion_bool_bool_float_Transform
         {
             // This attaches after the routine, so the handler sees the state the routine left
             // behind.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(bool), typeof(float), typeof(Transform) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(bool), typeof(float), typeof(Transform) }), value);
         }
         public static event hook_BeginHandIK_float_float_Vector3_Quaternion_bool_bool_float_TransformPrefix BeginHandIK_float_float_Vector3_Quaternion_bool_bool_float_TransformPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(bool), typeof(float), typeof(Transform) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(bool), typeof(float), typeof(Transform) }), value);
         }
         /// <summary>
-        /// This event resolves "BeginHandIK" by name alone, exactly like the event above, even
-        /// though its delegate includes two ref Transform parameters.
+        /// This event resolves "BeginHandIK" by name and parameter types, like the event above,
+        /// including its two ref Transform parameters.
         /// </summary>
         public static event hook_BeginHandIK_float_float_Vector3_Quaternion_bool_bool_refTransform_refTransform_float_Transform BeginHandIK_float_float_Vector3_Quaternion_bool_bool_refTransform_refTransform_float_Transform
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(bool), typeof(Transform).MakeByRefType(), typeof(Transform).MakeByRefType(), typeof(float), typeof(Transform) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(bool), typeof(Transform).MakeByRefType(), typeof(Transform).MakeByRefType(), typeof(float), typeof(Transform) }), value);
         }
         public static event hook_BeginHandIK_float_float_Vector3_Quaternion_bool_bool_refTransform_refTransform_float_TransformPrefix BeginHandIK_float_float_Vector3_Quaternion_bool_bool_refTransform_refTransform_float_TransformPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(bool), typeof(Transform).MakeByRefType(), typeof(Transform).MakeByRefType(), typeof(float), typeof(Transform) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHandIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(bool), typeof(Transform).MakeByRefType(), typeof(Transform).MakeByRefType(), typeof(float), typeof(Transform) }), value);
         }
         /// <summary>
         /// This is the after-hook for BeginLeftHandFlashlightIK. The matching Prefix event attaches
@@ -133,110 +133,110 @@ public partial class IkTargetsController
             remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopTwoHandsIK"), value);
         }
         /// <summary>
-        /// Both BeginHeldItemIK event pairs look up the routine by the bare name "BeginHeldItemIK".
-        /// The parameter list in the event name is not passed to the lookup.
+        /// Both BeginHeldItemIK event pairs look up the routine "BeginHeldItemIK" with the parameter
+        /// list in the event name, so each pair resolves its own overload.
         /// </summary>
         public static event hook_BeginHeldItemIK_Vector3_Quaternion_float_bool BeginHeldItemIK_Vector3_Quaternion_float_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK", new System.Type[] { typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK", new System.Type[] { typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool) }), value);
         }
         public static event hook_BeginHeldItemIK_Vector3_Quaternion_float_boolPrefix BeginHeldItemIK_Vector3_Quaternion_float_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK", new System.Type[] { typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK", new System.Type[] { typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool) }), value);
         }
         public static event hook_BeginHeldItemIK_float_float_Vector3_Quaternion_float_bool BeginHeldItemIK_float_float_Vector3_Quaternion_float_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool) }), value);
         }
         public static event hook_BeginHeldItemIK_float_float_Vector3_Quaternion_float_boolPrefix BeginHeldItemIK_float_float_Vector3_Quaternion_float_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldItemIK", new System.Type[] { typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool) }), value);
         }
         /// <summary>
-        /// StopHeldItemIK and StopHeldItemIK_float share the bare-name lookup "StopHeldItemIK". The
-        /// float suffix appears only in the delegate type.
+        /// StopHeldItemIK and StopHeldItemIK_float look up "StopHeldItemIK" with no parameters and
+        /// with a float parameter, so each resolves its own overload.
         /// </summary>
         public static event hook_StopHeldItemIK StopHeldItemIK
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK", System.Type.EmptyTypes), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK", System.Type.EmptyTypes), value);
         }
         public static event hook_StopHeldItemIKPrefix StopHeldItemIKPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK", System.Type.EmptyTypes), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK", System.Type.EmptyTypes), value);
         }
         public static event hook_StopHeldItemIK_float StopHeldItemIK_float
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK", new System.Type[] { typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK", new System.Type[] { typeof(float) }), value);
         }
         public static event hook_StopHeldItemIK_floatPrefix StopHeldItemIK_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK", new System.Type[] { typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldItemIK", new System.Type[] { typeof(float) }), value);
         }
         /// <summary>
-        /// All three BeginHeldRendererOnlyIK pairs resolve the same bare name. They differ only in
-        /// the delegate type the handler must match.
+        /// All three BeginHeldRendererOnlyIK pairs resolve the same name with the parameter types of
+        /// their delegate, so each pair resolves its own overload.
         /// </summary>
         public static event hook_BeginHeldRendererOnlyIK_IkFilters_Vector3_Quaternion_Vector3_IkSides_float BeginHeldRendererOnlyIK_IkFilters_Vector3_Quaternion_Vector3_IkSides_float
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkFilters), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkSides), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkFilters), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkSides), typeof(float) }), value);
         }
         public static event hook_BeginHeldRendererOnlyIK_IkFilters_Vector3_Quaternion_Vector3_IkSides_floatPrefix BeginHeldRendererOnlyIK_IkFilters_Vector3_Quaternion_Vector3_IkSides_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkFilters), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkSides), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkFilters), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkSides), typeof(float) }), value);
         }
         public static event hook_BeginHeldRendererOnlyIK_IkFilters_Vector3_Quaternion_Vector3_IkSides_float_float BeginHeldRendererOnlyIK_IkFilters_Vector3_Quaternion_Vector3_IkSides_float_float
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkFilters), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkSides), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkFilters), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkSides), typeof(float), typeof(float) }), value);
         }
         public static event hook_BeginHeldRendererOnlyIK_IkFilters_Vector3_Quaternion_Vector3_IkSides_float_floatPrefix BeginHeldRendererOnlyIK_IkFilters_Vector3_Quaternion_Vector3_IkSides_float_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkFilters), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkSides), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkFilters), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkSides), typeof(float), typeof(float) }), value);
         }
         public static event hook_BeginHeldRendererOnlyIK_IkOperationHeldRenderer_float_float_Vector3_Quaternion_Vector3_IkFilters BeginHeldRendererOnlyIK_IkOperationHeldRenderer_float_float_Vector3_Quaternion_Vector3_IkFilters
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkTargetsController.IkOperationHeldRenderer), typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkFilters) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkTargetsController.IkOperationHeldRenderer), typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkFilters) }), value);
         }
         public static event hook_BeginHeldRendererOnlyIK_IkOperationHeldRenderer_float_float_Vector3_Quaternion_Vector3_IkFiltersPrefix BeginHeldRendererOnlyIK_IkOperationHeldRenderer_float_float_Vector3_Quaternion_Vector3_IkFiltersPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkTargetsController.IkOperationHeldRenderer), typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkFilters) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "BeginHeldRendererOnlyIK", new System.Type[] { typeof(IkTargetsController.IkOperationHeldRenderer), typeof(float), typeof(float), typeof(Vector3), typeof(Quaternion), typeof(Vector3), typeof(IkFilters) }), value);
         }
         /// <summary>
-        /// Both StopHeldRendererOnlyIK pairs resolve the same bare name. One delegate takes IkSides
-        /// and bool, the other takes IkOperationHeldRenderer and float.
+        /// Both StopHeldRendererOnlyIK pairs resolve the same name with their own parameter types.
+        /// One delegate takes IkSides and bool, the other takes IkOperationHeldRenderer and float.
         /// </summary>
         public static event hook_StopHeldRendererOnlyIK_IkSides_bool StopHeldRendererOnlyIK_IkSides_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK", new System.Type[] { typeof(IkSides), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK", new System.Type[] { typeof(IkSides), typeof(bool) }), value);
         }
         public static event hook_StopHeldRendererOnlyIK_IkSides_boolPrefix StopHeldRendererOnlyIK_IkSides_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK", new System.Type[] { typeof(IkSides), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK", new System.Type[] { typeof(IkSides), typeof(bool) }), value);
         }
         public static event hook_StopHeldRendererOnlyIK_IkOperationHeldRenderer_float StopHeldRendererOnlyIK_IkOperationHeldRenderer_float
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK", new System.Type[] { typeof(IkOperationHeldRenderer), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK", new System.Type[] { typeof(IkOperationHeldRenderer), typeof(float) }), value);
         }
         public static event hook_StopHeldRendererOnlyIK_IkOperationHeldRenderer_floatPrefix StopHeldRendererOnlyIK_IkOperationHeldRenderer_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK", new System.Type[] { typeof(IkOperationHeldRenderer), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(IkTargetsController), "StopHeldRendererOnlyIK", new System.Type[] { typeof(IkOperationHeldRenderer), typeof(float) }), value);
         }
         /// <summary>
         /// This after-hook on GetHeldRenderer runs once the routine has produced its result, so the

@@ -164,18 +164,18 @@ public partial class BreakableGroupNetworkCallbacks : GlobalEventListener
 		public delegate bool hook_OnEventPrefix(BreakableGroupNetworkCallbacks self, object boltEvent);
 
 		/// <summary>
-		/// Resolved by name only, so OnEvent must have no other overload on this type for the
-		/// lookup to find one method.
+		/// Resolved by name and the RequestBreakableGroupData parameter type, so other OnEvent
+		/// overloads on this type do not stop the lookup finding one method.
 		/// </summary>
 		public static event hook_OnEvent OnEvent
 		{
 			add
 			{
-				HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(BreakableGroupNetworkCallbacks), "OnEvent", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(BreakableGroupNetworkCallbacks), "OnEvent", new Type[] { typeof(RequestBreakableGroupData) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove((MethodBase)AccessTools.Method(typeof(BreakableGroupNetworkCallbacks), "OnEvent", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove((MethodBase)AccessTools.Method(typeof(BreakableGroupNetworkCallbacks), "OnEvent", new Type[] { typeof(RequestBreakableGroupData) }, (Type[])null), (Delegate)value);
 			}
 		}
 
@@ -183,11 +183,11 @@ public partial class BreakableGroupNetworkCallbacks : GlobalEventListener
 		{
 			add
 			{
-				HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(BreakableGroupNetworkCallbacks), "OnEvent", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(BreakableGroupNetworkCallbacks), "OnEvent", new Type[] { typeof(RequestBreakableGroupData) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove((MethodBase)AccessTools.Method(typeof(BreakableGroupNetworkCallbacks), "OnEvent", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove((MethodBase)AccessTools.Method(typeof(BreakableGroupNetworkCallbacks), "OnEvent", new Type[] { typeof(RequestBreakableGroupData) }, (Type[])null), (Delegate)value);
 			}
 		}
 	}

@@ -747,8 +747,8 @@ public class InstanceVariation : MonoBehaviour
             }
         }
         /// <summary>
-        /// This event takes the ShowAll overload that has a bool parameter. The lookup below is
-        /// still by the name "ShowAll" alone.
+        /// This event takes the ShowAll overload that has a bool parameter. The lookup below passes
+        /// the name "ShowAll" and that bool parameter type.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_ShowAll_bool(InstanceVariation self, bool value);
@@ -758,22 +758,22 @@ public class InstanceVariation : MonoBehaviour
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll", new Type[] { typeof(bool) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll", new Type[] { typeof(bool) }), value);
             }
         }
         public static event hook_ShowAll_boolPrefix ShowAll_boolPrefix
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll", new Type[] { typeof(bool) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll", new Type[] { typeof(bool) }), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]

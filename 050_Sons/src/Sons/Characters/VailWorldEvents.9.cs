@@ -8,7 +8,8 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
 
     /// <summary>
     /// Each event here resolves its target by reflection on every add and every remove, looking the
-    /// method up by name with no parameter types given. The add and remove accessors must name the
+    /// method up by name with no parameter types given, except the DebugRunEvent_int pair, which
+    /// also passes its int parameter type. The add and remove accessors must name the
     /// same method, because removal matches a handler against the method it was attached to.
     /// </summary>
     public static event VailWorldEvents.Hooks.hook_GetPlayerTargetPosPrefix GetPlayerTargetPosPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "GetPlayerTargetPos", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "GetPlayerTargetPos", null, null), value); }
@@ -212,19 +213,19 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
     public static event VailWorldEvents.Hooks.hook_IsEndgamePrefix IsEndgamePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "IsEndgame", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "IsEndgame", null, null), value); }
 
     /// <summary>
-    /// The three DebugRunEvent event pairs differ only in their delegate type. Each looks up the
-    /// method by the name "DebugRunEvent" with no parameter types.
+    /// The three DebugRunEvent event pairs differ in their delegate type. This pair looks up
+    /// "DebugRunEvent" with the int parameter type; the other two pass no parameter types.
     /// </summary>
-    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_int DebugRunEvent_int { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
+    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_int DebugRunEvent_int { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); }
 
     /// <summary>
-    /// This prefix uses the same name-only lookup as its postfix above.
+    /// This prefix uses the same lookup as its postfix above.
     /// </summary>
-    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_intPrefix DebugRunEvent_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
+    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_intPrefix DebugRunEvent_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); }
 
     /// <summary>
     /// The _List1_int suffix is part of the delegate name. The lookup below is the same name-only
-    /// call as for the other DebugRunEvent events.
+    /// call as for the DebugRunEvent_string events.
     /// </summary>
     public static event VailWorldEvents.Hooks.hook_DebugRunEvent_List1_int DebugRunEvent_List1_int { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
 
@@ -235,7 +236,7 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
 
     /// <summary>
     /// The _string suffix is part of the delegate name. The lookup below is the same name-only call
-    /// as for the other DebugRunEvent events.
+    /// as for the DebugRunEvent_List1_int events.
     /// </summary>
     public static event VailWorldEvents.Hooks.hook_DebugRunEvent_string DebugRunEvent_string { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
 

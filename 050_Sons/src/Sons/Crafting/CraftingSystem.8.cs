@@ -156,35 +156,34 @@ namespace Sons.Crafting
 				}
 			}
 			/// <summary>
-			/// The method is looked up by name only, with no parameter types. When CraftingSystem
-			/// has more than one RefreshRecipesEvent, the ItemInstance_int and ItemInstance events
-			/// both attach to whichever overload AccessTools returns.
+			/// The method is looked up by name and the ItemInstance and int parameter types, so this
+			/// pair attaches to that RefreshRecipesEvent overload.
 			/// </summary>
 			public static event hook_RefreshRecipesEvent_ItemInstance_int RefreshRecipesEvent_ItemInstance_int
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", new Type[] { typeof(Sons.Inventory.ItemInstance), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", new Type[] { typeof(Sons.Inventory.ItemInstance), typeof(int) }, null), value);
 				}
 			}
 			public static event hook_RefreshRecipesEvent_ItemInstance_intPrefix RefreshRecipesEvent_ItemInstance_intPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", new Type[] { typeof(Sons.Inventory.ItemInstance), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", new Type[] { typeof(Sons.Inventory.ItemInstance), typeof(int) }, null), value);
 				}
 			}
 			/// <summary>
-			/// This resolves through the same name-only lookup as the ItemInstance_int event above,
-			/// so both event names target one method.
+			/// This resolves by name only, with no parameter types, unlike the ItemInstance_int event
+			/// above.
 			/// </summary>
 			public static event hook_RefreshRecipesEvent_ItemInstance RefreshRecipesEvent_ItemInstance
 			{

@@ -35,13 +35,13 @@ namespace Sons.Cutscenes
                 {
                     // The handler is registered as a postfix, so it runs after AlignLocalPlayer
                     // has finished.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Transform), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
                 remove
                 {
                     // Removal looks the target up the same way as the add, so a handler is
                     // detached from the same method it was attached to.
-                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Transform), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
             }
             public static event hook_AlignLocalPlayer_Transform_float_refBooleanPrefix AlignLocalPlayer_Transform_float_refBooleanPrefix
@@ -50,55 +50,55 @@ namespace Sons.Cutscenes
                 {
                     // The handler is registered as a prefix, so it runs before AlignLocalPlayer's
                     // own body.
-                    HookManager.AddPrefix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Transform), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Transform), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
             }
             public static event hook_AlignLocalPlayer_Transform_Vector3_Quaternion_float_refBoolean AlignLocalPlayer_Transform_Vector3_Quaternion_float_refBoolean
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Transform), typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Transform), typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
             }
             public static event hook_AlignLocalPlayer_Transform_Vector3_Quaternion_float_refBooleanPrefix AlignLocalPlayer_Transform_Vector3_Quaternion_float_refBooleanPrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Transform), typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Transform), typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
             }
             public static event hook_AlignLocalPlayer_Vector3_Quaternion_float_refBoolean AlignLocalPlayer_Vector3_Quaternion_float_refBoolean
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
             }
             public static event hook_AlignLocalPlayer_Vector3_Quaternion_float_refBooleanPrefix AlignLocalPlayer_Vector3_Quaternion_float_refBooleanPrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), (Type[])null, (Type[])null), (Delegate)value);
+                    HookManager.Remove(AccessTools.Method(typeof(Cutscene), nameof(AlignLocalPlayer), new Type[] { typeof(Vector3), typeof(Quaternion), typeof(float), typeof(bool).MakeByRefType() }, (Type[])null), (Delegate)value);
                 }
             }
             /// <summary>

@@ -705,18 +705,18 @@ namespace Sons.Cutscenes
             }
 
             /// <summary>
-            /// The ConvertToString events look the method up by name only. The parameter type is
-            /// taken from the delegate type and not from the lookup.
+            /// The ConvertToString events look the method up by name and the parameter type taken
+            /// from the delegate type, so each pair resolves its own overload.
             /// </summary>
             public static event DeathMarkerGroup.Hooks.hook_ConvertToString_DeathMarkerGroupMask ConvertToString_DeathMarkerGroupMask
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", new Type[] { typeof(DeathMarkerGroupMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", new Type[] { typeof(DeathMarkerGroupMask) }, null), value);
                 }
             }
 
@@ -724,11 +724,11 @@ namespace Sons.Cutscenes
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", new Type[] { typeof(DeathMarkerGroupMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", new Type[] { typeof(DeathMarkerGroupMask) }, null), value);
                 }
             }
 
@@ -736,11 +736,11 @@ namespace Sons.Cutscenes
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", new Type[] { typeof(AreaMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", new Type[] { typeof(AreaMask) }, null), value);
                 }
             }
 
@@ -748,11 +748,11 @@ namespace Sons.Cutscenes
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", new Type[] { typeof(AreaMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "ConvertToString", new Type[] { typeof(AreaMask) }, null), value);
                 }
             }
 
@@ -857,18 +857,18 @@ namespace Sons.Cutscenes
             }
 
             /// <summary>
-            /// All six MatchesDeathMarker events look up the same method name. The delegate type
-            /// carries the parameters of the intended overload.
+            /// All six MatchesDeathMarker events look up the same method name with the parameters of
+            /// the intended overload, which the delegate type also carries.
             /// </summary>
             public static event DeathMarkerGroup.Hooks.hook_MatchesDeathMarker_AreaMask_DeathMarkerGroupMask MatchesDeathMarker_AreaMask_DeathMarkerGroupMask
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(AreaMask), typeof(DeathMarkerGroupMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(AreaMask), typeof(DeathMarkerGroupMask) }, null), value);
                 }
             }
 
@@ -876,11 +876,11 @@ namespace Sons.Cutscenes
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(AreaMask), typeof(DeathMarkerGroupMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(AreaMask), typeof(DeathMarkerGroupMask) }, null), value);
                 }
             }
 
@@ -888,11 +888,11 @@ namespace Sons.Cutscenes
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(DeathMarkerGroupMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(DeathMarkerGroupMask) }, null), value);
                 }
             }
 
@@ -900,11 +900,11 @@ namespace Sons.Cutscenes
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(DeathMarkerGroupMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(DeathMarkerGroupMask) }, null), value);
                 }
             }
 
@@ -912,11 +912,11 @@ namespace Sons.Cutscenes
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(AreaMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(AreaMask) }, null), value);
                 }
             }
 
@@ -924,11 +924,11 @@ namespace Sons.Cutscenes
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(AreaMask) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DeathMarkerGroup), "MatchesDeathMarker", new Type[] { typeof(AreaMask) }, null), value);
                 }
             }
 

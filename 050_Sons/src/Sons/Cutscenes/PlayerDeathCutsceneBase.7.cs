@@ -90,42 +90,43 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 
 		/// <summary>
 		/// The long event name spells out the parameter list of the overload it is meant for. The
-		/// lookup itself only passes the method name, with no parameter types.
+		/// lookup passes the method name and those parameter types.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_TryFindClosestMarker_Vector3_DeathCutsceneType_refPlayerDeathCutsceneMarker TryFindClosestMarker_Vector3_DeathCutsceneType_refPlayerDeathCutsceneMarker
 		{
-			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
 		/// This is the prefix for the TryFindClosestMarker overload that takes a position, a
-		/// cutscene type and a ref marker. It is looked up by name only.
+		/// cutscene type and a ref marker. It is looked up by name and parameter types.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_TryFindClosestMarker_Vector3_DeathCutsceneType_refPlayerDeathCutsceneMarkerPrefix TryFindClosestMarker_Vector3_DeathCutsceneType_refPlayerDeathCutsceneMarkerPrefix
 		{
-			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
 		/// This is the postfix for the TryFindClosestMarker overload that also takes an area mask,
-		/// a marker group mask and a bool. It is looked up by name only, like the shorter overload.
+		/// a marker group mask and a bool. It is looked up by name and parameter types, like the
+		/// shorter overload.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_TryFindClosestMarker_Vector3_DeathCutsceneType_AreaMask_DeathMarkerGroupMask_bool_refPlayerDeathCutsceneMarker TryFindClosestMarker_Vector3_DeathCutsceneType_AreaMask_DeathMarkerGroupMask_bool_refPlayerDeathCutsceneMarker
 		{
-			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(AreaMask), typeof(DeathMarkerGroupMask), typeof(bool), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(AreaMask), typeof(DeathMarkerGroupMask), typeof(bool), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
 		/// This is the prefix for the wider TryFindClosestMarker overload. It uses the same
-		/// name-only lookup as the events above.
+		/// lookup as the postfix above.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_TryFindClosestMarker_Vector3_DeathCutsceneType_AreaMask_DeathMarkerGroupMask_bool_refPlayerDeathCutsceneMarkerPrefix TryFindClosestMarker_Vector3_DeathCutsceneType_AreaMask_DeathMarkerGroupMask_bool_refPlayerDeathCutsceneMarkerPrefix
 		{
-			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(AreaMask), typeof(DeathMarkerGroupMask), typeof(bool), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "TryFindClosestMarker", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(AreaMask), typeof(DeathMarkerGroupMask), typeof(bool), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
@@ -207,12 +208,12 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 
 		/// <summary>
 		/// This is the postfix for the FindClosestDeathCutsceneMarker overload that takes only a
-		/// position. It is looked up by name only.
+		/// position. It is looked up by name and parameter types.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_FindClosestDeathCutsceneMarker_Vector3 FindClosestDeathCutsceneMarker_Vector3
 		{
-			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", new Type[] { typeof(Vector3) }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", new Type[] { typeof(Vector3) }, null), value);
 		}
 
 		/// <summary>
@@ -221,18 +222,18 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_FindClosestDeathCutsceneMarker_Vector3Prefix FindClosestDeathCutsceneMarker_Vector3Prefix
 		{
-			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", new Type[] { typeof(Vector3) }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", new Type[] { typeof(Vector3) }, null), value);
 		}
 
 		/// <summary>
 		/// This is the postfix for the FindClosestDeathCutsceneMarker overload that fills a ref
-		/// marker. It is looked up by name only.
+		/// marker. It is looked up by name and parameter types.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_FindClosestDeathCutsceneMarker_Vector3_refPlayerDeathCutsceneMarker FindClosestDeathCutsceneMarker_Vector3_refPlayerDeathCutsceneMarker
 		{
-			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", new Type[] { typeof(Vector3), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", new Type[] { typeof(Vector3), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
@@ -241,8 +242,8 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_FindClosestDeathCutsceneMarker_Vector3_refPlayerDeathCutsceneMarkerPrefix FindClosestDeathCutsceneMarker_Vector3_refPlayerDeathCutsceneMarkerPrefix
 		{
-			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", new Type[] { typeof(Vector3), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestDeathCutsceneMarker", new Type[] { typeof(Vector3), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>

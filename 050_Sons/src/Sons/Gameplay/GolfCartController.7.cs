@@ -257,30 +257,29 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
         public static event hook_SetLights_bool_float_float SetLights_bool_float_float
         {
             // Both SetLights event pairs look the method up by the single name SetLights. The
-            // lookup passes no parameter types, so the suffix in the event name is not part of
-            // what is resolved.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
+            // lookup also passes the parameter types the suffix in the event name spells out.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SetLights", new System.Type[] { typeof(bool), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights", new System.Type[] { typeof(bool), typeof(float), typeof(float) }), value);
         }
 
         public static event hook_SetLights_bool_float_floatPrefix SetLights_bool_float_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SetLights", new System.Type[] { typeof(bool), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights", new System.Type[] { typeof(bool), typeof(float), typeof(float) }), value);
         }
 
         public static event hook_SetLights_bool SetLights_bool
         {
-            // The bool-only SetLights events use the same name-only lookup as the three-argument
-            // pair above.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
+            // The bool-only SetLights events look up the same name as the three-argument pair
+            // above, with the single bool parameter type.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "SetLights", new System.Type[] { typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights", new System.Type[] { typeof(bool) }), value);
         }
 
         public static event hook_SetLights_boolPrefix SetLights_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "SetLights", new System.Type[] { typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "SetLights", new System.Type[] { typeof(bool) }), value);
         }
 
         public static event hook_ActivatedOrActiveSlot ActivatedOrActiveSlot

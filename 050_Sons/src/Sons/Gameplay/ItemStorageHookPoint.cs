@@ -25,16 +25,16 @@ namespace Sons.Gameplay
 		public static class Hooks
 		{
 			/// <summary>
-			/// This pair looks up "HasLayoutGroupTemplateForItem" by name only, with no parameter
-			/// types. The pair at 65 uses the same string, so neither pair chooses between the
-			/// one-argument and the out-argument overload by signature.
+			/// This pair looks up "HasLayoutGroupTemplateForItem" by name and parameter types. The
+			/// pair at 65 uses the same string, so each pair chooses between the one-argument and
+			/// the out-argument overload by signature.
 			/// </summary>
-			public static event hook_HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroup HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroup { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem"), value); } }
+			public static event hook_HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroup HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroup { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem", new Type[] { typeof(int), typeof(InWorldLayoutItemGroup).MakeByRefType() }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem", new Type[] { typeof(int), typeof(InWorldLayoutItemGroup).MakeByRefType() }), value); } }
 			/// <summary>
 			/// A Prefix handler returns bool. Under Harmony, returning false skips the native
 			/// method, along with any prefixes that have not run yet.
 			/// </summary>
-			public static event hook_HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroupPrefix HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroupPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem"), value); } }
+			public static event hook_HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroupPrefix HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroupPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem", new Type[] { typeof(int), typeof(InWorldLayoutItemGroup).MakeByRefType() }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem", new Type[] { typeof(int), typeof(InWorldLayoutItemGroup).MakeByRefType() }), value); } }
 			public static event hook_OnStorageOnDeserializeCompleted OnStorageOnDeserializeCompleted { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(OnStorageOnDeserializeCompleted)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(OnStorageOnDeserializeCompleted)), value); } }
 			public static event hook_OnStorageOnDeserializeCompletedPrefix OnStorageOnDeserializeCompletedPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(OnStorageOnDeserializeCompleted)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(OnStorageOnDeserializeCompleted)), value); } }
 			public static event hook_RefreshHookPoint RefreshHookPoint { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(RefreshHookPoint)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(RefreshHookPoint)), value); } }
@@ -82,11 +82,11 @@ namespace Sons.Gameplay
 			public static event hook_CreateLayoutGroupForItem CreateLayoutGroupForItem { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(CreateLayoutGroupForItem)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(CreateLayoutGroupForItem)), value); } }
 			public static event hook_CreateLayoutGroupForItemPrefix CreateLayoutGroupForItemPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(CreateLayoutGroupForItem)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(CreateLayoutGroupForItem)), value); } }
 			/// <summary>
-			/// This pair resolves by the same name as the pair at 30, so the one-argument and
-			/// out-argument events cannot be told apart by the method lookup.
+			/// This pair resolves by the same name as the pair at 30, and its int parameter type
+			/// tells the one-argument and out-argument events apart in the method lookup.
 			/// </summary>
-			public static event hook_HasLayoutGroupTemplateForItem_int HasLayoutGroupTemplateForItem_int { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem"), value); } }
-			public static event hook_HasLayoutGroupTemplateForItem_intPrefix HasLayoutGroupTemplateForItem_intPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem"), value); } }
+			public static event hook_HasLayoutGroupTemplateForItem_int HasLayoutGroupTemplateForItem_int { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem", new Type[] { typeof(int) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem", new Type[] { typeof(int) }), value); } }
+			public static event hook_HasLayoutGroupTemplateForItem_intPrefix HasLayoutGroupTemplateForItem_intPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem", new Type[] { typeof(int) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), "HasLayoutGroupTemplateForItem", new Type[] { typeof(int) }), value); } }
 			public static event hook_GetLayoutItemGroup GetLayoutItemGroup { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(GetLayoutItemGroup)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(GetLayoutItemGroup)), value); } }
 			public static event hook_GetLayoutItemGroupPrefix GetLayoutItemGroupPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(GetLayoutItemGroup)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(GetLayoutItemGroup)), value); } }
 			public static event hook_PopulateItemLayoutGroups PopulateItemLayoutGroups { add { HookManager.AddPostfix(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(PopulateItemLayoutGroups)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(ItemStorageHookPoint), nameof(PopulateItemLayoutGroups)), value); } }

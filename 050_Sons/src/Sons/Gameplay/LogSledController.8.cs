@@ -535,22 +535,22 @@ public partial class LogSledController : EntityBehaviour<IScrewStructureWithStor
 			add
             {
 				// SetupPlayerColliders is hooked after it runs. Its prefix variant comes next.
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(LogSledController), "SetupPlayerColliders"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(LogSledController), "SetupPlayerColliders", new System.Type[] { typeof(Transform) }), value);
 			}
 			remove
             {
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LogSledController), "SetupPlayerColliders"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LogSledController), "SetupPlayerColliders", new System.Type[] { typeof(Transform) }), value);
 			}
         }
 		public static event Hooks.hook_SetupPlayerCollidersPrefix SetupPlayerCollidersPrefix
         {
 			add
             {
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(LogSledController), "SetupPlayerColliders"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(LogSledController), "SetupPlayerColliders", new System.Type[] { typeof(Transform) }), value);
 			}
 			remove
             {
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LogSledController), "SetupPlayerColliders"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LogSledController), "SetupPlayerColliders", new System.Type[] { typeof(Transform) }), value);
 			}
         }
 		// Hooks for SetupIgnoredColliders

@@ -96,8 +96,8 @@ namespace Sons.Gameplay;
 
 			/// <summary>
 			/// This is the second shape of DisconnectPlayerProxyIk, the one taking a
-			/// BoltPlayerSetup. Both shapes resolve to the same target name when hooks are
-			/// attached.
+			/// BoltPlayerSetup. Both shapes look up the same target name, each with its own
+			/// parameter type, when hooks are attached.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_DisconnectPlayerProxyIk_BoltPlayerSetup(LogSledController self, BoltPlayerSetup boltPlayerSetup);
@@ -308,14 +308,13 @@ namespace Sons.Gameplay;
 			{
 				add
 				{
-					// The method is looked up by name with no parameter types, so the overload
-					// that gets hooked is decided inside AccessTools, not by this event's delegate
-					// type.
-					HookManager.AddPostfix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk)), value);
+					// The method is looked up by name and the BoltEntity parameter type, so this
+					// event hooks the BoltEntity overload.
+					HookManager.AddPostfix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk), new System.Type[] { typeof(BoltEntity) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk)), value);
+					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk), new System.Type[] { typeof(BoltEntity) }), value);
 				}
 			}
 			/// <summary>
@@ -325,11 +324,11 @@ namespace Sons.Gameplay;
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk), new System.Type[] { typeof(BoltEntity) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk)), value);
+					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk), new System.Type[] { typeof(BoltEntity) }), value);
 				}
 			}
 			/// <summary>
@@ -339,11 +338,11 @@ namespace Sons.Gameplay;
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk), new System.Type[] { typeof(BoltEntity) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk)), value);
+					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk), new System.Type[] { typeof(BoltEntity) }), value);
 				}
 			}
 			/// <summary>
@@ -353,26 +352,26 @@ namespace Sons.Gameplay;
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk), new System.Type[] { typeof(BoltEntity) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk)), value);
+					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk), new System.Type[] { typeof(BoltEntity) }), value);
 				}
 			}
 			/// <summary>
-			/// This runs as a postfix for the BoltPlayerSetup shape. Its add and remove use the
-			/// same name-only lookup as the BoltEntity events.
+			/// This runs as a postfix for the BoltPlayerSetup shape. Its add and remove look up the
+			/// same name as the BoltEntity events, with the BoltPlayerSetup parameter type.
 			/// </summary>
 			public static event hook_SetupPlayerProxyIk_BoltPlayerSetup SetupPlayerProxyIk_BoltPlayerSetup
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk), new System.Type[] { typeof(BoltPlayerSetup) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk)), value);
+					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk), new System.Type[] { typeof(BoltPlayerSetup) }), value);
 				}
 			}
 			/// <summary>
@@ -383,11 +382,11 @@ namespace Sons.Gameplay;
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk), new System.Type[] { typeof(global::BoltPlayerSetup) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk)), value);
+					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.SetupPlayerProxyIk), new System.Type[] { typeof(global::BoltPlayerSetup) }), value);
 				}
 			}
 			/// <summary>
@@ -397,11 +396,11 @@ namespace Sons.Gameplay;
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk), new System.Type[] { typeof(BoltPlayerSetup) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk)), value);
+					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk), new System.Type[] { typeof(BoltPlayerSetup) }), value);
 				}
 			}
 			/// <summary>
@@ -412,11 +411,11 @@ namespace Sons.Gameplay;
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk), new System.Type[] { typeof(BoltPlayerSetup) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk)), value);
+					HookManager.Remove(AccessTools.Method(typeof(LogSledController), nameof(LogSledController.DisconnectPlayerProxyIk), new System.Type[] { typeof(BoltPlayerSetup) }), value);
 				}
 			}
 			/// <summary>

@@ -19,23 +19,22 @@ namespace Sons.Gameplay {
             public static event hook_LogPickupsNearbyPrefix LogPickupsNearbyPrefix { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Robby), "LogPickupsNearby"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "LogPickupsNearby"), value); }
 
             // FindExistingBuildStimuli_RobbyBuildOrder hooks
-            public static event hook_FindExistingBuildStimuli_RobbyBuildOrder FindExistingBuildStimuli_RobbyBuildOrder { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli"), value); }
+            public static event hook_FindExistingBuildStimuli_RobbyBuildOrder FindExistingBuildStimuli_RobbyBuildOrder { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli", new System.Type[] { typeof(Robby.RobbyBuildOrder) }), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli", new System.Type[] { typeof(Robby.RobbyBuildOrder) }), value); }
             /// <summary>
             /// Both this pair and the FindExistingBuildStimuli_string pair look the method up by
-            /// name alone, with no parameter types. They therefore resolve through the same lookup,
-            /// and neither pair names which overload it attaches to. Any change to the lookup has
-            /// to keep the add and remove lookups identical, or the remove will miss the handler
-            /// that was added.
+            /// name and parameter types, so each pair names the overload it attaches to. Any change
+            /// to the lookup has to keep the add and remove lookups identical, or the remove will
+            /// miss the handler that was added.
             /// </summary>
-            public static event hook_FindExistingBuildStimuli_RobbyBuildOrderPrefix FindExistingBuildStimuli_RobbyBuildOrderPrefix { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli"), value); }
+            public static event hook_FindExistingBuildStimuli_RobbyBuildOrderPrefix FindExistingBuildStimuli_RobbyBuildOrderPrefix { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli", new System.Type[] { typeof(Robby.RobbyBuildOrder) }), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli", new System.Type[] { typeof(Robby.RobbyBuildOrder) }), value); }
 
             // FindExistingBuildStimuli_string hooks
-            public static event hook_FindExistingBuildStimuli_string FindExistingBuildStimuli_string { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli"), value); }
+            public static event hook_FindExistingBuildStimuli_string FindExistingBuildStimuli_string { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli", new System.Type[] { typeof(string) }), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli", new System.Type[] { typeof(string) }), value); }
             /// <summary>
-            /// This lookup is character for character the same as the RobbyBuildOrder pair above.
-            /// The suffix in the event name is the only thing that tells the two pairs apart.
+            /// This lookup passes the same name as the RobbyBuildOrder pair above, with the string
+            /// parameter type, which tells the two pairs apart.
             /// </summary>
-            public static event hook_FindExistingBuildStimuli_stringPrefix FindExistingBuildStimuli_stringPrefix { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli"), value); }
+            public static event hook_FindExistingBuildStimuli_stringPrefix FindExistingBuildStimuli_stringPrefix { add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli", new System.Type[] { typeof(string) }), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "FindExistingBuildStimuli", new System.Type[] { typeof(string) }), value); }
 
             // StartBuildOrder hooks
             public static event hook_StartBuildOrder StartBuildOrder { add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Robby), "StartBuildOrder"), value); remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Robby), "StartBuildOrder"), value); }

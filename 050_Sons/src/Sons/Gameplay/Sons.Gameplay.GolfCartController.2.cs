@@ -134,23 +134,23 @@ public partial class GolfCartController : BoltEntityListenerBehaviourWrapper<IGo
         }
 
         /// <summary>
-        /// Event for the bool-and-Object overload. It uses the same name-only lookup as the List
-        /// variant above, so both name-based events go through an identical AccessTools call.
+        /// Event for the bool-and-Object overload. Unlike the List variant above, it passes the
+        /// bool and Object parameter types, so it resolves that overload.
         /// </summary>
         public static event hook_ToggleWithKinematic_bool_Object ToggleWithKinematic_bool_Object
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "ToggleWithKinematic"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ToggleWithKinematic"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartController), "ToggleWithKinematic", new System.Type[] { typeof(System.Boolean), typeof(UnityEngine.Object) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ToggleWithKinematic", new System.Type[] { typeof(System.Boolean), typeof(UnityEngine.Object) }), value);
         }
 
         /// <summary>
         /// Prefix counterpart of the bool-and-Object overload event. It uses the same lookup as the
-        /// three ToggleWithKinematic events above.
+        /// postfix above.
         /// </summary>
         public static event hook_ToggleWithKinematic_bool_ObjectPrefix ToggleWithKinematic_bool_ObjectPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "ToggleWithKinematic"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ToggleWithKinematic"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartController), "ToggleWithKinematic", new System.Type[] { typeof(System.Boolean), typeof(UnityEngine.Object) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GolfCartController), "ToggleWithKinematic", new System.Type[] { typeof(System.Boolean), typeof(UnityEngine.Object) }), value);
         }
 
         /// <summary>

@@ -151,11 +151,11 @@ namespace Sons.Inventory
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "WriteJson", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(ItemInstanceModule.SaveData), typeof(JsonSerializer) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "WriteJson", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(ItemInstanceModule.SaveData), typeof(JsonSerializer) }, null), value);
                 }
             }
 
@@ -163,11 +163,11 @@ namespace Sons.Inventory
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "WriteJson", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(ItemInstanceModule.SaveData), typeof(JsonSerializer) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "WriteJson", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(ItemInstanceModule.SaveData), typeof(JsonSerializer) }, null), value);
                 }
             }
 

@@ -701,7 +701,8 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 		}
 
 		/// <summary>
-		/// Both Refill hook pairs look up the method by name only.
+		/// This Refill hook pair looks up the method by name only; the Refill_float_StatRecipe pair
+		/// also passes its parameter types.
 		/// </summary>
 		public static event VolumeContainerItemInstanceModule.Hooks.hook_Refill_StatRecipe Refill_StatRecipe
 		{
@@ -758,11 +759,11 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill", new Type[] { typeof(float), typeof(StatRecipe) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill", new Type[] { typeof(float), typeof(StatRecipe) }), value);
 			}
 		}
 
@@ -770,11 +771,11 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill", new Type[] { typeof(float), typeof(StatRecipe) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill", new Type[] { typeof(float), typeof(StatRecipe) }), value);
 			}
 		}
 

@@ -63,11 +63,11 @@ public class WorldItemStateDataJsonConverter : JsonConverter<WorldItemStateData>
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "WriteJson"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(WorldItemStateData), typeof(JsonSerializer) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "WriteJson"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(WorldItemStateData), typeof(JsonSerializer) }), value);
 			}
 		}
 
@@ -78,11 +78,11 @@ public class WorldItemStateDataJsonConverter : JsonConverter<WorldItemStateData>
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "WriteJson"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(WorldItemStateData), typeof(JsonSerializer) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "WriteJson"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(WorldItemStateData), typeof(JsonSerializer) }), value);
 			}
 		}
 	}

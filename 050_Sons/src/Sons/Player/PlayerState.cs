@@ -817,7 +817,8 @@ namespace Sons.Player
 		/// <summary>
 		/// Events that register delegates on PlayerState's members through RedLoader. The plain
 		/// names add a postfix and the names ending in Prefix add a prefix. The target is found
-		/// with AccessTools.Method by name alone, with no parameter types or generic arguments.
+		/// with AccessTools.Method by name, with no generic arguments; most events on overloaded
+		/// names also pass their parameter types.
 		/// </summary>
 		public static class Hooks
 		{
@@ -955,20 +956,20 @@ namespace Sons.Player
 			}
 
 			/// <summary>
-			/// All Set events look up their target by the name "Set" only. The delegate types
-			/// differ by value type, but the name passed to AccessTools.Method is the same for
-			/// each.
+			/// All Set events look up their target by the name "Set"; all but the float-array pair
+			/// also pass their parameter types. The delegate types differ by value type, but the
+			/// name passed to AccessTools.Method is the same for each.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_Set_string_int Set_string_int
 			{
 				add
 				{
 					// Postfix for the int-valued Set signature.
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 			}
 
@@ -977,26 +978,27 @@ namespace Sons.Player
 				add
 				{
 					// Prefix for the int-valued Set signature.
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 			}
 
 			/// <summary>
-			/// Postfix for the bool-valued Set signature. The lookup is by the shared name.
+			/// Postfix for the bool-valued Set signature. The lookup is by the shared name and its
+			/// parameter types.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_Set_string_bool Set_string_bool
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 
@@ -1004,11 +1006,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 
@@ -1049,11 +1051,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 			}
 
@@ -1061,11 +1063,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 			}
 
@@ -1076,11 +1078,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector2) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector2) }, null), value);
 				}
 			}
 
@@ -1088,11 +1090,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector2) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector2) }, null), value);
 				}
 			}
 
@@ -1103,11 +1105,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector3) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector3) }, null), value);
 				}
 			}
 
@@ -1115,11 +1117,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector3) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector3) }, null), value);
 				}
 			}
 
@@ -1130,11 +1132,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector4) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector4) }, null), value);
 				}
 			}
 
@@ -1142,11 +1144,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector4) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Vector4) }, null), value);
 				}
 			}
 
@@ -1157,11 +1159,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Quaternion) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Quaternion) }, null), value);
 				}
 			}
 
@@ -1169,27 +1171,28 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Quaternion) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Quaternion) }, null), value);
 				}
 			}
 
 			/// <summary>
-			/// The AddEntry events, like the Set events, name their target by "AddEntry" alone.
-			/// Only the delegate type records the value type.
+			/// The AddEntry events, like the Set events, name their target "AddEntry" and, apart
+			/// from the float-array pair, pass their parameter types, so the value type picks the
+			/// overload.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_AddEntry_string_float AddEntry_string_float
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 			}
 
@@ -1197,11 +1200,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 			}
 
@@ -1239,11 +1242,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 			}
 
@@ -1251,11 +1254,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 			}
 
@@ -1266,11 +1269,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 
@@ -1278,11 +1281,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 
@@ -1315,18 +1318,18 @@ namespace Sons.Player
 			}
 
 			/// <summary>
-			/// The Get events resolve their target by the name "Get" alone. The delegate types
-			/// differ by default-value type.
+			/// The Get events resolve their target by the name "Get" and, apart from the float-array
+			/// pair, their parameter types. The delegate types differ by default-value type.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_Get_string_Vector2 Get_string_Vector2
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector2) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector2) }, null), value);
 				}
 			}
 
@@ -1334,11 +1337,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector2) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector2) }, null), value);
 				}
 			}
 
@@ -1346,11 +1349,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector3) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector3) }, null), value);
 				}
 			}
 
@@ -1358,11 +1361,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector3) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector3) }, null), value);
 				}
 			}
 
@@ -1370,11 +1373,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector4) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector4) }, null), value);
 				}
 			}
 
@@ -1382,11 +1385,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector4) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Vector4) }, null), value);
 				}
 			}
 
@@ -1394,11 +1397,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Quaternion) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Quaternion) }, null), value);
 				}
 			}
 
@@ -1406,11 +1409,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Quaternion) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Quaternion) }, null), value);
 				}
 			}
 
@@ -1418,11 +1421,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 			}
 
@@ -1430,11 +1433,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(float) }, null), value);
 				}
 			}
 
@@ -1497,11 +1500,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 
@@ -1509,11 +1512,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(bool) }, null), value);
 				}
 			}
 
@@ -1521,11 +1524,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 			}
 
@@ -1533,11 +1536,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(int) }, null), value);
 				}
 			}
 
@@ -1949,8 +1952,8 @@ namespace Sons.Player
 			}
 
 			/// <summary>
-			/// The two HasPerformedFirstLook events share one target name. The ItemInstance and int
-			/// forms differ only in delegate type.
+			/// The two HasPerformedFirstLook events share one target name. The int form also passes
+			/// its parameter type; the ItemInstance form looks up the name alone.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_HasPerformedFirstLook_ItemInstance HasPerformedFirstLook_ItemInstance
 			{
@@ -1980,11 +1983,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", new Type[] { typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", new Type[] { typeof(int) }, null), value);
 				}
 			}
 
@@ -1992,27 +1995,27 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", new Type[] { typeof(int) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", new Type[] { typeof(int) }, null), value);
 				}
 			}
 
 			/// <summary>
 			/// The two SetHasPerformedFirstLook events share one target name. The ItemInstance and
-			/// int forms differ only in delegate type.
+			/// int forms each pass their own parameter types, so each binds its own overload.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_SetHasPerformedFirstLook_ItemInstance_bool SetHasPerformedFirstLook_ItemInstance_bool
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", new Type[] { typeof(ItemInstance), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", new Type[] { typeof(ItemInstance), typeof(bool) }, null), value);
 				}
 			}
 
@@ -2020,11 +2023,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", new Type[] { typeof(ItemInstance), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", new Type[] { typeof(ItemInstance), typeof(bool) }, null), value);
 				}
 			}
 
@@ -2032,11 +2035,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", new Type[] { typeof(int), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", new Type[] { typeof(int), typeof(bool) }, null), value);
 				}
 			}
 
@@ -2044,11 +2047,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", new Type[] { typeof(int), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "SetHasPerformedFirstLook", new Type[] { typeof(int), typeof(bool) }, null), value);
 				}
 			}
 

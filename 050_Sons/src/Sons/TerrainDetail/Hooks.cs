@@ -259,29 +259,27 @@ namespace Sons.TerrainDetail
 			}
 
 			/// <summary>
-			/// The GetAll overloads are told apart only by the event and delegate names.
-			/// AccessTools.Method receives the bare name with no parameter types, so these four
-			/// GetAll events all pass the same lookup and do not choose an overload themselves.
+			/// The GetAll overloads are told apart by the event and delegate names. AccessTools.Method
+			/// receives the parameter type for the Il2CppStructArray1 pair, but the bare name for the
+			/// LodSettingsTypeEnum pair, which does not choose an overload itself.
 			/// </summary>
 			public static event hook_GetAll_Il2CppStructArray1 GetAll_Il2CppStructArray1
 			{
 				// The postfix handler's delegate type must fit the parameters and return value of
-				// whatever method the name lookup returns. A handler shaped for the other overload
-				// would be attached to a signature it does not match.
-				add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll)), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll)), value);
+				// the overload this typed lookup returns.
+				add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll), new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll), new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>) }), value);
 			}
 
 			public static event hook_GetAll_Il2CppStructArray1Prefix GetAll_Il2CppStructArray1Prefix
 			{
-				add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll)), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll)), value);
+				add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll), new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll), new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>) }), value);
 			}
 
 			/// <summary>
-			/// This is the same lookup as the Il2CppStructArray1 pair above. Subscribing here and
-			/// there attaches both handlers to the same resolved target, not to two different
-			/// methods.
+			/// This pair passes the bare name, unlike the typed Il2CppStructArray1 pair above, so it
+			/// does not choose an overload itself.
 			/// </summary>
 			public static event hook_GetAll_LodSettingsTypeEnum GetAll_LodSettingsTypeEnum
 			{
@@ -296,25 +294,25 @@ namespace Sons.TerrainDetail
 			}
 
 			/// <summary>
-			/// GetAllIEnumerable follows the GetAll pattern: two overload-named pairs share one
-			/// name-only lookup. Any rule that holds for GetAll holds here too.
+			/// GetAllIEnumerable follows the GetAll pattern: the Il2CppStructArray1 pair passes its
+			/// parameter type and the LodSettingsTypeEnum pair only the name. Any rule that holds
+			/// for GetAll holds here too.
 			/// </summary>
 			public static event hook_GetAllIEnumerable_Il2CppStructArray1 GetAllIEnumerable_Il2CppStructArray1
 			{
-				add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable)), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable)), value);
+				add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable), new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable), new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>) }), value);
 			}
 
 			public static event hook_GetAllIEnumerable_Il2CppStructArray1Prefix GetAllIEnumerable_Il2CppStructArray1Prefix
 			{
-				add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable)), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable)), value);
+				add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable), new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable), new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>) }), value);
 			}
 
 			/// <summary>
-			/// This resolves the same way as the GetAllIEnumerable_Il2CppStructArray1 events.
-			/// Adding a parameter type array would be the only thing that separates the two
-			/// targets.
+			/// This passes the bare name, unlike the typed GetAllIEnumerable_Il2CppStructArray1
+			/// events. Adding a parameter type array here would tie it to its own overload.
 			/// </summary>
 			public static event hook_GetAllIEnumerable_LodSettingsTypeEnum GetAllIEnumerable_LodSettingsTypeEnum
 			{

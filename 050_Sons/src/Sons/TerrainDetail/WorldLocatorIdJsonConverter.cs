@@ -83,11 +83,11 @@ public class WorldLocatorIdJsonConverter : JsonConverter<WorldLocatorId>
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "WriteJson"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(WorldLocatorId), typeof(JsonSerializer) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "WriteJson"), value);
+                HookManager.Remove(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(WorldLocatorId), typeof(JsonSerializer) }), value);
             }
         }
 
@@ -95,11 +95,11 @@ public class WorldLocatorIdJsonConverter : JsonConverter<WorldLocatorId>
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "WriteJson"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(WorldLocatorId), typeof(JsonSerializer) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "WriteJson"), value);
+                HookManager.Remove(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "WriteJson", new Type[] { typeof(JsonWriter), typeof(WorldLocatorId), typeof(JsonSerializer) }), value);
             }
         }
 

@@ -189,18 +189,19 @@ public class WorldObjectLocatorHolder : MonoBehaviour
 		public delegate bool hook_SetState_WorldObjectState_boolPrefix(WorldObjectLocatorHolder self, WorldObjectState newState, bool keepInstanceAlive);
 
 		/// <summary>
-		/// This event and the three SetState pairs below all resolve the target by the name
-		/// SetState alone, without parameter types.
+		/// This event and the SetState_int pair below resolve the target by the name SetState and
+		/// their parameter types; the two GlobalTargets pairs use the name SetState alone, without
+		/// parameter types.
 		/// </summary>
 		public static event hook_SetState_WorldObjectState_bool SetState_WorldObjectState_bool
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState", new Type[] { typeof(WorldObjectState), typeof(bool) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState", new Type[] { typeof(WorldObjectState), typeof(bool) }), value);
 			}
 		}
 
@@ -208,11 +209,11 @@ public class WorldObjectLocatorHolder : MonoBehaviour
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState", new Type[] { typeof(WorldObjectState), typeof(bool) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState", new Type[] { typeof(WorldObjectState), typeof(bool) }), value);
 			}
 		}
 
@@ -226,11 +227,11 @@ public class WorldObjectLocatorHolder : MonoBehaviour
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState", new Type[] { typeof(int) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState", new Type[] { typeof(int) }), value);
 			}
 		}
 
@@ -238,11 +239,11 @@ public class WorldObjectLocatorHolder : MonoBehaviour
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState", new Type[] { typeof(int) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorHolder), "SetState", new Type[] { typeof(int) }), value);
 			}
 		}
 

@@ -89,11 +89,11 @@ public class WorldObjectLocatorIdComparer : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "Equals"), value);
+				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "Equals", new Type[] { typeof(Il2CppStructArray<byte>), typeof(Il2CppStructArray<byte>) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "Equals"), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "Equals", new Type[] { typeof(Il2CppStructArray<byte>), typeof(Il2CppStructArray<byte>) }), value);
 			}
 		}
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -102,11 +102,11 @@ public class WorldObjectLocatorIdComparer : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "Equals"), value);
+				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "Equals", new Type[] { typeof(Il2CppStructArray<byte>), typeof(Il2CppStructArray<byte>) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "Equals"), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "Equals", new Type[] { typeof(Il2CppStructArray<byte>), typeof(Il2CppStructArray<byte>) }), value);
 			}
 		}
 
@@ -117,11 +117,11 @@ public class WorldObjectLocatorIdComparer : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "GetHashCode"), value);
+				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "GetHashCode", new Type[] { typeof(Il2CppStructArray<byte>) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "GetHashCode"), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "GetHashCode", new Type[] { typeof(Il2CppStructArray<byte>) }), value);
 			}
 		}
 
@@ -132,11 +132,11 @@ public class WorldObjectLocatorIdComparer : Il2CppSystem.Object
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "GetHashCode"), value);
+				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "GetHashCode", new Type[] { typeof(Il2CppStructArray<byte>) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "GetHashCode"), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorIdComparer), "GetHashCode", new Type[] { typeof(Il2CppStructArray<byte>) }), value);
 			}
 		}
 	}

@@ -6,9 +6,9 @@ namespace Sons.TerrainDetail
         {
             /// <summary>
             /// Subscribing adds a prefix to ShowHLod and unsubscribing removes it, so each +=
-            /// registers a patch and each -= withdraws one. The target is found by name alone
-            /// through AccessTools.Method, with no parameter types. If the game ever has more than
-            /// one ShowHLod, the lookup does not pick between them by signature.
+            /// registers a patch and each -= withdraws one. The target is found by name and the int
+            /// and bool parameter types through AccessTools.Method, so it picks the ShowHLod overload
+            /// by signature.
             /// </summary>
             public static event WorldObjectLocatorManager.Hooks.hook_ShowHLod_int_boolPrefix ShowHLod_int_boolPrefix
             {
@@ -17,14 +17,14 @@ namespace Sons.TerrainDetail
                     // The MethodInfo is looked up again on every add and remove rather than
                     // cached. Renaming or removing the target in the game makes both accessors
                     // pass whatever AccessTools.Method returns straight on to HookManager.
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod", new System.Type[] { typeof(int), typeof(bool) });
                     // AddPrefix gets the subscriber's delegate directly, so the delegate's
                     // parameter list has to fit the patched method for HookManager to bind it.
                     RedLoader.Utils.HookManager.AddPrefix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod", new System.Type[] { typeof(int), typeof(bool) });
                     // Remove takes the same MethodInfo and delegate as the add. It does not state
                     // prefix or postfix, so the delegate passed in is what identifies which hook
                     // to drop.
@@ -39,12 +39,12 @@ namespace Sons.TerrainDetail
             {
                 add
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal", new System.Type[] { typeof(string), typeof(bool) });
                     RedLoader.Utils.HookManager.AddPostfix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal", new System.Type[] { typeof(string), typeof(bool) });
                     RedLoader.Utils.HookManager.Remove(info, value);
                 }
             }
@@ -56,47 +56,47 @@ namespace Sons.TerrainDetail
             {
                 add
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal", new System.Type[] { typeof(string), typeof(bool) });
                     RedLoader.Utils.HookManager.AddPrefix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal", new System.Type[] { typeof(string), typeof(bool) });
                     RedLoader.Utils.HookManager.Remove(info, value);
                 }
             }
             /// <summary>
-            /// This event and ShowHLodInternal_string_bool pass the same name and no parameter
-            /// types to AccessTools.Method. Both therefore resolve the target the same way, and the
-            /// _int_ and _string_ parts of the names do not reach the lookup.
+            /// This event and ShowHLodInternal_string_bool pass the same name to AccessTools.Method,
+            /// each with its own parameter types, so the _int_ and _string_ parts of the names pick
+            /// the overload.
             /// </summary>
             public static event WorldObjectLocatorManager.Hooks.hook_ShowHLodInternal_int_bool ShowHLodInternal_int_bool
             {
                 add
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal", new System.Type[] { typeof(int), typeof(bool) });
                     RedLoader.Utils.HookManager.AddPostfix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal", new System.Type[] { typeof(int), typeof(bool) });
                     RedLoader.Utils.HookManager.Remove(info, value);
                 }
             }
             /// <summary>
-            /// The prefix counterpart of the int form looks up ShowHLodInternal by name in the same
-            /// way.
+            /// The prefix counterpart of the int form looks up ShowHLodInternal by name and parameter
+            /// types in the same way.
             /// </summary>
             public static event WorldObjectLocatorManager.Hooks.hook_ShowHLodInternal_int_boolPrefix ShowHLodInternal_int_boolPrefix
             {
                 add
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal", new System.Type[] { typeof(int), typeof(bool) });
                     RedLoader.Utils.HookManager.AddPrefix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLodInternal", new System.Type[] { typeof(int), typeof(bool) });
                     RedLoader.Utils.HookManager.Remove(info, value);
                 }
             }
@@ -108,12 +108,12 @@ namespace Sons.TerrainDetail
             {
                 add
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent", new System.Type[] { typeof(string), typeof(UnityEngine.MeshRenderer).MakeByRefType() });
                     RedLoader.Utils.HookManager.AddPostfix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent", new System.Type[] { typeof(string), typeof(UnityEngine.MeshRenderer).MakeByRefType() });
                     RedLoader.Utils.HookManager.Remove(info, value);
                 }
             }
@@ -125,45 +125,45 @@ namespace Sons.TerrainDetail
             {
                 add
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent", new System.Type[] { typeof(string), typeof(UnityEngine.MeshRenderer).MakeByRefType() });
                     RedLoader.Utils.HookManager.AddPrefix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent", new System.Type[] { typeof(string), typeof(UnityEngine.MeshRenderer).MakeByRefType() });
                     RedLoader.Utils.HookManager.Remove(info, value);
                 }
             }
             /// <summary>
-            /// This event uses the same by-name lookup as the string form, so the _int_ part of its
-            /// name does not reach AccessTools.Method.
+            /// This event looks up the same name as the string form, with the int parameter type, so
+            /// the _int_ part of its name reaches AccessTools.Method.
             /// </summary>
             public static event WorldObjectLocatorManager.Hooks.hook_TryGetHLodComponent_int_refMeshRenderer TryGetHLodComponent_int_refMeshRenderer
             {
                 add
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent", new System.Type[] { typeof(int), typeof(UnityEngine.MeshRenderer).MakeByRefType() });
                     RedLoader.Utils.HookManager.AddPostfix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent", new System.Type[] { typeof(int), typeof(UnityEngine.MeshRenderer).MakeByRefType() });
                     RedLoader.Utils.HookManager.Remove(info, value);
                 }
             }
             /// <summary>
-            /// Prefix for the int form, resolved by name only like its string sibling.
+            /// Prefix for the int form, resolved by name and parameter types like its string sibling.
             /// </summary>
             public static event WorldObjectLocatorManager.Hooks.hook_TryGetHLodComponent_int_refMeshRendererPrefix TryGetHLodComponent_int_refMeshRendererPrefix
             {
                 add
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent", new System.Type[] { typeof(int), typeof(UnityEngine.MeshRenderer).MakeByRefType() });
                     RedLoader.Utils.HookManager.AddPrefix(info, value);
                 }
                 remove
                 {
-                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent");
+                    System.Reflection.MethodInfo info = HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorManager), "TryGetHLodComponent", new System.Type[] { typeof(int), typeof(UnityEngine.MeshRenderer).MakeByRefType() });
                     RedLoader.Utils.HookManager.Remove(info, value);
                 }
             }

@@ -593,18 +593,18 @@ namespace Sons.TerrainDetail
 
 			/// <summary>
 			/// The suffix names the overload whose parameters the handler type expects. The lookup
-			/// below passes only the method name and no parameter types, so the suffix has no
-			/// effect on which method gets patched.
+			/// below passes the method name and those parameter types, so the suffix decides which
+			/// method gets patched.
 			/// </summary>
 			public static event hook_RecordState_WorldObjectLocator_WorldObjectState RecordState_WorldObjectLocator_WorldObjectState
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", new System.Type[] { typeof(WorldObjectLocator), typeof(WorldObjectState) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", new System.Type[] { typeof(WorldObjectLocator), typeof(WorldObjectState) }, null), value);
 				}
 			}
 
@@ -616,29 +616,28 @@ namespace Sons.TerrainDetail
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", new System.Type[] { typeof(WorldObjectLocator), typeof(WorldObjectState) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", new System.Type[] { typeof(WorldObjectLocator), typeof(WorldObjectState) }, null), value);
 				}
 			}
 
 			/// <summary>
 			/// This pair and the RecordState pair above both resolve their target by the name
-			/// "RecordState" alone, passing no parameter types, so both look up the method in
-			/// exactly the same way. The overload named in the event type does not take part in the
-			/// lookup.
+			/// "RecordState" and the parameter types of the overload named in the event type, so
+			/// each pair patches its own overload.
 			/// </summary>
 			public static event hook_RecordState_WorldLocatorId_WorldObjectState RecordState_WorldLocatorId_WorldObjectState
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", new System.Type[] { typeof(WorldLocatorId), typeof(WorldObjectState) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", new System.Type[] { typeof(WorldLocatorId), typeof(WorldObjectState) }, null), value);
 				}
 			}
 
@@ -648,15 +647,15 @@ namespace Sons.TerrainDetail
 			/// </summary>
 			public static event hook_RecordState_WorldLocatorId_WorldObjectStatePrefix RecordState_WorldLocatorId_WorldObjectStatePrefix
 			{
-				// Uses the same name-only lookup as the prefix for the other RecordState overload.
-				// Adding both prefix events passes the same lookup result to HookManager twice.
+				// Uses the same name as the prefix for the other RecordState overload, with its own
+				// parameter types, so the two prefix events patch different overloads.
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", new System.Type[] { typeof(WorldLocatorId), typeof(WorldObjectState) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "RecordState", new System.Type[] { typeof(WorldLocatorId), typeof(WorldObjectState) }, null), value);
 				}
 			}
 

@@ -564,17 +564,17 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 
 		/// <summary>
 		/// The event name carries the parameter types string and bool to tell the overloads apart.
-		/// The lookup itself passes only the method name ShowHLod and no parameter types.
+		/// The lookup itself passes the method name ShowHLod and those parameter types.
 		/// </summary>
 		public static event hook_ShowHLod_string_bool ShowHLod_string_bool
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod", new System.Type[] { typeof(string), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod", new System.Type[] { typeof(string), typeof(bool) }), value);
 			}
 		}
 
@@ -582,27 +582,27 @@ public partial class WorldObjectLocatorManager : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod", new System.Type[] { typeof(string), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod", new System.Type[] { typeof(string), typeof(bool) }), value);
 			}
 		}
 
 		/// <summary>
 		/// Event for the int and bool overload. Like the event above, it resolves the method by the
-		/// name ShowHLod alone.
+		/// name ShowHLod and its parameter types.
 		/// </summary>
 		public static event hook_ShowHLod_int_bool ShowHLod_int_bool
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod", new System.Type[] { typeof(int), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod"), value);
+				HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorManager), "ShowHLod", new System.Type[] { typeof(int), typeof(bool) }), value);
 			}
 		}
 	}

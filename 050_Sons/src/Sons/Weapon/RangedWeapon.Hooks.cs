@@ -123,18 +123,18 @@ namespace Sons.Weapon
 			}
 
 			/// <summary>
-			/// The suffix names the Vector3 and float parameters, yet the lookup passes only the
-			/// name Shoot. It works only while RangedWeapon declares a single Shoot.
+			/// The suffix names the Vector3 and float parameters, and the lookup passes them with the
+			/// name Shoot, so it picks that Shoot overload.
 			/// </summary>
 			public static event hook_Shoot_Vector3_float Shoot_Vector3_float
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(RangedWeapon), nameof(Shoot)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(RangedWeapon), nameof(Shoot), new System.Type[] { typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(Shoot)), value);
+					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(Shoot), new System.Type[] { typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 			}
 
@@ -146,27 +146,27 @@ namespace Sons.Weapon
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(RangedWeapon), nameof(Shoot)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(RangedWeapon), nameof(Shoot), new System.Type[] { typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(Shoot)), value);
+					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(Shoot), new System.Type[] { typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 			}
 
 			/// <summary>
-			/// The lookup relies on SimulateTrajectory having no overload, even though the event
-			/// name spells out the Vector3, Vector3 signature.
+			/// The lookup passes the Vector3, Vector3 signature the event name spells out, so it does
+			/// not rely on SimulateTrajectory having no overload.
 			/// </summary>
 			public static event hook_SimulateTrajectory_Vector3_Vector3 SimulateTrajectory_Vector3_Vector3
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory)), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory)), value);
+					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }), value);
 				}
 			}
 
@@ -178,11 +178,11 @@ namespace Sons.Weapon
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory)), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory)), value);
+					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }), value);
 				}
 			}
 			public static partial class za

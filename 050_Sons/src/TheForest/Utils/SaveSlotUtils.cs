@@ -259,18 +259,18 @@ public abstract class SaveSlotUtils : Il2CppSystem.Object
         public delegate bool hook_GetLocalSlotPath_SlotsPrefix(object slot);
 
         /// <summary>
-        /// This event looks up "GetLocalSlotPath" by name alone, with no parameter types, which is
-        /// the same lookup the parameterless GetLocalSlotPath event uses.
+        /// This event looks up "GetLocalSlotPath" by name and its Slots parameter type, unlike the
+        /// name-only lookup the parameterless GetLocalSlotPath event uses.
         /// </summary>
         public static event hook_GetLocalSlotPath_Slots GetLocalSlotPath_Slots
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.Slots) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.Slots) }), value);
         }
         public static event hook_GetLocalSlotPath_SlotsPrefix GetLocalSlotPath_SlotsPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.Slots) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.Slots) }), value);
         }
 
         /// <summary>
@@ -285,13 +285,13 @@ public abstract class SaveSlotUtils : Il2CppSystem.Object
 
         public static event hook_GetLocalSlotPath_PlayerModes_Slots GetLocalSlotPath_PlayerModes_Slots
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.PlayerModes), typeof(TheForest.Commons.Enums.Slots) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.PlayerModes), typeof(TheForest.Commons.Enums.Slots) }), value);
         }
         public static event hook_GetLocalSlotPath_PlayerModes_SlotsPrefix GetLocalSlotPath_PlayerModes_SlotsPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.PlayerModes), typeof(TheForest.Commons.Enums.Slots) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.PlayerModes), typeof(TheForest.Commons.Enums.Slots) }), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -335,18 +335,18 @@ public abstract class SaveSlotUtils : Il2CppSystem.Object
         public delegate bool hook_GetCloudSlotPath_SlotsPrefix(object slot);
 
         /// <summary>
-        /// This event looks up "GetCloudSlotPath" by name alone, which is the same lookup the
-        /// parameterless GetCloudSlotPath event uses.
+        /// This event looks up "GetCloudSlotPath" by name and its Slots parameter type, unlike the
+        /// name-only lookup the parameterless GetCloudSlotPath event uses.
         /// </summary>
         public static event hook_GetCloudSlotPath_Slots GetCloudSlotPath_Slots
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.Slots) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.Slots) }), value);
         }
         public static event hook_GetCloudSlotPath_SlotsPrefix GetCloudSlotPath_SlotsPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.Slots) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.Slots) }), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -357,13 +357,13 @@ public abstract class SaveSlotUtils : Il2CppSystem.Object
 
         public static event hook_GetCloudSlotPath_PlayerModes_Slots GetCloudSlotPath_PlayerModes_Slots
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.PlayerModes), typeof(TheForest.Commons.Enums.Slots) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.PlayerModes), typeof(TheForest.Commons.Enums.Slots) }), value);
         }
         public static event hook_GetCloudSlotPath_PlayerModes_SlotsPrefix GetCloudSlotPath_PlayerModes_SlotsPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.PlayerModes), typeof(TheForest.Commons.Enums.Slots) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", new System.Type[] { typeof(TheForest.Commons.Enums.PlayerModes), typeof(TheForest.Commons.Enums.Slots) }), value);
         }
 
         /// <summary>

@@ -267,35 +267,34 @@ public partial class WeatherSystem : MonoBehaviour
 		}
 
 		/// <summary>
-		/// This event and TryRain both look up the routine by the name "TryRain" alone, with no
-		/// parameter types, so they attach to the same resolved method. Handlers added here run at
-		/// the same point as TryRain handlers, not at a separate overload.
+		/// This event looks up the routine by the name "TryRain" and the bool parameter type, so
+		/// it attaches to the TryRain(bool) overload.
 		/// </summary>
 		public static event hook_TryRain_bool TryRain_bool
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "TryRain", null, null), value);
+				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "TryRain", new System.Type[] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "TryRain", null, null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "TryRain", new System.Type[] { typeof(bool) }, null), value);
 			}
 		}
 
 		/// <summary>
-		/// This prefix resolves "TryRain" by name only, just like TryRainPrefix, so both prefix
-		/// events register on the same method.
+		/// This prefix resolves "TryRain" by name and the bool parameter type, unlike the name-only
+		/// TryRainPrefix.
 		/// </summary>
 		public static event hook_TryRain_boolPrefix TryRain_boolPrefix
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "TryRain", null, null), value);
+				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "TryRain", new System.Type[] { typeof(bool) }, null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "TryRain", null, null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "TryRain", new System.Type[] { typeof(bool) }, null), value);
 			}
 		}
 
@@ -603,19 +602,18 @@ public partial class WeatherSystem : MonoBehaviour
 		}
 
 		/// <summary>
-		/// This resolves "StartRaining" by name only, the same lookup StartRaining uses, so these
-		/// handlers run alongside StartRaining postfix handlers. This postfix has no matching
-		/// prefix event.
+		/// This resolves "StartRaining" by name and the RainType parameter type, so it attaches to
+		/// that overload. This postfix has no matching prefix event.
 		/// </summary>
 		public static event hook_StartRaining_RainType StartRaining_RainType
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "StartRaining", null, null), value);
+				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "StartRaining", new System.Type[] { typeof(TheForest.World.WeatherSystem.RainType) }, null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining", null, null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining", new System.Type[] { typeof(TheForest.World.WeatherSystem.RainType) }, null), value);
 			}
 		}
 	}

@@ -29,10 +29,10 @@ namespace TheForest.World
 				// StartRaining gets a prefix event only; there is no postfix counterpart. The
 				// delegate's newType and rainType parameters must match the names of the real
 				// method's parameters to bind.
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "StartRaining"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "StartRaining", new System.Type[] { typeof(TheForest.World.WeatherSystem.RainType) }), value); }
 				// Remove doesn't say whether it detaches a prefix or a postfix. It passes only the
 				// method and the delegate, so the delegate alone picks the hook to drop.
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining"), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining", new System.Type[] { typeof(TheForest.World.WeatherSystem.RainType) }), value); }
 			}
 
 			/// <summary>
@@ -81,18 +81,18 @@ namespace TheForest.World
 			}
 
 			/// <summary>
-			/// Register, Unregister and UnregisterInternal are each looked up by bare name. So the
-			/// IEnvironmentWetnessAndRainReceiver, IRainAndSnowingReceiver, IRainReceiver and
-			/// IEnvironmentWetnessReceiver events all resolve the same way. The receiver type in
-			/// the event name is never passed to the lookup.
+			/// Register, Unregister and UnregisterInternal are each looked up by name and the
+			/// receiver type in the event name. So the IEnvironmentWetnessAndRainReceiver,
+			/// IRainAndSnowingReceiver, IRainReceiver and IEnvironmentWetnessReceiver events each
+			/// resolve their own overload.
 			/// </summary>
 			public static event hook_Register_IEnvironmentWetnessAndRainReceiver Register_IEnvironmentWetnessAndRainReceiver
 			{
 				// The method name is repeated as a string in add and remove, so if you change one,
 				// change the other. A lookup that finds nothing passes no method on to
 				// HookManager.
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
 			}
 
 			/// <summary>
@@ -101,20 +101,20 @@ namespace TheForest.World
 			/// </summary>
 			public static event hook_Register_IEnvironmentWetnessAndRainReceiverPrefix Register_IEnvironmentWetnessAndRainReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
 			}
 
 			public static event hook_Unregister_IEnvironmentWetnessAndRainReceiver Unregister_IEnvironmentWetnessAndRainReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
 			}
 
 			public static event hook_Unregister_IEnvironmentWetnessAndRainReceiverPrefix Unregister_IEnvironmentWetnessAndRainReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
 			}
 
 			/// <summary>
@@ -123,132 +123,132 @@ namespace TheForest.World
 			/// </summary>
 			public static event hook_UnregisterInternal_IEnvironmentWetnessAndRainReceiver UnregisterInternal_IEnvironmentWetnessAndRainReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
 			}
 
 			public static event hook_UnregisterInternal_IEnvironmentWetnessAndRainReceiverPrefix UnregisterInternal_IEnvironmentWetnessAndRainReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessAndRainReceiver) }), value); }
 			}
 
 			/// <summary>
-			/// Same "Register" lookup as the wetness-and-rain events above; only the delegate type
-			/// differs.
+			/// Same "Register" name as the wetness-and-rain events above; the receiver type passed
+			/// to the lookup and the delegate type differ.
 			/// </summary>
 			public static event hook_Register_IRainAndSnowingReceiver Register_IRainAndSnowingReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
 			}
 
 			public static event hook_Register_IRainAndSnowingReceiverPrefix Register_IRainAndSnowingReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
 			}
 
 			public static event hook_Unregister_IRainAndSnowingReceiver Unregister_IRainAndSnowingReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
 			}
 
 			public static event hook_Unregister_IRainAndSnowingReceiverPrefix Unregister_IRainAndSnowingReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
 			}
 
 			public static event hook_UnregisterInternal_IRainAndSnowingReceiver UnregisterInternal_IRainAndSnowingReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
 			}
 
 			public static event hook_UnregisterInternal_IRainAndSnowingReceiverPrefix UnregisterInternal_IRainAndSnowingReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Atmosphere.IRainAndSnowingReceiver) }), value); }
 			}
 
 			/// <summary>
-			/// Same "Register" lookup again, for IRainReceiver.
+			/// Same "Register" name again, with the IRainReceiver parameter type.
 			/// </summary>
 			public static event hook_Register_IRainReceiver Register_IRainReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
 			}
 
 			public static event hook_Register_IRainReceiverPrefix Register_IRainReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
 			}
 
 			public static event hook_Unregister_IRainReceiver Unregister_IRainReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
 			}
 
 			public static event hook_Unregister_IRainReceiverPrefix Unregister_IRainReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
 			}
 
 			public static event hook_UnregisterInternal_IRainReceiver UnregisterInternal_IRainReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
 			}
 
 			public static event hook_UnregisterInternal_IRainReceiverPrefix UnregisterInternal_IRainReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Atmosphere.IRainReceiver) }), value); }
 			}
 
 			/// <summary>
-			/// Same "Register" lookup again, for IEnvironmentWetnessReceiver.
+			/// Same "Register" name again, with the IEnvironmentWetnessReceiver parameter type.
 			/// </summary>
 			public static event hook_Register_IEnvironmentWetnessReceiver Register_IEnvironmentWetnessReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
 			}
 
 			public static event hook_Register_IEnvironmentWetnessReceiverPrefix Register_IEnvironmentWetnessReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Register", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
 			}
 
 			public static event hook_Unregister_IEnvironmentWetnessReceiver Unregister_IEnvironmentWetnessReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
 			}
 
 			public static event hook_Unregister_IEnvironmentWetnessReceiverPrefix Unregister_IEnvironmentWetnessReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "Unregister", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
 			}
 
 			public static event hook_UnregisterInternal_IEnvironmentWetnessReceiver UnregisterInternal_IEnvironmentWetnessReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
 			}
 
 			public static event hook_UnregisterInternal_IEnvironmentWetnessReceiverPrefix UnregisterInternal_IEnvironmentWetnessReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal"), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "UnregisterInternal", new System.Type[] { typeof(Sons.Environment.IEnvironmentWetnessReceiver) }), value); }
 			}
 
 			/// <summary>

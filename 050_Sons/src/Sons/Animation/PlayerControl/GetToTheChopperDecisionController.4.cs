@@ -171,14 +171,14 @@ namespace Sons.Animation.PlayerControl
 
             public static event hook_CheckTimmyDialogCooldown_AutoTimer CheckTimmyDialogCooldown_AutoTimer
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown", new System.Type[] { typeof(Valdalin.Utilities.Timer.AutoTimer) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown", new System.Type[] { typeof(Valdalin.Utilities.Timer.AutoTimer) }), value);
             }
 
             public static event hook_CheckTimmyDialogCooldown_AutoTimerPrefix CheckTimmyDialogCooldown_AutoTimerPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown", new System.Type[] { typeof(Valdalin.Utilities.Timer.AutoTimer) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown", new System.Type[] { typeof(Valdalin.Utilities.Timer.AutoTimer) }), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -833,14 +833,14 @@ public class ScrewStructureManager : SingletonBehaviour<ScrewStructureManager>
         {
             add
             {
-                // The lookup passes only the name with no parameter types. This event and
-                // Register_IScrewStructure use the same name, so which overload gets patched
-                // depends on how AccessTools resolves "Register".
-                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureManager), "Register", null, null), value);
+                // The lookup passes the name and the IScrewStructureDestroyedReceiver parameter
+                // type. This event and Register_IScrewStructure use the same name, so the
+                // parameter type picks which "Register" overload gets patched.
+                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureManager), "Register", new Type[] { typeof(IScrewStructureDestroyedReceiver) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Register", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Register", new Type[] { typeof(IScrewStructureDestroyedReceiver) }, null), value);
             }
         }
 
@@ -848,11 +848,11 @@ public class ScrewStructureManager : SingletonBehaviour<ScrewStructureManager>
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureManager), "Register", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureManager), "Register", new Type[] { typeof(IScrewStructureDestroyedReceiver) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Register", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Register", new Type[] { typeof(IScrewStructureDestroyedReceiver) }, null), value);
             }
         }
 
@@ -860,13 +860,13 @@ public class ScrewStructureManager : SingletonBehaviour<ScrewStructureManager>
         {
             add
             {
-                // Resolved by name alone, the same lookup used by Unregister_IScrewStructure for
-                // the other overload.
-                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", null, null), value);
+                // Resolved by name and parameter type, as Unregister_IScrewStructure is for the
+                // other overload.
+                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", new Type[] { typeof(IScrewStructureDestroyedReceiver) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", new Type[] { typeof(IScrewStructureDestroyedReceiver) }, null), value);
             }
         }
 
@@ -874,11 +874,11 @@ public class ScrewStructureManager : SingletonBehaviour<ScrewStructureManager>
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", new Type[] { typeof(IScrewStructureDestroyedReceiver) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", new Type[] { typeof(IScrewStructureDestroyedReceiver) }, null), value);
             }
         }
 
@@ -1006,13 +1006,13 @@ public class ScrewStructureManager : SingletonBehaviour<ScrewStructureManager>
         {
             add
             {
-                // Resolved by name alone, the same lookup used by
-                // Register_IScrewStructureDestroyedReceiver.
-                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureManager), "Register", null, null), value);
+                // Resolved by name and parameter type, as Register_IScrewStructureDestroyedReceiver
+                // is for the other overload.
+                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureManager), "Register", new Type[] { typeof(IScrewStructure) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Register", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Register", new Type[] { typeof(IScrewStructure) }, null), value);
             }
         }
 
@@ -1020,11 +1020,11 @@ public class ScrewStructureManager : SingletonBehaviour<ScrewStructureManager>
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureManager), "Register", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureManager), "Register", new Type[] { typeof(IScrewStructure) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Register", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Register", new Type[] { typeof(IScrewStructure) }, null), value);
             }
         }
 
@@ -1032,13 +1032,13 @@ public class ScrewStructureManager : SingletonBehaviour<ScrewStructureManager>
         {
             add
             {
-                // Resolved by name alone, the same lookup used by
-                // Unregister_IScrewStructureDestroyedReceiver.
-                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", null, null), value);
+                // Resolved by name and parameter type, as
+                // Unregister_IScrewStructureDestroyedReceiver is for the other overload.
+                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", new Type[] { typeof(IScrewStructure) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", new Type[] { typeof(IScrewStructure) }, null), value);
             }
         }
 
@@ -1046,11 +1046,11 @@ public class ScrewStructureManager : SingletonBehaviour<ScrewStructureManager>
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", new Type[] { typeof(IScrewStructure) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureManager), "Unregister", new Type[] { typeof(IScrewStructure) }, null), value);
             }
         }
 

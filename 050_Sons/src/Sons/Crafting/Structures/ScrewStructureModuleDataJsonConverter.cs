@@ -71,11 +71,11 @@ public class ScrewStructureModuleDataJsonConverter : JsonConverter<ScrewStructur
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "WriteJson", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "WriteJson", new System.Type[] { typeof(JsonWriter), typeof(ScrewStructureModuleData), typeof(JsonSerializer) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "WriteJson", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "WriteJson", new System.Type[] { typeof(JsonWriter), typeof(ScrewStructureModuleData), typeof(JsonSerializer) }, null), value);
             }
         }
 
@@ -87,11 +87,11 @@ public class ScrewStructureModuleDataJsonConverter : JsonConverter<ScrewStructur
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "WriteJson", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "WriteJson", new System.Type[] { typeof(JsonWriter), typeof(ScrewStructureModuleData), typeof(JsonSerializer) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "WriteJson", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "WriteJson", new System.Type[] { typeof(JsonWriter), typeof(ScrewStructureModuleData), typeof(JsonSerializer) }, null), value);
             }
         }
     }

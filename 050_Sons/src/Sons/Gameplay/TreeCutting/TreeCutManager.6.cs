@@ -309,18 +309,18 @@ namespace Sons.Gameplay.TreeCutting
             }
             
             /// <summary>
-            /// The _Component and _GameObject event pairs both resolve "TryDestroy" by name alone.
-            /// All four events therefore share one lookup, and only their delegate types differ.
+            /// The _Component and _GameObject event pairs both resolve "TryDestroy" by name and
+            /// parameter type, so each pair patches its own overload.
             /// </summary>
             public static event hook_TryDestroy_Component TryDestroy_Component
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", new System.Type[] { typeof(Component) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", null), value);
+                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", new System.Type[] { typeof(Component) }), value);
                 }
             }
             
@@ -328,27 +328,27 @@ namespace Sons.Gameplay.TreeCutting
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", new System.Type[] { typeof(Component) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", null), value);
+                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", new System.Type[] { typeof(Component) }), value);
                 }
             }
             
             /// <summary>
-            /// This uses the same lookup as the TryDestroy_Component pair above. The separate event
-            /// exists to carry a different delegate type.
+            /// This uses the same name as the TryDestroy_Component pair above, with the GameObject
+            /// parameter type, so it patches the other overload.
             /// </summary>
             public static event hook_TryDestroy_GameObject TryDestroy_GameObject
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", new System.Type[] { typeof(GameObject) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", null), value);
+                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", new System.Type[] { typeof(GameObject) }), value);
                 }
             }
             
@@ -356,11 +356,11 @@ namespace Sons.Gameplay.TreeCutting
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", new System.Type[] { typeof(GameObject) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", null), value);
+                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(TreeCutManager), "TryDestroy", new System.Type[] { typeof(GameObject) }), value);
                 }
             }
             

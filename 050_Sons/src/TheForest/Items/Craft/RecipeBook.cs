@@ -545,13 +545,13 @@ public class RecipeBook : MonoBehaviour
 		{
 			add
 			{
-				// This uses the same name-only lookup as AddRecipe_Recipe, so both events resolve
-				// the method the same way.
-				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", null, null), value);
+				// This looks up the same name as AddRecipe_Recipe but passes the int parameter
+				// type, so it resolves the int overload.
+				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "AddRecipe", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(int) }, null), value);
 			}
 		}
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -560,11 +560,11 @@ public class RecipeBook : MonoBehaviour
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", null, null), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "AddRecipe", null, null), value);
+			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(int) }, null), value);
 		}
 	}
 	[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -600,11 +600,11 @@ public class RecipeBook : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", new Type[] { typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", new Type[] { typeof(int) }, null), value);
 			}
 		}
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -613,11 +613,11 @@ public class RecipeBook : MonoBehaviour
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", null, null), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", new Type[] { typeof(int) }, null), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", null, null), value);
+			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", new Type[] { typeof(int) }, null), value);
 		}
 	}
 	[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]

@@ -103,8 +103,8 @@ public class RecipeIngredient : Il2CppSystem.Object
     /// </summary>
     public static event RecipeIngredient.Hooks.hook_Equals Equals
     {
-      add => HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (RecipeIngredient), "Equals", (Type[]) null, (Type[]) null), (Delegate) value);
-      remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (RecipeIngredient), "Equals", (Type[]) null, (Type[]) null), (Delegate) value);
+      add => HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (RecipeIngredient), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, (Type[]) null), (Delegate) value);
+      remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (RecipeIngredient), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, (Type[]) null), (Delegate) value);
     }
 
     /// <summary>
@@ -113,8 +113,8 @@ public class RecipeIngredient : Il2CppSystem.Object
     /// </summary>
     public static event RecipeIngredient.Hooks.hook_EqualsPrefix EqualsPrefix
     {
-      add => HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (RecipeIngredient), "Equals", (Type[]) null, (Type[]) null), (Delegate) value);
-      remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (RecipeIngredient), "Equals", (Type[]) null, (Type[]) null), (Delegate) value);
+      add => HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (RecipeIngredient), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, (Type[]) null), (Delegate) value);
+      remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (RecipeIngredient), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, (Type[]) null), (Delegate) value);
     }
 
     /// <summary>

@@ -214,43 +214,42 @@ namespace TheForest.Items.Inventory
 			}
 
 			/// <summary>
-			/// Both TryEquip event pairs, this one and the ItemInstance one below, look up
-			/// "TryEquip" by name only. The overload suffix in the event name does not choose a
-			/// different target in the lookup.
+			/// This TryEquip event pair looks up "TryEquip" with its parameter types, so the overload
+			/// suffix in the event name chooses its target. The ItemInstance pair below looks it up
+			/// by name only.
 			/// </summary>
 			public static event PlayerInventory.Hooks.hook_TryEquip_int_bool_bool_bool TryEquip_int_bool_bool_bool
 			{
 				add
 				{
-					// Same by-name lookup as the ItemInstance overload events, so both resolve
-					// through one identical AccessTools.Method call.
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerInventory), "TryEquip", null, null), value);
+					// Unlike the ItemInstance overload events, this passes the parameter types to
+					// AccessTools.Method.
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerInventory), "TryEquip", new System.Type[] { typeof(int), typeof(bool), typeof(bool), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "TryEquip", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "TryEquip", new System.Type[] { typeof(int), typeof(bool), typeof(bool), typeof(bool) }, null), value);
 				}
 			}
 
 			/// <summary>
-			/// Prefix on TryEquip. It shares the lookup with every other TryEquip event, so the
-			/// overload name in the delegate type is the only thing that differs.
+			/// Prefix on TryEquip. It shares the typed lookup with the int overload postfix above.
 			/// </summary>
 			public static event PlayerInventory.Hooks.hook_TryEquip_int_bool_bool_boolPrefix TryEquip_int_bool_bool_boolPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerInventory), "TryEquip", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerInventory), "TryEquip", new System.Type[] { typeof(int), typeof(bool), typeof(bool), typeof(bool) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "TryEquip", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "TryEquip", new System.Type[] { typeof(int), typeof(bool), typeof(bool), typeof(bool) }, null), value);
 				}
 			}
 
 			/// <summary>
-			/// Postfix for the ItemInstance overload of TryEquip. The lookup string and arguments
-			/// are identical to the int overload events above.
+			/// Postfix for the ItemInstance overload of TryEquip. The lookup string is the same as for
+			/// the int overload events above, but no parameter types are passed.
 			/// </summary>
 			public static event PlayerInventory.Hooks.hook_TryEquip_ItemInstance_bool_bool_Nullable1_bool_bool TryEquip_ItemInstance_bool_bool_Nullable1_bool_bool
 			{

@@ -14,7 +14,8 @@ namespace TheForest.Items.Inventory
         {
             /// <summary>
             /// Every accessor looks the target up again with AccessTools.Method on each add or
-            /// remove, by name only and with no parameter types. Renaming the game method breaks
+            /// remove, by name only and with no parameter types, except the IsItemInAQuickSlot_int
+            /// pair, which also passes its int parameter type. Renaming the game method breaks
             /// both directions of the hook at run time, not at compile time.
             /// </summary>
             public static event hook_TryTransferToSlotEquip TryTransferToSlotEquip
@@ -50,9 +51,9 @@ namespace TheForest.Items.Inventory
             }
             
             /// <summary>
-            /// This pair and the IsItemInAQuickSlot_int pair pass the same name to the same lookup.
-            /// What each resolves to depends only on that name, not on the ItemData or int in the
-            /// event name.
+            /// This pair and the IsItemInAQuickSlot_int pair pass the same name. This pair passes no
+            /// parameter types, so what it resolves to depends only on that name, not on the ItemData
+            /// in the event name; the int pair also passes its int parameter type.
             /// </summary>
             public static event hook_IsItemInAQuickSlot_ItemData IsItemInAQuickSlot_ItemData
             {
@@ -79,19 +80,19 @@ namespace TheForest.Items.Inventory
             }
             
             /// <summary>
-            /// This uses the same name-only lookup as the ItemData pair, so the suffix here does
-            /// not pick a parameter list.
+            /// Unlike the name-only ItemData pair, this passes the int parameter type, so the suffix
+            /// here picks the parameter list.
             /// </summary>
             public static event hook_IsItemInAQuickSlot_int IsItemInAQuickSlot_int
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot", new System.Type[] { typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot", new System.Type[] { typeof(int) }), value);
             }
             
             public static event hook_IsItemInAQuickSlot_intPrefix IsItemInAQuickSlot_intPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot", new System.Type[] { typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot", new System.Type[] { typeof(int) }), value);
             }
             
             public static event hook_TryAddItemToQuickSlot TryAddItemToQuickSlot

@@ -126,28 +126,28 @@ public partial class PlayerInventory
         #region TryGetEquipped (int slot, out ItemInstance itemInstance)
         /// <summary>
         /// The region title names the (int slot, out ItemInstance) overload. The lookup below gives
-        /// only the method name, with no parameter types.
+        /// the method name and those parameter types.
         /// </summary>
         public static event hook_TryGetEquipped_int_refItemInstance TryGetEquipped_int_refItemInstance
         {
             add
             {
-                // AccessTools.Method is given just a name here. Which TryGetEquipped it resolves
-                // to depends on the overloads PlayerInventory declares.
+                // AccessTools.Method is given the name and the (int, out ItemInstance) parameter
+                // types here, so it resolves that TryGetEquipped overload.
                 HookManager.AddPostfix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), "TryGetEquipped"), value);
+                        typeof(PlayerInventory), "TryGetEquipped", new System.Type[] { typeof(int), typeof(Sons.Inventory.ItemInstance).MakeByRefType() }), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), "TryGetEquipped"), value);
+                        typeof(PlayerInventory), "TryGetEquipped", new System.Type[] { typeof(int), typeof(Sons.Inventory.ItemInstance).MakeByRefType() }), value);
             }
         }
 
         /// <summary>
-        /// This runs before TryGetEquipped and uses the same name-only lookup as the postfix event
+        /// This runs before TryGetEquipped and uses the same typed lookup as the postfix event
         /// above.
         /// </summary>
         public static event hook_TryGetEquipped_int_refItemInstancePrefix TryGetEquipped_int_refItemInstancePrefix
@@ -156,27 +156,28 @@ public partial class PlayerInventory
             {
                 HookManager.AddPrefix(
                     AccessTools.Method(
-                        typeof(PlayerInventory), "TryGetEquipped"), value);
+                        typeof(PlayerInventory), "TryGetEquipped", new System.Type[] { typeof(int), typeof(Sons.Inventory.ItemInstance).MakeByRefType() }), value);
             }
             remove
             {
                 HookManager.Remove(
                     AccessTools.Method(
-                        typeof(PlayerInventory), "TryGetEquipped"), value);
+                        typeof(PlayerInventory), "TryGetEquipped", new System.Type[] { typeof(int), typeof(Sons.Inventory.ItemInstance).MakeByRefType() }), value);
             }
         }
         #endregion
 
         #region TryGetEquipped (int slot, out ItemInstance itemInstance, List<uint> OutOLM1ids)
         /// <summary>
-        /// The lookup below is identical to the one for TryGetEquipped_int_refItemInstance. Both
-        /// events end up on whatever method that name resolves to.
+        /// The lookup below gives only the name, unlike the typed one for
+        /// TryGetEquipped_int_refItemInstance, so this event ends up on whatever method that name
+        /// resolves to.
         /// </summary>
         public static event hook_TryGetEquipped_int_refItemInstance_List1 TryGetEquipped_int_refItemInstance_List1
         {
             add
             {
-                // This is the same name-only lookup as in the other TryGetEquipped region. No
+                // This is a name-only lookup, unlike the one in the other TryGetEquipped region. No
                 // parameter types are supplied to pick the three-argument overload.
                 HookManager.AddPostfix(
                     AccessTools.Method(
@@ -191,8 +192,8 @@ public partial class PlayerInventory
         }
 
         /// <summary>
-        /// This runs before TryGetEquipped and shares its target with
-        /// TryGetEquipped_int_refItemInstancePrefix.
+        /// This runs before TryGetEquipped and shares its name-only lookup with
+        /// TryGetEquipped_int_refItemInstance_List1.
         /// </summary>
         public static event hook_TryGetEquipped_int_refItemInstance_List1Prefix TryGetEquipped_int_refItemInstance_List1Prefix
         {

@@ -356,18 +356,18 @@ public partial class HeldOnlyItemController : EntityBehaviour<IPlayerState>
 		}
 
 		/// <summary>
-		/// This uses the same name-only lookup as GetCurrentHeldGoPrefix, with no int parameter
-		/// type passed to AccessTools.Method, even though the delegate is named for the int form.
+		/// Unlike the name-only lookup of GetCurrentHeldGoPrefix, this passes the int parameter type
+		/// to AccessTools.Method, matching the int form the delegate is named for.
 		/// </summary>
 		public static event hook_GetCurrentHeldGo_intPrefix GetCurrentHeldGo_intPrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo", new Type[] { typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo"), value);
+				HookManager.Remove(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo", new Type[] { typeof(int) }), value);
 			}
 		}
 
@@ -375,11 +375,11 @@ public partial class HeldOnlyItemController : EntityBehaviour<IPlayerState>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo", new Type[] { typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo"), value);
+				HookManager.Remove(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo", new Type[] { typeof(int) }), value);
 			}
 		}
 

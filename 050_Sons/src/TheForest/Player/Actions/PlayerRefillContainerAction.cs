@@ -677,13 +677,13 @@ public class PlayerRefillContainerAction : MonoBehaviour
 		{
 			add
 			{
-				// The target is found by name, and the lookup must resolve to this wrapper's
-				// Finalize method.
-				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerRefillContainerAction), "Finalize", (Type[])null, (Type[])null), value);
+				// The target is found by name and parameter types, so the lookup resolves to this
+				// wrapper's Finalize method.
+				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerRefillContainerAction), "Finalize", new Type[] { typeof(Animator), typeof(PlayerAnimatorControl) }, (Type[])null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerRefillContainerAction), "Finalize", (Type[])null, (Type[])null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerRefillContainerAction), "Finalize", new Type[] { typeof(Animator), typeof(PlayerAnimatorControl) }, (Type[])null), value);
 			}
 		}
 
@@ -691,11 +691,11 @@ public class PlayerRefillContainerAction : MonoBehaviour
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerRefillContainerAction), "Finalize", (Type[])null, (Type[])null), value);
+				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerRefillContainerAction), "Finalize", new Type[] { typeof(Animator), typeof(PlayerAnimatorControl) }, (Type[])null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerRefillContainerAction), "Finalize", (Type[])null, (Type[])null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerRefillContainerAction), "Finalize", new Type[] { typeof(Animator), typeof(PlayerAnimatorControl) }, (Type[])null), value);
 			}
 		}
 

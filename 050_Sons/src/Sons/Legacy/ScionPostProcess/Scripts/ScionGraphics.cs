@@ -18,18 +18,18 @@ namespace Sons.Legacy.ScionPostProcess.Scripts
             /// <summary>
             /// Subscribing adds a postfix, so the handler runs after the original Blit.
             /// Unsubscribing removes it through the same lookup. Both events look the method up by
-            /// the name "Blit" alone, with no parameter types.
+            /// the name "Blit" and the Material and int parameter types.
             /// </summary>
-            public static event hook_Blit_Material_int Blit_Material_int { add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ScionGraphics), "Blit", null, null), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ScionGraphics), "Blit", null, null), value); }
+            public static event hook_Blit_Material_int Blit_Material_int { add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ScionGraphics), "Blit", new Type[] { typeof(Material), typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ScionGraphics), "Blit", new Type[] { typeof(Material), typeof(int) }, null), value); }
             /// <summary>
             /// A prefix runs before the original. Under Harmony's prefix rules, returning false
             /// skips the original Blit.
             /// </summary>
-            public static event hook_Blit_Material_intPrefix Blit_Material_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ScionGraphics), "Blit", null, null), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ScionGraphics), "Blit", null, null), value); }
+            public static event hook_Blit_Material_intPrefix Blit_Material_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ScionGraphics), "Blit", new Type[] { typeof(Material), typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ScionGraphics), "Blit", new Type[] { typeof(Material), typeof(int) }, null), value); }
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] public delegate void hook_Blit_RenderTexture_Material_int(RenderTexture dest, Material fxMaterial, int passNr);
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] public delegate bool hook_Blit_RenderTexture_Material_intPrefix(RenderTexture dest, Material fxMaterial, int passNr);
-            public static event hook_Blit_RenderTexture_Material_int Blit_RenderTexture_Material_int { add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ScionGraphics), "Blit", null, null), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ScionGraphics), "Blit", null, null), value); }
-            public static event hook_Blit_RenderTexture_Material_intPrefix Blit_RenderTexture_Material_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ScionGraphics), "Blit", null, null), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ScionGraphics), "Blit", null, null), value); }
+            public static event hook_Blit_RenderTexture_Material_int Blit_RenderTexture_Material_int { add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ScionGraphics), "Blit", new Type[] { typeof(RenderTexture), typeof(Material), typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ScionGraphics), "Blit", new Type[] { typeof(RenderTexture), typeof(Material), typeof(int) }, null), value); }
+            public static event hook_Blit_RenderTexture_Material_intPrefix Blit_RenderTexture_Material_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ScionGraphics), "Blit", new Type[] { typeof(RenderTexture), typeof(Material), typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ScionGraphics), "Blit", new Type[] { typeof(RenderTexture), typeof(Material), typeof(int) }, null), value); }
 #pragma warning restore 67
         }
         private static readonly IntPtr NativeMethodInfoPtr_Blit_Public_Static_Void_Material_Int32_0;
