@@ -110,11 +110,10 @@ namespace Sons.Ai
 
             public static event hook_Range_int_int Range_int_int
             {
-                // All four Range postfix events look up the method by the single name "Range". The
-                // overload they bind to therefore comes from AccessTools, not from the delegate's
-                // parameter list.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AiRandom), "Range"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range"), value);
+                // All four Range postfix events look up the method by the name "Range" and the
+                // parameter types of the delegate's parameter list, so each binds its own overload.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(int), typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(int), typeof(int) }), value);
             }
 
             /// <summary>
@@ -123,44 +122,44 @@ namespace Sons.Ai
             /// </summary>
             public static event hook_Range_int_intPrefix Range_int_intPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AiRandom), "Range"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(int), typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(int), typeof(int) }), value);
             }
 
             public static event hook_Range_float_float Range_float_float
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AiRandom), "Range"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(float), typeof(float) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(float), typeof(float) }), value);
             }
 
             public static event hook_Range_float_floatPrefix Range_float_floatPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AiRandom), "Range"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(float), typeof(float) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(float), typeof(float) }), value);
             }
 
             public static event hook_Range_Vector2 Range_Vector2
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AiRandom), "Range"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(UnityEngine.Vector2) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(UnityEngine.Vector2) }), value);
             }
 
             public static event hook_Range_Vector2Prefix Range_Vector2Prefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AiRandom), "Range"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(UnityEngine.Vector2) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(UnityEngine.Vector2) }), value);
             }
 
             public static event hook_Range_Vector2Int Range_Vector2Int
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AiRandom), "Range"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(UnityEngine.Vector2Int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(UnityEngine.Vector2Int) }), value);
             }
 
             public static event hook_Range_Vector2IntPrefix Range_Vector2IntPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AiRandom), "Range"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(UnityEngine.Vector2Int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AiRandom), "Range", new Type[] { typeof(UnityEngine.Vector2Int) }), value);
             }
 
             /// <summary>
