@@ -309,11 +309,11 @@ public class Enumeration : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Enumeration), "Equals"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(Enumeration), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(Enumeration), "Equals"), value);
+				HookManager.Remove(AccessTools.Method(typeof(Enumeration), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -321,11 +321,11 @@ public class Enumeration : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Enumeration), "Equals"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(Enumeration), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(Enumeration), "Equals"), value);
+				HookManager.Remove(AccessTools.Method(typeof(Enumeration), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -357,11 +357,11 @@ public class Enumeration : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(Enumeration), "Equals"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(Enumeration), "Equals", new Type[] { typeof(Enumeration) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(Enumeration), "Equals"), value);
+				HookManager.Remove(AccessTools.Method(typeof(Enumeration), "Equals", new Type[] { typeof(Enumeration) }), value);
 			}
 		}
 
@@ -369,11 +369,11 @@ public class Enumeration : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(Enumeration), "Equals"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(Enumeration), "Equals", new Type[] { typeof(Enumeration) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(Enumeration), "Equals"), value);
+				HookManager.Remove(AccessTools.Method(typeof(Enumeration), "Equals", new Type[] { typeof(Enumeration) }), value);
 			}
 		}
 

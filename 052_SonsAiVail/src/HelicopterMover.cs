@@ -1360,15 +1360,15 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Circle_Vector3_float_float(HelicopterMover self, UnityEngine.Vector3 circlePos, System.Single radius, System.Single flyHeight);
         /// <summary>
-        /// Also locates Circle by name alone, with no parameter types. The delegate's parameter
-        /// list does not choose the overload.
+        /// Locates Circle by name and parameter types, so this event targets the
+        /// Vector3/float/float overload.
         /// </summary>
         public static event hook_Circle_Vector3_float_float Circle_Vector3_float_float
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Circle)), value);
+                                                            nameof(HelicopterMover.Circle), new Type[] { typeof(UnityEngine.Vector3), typeof(System.Single), typeof(System.Single) }), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Circle)), value);
+                                                            nameof(HelicopterMover.Circle), new Type[] { typeof(UnityEngine.Vector3), typeof(System.Single), typeof(System.Single) }), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the Circle_Vector3_float_floatPrefix hook.</para>
@@ -1381,14 +1381,14 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_Circle_Vector3_float_floatPrefix(HelicopterMover self, UnityEngine.Vector3 circlePos, System.Single radius, System.Single flyHeight);
         /// <summary>
-        /// Returning false skips whichever Circle method the lookup returned.
+        /// Returning false skips the Vector3/float/float Circle overload.
         /// </summary>
         public static event hook_Circle_Vector3_float_floatPrefix Circle_Vector3_float_floatPrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Circle)), value);
+                                                            nameof(HelicopterMover.Circle), new Type[] { typeof(UnityEngine.Vector3), typeof(System.Single), typeof(System.Single) }), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Circle)), value);
+                                                            nameof(HelicopterMover.Circle), new Type[] { typeof(UnityEngine.Vector3), typeof(System.Single), typeof(System.Single) }), value);
         }
         #endregion
 

@@ -240,36 +240,35 @@ namespace Sons.Ai.Vail
                 remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.IsValid)), value); }
             }
             /// <summary>
-            /// The lookup passes only the name "Validate", so the suffix in this event's name does
-            /// not pick an overload.
+            /// The lookup passes the name "Validate" and the VailActor parameter type, so this
+            /// event targets that overload.
             /// </summary>
             public static event hook_Validate_VailActor Validate_VailActor
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate), new Type[] { typeof(VailActor) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate), new Type[] { typeof(VailActor) }), value); }
             }
             public static event hook_Validate_VailActorPrefix Validate_VailActorPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate), new Type[] { typeof(VailActor) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate), new Type[] { typeof(VailActor) }), value); }
             }
             /// <summary>
-            /// This event and Validate_VailActor make the identical name-only lookup with no
-            /// parameter types, so both attach to whatever single method that lookup returns, not
-            /// to one overload each.
+            /// This event and Validate_VailActor look up "Validate" by name and parameter types, so
+            /// each attaches to its own overload.
             /// </summary>
             public static event hook_Validate_WorldSimActor Validate_WorldSimActor
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate), new Type[] { typeof(WorldSimActor) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate), new Type[] { typeof(WorldSimActor) }), value); }
             }
             /// <summary>
-            /// This prefix makes the same name-only lookup as Validate_VailActorPrefix.
+            /// This prefix makes the same lookup as Validate_WorldSimActor.
             /// </summary>
             public static event hook_Validate_WorldSimActorPrefix Validate_WorldSimActorPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate), new Type[] { typeof(WorldSimActor) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(MonoBehaviourStimuli), nameof(MonoBehaviourStimuli.Validate), new Type[] { typeof(WorldSimActor) }), value); }
             }
             /// <summary>
             /// Runs around the game's handling of an actor arriving. The pairing of postfix and

@@ -187,33 +187,33 @@ namespace Sons.Ai.Vail
             }
 
             /// <summary>
-            /// The event name lists VailActor and Vector3, but the lookup passes only the name
-            /// PassesByPlayer, with no parameter types.
+            /// The lookup passes the name PassesByPlayer with the VailActor and Vector3 types the
+            /// event name lists.
             /// </summary>
             public static event hook_PassesByPlayer_VailActor_Vector3 PassesByPlayer_VailActor_Vector3
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByPlayer"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByPlayer"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByPlayer", new System.Type[] { typeof(VailActor), typeof(UnityEngine.Vector3) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByPlayer", new System.Type[] { typeof(VailActor), typeof(UnityEngine.Vector3) }), value);
             }
             public static event hook_PassesByPlayer_VailActor_Vector3Prefix PassesByPlayer_VailActor_Vector3Prefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByPlayer"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByPlayer"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByPlayer", new System.Type[] { typeof(VailActor), typeof(UnityEngine.Vector3) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByPlayer", new System.Type[] { typeof(VailActor), typeof(UnityEngine.Vector3) }), value);
             }
 
             /// <summary>
-            /// The lookup passes only the name PassesByMutant, with no parameter types, whatever
-            /// types the event name lists.
+            /// The lookup passes the name PassesByMutant with the parameter types the event name
+            /// lists.
             /// </summary>
             public static event hook_PassesByMutant_VailActor_Vector3_MonoBehaviourStimuli PassesByMutant_VailActor_Vector3_MonoBehaviourStimuli
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByMutant"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByMutant"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByMutant", new System.Type[] { typeof(VailActor), typeof(UnityEngine.Vector3), typeof(MonoBehaviourStimuli) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByMutant", new System.Type[] { typeof(VailActor), typeof(UnityEngine.Vector3), typeof(MonoBehaviourStimuli) }), value);
             }
             public static event hook_PassesByMutant_VailActor_Vector3_MonoBehaviourStimuliPrefix PassesByMutant_VailActor_Vector3_MonoBehaviourStimuliPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByMutant"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByMutant"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByMutant", new System.Type[] { typeof(VailActor), typeof(UnityEngine.Vector3), typeof(MonoBehaviourStimuli) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Condition), "PassesByMutant", new System.Type[] { typeof(VailActor), typeof(UnityEngine.Vector3), typeof(MonoBehaviourStimuli) }), value);
             }
 
             /// <summary>

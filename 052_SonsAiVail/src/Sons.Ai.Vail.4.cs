@@ -53,27 +53,27 @@ public partial class VailActor : MonoBehaviour
         /// </summary>
         public static event hook_IgnoreCollisionPrefix IgnoreCollisionPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IgnoreCollision"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "IgnoreCollision"), value);}
         // SetExpression_bool_int_bool
-        public static event hook_SetExpression_bool_int_bool SetExpression_bool_int_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetExpression"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression"), value);}
+        public static event hook_SetExpression_bool_int_bool SetExpression_bool_int_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetExpression", new System.Type[] { typeof(bool), typeof(int), typeof(bool) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression", new System.Type[] { typeof(bool), typeof(int), typeof(bool) }), value);}
         /// <summary>
-        /// The lookup takes only the method name, so the parameter list in this event's name does
-        /// not narrow which method is patched.
+        /// The lookup takes the method name and the parameter types in this event's name, so it
+        /// patches that overload.
         /// </summary>
-        public static event hook_SetExpression_bool_int_boolPrefix SetExpression_bool_int_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetExpression"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression"), value);}
+        public static event hook_SetExpression_bool_int_boolPrefix SetExpression_bool_int_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetExpression", new System.Type[] { typeof(bool), typeof(int), typeof(bool) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression", new System.Type[] { typeof(bool), typeof(int), typeof(bool) }), value);}
         // SetRagdoll_bool
-        public static event hook_SetRagdoll_bool SetRagdoll_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value);}
+        public static event hook_SetRagdoll_bool SetRagdoll_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetRagdoll", new System.Type[] { typeof(bool) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll", new System.Type[] { typeof(bool) }), value);}
         /// <summary>
         /// This prefix runs before the ragdoll change, so a handler sees the actor in its previous
         /// ragdoll state. The postfix above sees it after the change.
         /// </summary>
-        public static event hook_SetRagdoll_boolPrefix SetRagdoll_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value);}
+        public static event hook_SetRagdoll_boolPrefix SetRagdoll_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetRagdoll", new System.Type[] { typeof(bool) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll", new System.Type[] { typeof(bool) }), value);}
         // SetRagdoll_bool_RagdollState
-        public static event hook_SetRagdoll_bool_RagdollState SetRagdoll_bool_RagdollState { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value);}
+        public static event hook_SetRagdoll_bool_RagdollState SetRagdoll_bool_RagdollState { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetRagdoll", new System.Type[] { typeof(bool), typeof(Sons.Ragdoll.RagdollManager.RagdollState) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll", new System.Type[] { typeof(bool), typeof(Sons.Ragdoll.RagdollManager.RagdollState) }), value);}
         /// <summary>
-        /// Both SetRagdoll events look the method up by name alone, the same way as the
-        /// single-argument pair above. Add and remove must resolve the same method so the handler
-        /// can be found and detached again.
+        /// Both SetRagdoll events look the method up by name and parameter types, the same way as
+        /// the single-argument pair above. Add and remove must resolve the same method so the
+        /// handler can be found and detached again.
         /// </summary>
-        public static event hook_SetRagdoll_bool_RagdollStatePrefix SetRagdoll_bool_RagdollStatePrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll"), value);}
+        public static event hook_SetRagdoll_bool_RagdollStatePrefix SetRagdoll_bool_RagdollStatePrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetRagdoll", new System.Type[] { typeof(bool), typeof(Sons.Ragdoll.RagdollManager.RagdollState) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetRagdoll", new System.Type[] { typeof(bool), typeof(Sons.Ragdoll.RagdollManager.RagdollState) }), value);}
         // IsOnSpringTrapCooldown
         public static event hook_IsOnSpringTrapCooldown IsOnSpringTrapCooldown { add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsOnSpringTrapCooldown)), value); remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsOnSpringTrapCooldown)), value);}
         /// <summary>

@@ -249,18 +249,19 @@ public class MaterialVariationSetter : Il2CppSystem.Object
         public delegate void hook_ApplyMaterial_Renderer_int_Material(UnityEngine.Renderer renderer, int section, UnityEngine.Material material);
 
         /// <summary>
-        /// This event and the one for the instance ApplyMaterial look up the method by the same
-        /// name, so both rely on the hook manager resolving that name to the intended overload.
+        /// This event looks up ApplyMaterial by name and parameter types. The one for the instance
+        /// ApplyMaterial passes the name only, so it relies on the hook manager resolving that name
+        /// to the intended overload.
         /// </summary>
         public static event hook_ApplyMaterial_Renderer_int_Material ApplyMaterial_Renderer_int_Material
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial", new Type[] { typeof(UnityEngine.Renderer), typeof(int), typeof(UnityEngine.Material) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial", new Type[] { typeof(UnityEngine.Renderer), typeof(int), typeof(UnityEngine.Material) }), value);
             }
         }
 
@@ -271,11 +272,11 @@ public class MaterialVariationSetter : Il2CppSystem.Object
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial", new Type[] { typeof(UnityEngine.Renderer), typeof(int), typeof(UnityEngine.Material) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial", new Type[] { typeof(UnityEngine.Renderer), typeof(int), typeof(UnityEngine.Material) }), value);
             }
         }
 

@@ -29,7 +29,7 @@ public partial class GroupListItem
 		{
 			add
 			{
-				// Methods are looked up by name with no parameter types, so this works only while
+				// This method is looked up by name with no parameter types, so this works only while
 				// the name is unique on GroupListItem.
 				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "SetFlagMoveUp",null,null), value);
 			}
@@ -255,21 +255,20 @@ public partial class GroupListItem
 		{
 			add
 			{
-				// Compare has two overloads, and a name-only lookup with no parameter types cannot
-				// tell them apart, so which overload each Compare event patches is not set by its
-				// delegate type.
-				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",null,null), value);
+				// Compare has two overloads, so each Compare event passes its parameter types to
+				// patch the overload its delegate type names.
+				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",new System.Type[] { typeof(GroupListItem), typeof(GroupListItem) },null), value);
 			}
-			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",null,null), value); }
+			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",new System.Type[] { typeof(GroupListItem), typeof(GroupListItem) },null), value); }
 		}
 
 		public static event hook_Compare_GroupListItem_GroupListItemPrefix Compare_GroupListItem_GroupListItemPrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",null,null), value);
+				HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",new System.Type[] { typeof(GroupListItem), typeof(GroupListItem) },null), value);
 			}
-			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",null,null), value); }
+			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",new System.Type[] { typeof(GroupListItem), typeof(GroupListItem) },null), value); }
 		}
 
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -282,18 +281,18 @@ public partial class GroupListItem
 		{
 			add
 			{
-				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",null,null), value);
+				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",new System.Type[] { typeof(Il2CppSystem.Object), typeof(Il2CppSystem.Object) },null), value);
 			}
-			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",null,null), value); }
+			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",new System.Type[] { typeof(Il2CppSystem.Object), typeof(Il2CppSystem.Object) },null), value); }
 		}
 
 		public static event hook_Compare_Object_ObjectPrefix Compare_Object_ObjectPrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",null,null), value);
+				HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",new System.Type[] { typeof(Il2CppSystem.Object), typeof(Il2CppSystem.Object) },null), value);
 			}
-			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",null,null), value); }
+			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "Compare",new System.Type[] { typeof(Il2CppSystem.Object), typeof(Il2CppSystem.Object) },null), value); }
 		}
 
 		#endregion Hooking Compare
@@ -310,20 +309,20 @@ public partial class GroupListItem
 		{
 			add
 			{
-				// CompareTo is overloaded too, so the same name-only lookup applies to both
-				// CompareTo events.
-				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",null,null), value);
+				// CompareTo is overloaded too, so both CompareTo events pass their parameter types
+				// as well.
+				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",new System.Type[] { typeof(Il2CppSystem.Object) },null), value);
 			}
-			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",null,null), value); }
+			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",new System.Type[] { typeof(Il2CppSystem.Object) },null), value); }
 		}
 
 		public static event hook_CompareTo_ObjectPrefix CompareTo_ObjectPrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",null,null), value);
+				HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",new System.Type[] { typeof(Il2CppSystem.Object) },null), value);
 			}
-			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",null,null), value); }
+			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",new System.Type[] { typeof(Il2CppSystem.Object) },null), value); }
 		}
 
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -336,18 +335,18 @@ public partial class GroupListItem
 		{
 			add
 			{
-				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",null,null), value);
+				HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",new System.Type[] { typeof(GroupListItem) },null), value);
 			}
-			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",null,null), value); }
+			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",new System.Type[] { typeof(GroupListItem) },null), value); }
 		}
 
 		public static event hook_CompareTo_GroupListItemPrefix CompareTo_GroupListItemPrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",null,null), value);
+				HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",new System.Type[] { typeof(GroupListItem) },null), value);
 			}
-			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",null,null), value); }
+			remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GroupListItem), "CompareTo",new System.Type[] { typeof(GroupListItem) },null), value); }
 		}
 
 		#endregion Hooking CompareTo

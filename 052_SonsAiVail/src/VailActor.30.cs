@@ -47,10 +47,10 @@ public partial class VailActor : MonoBehaviour
 	public static partial class Hooks
 	{
 		/// <summary>
-		/// Every event here resolves its target with AccessTools.Method by name only, passing null
+		/// Most events here resolve their target with AccessTools.Method by name only, passing null
 		/// for both parameter types and generics. A name shared by several overloads therefore
-		/// reaches whichever single method that lookup returns. The event's own name does not pick
-		/// an overload.
+		/// reaches whichever single method that lookup returns. The events noted below pass their
+		/// overload's parameter types instead.
 		/// </summary>
 		public static event hook_AnimStateParameters AnimStateParameters
 		{
@@ -213,19 +213,18 @@ public partial class VailActor : MonoBehaviour
 		}
 
 		/// <summary>
-		/// PlayAnimationState is looked up by name alone, so this event and the
-		/// AnimationParameter_AnimationParameter pair resolve to the same MethodInfo. The suffix in
-		/// the event name is not passed to the lookup.
+		/// PlayAnimationState is looked up by name and the parameter types in the event name, so
+		/// this event targets the AnimationParameter/int/float overload.
 		/// </summary>
 		public static event hook_PlayAnimationState_AnimationParameter_int_float PlayAnimationState_AnimationParameter_int_float
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "PlayAnimationState", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "PlayAnimationState", new Type[] { typeof(Sons.Animation.Obmenix.AnimationParameter), typeof(int), typeof(float) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "PlayAnimationState", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "PlayAnimationState", new Type[] { typeof(Sons.Animation.Obmenix.AnimationParameter), typeof(int), typeof(float) }, (Type[])null), (Delegate)value);
 			}
 		}
 
@@ -233,17 +232,16 @@ public partial class VailActor : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "PlayAnimationState", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "PlayAnimationState", new Type[] { typeof(Sons.Animation.Obmenix.AnimationParameter), typeof(int), typeof(float) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "PlayAnimationState", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "PlayAnimationState", new Type[] { typeof(Sons.Animation.Obmenix.AnimationParameter), typeof(int), typeof(float) }, (Type[])null), (Delegate)value);
 			}
 		}
 
 		/// <summary>
-		/// This event makes the same name-only lookup as the int_float pair. Handlers added through
-		/// either pair are attached to one target method.
+		/// This event looks PlayAnimationState up by name only, unlike the int_float pair.
 		/// </summary>
 		public static event hook_PlayAnimationState_AnimationParameter_AnimationParameter PlayAnimationState_AnimationParameter_AnimationParameter
 		{
@@ -554,19 +552,18 @@ public partial class VailActor : MonoBehaviour
 		}
 
 		/// <summary>
-		/// IsAnimOverrideLayerActive is looked up by name alone, so this pair and the
-		/// parameterless-named pair above resolve to the same MethodInfo. The _int suffix is not
-		/// passed to the lookup.
+		/// IsAnimOverrideLayerActive is looked up by name and the int parameter type, so this pair
+		/// targets the int overload, not the parameterless one above.
 		/// </summary>
 		public static event hook_IsAnimOverrideLayerActive_int IsAnimOverrideLayerActive_int
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", new Type[] { typeof(int) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", new Type[] { typeof(int) }, (Type[])null), (Delegate)value);
 			}
 		}
 
@@ -574,27 +571,27 @@ public partial class VailActor : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", new Type[] { typeof(int) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", new Type[] { typeof(int) }, (Type[])null), (Delegate)value);
 			}
 		}
 
 		/// <summary>
-		/// IsAnimTagActive has only a postfix event here. The lookup again uses the name alone, so
-		/// the Animator_List1 suffix does not select an overload.
+		/// IsAnimTagActive has only a postfix event here. The lookup passes the Animator and List1
+		/// parameter types, so it selects that overload.
 		/// </summary>
 		public static event hook_IsAnimTagActive_Animator_List1 IsAnimTagActive_Animator_List1
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IsAnimTagActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IsAnimTagActive", new Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimTagActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimTagActive", new Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }, (Type[])null), (Delegate)value);
 			}
 		}
 	}

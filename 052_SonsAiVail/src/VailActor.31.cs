@@ -9,30 +9,27 @@ namespace Sons.Ai.Vail
         public static partial class Hooks
         {
             /// <summary>
-            /// The five IsAnimTagActive events below all look up the method by name with no
-            /// parameter types. Whatever overload their event names mention, they all resolve the
-            /// same way. A handler meant for one overload therefore cannot be told apart here from
-            /// one meant for another.
+            /// The five IsAnimTagActive events below look up the method by name and the parameter
+            /// types their event names mention, so each resolves to that overload.
             /// </summary>
             public static event hook_IsAnimTagActive_Animator_List1Prefix IsAnimTagActive_Animator_List1Prefix
             {
                 // A prefix runs before the game's method body. This pairs with the postfix events,
                 // which run after it.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
                 // Removal repeats the same lookup as add, so it targets the same method the
                 // handler was attached to. Any change to the lookup must be made in both
                 // accessors.
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
             }
 
             /// <summary>
-            /// This uses the same name-only lookup as the List1 prefix above. Both events resolve
-            /// the same way despite naming different parameter lists.
+            /// This looks up the Animator/int/bool overload, not the List1 one above.
             /// </summary>
             public static event hook_IsAnimTagActive_Animator_int_boolPrefix IsAnimTagActive_Animator_int_boolPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(int), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(int), typeof(bool) }), value);
             }
             /// <summary>
             /// A postfix runs after the method body, so a handler here sees the call's outcome
@@ -40,26 +37,25 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsAnimTagActive_Animator_int_bool IsAnimTagActive_Animator_int_bool
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(int), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(int), typeof(bool) }), value);
             }
 
             /// <summary>
-            /// This is a third prefix event on the same name-only lookup. A handler added through
-            /// any of the three prefix events is attached alike.
+            /// This is a third prefix event, with the same lookup as the List1 prefix above.
             /// </summary>
             public static event hook_IsAnimTagActive_Animator_List1_1Prefix IsAnimTagActive_Animator_List1_1Prefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
             }
             /// <summary>
-            /// This postfix shares its lookup with the int/bool postfix above.
+            /// This postfix shares its lookup with the List1_1 prefix above.
             /// </summary>
             public static event hook_IsAnimTagActive_Animator_List1_1 IsAnimTagActive_Animator_List1_1
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
             }
 
             /// <summary>
@@ -246,7 +242,7 @@ namespace Sons.Ai.Vail
             }
 
             /// <summary>
-            /// The push collision toggle is hooked by name only, the same as every other event in
+            /// The push collision toggle is hooked by name only, the same as most other events in
             /// this class.
             /// </summary>
             public static event hook_EnablePushCollisionPrefix EnablePushCollisionPrefix
@@ -357,7 +353,7 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_SetCrouchedCollision SetCrouchedCollision
             {
-                // Like every add accessor here, this resolves the target by name alone. If more
+                // Like most add accessors here, this resolves the target by name alone. If more
                 // than one method shares the name, it resolves the same way as the others.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetCrouchedCollision", null), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetCrouchedCollision", null), value);

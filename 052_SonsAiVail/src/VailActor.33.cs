@@ -321,23 +321,22 @@ namespace Sons.Ai.Vail
             }
 
             /// <summary>
-            /// The _int suffix is part of this API's event name only. The lookup passes the bare
-            /// name "SetExpression" with no parameter types, so it targets whichever method that
-            /// name resolves to.
+            /// The lookup passes the name "SetExpression" with the int parameter type, so it
+            /// targets the int overload.
             /// </summary>
             public static event hook_SetExpression_int SetExpression_int
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetExpression"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "SetExpression", new System.Type[] { typeof(int) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression", new System.Type[] { typeof(int) }), value); }
             }
             /// <summary>
             /// This is the prefix counterpart of SetExpression_int. It resolves the target with the
-            /// same name-only lookup.
+            /// same lookup.
             /// </summary>
             public static event hook_SetExpression_intPrefix SetExpression_intPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetExpression"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "SetExpression", new System.Type[] { typeof(int) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActor), "SetExpression", new System.Type[] { typeof(int) }), value); }
             }
 
             /// <summary>

@@ -248,14 +248,15 @@ namespace Sons.Ai.Vail {
 
             /// <summary>
             /// The Color event and the string event below both target the game method named
-            /// OpenColor. Both are found by that name alone, with no parameter types given.
+            /// OpenColor. The Color events also pass the Color parameter type; the string events
+            /// pass the name alone.
             /// </summary>
             public static event VailActor.Hooks.hook_OpenColor_Color OpenColor_Color {
                 add {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor"), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor", new System.Type[] { typeof(UnityEngine.Color) }), value);
                 }
                 remove {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor"), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor", new System.Type[] { typeof(UnityEngine.Color) }), value);
                 }
             }
 
@@ -264,10 +265,10 @@ namespace Sons.Ai.Vail {
             /// </summary>
             public static event VailActor.Hooks.hook_OpenColor_ColorPrefix OpenColor_ColorPrefix {
                 add {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor"), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor", new System.Type[] { typeof(UnityEngine.Color) }), value);
                 }
                 remove {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor"), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor", new System.Type[] { typeof(UnityEngine.Color) }), value);
                 }
             }
 

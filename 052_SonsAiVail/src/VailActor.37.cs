@@ -103,29 +103,27 @@ public partial class VailActor : MonoBehaviour
         }
 
         /// <summary>
-        /// Several VailActor methods share one name, so nameof here yields only "CreateStimuli" and
-        /// AccessTools.Method is given no parameter types to tell the overloads apart. Both
-        /// CreateStimuli events therefore resolve the target by name alone, and which overload gets
-        /// patched is not chosen by the long signature in the event name.
+        /// Several VailActor methods share the name "CreateStimuli", so this event passes
+        /// AccessTools.Method the DamageNode/Vector3/IImpactData parameter types to pick its
+        /// overload.
         /// </summary>
         public static event hook_CreateStimuli_DamageNode_Vector3_IImpactData
             CreateStimuli_DamageNode_Vector3_IImpactData
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "CreateStimuli", new System.Type[] { typeof(Sons.Weapon.DamageNode), typeof(Vector3), typeof(IImpactData) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "CreateStimuli", new System.Type[] { typeof(Sons.Weapon.DamageNode), typeof(Vector3), typeof(IImpactData) }), value);
         }
 
         public static event hook_CreateStimuli_DamageNode_Vector3_IImpactDataPrefix
             CreateStimuli_DamageNode_Vector3_IImpactDataPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "CreateStimuli"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "CreateStimuli", new System.Type[] { typeof(Sons.Weapon.DamageNode), typeof(Vector3), typeof(IImpactData) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "CreateStimuli", new System.Type[] { typeof(Sons.Weapon.DamageNode), typeof(Vector3), typeof(IImpactData) }), value);
         }
 
         /// <summary>
-        /// This event's name spells out the longer CreateStimuli signature, but the lookup below is
-        /// identical to the short overload's lookup. Adding parameter types to AccessTools.Method
-        /// is the only thing that would make the two events patch different methods.
+        /// This event's name spells out the longer CreateStimuli signature, but the lookup below
+        /// passes only the name, unlike the short overload's lookup.
         /// </summary>
         public static event
             hook_CreateStimuli_DamageNode_Vector3_ImpactType_ImpactProjectileType_ImpactMeleeType_ImpactExplosionType_Vector3_float_bool_IReadOnlyList1_bool
@@ -186,39 +184,38 @@ public partial class VailActor : MonoBehaviour
         }
 
         /// <summary>
-        /// ApplyImpactData is looked up by bare name for three differently named events
-        /// (int/int/int/int/float/bool, ImpactStimuli, and the long Vector3/IReadOnlyList form).
-        /// Any handler attached through one of them goes to whatever method that single name lookup
-        /// returns.
+        /// ApplyImpactData is looked up with parameter types for the int/int/int/int/float/bool and
+        /// ImpactStimuli events, and by bare name for the long Vector3/IReadOnlyList form. A
+        /// handler attached through the long form goes to whatever method that name lookup returns.
         /// </summary>
         public static event
             hook_ApplyImpactData_int_int_int_int_float_bool ApplyImpactData_int_int_int_int_float_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplyImpactData", new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData", new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }), value);
         }
 
         public static event
             hook_ApplyImpactData_int_int_int_int_float_boolPrefix ApplyImpactData_int_int_int_int_float_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplyImpactData", new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData", new System.Type[] { typeof(int), typeof(int), typeof(int), typeof(int), typeof(float), typeof(bool) }), value);
         }
 
         /// <summary>
-        /// Same bare-name lookup as the other ApplyImpactData events, so the ImpactStimuli in this
-        /// event's name does not by itself select the overload that takes an ImpactStimuli.
+        /// The ImpactStimuli parameter type passed here selects the overload that takes an
+        /// ImpactStimuli.
         /// </summary>
         public static event hook_ApplyImpactData_ImpactStimuli ApplyImpactData_ImpactStimuli
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplyImpactData", new System.Type[] { typeof(Sons.Ai.Vail.StimuliTypes.ImpactStimuli) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData", new System.Type[] { typeof(Sons.Ai.Vail.StimuliTypes.ImpactStimuli) }), value);
         }
 
         public static event hook_ApplyImpactData_ImpactStimuliPrefix ApplyImpactData_ImpactStimuliPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplyImpactData", new System.Type[] { typeof(Sons.Ai.Vail.StimuliTypes.ImpactStimuli) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplyImpactData", new System.Type[] { typeof(Sons.Ai.Vail.StimuliTypes.ImpactStimuli) }), value);
         }
 
         public static event hook_CalculateImpactDirection CalculateImpactDirection

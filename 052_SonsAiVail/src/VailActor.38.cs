@@ -293,22 +293,18 @@ namespace Sons.Ai.Vail
             }
 
             /// <summary>
-            /// The name suffix lists parameter types, but the lookup below passes only the name
-            /// "GetSubImpactType" with null parameter types. The suffix therefore does not take
-            /// part in choosing the method.
+            /// The lookup below passes the name "GetSubImpactType" with one parameter type, so it
+            /// chooses a different overload from the next pair.
             /// </summary>
             public static event Hooks.hook_GetSubImpactType_IImpactData GetSubImpactType_IImpactData
             {
                 add
                 {
-                    // This add call uses the same lookup arguments as the one in the next
-                    // overload-named event pair, so both pairs resolve the method through an
-                    // identical call.
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", new System.Type[] { typeof(Object) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", new System.Type[] { typeof(Object) }, null), value);
                 }
             }
 
@@ -316,27 +312,27 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", new System.Type[] { typeof(Object) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", new System.Type[] { typeof(Object) }, null), value);
                 }
             }
 
             /// <summary>
-            /// The event name spells out a different parameter list from the pair above. The
-            /// registration still goes through the same name-only lookup as that pair.
+            /// The event name spells out a different parameter list from the pair above, and the
+            /// registration passes four parameter types to match it.
             /// </summary>
             public static event Hooks.hook_GetSubImpactType_ImpactType_ImpactMeleeType_ImpactProjectileType_ImpactExplosionType GetSubImpactType_ImpactType_ImpactMeleeType_ImpactProjectileType_ImpactExplosionType
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", new System.Type[] { typeof(Object), typeof(Object), typeof(Object), typeof(Object) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", new System.Type[] { typeof(Object), typeof(Object), typeof(Object), typeof(Object) }, null), value);
                 }
             }
 
@@ -344,11 +340,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", new System.Type[] { typeof(Object), typeof(Object), typeof(Object), typeof(Object) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "GetSubImpactType", new System.Type[] { typeof(Object), typeof(Object), typeof(Object), typeof(Object) }, null), value);
                 }
             }
 

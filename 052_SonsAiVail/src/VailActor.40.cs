@@ -104,22 +104,21 @@ public partial class VailActor : MonoBehaviour
             remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquipItem", null, null), value);
         }
         /// <summary>
-        /// The lookup passes no parameter types, so it resolves "GetEquippedObject" by name only.
-        /// It uses exactly the same lookup as the _string events below, despite the _int suffix.
+        /// The lookup passes the int parameter type, so it resolves the int overload of
+        /// "GetEquippedObject", not the one the _string events below look up by name only.
         /// </summary>
         public static event hook_GetEquippedObject_int GetEquippedObject_int
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetEquippedObject", new Type[] { typeof(int) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", new Type[] { typeof(int) }, null), value);
         }
         /// <summary>
-        /// Same name-only lookup as the postfix above. The _int suffix does not narrow which
-        /// overload is patched.
+        /// Same lookup as the postfix above.
         /// </summary>
         public static event hook_GetEquippedObject_intPrefix GetEquippedObject_intPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetEquippedObject", new Type[] { typeof(int) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", new Type[] { typeof(int) }, null), value);
         }
         public static event hook_InitEquippedItems InitEquippedItems
         {
@@ -132,8 +131,8 @@ public partial class VailActor : MonoBehaviour
             remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "InitEquippedItems", null, null), value);
         }
         /// <summary>
-        /// Resolves "GetEquippedObject" by name only, identical to the _int events above. The
-        /// suffix names the delegate type, not the patched overload.
+        /// Resolves "GetEquippedObject" by name only, unlike the _int events above. The suffix
+        /// names the delegate type, not the patched overload.
         /// </summary>
         public static event hook_GetEquippedObject_string GetEquippedObject_string
         {
@@ -141,8 +140,7 @@ public partial class VailActor : MonoBehaviour
             remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
         }
         /// <summary>
-        /// Shares the lookup of the _int prefix. Both prefix events therefore hook through the same
-        /// MethodInfo.
+        /// Shares the lookup of the _string postfix above.
         /// </summary>
         public static event hook_GetEquippedObject_stringPrefix GetEquippedObject_stringPrefix
         {

@@ -132,18 +132,18 @@ namespace Sons.Ai.Vail
                 remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
             }
             /// <summary>
-            /// The name string here is the same as for the plain ApplySeedToChildren events, so
-            /// both events of this pair patch whatever method that name resolves to.
+            /// The name string here is the same as for the plain ApplySeedToChildren events, but
+            /// this pair also passes the int/int parameter types, so it patches that overload.
             /// </summary>
             public static event hook_ApplySeedToChildren_int_int ApplySeedToChildren_int_int
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren", new System.Type[] { typeof(int), typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren", new System.Type[] { typeof(int), typeof(int) }), value);
             }
             public static event hook_ApplySeedToChildren_int_intPrefix ApplySeedToChildren_int_intPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren", new System.Type[] { typeof(int), typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren", new System.Type[] { typeof(int), typeof(int) }), value);
             }
             public static event hook_ShowClothing ShowClothing
             {

@@ -241,35 +241,35 @@ public partial class VailActor {
         /// written for.
         /// </summary>
         public static event hook_GetStat_string GetStat_string {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor),"GetStat"),value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetStat"),value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor),"GetStat", new System.Type[] { typeof(string) }),value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetStat", new System.Type[] { typeof(string) }),value);
         }
         public static event hook_GetStat_stringPrefix GetStat_stringPrefix {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor),"GetStat"),value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetStat"),value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor),"GetStat", new System.Type[] { typeof(string) }),value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetStat", new System.Type[] { typeof(string) }),value);
         }
         /// <summary>
-        /// The lookup here uses the same name as the string form above, so both events resolve the
-        /// method through the identical AccessTools call.
+        /// The lookup here uses the same name as the string form above but a different parameter
+        /// type, so the two events resolve different overloads.
         /// </summary>
         public static event hook_GetStat_Type GetStat_Type {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor),"GetStat"),value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetStat"),value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor),"GetStat", new System.Type[] { typeof(Il2CppSystem.Type) }),value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetStat", new System.Type[] { typeof(Il2CppSystem.Type) }),value);
         }
         public static event hook_GetStat_TypePrefix GetStat_TypePrefix {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor),"GetStat"),value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetStat"),value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor),"GetStat", new System.Type[] { typeof(Il2CppSystem.Type) }),value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetStat", new System.Type[] { typeof(Il2CppSystem.Type) }),value);
         }
         /// <summary>
         /// GetTrait hooks wrap trait reads the same way the GetStat hooks wrap stat reads.
         /// </summary>
         public static event hook_GetTrait GetTrait {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor),"GetTrait"),value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetTrait"),value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor),"GetTrait", new System.Type[] { typeof(Il2CppSystem.Type) }),value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetTrait", new System.Type[] { typeof(Il2CppSystem.Type) }),value);
         }
         public static event hook_GetTraitPrefix GetTraitPrefix {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor),"GetTrait"),value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetTrait"),value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor),"GetTrait", new System.Type[] { typeof(Il2CppSystem.Type) }),value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor),"GetTrait", new System.Type[] { typeof(Il2CppSystem.Type) }),value);
         }
         /// <summary>
         /// GetStatOrTrait exposes a postfix only, so handlers can act on its result but cannot run

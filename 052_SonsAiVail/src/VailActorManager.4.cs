@@ -51,19 +51,18 @@ public partial class VailActorManager : MonoBehaviour
 			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
 		}
 		/// <summary>
-		/// This event and Initialize resolve the same method by name, so both attach to whichever
-		/// single Initialize method AccessTools finds, regardless of the GameObject in this event's
-		/// name.
+		/// This event passes the GameObject parameter type in its lookup, so it attaches to the
+		/// Initialize overload that takes a GameObject.
 		/// </summary>
 		public static event hook_Initialize_GameObject Initialize_GameObject
 		{
-			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
+			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(Initialize), new Type[] { typeof(GameObject) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize), new Type[] { typeof(GameObject) }), value);
 		}
 		public static event hook_Initialize_GameObjectPrefix Initialize_GameObjectPrefix
 		{
-			add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
+			add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), nameof(Initialize), new Type[] { typeof(GameObject) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize), new Type[] { typeof(GameObject) }), value);
 		}
 		public static event hook_AtMaxActiveForType AtMaxActiveForType
 		{
@@ -86,28 +85,28 @@ public partial class VailActorManager : MonoBehaviour
 			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(UpdateTypeCounts)), value);
 		}
 		/// <summary>
-		/// The VailActor suffix names the overload the delegate expects, but the lookup is by name
-		/// alone and does not pass parameter types.
+		/// The VailActor suffix names the overload the delegate expects, and the lookup passes that
+		/// parameter type.
 		/// </summary>
 		public static event hook_Register_VailActor Register_VailActor
 		{
-			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(Register)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Register)), value);
+			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(Register), new Type[] { typeof(VailActor) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Register), new Type[] { typeof(VailActor) }), value);
 		}
 		public static event hook_Register_VailActorPrefix Register_VailActorPrefix
 		{
-			add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), nameof(Register)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Register)), value);
+			add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), nameof(Register), new Type[] { typeof(VailActor) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Register), new Type[] { typeof(VailActor) }), value);
 		}
 		public static event hook_Unregister_VailActor Unregister_VailActor
 		{
-			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(Unregister)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Unregister)), value);
+			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(Unregister), new Type[] { typeof(VailActor) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Unregister), new Type[] { typeof(VailActor) }), value);
 		}
 		public static event hook_Unregister_VailActorPrefix Unregister_VailActorPrefix
 		{
-			add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), nameof(Unregister)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Unregister)), value);
+			add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), nameof(Unregister), new Type[] { typeof(VailActor) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Unregister), new Type[] { typeof(VailActor) }), value);
 		}
 		public static event hook_GetNextTickOffset GetNextTickOffset
 		{
@@ -155,8 +154,8 @@ public partial class VailActorManager : MonoBehaviour
 		/// </summary>
 		public static event hook_RemoveActors_VailActorClassId RemoveActors_VailActorClassId
 		{
-			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value);
+			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new Type[] { typeof(VailActorClassId) }), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new Type[] { typeof(VailActorClassId) }), value);
 		}
 	}
 	public sealed partial class __c__DisplayClass191_0 : Il2CppSystem.Object

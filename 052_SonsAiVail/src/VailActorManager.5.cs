@@ -27,14 +27,13 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_RemoveActors_VailActorClassIdPrefix RemoveActors_VailActorClassIdPrefix
             {
-                // The target is found by name alone, with no parameter types. Every RemoveActors
-                // event in this class therefore resolves to the same method lookup, whatever
-                // overload its name refers to.
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager),"RemoveActors"), value); }
+                // The target is found by name and the parameter types in the event's name, so
+                // each RemoveActors event resolves the overload its name refers to.
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager),"RemoveActors", new System.Type[] { typeof(VailActorClassId) }), value); }
                 // Removal must use the same lookup as registration. HookManager is given the same
                 // method and the same delegate, so a handler can only be detached through the
                 // event it was added to.
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorClassId) }), value); }
             }
 
             /// <summary>
@@ -43,18 +42,18 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_RemoveActors_VailActorTypeId RemoveActors_VailActorTypeId
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorTypeId) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorTypeId) }), value); }
             }
 
             /// <summary>
             /// Prefix handlers run before the game method. They are registered against the same
-            /// name-only lookup as the postfix above.
+            /// lookup as the postfix above.
             /// </summary>
             public static event hook_RemoveActors_VailActorTypeIdPrefix RemoveActors_VailActorTypeIdPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorTypeId) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorTypeId) }), value); }
             }
 
             /// <summary>
@@ -98,21 +97,19 @@ namespace Sons.Ai.Vail
             }
 
             /// <summary>
-            /// The suffix in this event's name names an overload, but the lookup still passes only
-            /// the method name. This event, RemoveActors_VailActorTypeId and
-            /// RemoveActors_VailActorClassIdPrefix therefore all target the same resolved
-            /// RemoveActors.
+            /// The suffix in this event's name names an overload, and the lookup passes its two
+            /// parameter types to target it.
             /// </summary>
             public static event hook_RemoveActors_VailActorTypeId_VailActorClassId RemoveActors_VailActorTypeId_VailActorClassId
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorTypeId), typeof(VailActorClassId) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorTypeId), typeof(VailActorClassId) }), value); }
             }
 
             public static event hook_RemoveActors_VailActorTypeId_VailActorClassIdPrefix RemoveActors_VailActorTypeId_VailActorClassIdPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorTypeId), typeof(VailActorClassId) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "RemoveActors", new System.Type[] { typeof(VailActorTypeId), typeof(VailActorClassId) }), value); }
             }
 
             /// <summary>
@@ -193,39 +190,38 @@ namespace Sons.Ai.Vail
 
             /// <summary>
             /// FindActiveActor_WorldSimActor and FindActiveActor_VailActorTypeId both call
-            /// AccessTools.Method with only the name "FindActiveActor". The overload in each event
-            /// name is not used to choose the patched method.
+            /// AccessTools.Method with the name "FindActiveActor" and the parameter type in each
+            /// event name, which chooses the patched overload.
             /// </summary>
             public static event hook_FindActiveActor_WorldSimActor FindActiveActor_WorldSimActor
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "FindActiveActor"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "FindActiveActor"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "FindActiveActor", new System.Type[] { typeof(WorldSimActor) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "FindActiveActor", new System.Type[] { typeof(WorldSimActor) }), value); }
             }
 
             /// <summary>
-            /// This prefix shares its target with FindActiveActor_VailActorTypeIdPrefix, because
-            /// both resolve the method by name only.
+            /// This prefix shares its target with the FindActiveActor_WorldSimActor postfix above.
             /// </summary>
             public static event hook_FindActiveActor_WorldSimActorPrefix FindActiveActor_WorldSimActorPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), "FindActiveActor"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "FindActiveActor"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), "FindActiveActor", new System.Type[] { typeof(WorldSimActor) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "FindActiveActor", new System.Type[] { typeof(WorldSimActor) }), value); }
             }
 
             /// <summary>
-            /// This is the same name-only lookup as FindActiveActor_WorldSimActor. Adding a handler
-            /// here patches the same resolved FindActiveActor.
+            /// This looks up the VailActorTypeId overload of FindActiveActor, not the WorldSimActor
+            /// one.
             /// </summary>
             public static event hook_FindActiveActor_VailActorTypeId FindActiveActor_VailActorTypeId
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "FindActiveActor"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "FindActiveActor"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), "FindActiveActor", new System.Type[] { typeof(VailActorTypeId) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "FindActiveActor", new System.Type[] { typeof(VailActorTypeId) }), value); }
             }
 
             public static event hook_FindActiveActor_VailActorTypeIdPrefix FindActiveActor_VailActorTypeIdPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), "FindActiveActor"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "FindActiveActor"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), "FindActiveActor", new System.Type[] { typeof(VailActorTypeId) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(VailActorManager), "FindActiveActor", new System.Type[] { typeof(VailActorTypeId) }), value); }
             }
 
             public static event hook_GetActiveActorsOfType GetActiveActorsOfType

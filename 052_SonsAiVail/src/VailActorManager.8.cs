@@ -463,51 +463,48 @@ namespace Sons.Ai.Vail
 			}
 
 			/// <summary>
-			/// Lookup is by name alone, with null parameter types. Register_AuraInfluence and
-			/// Register_EventStimuli therefore both resolve through
-			/// AccessTools.Method(typeof(VailActorManager), "Register"), and both patch whatever
-			/// method that call returns.
+			/// Lookup is by name and parameter type. Register_AuraInfluence and Register_EventStimuli
+			/// therefore each patch their own "Register" overload.
 			/// </summary>
 			public static event VailActorManager.Hooks.hook_Register_AuraInfluence Register_AuraInfluence
 			{
 				add
 				{
-					HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", null, null), value);
+					HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", new System.Type[] { typeof(AuraInfluence) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", null, null), value);
+					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", new System.Type[] { typeof(AuraInfluence) }, null), value);
 				}
 			}
 
 			/// <summary>
-			/// This is the same name-only lookup of "Register" as the postfix above.
+			/// This is the same lookup of "Register" as the postfix above.
 			/// </summary>
 			public static event VailActorManager.Hooks.hook_Register_AuraInfluencePrefix Register_AuraInfluencePrefix
 			{
 				add
 				{
-					HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", null, null), value);
+					HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", new System.Type[] { typeof(AuraInfluence) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", null, null), value);
+					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", new System.Type[] { typeof(AuraInfluence) }, null), value);
 				}
 			}
 
 			/// <summary>
-			/// This resolves the same "Register" lookup as Register_AuraInfluence, whatever the
-			/// delegate's parameter type is.
+			/// This resolves the "Register" overload that takes an EventStimuli.
 			/// </summary>
 			public static event VailActorManager.Hooks.hook_Register_EventStimuli Register_EventStimuli
 			{
 				add
 				{
-					HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", null, null), value);
+					HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", new System.Type[] { typeof(EventStimuli) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", null, null), value);
+					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", new System.Type[] { typeof(EventStimuli) }, null), value);
 				}
 			}
 
@@ -515,27 +512,27 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", null, null), value);
+					HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", new System.Type[] { typeof(EventStimuli) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", null, null), value);
+					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Register", new System.Type[] { typeof(EventStimuli) }, null), value);
 				}
 			}
 
 			/// <summary>
-			/// Unregister_AuraInfluence and Unregister_EventStimuli share one name-only lookup of
-			/// "Unregister", just as the Register pair does.
+			/// Unregister_AuraInfluence and Unregister_EventStimuli each look up their own
+			/// "Unregister" overload by parameter type, just as the Register pair does.
 			/// </summary>
 			public static event VailActorManager.Hooks.hook_Unregister_AuraInfluence Unregister_AuraInfluence
 			{
 				add
 				{
-					HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", null, null), value);
+					HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", new System.Type[] { typeof(AuraInfluence) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", null, null), value);
+					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", new System.Type[] { typeof(AuraInfluence) }, null), value);
 				}
 			}
 
@@ -543,26 +540,26 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", null, null), value);
+					HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", new System.Type[] { typeof(AuraInfluence) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", null, null), value);
+					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", new System.Type[] { typeof(AuraInfluence) }, null), value);
 				}
 			}
 
 			/// <summary>
-			/// This resolves the same "Unregister" lookup as Unregister_AuraInfluence.
+			/// This resolves the "Unregister" overload that takes an EventStimuli.
 			/// </summary>
 			public static event VailActorManager.Hooks.hook_Unregister_EventStimuli Unregister_EventStimuli
 			{
 				add
 				{
-					HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", null, null), value);
+					HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", new System.Type[] { typeof(EventStimuli) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", null, null), value);
+					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", new System.Type[] { typeof(EventStimuli) }, null), value);
 				}
 			}
 
@@ -570,11 +567,11 @@ namespace Sons.Ai.Vail
 			{
 				add
 				{
-					HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", null, null), value);
+					HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", new System.Type[] { typeof(EventStimuli) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", null, null), value);
+					HookManager.Remove((MethodBase)AccessTools.Method(typeof(VailActorManager), "Unregister", new System.Type[] { typeof(EventStimuli) }, null), value);
 				}
 			}
 

@@ -176,19 +176,19 @@ namespace Sons.Ai.Vail
             }
 
             /// <summary>
-            /// Both SetTarget event pairs look the method up by the name "SetTarget" alone, with no
-            /// parameter types. Which overload a hook attaches to depends on how AccessTools
-            /// resolves that name, not on the WorldSimActor or VailActor in the event's name.
+            /// Both SetTarget event pairs look the method up by the name "SetTarget" and the
+            /// WorldSimActor or VailActor parameter type in the event's name, which picks the
+            /// overload a hook attaches to.
             /// </summary>
             public static event VailDebugCamera.Hooks.hook_SetTarget_WorldSimActor SetTarget_WorldSimActor
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(VailDebugCamera), "SetTarget"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(VailDebugCamera), "SetTarget", new System.Type[] { typeof(WorldSimActor) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(VailDebugCamera), "SetTarget"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(VailDebugCamera), "SetTarget", new System.Type[] { typeof(WorldSimActor) }), value);
                 }
             }
 
@@ -196,27 +196,27 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(VailDebugCamera), "SetTarget"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(VailDebugCamera), "SetTarget", new System.Type[] { typeof(WorldSimActor) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(VailDebugCamera), "SetTarget"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(VailDebugCamera), "SetTarget", new System.Type[] { typeof(WorldSimActor) }), value);
                 }
             }
 
             /// <summary>
-            /// This event uses the same name-only lookup as SetTarget_WorldSimActor, with no
-            /// VailActor parameter type passed to AccessTools.
+            /// This event passes the VailActor parameter type to AccessTools, so it targets a
+            /// different overload from SetTarget_WorldSimActor.
             /// </summary>
             public static event VailDebugCamera.Hooks.hook_SetTarget_VailActor SetTarget_VailActor
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(VailDebugCamera), "SetTarget"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(VailDebugCamera), "SetTarget", new System.Type[] { typeof(VailActor) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(VailDebugCamera), "SetTarget"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(VailDebugCamera), "SetTarget", new System.Type[] { typeof(VailActor) }), value);
                 }
             }
 
@@ -224,11 +224,11 @@ namespace Sons.Ai.Vail
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(VailDebugCamera), "SetTarget"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(VailDebugCamera), "SetTarget", new System.Type[] { typeof(VailActor) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(VailDebugCamera), "SetTarget"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(VailDebugCamera), "SetTarget", new System.Type[] { typeof(VailActor) }), value);
                 }
             }
 

@@ -337,14 +337,13 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 		{
 			add
 			{
-				// The three Register event pairs differ only by name and handler type. All of them
-				// look up "Register" by name alone, with no parameter types, so they all go
-				// through the same lookup.
-				HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				// The three Register event pairs differ by name, handler type and the parameter
+				// type they pass to the "Register" lookup, so each patches its own overload.
+				HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(ISimpleSpawner) }), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(ISimpleSpawner) }), (Delegate)value);
 			}
 		}
 
@@ -352,11 +351,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(ISimpleSpawner) }), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(ISimpleSpawner) }), (Delegate)value);
 			}
 		}
 
@@ -364,13 +363,13 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 		{
 			add
 			{
-				// The IVailSpawner variant uses the same name-only lookup as the ISimpleSpawner
-				// variant above.
-				HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				// The IVailSpawner variant looks up the Register overload that takes an
+				// IVailSpawner.
+				HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(IVailSpawner) }), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(IVailSpawner) }), (Delegate)value);
 			}
 		}
 
@@ -378,11 +377,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(IVailSpawner) }), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(IVailSpawner) }), (Delegate)value);
 			}
 		}
 
@@ -390,13 +389,13 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 		{
 			add
 			{
-				// The VailZoneBase variant uses the same name-only lookup as the other Register
-				// events.
-				HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				// The VailZoneBase variant looks up the Register overload that takes a
+				// VailZoneBase.
+				HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(VailZoneBase) }), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(VailZoneBase) }), (Delegate)value);
 			}
 		}
 
@@ -404,11 +403,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(VailZoneBase) }), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register"), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(VailZoneBase) }), (Delegate)value);
 			}
 		}
 

@@ -328,40 +328,39 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         }
 
         /// <summary>
-        /// This event resolves GetCannibalAngerLevel by name alone, passing no parameter types to
-        /// AccessTools. It attaches to whichever method that lookup returns for the name.
+        /// This event resolves GetCannibalAngerLevel by name and its int/float/int/int parameter
+        /// types, so it attaches to that overload.
         /// </summary>
         public static event hook_GetCannibalAngerLevel_int_float_int_int GetCannibalAngerLevel_int_float_int_int
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel), new System.Type[] { typeof(int), typeof(float), typeof(int), typeof(int) }),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel), new System.Type[] { typeof(int), typeof(float), typeof(int), typeof(int) }),
                     value);
         }
 
         /// <summary>
-        /// Same name-only lookup as the event above. Adding and removing therefore also target
-        /// whatever AccessTools resolves for GetCannibalAngerLevel.
+        /// Same lookup as the event above.
         /// </summary>
         public static event hook_GetCannibalAngerLevel_int_float_int_intPrefix GetCannibalAngerLevel_int_float_int_intPrefix
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel), new System.Type[] { typeof(int), typeof(float), typeof(int), typeof(int) }),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel), new System.Type[] { typeof(int), typeof(float), typeof(int), typeof(int) }),
                     value);
         }
 
         /// <summary>
-        /// This uses the same name-only lookup as the GetCannibalAngerLevel_int_float_int_int pair.
-        /// Subscribing both postfix events adds two postfixes to the method that lookup returns.
+        /// This looks GetCannibalAngerLevel up by name only, unlike the
+        /// GetCannibalAngerLevel_int_float_int_int pair.
         /// </summary>
         public static event hook_GetCannibalAngerLevel GetCannibalAngerLevel
         {
@@ -388,19 +387,19 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         }
 
         /// <summary>
-        /// Like the anger-level events, the GetCannibalArmorLevel_int_float pair and the plain
-        /// GetCannibalArmorLevel pair both resolve their target by name only, with no parameter
-        /// types.
+        /// Like the anger-level events, the GetCannibalArmorLevel_int_float pair passes its
+        /// parameter types and the plain GetCannibalArmorLevel pair resolves its target by name
+        /// only.
         /// </summary>
         public static event hook_GetCannibalArmorLevel_int_float GetCannibalArmorLevel_int_float
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel), new System.Type[] { typeof(int), typeof(float) }),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel), new System.Type[] { typeof(int), typeof(float) }),
                     value);
         }
 
@@ -408,17 +407,17 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel), new System.Type[] { typeof(int), typeof(float) }),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel), new System.Type[] { typeof(int), typeof(float) }),
                     value);
         }
 
         /// <summary>
-        /// Subscribing this and GetCannibalArmorLevel_int_float adds two separate handlers to the
-        /// method returned by the same lookup. Each one must be removed through its own event.
+        /// Subscribing this and GetCannibalArmorLevel_int_float adds two separate handlers, this
+        /// one through a name-only lookup. Each one must be removed through its own event.
         /// </summary>
         public static event hook_GetCannibalArmorLevel GetCannibalArmorLevel
         {

@@ -56,19 +56,18 @@ namespace Sons.Ai.Vail
             public static event hook_OnHelicopterPickupPrefix OnHelicopterPickupPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), nameof(OnHelicopterPickup)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), nameof(OnHelicopterPickup)), value); } }
 
             /// <summary>
-            /// AccessTools.Method with only a name picks among the overloads on its own. This event
-            /// and IsWithinHourRange_float_Vector2Int both pass the same name and no parameter
-            /// types.
+            /// This event and IsWithinHourRange_float_Vector2Int pass the same name with different
+            /// parameter types, so each picks its own overload.
             /// </summary>
-            public static event hook_IsWithinHourRange_Vector2Int IsWithinHourRange_Vector2Int { add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange"), value); } }
-            public static event hook_IsWithinHourRange_Vector2IntPrefix IsWithinHourRange_Vector2IntPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange"), value); } }
+            public static event hook_IsWithinHourRange_Vector2Int IsWithinHourRange_Vector2Int { add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange", new System.Type[] { typeof(Vector2Int) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange", new System.Type[] { typeof(Vector2Int) }), value); } }
+            public static event hook_IsWithinHourRange_Vector2IntPrefix IsWithinHourRange_Vector2IntPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange", new System.Type[] { typeof(Vector2Int) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange", new System.Type[] { typeof(Vector2Int) }), value); } }
 
             /// <summary>
-            /// The lookup is identical to the one in IsWithinHourRange_Vector2Int, so both events
-            /// target whichever overload AccessTools resolves.
+            /// The lookup adds a float parameter type to the one in IsWithinHourRange_Vector2Int,
+            /// so it targets the float/Vector2Int overload.
             /// </summary>
-            public static event hook_IsWithinHourRange_float_Vector2Int IsWithinHourRange_float_Vector2Int { add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange"), value); } }
-            public static event hook_IsWithinHourRange_float_Vector2IntPrefix IsWithinHourRange_float_Vector2IntPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange"), value); } }
+            public static event hook_IsWithinHourRange_float_Vector2Int IsWithinHourRange_float_Vector2Int { add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange", new System.Type[] { typeof(float), typeof(Vector2Int) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange", new System.Type[] { typeof(float), typeof(Vector2Int) }), value); } }
+            public static event hook_IsWithinHourRange_float_Vector2IntPrefix IsWithinHourRange_float_Vector2IntPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange", new System.Type[] { typeof(float), typeof(Vector2Int) }), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "IsWithinHourRange", new System.Type[] { typeof(float), typeof(Vector2Int) }), value); } }
 
             public static event hook_IsPointInVillage IsPointInVillage { add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), nameof(IsPointInVillage)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), nameof(IsPointInVillage)), value); } }
             public static event hook_IsPointInVillagePrefix IsPointInVillagePrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), nameof(IsPointInVillage)), value); } remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), nameof(IsPointInVillage)), value); } }

@@ -171,17 +171,16 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 
         public static event hook_Register_VailActor Register_VailActor
         {
-            // The native routine is named Register; the event name adds the parameter type only to
-            // tell it apart, and lookup still uses the bare name, so an overload of Register would
-            // break it.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "Register"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register"), value);
+            // The native routine is named Register; the event name adds the parameter type to tell
+            // it apart, and the lookup passes that type, so it picks the VailActor overload.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(VailActor) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(VailActor) }), value);
         }
 
         public static event hook_Register_VailActorPrefix Register_VailActorPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "Register"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(VailActor) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailWorldSimulation), "Register", new Type[] { typeof(VailActor) }), value);
         }
 
         public static event hook_RegisterInternal RegisterInternal

@@ -90,14 +90,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsRelevant_Vector3_AreaMask_float IsRelevant_Vector3_AreaMask_float
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", new System.Type[] { typeof(UnityEngine.Vector3), typeof(Sons.Areas.AreaMask), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", new System.Type[] { typeof(UnityEngine.Vector3), typeof(Sons.Areas.AreaMask), typeof(float) }, null), value);
             }
 
             public static event hook_IsRelevant_Vector3_AreaMask_floatPrefix IsRelevant_Vector3_AreaMask_floatPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", new System.Type[] { typeof(UnityEngine.Vector3), typeof(Sons.Areas.AreaMask), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", new System.Type[] { typeof(UnityEngine.Vector3), typeof(Sons.Areas.AreaMask), typeof(float) }, null), value);
             }
 
             /// <summary>
@@ -122,14 +122,14 @@ namespace Sons.Ai.Vail
             /// </summary>
             public static event hook_IsRelevant_Vector3_Vector3_float IsRelevant_Vector3_Vector3_float
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float) }, null), value);
             }
 
             public static event hook_IsRelevant_Vector3_Vector3_floatPrefix IsRelevant_Vector3_Vector3_floatPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", null, null), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float) }, null), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WorldSimActor), "IsRelevant", new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float) }, null), value);
             }
 
             public static event hook_GetDebugOrder GetDebugOrder

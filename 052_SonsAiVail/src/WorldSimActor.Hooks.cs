@@ -128,24 +128,24 @@ public partial class WorldSimActor
         }
 
         /// <summary>
-        /// The overload-specific event names below all resolve the target by the bare name
-        /// AddSentiment, with no parameter types given to AccessTools.
+        /// The MonoBehaviourStimuli pair below gives AccessTools its parameter types; the Type pair
+        /// after it resolves the target by the bare name AddSentiment.
         /// </summary>
         public static event hook_AddSentiment_MonoBehaviourStimuli_float_bool AddSentiment_MonoBehaviourStimuli_float_bool
         {
-            add { HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment"), value); }
-            remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment"), value); }
+            add { HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment", new System.Type[] { typeof(global::Sons.Ai.Vail.MonoBehaviourStimuli), typeof(float), typeof(bool) }), value); }
+            remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment", new System.Type[] { typeof(global::Sons.Ai.Vail.MonoBehaviourStimuli), typeof(float), typeof(bool) }), value); }
         }
 
         public static event hook_AddSentiment_MonoBehaviourStimuli_float_boolPrefix AddSentiment_MonoBehaviourStimuli_float_boolPrefix
         {
-            add { HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment"), value); }
-            remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment"), value); }
+            add { HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment", new System.Type[] { typeof(global::Sons.Ai.Vail.MonoBehaviourStimuli), typeof(float), typeof(bool) }), value); }
+            remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment", new System.Type[] { typeof(global::Sons.Ai.Vail.MonoBehaviourStimuli), typeof(float), typeof(bool) }), value); }
         }
 
         /// <summary>
-        /// This pair uses the same lookup string as the MonoBehaviourStimuli pair above, so the
-        /// four AddSentiment events share one name-based target lookup.
+        /// This pair uses the same lookup string as the MonoBehaviourStimuli pair above, but no
+        /// parameter types.
         /// </summary>
         public static event hook_AddSentiment_Type_float_bool AddSentiment_Type_float_bool
         {

@@ -98,13 +98,13 @@ namespace Sons.Ai.Vail.StimuliTypes
 
             public static event hook_Validate Validate
             {
-        		      add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ActorGroupStimuli), nameof(Validate), null, null), value);
-        		      remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ActorGroupStimuli), nameof(Validate), null, null), value);
+        		      add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ActorGroupStimuli), nameof(Validate), new Type[] { typeof(VailActor) }, null), value);
+        		      remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ActorGroupStimuli), nameof(Validate), new Type[] { typeof(VailActor) }, null), value);
         	   }
             public static event hook_ValidatePrefix ValidatePrefix
             {
-                add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ActorGroupStimuli), nameof(Validate), null, null), value);
-                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ActorGroupStimuli), nameof(Validate), null, null), value);
+                add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ActorGroupStimuli), nameof(Validate), new Type[] { typeof(VailActor) }, null), value);
+                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ActorGroupStimuli), nameof(Validate), new Type[] { typeof(VailActor) }, null), value);
             }
         }
         

@@ -513,14 +513,14 @@ public class GolfCartStimuli : MonoBehaviourStimuli
 
         public static event hook_Validate Validate
         {
-            add { HookManager.AddPostfix(Target("Validate"), value); }
-            remove { HookManager.Remove(Target("Validate"), value); }
+            add { HookManager.AddPostfix(AccessTools.Method(typeof(GolfCartStimuli), "Validate", new Type[] { typeof(VailActor) }), value); }
+            remove { HookManager.Remove(AccessTools.Method(typeof(GolfCartStimuli), "Validate", new Type[] { typeof(VailActor) }), value); }
         }
 
         public static event hook_ValidatePrefix ValidatePrefix
         {
-            add { HookManager.AddPrefix(Target("Validate"), value); }
-            remove { HookManager.Remove(Target("Validate"), value); }
+            add { HookManager.AddPrefix(AccessTools.Method(typeof(GolfCartStimuli), "Validate", new Type[] { typeof(VailActor) }), value); }
+            remove { HookManager.Remove(AccessTools.Method(typeof(GolfCartStimuli), "Validate", new Type[] { typeof(VailActor) }), value); }
         }
 
         public static event hook_IsTargetInCart IsTargetInCart

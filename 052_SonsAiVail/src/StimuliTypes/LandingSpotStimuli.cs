@@ -149,11 +149,11 @@ public class LandingSpotStimuli : MonoBehaviourStimuli
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(LandingSpotStimuli), "Validate"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(LandingSpotStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(LandingSpotStimuli), "Validate"), value);
+				HookManager.Remove(AccessTools.Method(typeof(LandingSpotStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
 			}
 		}
 
@@ -161,11 +161,11 @@ public class LandingSpotStimuli : MonoBehaviourStimuli
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(LandingSpotStimuli), "Validate"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(LandingSpotStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(LandingSpotStimuli), "Validate"), value);
+				HookManager.Remove(AccessTools.Method(typeof(LandingSpotStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
 			}
 		}
 	}

@@ -198,22 +198,22 @@ public class RobbyEmoteStimuli : MonoBehaviourStimuli
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(RobbyEmoteStimuli), "Validate"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(RobbyEmoteStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(RobbyEmoteStimuli), "Validate"), value);
+                HookManager.Remove(AccessTools.Method(typeof(RobbyEmoteStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
             }
         }
         public static event hook_ValidatePrefix ValidatePrefix
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(RobbyEmoteStimuli), "Validate"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(RobbyEmoteStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(RobbyEmoteStimuli), "Validate"), value);
+                HookManager.Remove(AccessTools.Method(typeof(RobbyEmoteStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
             }
         }
     }

@@ -168,11 +168,11 @@ public class VirginiaEmoteStimuli : MonoBehaviourStimuli
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(VirginiaEmoteStimuli), "Validate"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(VirginiaEmoteStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VirginiaEmoteStimuli), "Validate"), value);
+				HookManager.Remove(AccessTools.Method(typeof(VirginiaEmoteStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
 			}
 		}
 
@@ -180,11 +180,11 @@ public class VirginiaEmoteStimuli : MonoBehaviourStimuli
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(VirginiaEmoteStimuli), "Validate"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(VirginiaEmoteStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VirginiaEmoteStimuli), "Validate"), value);
+				HookManager.Remove(AccessTools.Method(typeof(VirginiaEmoteStimuli), "Validate", new Type[] { typeof(VailActor) }), value);
 			}
 		}
 

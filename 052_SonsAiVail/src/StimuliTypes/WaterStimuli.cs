@@ -379,11 +379,11 @@ public class WaterStimuli : ConsumableStimuli
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(WaterStimuli), "Validate", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(WaterStimuli), "Validate", new Type[] { typeof(Sons.Ai.Vail.VailActor) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WaterStimuli), "Validate", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(WaterStimuli), "Validate", new Type[] { typeof(Sons.Ai.Vail.VailActor) }, null), value);
 			}
 		}
 
@@ -391,11 +391,11 @@ public class WaterStimuli : ConsumableStimuli
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(WaterStimuli), "Validate", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(WaterStimuli), "Validate", new Type[] { typeof(Sons.Ai.Vail.VailActor) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(WaterStimuli), "Validate", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(WaterStimuli), "Validate", new Type[] { typeof(Sons.Ai.Vail.VailActor) }, null), value);
 			}
 		}
 

@@ -708,18 +708,18 @@ public class WaypointPath : global::PathBoundsList
         public delegate void hook_IsValid_int(WaypointPath self, int pointIndex);
 
         /// <summary>
-        /// This resolves to the same IsValid lookup as the event above, not to the Int32 overload.
-        /// So the pointIndex parameter may not bind.
+        /// This passes the Int32 parameter type, so it resolves to the IsValid overload that takes
+        /// pointIndex.
         /// </summary>
         public static event hook_IsValid_int IsValid_int
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(WaypointPath), "IsValid", (Type[])(null), (Type[])(null)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(WaypointPath), "IsValid", new Type[] { typeof(int) }, (Type[])(null)), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(WaypointPath), "IsValid", (Type[])(null), (Type[])(null)), value);
+                HookManager.Remove(AccessTools.Method(typeof(WaypointPath), "IsValid", new Type[] { typeof(int) }, (Type[])(null)), value);
             }
         }
 
@@ -727,18 +727,17 @@ public class WaypointPath : global::PathBoundsList
         public delegate bool hook_IsValid_intPrefix(WaypointPath self, int pointIndex);
 
         /// <summary>
-        /// Same lookup as IsValidPrefix, so a prefix added here targets whatever method that lookup
-        /// resolves to.
+        /// Same lookup as IsValid_int, so a prefix added here targets the Int32 overload.
         /// </summary>
         public static event hook_IsValid_intPrefix IsValid_intPrefix
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(WaypointPath), "IsValid", (Type[])(null), (Type[])(null)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(WaypointPath), "IsValid", new Type[] { typeof(int) }, (Type[])(null)), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(WaypointPath), "IsValid", (Type[])(null), (Type[])(null)), value);
+                HookManager.Remove(AccessTools.Method(typeof(WaypointPath), "IsValid", new Type[] { typeof(int) }, (Type[])(null)), value);
             }
         }
 

@@ -77,11 +77,11 @@ public partial class WaypointPathStimuli : MonoBehaviourStimuli
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WaypointPathStimuli), nameof(global::Sons.Ai.Vail.StimuliTypes.WaypointPathStimuli.Validate)), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WaypointPathStimuli), nameof(global::Sons.Ai.Vail.StimuliTypes.WaypointPathStimuli.Validate), new Type[] { typeof(VailActor) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WaypointPathStimuli), nameof(global::Sons.Ai.Vail.StimuliTypes.WaypointPathStimuli.Validate)), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WaypointPathStimuli), nameof(global::Sons.Ai.Vail.StimuliTypes.WaypointPathStimuli.Validate), new Type[] { typeof(VailActor) }), value);
 			}
 		}
 
@@ -89,11 +89,11 @@ public partial class WaypointPathStimuli : MonoBehaviourStimuli
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WaypointPathStimuli), nameof(global::Sons.Ai.Vail.StimuliTypes.WaypointPathStimuli.Validate)), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WaypointPathStimuli), nameof(global::Sons.Ai.Vail.StimuliTypes.WaypointPathStimuli.Validate), new Type[] { typeof(VailActor) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WaypointPathStimuli), nameof(global::Sons.Ai.Vail.StimuliTypes.WaypointPathStimuli.Validate)), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WaypointPathStimuli), nameof(global::Sons.Ai.Vail.StimuliTypes.WaypointPathStimuli.Validate), new Type[] { typeof(VailActor) }), value);
 			}
 		}
 
