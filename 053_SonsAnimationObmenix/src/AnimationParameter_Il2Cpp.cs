@@ -290,9 +290,10 @@ namespace Sons.Animation.Obmenix
             public static event hook_Equals_AnimationParameter Equals_AnimationParameter
             {
                 // Each add registers the delegate as a Harmony postfix on the method found by
-                // name. Remove needs the same delegate instance to unregister it.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
+                // name and parameter types. Remove needs the same delegate instance to
+                // unregister it.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
             }
             
             /// <summary>
@@ -302,24 +303,24 @@ namespace Sons.Animation.Obmenix
             public static event hook_Equals_AnimationParameterPrefix Equals_AnimationParameterPrefix
             {
                 // Registers as a prefix on the same method that the postfix event above uses.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
             }
             
             /// <summary>
-            /// This event and Equals_AnimationParameter both look up "Equals" by name only, with no
-            /// parameter types. Both therefore attach to whichever method that lookup returns.
+            /// This event and Equals_AnimationParameter both look up "Equals" by name and parameter
+            /// types, so each attaches to its own overload.
             /// </summary>
             public static event hook_Equals_Object Equals_Object
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(object) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(object) }), value);
             }
             
             public static event hook_Equals_ObjectPrefix Equals_ObjectPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(object) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(object) }), value);
             }
             
             /// <summary>
