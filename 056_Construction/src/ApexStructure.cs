@@ -748,14 +748,14 @@ namespace Construction
             public delegate bool hook_CalcMaxElementsPrefix(ApexStructure self, StructureElement prefab);
             public static event hook_CalcMaxElements CalcMaxElements
             {
-                add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ApexStructure), nameof(CalcMaxElements)), value); }
-                remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ApexStructure), nameof(CalcMaxElements)), value); }
+                add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(ApexStructure), nameof(CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value); }
+                remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ApexStructure), nameof(CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value); }
             }
 
             public static event hook_CalcMaxElementsPrefix CalcMaxElementsPrefix
             {
-                add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ApexStructure), nameof(CalcMaxElements)), value); }
-                remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ApexStructure), nameof(CalcMaxElements)), value); }
+                add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(ApexStructure), nameof(CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value); }
+                remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(ApexStructure), nameof(CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value); }
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]

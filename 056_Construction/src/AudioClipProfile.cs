@@ -119,10 +119,10 @@ namespace Construction
             {
                 add
                 {
-                    // Every hook here resolves its target by name alone; for overloaded names like
-                    // Play and PlayFMODEvent, AccessTools.Method with no parameter types matches
-                    // by name only and can pick a different overload than the one the delegate's
-                    // signature describes.
+                    // This hook resolves its target by name alone; for an overloaded name like
+                    // Play, AccessTools.Method with no parameter types matches by name only and
+                    // can pick a different overload than the one the delegate's signature
+                    // describes.
                     HookManager.AddPostfix(
                         AccessTools.Method(typeof(AudioClipProfile), "Play", null, null),
                         value);
@@ -149,40 +149,40 @@ namespace Construction
             {
                 add {
                     HookManager.AddPostfix(
-                        AccessTools.Method(typeof(AudioClipProfile), "Play"), value);
+                        AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Transform), typeof(bool) }), value);
                 }
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(AudioClipProfile), "Play"), value);
+                    AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Transform), typeof(bool) }), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_Play_Transform_boolPrefix Play_Transform_boolPrefix
             {
                 add {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(AudioClipProfile), "Play"),
+                    HookManager.AddPrefix(AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Transform), typeof(bool) }),
                         value);
                 }
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(AudioClipProfile), "Play"), value);
+                    AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Transform), typeof(bool) }), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_Play_Vector3_bool Play_Vector3_bool
             {
                 add {
                     HookManager.AddPostfix(
-                        AccessTools.Method(typeof(AudioClipProfile), "Play"), value);
+                        AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Vector3), typeof(bool) }), value);
                 }
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(AudioClipProfile), "Play"), value);
+                    AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Vector3), typeof(bool) }), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_Play_Vector3_boolPrefix Play_Vector3_boolPrefix
             {
                 add {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(AudioClipProfile), "Play"),
+                    HookManager.AddPrefix(AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Vector3), typeof(bool) }),
                         value);
                 }
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(AudioClipProfile), "Play"), value);
+                    AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Vector3), typeof(bool) }), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_PlayFMODEvent_Transform_string_bool PlayFMODEvent_Transform_string_bool
@@ -191,13 +191,13 @@ namespace Construction
                 {
                     HookManager.AddPostfix(
                         AccessTools.Method(typeof(AudioClipProfile),
-                            "PlayFMODEvent", null, null), value);
+                            "PlayFMODEvent", new Type[] { typeof(Transform), typeof(string), typeof(bool) }, null), value);
                 }
 
                 remove =>
                     HookManager.Remove(
                         AccessTools.Method(typeof(AudioClipProfile), "PlayFMODEvent",
-                            null, null), value);
+                            new Type[] { typeof(Transform), typeof(string), typeof(bool) }, null), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_PlayFMODEvent_Transform_string_boolPrefix
@@ -207,12 +207,12 @@ namespace Construction
                 {
                     HookManager.AddPrefix(
                         AccessTools.Method(typeof(AudioClipProfile), "PlayFMODEvent",
-                            null, null), value);
+                            new Type[] { typeof(Transform), typeof(string), typeof(bool) }, null), value);
                 }
                 remove =>
                     HookManager.Remove(
                         AccessTools.Method(typeof(AudioClipProfile), "PlayFMODEvent",
-                            null, null), value);
+                            new Type[] { typeof(Transform), typeof(string), typeof(bool) }, null), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_PlayFMODEvent_Vector3_string_bool
@@ -222,13 +222,13 @@ namespace Construction
                 {
                     HookManager.AddPostfix(
                         AccessTools.Method(typeof(AudioClipProfile),
-                            "PlayFMODEvent", null, null), value);
+                            "PlayFMODEvent", new Type[] { typeof(Vector3), typeof(string), typeof(bool) }, null), value);
                 }
 
                 remove =>
                     HookManager.Remove(
                         AccessTools.Method(typeof(AudioClipProfile), "PlayFMODEvent",
-                            null, null), value);
+                            new Type[] { typeof(Vector3), typeof(string), typeof(bool) }, null), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_PlayFMODEvent_Vector3_string_boolPrefix
@@ -238,12 +238,12 @@ namespace Construction
                 {
                     HookManager.AddPrefix(
                         AccessTools.Method(typeof(AudioClipProfile), "PlayFMODEvent",
-                            null, null), value);
+                            new Type[] { typeof(Vector3), typeof(string), typeof(bool) }, null), value);
                 }
                 remove =>
                     HookManager.Remove(
                         AccessTools.Method(typeof(AudioClipProfile), "PlayFMODEvent",
-                            null, null), value);
+                            new Type[] { typeof(Vector3), typeof(string), typeof(bool) }, null), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_TryGetEventInstance TryGetEventInstance

@@ -89,29 +89,29 @@ public static partial class Hooks
         }
 
         /// <summary>
-        /// This event and HasStructureAtDir_BeamDirections_IStructure name the same method,
-        /// HasStructureAtDir. The suffixes on the delegate types follow the parameter lists of the
+        /// This event and HasStructureAtDir_BeamDirections_IStructure look up the same name,
+        /// HasStructureAtDir, each with its own parameter types. The suffixes on the delegate types follow the parameter lists of the
         /// two overloads.
         /// </summary>
         public static event hook_HasStructureAtDir_BeamDirections HasStructureAtDir_BeamDirections
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir", new System.Type[] { typeof(global::Construction.BeamDirections) }), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir", new System.Type[] { typeof(global::Construction.BeamDirections) }), value);
             }
         }
 
         public static event hook_HasStructureAtDir_BeamDirectionsPrefix HasStructureAtDir_BeamDirectionsPrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir", new System.Type[] { typeof(global::Construction.BeamDirections) }), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir", new System.Type[] { typeof(global::Construction.BeamDirections) }), value);
             }
         }
 
@@ -139,27 +139,27 @@ public static partial class Hooks
 
         /// <summary>
         /// This is the overload variant taking an IStructure as well. Its add and remove accessors
-        /// use the same method lookup as the single-parameter variant above.
+        /// look up that overload by its parameter types.
         /// </summary>
         public static event hook_HasStructureAtDir_BeamDirections_IStructure HasStructureAtDir_BeamDirections_IStructure
         {
             add {
-                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir", new System.Type[] { typeof(global::Construction.BeamDirections), typeof(global::Construction.IStructure) }), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir", new System.Type[] { typeof(global::Construction.BeamDirections), typeof(global::Construction.IStructure) }), value);
             }
         }
 
         public static event hook_HasStructureAtDir_BeamDirections_IStructurePrefix HasStructureAtDir_BeamDirections_IStructurePrefix
         {
             add {
-                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir", new System.Type[] { typeof(global::Construction.BeamDirections), typeof(global::Construction.IStructure) }), value);
             }
 
             remove {
-                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir"), value);
+                HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "HasStructureAtDir", new System.Type[] { typeof(global::Construction.BeamDirections), typeof(global::Construction.IStructure) }), value);
             }
         }
 

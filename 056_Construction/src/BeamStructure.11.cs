@@ -280,40 +280,37 @@ namespace Construction
 
             /// <summary>
             /// The _Vector3 and _Directions events both look up
-            /// "Construction_IPilarSupport_GetPilarSnapPos" by name alone, with no parameter types.
-            /// Only the handler delegate type differs between the two pairs.
+            /// "Construction_IPilarSupport_GetPilarSnapPos" by name and their own parameter types,
+            /// so each pair hooks its own overload.
             /// </summary>
             public static event hook_Construction_IPilarSupport_GetPilarSnapPos_Vector3 Construction_IPilarSupport_GetPilarSnapPos_Vector3
             {
-                // This lookup passes no argument types. Which GetPilarSnapPos is hooked is decided
-                // by the name lookup, not by the event's suffix.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos"), value);
+                // This lookup passes the Vector3 argument type, so it hooks that GetPilarSnapPos.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos", new System.Type[] { typeof(UnityEngine.Vector3) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos", new System.Type[] { typeof(UnityEngine.Vector3) }), value);
             }
 
             public static event hook_Construction_IPilarSupport_GetPilarSnapPos_Vector3Prefix Construction_IPilarSupport_GetPilarSnapPos_Vector3Prefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos", new System.Type[] { typeof(UnityEngine.Vector3) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos", new System.Type[] { typeof(UnityEngine.Vector3) }), value);
             }
 
 
             /// <summary>
             /// This pair uses the same name string as the _Vector3 pair above. Its suffix names the
-            /// Directions form, but that form is not selected by the lookup itself.
+            /// Directions form, which the lookup selects by its parameter type.
             /// </summary>
             public static event hook_Construction_IPilarSupport_GetPilarSnapPos_Directions Construction_IPilarSupport_GetPilarSnapPos_Directions
             {
-                // The lookup is identical to the _Vector3 postfix. Adding to both events hooks
-                // whatever method this name resolves to, once per handler.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos", new System.Type[] { typeof(Directions) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos", new System.Type[] { typeof(Directions) }), value);
             }
 
             public static event hook_Construction_IPilarSupport_GetPilarSnapPos_DirectionsPrefix Construction_IPilarSupport_GetPilarSnapPos_DirectionsPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos", new System.Type[] { typeof(Directions) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(BeamStructure), "Construction_IPilarSupport_GetPilarSnapPos", new System.Type[] { typeof(Directions) }), value);
             }
 
 

@@ -736,13 +736,13 @@ namespace Construction {
 			}
 
 			public static event hook_CalcMaxElements CalcMaxElements {
-				add => HookManager.AddPostfix(AccessTools.Method(typeof(BridgeFloorStructure), "CalcMaxElements"), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(BridgeFloorStructure), "CalcMaxElements"), value);
+				add => HookManager.AddPostfix(AccessTools.Method(typeof(BridgeFloorStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(BridgeFloorStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
 			}
 
 			public static event hook_CalcMaxElementsPrefix CalcMaxElementsPrefix {
-				add => HookManager.AddPrefix(AccessTools.Method(typeof(BridgeFloorStructure), "CalcMaxElements"), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(BridgeFloorStructure), "CalcMaxElements"), value);
+				add => HookManager.AddPrefix(AccessTools.Method(typeof(BridgeFloorStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(BridgeFloorStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
 			}
 
 			public static event hook_CalcMissingElements CalcMissingElements {
@@ -756,13 +756,13 @@ namespace Construction {
 			}
 
 			public static event hook_AddElement AddElement {
-				add => HookManager.AddPostfix(AccessTools.Method(typeof(BridgeFloorStructure), "AddElement"), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(BridgeFloorStructure), "AddElement"), value);
+				add => HookManager.AddPostfix(AccessTools.Method(typeof(BridgeFloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(BridgeFloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 
 			public static event hook_AddElementPrefix AddElementPrefix {
-				add => HookManager.AddPrefix(AccessTools.Method(typeof(BridgeFloorStructure), "AddElement"), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(BridgeFloorStructure), "AddElement"), value);
+				add => HookManager.AddPrefix(AccessTools.Method(typeof(BridgeFloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(BridgeFloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 
 			public static event hook_AddSaggingToElementPosition AddSaggingToElementPosition {

@@ -419,66 +419,66 @@ namespace Construction
             }
 
             /// <summary>
-            /// The lookup passes the name "ValidateFilters" with no parameter types, the same
-            /// arguments that the ElementProfile events below pass.
+            /// The lookup passes the name "ValidateFilters" with the TargetInfo and ModuleProfile
+            /// parameter types, so it does not match the ElementProfile overload below.
             /// </summary>
             public static event hook_ValidateFilters_TargetInfo_ModuleProfile ValidateFilters_TargetInfo_ModuleProfile
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", (System.Type[])null, (System.Type[])null), (Delegate)(object)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", new Type[] { typeof(TargetInfo), typeof(ModuleProfile) }, (System.Type[])null), (Delegate)(object)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", (System.Type[])null, (System.Type[])null), (Delegate)(object)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", new Type[] { typeof(TargetInfo), typeof(ModuleProfile) }, (System.Type[])null), (Delegate)(object)value);
                 }
             }
 
             /// <summary>
-            /// Handlers run before ValidateFilters as a prefix. The lookup is the same name-only
-            /// lookup as the postfix event above.
+            /// Handlers run before ValidateFilters as a prefix. The lookup is the same as in the
+            /// postfix event above.
             /// </summary>
             public static event hook_ValidateFilters_TargetInfo_ModuleProfilePrefix ValidateFilters_TargetInfo_ModuleProfilePrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", (System.Type[])null, (System.Type[])null), (Delegate)(object)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", new Type[] { typeof(TargetInfo), typeof(ModuleProfile) }, (System.Type[])null), (Delegate)(object)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", (System.Type[])null, (System.Type[])null), (Delegate)(object)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", new Type[] { typeof(TargetInfo), typeof(ModuleProfile) }, (System.Type[])null), (Delegate)(object)value);
                 }
             }
 
             /// <summary>
-            /// The lookup arguments are identical to those of the TargetInfo events, so the event
-            /// name alone tells the two apart here.
+            /// The lookup passes the ElementProfile and ModuleProfile parameter types, so it targets
+            /// a different overload from the TargetInfo events.
             /// </summary>
             public static event hook_ValidateFilters_ElementProfile_ModuleProfile ValidateFilters_ElementProfile_ModuleProfile
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", (System.Type[])null, (System.Type[])null), (Delegate)(object)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", new Type[] { typeof(ElementProfile), typeof(ModuleProfile) }, (System.Type[])null), (Delegate)(object)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", (System.Type[])null, (System.Type[])null), (Delegate)(object)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", new Type[] { typeof(ElementProfile), typeof(ModuleProfile) }, (System.Type[])null), (Delegate)(object)value);
                 }
             }
 
             /// <summary>
-            /// Handlers run before ValidateFilters as a prefix. The lookup is the same name-only
-            /// lookup as the other ValidateFilters events.
+            /// Handlers run before ValidateFilters as a prefix. The lookup is the same as in the
+            /// postfix event above.
             /// </summary>
             public static event hook_ValidateFilters_ElementProfile_ModuleProfilePrefix ValidateFilters_ElementProfile_ModuleProfilePrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", (System.Type[])null, (System.Type[])null), (Delegate)(object)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", new Type[] { typeof(ElementProfile), typeof(ModuleProfile) }, (System.Type[])null), (Delegate)(object)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", (System.Type[])null, (System.Type[])null), (Delegate)(object)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionModule), "ValidateFilters", new Type[] { typeof(ElementProfile), typeof(ModuleProfile) }, (System.Type[])null), (Delegate)(object)value);
                 }
             }
 

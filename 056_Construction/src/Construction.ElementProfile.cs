@@ -387,10 +387,10 @@ public partial class ElementProfile : ScriptableObject
         /// </summary>
         public static event hook_GetQuarterCutProfile_int GetQuarterCutProfile_int
         {
-            // The method is found by name alone, with no parameter types given, so this event and
-            // the float overload's event both resolve through the same name lookup.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile"), value);
+            // The method is found by name and parameter types, so this event and the float
+            // overload's event each resolve their own overload.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile", new System.Type[] { typeof(int) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile", new System.Type[] { typeof(int) }), value);
         }
 
         /// <summary>
@@ -398,9 +398,10 @@ public partial class ElementProfile : ScriptableObject
         /// </summary>
         public static event hook_GetQuarterCutProfile_intPrefix GetQuarterCutProfile_intPrefix
         {
-            // Like the int overload's postfix, this prefix resolves the method by name only.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile"), value);
+            // Like the int overload's postfix, this prefix resolves the method by name and
+            // parameter types.
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile", new System.Type[] { typeof(int) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile", new System.Type[] { typeof(int) }), value);
         }
 
         /// <summary>
@@ -408,9 +409,10 @@ public partial class ElementProfile : ScriptableObject
         /// </summary>
         public static event hook_GetQuarterCutProfile_float_refInt32 GetQuarterCutProfile_float_refInt32
         {
-            // Resolved by the same name-only lookup as the int overload's events.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile"), value);
+            // Resolved by name and parameter types, so it targets the float overload, not the int
+            // one.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile", new System.Type[] { typeof(float), typeof(int).MakeByRefType() }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile", new System.Type[] { typeof(float), typeof(int).MakeByRefType() }), value);
         }
 
         /// <summary>
@@ -418,9 +420,9 @@ public partial class ElementProfile : ScriptableObject
         /// </summary>
         public static event hook_GetQuarterCutProfile_float_refInt32Prefix GetQuarterCutProfile_float_refInt32Prefix
         {
-            // Resolved by the same name-only lookup as the int overload's prefix.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile"), value);
+            // Resolved by the same lookup as the float overload's postfix.
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile", new System.Type[] { typeof(float), typeof(int).MakeByRefType() }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetQuarterCutProfile", new System.Type[] { typeof(float), typeof(int).MakeByRefType() }), value);
         }
 
         /// <summary>
@@ -464,10 +466,10 @@ public partial class ElementProfile : ScriptableObject
         /// </summary>
         public static event hook_GetElementTemplate_IStructure GetElementTemplate_IStructure
         {
-            // The method is found by name alone, the same way as for the TargetInfo overload's
-            // events.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate"), value);
+            // The method is found by name and parameter types, so it does not match the
+            // TargetInfo overload.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate", new System.Type[] { typeof(IStructure) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate", new System.Type[] { typeof(IStructure) }), value);
         }
 
         /// <summary>
@@ -475,8 +477,8 @@ public partial class ElementProfile : ScriptableObject
         /// </summary>
         public static event hook_GetElementTemplate_IStructurePrefix GetElementTemplate_IStructurePrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate", new System.Type[] { typeof(IStructure) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate", new System.Type[] { typeof(IStructure) }), value);
         }
 
         /// <summary>
@@ -484,9 +486,9 @@ public partial class ElementProfile : ScriptableObject
         /// </summary>
         public static event hook_GetElementTemplate_TargetInfo_StructureElement GetElementTemplate_TargetInfo_StructureElement
         {
-            // Resolved by the same name-only lookup as the IStructure overload's events.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate"), value);
+            // Resolved by name and parameter types, so it does not match the IStructure overload.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate", new System.Type[] { typeof(TargetInfo), typeof(StructureElement) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate", new System.Type[] { typeof(TargetInfo), typeof(StructureElement) }), value);
         }
 
         /// <summary>
@@ -494,8 +496,8 @@ public partial class ElementProfile : ScriptableObject
         /// </summary>
         public static event hook_GetElementTemplate_TargetInfo_StructureElementPrefix GetElementTemplate_TargetInfo_StructureElementPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate", new System.Type[] { typeof(TargetInfo), typeof(StructureElement) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(ElementProfile), "GetElementTemplate", new System.Type[] { typeof(TargetInfo), typeof(StructureElement) }), value);
         }
 
         /// <summary>

@@ -10,18 +10,17 @@ namespace Construction
 		{
 			/// <summary>
 			/// Prefix hooks on Register run before the game's own Register body; this one and the
-			/// other Register prefixes all patch the same method that AccessTools.Method finds by
-			/// name alone.
+			/// other Register prefixes each patch the overload that AccessTools.Method finds by name
+			/// and parameter types.
 			/// </summary>
 			public static event hook_Register_IIdleStateUpdateReceiver_intPrefix Register_IIdleStateUpdateReceiver_intPrefix
 			{
-				// AccessTools.Method is given no parameter types, so every Register event here
-				// resolves to the same single method whatever receiver type its name mentions; if
-				// Register has several overloads, the lookup cannot tell them apart.
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
+				// AccessTools.Method is given the parameter types, so each Register event here
+				// resolves to the overload whose receiver type its name mentions.
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IIdleStateUpdateReceiver), typeof(System.Int32) }), value); }
 				// Removal must look up the same MethodInfo that the add used, or HookManager
 				// cannot match the handler to the patch it was attached to.
-				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IIdleStateUpdateReceiver), typeof(System.Int32) }), value); }
 			}
 
 			/// <summary>
@@ -30,36 +29,35 @@ namespace Construction
 			/// </summary>
 			public static event hook_Register_IBeginPlaceActionReceiver Register_IBeginPlaceActionReceiver
 			{
-				// Uses the same Register lookup as the prefix events above, so a postfix here also
-				// fires for every Register call, not only the one the event name refers to.
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
+				// Looks up Register by name and parameter types, so a postfix here fires only for
+				// the overload the event name refers to.
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IBeginPlaceActionReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IBeginPlaceActionReceiver) }), value); }
 			}
 
 			/// <summary>
-			/// This prefix and the other Register prefixes end up on one method, so each of their
-			/// handlers runs on every Register call.
+			/// This prefix and the other Register prefixes each go on their own overload, so a
+			/// handler runs only on calls to that overload.
 			/// </summary>
 			public static event hook_Register_IBeginPlaceActionReceiverPrefix Register_IBeginPlaceActionReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IBeginPlaceActionReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IBeginPlaceActionReceiver) }), value); }
 			}
 
 			/// <summary>
-			/// Same Register target as the other Register events; the event name says which
-			/// receiver is meant, but the lookup does not.
+			/// The event name and the lookup's parameter types both say which receiver is meant.
 			/// </summary>
 			public static event hook_Register_IStoppedPlaceActionReceiver Register_IStoppedPlaceActionReceiver
 			{
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IStoppedPlaceActionReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IStoppedPlaceActionReceiver) }), value); }
 			}
 
 			public static event hook_Register_IStoppedPlaceActionReceiverPrefix Register_IStoppedPlaceActionReceiverPrefix
 			{
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register)), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IStoppedPlaceActionReceiver) }), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(Register), new System.Type[] { typeof(Construction.IStoppedPlaceActionReceiver) }), value); }
 			}
 
 			/// <summary>
@@ -342,8 +340,7 @@ namespace Construction
 			/// </summary>
 			public static event hook_ApplyOneHitTreeCuttingSetting ApplyOneHitTreeCuttingSetting
 			{
-				// Lookup by name alone with AccessTools.Method, as for every other event in this
-				// class.
+				// Lookup by name alone with AccessTools.Method.
 				add { HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), nameof(ApplyOneHitTreeCuttingSetting)), value); }
 				remove { HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), nameof(ApplyOneHitTreeCuttingSetting)), value); }
 			}

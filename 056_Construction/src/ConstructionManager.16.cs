@@ -161,8 +161,8 @@ public partial class ConstructionManager : MonoBehaviour
 			/// <summary>
 			/// Hooks on PredictedSnapPointRepository, covering its lifecycle (Init, OnDestroy),
 			/// cache clearing, lookups, occlusion checks and snap point registration. The event and
-			/// delegate names below spell out the parameter list they are meant for, but the method
-			/// is still looked up by name alone.
+			/// delegate names below spell out the parameter list they are meant for; only the
+			/// RegisterSnapPoint and Vector3/Transform CheckOcclusionFree lookups also pass it.
 			/// </summary>
 			public static event hook_Init Init
 			{
@@ -310,9 +310,10 @@ public partial class ConstructionManager : MonoBehaviour
 				}
 			}
 			/// <summary>
-			/// Both CheckOcclusionFree events, the PredictedTarget form and the Vector3/Transform
-			/// form, pass only the name "CheckOcclusionFree" to AccessTools. Which overload they
-			/// attach to is therefore decided by that name lookup, not by the event's name.
+			/// The PredictedTarget CheckOcclusionFree events pass only the name "CheckOcclusionFree"
+			/// to AccessTools. Which overload they attach to is therefore decided by that name
+			/// lookup, not by the event's name. The Vector3/Transform events also pass their
+			/// parameter types.
 			/// </summary>
 			public static event hook_CheckOcclusionFree_PredictedTarget CheckOcclusionFree_PredictedTarget
 			{
@@ -340,22 +341,22 @@ public partial class ConstructionManager : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree", new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree", new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }), value);
 				}
 			}
 			public static event hook_CheckOcclusionFree_Vector3_TransformPrefix CheckOcclusionFree_Vector3_TransformPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree", new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree", new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Transform) }), value);
 				}
 			}
 			/// <summary>
@@ -407,8 +408,8 @@ public partial class ConstructionManager : MonoBehaviour
 				}
 			}
 			/// <summary>
-			/// The three RegisterSnapPoint event pairs below all resolve by the single name
-			/// "RegisterSnapPoint". The suffix of each event names the parameter list its delegate
+			/// The three RegisterSnapPoint event pairs below each look up "RegisterSnapPoint" with
+			/// their own parameter types. The suffix of each event names the parameter list its delegate
 			/// expects. A handler's signature has to line up with the overload Harmony actually
 			/// patches, or the patch cannot bind its arguments.
 			/// </summary>
@@ -416,66 +417,66 @@ public partial class ConstructionManager : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(TargetInfo), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(TargetInfo), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 			}
 			public static event hook_RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_TargetInfo_float_int_Vector3_floatPrefix RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_TargetInfo_float_int_Vector3_floatPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(TargetInfo), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(TargetInfo), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 			}
 			public static event hook_RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_ItemData_TargetInfo_float_int_Vector3_float RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_ItemData_TargetInfo_float_int_Vector3_float
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(Sons.Items.Core.ItemData), typeof(TargetInfo), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(Sons.Items.Core.ItemData), typeof(TargetInfo), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 			}
 			public static event hook_RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_ItemData_TargetInfo_float_int_Vector3_floatPrefix RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_ItemData_TargetInfo_float_int_Vector3_floatPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(Sons.Items.Core.ItemData), typeof(TargetInfo), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(Sons.Items.Core.ItemData), typeof(TargetInfo), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 			}
 			public static event hook_RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_TargetInfo_Vector3_float_int_Vector3_float RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_TargetInfo_Vector3_float_int_Vector3_float
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(TargetInfo), typeof(UnityEngine.Vector3), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(TargetInfo), typeof(UnityEngine.Vector3), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 			}
 			public static event hook_RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_TargetInfo_Vector3_float_int_Vector3_floatPrefix RegisterSnapPoint_ISnapPointPredictingModule_ModuleProfile_TargetInfo_Vector3_float_int_Vector3_floatPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(TargetInfo), typeof(UnityEngine.Vector3), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "RegisterSnapPoint", new System.Type[] { typeof(ISnapPointPredictingModule), typeof(ModuleProfile), typeof(TargetInfo), typeof(UnityEngine.Vector3), typeof(float), typeof(int), typeof(UnityEngine.Vector3), typeof(float) }), value);
 				}
 			}
 		}

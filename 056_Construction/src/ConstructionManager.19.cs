@@ -68,16 +68,16 @@ namespace Construction
         public delegate bool hook_TryEquip_ItemInstancePrefix(ConstructionManager.ItemManager self, object item);
         
         /// <summary>
-        /// The add accessor resolves the target method by name every time it runs. The remove
-        /// accessor resolves it again the same way, so both must reach the same method for the
-        /// unhook to match.
+        /// The add accessor resolves the target method by name and parameter types every time it
+        /// runs. The remove accessor resolves it again the same way, so both must reach the same
+        /// method for the unhook to match.
         /// </summary>
-        public static event hook_TryEquip_ItemData TryEquip_ItemData { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip"), value); }
+        public static event hook_TryEquip_ItemData TryEquip_ItemData { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip", new System.Type[] { typeof(Sons.Items.Core.ItemData) }), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip", new System.Type[] { typeof(Sons.Items.Core.ItemData) }), value); }
         /// <summary>
         /// The prefix runs before TryEquip, so a handler here can stop the equip from happening.
         /// The postfix handler on the line above only runs after TryEquip has finished.
         /// </summary>
-        public static event hook_TryEquip_ItemDataPrefix TryEquip_ItemDataPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip"), value); }
+        public static event hook_TryEquip_ItemDataPrefix TryEquip_ItemDataPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip", new System.Type[] { typeof(Sons.Items.Core.ItemData) }), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip", new System.Type[] { typeof(Sons.Items.Core.ItemData) }), value); }
         public static event hook_CheckIfShouldEquipPrevious CheckIfShouldEquipPrevious { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "CheckIfShouldEquipPrevious"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "CheckIfShouldEquipPrevious"), value); }
         public static event hook_CheckIfShouldEquipPreviousPrefix CheckIfShouldEquipPreviousPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "CheckIfShouldEquipPrevious"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "CheckIfShouldEquipPrevious"), value); }
         public static event hook_CheckOwns CheckOwns { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "CheckOwns"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "CheckOwns"), value); }
@@ -93,14 +93,14 @@ namespace Construction
         public static event hook_GetCurrentItemPrefix GetCurrentItemPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "GetCurrentItem"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "GetCurrentItem"), value); }
         /// <summary>
         /// This is the postfix form of the out-parameter LookupHeld hook. It resolves the target by
-        /// the same name, "LookupHeld", as the plain LookupHeld event.
+        /// the same name, "LookupHeld", as the plain LookupHeld event, and a ref bool parameter.
         /// </summary>
-        public static event hook_LookupHeld_refBoolean LookupHeld_refBoolean { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "LookupHeld"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "LookupHeld"), value); }
+        public static event hook_LookupHeld_refBoolean LookupHeld_refBoolean { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "LookupHeld", new System.Type[] { typeof(bool).MakeByRefType() }), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "LookupHeld", new System.Type[] { typeof(bool).MakeByRefType() }), value); }
         /// <summary>
         /// This prefix has an out parameter. Under C# rules, every handler of this type must assign
         /// the changed value before it returns.
         /// </summary>
-        public static event hook_LookupHeld_refBooleanPrefix LookupHeld_refBooleanPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "LookupHeld"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "LookupHeld"), value); }
+        public static event hook_LookupHeld_refBooleanPrefix LookupHeld_refBooleanPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "LookupHeld", new System.Type[] { typeof(bool).MakeByRefType() }), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "LookupHeld", new System.Type[] { typeof(bool).MakeByRefType() }), value); }
         public static event hook_ConsumeModuleProfileItem ConsumeModuleProfileItem { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "ConsumeModuleProfileItem"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "ConsumeModuleProfileItem"), value); }
         /// <summary>
         /// If this prefix returns false, ConsumeModuleProfileItem is skipped, so the item is not
@@ -119,11 +119,11 @@ namespace Construction
         /// </summary>
         public static event hook_TryRemovePrefix TryRemovePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryRemove"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryRemove"), value); }
         /// <summary>
-        /// This event and TryEquip_ItemData both look up "TryEquip" by name alone. The delegate
-        /// types differ only by name, so both receive the item as an object.
+        /// This event and TryEquip_ItemData both look up "TryEquip", each with its own parameter
+        /// type. The delegate types differ only by name, so both receive the item as an object.
         /// </summary>
-        public static event hook_TryEquip_ItemInstance TryEquip_ItemInstance { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip"), value); }
-        public static event hook_TryEquip_ItemInstancePrefix TryEquip_ItemInstancePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip"), value); }
+        public static event hook_TryEquip_ItemInstance TryEquip_ItemInstance { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip", new System.Type[] { typeof(Sons.Inventory.ItemInstance) }), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip", new System.Type[] { typeof(Sons.Inventory.ItemInstance) }), value); }
+        public static event hook_TryEquip_ItemInstancePrefix TryEquip_ItemInstancePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip", new System.Type[] { typeof(Sons.Inventory.ItemInstance) }), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ItemManager), "TryEquip", new System.Type[] { typeof(Sons.Inventory.ItemInstance) }), value); }
       }
       
       /// <summary>

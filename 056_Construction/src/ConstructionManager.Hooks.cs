@@ -542,16 +542,14 @@ namespace Construction
             #endregion ShowDebugGizmos
             #region AddElementToStructure Structure IPlaceElementProfile
             /// <summary>
-            /// The game has several AddElementToStructure overloads. All three event pairs here
-            /// pass the same name with null parameter types, so they perform the same lookup. The
-            /// parameter list in the event name does not narrow it.
+            /// The game has several AddElementToStructure overloads. This event pair passes the name
+            /// with null parameter types, so the parameter list in the event name does not narrow
+            /// its lookup. The other two pairs pass their parameter types.
             /// </summary>
             public static event hook_AddElementToStructure_Structure_IPlaceElementProfile AddElementToStructure_Structure_IPlaceElementProfile
             {
                 add
                 {
-                    // This is the same reflection call as the other two AddElementToStructure
-                    // events. Whichever method it yields is shared by all of them.
                     HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
                 }
                 remove
@@ -576,64 +574,62 @@ namespace Construction
             #endregion AddElementToStructure Structure IPlaceElementProfile
             #region AddElementToStructure ITargetablePlacement Vector3 IPlaceElementProfile
             /// <summary>
-            /// The lookup is identical to the one in the event above. Handlers of the two events
-            /// can therefore end up on the same method.
+            /// The lookup passes this overload's parameter types, unlike the one in the event above.
             /// </summary>
             public static event hook_AddElementToStructure_ITargetablePlacement_Vector3_IPlaceElementProfile AddElementToStructure_ITargetablePlacement_Vector3_IPlaceElementProfile
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.ITargetablePlacement), typeof(UnityEngine.Vector3), typeof(IPlaceElementProfile) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.ITargetablePlacement), typeof(UnityEngine.Vector3), typeof(IPlaceElementProfile) }, null), value);
                 }
             }
             /// <summary>
-            /// A prefix that uses the same name-only lookup as the other AddElementToStructure
-            /// prefixes.
+            /// A prefix that uses the same lookup as the postfix event above.
             /// </summary>
             public static event hook_AddElementToStructure_ITargetablePlacement_Vector3_IPlaceElementProfilePrefix AddElementToStructure_ITargetablePlacement_Vector3_IPlaceElementProfilePrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.ITargetablePlacement), typeof(UnityEngine.Vector3), typeof(IPlaceElementProfile) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.ITargetablePlacement), typeof(UnityEngine.Vector3), typeof(IPlaceElementProfile) }, null), value);
                 }
             }
             #endregion AddElementToStructure ITargetablePlacement Vector3 IPlaceElementProfile
             #region AddElementToStructure Structure Vector3 Quaternion IPlaceElementProfile
             /// <summary>
-            /// This is the third event on the name AddElementToStructure. The lookup again ignores
-            /// the Vector3 and Quaternion in its name.
+            /// This is the third event on the name AddElementToStructure. The lookup passes the
+            /// parameter types in its name, Vector3 and Quaternion included.
             /// </summary>
             public static event hook_AddElementToStructure_Structure_Vector3_Quaternion_IPlaceElementProfile AddElementToStructure_Structure_Vector3_Quaternion_IPlaceElementProfile
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.Structure), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(IPlaceElementProfile) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.Structure), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(IPlaceElementProfile) }, null), value);
                 }
             }
             /// <summary>
-            /// A prefix that uses the same shared lookup.
+            /// A prefix that uses the same lookup as the postfix event above.
             /// </summary>
             public static event hook_AddElementToStructure_Structure_Vector3_Quaternion_IPlaceElementProfilePrefix AddElementToStructure_Structure_Vector3_Quaternion_IPlaceElementProfilePrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.Structure), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(IPlaceElementProfile) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.Structure), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(IPlaceElementProfile) }, null), value);
                 }
             }
             #endregion AddElementToStructure Structure Vector3 Quaternion IPlaceElementProfile
@@ -729,20 +725,20 @@ namespace Construction
             #endregion ResetAll
             #region Register IIdleStateUpdateReceiver int
             /// <summary>
-            /// Register has only a postfix event here and no prefix twin. Its lookup is by name
-            /// alone, like the others.
+            /// Register has only a postfix event here and no prefix twin. Its lookup is by name and
+            /// parameter types.
             /// </summary>
             public static event hook_Register_IIdleStateUpdateReceiver_int Register_IIdleStateUpdateReceiver_int
             {
                 add
                 {
-                    // The parameter list in the event name is not passed to the lookup, so it
-                    // resolves whichever Register the name finds.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "Register", null, null), value);
+                    // The parameter list in the event name is passed to the lookup, so it resolves
+                    // that Register overload.
+                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "Register", new Type[] { typeof(Construction.IIdleStateUpdateReceiver), typeof(System.Int32) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "Register", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "Register", new Type[] { typeof(Construction.IIdleStateUpdateReceiver), typeof(System.Int32) }, null), value);
                 }
             }
             #endregion Register IIdleStateUpdateReceiver int

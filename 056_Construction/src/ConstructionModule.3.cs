@@ -325,23 +325,23 @@ namespace Construction
             }
             public static event hook_TryGetIkGoals_StructureElement_TargetInfo_refVector3_refQuaternion_refVector3_refVector3_refQuaternion_refVector3 TryGetIkGoals_StructureElement_TargetInfo_refVector3_refQuaternion_refVector3_refVector3_refQuaternion_refVector3
             {
-                add { HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", (Type[])null, (Type[])null), (Delegate)value); }
-                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", (Type[])null, (Type[])null), (Delegate)value); }
+                add { HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", new Type[] { typeof(StructureElement), typeof(TargetInfo), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType() }, (Type[])null), (Delegate)value); }
+                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", new Type[] { typeof(StructureElement), typeof(TargetInfo), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType() }, (Type[])null), (Delegate)value); }
             }
             public static event hook_TryGetIkGoals_StructureElement_TargetInfo_refVector3_refQuaternion_refVector3_refVector3_refQuaternion_refVector3Prefix TryGetIkGoals_StructureElement_TargetInfo_refVector3_refQuaternion_refVector3_refVector3_refQuaternion_refVector3Prefix
             {
-                add { HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", (Type[])null, (Type[])null), (Delegate)value); }
-                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", (Type[])null, (Type[])null), (Delegate)value); }
+                add { HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", new Type[] { typeof(StructureElement), typeof(TargetInfo), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType() }, (Type[])null), (Delegate)value); }
+                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", new Type[] { typeof(StructureElement), typeof(TargetInfo), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType() }, (Type[])null), (Delegate)value); }
             }
             public static event hook_TryGetIkGoals_StructureElement_TargetInfo_IkLimbs_refVector3_refQuaternion_refVector3 TryGetIkGoals_StructureElement_TargetInfo_IkLimbs_refVector3_refQuaternion_refVector3
             {
-                add { HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", (Type[])null, (Type[])null), (Delegate)value); }
-                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", (Type[])null, (Type[])null), (Delegate)value); }
+                add { HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", new Type[] { typeof(StructureElement), typeof(TargetInfo), typeof(Sons.Animation.IkLimbs), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType() }, (Type[])null), (Delegate)value); }
+                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", new Type[] { typeof(StructureElement), typeof(TargetInfo), typeof(Sons.Animation.IkLimbs), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType() }, (Type[])null), (Delegate)value); }
             }
             public static event hook_TryGetIkGoals_StructureElement_TargetInfo_IkLimbs_refVector3_refQuaternion_refVector3Prefix TryGetIkGoals_StructureElement_TargetInfo_IkLimbs_refVector3_refQuaternion_refVector3Prefix
             {
-                add { HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", (Type[])null, (Type[])null), (Delegate)value); }
-                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", (Type[])null, (Type[])null), (Delegate)value); }
+                add { HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", new Type[] { typeof(StructureElement), typeof(TargetInfo), typeof(Sons.Animation.IkLimbs), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType() }, (Type[])null), (Delegate)value); }
+                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "TryGetIkGoals", new Type[] { typeof(StructureElement), typeof(TargetInfo), typeof(Sons.Animation.IkLimbs), typeof(Vector3).MakeByRefType(), typeof(Quaternion).MakeByRefType(), typeof(Vector3).MakeByRefType() }, (Type[])null), (Delegate)value); }
             }
             /// <summary>
             /// Runs after CalcRendererWorldOffset.
@@ -361,18 +361,18 @@ namespace Construction
             }
             public static event hook_Combine_PrimaryUiMessages_SecondaryUiMessages Combine_PrimaryUiMessages_SecondaryUiMessages
             {
-                add { HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", (Type[])null, (Type[])null), (Delegate)value); }
-                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", (Type[])null, (Type[])null), (Delegate)value); }
+                add { HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", new Type[] { typeof(PrimaryUiMessages), typeof(SecondaryUiMessages) }, (Type[])null), (Delegate)value); }
+                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", new Type[] { typeof(PrimaryUiMessages), typeof(SecondaryUiMessages) }, (Type[])null), (Delegate)value); }
             }
             public static event hook_Combine_PrimaryUiMessages_SecondaryUiMessagesPrefix Combine_PrimaryUiMessages_SecondaryUiMessagesPrefix
             {
-                add { HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", (Type[])null, (Type[])null), (Delegate)value); }
-                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", (Type[])null, (Type[])null), (Delegate)value); }
+                add { HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", new Type[] { typeof(PrimaryUiMessages), typeof(SecondaryUiMessages) }, (Type[])null), (Delegate)value); }
+                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", new Type[] { typeof(PrimaryUiMessages), typeof(SecondaryUiMessages) }, (Type[])null), (Delegate)value); }
             }
             public static event hook_Combine_PrimaryUiMessages_SecondaryUiMessages_TertiaryUiMessages Combine_PrimaryUiMessages_SecondaryUiMessages_TertiaryUiMessages
             {
-                add { HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", (Type[])null, (Type[])null), (Delegate)value); }
-                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", (Type[])null, (Type[])null), (Delegate)value); }
+                add { HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", new Type[] { typeof(PrimaryUiMessages), typeof(SecondaryUiMessages), typeof(TertiaryUiMessages) }, (Type[])null), (Delegate)value); }
+                remove { HookManager.Remove((MethodBase)AccessTools.Method(typeof(ConstructionModule), "Combine", new Type[] { typeof(PrimaryUiMessages), typeof(SecondaryUiMessages), typeof(TertiaryUiMessages) }, (Type[])null), (Delegate)value); }
             }
         }
     }

@@ -12,10 +12,10 @@ namespace Construction
         public static partial class Hooks
         {
             /// <summary>
-            /// The game method is looked up by name alone, with no parameter types, each time a
-            /// handler is added or removed. Here the name is shared by the two- and three-argument
-            /// Combine delegates declared below. The event name says it targets the three-argument
-            /// form, but the lookup does not select it.
+            /// The game method is looked up by name and parameter types each time a handler is
+            /// added or removed. Here the name is shared by the two- and three-argument Combine
+            /// delegates declared below. The event name says it targets the three-argument form,
+            /// and the lookup selects it.
             /// </summary>
             public static event hook_Combine_PrimaryUiMessages_SecondaryUiMessages_TertiaryUiMessagesPrefix Combine_PrimaryUiMessages_SecondaryUiMessages_TertiaryUiMessagesPrefix
             {
@@ -23,13 +23,13 @@ namespace Construction
                 // every call.
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionModule), "Combine"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionModule), "Combine", new Type[] { typeof(PrimaryUiMessages), typeof(SecondaryUiMessages), typeof(TertiaryUiMessages) }), value);
                 }
-                // Removal repeats the same name lookup, so it resolves the method the same way the
-                // add did.
+                // Removal repeats the same lookup, so it resolves the method the same way the add
+                // did.
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "Combine"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "Combine", new Type[] { typeof(PrimaryUiMessages), typeof(SecondaryUiMessages), typeof(TertiaryUiMessages) }), value);
                 }
             }
 

@@ -833,12 +833,12 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CornerRampStructure), "CalcMaxElements"), value);
+                    RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CornerRampStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
                 }
 
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CornerRampStructure), "CalcMaxElements"), value);
+                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CornerRampStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
                 }
             }
 
@@ -850,12 +850,12 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CornerRampStructure), "CalcMaxElements"), value);
+                    RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CornerRampStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
                 }
 
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CornerRampStructure), "CalcMaxElements"), value);
+                    RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CornerRampStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
                 }
             }
 

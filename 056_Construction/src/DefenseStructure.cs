@@ -21,16 +21,17 @@ namespace Construction
 			{
 				add
 				{
-					// AccessTools.Method is given only a name, and DefenseStructure declares two
-					// AddElement overloads, so the name alone does not say which one receives the
-					// patch. The same holds for the other AddElement events below.
-					HookManager.AddPostfix(AccessTools.Method(typeof(DefenseStructure), "AddElement", null, null), value);
+					// AccessTools.Method is given the name and parameter types, so of the two
+					// AddElement overloads DefenseStructure declares, the Vector3 one receives the
+					// patch. The other AddElement events below pass only the name, which does not
+					// say which one receives theirs.
+					HookManager.AddPostfix(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
 				}
 				remove
 				{
-					// Removal looks the method up by name again, so it must resolve to the same
-					// overload the add patched or the hook stays attached.
-					HookManager.Remove(AccessTools.Method(typeof(DefenseStructure), "AddElement", null, null), value);
+					// Removal looks the method up by name and types again, so it must resolve to the
+					// same overload the add patched or the hook stays attached.
+					HookManager.Remove(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
 				}
 			}
 
@@ -42,11 +43,11 @@ namespace Construction
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(DefenseStructure), "AddElement", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(DefenseStructure), "AddElement", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
 				}
 			}
 

@@ -1286,11 +1286,11 @@ public class DefensiveWallStructure : Structure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement"), value);
+				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 		}
 
@@ -1298,11 +1298,11 @@ public class DefensiveWallStructure : Structure
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement"), value);
+				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 		}
 
@@ -1406,11 +1406,11 @@ public class DefensiveWallStructure : Structure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements"), value);
+				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
 			}
 		}
 
@@ -1418,11 +1418,11 @@ public class DefensiveWallStructure : Structure
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements"), value);
+				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
 			}
 		}
 

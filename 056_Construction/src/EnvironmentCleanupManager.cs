@@ -389,9 +389,8 @@ public class EnvironmentCleanupManager : MonoBehaviour
 		{
 			add
 			{
-				// The method is found by name alone, with no parameter types. The StructureElement
-				// and Vector3 variants both resolve the same way, so which overload gets patched
-				// depends on AccessTools.
+				// The method is found by name alone, with no parameter types, so which overload
+				// gets patched depends on AccessTools.
 				HookManager.AddPostfix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
 			}
 			remove
@@ -416,13 +415,13 @@ public class EnvironmentCleanupManager : MonoBehaviour
 		{
 			add
 			{
-				// This lookup is the same one used by CleanupVegetation_StructureElement. The
-				// handler signature here still expects position, rotation and size.
-				HookManager.AddPostfix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
+				// This lookup passes the Vector3, Quaternion and Vector3 types, matching the
+				// handler signature's position, rotation and size.
+				HookManager.AddPostfix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", new Type[] { typeof(Vector3), typeof(Quaternion), typeof(Vector3) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", new Type[] { typeof(Vector3), typeof(Quaternion), typeof(Vector3) }, null), value);
 			}
 		}
 
@@ -430,11 +429,11 @@ public class EnvironmentCleanupManager : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", new Type[] { typeof(Vector3), typeof(Quaternion), typeof(Vector3) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", new Type[] { typeof(Vector3), typeof(Quaternion), typeof(Vector3) }, null), value);
 			}
 		}
 

@@ -955,11 +955,11 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FenceStructure), "CalcMaxElements"), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FenceStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FenceStructure), "CalcMaxElements"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FenceStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), (Delegate)value);
                 }
             }
 
@@ -967,11 +967,11 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FenceStructure), "CalcMaxElements"), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FenceStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FenceStructure), "CalcMaxElements"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FenceStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), (Delegate)value);
                 }
             }
 

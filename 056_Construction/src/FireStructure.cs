@@ -674,14 +674,13 @@ public class FireStructure : Structure
         {
             add
             {
-                // The lookup is by name "AddElement" with no parameter types, so this event and
-                // AddElement_StructureElement target whichever overload the name lookup finds, not
-                // necessarily the Vector3 one.
-                HookManager.AddPostfix(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
+                // The lookup is by name "AddElement" and parameter types, so this event targets
+                // the Vector3 overload.
+                HookManager.AddPostfix(AccessTools.Method(typeof(FireStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(FireStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
             }
         }
 
@@ -689,11 +688,11 @@ public class FireStructure : Structure
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(FireStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(FireStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
             }
         }
 
@@ -725,8 +724,8 @@ public class FireStructure : Structure
         {
             add
             {
-                // Same name-only lookup as the Vector3 event above, so both AddElement events
-                // attach to the same resolved method.
+                // A name-only lookup, unlike the Vector3 event above, so this event attaches to
+                // whichever AddElement the name resolves to.
                 HookManager.AddPostfix(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
             }
             remove

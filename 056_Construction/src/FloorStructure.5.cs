@@ -142,13 +142,13 @@ public static partial class Hooks
     }
     public static event hook_CalcMaxElements CalcMaxElements
     {
-        add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "CalcMaxElements"), value);
-        remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "CalcMaxElements"), value);
+        add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
+        remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
     }
     public static event hook_CalcMaxElementsPrefix CalcMaxElementsPrefix
     {
-        add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "CalcMaxElements"), value);
-        remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "CalcMaxElements"), value);
+        add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
+        remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "CalcMaxElements", new Type[] { typeof(StructureElement) }), value);
     }
     public static event hook_CalcMissingElements CalcMissingElements
     {
@@ -162,13 +162,13 @@ public static partial class Hooks
     }
     public static event hook_AddElement AddElement
     {
-        add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "AddElement"), value);
-        remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "AddElement"), value);
+        add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
+        remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
     }
     public static event hook_AddElementPrefix AddElementPrefix
     {
-        add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "AddElement"), value);
-        remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "AddElement"), value);
+        add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
+        remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
     }
     public static event hook_CalcNextElementPosition CalcNextElementPosition
     {

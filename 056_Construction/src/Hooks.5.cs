@@ -199,14 +199,13 @@ namespace Construction
             {
                 add
                 {
-                    // Same name-only lookup as the one-argument hook; the delegate's extra
-                    // worldPos parameter must match the method actually patched or Harmony rejects
-                    // the binding.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(RockFloorStructure), "AddElement"), value);
+                    // Unlike the one-argument hook, the lookup passes the parameter types, so the
+                    // patched method has the delegate's extra worldPos parameter.
+                    HookManager.AddPostfix(AccessTools.Method(typeof(RockFloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(UnityEngine.Vector3) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RockFloorStructure), "AddElement"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RockFloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(UnityEngine.Vector3) }), value);
                 }
             }
 
@@ -225,13 +224,12 @@ namespace Construction
             {
                 add
                 {
-                    // Shares the ambiguous AddElement lookup with the other three AddElement
-                    // events.
-                    HookManager.AddPrefix(AccessTools.Method(typeof(RockFloorStructure), "AddElement"), value);
+                    // Uses the same typed AddElement lookup as the Vector3 postfix above.
+                    HookManager.AddPrefix(AccessTools.Method(typeof(RockFloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(UnityEngine.Vector3) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RockFloorStructure), "AddElement"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RockFloorStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(UnityEngine.Vector3) }), value);
                 }
             }
 

@@ -65,13 +65,13 @@ namespace Construction
             /// </summary>
             public static event hook_CalcMaxElements CalcMaxElements
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.CalcMaxElements)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.CalcMaxElements)), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value); }
             }
             public static event hook_CalcMaxElementsPrefix CalcMaxElementsPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.CalcMaxElements)), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.CalcMaxElements)), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(PilarStructure), nameof(PilarStructure.CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value); }
             }
 
             public static event hook_CalcNextElementPosition CalcNextElementPosition

@@ -81,14 +81,14 @@ public partial class PreviewManager : MonoBehaviour
 
         /// <summary>
         /// The parameter types in this event's name tell it apart from the other
-        /// ShowLinePreviewPlace event. The lookup itself passes only the method name, so the event
-        /// name is the only place those types appear.
+        /// ShowLinePreviewPlace event. The lookup passes the same types, so it selects this
+        /// overload.
         /// </summary>
         public static event hook_ShowLinePreviewPlace_Vector3_Vector3_Vector3_float_bool_bool
             ShowLinePreviewPlace_Vector3_Vector3_Vector3_float_bool_bool
         {
-            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace)), value);
+            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float), typeof(bool), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float), typeof(bool), typeof(bool) }), value);
         }
 
         /// <summary>
@@ -97,26 +97,26 @@ public partial class PreviewManager : MonoBehaviour
         public static event hook_ShowLinePreviewPlace_Vector3_Vector3_Vector3_float_bool_boolPrefix
             ShowLinePreviewPlace_Vector3_Vector3_Vector3_float_bool_boolPrefix
         {
-            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace)), value);
+            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float), typeof(bool), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(float), typeof(bool), typeof(bool) }), value);
         }
 
         /// <summary>
-        /// Second ShowLinePreviewPlace event. It uses the same name-only lookup as the first, so
-        /// the two differ only in delegate type.
+        /// Second ShowLinePreviewPlace event. Its lookup passes its own parameter types, so it
+        /// hooks a different overload from the first.
         /// </summary>
         public static event hook_ShowLinePreviewPlace_Vector3_float_float_Quaternion_bool_bool
             ShowLinePreviewPlace_Vector3_float_float_Quaternion_bool_bool
         {
-            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace)), value);
+            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace), new System.Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(UnityEngine.Quaternion), typeof(bool), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace), new System.Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(UnityEngine.Quaternion), typeof(bool), typeof(bool) }), value);
         }
 
         public static event hook_ShowLinePreviewPlace_Vector3_float_float_Quaternion_bool_boolPrefix
             ShowLinePreviewPlace_Vector3_float_float_Quaternion_bool_boolPrefix
         {
-            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace)), value);
+            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace), new System.Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(UnityEngine.Quaternion), typeof(bool), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowLinePreviewPlace), new System.Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(UnityEngine.Quaternion), typeof(bool), typeof(bool) }), value);
         }
 
         /// <summary>
@@ -322,30 +322,30 @@ public partial class PreviewManager : MonoBehaviour
 
         /// <summary>
         /// The arrow events are named by parameter types, like the line-place events. All of them
-        /// look up the target by the bare name ShowPreviewArrow.
+        /// look up the target by the name ShowPreviewArrow and those parameter types.
         /// </summary>
         public static event hook_ShowPreviewArrow_Vector3_Vector3_ArrowTypes_bool ShowPreviewArrow_Vector3_Vector3_ArrowTypes_bool
         {
-            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
+            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
         }
 
         public static event hook_ShowPreviewArrow_Vector3_Vector3_ArrowTypes_boolPrefix ShowPreviewArrow_Vector3_Vector3_ArrowTypes_boolPrefix
         {
-            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
+            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
         }
 
         public static event hook_ShowPreviewArrow_Vector3_Vector3_Vector3_ArrowTypes_bool ShowPreviewArrow_Vector3_Vector3_Vector3_ArrowTypes_bool
         {
-            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
+            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
         }
 
         public static event hook_ShowPreviewArrow_Vector3_Vector3_Vector3_ArrowTypes_boolPrefix ShowPreviewArrow_Vector3_Vector3_Vector3_ArrowTypes_boolPrefix
         {
-            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
+            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
         }
 
         /// <summary>
@@ -354,26 +354,26 @@ public partial class PreviewManager : MonoBehaviour
         /// </summary>
         public static event hook_ShowPreviewArrowCentered_Vector3_Vector3_ArrowTypes_bool ShowPreviewArrowCentered_Vector3_Vector3_ArrowTypes_bool
         {
-            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered)), value);
+            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
         }
 
         public static event hook_ShowPreviewArrowCentered_Vector3_Vector3_ArrowTypes_boolPrefix ShowPreviewArrowCentered_Vector3_Vector3_ArrowTypes_boolPrefix
         {
-            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered)), value);
+            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
         }
 
         public static event hook_ShowPreviewArrowCentered_Vector3_Vector3_Vector3_ArrowTypes_bool ShowPreviewArrowCentered_Vector3_Vector3_Vector3_ArrowTypes_bool
         {
-            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered)), value);
+            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
         }
 
         public static event hook_ShowPreviewArrowCentered_Vector3_Vector3_Vector3_ArrowTypes_boolPrefix ShowPreviewArrowCentered_Vector3_Vector3_Vector3_ArrowTypes_boolPrefix
         {
-            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered)), value);
+            add => AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrowCentered), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3), typeof(ArrowTypes), typeof(bool) }), value);
         }
 
         /// <summary>
@@ -382,8 +382,8 @@ public partial class PreviewManager : MonoBehaviour
         /// </summary>
         public static event hook_ShowPreviewArrow_Vector3_Quaternion_ArrowTypes_bool ShowPreviewArrow_Vector3_Quaternion_ArrowTypes_bool
         {
-            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
-            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
+            add => AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(ArrowTypes), typeof(bool) }), value);
+            remove => Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(ArrowTypes), typeof(bool) }), value);
         }
     }
 }

@@ -19,20 +19,20 @@ public partial class PreviewManager : MonoBehaviour
     {
             #region ShowPreviewArrow
             /// <summary>
-            /// Prefix event for ShowPreviewArrow. The target is looked up by name alone, so the
-            /// lookup ignores the Vector3, Quaternion, ArrowTypes and bool in the event name. Add
-            /// and remove each resolve the MethodInfo again on every call, so both must name the
-            /// same method for Remove to find the handler.
+            /// Prefix event for ShowPreviewArrow. The target is looked up by name and the Vector3,
+            /// Quaternion, ArrowTypes and bool in the event name. Add and remove each resolve the
+            /// MethodInfo again on every call, so both must name the same method for Remove to find
+            /// the handler.
             /// </summary>
             public static event hook_ShowPreviewArrow_Vector3_Quaternion_ArrowTypes_boolPrefix ShowPreviewArrow_Vector3_Quaternion_ArrowTypes_boolPrefix
             {
                 // Subscribing with += registers the handler as a Harmony prefix on the game
                 // method, not as an ordinary delegate list on this class.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(ArrowTypes), typeof(bool) }), value);
                 // Unsubscribing goes through the same Remove used for postfixes. The handler
                 // instance, not the event, decides which patch is dropped, so pass the same
                 // delegate that was added.
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow)), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowPreviewArrow), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(ArrowTypes), typeof(bool) }), value);
             }
             #endregion ShowPreviewArrow
 
@@ -225,35 +225,34 @@ public partial class PreviewManager : MonoBehaviour
             #region ShowBranching
             /// <summary>
             /// Postfix event for the ShowBranching overload taking IBranchingAction, TargetInfo and
-            /// bool. The lookup below passes only the name, the same call used by the
-            /// StructureElement events.
+            /// bool. The lookup below passes the name and those parameter types.
             /// </summary>
             public static event hook_ShowBranching_IBranchingAction_TargetInfo_bool
                 ShowBranching_IBranchingAction_TargetInfo_bool
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching), new System.Type[] { typeof(Sons.Construction.Branching.IBranchingAction), typeof(TargetInfo), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching), new System.Type[] { typeof(Sons.Construction.Branching.IBranchingAction), typeof(TargetInfo), typeof(bool) }), value);
             }
 
             /// <summary>
-            /// Prefix counterpart for the TargetInfo overload, with the same name-only lookup.
+            /// Prefix counterpart for the TargetInfo overload, with the same lookup.
             /// </summary>
             public static event hook_ShowBranching_IBranchingAction_TargetInfo_boolPrefix
                 ShowBranching_IBranchingAction_TargetInfo_boolPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching), new System.Type[] { typeof(Sons.Construction.Branching.IBranchingAction), typeof(TargetInfo), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching), new System.Type[] { typeof(Sons.Construction.Branching.IBranchingAction), typeof(TargetInfo), typeof(bool) }), value);
             }
 
             /// <summary>
-            /// Postfix event for the StructureElement overload. Its add and remove lines are
-            /// identical to the TargetInfo event's, so the delegate type is what tells them apart.
+            /// Postfix event for the StructureElement overload. Its add and remove lines pass the
+            /// StructureElement parameter type where the TargetInfo event's pass TargetInfo.
             /// </summary>
             public static event hook_ShowBranching_IBranchingAction_StructureElement_bool
                 ShowBranching_IBranchingAction_StructureElement_bool
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching), new System.Type[] { typeof(Sons.Construction.Branching.IBranchingAction), typeof(StructureElement), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching), new System.Type[] { typeof(Sons.Construction.Branching.IBranchingAction), typeof(StructureElement), typeof(bool) }), value);
             }
 
             /// <summary>
@@ -262,8 +261,8 @@ public partial class PreviewManager : MonoBehaviour
             public static event hook_ShowBranching_IBranchingAction_StructureElement_boolPrefix
                 ShowBranching_IBranchingAction_StructureElement_boolPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching), new System.Type[] { typeof(Sons.Construction.Branching.IBranchingAction), typeof(StructureElement), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ShowBranching), new System.Type[] { typeof(Sons.Construction.Branching.IBranchingAction), typeof(StructureElement), typeof(bool) }), value);
             }
 
             [UsedImplicitly]
@@ -354,35 +353,35 @@ public partial class PreviewManager : MonoBehaviour
             }
 
             /// <summary>
-            /// ToggleUI has a UiMessages overload and a UiMessages plus Vector3 overload. Both
-            /// pairs of events resolve ToggleUI by name alone.
+            /// ToggleUI has a UiMessages overload and a UiMessages plus Vector3 overload. Each pair
+            /// of events resolves ToggleUI by name and its own parameter types.
             /// </summary>
             public static event hook_ToggleUI_UiMessages ToggleUI_UiMessages
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI), new System.Type[] { typeof(UiMessages) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI), new System.Type[] { typeof(UiMessages) }), value);
             }
             
             public static event hook_ToggleUI_UiMessagesPrefix ToggleUI_UiMessagesPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI), new System.Type[] { typeof(UiMessages) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI), new System.Type[] { typeof(UiMessages) }), value);
             }
 
             /// <summary>
-            /// Vector3 variant of the ToggleUI postfix, with add and remove lines matching the
-            /// UiMessages-only event.
+            /// Vector3 variant of the ToggleUI postfix, with add and remove lines that also pass the
+            /// Vector3 parameter type.
             /// </summary>
             public static event hook_ToggleUI_UiMessages_Vector3 ToggleUI_UiMessages_Vector3
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI), new System.Type[] { typeof(UiMessages), typeof(UnityEngine.Vector3) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI), new System.Type[] { typeof(UiMessages), typeof(UnityEngine.Vector3) }), value);
             }
             
             public static event hook_ToggleUI_UiMessages_Vector3Prefix ToggleUI_UiMessages_Vector3Prefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI), new System.Type[] { typeof(UiMessages), typeof(UnityEngine.Vector3) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PreviewManager), nameof(ToggleUI), new System.Type[] { typeof(UiMessages), typeof(UnityEngine.Vector3) }), value);
             }
 
             /// <summary>

@@ -141,10 +141,10 @@ namespace Construction
             /// </summary>
             public static event hook_GetRotation_Vector3 GetRotation_Vector3 {
                 add {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(PseudoRandom), "GetRotation", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(PseudoRandom), "GetRotation", new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(PseudoRandom), "GetRotation", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(PseudoRandom), "GetRotation", new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
                 }
             }
             
@@ -155,10 +155,10 @@ namespace Construction
             /// </summary>
             public static event hook_GetRotation_Vector3Prefix GetRotation_Vector3Prefix {
                 add {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(PseudoRandom), "GetRotation", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(PseudoRandom), "GetRotation", new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(PseudoRandom), "GetRotation", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(PseudoRandom), "GetRotation", new System.Type[] { typeof(UnityEngine.Vector3) }, null), value);
                 }
             }
             
@@ -177,10 +177,10 @@ namespace Construction
             /// </summary>
             public static event hook_GetRotation_Vector3_float_float_float GetRotation_Vector3_float_float_float {
                 add {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(PseudoRandom), "GetRotation", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(PseudoRandom), "GetRotation", new System.Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(float) }, null), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(PseudoRandom), "GetRotation", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(PseudoRandom), "GetRotation", new System.Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(float) }, null), value);
                 }
             }
             
@@ -191,10 +191,10 @@ namespace Construction
             /// </summary>
             public static event hook_GetRotation_Vector3_float_float_floatPrefix GetRotation_Vector3_float_float_floatPrefix {
                 add {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(PseudoRandom), "GetRotation", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(PseudoRandom), "GetRotation", new System.Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(float) }, null), value);
                 }
                 remove {
-                    HookManager.Remove(AccessTools.Method(typeof(PseudoRandom), "GetRotation", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(PseudoRandom), "GetRotation", new System.Type[] { typeof(UnityEngine.Vector3), typeof(float), typeof(float), typeof(float) }, null), value);
                 }
             }
         }

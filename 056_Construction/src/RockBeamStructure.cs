@@ -523,12 +523,13 @@ namespace Construction
             {
                 add
                 {
-                    // This uses the same name-only lookup as the single-argument AddElement event.
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", null, null), value);
+                    // Unlike the single-argument AddElement event, this lookup passes the parameter
+                    // types.
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
                 }
             }
 
@@ -536,11 +537,11 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
                 }
             }
 

@@ -503,13 +503,13 @@ public class RockPilarStructure : PilarStructure
 		{
 			add
 			{
-				// This event uses the same name-only lookup as the single-argument
-				// CalcElementPosition event.
-				HookManager.AddPostfix(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", null, null), value);
+				// Unlike the single-argument CalcElementPosition event, this lookup passes the
+				// parameter types.
+				HookManager.AddPostfix(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", new Type[] { typeof(StructureElement), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", new Type[] { typeof(StructureElement), typeof(int) }, null), value);
 			}
 		}
 
@@ -517,11 +517,11 @@ public class RockPilarStructure : PilarStructure
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", new Type[] { typeof(StructureElement), typeof(int) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", new Type[] { typeof(StructureElement), typeof(int) }, null), value);
 			}
 		}
 

@@ -449,9 +449,9 @@ public class RockWallStructure : WallStructure
 		}
 
 		/// <summary>
-		/// Both AddElement event pairs look the method up by the bare name "AddElement". The
-		/// one-argument and Vector3 overloads share that name, so the name alone does not tell them
-		/// apart.
+		/// The one-argument AddElement event pair looks the method up by the bare name "AddElement".
+		/// The one-argument and Vector3 overloads share that name, so the name alone does not tell
+		/// them apart; the Vector3 pair also passes its parameter types.
 		/// </summary>
 		public static event hook_AddElement_StructureElement AddElement_StructureElement
 		{
@@ -481,11 +481,11 @@ public class RockWallStructure : WallStructure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(RockWallStructure), "AddElement"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(RockWallStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RockWallStructure), "AddElement"), value);
+				HookManager.Remove(AccessTools.Method(typeof(RockWallStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 		}
 
@@ -493,11 +493,11 @@ public class RockWallStructure : WallStructure
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(RockWallStructure), "AddElement"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(RockWallStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RockWallStructure), "AddElement"), value);
+				HookManager.Remove(AccessTools.Method(typeof(RockWallStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }), value);
 			}
 		}
 

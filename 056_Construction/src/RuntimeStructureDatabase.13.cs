@@ -151,34 +151,32 @@ namespace Construction
             }
             /// <summary>
             /// The _Structure and _List1 suffixes on these events tell apart the overloads of
-            /// CascadeRepositionSupportedStructures. The lookup itself passes only the method name
-            /// with no parameter types, so the overload a handler attaches to is decided by
-            /// AccessTools, not by the event name.
+            /// CascadeRepositionSupportedStructures. The lookup itself passes the matching
+            /// parameter types, so a handler attaches to the overload the event name says.
             /// </summary>
             public static event hook_CascadeRepositionSupportedStructures_Structure CascadeRepositionSupportedStructures_Structure
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures", new Type[] { typeof(Structure) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures", new Type[] { typeof(Structure) }), value);
             }
             public static event hook_CascadeRepositionSupportedStructures_StructurePrefix CascadeRepositionSupportedStructures_StructurePrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures", new Type[] { typeof(Structure) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures", new Type[] { typeof(Structure) }), value);
             }
             /// <summary>
-            /// The lookup here is identical to the one in the _Structure events above. Two handlers
-            /// subscribed through these different events end up on whatever single method that
-            /// lookup returns.
+            /// The lookup here passes the List parameter type, so handlers subscribed through these
+            /// events end up on a different overload from the _Structure events above.
             /// </summary>
             public static event hook_CascadeRepositionSupportedStructures_List1 CascadeRepositionSupportedStructures_List1
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Structure>) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Structure>) }), value);
             }
             public static event hook_CascadeRepositionSupportedStructures_List1Prefix CascadeRepositionSupportedStructures_List1Prefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Structure>) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "CascadeRepositionSupportedStructures", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Structure>) }), value);
             }
             public static event hook_EditedStructureTransform EditedStructureTransform
             {
@@ -279,8 +277,8 @@ namespace Construction
             /// </summary>
             public static event hook_TryGetStructure TryGetStructure
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "TryGetStructure"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "TryGetStructure"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "TryGetStructure", new Type[] { typeof(int), typeof(int), typeof(Structure).MakeByRefType() }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "TryGetStructure", new Type[] { typeof(int), typeof(int), typeof(Structure).MakeByRefType() }), value);
             }
         }
     }

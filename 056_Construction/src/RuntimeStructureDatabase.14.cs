@@ -18,16 +18,15 @@ namespace Construction
 			{
 				add
 				{
-					// AccessTools.Method resolves by name alone with no parameter types, so this
-					// lookup depends on "TryGetStructure" having a single overload; with several,
-					// the match is ambiguous.
-					HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "TryGetStructure"), value);
+					// AccessTools.Method resolves by name and parameter types, so this lookup picks
+					// its "TryGetStructure" overload even when there are several.
+					HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "TryGetStructure", new System.Type[] { typeof(int), typeof(int), typeof(Structure).MakeByRefType() }), value);
 				}
 				remove
 				{
 					// Removal must pass the same delegate instance that was added; a new lambda
 					// with the same body does not match, so the handler stays attached.
-					HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "TryGetStructure"), value);
+					HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "TryGetStructure", new System.Type[] { typeof(int), typeof(int), typeof(Structure).MakeByRefType() }), value);
 				}
 			}
 

@@ -75,15 +75,13 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
         }
 
         /// <summary>
-        /// This pair and the next pair both look up "LoadStructuresFromData" by name with no
-        /// parameter types. The overload that gets patched is therefore chosen by the name lookup,
-        /// not by the signature in the event's delegate type, and it is the same lookup for both
-        /// pairs. The suffixes in the event names only describe the intended overload.
+        /// This pair and the next pair both look up "LoadStructuresFromData" by name and their own
+        /// parameter types, so each patches the overload its event name describes.
         /// </summary>
         public static event hook_LoadStructuresFromData_Il2CppReferenceArray1 LoadStructuresFromData_Il2CppReferenceArray1
         {
-            add => global::RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", null, null), (Delegate)(object)value);
-            remove => global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", null, null), (Delegate)(object)value);
+            add => global::RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<RuntimeStructureDatabase.StructureData>>) }, null), (Delegate)(object)value);
+            remove => global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<RuntimeStructureDatabase.StructureData>>) }, null), (Delegate)(object)value);
         }
 
         /// <summary>
@@ -91,31 +89,29 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
         /// </summary>
         public static event hook_LoadStructuresFromData_Il2CppReferenceArray1Prefix LoadStructuresFromData_Il2CppReferenceArray1Prefix
         {
-            add => global::RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", null, null), (Delegate)(object)value);
-            remove => global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", null, null), (Delegate)(object)value);
+            add => global::RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<RuntimeStructureDatabase.StructureData>>) }, null), (Delegate)(object)value);
+            remove => global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<RuntimeStructureDatabase.StructureData>>) }, null), (Delegate)(object)value);
         }
 
         /// <summary>
-        /// The delegate name refers to an overload with a ref array and a bool, but the lookup
-        /// string and null parameter list are the same as in the first LoadStructuresFromData pair.
-        /// A handler added here and one added to the first pair are attached to the same lookup
-        /// result.
+        /// The delegate name refers to an overload with a ref array and a bool, and the lookup
+        /// passes those parameter types, so it patches a different overload from the first
+        /// LoadStructuresFromData pair.
         /// </summary>
         public static event hook_LoadStructuresFromData_Il2CppReferenceArray1_refIl2CppReferenceArray1_bool LoadStructuresFromData_Il2CppReferenceArray1_refIl2CppReferenceArray1_bool
         {
-            add => global::RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", null, null), (Delegate)(object)value);
-            remove => global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", null, null), (Delegate)(object)value);
+            add => global::RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<RuntimeStructureDatabase.StructureData>>), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Structure>>).MakeByRefType(), typeof(bool) }, null), (Delegate)(object)value);
+            remove => global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<RuntimeStructureDatabase.StructureData>>), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Structure>>).MakeByRefType(), typeof(bool) }, null), (Delegate)(object)value);
         }
 
         /// <summary>
-        /// The lookup is the same as in the three LoadStructuresFromData events above. Remove it
-        /// through this same event, because a Remove through a sibling event gets a different
-        /// delegate reference.
+        /// The lookup is the same as in the postfix event above. Remove it through this same
+        /// event, because a Remove through a sibling event gets a different delegate reference.
         /// </summary>
         public static event hook_LoadStructuresFromData_Il2CppReferenceArray1_refIl2CppReferenceArray1_boolPrefix LoadStructuresFromData_Il2CppReferenceArray1_refIl2CppReferenceArray1_boolPrefix
         {
-            add => global::RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", null, null), (Delegate)(object)value);
-            remove => global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", null, null), (Delegate)(object)value);
+            add => global::RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<RuntimeStructureDatabase.StructureData>>), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Structure>>).MakeByRefType(), typeof(bool) }, null), (Delegate)(object)value);
+            remove => global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(RuntimeStructureDatabase), "LoadStructuresFromData", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppSystem.Collections.Generic.List<RuntimeStructureDatabase.StructureData>>), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppReferenceArray<Structure>>).MakeByRefType(), typeof(bool) }, null), (Delegate)(object)value);
         }
 
         /// <summary>

@@ -94,64 +94,63 @@ namespace Construction {
           }
 
           /// <summary>
-          /// The parameter list in this event's name, Directions and IStructure, appears only in
-          /// the name and the handler type. The lookup itself passes only "SetStructureAtDir" with
-          /// no parameter types.
+          /// The parameter list in this event's name, Directions and IStructure, is also passed to
+          /// the lookup with "SetStructureAtDir".
           /// </summary>
           public static event hook_SetStructureAtDir_Directions_IStructure SetStructureAtDir_Directions_IStructure {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                "SetStructureAtDir"), value);
+                "SetStructureAtDir", new System.Type[] { typeof(Directions), typeof(IStructure) }), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                "SetStructureAtDir"), value);
+                "SetStructureAtDir", new System.Type[] { typeof(Directions), typeof(IStructure) }), value);
             }
           }
 
           public static event hook_SetStructureAtDir_Directions_IStructurePrefix SetStructureAtDir_Directions_IStructurePrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                "SetStructureAtDir"), value);
+                "SetStructureAtDir", new System.Type[] { typeof(Directions), typeof(IStructure) }), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                "SetStructureAtDir"), value);
+                "SetStructureAtDir", new System.Type[] { typeof(Directions), typeof(IStructure) }), value);
             }
           }
 
           /// <summary>
           /// This event looks up the same name string as SetStructureAtDir_Directions_IStructure
-          /// above. The int and IStructure parameters in its name do not take part in the lookup.
-          /// Only the handler delegate type separates the two events.
+          /// above. The int and IStructure parameters in its name are passed to the lookup, so it
+          /// hooks a different overload.
           /// </summary>
           public static event hook_SetStructureAtDir_int_IStructure SetStructureAtDir_int_IStructure {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                "SetStructureAtDir"), value);
+                "SetStructureAtDir", new System.Type[] { typeof(int), typeof(IStructure) }), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                "SetStructureAtDir"), value);
+                "SetStructureAtDir", new System.Type[] { typeof(int), typeof(IStructure) }), value);
             }
           }
 
           /// <summary>
           /// This is the prefix counterpart of SetStructureAtDir_int_IStructure. It uses the same
-          /// name-only lookup as the other three SetStructureAtDir events.
+          /// lookup as that event.
           /// </summary>
           public static event hook_SetStructureAtDir_int_IStructurePrefix SetStructureAtDir_int_IStructurePrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                "SetStructureAtDir"), value);
+                "SetStructureAtDir", new System.Type[] { typeof(int), typeof(IStructure) }), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                "SetStructureAtDir"), value);
+                "SetStructureAtDir", new System.Type[] { typeof(int), typeof(IStructure) }), value);
             }
           }
 
@@ -428,33 +427,33 @@ namespace Construction {
 
           /// <summary>
           /// This event and IsSupportedBy_IStructure pass the same string, "IsSupportedBy", to the
-          /// lookup. The refBoolean suffix changes only the handler type.
+          /// lookup. This one also passes the IStructure and ref bool parameter types.
           /// </summary>
           public static event hook_IsSupportedBy_IStructure_refBoolean IsSupportedBy_IStructure_refBoolean {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportedBy)), value);
+                nameof(global::Construction.Structure.IsSupportedBy), new System.Type[] { typeof(Construction.IStructure), typeof(bool).MakeByRefType() }), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportedBy)), value);
+                nameof(global::Construction.Structure.IsSupportedBy), new System.Type[] { typeof(Construction.IStructure), typeof(bool).MakeByRefType() }), value);
             }
           }
 
           /// <summary>
           /// This is the prefix for the same name string as the three IsSupportedBy events above.
-          /// All four share one name-only lookup.
+          /// It shares the refBoolean postfix's lookup.
           /// </summary>
           public static event hook_IsSupportedBy_IStructure_refBooleanPrefix IsSupportedBy_IStructure_refBooleanPrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportedBy)), value);
+                nameof(global::Construction.Structure.IsSupportedBy), new System.Type[] { typeof(Construction.IStructure), typeof(bool).MakeByRefType() }), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportedBy)), value);
+                nameof(global::Construction.Structure.IsSupportedBy), new System.Type[] { typeof(Construction.IStructure), typeof(bool).MakeByRefType() }), value);
             }
           }
 

@@ -339,13 +339,13 @@ namespace Construction
 			{
 				add
 				{
-					// The lookup uses the name Register with no parameter types, so it depends on
-					// the name resolving to the WallStructure overload the event is named after.
-					HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register", null, null), value);
+					// The lookup uses the name Register and the WallStructure parameter type, so it
+					// resolves to the overload the event is named after.
+					HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register", new Type[] { typeof(global::Construction.WallStructure) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new Type[] { typeof(global::Construction.WallStructure) }, null), value);
 				}
 			}
 
@@ -353,11 +353,11 @@ namespace Construction
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register", new Type[] { typeof(global::Construction.WallStructure) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new Type[] { typeof(global::Construction.WallStructure) }, null), value);
 				}
 			}
 
@@ -365,13 +365,12 @@ namespace Construction
 			{
 				add
 				{
-					// As with Register, Unregister is found by name only, without its parameter
-					// types.
-					HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister", null, null), value);
+					// As with Register, Unregister is found by name and its parameter types.
+					HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister", new Type[] { typeof(global::Construction.WallStructure) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new Type[] { typeof(global::Construction.WallStructure) }, null), value);
 				}
 			}
 
@@ -379,11 +378,11 @@ namespace Construction
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister", new Type[] { typeof(global::Construction.WallStructure) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new Type[] { typeof(global::Construction.WallStructure) }, null), value);
 				}
 			}
 		}

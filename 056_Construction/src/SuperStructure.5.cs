@@ -130,52 +130,52 @@ public partial class SuperStructure : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// The lookup passes only the name "Register", with no parameter types. The event name says
-		/// RampStructure, but the target is whatever method that name lookup resolves to. The other
-		/// Register_ events use the same name-only lookup.
+		/// The lookup passes the name "Register" with the RampStructure parameter type the event
+		/// name says, so the target is that overload. The other Register_ events pass their own
+		/// parameter types.
 		/// </summary>
 		public static event hook_Register_RampStructure Register_RampStructure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.RampStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.RampStructure) }), value);
 			}
 		}
 
 		/// <summary>
-		/// Prefix form of the name-only "Register" lookup. It shares the same resolution as every
-		/// other Register_ event in this class.
+		/// Prefix form of the RampStructure "Register" lookup. It shares the same resolution as the
+		/// postfix event above.
 		/// </summary>
 		public static event hook_Register_RampStructurePrefix Register_RampStructurePrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.RampStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.RampStructure) }), value);
 			}
 		}
 
 		/// <summary>
-		/// Name-only lookup of "Unregister". The Unregister_ events for RampStructure,
-		/// CornerRampStructure, ITileCenter and ISuperStructureNode all resolve through this same
-		/// string.
+		/// Lookup of "Unregister" by name and parameter type. The Unregister_ events for
+		/// RampStructure, CornerRampStructure, ITileCenter and ISuperStructureNode all use this same
+		/// string, each with its own parameter type.
 		/// </summary>
 		public static event hook_Unregister_RampStructure Unregister_RampStructure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.RampStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.RampStructure) }), value);
 			}
 		}
 
@@ -183,27 +183,27 @@ public partial class SuperStructure : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.RampStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.RampStructure) }), value);
 			}
 		}
 
 		/// <summary>
-		/// Uses the same "Register" string as Register_RampStructure. Subscribing to both attaches
-		/// two handlers through one lookup.
+		/// Uses the same "Register" string as Register_RampStructure, but with the
+		/// CornerRampStructure parameter type, so the two attach to different overloads.
 		/// </summary>
 		public static event hook_Register_CornerRampStructure Register_CornerRampStructure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.CornerRampStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.CornerRampStructure) }), value);
 			}
 		}
 
@@ -211,11 +211,11 @@ public partial class SuperStructure : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.CornerRampStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.CornerRampStructure) }), value);
 			}
 		}
 
@@ -249,18 +249,18 @@ public partial class SuperStructure : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Same "Unregister" lookup as Unregister_RampStructure. The corner-ramp label comes only
-		/// from the event name.
+		/// Same "Unregister" string as Unregister_RampStructure. The corner-ramp label comes from
+		/// the event name and the lookup's parameter type.
 		/// </summary>
 		public static event hook_Unregister_CornerRampStructure Unregister_CornerRampStructure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.CornerRampStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.CornerRampStructure) }), value);
 			}
 		}
 
@@ -268,11 +268,11 @@ public partial class SuperStructure : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.CornerRampStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.CornerRampStructure) }), value);
 			}
 		}
 
@@ -304,18 +304,17 @@ public partial class SuperStructure : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Another name-only "Register" event. The ITileCenter in its name does not narrow the
-		/// lookup below.
+		/// Another "Register" event. The ITileCenter in its name narrows the lookup below.
 		/// </summary>
 		public static event hook_Register_ITileCenter Register_ITileCenter
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.ITileCenter) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.ITileCenter) }), value);
 			}
 		}
 
@@ -323,11 +322,11 @@ public partial class SuperStructure : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.ITileCenter) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.ITileCenter) }), value);
 			}
 		}
 
@@ -335,11 +334,11 @@ public partial class SuperStructure : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.ITileCenter) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.ITileCenter) }), value);
 			}
 		}
 
@@ -347,27 +346,27 @@ public partial class SuperStructure : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.ITileCenter) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.ITileCenter) }), value);
 			}
 		}
 
 		/// <summary>
-		/// The Vector3Int in this event name does not reach AccessTools.Method. Only the string
-		/// "Register" is passed.
+		/// The ISuperStructureNode and Vector3Int in this event name are passed to
+		/// AccessTools.Method with the string "Register".
 		/// </summary>
 		public static event hook_Register_ISuperStructureNode_Vector3Int Register_ISuperStructureNode_Vector3Int
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.ISuperStructureNode), typeof(global::UnityEngine.Vector3Int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.ISuperStructureNode), typeof(global::UnityEngine.Vector3Int) }), value);
 			}
 		}
 
@@ -375,26 +374,27 @@ public partial class SuperStructure : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.ISuperStructureNode), typeof(global::UnityEngine.Vector3Int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Register", new System.Type[] { typeof(global::Construction.ISuperStructureNode), typeof(global::UnityEngine.Vector3Int) }), value);
 			}
 		}
 
 		/// <summary>
-		/// Shares the "Unregister" lookup with the other Unregister_ events.
+		/// Shares the "Unregister" string with the other Unregister_ events, with its own parameter
+		/// type.
 		/// </summary>
 		public static event hook_Unregister_ISuperStructureNode Unregister_ISuperStructureNode
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.ISuperStructureNode) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.ISuperStructureNode) }), value);
 			}
 		}
 
@@ -402,11 +402,11 @@ public partial class SuperStructure : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.ISuperStructureNode) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "Unregister", new System.Type[] { typeof(global::Construction.ISuperStructureNode) }), value);
 			}
 		}
 

@@ -9,8 +9,8 @@ public partial class SuperStructure : Il2CppSystem.Object
 
         /// <summary>
         /// Postfix event for RefreshGridBounds. Adding a handler attaches it as a postfix, so it
-        /// runs after the game's method has returned. The method is found by name only, because
-        /// both parameter-type arguments are null.
+        /// runs after the game's method has returned. The method is found by name and the
+        /// BoundsInt parameter type.
         /// </summary>
         public static event hook_RefreshGridBounds_BoundsInt RefreshGridBounds_BoundsInt
         {
@@ -18,12 +18,12 @@ public partial class SuperStructure : Il2CppSystem.Object
             // add and remove accessors must keep naming the same method string, or a handler added
             // here cannot be found again.
             add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "RefreshGridBounds", null, null), value);
+                "RefreshGridBounds", new System.Type[] { typeof(global::UnityEngine.BoundsInt) }, null), value);
             // Removal is keyed on the method found by this lookup plus the delegate instance.
             // Unsubscribing with a different delegate instance than the one that was added
             // detaches nothing from this target.
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "RefreshGridBounds", null, null), value);
+                "RefreshGridBounds", new System.Type[] { typeof(global::UnityEngine.BoundsInt) }, null), value);
         }
 
         /// <summary>
@@ -34,9 +34,9 @@ public partial class SuperStructure : Il2CppSystem.Object
         public static event hook_RefreshGridBounds_BoundsIntPrefix RefreshGridBounds_BoundsIntPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "RefreshGridBounds", null, null), value);
+                "RefreshGridBounds", new System.Type[] { typeof(global::UnityEngine.BoundsInt) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "RefreshGridBounds", null, null), value);
+                "RefreshGridBounds", new System.Type[] { typeof(global::UnityEngine.BoundsInt) }, null), value);
         }
 
         #endregion
@@ -117,28 +117,27 @@ public partial class SuperStructure : Il2CppSystem.Object
         #region Integrate_SuperStructure
 
         /// <summary>
-        /// This event and Integrate_List1 pass identical arguments: "Integrate", with null
-        /// parameter types. Both therefore resolve to the same method, whatever AccessTools returns
-        /// for that name. The "_SuperStructure" suffix only distinguishes the delegate types.
+        /// This event passes "Integrate" with the SuperStructure parameter type, so it resolves to
+        /// that overload. Integrate_List1 passes null parameter types.
         /// </summary>
         public static event hook_Integrate_SuperStructure Integrate_SuperStructure
         {
             add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "Integrate", null, null), value);
+                "Integrate", new System.Type[] { typeof(SuperStructure) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "Integrate", null, null), value);
+                "Integrate", new System.Type[] { typeof(SuperStructure) }, null), value);
         }
 
         /// <summary>
         /// Prefix counterpart of Integrate_SuperStructure. It uses the same lookup arguments as
-        /// Integrate_List1Prefix below.
+        /// that event.
         /// </summary>
         public static event hook_Integrate_SuperStructurePrefix Integrate_SuperStructurePrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "Integrate", null, null), value);
+                "Integrate", new System.Type[] { typeof(SuperStructure) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "Integrate", null, null), value);
+                "Integrate", new System.Type[] { typeof(SuperStructure) }, null), value);
         }
 
         #endregion
@@ -147,7 +146,7 @@ public partial class SuperStructure : Il2CppSystem.Object
 
         /// <summary>
         /// The "_List1" suffix does not narrow the lookup. The target is picked by the name
-        /// "Integrate" alone, just as it is for Integrate_SuperStructure above.
+        /// "Integrate" alone.
         /// </summary>
         public static event hook_Integrate_List1 Integrate_List1
         {
@@ -158,8 +157,8 @@ public partial class SuperStructure : Il2CppSystem.Object
         }
 
         /// <summary>
-        /// This uses the same target and timing as Integrate_SuperStructurePrefix. The two events
-        /// differ only in their delegate type, hook_Integrate_List1Prefix.
+        /// This uses the same name-only lookup as Integrate_List1, with the prefix timing of
+        /// Integrate_SuperStructurePrefix.
         /// </summary>
         public static event hook_Integrate_List1Prefix Integrate_List1Prefix
         {
@@ -174,23 +173,23 @@ public partial class SuperStructure : Il2CppSystem.Object
         #region Register_ISuperStructureNode
 
         /// <summary>
-        /// The Register hooks look up "Register" by name with no parameter types. The
-        /// "_ISuperStructureNode" suffix on the event name does not enter the lookup.
+        /// The Register hooks look up "Register" by name and the ISuperStructureNode parameter
+        /// type that the suffix on the event name names.
         /// </summary>
         public static event hook_Register_ISuperStructureNode Register_ISuperStructureNode
         {
             add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "Register", null, null), value);
+                "Register", new System.Type[] { typeof(global::Construction.ISuperStructureNode) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "Register", null, null), value);
+                "Register", new System.Type[] { typeof(global::Construction.ISuperStructureNode) }, null), value);
         }
 
         public static event hook_Register_ISuperStructureNodePrefix Register_ISuperStructureNodePrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "Register", null, null), value);
+                "Register", new System.Type[] { typeof(global::Construction.ISuperStructureNode) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "Register", null, null), value);
+                "Register", new System.Type[] { typeof(global::Construction.ISuperStructureNode) }, null), value);
         }
 
         #endregion
@@ -268,28 +267,28 @@ public partial class SuperStructure : Il2CppSystem.Object
         #region HasFlag_TileSlots_TileSlots
 
         /// <summary>
-        /// This event and HasFlag_NavLinkFlags_NavLinkFlags both look up "HasFlag" with null
-        /// parameter types. The argument types in the event names are not passed to AccessTools, so
-        /// both events resolve to the same method.
+        /// This event and HasFlag_NavLinkFlags_NavLinkFlags both look up "HasFlag". The argument
+        /// types in the event names are passed to AccessTools, so the two events resolve to
+        /// different overloads.
         /// </summary>
         public static event hook_HasFlag_TileSlots_TileSlots HasFlag_TileSlots_TileSlots
         {
             add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "HasFlag", null, null), value);
+                "HasFlag", new System.Type[] { typeof(SuperStructure.TileSlots), typeof(SuperStructure.TileSlots) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "HasFlag", null, null), value);
+                "HasFlag", new System.Type[] { typeof(SuperStructure.TileSlots), typeof(SuperStructure.TileSlots) }, null), value);
         }
 
         /// <summary>
-        /// Prefix on the "HasFlag" name lookup. It shares its target with
-        /// HasFlag_NavLinkFlags_NavLinkFlagsPrefix.
+        /// Prefix on the TileSlots "HasFlag" lookup. It shares its target with the postfix event
+        /// above.
         /// </summary>
         public static event hook_HasFlag_TileSlots_TileSlotsPrefix HasFlag_TileSlots_TileSlotsPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "HasFlag", null, null), value);
+                "HasFlag", new System.Type[] { typeof(SuperStructure.TileSlots), typeof(SuperStructure.TileSlots) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "HasFlag", null, null), value);
+                "HasFlag", new System.Type[] { typeof(SuperStructure.TileSlots), typeof(SuperStructure.TileSlots) }, null), value);
         }
 
         #endregion
@@ -297,26 +296,26 @@ public partial class SuperStructure : Il2CppSystem.Object
         #region HasFlag_NavLinkFlags_NavLinkFlags
 
         /// <summary>
-        /// Same lookup as HasFlag_TileSlots_TileSlots. Only the delegate type
-        /// hook_HasFlag_NavLinkFlags_NavLinkFlags differs.
+        /// Same "HasFlag" string as HasFlag_TileSlots_TileSlots, with NavLinkFlags parameter types
+        /// instead.
         /// </summary>
         public static event hook_HasFlag_NavLinkFlags_NavLinkFlags HasFlag_NavLinkFlags_NavLinkFlags
         {
             add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "HasFlag", null, null), value);
+                "HasFlag", new System.Type[] { typeof(SuperStructure.NavLinkFlags), typeof(SuperStructure.NavLinkFlags) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "HasFlag", null, null), value);
+                "HasFlag", new System.Type[] { typeof(SuperStructure.NavLinkFlags), typeof(SuperStructure.NavLinkFlags) }, null), value);
         }
 
         /// <summary>
-        /// Prefix with the same "HasFlag" lookup as HasFlag_TileSlots_TileSlotsPrefix.
+        /// Prefix with the same "HasFlag" lookup as the NavLinkFlags postfix event above.
         /// </summary>
         public static event hook_HasFlag_NavLinkFlags_NavLinkFlagsPrefix HasFlag_NavLinkFlags_NavLinkFlagsPrefix
         {
             add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "HasFlag", null, null), value);
+                "HasFlag", new System.Type[] { typeof(SuperStructure.NavLinkFlags), typeof(SuperStructure.NavLinkFlags) }, null), value);
             remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SuperStructure),
-                "HasFlag", null, null), value);
+                "HasFlag", new System.Type[] { typeof(SuperStructure.NavLinkFlags), typeof(SuperStructure.NavLinkFlags) }, null), value);
         }
 
         #endregion

@@ -79,30 +79,30 @@ public partial class SuperStructure : Il2CppSystem.Object
         public static event hook_CheckRampNeighborLink_Vector3Int_Vector3Int_int_bool
             CheckRampNeighborLink_Vector3Int_Vector3Int_int_bool
         {
-            // The lookup passes only the name "CheckRampNeighborLink", with no parameter types.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink"), value);
+            // The lookup passes the name "CheckRampNeighborLink" and its parameter types.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink", new System.Type[] { typeof(UnityEngine.Vector3Int), typeof(UnityEngine.Vector3Int), typeof(int), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink", new System.Type[] { typeof(UnityEngine.Vector3Int), typeof(UnityEngine.Vector3Int), typeof(int), typeof(bool) }), value);
         }
 
         /// <summary>
         /// This is the prefix counterpart of the int-parameter CheckRampNeighborLink event, and it
-        /// uses the same name-only lookup.
+        /// uses the same lookup.
         /// </summary>
         public static event hook_CheckRampNeighborLink_Vector3Int_Vector3Int_int_boolPrefix
             CheckRampNeighborLink_Vector3Int_Vector3Int_int_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink", new System.Type[] { typeof(UnityEngine.Vector3Int), typeof(UnityEngine.Vector3Int), typeof(int), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink", new System.Type[] { typeof(UnityEngine.Vector3Int), typeof(UnityEngine.Vector3Int), typeof(int), typeof(bool) }), value);
         }
         
         /// <summary>
-        /// This event uses the same string lookup as the int-parameter events. Its handler type
-        /// alone is what distinguishes it from them.
+        /// This event uses the same string as the int-parameter events. Its float parameter type,
+        /// passed to the lookup, distinguishes it from them.
         /// </summary>
         public static event hook_CheckRampNeighborLink_Vector3Int_Vector3Int_float_bool CheckRampNeighborLink_Vector3Int_Vector3Int_float_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink", new System.Type[] { typeof(UnityEngine.Vector3Int), typeof(UnityEngine.Vector3Int), typeof(float), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink", new System.Type[] { typeof(UnityEngine.Vector3Int), typeof(UnityEngine.Vector3Int), typeof(float), typeof(bool) }), value);
         }
 
         /// <summary>
@@ -111,8 +111,8 @@ public partial class SuperStructure : Il2CppSystem.Object
         public static event hook_CheckRampNeighborLink_Vector3Int_Vector3Int_float_boolPrefix
             CheckRampNeighborLink_Vector3Int_Vector3Int_float_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink", new System.Type[] { typeof(UnityEngine.Vector3Int), typeof(UnityEngine.Vector3Int), typeof(float), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "CheckRampNeighborLink", new System.Type[] { typeof(UnityEngine.Vector3Int), typeof(UnityEngine.Vector3Int), typeof(float), typeof(bool) }), value);
         }
 
         /// <summary>
@@ -485,8 +485,8 @@ public partial class SuperStructure : Il2CppSystem.Object
         /// </summary>
         public static event hook_IsWithinAnyRoom_Vector3_refRoom IsWithinAnyRoom_Vector3_refRoom
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "IsWithinAnyRoom"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "IsWithinAnyRoom"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructure), "IsWithinAnyRoom", new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::Construction.SuperStructure.Room).MakeByRefType() }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(SuperStructure), "IsWithinAnyRoom", new System.Type[] { typeof(global::UnityEngine.Vector3), typeof(global::Construction.SuperStructure.Room).MakeByRefType() }), value);
         }
     }
 

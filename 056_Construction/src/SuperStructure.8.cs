@@ -17,12 +17,12 @@ namespace Construction
       /// </summary>
       public static event SuperStructure.Hooks.hook_IsWithinAnyRoom_Vector3_refRoomPrefix IsWithinAnyRoom_Vector3_refRoomPrefix
       {
-        // The method is looked up again by name on every add and remove. Adding registers the
-        // handler as a prefix, which runs before the game's own body.
-        add => HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (SuperStructure), "IsWithinAnyRoom"), (Delegate) value);
+        // The method is looked up again by name and parameter types on every add and remove.
+        // Adding registers the handler as a prefix, which runs before the game's own body.
+        add => HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (SuperStructure), "IsWithinAnyRoom", new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::Construction.SuperStructure.Room).MakeByRefType() }), (Delegate) value);
         // Removal uses the same method lookup as adding. The handler passed here must be the same
         // delegate instance that was added.
-        remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure), "IsWithinAnyRoom"), (Delegate) value);
+        remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure), "IsWithinAnyRoom", new Type[] { typeof(global::UnityEngine.Vector3), typeof(global::Construction.SuperStructure.Room).MakeByRefType() }), (Delegate) value);
       }
 
       /// <summary>
@@ -31,7 +31,7 @@ namespace Construction
       /// </summary>
       public static event SuperStructure.Hooks.hook_IsWithinAnyRoom_List1_Vector3Int_refRoom IsWithinAnyRoom_List1_Vector3Int_refRoom
       {
-        // This postfix and the two prefix events around it all resolve the method from the name
+        // This postfix and the prefix event below resolve the method from the name
         // "IsWithinAnyRoom" alone, with no parameter types given to the lookup.
         add => HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (SuperStructure), "IsWithinAnyRoom"), (Delegate) value);
         remove => HookManager.Remove((MethodBase) AccessTools.Method(typeof (SuperStructure), "IsWithinAnyRoom"), (Delegate) value);

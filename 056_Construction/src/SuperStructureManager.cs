@@ -900,11 +900,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals"), value);
+					HookManager.Remove(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 				}
 			}
 
@@ -912,11 +912,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals"), value);
+					HookManager.Remove(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 				}
 			}
 
@@ -930,11 +930,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals", new Type[] { typeof(DirtiedSuperStructure) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals"), value);
+					HookManager.Remove(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals", new Type[] { typeof(DirtiedSuperStructure) }), value);
 				}
 			}
 
@@ -942,11 +942,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals", new Type[] { typeof(DirtiedSuperStructure) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals"), value);
+					HookManager.Remove(AccessTools.Method(typeof(DirtiedSuperStructure), "Equals", new Type[] { typeof(DirtiedSuperStructure) }), value);
 				}
 			}
 
@@ -1395,18 +1395,18 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		}
 
 		/// <summary>
-		/// These events look up Register by name only, and the same name lookup is used for both
-		/// Register overloads.
+		/// These events look up Register by name and parameter types, so each Register overload
+		/// has its own lookup.
 		/// </summary>
 		public static event hook_Register_SuperStructure Register_SuperStructure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructureManager), "Register"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructureManager), "Register", new Type[] { typeof(SuperStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Register", new Type[] { typeof(SuperStructure) }), value);
 			}
 		}
 
@@ -1414,11 +1414,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructureManager), "Register"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructureManager), "Register", new Type[] { typeof(SuperStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Register", new Type[] { typeof(SuperStructure) }), value);
 			}
 		}
 
@@ -1426,11 +1426,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructureManager), "Unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructureManager), "Unregister", new Type[] { typeof(SuperStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Unregister", new Type[] { typeof(SuperStructure) }), value);
 			}
 		}
 
@@ -1438,11 +1438,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructureManager), "Unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructureManager), "Unregister", new Type[] { typeof(SuperStructure) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Unregister", new Type[] { typeof(SuperStructure) }), value);
 			}
 		}
 
@@ -1570,11 +1570,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructureManager), "Register"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructureManager), "Register", new Type[] { typeof(ISuperStructureRefreshedReceiver) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Register", new Type[] { typeof(ISuperStructureRefreshedReceiver) }), value);
 			}
 		}
 
@@ -1582,11 +1582,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructureManager), "Register"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructureManager), "Register", new Type[] { typeof(ISuperStructureRefreshedReceiver) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Register"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Register", new Type[] { typeof(ISuperStructureRefreshedReceiver) }), value);
 			}
 		}
 
@@ -1594,11 +1594,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructureManager), "Unregister"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SuperStructureManager), "Unregister", new Type[] { typeof(ISuperStructureRefreshedReceiver) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Unregister", new Type[] { typeof(ISuperStructureRefreshedReceiver) }), value);
 			}
 		}
 
@@ -1606,11 +1606,11 @@ public class SuperStructureManager : SingletonBehaviour<SuperStructureManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructureManager), "Unregister"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SuperStructureManager), "Unregister", new Type[] { typeof(ISuperStructureRefreshedReceiver) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Unregister"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SuperStructureManager), "Unregister", new Type[] { typeof(ISuperStructureRefreshedReceiver) }), value);
 			}
 		}
 	}

@@ -178,10 +178,10 @@ public partial class TargetInfo : Il2CppSystem.Object
         /// </summary>
         public static event hook_Init_RaycastHit Init_RaycastHit
         {
-            add { HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo), nameof(Init)), value); }
-            // Removal looks the method up again by name; it must resolve to the same Init overload
-            // used in add, or the handler stays attached.
-            remove { HookManager.Remove(AccessTools.Method(typeof(TargetInfo), nameof(Init)), value); }
+            add { HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo), nameof(Init), new System.Type[] { typeof(UnityEngine.RaycastHit) }), value); }
+            // Removal looks the method up again by name and parameter types; it must resolve to the
+            // same Init overload used in add, or the handler stays attached.
+            remove { HookManager.Remove(AccessTools.Method(typeof(TargetInfo), nameof(Init), new System.Type[] { typeof(UnityEngine.RaycastHit) }), value); }
         }
         /// <summary>
         /// Prefix variant: the handler runs before Init fills the target, which lets it see or
@@ -189,10 +189,10 @@ public partial class TargetInfo : Il2CppSystem.Object
         /// </summary>
         public static event hook_Init_RaycastHitPrefix Init_RaycastHitPrefix
         {
-            add { HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo), nameof(Init)), value); }
+            add { HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo), nameof(Init), new System.Type[] { typeof(UnityEngine.RaycastHit) }), value); }
             // Prefix and postfix removal go through the same Remove call, told apart only by the
             // delegate passed in.
-            remove { HookManager.Remove(AccessTools.Method(typeof(TargetInfo), nameof(Init)), value); }
+            remove { HookManager.Remove(AccessTools.Method(typeof(TargetInfo), nameof(Init), new System.Type[] { typeof(UnityEngine.RaycastHit) }), value); }
         }
     }
 }

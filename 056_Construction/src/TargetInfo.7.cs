@@ -18,8 +18,8 @@ public partial class TargetInfo : Il2CppSystem.Object
             // nameof(Init) produces only the string "Init", and AccessTools.Method then finds the
             // method by that name on TargetInfo. Renaming the game method without updating this
             // leaves the lookup with nothing to find.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo), nameof(Init)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), nameof(Init)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo), nameof(Init), new System.Type[] { typeof(UnityEngine.Collider), typeof(UnityEngine.Vector3) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), nameof(Init), new System.Type[] { typeof(UnityEngine.Collider), typeof(UnityEngine.Vector3) }), value);
         }
 
         /// <summary>
@@ -29,8 +29,8 @@ public partial class TargetInfo : Il2CppSystem.Object
         /// </summary>
         public static event hook_Init_Collider_Vector3Prefix Init_Collider_Vector3Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo), nameof(Init)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), nameof(Init)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo), nameof(Init), new System.Type[] { typeof(UnityEngine.Collider), typeof(UnityEngine.Vector3) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), nameof(Init), new System.Type[] { typeof(UnityEngine.Collider), typeof(UnityEngine.Vector3) }), value);
         }
 
         /// <summary>
@@ -253,37 +253,37 @@ public partial class TargetInfo : Il2CppSystem.Object
         }
 
         /// <summary>
-        /// The method name is written as a literal string and no parameter types are given to
-        /// AccessTools.Method. So GetSupport_int and GetSupport_Directions perform the identical
-        /// lookup "GetSupport". The _int and _Directions suffixes distinguish the handler delegate
-        /// types only, not the method passed to HookManager.
+        /// The method name is written as a literal string and the parameter types are given to
+        /// AccessTools.Method. So GetSupport_int and GetSupport_Directions both look up
+        /// "GetSupport", and the _int and _Directions suffixes name the overload each one passes to
+        /// HookManager.
         /// </summary>
         public static event hook_GetSupport_int GetSupport_int
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(int) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(int) }), value);
         }
 
         public static event hook_GetSupport_intPrefix GetSupport_intPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(int) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(int) }), value);
         }
 
         /// <summary>
-        /// This performs the same name-only lookup as GetSupport_int above. Any change to how one
+        /// This performs the same kind of lookup as GetSupport_int above. Any change to how one
         /// of these resolves its method should be made to both pairs together.
         /// </summary>
         public static event hook_GetSupport_Directions GetSupport_Directions
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(Directions) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(Directions) }), value);
         }
 
         public static event hook_GetSupport_DirectionsPrefix GetSupport_DirectionsPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(Directions) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(Directions) }), value);
         }
 
         public static partial class au
@@ -294,66 +294,65 @@ public partial class TargetInfo : Il2CppSystem.Object
             /// </summary>
             public static event hook_Set_int Set_int
             {
-                // The lookup passes only the name "Set", with no parameter types. The int,
-                // Directions, WallDirections and FloorDirections events therefore all hand
-                // HookManager the result of one identical lookup and differ only in their handler
-                // delegate types.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
+                // The lookup passes the name "Set" and the parameter type. The int, Directions,
+                // WallDirections and FloorDirections events therefore each hand HookManager their
+                // own Set overload.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(int) }), value);
             }
 
             public static event hook_Set_intPrefix Set_intPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(int) }), value);
             }
 
             /// <summary>
-            /// This uses the same "Set" lookup as Set_int. Keep the add and remove accessors
-            /// consistent across all four Set pairs.
+            /// This uses the same "Set" name as Set_int, with its Directions parameter type. Keep
+            /// the add and remove accessors consistent across all four Set pairs.
             /// </summary>
             public static event hook_Set_Directions Set_Directions
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(Directions) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(Directions) }), value);
             }
 
             public static event hook_Set_DirectionsPrefix Set_DirectionsPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(Directions) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(Directions) }), value);
             }
 
             /// <summary>
-            /// The wall variant relies on the same name-only lookup of "Set" on
-            /// TargetInfo.Structures.
+            /// The wall variant looks up "Set" on TargetInfo.Structures with its WallDirections
+            /// parameter type.
             /// </summary>
             public static event hook_Set_WallDirections Set_WallDirections
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(WallDirections) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(WallDirections) }), value);
             }
 
             public static event hook_Set_WallDirectionsPrefix Set_WallDirectionsPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(WallDirections) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(WallDirections) }), value);
             }
 
             /// <summary>
-            /// The floor variant relies on the same name-only lookup of "Set" on
-            /// TargetInfo.Structures.
+            /// The floor variant looks up "Set" on TargetInfo.Structures with its FloorDirections
+            /// parameter type.
             /// </summary>
             public static event hook_Set_FloorDirections Set_FloorDirections
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(FloorDirections) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(FloorDirections) }), value);
             }
 
             public static event hook_Set_FloorDirectionsPrefix Set_FloorDirectionsPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(FloorDirections) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo.Structures), "Set", new System.Type[] { typeof(FloorDirections) }), value);
             }
         }
     }

@@ -95,13 +95,14 @@ public partial class TargetInfo : global::Il2CppSystem.Object
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_Set_intPrefix(Structures self, int direction);
             /// <summary>
-            /// Every Set event below resolves the target by the name "Set" alone. The delegate type
-            /// chosen by the subscriber is what tells the handlers apart on the mod side.
+            /// Every Set event below resolves the target by the name "Set" and its parameter type,
+            /// except Set_IStructure, which uses the name alone. The delegate type chosen by the
+            /// subscriber is what tells the handlers apart on the mod side.
             /// </summary>
             public static event hook_Set_TarpDirections Set_TarpDirections
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(TarpDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(TarpDirections) }), value); }
             }
             /// <summary>
             /// This prefix is for the tarp variant. Returning false from it skips the game's Set
@@ -109,48 +110,48 @@ public partial class TargetInfo : global::Il2CppSystem.Object
             /// </summary>
             public static event hook_Set_TarpDirectionsPrefix Set_TarpDirectionsPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(TarpDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(TarpDirections) }), value); }
             }
             public static event hook_Set_BeamDirections Set_BeamDirections
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(BeamDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(BeamDirections) }), value); }
             }
             public static event hook_Set_BeamDirectionsPrefix Set_BeamDirectionsPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(BeamDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(BeamDirections) }), value); }
             }
             public static event hook_Set_PilarDirections Set_PilarDirections
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(PilarDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(PilarDirections) }), value); }
             }
             public static event hook_Set_PilarDirectionsPrefix Set_PilarDirectionsPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(PilarDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(PilarDirections) }), value); }
             }
             public static event hook_Set_RampDirections Set_RampDirections
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(RampDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(RampDirections) }), value); }
             }
             public static event hook_Set_RampDirectionsPrefix Set_RampDirectionsPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(RampDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(RampDirections) }), value); }
             }
             public static event hook_Set_ElectricWireDirections Set_ElectricWireDirections
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(ElectricWireDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(ElectricWireDirections) }), value); }
             }
             public static event hook_Set_ElectricWireDirectionsPrefix Set_ElectricWireDirectionsPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(ElectricWireDirections) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(ElectricWireDirections) }), value); }
             }
             /// <summary>
             /// This postfix receives the structure interface rather than a direction. The handler

@@ -51,20 +51,20 @@ public class Tweener : Il2CppSystem.Object
 		public delegate bool hook_CalcTweenAlphaPrefix(Tweener self);
 
 		/// <summary>
-		/// Both this event and Start look the method up by the name "Start" alone. They patch the
-		/// same method this class exposes, so handlers for the two run together.
+		/// This event looks the method up by the name "Start" and its TweenTypes and float
+		/// parameter types; Start looks it up by the name alone.
 		/// </summary>
 		public static event hook_Start_TweenTypes_float Start_TweenTypes_float
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(Tweener), "Start"), value);
+				global::RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(Tweener), "Start", new Type[] { typeof(TweenTypes), typeof(float) }), value);
 			}
 			remove
 			{
 				// Prefix and postfix registrations are both removed through the same call. It must
 				// get the same delegate instance that was added, or nothing is removed.
-				global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(Tweener), "Start"), value);
+				global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(Tweener), "Start", new Type[] { typeof(TweenTypes), typeof(float) }), value);
 			}
 		}
 
@@ -72,11 +72,11 @@ public class Tweener : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(Tweener), "Start"), value);
+				global::RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(Tweener), "Start", new Type[] { typeof(TweenTypes), typeof(float) }), value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(Tweener), "Start"), value);
+				global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(Tweener), "Start", new Type[] { typeof(TweenTypes), typeof(float) }), value);
 			}
 		}
 

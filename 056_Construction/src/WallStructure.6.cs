@@ -274,14 +274,14 @@ namespace Construction
 
             public static event hook_CalcMaxElements_StructureElement CalcMaxElements_StructureElement
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value);
             }
 
             public static event hook_CalcMaxElements_StructureElementPrefix CalcMaxElements_StructureElementPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements), new System.Type[] { typeof(StructureElement) }), value);
             }
 
             public static event hook_IsCompleted IsCompleted

@@ -52,13 +52,13 @@ public class IEquipAccessoryListener : Il2CppObjectBase
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", null, null), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", new Type[] { typeof(LeftHandAccessories), typeof(UnityEngine.GameObject) }, null), value);
             }
             // The same remove call serves both prefix and postfix handlers, so unsubscribing
             // depends only on passing the delegate that was added.
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", null, null), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", new Type[] { typeof(LeftHandAccessories), typeof(UnityEngine.GameObject) }, null), value);
             }
         }
 
@@ -76,11 +76,11 @@ public class IEquipAccessoryListener : Il2CppObjectBase
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", null, null), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", new Type[] { typeof(LeftHandAccessories), typeof(UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", null, null), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", new Type[] { typeof(LeftHandAccessories), typeof(UnityEngine.GameObject) }, null), value);
             }
         }
 
@@ -91,11 +91,11 @@ public class IEquipAccessoryListener : Il2CppObjectBase
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", null, null), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", new Type[] { typeof(RightHandAccessories), typeof(UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", null, null), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", new Type[] { typeof(RightHandAccessories), typeof(UnityEngine.GameObject) }, null), value);
             }
         }
 
@@ -106,11 +106,11 @@ public class IEquipAccessoryListener : Il2CppObjectBase
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", null, null), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", new Type[] { typeof(RightHandAccessories), typeof(UnityEngine.GameObject) }, null), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", null, null), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(IEquipAccessoryListener), "OnEquipped", new Type[] { typeof(RightHandAccessories), typeof(UnityEngine.GameObject) }, null), value);
             }
         }
     }

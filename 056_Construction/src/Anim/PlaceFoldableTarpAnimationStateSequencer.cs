@@ -338,8 +338,8 @@ namespace Construction.Anim
 
             public static event hook_Construction_Anim_IEquipAccessoryListener_OnEquipped_LeftHandAccessories_GameObject Construction_Anim_IEquipAccessoryListener_OnEquipped_LeftHandAccessories_GameObject
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped", new Type[] { typeof(LeftHandAccessories), typeof(GameObject) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped", new Type[] { typeof(LeftHandAccessories), typeof(GameObject) }), value);
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -347,8 +347,8 @@ namespace Construction.Anim
 
             public static event hook_Construction_Anim_IEquipAccessoryListener_OnEquipped_LeftHandAccessories_GameObjectPrefix Construction_Anim_IEquipAccessoryListener_OnEquipped_LeftHandAccessories_GameObjectPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped", new Type[] { typeof(LeftHandAccessories), typeof(GameObject) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped", new Type[] { typeof(LeftHandAccessories), typeof(GameObject) }), value);
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -356,8 +356,8 @@ namespace Construction.Anim
 
             public static event hook_Construction_Anim_IEquipAccessoryListener_OnEquipped_RightHandAccessories_GameObject Construction_Anim_IEquipAccessoryListener_OnEquipped_RightHandAccessories_GameObject
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped", new Type[] { typeof(RightHandAccessories), typeof(GameObject) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped", new Type[] { typeof(RightHandAccessories), typeof(GameObject) }), value);
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -365,8 +365,8 @@ namespace Construction.Anim
 
             public static event hook_Construction_Anim_IEquipAccessoryListener_OnEquipped_RightHandAccessories_GameObjectPrefix Construction_Anim_IEquipAccessoryListener_OnEquipped_RightHandAccessories_GameObjectPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped", new Type[] { typeof(RightHandAccessories), typeof(GameObject) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlaceFoldableTarpAnimationStateSequencer), "Construction_Anim_IEquipAccessoryListener_OnEquipped", new Type[] { typeof(RightHandAccessories), typeof(GameObject) }), value);
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]

@@ -177,28 +177,26 @@ namespace Construction.Anim
             }
 
             /// <summary>
-            /// This pair targets the method looked up by the name Register, not by a signature.
-            /// AccessTools.Method with only a name finds a single method, so a second Register
-            /// overload would make the lookup ambiguous or pick the wrong one; the
-            /// IPlaceActionCompletedReceiver in the event name does not reach the lookup.
+            /// This pair targets the method looked up by the name Register and its
+            /// IPlaceActionCompletedReceiver parameter type, so it hooks that overload.
             /// </summary>
             public static event hook_Register_IPlaceActionCompletedReceiver Register_IPlaceActionCompletedReceiver
             {
                 // Add and remove each repeat the reflection lookup rather than caching a
-                // MethodInfo, so both always resolve the same method as long as the name lookup
-                // gives the same result.
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerBuildingModeAction), nameof(PlayerBuildingModeAction.Register)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerBuildingModeAction), nameof(PlayerBuildingModeAction.Register)), value);
+                // MethodInfo, so both always resolve the same method as long as the lookup gives
+                // the same result.
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PlayerBuildingModeAction), nameof(PlayerBuildingModeAction.Register), new System.Type[] { typeof(IPlaceActionCompletedReceiver) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerBuildingModeAction), nameof(PlayerBuildingModeAction.Register), new System.Type[] { typeof(IPlaceActionCompletedReceiver) }), value);
             }
             public static event hook_Register_IPlaceActionCompletedReceiverPrefix Register_IPlaceActionCompletedReceiverPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerBuildingModeAction), nameof(PlayerBuildingModeAction.Register)), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerBuildingModeAction), nameof(PlayerBuildingModeAction.Register)), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PlayerBuildingModeAction), nameof(PlayerBuildingModeAction.Register), new System.Type[] { typeof(IPlaceActionCompletedReceiver) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerBuildingModeAction), nameof(PlayerBuildingModeAction.Register), new System.Type[] { typeof(IPlaceActionCompletedReceiver) }), value);
             }
 
             /// <summary>
             /// UnRegister is looked up by name alone. A second UnRegister overload would break the
-            /// lookup, as described for Register.
+            /// lookup.
             /// </summary>
             public static event hook_UnRegister UnRegister
             {

@@ -56,35 +56,34 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
 		}
 
 		/// <summary>
-		/// This event and the other Register events below all look up the game method by the bare
-		/// name "Register", with no parameter types given. Keep that in mind before relying on
-		/// which Register overload a handler is attached to.
+		/// This event and the other Register events below look up the game method by the name
+		/// "Register" and their parameter types, so each attaches to its own Register overload.
 		/// </summary>
 		public static event hook_Register_IConstructionAnimationActor Register_IConstructionAnimationActor
 		{
-			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
+			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(IConstructionAnimationActor) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(IConstructionAnimationActor) }), value); }
 		}
 
 		public static event hook_Register_IConstructionAnimationActorPrefix Register_IConstructionAnimationActorPrefix
 		{
-			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
+			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(IConstructionAnimationActor) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(IConstructionAnimationActor) }), value); }
 		}
 
 		/// <summary>
-		/// This uses the same name lookup as Register_IConstructionAnimationActor above.
+		/// This looks up the Register overload that takes an IStoppedPlaceActionReceiver.
 		/// </summary>
 		public static event hook_Register_IStoppedPlaceActionReceiver Register_IStoppedPlaceActionReceiver
 		{
-			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
+			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(IStoppedPlaceActionReceiver) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(IStoppedPlaceActionReceiver) }), value); }
 		}
 
 		public static event hook_Register_IStoppedPlaceActionReceiverPrefix Register_IStoppedPlaceActionReceiverPrefix
 		{
-			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
+			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(IStoppedPlaceActionReceiver) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(IStoppedPlaceActionReceiver) }), value); }
 		}
 
 		/// <summary>
@@ -119,19 +118,19 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
 		}
 
 		/// <summary>
-		/// This also hooks the method named "Register". The event name carries the parameter list
-		/// only to tell it apart from the other Register events.
+		/// This also hooks the method named "Register", the overload with the parameter list that
+		/// the event name carries.
 		/// </summary>
 		public static event hook_Register_PlaceElementTypes_IAnimationSequencer Register_PlaceElementTypes_IAnimationSequencer
 		{
-			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
+			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(PlaceElementTypes), typeof(IAnimationSequencer) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(PlaceElementTypes), typeof(IAnimationSequencer) }), value); }
 		}
 
 		public static event hook_Register_PlaceElementTypes_IAnimationSequencerPrefix Register_PlaceElementTypes_IAnimationSequencerPrefix
 		{
-			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register"), value); }
+			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(PlaceElementTypes), typeof(IAnimationSequencer) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Register", new System.Type[] { typeof(PlaceElementTypes), typeof(IAnimationSequencer) }), value); }
 		}
 
 		/// <summary>
@@ -185,35 +184,35 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
 
 		/// <summary>
 		/// This event and MakeRightHeldRendererFinishPerfect_TargetInfo_float_float below both
-		/// resolve the same method name, "MakeRightHeldRendererFinishPerfect". Only their delegate
-		/// types differ.
+		/// look up the name "MakeRightHeldRendererFinishPerfect", each with its own parameter types,
+		/// so they hook different overloads.
 		/// </summary>
 		public static event hook_MakeRightHeldRendererFinishPerfect_IIkSingleGoalProviderModule_TargetInfo_StructureElement_float_float MakeRightHeldRendererFinishPerfect_IIkSingleGoalProviderModule_TargetInfo_StructureElement_float_float
 		{
-			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect"), value); }
+			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect", new System.Type[] { typeof(IIkSingleGoalProviderModule), typeof(TargetInfo), typeof(StructureElement), typeof(float), typeof(float) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect", new System.Type[] { typeof(IIkSingleGoalProviderModule), typeof(TargetInfo), typeof(StructureElement), typeof(float), typeof(float) }), value); }
 		}
 
 		public static event hook_MakeRightHeldRendererFinishPerfect_IIkSingleGoalProviderModule_TargetInfo_StructureElement_float_floatPrefix MakeRightHeldRendererFinishPerfect_IIkSingleGoalProviderModule_TargetInfo_StructureElement_float_floatPrefix
 		{
-			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect"), value); }
+			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect", new System.Type[] { typeof(IIkSingleGoalProviderModule), typeof(TargetInfo), typeof(StructureElement), typeof(float), typeof(float) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect", new System.Type[] { typeof(IIkSingleGoalProviderModule), typeof(TargetInfo), typeof(StructureElement), typeof(float), typeof(float) }), value); }
 		}
 
 		/// <summary>
-		/// This is the second name for the MakeRightHeldRendererFinishPerfect lookup. It uses
-		/// AccessTools.Method with no parameter types, the same as the event above.
+		/// This is the second name for the MakeRightHeldRendererFinishPerfect lookup. It passes
+		/// AccessTools.Method the TargetInfo, float, float parameter types.
 		/// </summary>
 		public static event hook_MakeRightHeldRendererFinishPerfect_TargetInfo_float_float MakeRightHeldRendererFinishPerfect_TargetInfo_float_float
 		{
-			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect"), value); }
+			add { HookManager.AddPostfix(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect", new System.Type[] { typeof(TargetInfo), typeof(float), typeof(float) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect", new System.Type[] { typeof(TargetInfo), typeof(float), typeof(float) }), value); }
 		}
 
 		public static event hook_MakeRightHeldRendererFinishPerfect_TargetInfo_float_floatPrefix MakeRightHeldRendererFinishPerfect_TargetInfo_float_floatPrefix
 		{
-			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect"), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect"), value); }
+			add { HookManager.AddPrefix(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect", new System.Type[] { typeof(TargetInfo), typeof(float), typeof(float) }), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "MakeRightHeldRendererFinishPerfect", new System.Type[] { typeof(TargetInfo), typeof(float), typeof(float) }), value); }
 		}
 
 		/// <summary>

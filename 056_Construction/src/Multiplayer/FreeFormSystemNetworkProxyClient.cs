@@ -895,302 +895,301 @@ public class FreeFormSystemNetworkProxyClient : FreeFormSystemNetworkProxyBase
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureCreated OnEvent_FreeFormStructureCreated
         {
             add {
-                // All OnEvent hooks look the method up by name only, with no parameter types
-                // given.
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                // All OnEvent hooks look the method up by name and their event's parameter type.
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCreated) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCreated) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureCreatedPrefix OnEvent_FreeFormStructureCreatedPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCreated) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCreated) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureRejected OnEvent_FreeFormStructureRejected
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureRejected) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureRejected) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureRejectedPrefix OnEvent_FreeFormStructureRejectedPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureRejected) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureRejected) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureEditedTransform OnEvent_FreeFormStructureEditedTransform
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedTransform) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedTransform) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureEditedTransformPrefix OnEvent_FreeFormStructureEditedTransformPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedTransform) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedTransform) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureEditedElements OnEvent_FreeFormStructureEditedElements
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedElements) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedElements) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureEditedElementsPrefix OnEvent_FreeFormStructureEditedElementsPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedElements) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedElements) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureInsertedElement OnEvent_FreeFormStructureInsertedElement
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureInsertedElement) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureInsertedElement) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureInsertedElementPrefix OnEvent_FreeFormStructureInsertedElementPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureInsertedElement) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureInsertedElement) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureEditedLinks OnEvent_FreeFormStructureEditedLinks
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedLinks) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedLinks) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureEditedLinksPrefix OnEvent_FreeFormStructureEditedLinksPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedLinks) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureEditedLinks) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureCascadeRepositionSupported OnEvent_FreeFormStructureCascadeRepositionSupported
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCascadeRepositionSupported) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCascadeRepositionSupported) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureCascadeRepositionSupportedPrefix OnEvent_FreeFormStructureCascadeRepositionSupportedPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCascadeRepositionSupported) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCascadeRepositionSupported) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureDestroyed OnEvent_FreeFormStructureDestroyed
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureDestroyed) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureDestroyed) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureDestroyedPrefix OnEvent_FreeFormStructureDestroyedPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureDestroyed) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureDestroyed) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureCreationValidated OnEvent_FreeFormStructureCreationValidated
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCreationValidated) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCreationValidated) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureCreationValidatedPrefix OnEvent_FreeFormStructureCreationValidatedPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCreationValidated) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureCreationValidated) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureDamagedStatus OnEvent_FreeFormStructureDamagedStatus
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureDamagedStatus) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureDamagedStatus) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormStructureDamagedStatusPrefix OnEvent_FreeFormStructureDamagedStatusPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureDamagedStatus) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormStructureDamagedStatus) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormFreeLinkChange OnEvent_FreeFormFreeLinkChange
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormFreeLinkChange) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormFreeLinkChange) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormFreeLinkChangePrefix OnEvent_FreeFormFreeLinkChangePrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormFreeLinkChange) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormFreeLinkChange) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormScrewLinkChange OnEvent_FreeFormScrewLinkChange
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormScrewLinkChange) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormScrewLinkChange) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormScrewLinkChangePrefix OnEvent_FreeFormScrewLinkChangePrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormScrewLinkChange) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormScrewLinkChange) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeWireConnectorChange OnEvent_FreeWireConnectorChange
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeWireConnectorChange) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeWireConnectorChange) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeWireConnectorChangePrefix OnEvent_FreeWireConnectorChangePrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeWireConnectorChange) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeWireConnectorChange) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormLargeBatchBegin OnEvent_FreeFormLargeBatchBegin
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormLargeBatchBegin) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormLargeBatchBegin) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormLargeBatchBeginPrefix OnEvent_FreeFormLargeBatchBeginPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormLargeBatchBegin) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormLargeBatchBegin) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormLargeBatchFinished OnEvent_FreeFormLargeBatchFinished
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormLargeBatchFinished) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormLargeBatchFinished) }, null), value);
             }
         }
 
         public static event FreeFormSystemNetworkProxyClient.Hooks.hook_OnEvent_FreeFormLargeBatchFinishedPrefix OnEvent_FreeFormLargeBatchFinishedPrefix
         {
             add {
-                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormLargeBatchFinished) }, null), value);
             }
             remove {
-                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", null, null), value);
+                global::RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyClient), "OnEvent", new Type[] { typeof(FreeFormLargeBatchFinished) }, null), value);
             }
         }
 

@@ -956,22 +956,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormRequestAllData) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormRequestAllData) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_FreeFormRequestAllDataPrefix OnEvent_FreeFormRequestAllDataPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormRequestAllData) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormRequestAllData) }), (Delegate)value);
                 }
             }
 
@@ -1521,22 +1521,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormSwitchState) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormSwitchState) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_FreeFormSwitchStatePrefix OnEvent_FreeFormSwitchStatePrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormSwitchState) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormSwitchState) }), (Delegate)value);
                 }
             }
 
@@ -1550,22 +1550,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(StructureCraftingNodeCreate) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(StructureCraftingNodeCreate) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_StructureCraftingNodeCreatePrefix OnEvent_StructureCraftingNodeCreatePrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(StructureCraftingNodeCreate) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(StructureCraftingNodeCreate) }), (Delegate)value);
                 }
             }
 
@@ -1579,22 +1579,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(DismantleScrewStructure) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(DismantleScrewStructure) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_DismantleScrewStructurePrefix OnEvent_DismantleScrewStructurePrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(DismantleScrewStructure) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(DismantleScrewStructure) }), (Delegate)value);
                 }
             }
 
@@ -1608,22 +1608,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(ThrowHeldScrewStructure) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(ThrowHeldScrewStructure) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_ThrowHeldScrewStructurePrefix OnEvent_ThrowHeldScrewStructurePrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(ThrowHeldScrewStructure) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(ThrowHeldScrewStructure) }), (Delegate)value);
                 }
             }
 
@@ -1637,22 +1637,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(SwitchElectricDeviceStateEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(SwitchElectricDeviceStateEvent) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_SwitchElectricDeviceStateEventPrefix OnEvent_SwitchElectricDeviceStateEventPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(SwitchElectricDeviceStateEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(SwitchElectricDeviceStateEvent) }), (Delegate)value);
                 }
             }
 
@@ -1666,22 +1666,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormSwitchLightState) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormSwitchLightState) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_FreeFormSwitchLightStatePrefix OnEvent_FreeFormSwitchLightStatePrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormSwitchLightState) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FreeFormSwitchLightState) }), (Delegate)value);
                 }
             }
 
@@ -1695,22 +1695,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireLightEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireLightEvent) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_FireLightEventPrefix OnEvent_FireLightEventPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireLightEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireLightEvent) }), (Delegate)value);
                 }
             }
 
@@ -1724,22 +1724,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireStokeEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireStokeEvent) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_FireStokeEventPrefix OnEvent_FireStokeEventPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireStokeEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireStokeEvent) }), (Delegate)value);
                 }
             }
 
@@ -1753,22 +1753,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireCookEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireCookEvent) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_FireCookEventPrefix OnEvent_FireCookEventPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireCookEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(FireCookEvent) }), (Delegate)value);
                 }
             }
 
@@ -1782,22 +1782,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingSpotIsBusyEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingSpotIsBusyEvent) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_CookingSpotIsBusyEventPrefix OnEvent_CookingSpotIsBusyEventPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingSpotIsBusyEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingSpotIsBusyEvent) }), (Delegate)value);
                 }
             }
 
@@ -1811,22 +1811,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingBeginCookingEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingBeginCookingEvent) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_CookingBeginCookingEventPrefix OnEvent_CookingBeginCookingEventPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingBeginCookingEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingBeginCookingEvent) }), (Delegate)value);
                 }
             }
 
@@ -1840,22 +1840,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingPotRemovedEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingPotRemovedEvent) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_CookingPotRemovedEventPrefix OnEvent_CookingPotRemovedEventPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingPotRemovedEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingPotRemovedEvent) }), (Delegate)value);
                 }
             }
 
@@ -1869,22 +1869,22 @@ namespace Construction.Multiplayer
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingUpdateVolumeEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingUpdateVolumeEvent) }), (Delegate)value);
                 }
             }
             public static event hook_OnEvent_CookingUpdateVolumeEventPrefix OnEvent_CookingUpdateVolumeEventPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingUpdateVolumeEvent) }), (Delegate)value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent"), (Delegate)value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormSystemNetworkProxyServer), "OnEvent", new Type[] { typeof(CookingUpdateVolumeEvent) }), (Delegate)value);
                 }
             }
         }

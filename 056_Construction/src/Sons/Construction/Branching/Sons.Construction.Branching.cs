@@ -149,18 +149,17 @@ namespace Sons.Construction.Branching
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_TryGet_ItemInstance_refBranchingElementDataPrefix(BranchingElementDatabase self, object itemInstance, out BranchingElementData foundElement);
             /// <summary>
-            /// Both TryGet overloads are looked up by the name "TryGet" alone, with no parameter
-            /// types given.
+            /// Both TryGet overloads are looked up by the name "TryGet" and their parameter types.
             /// </summary>
             public static event hook_TryGet_ItemInstance_refBranchingElementData TryGet_ItemInstance_refBranchingElementData
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet", new Type[] { typeof(Sons.Inventory.ItemInstance), typeof(BranchingElementData).MakeByRefType() }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet", new Type[] { typeof(Sons.Inventory.ItemInstance), typeof(BranchingElementData).MakeByRefType() }), value);
             }
             public static event hook_TryGet_ItemInstance_refBranchingElementDataPrefix TryGet_ItemInstance_refBranchingElementDataPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet", new Type[] { typeof(Sons.Inventory.ItemInstance), typeof(BranchingElementData).MakeByRefType() }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet", new Type[] { typeof(Sons.Inventory.ItemInstance), typeof(BranchingElementData).MakeByRefType() }), value);
             }
 
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -169,13 +168,13 @@ namespace Sons.Construction.Branching
             public delegate bool hook_TryGet_StructureElement_refBranchingElementDataPrefix(BranchingElementDatabase self, global::Construction.StructureElement prefab, out BranchingElementData foundElement);
             public static event hook_TryGet_StructureElement_refBranchingElementData TryGet_StructureElement_refBranchingElementData
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet", new Type[] { typeof(global::Construction.StructureElement), typeof(BranchingElementData).MakeByRefType() }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet", new Type[] { typeof(global::Construction.StructureElement), typeof(BranchingElementData).MakeByRefType() }), value);
             }
             public static event hook_TryGet_StructureElement_refBranchingElementDataPrefix TryGet_StructureElement_refBranchingElementDataPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet", new Type[] { typeof(global::Construction.StructureElement), typeof(BranchingElementData).MakeByRefType() }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(BranchingElementDatabase), "TryGet", new Type[] { typeof(global::Construction.StructureElement), typeof(BranchingElementData).MakeByRefType() }), value);
             }
 
             /// <summary>
