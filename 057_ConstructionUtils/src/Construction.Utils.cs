@@ -219,22 +219,22 @@ namespace Construction.Utils
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(string), typeof(Color), typeof(float), typeof(float), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(string), typeof(Color), typeof(float), typeof(float), typeof(int) }), value);
                 }
             }
             public static event hook_DrawLineAndLabel_Vector3_Vector3_string_Color_float_float_intPrefix DrawLineAndLabel_Vector3_Vector3_string_Color_float_float_intPrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(string), typeof(Color), typeof(float), typeof(float), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(string), typeof(Color), typeof(float), typeof(float), typeof(int) }), value);
                 }
             }
             public static event hook_DrawLineAndLabelWithArrow DrawLineAndLabelWithArrow
@@ -268,22 +268,22 @@ namespace Construction.Utils
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(string), typeof(Color), typeof(float), typeof(float), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(string), typeof(Color), typeof(float), typeof(float), typeof(int) }), value);
                 }
             }
             public static event hook_DrawLineAndLabel_Vector3_Vector3_float_string_Color_float_float_intPrefix DrawLineAndLabel_Vector3_Vector3_float_string_Color_float_float_intPrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(string), typeof(Color), typeof(float), typeof(float), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(string), typeof(Color), typeof(float), typeof(float), typeof(int) }), value);
                 }
             }
             /// <summary>
@@ -295,22 +295,22 @@ namespace Construction.Utils
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(string), typeof(Color), typeof(float), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(string), typeof(Color), typeof(float), typeof(int) }), value);
                 }
             }
             public static event hook_DrawDottedLineAndLabel_Vector3_Vector3_string_Color_float_intPrefix DrawDottedLineAndLabel_Vector3_Vector3_string_Color_float_intPrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(string), typeof(Color), typeof(float), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(string), typeof(Color), typeof(float), typeof(int) }), value);
                 }
             }
             public static event hook_DrawDottedLineAndLabelWithArrow DrawDottedLineAndLabelWithArrow
@@ -343,22 +343,22 @@ namespace Construction.Utils
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(string), typeof(Color), typeof(float), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(string), typeof(Color), typeof(float), typeof(int) }), value);
                 }
             }
             public static event hook_DrawDottedLineAndLabel_Vector3_Vector3_float_string_Color_float_intPrefix DrawDottedLineAndLabel_Vector3_Vector3_float_string_Color_float_intPrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(string), typeof(Color), typeof(float), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(DebugUtils), "DrawDottedLineAndLabel", new System.Type[] { typeof(Vector3), typeof(Vector3), typeof(float), typeof(string), typeof(Color), typeof(float), typeof(int) }), value);
                 }
             }
             /// <summary>
