@@ -375,20 +375,20 @@ public partial class LinearEmitter : MonoBehaviour
         /// </summary>
         public static event hook_DrawLine_Vector2_Vector2_Texture2D DrawLine_Vector2_Vector2_Texture2D
         {
-            // This event and DrawLine_Vector2_float_float_Texture2D below both pass the bare name
-            // "DrawLine" with no parameter types. The overload in the summary is carried by the
-            // delegate type and the event name, not by this lookup.
+            // This event and DrawLine_Vector2_float_float_Texture2D below both pass the name
+            // "DrawLine" with the parameter types of the overload in the summary, so each lookup
+            // picks its own overload.
             add
             {
-                // AccessTools.Method is given no argument type list here. Whichever method the
-                // lookup resolves for this name is the one the postfix is registered on.
-                HookManager.AddPostfix(AccessTools.Method(typeof(LinearEmitter), "DrawLine"), value);
+                // AccessTools.Method is given this overload's argument type list, so the postfix
+                // is registered on that overload.
+                HookManager.AddPostfix(AccessTools.Method(typeof(LinearEmitter), "DrawLine", new System.Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Texture2D) }), value);
             }
             remove
             {
-                // Removal repeats the same bare-name lookup, so it resolves the same way the add
+                // Removal repeats the same lookup, so it resolves the same way the add
                 // accessor did.
-                HookManager.Remove(AccessTools.Method(typeof(LinearEmitter), "DrawLine"), value);
+                HookManager.Remove(AccessTools.Method(typeof(LinearEmitter), "DrawLine", new System.Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Texture2D) }), value);
             }
         }
         
@@ -400,11 +400,11 @@ public partial class LinearEmitter : MonoBehaviour
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(LinearEmitter), "DrawLine"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(LinearEmitter), "DrawLine", new System.Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Texture2D) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(LinearEmitter), "DrawLine"), value);
+                HookManager.Remove(AccessTools.Method(typeof(LinearEmitter), "DrawLine", new System.Type[] { typeof(UnityEngine.Vector2), typeof(UnityEngine.Vector2), typeof(UnityEngine.Texture2D) }), value);
             }
         }
         
@@ -414,15 +414,15 @@ public partial class LinearEmitter : MonoBehaviour
         /// </summary>
         public static event hook_DrawLine_Vector2_float_float_Texture2D DrawLine_Vector2_float_float_Texture2D
         {
-            // This is the second DrawLine overload, with the same bare-name lookup as
-            // DrawLine_Vector2_Vector2_Texture2D above.
+            // This is the second DrawLine overload, looked up by name and its own parameter
+            // types like DrawLine_Vector2_Vector2_Texture2D above.
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(LinearEmitter), "DrawLine"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(LinearEmitter), "DrawLine", new System.Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Single), typeof(UnityEngine.Texture2D) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(LinearEmitter), "DrawLine"), value);
+                HookManager.Remove(AccessTools.Method(typeof(LinearEmitter), "DrawLine", new System.Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Single), typeof(UnityEngine.Texture2D) }), value);
             }
         }
         
@@ -436,11 +436,11 @@ public partial class LinearEmitter : MonoBehaviour
             {
                 // This prefix accessor shares its lookup string with the other three DrawLine
                 // accessors.
-                HookManager.AddPrefix(AccessTools.Method(typeof(LinearEmitter), "DrawLine"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(LinearEmitter), "DrawLine", new System.Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Single), typeof(UnityEngine.Texture2D) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(LinearEmitter), "DrawLine"), value);
+                HookManager.Remove(AccessTools.Method(typeof(LinearEmitter), "DrawLine", new System.Type[] { typeof(UnityEngine.Vector2), typeof(System.Single), typeof(System.Single), typeof(UnityEngine.Texture2D) }), value);
             }
         }
         

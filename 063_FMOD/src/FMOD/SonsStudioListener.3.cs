@@ -95,19 +95,18 @@ public static partial class Hooks
     }
 
     /// <summary>
-    /// Looks up "Preload" by name alone, so this event and Preload attach to the same method; if
-    /// Preload had more than one overload, the lookup by name alone would not pick one by its
-    /// parameters.
+    /// Looks up "Preload" by name and parameter types, so this event and Preload attach to their
+    /// own overloads.
     /// </summary>
     public static event hook_Preload_string Preload_string
     {
         add
         {
-            HookManager.AddPostfix(AccessTools.Method(typeof(SonsStudioListener), "Preload"), value);
+            HookManager.AddPostfix(AccessTools.Method(typeof(SonsStudioListener), "Preload", new Type[] { typeof(string) }), value);
         }
         remove
         {
-            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "Preload"), value);
+            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "Preload", new Type[] { typeof(string) }), value);
         }
     }
 
@@ -115,11 +114,11 @@ public static partial class Hooks
     {
         add
         {
-            HookManager.AddPrefix(AccessTools.Method(typeof(SonsStudioListener), "Preload"), value);
+            HookManager.AddPrefix(AccessTools.Method(typeof(SonsStudioListener), "Preload", new Type[] { typeof(string) }), value);
         }
         remove
         {
-            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "Preload"), value);
+            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "Preload", new Type[] { typeof(string) }), value);
         }
     }
 
@@ -148,17 +147,17 @@ public static partial class Hooks
     }
 
     /// <summary>
-    /// Shares its target with Preload_string, since both resolve "Preload" by name only.
+    /// Resolves "Preload" by name and parameter types, so its target is not Preload_string's.
     /// </summary>
     public static event hook_Preload Preload
     {
         add
         {
-            HookManager.AddPostfix(AccessTools.Method(typeof(SonsStudioListener), "Preload"), value);
+            HookManager.AddPostfix(AccessTools.Method(typeof(SonsStudioListener), "Preload", Type.EmptyTypes), value);
         }
         remove
         {
-            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "Preload"), value);
+            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "Preload", Type.EmptyTypes), value);
         }
     }
 
@@ -166,11 +165,11 @@ public static partial class Hooks
     {
         add
         {
-            HookManager.AddPrefix(AccessTools.Method(typeof(SonsStudioListener), "Preload"), value);
+            HookManager.AddPrefix(AccessTools.Method(typeof(SonsStudioListener), "Preload", Type.EmptyTypes), value);
         }
         remove
         {
-            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "Preload"), value);
+            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "Preload", Type.EmptyTypes), value);
         }
     }
 
@@ -494,18 +493,18 @@ public static partial class Hooks
     }
 
     /// <summary>
-    /// The int and float NumberField events both resolve "NumberField" by name only, so the
-    /// parameter types in the event names play no part in which method is hooked.
+    /// The int and float NumberField events both resolve "NumberField" by name and the
+    /// parameter types in the event names, so each hooks its own overload.
     /// </summary>
     public static event hook_NumberField_string_int_GUIStyle_float_GUIStyle_float NumberField_string_int_GUIStyle_float_GUIStyle_float
     {
         add
         {
-            HookManager.AddPostfix(AccessTools.Method(typeof(SonsStudioListener), "NumberField"), value);
+            HookManager.AddPostfix(AccessTools.Method(typeof(SonsStudioListener), "NumberField", new Type[] { typeof(string), typeof(int), typeof(GUIStyle), typeof(float), typeof(GUIStyle), typeof(float) }), value);
         }
         remove
         {
-            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "NumberField"), value);
+            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "NumberField", new Type[] { typeof(string), typeof(int), typeof(GUIStyle), typeof(float), typeof(GUIStyle), typeof(float) }), value);
         }
     }
 
@@ -513,27 +512,26 @@ public static partial class Hooks
     {
         add
         {
-            HookManager.AddPrefix(AccessTools.Method(typeof(SonsStudioListener), "NumberField"), value);
+            HookManager.AddPrefix(AccessTools.Method(typeof(SonsStudioListener), "NumberField", new Type[] { typeof(string), typeof(int), typeof(GUIStyle), typeof(float), typeof(GUIStyle), typeof(float) }), value);
         }
         remove
         {
-            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "NumberField"), value);
+            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "NumberField", new Type[] { typeof(string), typeof(int), typeof(GUIStyle), typeof(float), typeof(GUIStyle), typeof(float) }), value);
         }
     }
 
     /// <summary>
-    /// Same lookup as the int variant above; both events end up on whichever method AccessTools
-    /// resolves for that name.
+    /// Same lookup as the int variant above, with the float overload's parameter types.
     /// </summary>
     public static event hook_NumberField_string_float_GUIStyle_float_GUIStyle_float NumberField_string_float_GUIStyle_float_GUIStyle_float
     {
         add
         {
-            HookManager.AddPostfix(AccessTools.Method(typeof(SonsStudioListener), "NumberField"), value);
+            HookManager.AddPostfix(AccessTools.Method(typeof(SonsStudioListener), "NumberField", new Type[] { typeof(string), typeof(float), typeof(GUIStyle), typeof(float), typeof(GUIStyle), typeof(float) }), value);
         }
         remove
         {
-            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "NumberField"), value);
+            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "NumberField", new Type[] { typeof(string), typeof(float), typeof(GUIStyle), typeof(float), typeof(GUIStyle), typeof(float) }), value);
         }
     }
 
@@ -541,11 +539,11 @@ public static partial class Hooks
     {
         add
         {
-            HookManager.AddPrefix(AccessTools.Method(typeof(SonsStudioListener), "NumberField"), value);
+            HookManager.AddPrefix(AccessTools.Method(typeof(SonsStudioListener), "NumberField", new Type[] { typeof(string), typeof(float), typeof(GUIStyle), typeof(float), typeof(GUIStyle), typeof(float) }), value);
         }
         remove
         {
-            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "NumberField"), value);
+            HookManager.Remove(AccessTools.Method(typeof(SonsStudioListener), "NumberField", new Type[] { typeof(string), typeof(float), typeof(GUIStyle), typeof(float), typeof(GUIStyle), typeof(float) }), value);
         }
     }
 }
