@@ -15,10 +15,9 @@ namespace Sons.Gameplay.GameSetup
             /// <summary>
             /// Postfix hook for the bool overload of RegisterSettingChangeCallbackAndRun. The
             /// handler runs after the game method returns. The parameter-type argument to
-            /// AccessTools.Method is null, so the target is found by name alone. The bool, int,
-            /// float and string events below all go through this same name-only lookup, whatever
-            /// delegate type each event declares. The handler's signature, not the lookup, is what
-            /// must fit the method Harmony patches.
+            /// AccessTools.Method names this overload, as in the int and float events below; the
+            /// string events pass null, so their target is found by name alone. The handler's
+            /// signature must fit the method Harmony patches.
             /// </summary>
             public static event Hooks.hook_RegisterSettingChangeCallbackAndRun_string_BoolAction_bool RegisterSettingChangeCallbackAndRun_string_BoolAction_bool
             {
@@ -27,48 +26,48 @@ namespace Sons.Gameplay.GameSetup
                     // Each add resolves the method again through reflection rather than caching
                     // it. Subscribing before the game types are loaded depends on AccessTools
                     // being able to see GameSetupManager at that moment.
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }, null), value);
                 }
                 remove
                 {
                     // Removal repeats the exact lookup used by add, so both resolve the same
                     // MethodInfo. If the name or argument list changes here but not in add, Remove
                     // targets a different method and the handler stays attached.
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }, null), value);
                 }
             }
             /// <summary>
             /// Prefix counterpart of the event above. The handler runs before the game method body.
-            /// It shares the same name-only lookup and the same Remove call as the postfix. Only
+            /// It shares the same lookup and the same Remove call as the postfix. Only
             /// the handler delegate separates the two registrations when one is detached.
             /// </summary>
             public static event Hooks.hook_RegisterSettingChangeCallbackAndRun_string_BoolAction_boolPrefix RegisterSettingChangeCallbackAndRun_string_BoolAction_boolPrefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }, null), value);
                 }
                 remove
                 {
                     // Remove is the same call for prefix and postfix events. Which patch is
                     // dropped depends only on the delegate passed as value. Detaching a prefix
                     // therefore needs the same delegate instance that was attached.
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }, null), value);
                 }
             }
             /// <summary>
-            /// Int overload of RegisterSettingChangeCallbackAndRun, postfix. It keeps the name-only
-            /// lookup of the bool event. Only the declared delegate type differs.
+            /// Int overload of RegisterSettingChangeCallbackAndRun, postfix. Like the bool event, it
+            /// looks up its own overload by parameter types.
             /// </summary>
             public static event Hooks.hook_RegisterSettingChangeCallbackAndRun_string_IntAction_int RegisterSettingChangeCallbackAndRun_string_IntAction_int
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }, null), value);
                 }
             }
             /// <summary>
@@ -79,26 +78,26 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }, null), value);
                 }
             }
             /// <summary>
-            /// Float overload, postfix. It uses the same method name, so the lookup is identical to
-            /// the bool and int events.
+            /// Float overload, postfix. It uses the same method name as the bool and int events,
+            /// with its own parameter types.
             /// </summary>
             public static event Hooks.hook_RegisterSettingChangeCallbackAndRun_string_FloatAction_float RegisterSettingChangeCallbackAndRun_string_FloatAction_float
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }, null), value);
                 }
             }
             /// <summary>
@@ -108,11 +107,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }, null), value);
                 }
             }
             /// <summary>
@@ -147,18 +146,18 @@ namespace Sons.Gameplay.GameSetup
             /// <summary>
             /// Hooks for RegisterSettingChangeCallback, the variant without "AndRun". The name
             /// string must match that variant exactly. A typo here would hook, or fail to find, a
-            /// different method than the event name promises. The null parameter types mean lookup
-            /// by name only, as above.
+            /// different method than the event name promises. The parameter types select the
+            /// overload, as above; the string events pass null and look up by name only.
             /// </summary>
             public static event Hooks.hook_RegisterSettingChangeCallback_string_BoolAction_bool RegisterSettingChangeCallback_string_BoolAction_bool
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }, null), value);
                 }
             }
             /// <summary>
@@ -168,11 +167,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }, null), value);
                 }
             }
             /// <summary>
@@ -182,11 +181,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }, null), value);
                 }
             }
             /// <summary>
@@ -196,11 +195,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }, null), value);
                 }
             }
             /// <summary>
@@ -210,11 +209,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }, null), value);
                 }
             }
             /// <summary>
@@ -224,11 +223,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }, null), value);
                 }
             }
             /// <summary>
@@ -261,18 +260,18 @@ namespace Sons.Gameplay.GameSetup
             }
             /// <summary>
             /// UnregisterSettingChangeCallback takes a key and an action, with no default value.
-            /// That is why these event names end in the action type alone. Its lookup is still by
-            /// name only.
+            /// That is why these event names end in the action type alone. Its lookup is by name
+            /// and parameter types.
             /// </summary>
             public static event Hooks.hook_UnregisterSettingChangeCallback_string_BoolAction UnregisterSettingChangeCallback_string_BoolAction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction) }, null), value);
                 }
             }
             /// <summary>
@@ -283,11 +282,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction) }, null), value);
                 }
             }
             /// <summary>
@@ -297,11 +296,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction) }, null), value);
                 }
             }
             /// <summary>
@@ -311,11 +310,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction) }, null), value);
                 }
             }
             /// <summary>
@@ -325,11 +324,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction) }, null), value);
                 }
             }
             /// <summary>
@@ -339,11 +338,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction) }, null), value);
                 }
             }
             /// <summary>
@@ -353,11 +352,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }, null), value);
                 }
             }
             /// <summary>
@@ -367,11 +366,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "UnregisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }, null), value);
                 }
             }
             /// <summary>

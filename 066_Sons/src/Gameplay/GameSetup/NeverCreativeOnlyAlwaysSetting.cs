@@ -19,9 +19,10 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		/// </summary>
 		public static event hook_Equals_NeverCreativeOnlyAlwaysSetting Equals_NeverCreativeOnlyAlwaysSetting
 		{
-			// The target is resolved by name at the time a handler is added, not once at startup.
-			add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals"), value); }
-			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals"), value); }
+			// The target is resolved by name and parameter types at the time a handler is added, not
+			// once at startup.
+			add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals", new System.Type[] { typeof(NeverCreativeOnlyAlwaysSetting) }), value); }
+			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals", new System.Type[] { typeof(NeverCreativeOnlyAlwaysSetting) }), value); }
 		}
 
 		[Il2CppSystem.ComponentModel.EditorBrowsableAttribute((Il2CppSystem.ComponentModel.EditorBrowsableState)1)]
@@ -33,8 +34,8 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 		/// </summary>
 		public static event hook_Equals_NeverCreativeOnlyAlwaysSettingPrefix Equals_NeverCreativeOnlyAlwaysSettingPrefix
 		{
-			add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals"), value); }
-			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals"), value); }
+			add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals", new System.Type[] { typeof(NeverCreativeOnlyAlwaysSetting) }), value); }
+			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals", new System.Type[] { typeof(NeverCreativeOnlyAlwaysSetting) }), value); }
 		}
 
 		[Il2CppSystem.ComponentModel.EditorBrowsableAttribute((Il2CppSystem.ComponentModel.EditorBrowsableState)1)]
@@ -42,8 +43,8 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 
 		public static event hook_Equals_Object Equals_Object
 		{
-			add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals"), value); }
-			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals"), value); }
+			add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals", new System.Type[] { typeof(Il2CppSystem.Object) }), value); }
+			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals", new System.Type[] { typeof(Il2CppSystem.Object) }), value); }
 		}
 
 		[Il2CppSystem.ComponentModel.EditorBrowsableAttribute((Il2CppSystem.ComponentModel.EditorBrowsableState)1)]
@@ -51,8 +52,8 @@ public sealed class NeverCreativeOnlyAlwaysSetting : Il2CppSystem.ValueType
 
 		public static event hook_Equals_ObjectPrefix Equals_ObjectPrefix
 		{
-			add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals"), value); }
-			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals"), value); }
+			add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals", new System.Type[] { typeof(Il2CppSystem.Object) }), value); }
+			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(NeverCreativeOnlyAlwaysSetting), "Equals", new System.Type[] { typeof(Il2CppSystem.Object) }), value); }
 		}
 
 		[Il2CppSystem.ComponentModel.EditorBrowsableAttribute((Il2CppSystem.ComponentModel.EditorBrowsableState)1)]

@@ -269,8 +269,8 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         }
 
         /// <summary>
-        /// This event and the other GetSettingInternal and SetSettingInternal events resolve their
-        /// target by name only, with no parameter types given.
+        /// This event resolves its target by name only, with no parameter types given. The other
+        /// GetSettingInternal and SetSettingInternal events also give their parameter types.
         /// </summary>
         public static event hook_GetSettingInternal_string_string GetSettingInternal_string_string
         {
@@ -300,11 +300,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(int) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(int) }), value);
             }
         }
 
@@ -312,11 +312,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(int) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(int) }), value);
             }
         }
 
@@ -324,11 +324,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(bool) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(bool) }), value);
             }
         }
 
@@ -336,11 +336,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(bool) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(bool) }), value);
             }
         }
 
@@ -348,11 +348,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(float) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(float) }), value);
             }
         }
 
@@ -360,11 +360,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(float) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(float) }), value);
             }
         }
 
@@ -372,11 +372,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -384,11 +384,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -396,11 +396,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -408,11 +408,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -420,11 +420,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -432,11 +432,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -444,11 +444,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -456,11 +456,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "SetSettingInternal", new Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
             }
         }
 

@@ -415,14 +415,14 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		{
 			add
 			{
-				// The method is looked up by name only, with no parameter types.
-				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", null, null);
+				// The method is looked up by name and parameter types.
+				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", new Type[] { typeof(PvpDamageSetting) }, null);
 				HookManager.AddPostfix(method, value);
 			}
 			remove
 			{
 				// Removal repeats the same lookup, so it targets the same method the add patched.
-				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", null, null);
+				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", new Type[] { typeof(PvpDamageSetting) }, null);
 				HookManager.Remove(method, value);
 			}
 		}
@@ -431,14 +431,13 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		{
 			add
 			{
-				// Uses the same name-only lookup as the postfix event, but registers a prefix
-				// instead.
-				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", null, null);
+				// Uses the same lookup as the postfix event, but registers a prefix instead.
+				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", new Type[] { typeof(PvpDamageSetting) }, null);
 				HookManager.AddPrefix(method, value);
 			}
 			remove
 			{
-				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", null, null);
+				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", new Type[] { typeof(PvpDamageSetting) }, null);
 				HookManager.Remove(method, value);
 			}
 		}
@@ -447,12 +446,12 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		{
 			add
 			{
-				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", null, null);
+				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, null);
 				HookManager.AddPostfix(method, value);
 			}
 			remove
 			{
-				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", null, null);
+				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, null);
 				HookManager.Remove(method, value);
 			}
 		}
@@ -461,12 +460,12 @@ public sealed class PvpDamageSetting : Il2CppSystem.ValueType
 		{
 			add
 			{
-				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", null, null);
+				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, null);
 				HookManager.AddPrefix(method, value);
 			}
 			remove
 			{
-				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", null, null);
+				MethodBase method = AccessTools.Method(typeof(PvpDamageSetting), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, null);
 				HookManager.Remove(method, value);
 			}
 		}

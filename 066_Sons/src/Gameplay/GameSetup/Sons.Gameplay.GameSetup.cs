@@ -251,35 +251,34 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		}
 
 		/// <summary>
-		/// GetSettingInternal is looked up by name alone, with no parameter types given. The
-		/// string, int, bool and float variants of this event all use the same lookup. The suffix
-		/// names the delegate shape the handler expects, not a separately resolved overload.
+		/// GetSettingInternal is looked up by name and parameter types. The string, int, bool and
+		/// float variants of this event each resolve the overload their suffix names.
 		/// </summary>
 		public static event hook_GetSettingInternal_string_string GetSettingInternal_string_string
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(string) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(string) }), value);
 			}
 		}
 
 		/// <summary>
-		/// This has the same by-name lookup as the other GetSettingInternal events. The suffix only
-		/// selects the handler's delegate type.
+		/// This has the same lookup as the postfix above. The suffix selects the overload and the
+		/// handler's delegate type.
 		/// </summary>
 		public static event hook_GetSettingInternal_string_stringPrefix GetSettingInternal_string_stringPrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(string) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(string) }), value);
 			}
 		}
 
@@ -287,11 +286,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(int) }), value);
 			}
 		}
 
@@ -299,11 +298,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(int) }), value);
 			}
 		}
 
@@ -311,11 +310,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(bool) }), value);
 			}
 		}
 
@@ -323,11 +322,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(bool) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(bool) }), value);
 			}
 		}
 
@@ -335,11 +334,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(float) }), value);
 			}
 		}
 
@@ -347,16 +346,17 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(float) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSettingInternal", new System.Type[] { typeof(string), typeof(float) }), value);
 			}
 		}
 
 		/// <summary>
-		/// SetSettingInternal is also resolved by name only, for every value type in the suffix.
+		/// SetSettingInternal is also resolved by name and parameter types, for every value type in
+		/// the suffix.
 		/// "refBoolean" in the name marks a by-reference bool parameter in the handler's delegate
 		/// shape.
 		/// </summary>
@@ -364,11 +364,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
 			}
 		}
 
@@ -380,11 +380,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
 			}
 		}
 
@@ -392,11 +392,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
 			}
 		}
 
@@ -404,11 +404,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
 			}
 		}
 
@@ -416,11 +416,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
 			}
 		}
 
@@ -428,11 +428,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
 			}
 		}
 
@@ -440,11 +440,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
 			}
 		}
 
@@ -452,11 +452,11 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal"), value);
+				HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSettingInternal", new System.Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
 			}
 		}
 

@@ -58,8 +58,8 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSelectedSaveId", null, null), (Delegate) value); }
             }
             /// <summary>
-            /// This event and SetMode_Mode below use the same lookup: the name "SetMode" with no
-            /// parameter types. The _string and _Mode suffixes come only from the delegate types.
+            /// This event looks up the name "SetMode" with no parameter types, so its _string suffix
+            /// comes only from the delegate type. SetMode_Mode below also passes its parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetMode_string SetMode_string {
                 remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
@@ -70,15 +70,15 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
             }
             /// <summary>
-            /// Postfix on "SetMode", found the same way as SetMode_string, by name alone.
+            /// Postfix on "SetMode", found by name and parameter types, unlike SetMode_string.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetMode_Mode SetMode_Mode {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(Mode) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(Mode) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_SetMode_ModePrefix SetMode_ModePrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(Mode) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(Mode) }, null), (Delegate) value); }
             }
             /// <summary>
             /// Hooks the client-side mode setter, which is a separate method from SetMode.
@@ -162,31 +162,32 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSaveGameType", null, null), (Delegate) value); }
             }
             /// <summary>
-            /// The four SetSetting events (bool, int, string, float) all resolve "SetSetting" by
-            /// name with no parameter types. The suffix names only the delegate type the subscriber
-            /// supplies.
+            /// The bool, int and float SetSetting events resolve "SetSetting" by name and parameter
+            /// types. The string one passes no parameter types, so its suffix names only the
+            /// delegate type the subscriber supplies.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetSetting_string_bool SetSetting_string_bool {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_SetSetting_string_boolPrefix SetSetting_string_boolPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// Same "SetSetting" lookup as the bool variant; only the delegate type differs.
+            /// Same "SetSetting" lookup as the bool variant, with this overload's parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetSetting_string_int SetSetting_string_int {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_SetSetting_string_intPrefix SetSetting_string_intPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// Same "SetSetting" lookup as the bool variant; only the delegate type differs.
+            /// Looks up "SetSetting" by name alone, unlike the bool variant; only the delegate type
+            /// names the string overload.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetSetting_string_string SetSetting_string_string {
                 remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
@@ -197,52 +198,52 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
             }
             /// <summary>
-            /// Same "SetSetting" lookup as the bool variant; only the delegate type differs.
+            /// Same "SetSetting" lookup as the bool variant, with this overload's parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetSetting_string_float SetSetting_string_float {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_SetSetting_string_floatPrefix SetSetting_string_floatPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// The GetSetting events follow the SetSetting pattern: one name lookup, and the typed
-            /// suffix lives only in the delegate type.
+            /// The GetSetting events follow the SetSetting pattern: the bool, int and float events
+            /// pass their parameter types, and the string one looks up the name alone.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_GetSetting_string_bool GetSetting_string_bool {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_GetSetting_string_boolPrefix GetSetting_string_boolPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// Same "GetSetting" lookup as the bool variant.
+            /// Same "GetSetting" lookup as the bool variant, with this overload's parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_GetSetting_string_int GetSetting_string_int {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_GetSetting_string_intPrefix GetSetting_string_intPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// Same "GetSetting" lookup as the bool variant.
+            /// Same "GetSetting" lookup as the bool variant, with this overload's parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_GetSetting_string_float GetSetting_string_float {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_GetSetting_string_floatPrefix GetSetting_string_floatPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// Same "GetSetting" lookup as the bool variant.
+            /// Looks up "GetSetting" by name alone, unlike the bool variant.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_GetSetting_string_string GetSetting_string_string {
                 remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }

@@ -395,11 +395,11 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 			{
 				// Add and remove look up the method in the same way. Both must resolve the same
 				// target, or removal will not find the patch.
-				HookManager.AddPostfix(AccessTools.Method(typeof(SurvivalSetting), "Equals"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SurvivalSetting), "Equals", new Type[] { typeof(SurvivalSetting) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SurvivalSetting), "Equals"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SurvivalSetting), "Equals", new Type[] { typeof(SurvivalSetting) }), value);
 			}
 		}
 
@@ -409,11 +409,11 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 			{
 				// A prefix here runs before the native call. Returning false from a Harmony prefix
 				// skips the original.
-				HookManager.AddPrefix(AccessTools.Method(typeof(SurvivalSetting), "Equals"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SurvivalSetting), "Equals", new Type[] { typeof(SurvivalSetting) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SurvivalSetting), "Equals"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SurvivalSetting), "Equals", new Type[] { typeof(SurvivalSetting) }), value);
 			}
 		}
 
@@ -421,11 +421,11 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SurvivalSetting), "Equals"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SurvivalSetting), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SurvivalSetting), "Equals"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SurvivalSetting), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
@@ -433,11 +433,11 @@ public sealed class SurvivalSetting : Il2CppSystem.ValueType
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SurvivalSetting), "Equals"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SurvivalSetting), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SurvivalSetting), "Equals"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SurvivalSetting), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
 			}
 		}
 
