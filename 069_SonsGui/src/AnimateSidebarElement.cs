@@ -417,17 +417,16 @@ public class AnimateSidebarElement : MonoBehaviour
 
 		public static event hook_SlideOut_bool_float SlideOut_bool_float
 		{
-			// The target is looked up by name only, with no parameter types given. Because
-			// SlideOut has a single managed method, this and the SlideOut event below both attach
-			// to the parameterless SlideOut, whatever their delegate signatures say.
-			add => HookManager.AddPostfix((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", null, null), (global::System.Delegate)value);
-			remove => HookManager.Remove((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", null, null), (global::System.Delegate)value);
+			// The target is looked up by name and parameter types. Because SlideOut has a single
+			// managed method, the parameterless one, this lookup has nothing to bind to.
+			add => HookManager.AddPostfix((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", new Type[] { typeof(bool), typeof(float) }, null), (global::System.Delegate)value);
+			remove => HookManager.Remove((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", new Type[] { typeof(bool), typeof(float) }, null), (global::System.Delegate)value);
 		}
 
 		public static event hook_SlideOut_bool_floatPrefix SlideOut_bool_floatPrefix
 		{
-			add => HookManager.AddPrefix((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", null, null), (global::System.Delegate)value);
-			remove => HookManager.Remove((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", null, null), (global::System.Delegate)value);
+			add => HookManager.AddPrefix((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", new Type[] { typeof(bool), typeof(float) }, null), (global::System.Delegate)value);
+			remove => HookManager.Remove((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", new Type[] { typeof(bool), typeof(float) }, null), (global::System.Delegate)value);
 		}
 
 		public static event hook_SlideOut SlideOut

@@ -21,14 +21,13 @@ namespace Sons.Gui
 			/// "Prefix" event attaches the same kind of handler before the call.
 			/// </summary>
 			public static event Hooks.hook_SetActiveInternal_int_bool_Vector3_Quaternion_bool_GameObject SetActiveInternal_int_bool_Vector3_Quaternion_bool_GameObject {
-				// The target method is looked up again on every add and every remove. The two null
-				// arguments mean no parameter types and no generic arguments are passed, so the
-				// lookup goes by method name alone.
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActiveInternal), null, null), value); }
+				// The target method is looked up again on every add and every remove, by method
+				// name and parameter types. The null argument means no generic arguments are passed.
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActiveInternal), new System.Type[] { typeof(int), typeof(bool), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(GameObject) }, null), value); }
 				// Remove must resolve to exactly the same MethodInfo that add used, or HookManager
 				// cannot find the handler to detach it. The add and remove accessors therefore
 				// keep identical lookup arguments.
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActiveInternal), null, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActiveInternal), new System.Type[] { typeof(int), typeof(bool), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(GameObject) }, null), value); }
 			}
 
 			/// <summary>
@@ -38,70 +37,69 @@ namespace Sons.Gui
 			public static event Hooks.hook_SetActiveInternal_int_bool_Vector3_Quaternion_bool_GameObjectPrefix SetActiveInternal_int_bool_Vector3_Quaternion_bool_GameObjectPrefix {
 				// AddPrefix is used here instead of AddPostfix. Everything else is the same, so
 				// the two events of a pair always patch the same method.
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActiveInternal), null, null), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActiveInternal), new System.Type[] { typeof(int), typeof(bool), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(GameObject) }, null), value); }
 				// Remove is shared by prefix and postfix events. The delegate passed in identifies
 				// which attached handler to drop.
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActiveInternal), null, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActiveInternal), new System.Type[] { typeof(int), typeof(bool), typeof(Vector3), typeof(Quaternion), typeof(bool), typeof(GameObject) }, null), value); }
 			}
 
 			/// <summary>
-			/// The SetActive events use the same name-only lookup as the other events. The
-			/// parameter list spelled out in each event name is not passed to AccessTools.Method,
-			/// so it does not select which overload gets patched.
+			/// The SetActive events pass the parameter list spelled out in each event name to
+			/// AccessTools.Method, so it selects which overload gets patched.
 			/// </summary>
 			public static event Hooks.hook_SetActive_string_bool SetActive_string_bool {
-				// The lookup here reads the same as in the other SetActive events. If overload
-				// choice ever matters, parameter types would go in the third argument, and the add
-				// and remove lines would need to change together.
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
+				// The lookup here reads the same as in the other SetActive events. The parameter
+				// types in the third argument choose the overload, and the add and remove lines
+				// must change together.
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(string), typeof(bool) }, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(string), typeof(bool) }, null), value); }
 			}
 
 			public static event Hooks.hook_SetActive_string_boolPrefix SetActive_string_boolPrefix {
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(string), typeof(bool) }, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(string), typeof(bool) }, null), value); }
 			}
 
 			/// <summary>
-			/// Same target lookup as the string overload events above. The event's delegate type is
-			/// the only thing that differs between these SetActive pairs.
+			/// Same lookup as the string overload events above, with this overload's parameter
+			/// types.
 			/// </summary>
 			public static event Hooks.hook_SetActive_int_bool SetActive_int_bool {
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(int), typeof(bool) }, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(int), typeof(bool) }, null), value); }
 			}
 
 			public static event Hooks.hook_SetActive_int_boolPrefix SetActive_int_boolPrefix {
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(int), typeof(bool) }, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(int), typeof(bool) }, null), value); }
 			}
 
 			/// <summary>
-			/// Same target lookup as the other SetActive events. The delegate type names a
-			/// position, a rotation and a GameObject.
+			/// Same lookup as the other SetActive events, with this overload's parameter types. The
+			/// delegate type names a position, a rotation and a GameObject.
 			/// </summary>
 			public static event Hooks.hook_SetActive_int_bool_Vector3_Quaternion_GameObject SetActive_int_bool_Vector3_Quaternion_GameObject {
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(int), typeof(bool), typeof(Vector3), typeof(Quaternion), typeof(GameObject) }, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(int), typeof(bool), typeof(Vector3), typeof(Quaternion), typeof(GameObject) }, null), value); }
 			}
 
 			public static event Hooks.hook_SetActive_int_bool_Vector3_Quaternion_GameObjectPrefix SetActive_int_bool_Vector3_Quaternion_GameObjectPrefix {
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(int), typeof(bool), typeof(Vector3), typeof(Quaternion), typeof(GameObject) }, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(int), typeof(bool), typeof(Vector3), typeof(Quaternion), typeof(GameObject) }, null), value); }
 			}
 
 			/// <summary>
-			/// Same target lookup as the other SetActive events. The delegate type names a string,
-			/// a bool, a Vector3 and a bool.
+			/// Same lookup as the other SetActive events, with this overload's parameter types. The
+			/// delegate type names a string, a bool, a Vector3 and a bool.
 			/// </summary>
 			public static event Hooks.hook_SetActive_string_bool_Vector3_bool SetActive_string_bool_Vector3_bool {
-				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
+				add { HookManager.AddPostfix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(string), typeof(bool), typeof(Vector3), typeof(bool) }, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(string), typeof(bool), typeof(Vector3), typeof(bool) }, null), value); }
 			}
 
 			public static event Hooks.hook_SetActive_string_bool_Vector3_boolPrefix SetActive_string_bool_Vector3_boolPrefix {
-				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
-				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), null, null), value); }
+				add { HookManager.AddPrefix(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(string), typeof(bool), typeof(Vector3), typeof(bool) }, null), value); }
+				remove { HookManager.Remove(AccessTools.Method(typeof(UiManager), nameof(UiManager.SetActive), new System.Type[] { typeof(string), typeof(bool), typeof(Vector3), typeof(bool) }, null), value); }
 			}
 
 			/// <summary>
