@@ -71,22 +71,20 @@ public partial class CoopLobbyBrowser : MonoBehaviour
         }
 
         /// <summary>
-        /// The lookup uses the string "JoinLobby" with no parameter types. The CoopLobby and ulong
-        /// event pairs therefore perform the identical lookup and attach to whichever JoinLobby
-        /// method it returns. The suffix in the event name does not choose an overload.
+        /// The lookup uses the string "JoinLobby" with no parameter types, so the CoopLobby event
+        /// pairs attach to whichever JoinLobby method it returns. The suffix in the event name
+        /// does not choose an overload; the ulong event pairs pass their parameter types.
         /// </summary>
         public static event hook_JoinLobby_CoopLobby JoinLobby_CoopLobby
         {
             add
             {
-                // Because this lookup matches the one in JoinLobby_ulong, handlers from both
-                // events end up on the same patched method.
                 HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
             }
             remove
             {
-                // Removing here passes the same method as the ulong events, so only the delegate
-                // decides which handler is detached.
+                // Removing here passes the same method as the add, so only the delegate decides
+                // which handler is detached.
                 HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
             }
         }
@@ -102,30 +100,31 @@ public partial class CoopLobbyBrowser : MonoBehaviour
             }
         }
         /// <summary>
-        /// The delegate type differs from JoinLobby_CoopLobby, but the patched method comes from
-        /// the same name-only lookup.
+        /// The delegate type differs from JoinLobby_CoopLobby, and the patched method is looked up
+        /// by name and parameter types.
         /// </summary>
         public static event hook_JoinLobby_ulong JoinLobby_ulong
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby", new System.Type[] { typeof(ulong) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby", new System.Type[] { typeof(ulong) }), value);
             }
         }
         public static event hook_JoinLobby_ulongPrefix JoinLobby_ulongPrefix
         {
             add
             {
-                // This attaches a prefix on the same method as JoinLobby_CoopLobbyPrefix.
-                HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
+                // This attaches a prefix on the ulong overload, not on JoinLobby_CoopLobbyPrefix's
+                // method.
+                HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby", new System.Type[] { typeof(ulong) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby", new System.Type[] { typeof(ulong) }), value);
             }
         }
 

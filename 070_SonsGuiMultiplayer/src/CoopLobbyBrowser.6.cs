@@ -77,8 +77,8 @@ namespace Sons.Gui.Multiplayer
 					// The Equals and GetHashCode hooks on the comparer are called for every
 					// pairwise comparison or hash of a lobby. A slow handler here multiplies
 					// across the whole lobby list.
-					add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "Equals"), value);
-					remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "Equals"), value);
+					add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "Equals", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby), typeof(Sons.Multiplayer.CoopLobby) }), value);
+					remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "Equals", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby), typeof(Sons.Multiplayer.CoopLobby) }), value);
 				}
 				/// <summary>
 				/// Occurs before the method body executes. 
@@ -89,8 +89,8 @@ namespace Sons.Gui.Multiplayer
 					// If an Equals prefix skips the original, the comparer's own equality logic
 					// does not run for that pair. GetHashCode should then be handled the same way,
 					// so that equal lobbies still hash alike.
-					add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "Equals"), value);
-					remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "Equals"), value);
+					add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "Equals", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby), typeof(Sons.Multiplayer.CoopLobby) }), value);
+					remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "Equals", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby), typeof(Sons.Multiplayer.CoopLobby) }), value);
 				}
 
 				/// <summary>
@@ -99,8 +99,8 @@ namespace Sons.Gui.Multiplayer
 				/// </summary>
 				public static event hook_GetHashCode GetHashCode
 				{
-					add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "GetHashCode"), value);
-					remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "GetHashCode"), value);
+					add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "GetHashCode", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby) }), value);
+					remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "GetHashCode", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby) }), value);
 				}
 				/// <summary>
 				/// Occurs before the method body executes. 
@@ -108,8 +108,8 @@ namespace Sons.Gui.Multiplayer
 				/// <returns>A value of <c>false</c> indicates that the original method will not execute.</returns>
 				public static event hook_GetHashCodePrefix GetHashCodePrefix
 				{
-					add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "GetHashCode"), value);
-					remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "GetHashCode"), value);
+					add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "GetHashCode", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby) }), value);
+					remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyBrowser.LobbyComparer), "GetHashCode", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby) }), value);
 				}
 
 				/// <summary>
