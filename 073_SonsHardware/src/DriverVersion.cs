@@ -37,26 +37,25 @@ public class DriverVersion : Il2CppSystem.Object
 
         public static event hook_Equals_DriverVersion Equals_DriverVersion
         {
-            // Equals(DriverVersion) and Equals(object) share a name, and the lookup passes no
-            // parameter types, so the hooks resolve by name alone and the same lookup is used for
-            // both overloads.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(DriverVersion), nameof(Equals), null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(DriverVersion), nameof(Equals), null, null), value);
+            // Equals(DriverVersion) and Equals(object) share a name, so the lookup passes the
+            // parameter types and each overload's hooks resolve to that overload.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(DriverVersion), nameof(Equals), new Type[] { typeof(DriverVersion) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(DriverVersion), nameof(Equals), new Type[] { typeof(DriverVersion) }, null), value);
         }
         public static event hook_Equals_DriverVersionPrefix Equals_DriverVersionPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(DriverVersion), nameof(Equals), null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(DriverVersion), nameof(Equals), null, null), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(DriverVersion), nameof(Equals), new Type[] { typeof(DriverVersion) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(DriverVersion), nameof(Equals), new Type[] { typeof(DriverVersion) }, null), value);
         }
         public static event hook_Equals_Object Equals_Object
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(DriverVersion), nameof(Equals), null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(DriverVersion), nameof(Equals), null, null), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(DriverVersion), nameof(Equals), new Type[] { typeof(Il2CppSystem.Object) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(DriverVersion), nameof(Equals), new Type[] { typeof(Il2CppSystem.Object) }, null), value);
         }
         public static event hook_Equals_ObjectPrefix Equals_ObjectPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(DriverVersion), nameof(Equals), null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(DriverVersion), nameof(Equals), null, null), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(DriverVersion), nameof(Equals), new Type[] { typeof(Il2CppSystem.Object) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(DriverVersion), nameof(Equals), new Type[] { typeof(Il2CppSystem.Object) }, null), value);
         }
         /// <summary>
         /// This event hides the inherited GetHashCode inside Hooks; the hooked method is still
