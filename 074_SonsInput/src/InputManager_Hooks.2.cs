@@ -82,14 +82,14 @@ public partial class InputManager : global::Valdalin.Types.SingletonBehaviour<In
         ///</summary>
         public static event hook_Rumble_string_bool Rumble_string_bool
         {
-            // Rumble is looked up by name only, with no parameter types. This event and
-            // Rumble_float_float_float hand HookManager the same lookup result, even though their
-            // delegate types name different overloads.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "Rumble"), value);
-            // This removes from whatever method the name-only lookup returns. It must stay
+            // Rumble is looked up by name and parameter types, so this event and
+            // Rumble_float_float_float each hand HookManager the overload their delegate types
+            // name.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "Rumble", new System.Type[] { typeof(string), typeof(bool) }), value);
+            // This removes from the method the lookup returns. It must stay
             // identical to the add accessor so that removal targets the method the listener was
             // attached to.
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "Rumble"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "Rumble", new System.Type[] { typeof(string), typeof(bool) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the prefix of <c><see cref="InputManager.Rumble"/></c>
@@ -98,8 +98,8 @@ public partial class InputManager : global::Valdalin.Types.SingletonBehaviour<In
         {
             // This is the prefix half for the string/bool Rumble event. It shares its lookup
             // string with the float/float/float events below.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "Rumble"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "Rumble"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "Rumble", new System.Type[] { typeof(string), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "Rumble", new System.Type[] { typeof(string), typeof(bool) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the postfix of <c><see cref="InputManager.TryGetRumbleProfile"/></c>
@@ -126,10 +126,10 @@ public partial class InputManager : global::Valdalin.Types.SingletonBehaviour<In
         ///</summary>
         public static event hook_Rumble_float_float_float Rumble_float_float_float
         {
-            // The same name-only "Rumble" lookup is used as for Rumble_string_bool. The overload
-            // in the event name is carried only by the delegate type, not by the lookup.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "Rumble"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "Rumble"), value);
+            // The "Rumble" lookup passes this overload's parameter types, as for
+            // Rumble_string_bool.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "Rumble", new System.Type[] { typeof(float), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "Rumble", new System.Type[] { typeof(float), typeof(float), typeof(float) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the prefix of <c><see cref="InputManager.Rumble"/></c>
@@ -137,20 +137,19 @@ public partial class InputManager : global::Valdalin.Types.SingletonBehaviour<In
         public static event hook_Rumble_float_float_floatPrefix Rumble_float_float_floatPrefix
         {
             // This is the prefix for the float/float/float Rumble event. Its lookup is identical
-            // to the other Rumble prefix.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "Rumble"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "Rumble"), value);
+            // to the float/float/float postfix.
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "Rumble", new System.Type[] { typeof(float), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "Rumble", new System.Type[] { typeof(float), typeof(float), typeof(float) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the postfix of <c><see cref="InputManager.RumbleWorker"/></c>
         ///</summary>
         public static event hook_RumbleWorker_RumbleProfile_bool RumbleWorker_RumbleProfile_bool
         {
-            // RumbleWorker is looked up by name only. Both RumbleWorker event pairs pass the same
-            // lookup to HookManager; the overload is distinguished only by the event and delegate
-            // names.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "RumbleWorker"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "RumbleWorker"), value);
+            // RumbleWorker is looked up by name and parameter types, so each RumbleWorker event
+            // pair passes its own overload to HookManager.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "RumbleWorker", new System.Type[] { typeof(RumbleProfile), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "RumbleWorker", new System.Type[] { typeof(RumbleProfile), typeof(bool) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the prefix of <c><see cref="InputManager.RumbleWorker"/></c>
@@ -159,8 +158,8 @@ public partial class InputManager : global::Valdalin.Types.SingletonBehaviour<In
         {
             // This prefix on RumbleWorker uses the same lookup as the postfix. Both must be
             // changed together if the target method is renamed.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "RumbleWorker"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "RumbleWorker"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "RumbleWorker", new System.Type[] { typeof(RumbleProfile), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "RumbleWorker", new System.Type[] { typeof(RumbleProfile), typeof(bool) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the postfix of <c><see cref="InputManager.RumbleWorker"/></c>
@@ -169,8 +168,8 @@ public partial class InputManager : global::Valdalin.Types.SingletonBehaviour<In
         {
             // This is the float/float/float RumbleWorker postfix. It resolves through the same
             // "RumbleWorker" string as the RumbleProfile/bool variant.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "RumbleWorker"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "RumbleWorker"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "RumbleWorker", new System.Type[] { typeof(float), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "RumbleWorker", new System.Type[] { typeof(float), typeof(float), typeof(float) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the prefix of <c><see cref="InputManager.RumbleWorker"/></c>
@@ -178,9 +177,9 @@ public partial class InputManager : global::Valdalin.Types.SingletonBehaviour<In
         public static event hook_RumbleWorker_float_float_floatPrefix RumbleWorker_float_float_floatPrefix
         {
             // This is the prefix for the float/float/float RumbleWorker event. Its lookup is
-            // unchanged from the other RumbleWorker prefix.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "RumbleWorker"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "RumbleWorker"), value);
+            // the same as the float/float/float postfix.
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "RumbleWorker", new System.Type[] { typeof(float), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "RumbleWorker", new System.Type[] { typeof(float), typeof(float), typeof(float) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the postfix of <c><see cref="InputManager.ResetRumble"/></c>

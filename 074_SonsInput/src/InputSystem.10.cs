@@ -179,8 +179,9 @@ public partial class InputSystem : MonoBehaviour
 				add
 				{
 					// Passing null for both the parameter and generic type arrays makes
-					// AccessTools match by method name alone. Every event built on an overloaded
-					// name therefore resolves to whichever method that name lookup returns.
+					// AccessTools match by method name alone. Every such event built on an
+					// overloaded name therefore resolves to whichever method that name lookup
+					// returns.
 					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "BuildPaths", (Type[])null, (Type[])null), value);
 				}
 				remove
@@ -239,10 +240,10 @@ public partial class InputSystem : MonoBehaviour
 			}
 
 			/// <summary>
-			/// Matches_Action, Matches_VRActionState and Matches_SampleActionType all look up the
-			/// name "Matches" with no parameter types. Their delegate signatures differ, but all
-			/// three resolve through the same lookup. A handler's parameter types must match the
-			/// game method that lookup lands on, not just the event name.
+			/// Matches_Action looks up the name "Matches" with no parameter types, while
+			/// Matches_VRActionState and Matches_SampleActionType pass theirs. A handler's parameter
+			/// types must match the game method the Matches_Action lookup lands on, not just the
+			/// event name.
 			/// </summary>
 			public static event hook_Matches_Action Matches_Action
 			{
@@ -296,11 +297,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(VRActionState) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(VRActionState) }, (Type[])null), value);
 				}
 			}
 
@@ -308,28 +309,27 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(VRActionState) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(VRActionState) }, (Type[])null), value);
 				}
 			}
 
 			/// <summary>
-			/// The three ButtonMatches events share the name-only lookup of "ButtonMatches" in the
-			/// same way. Their suffixes describe parameter lists that the lookup itself does not
-			/// use.
+			/// The ButtonMatches events look up "ButtonMatches" with the parameter lists their
+			/// suffixes describe, except the SteamVR one below, which looks up the name alone.
 			/// </summary>
 			public static event hook_ButtonMatches_VRActionState ButtonMatches_VRActionState
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(VRActionState) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(VRActionState) }, (Type[])null), value);
 				}
 			}
 
@@ -337,11 +337,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(VRActionState) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(VRActionState) }, (Type[])null), value);
 				}
 			}
 
@@ -349,11 +349,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(string), typeof(VRActionState) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(string), typeof(VRActionState) }, (Type[])null), value);
 				}
 			}
 
@@ -361,11 +361,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(string), typeof(VRActionState) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(string), typeof(VRActionState) }, (Type[])null), value);
 				}
 			}
 
@@ -453,11 +453,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(SampleActionType) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(SampleActionType) }, (Type[])null), value);
 				}
 			}
 
@@ -465,11 +465,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(SampleActionType) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(SampleActionType) }, (Type[])null), value);
 				}
 			}
 

@@ -230,8 +230,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_ClearInputBindingsSettings_Il2CppStringArray ClearInputBindingsSettings_Il2CppStringArray
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", new System.Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", new System.Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray) }, null), value); }
             }
             #endregion
             #region Hooks_ClearInputBindingsSettings_Il2CppStringArrayPrefix
@@ -240,8 +240,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_ClearInputBindingsSettings_Il2CppStringArrayPrefix ClearInputBindingsSettings_Il2CppStringArrayPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", new System.Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", new System.Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStringArray) }, null), value); }
             }
             #endregion
             #region Hooks_ClearInputBindingsSettings
@@ -346,8 +346,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_Rumble_string_bool Rumble_string_bool
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "Rumble", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "Rumble", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "Rumble", new System.Type[] { typeof(string), typeof(bool) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "Rumble", new System.Type[] { typeof(string), typeof(bool) }, null), value); }
             }
             #endregion
             #region Hooks_Rumble_string_boolPrefix
@@ -356,8 +356,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_Rumble_string_boolPrefix Rumble_string_boolPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "Rumble", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "Rumble", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "Rumble", new System.Type[] { typeof(string), typeof(bool) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "Rumble", new System.Type[] { typeof(string), typeof(bool) }, null), value); }
             }
             #endregion
             #region Hooks_Rumble_float_float_float
@@ -366,8 +366,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_Rumble_float_float_float Rumble_float_float_float
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "Rumble", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "Rumble", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "Rumble", new System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "Rumble", new System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value); }
             }
             #endregion
             #region Hooks_Rumble_float_float_floatPrefix
@@ -376,8 +376,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_Rumble_float_float_floatPrefix Rumble_float_float_floatPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "Rumble", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "Rumble", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "Rumble", new System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "Rumble", new System.Type[] { typeof(float), typeof(float), typeof(float) }, null), value); }
             }
             #endregion
             #region Hooks_TryGetNewInput_Action_refSingle
@@ -386,8 +386,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_TryGetNewInput_Action_refSingle TryGetNewInput_Action_refSingle
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(InputSystem.Action), typeof(float).MakeByRefType() }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(InputSystem.Action), typeof(float).MakeByRefType() }, null), value); }
             }
             #endregion
             #region Hooks_TryGetNewInput_Action_refSinglePrefix
@@ -396,8 +396,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_TryGetNewInput_Action_refSinglePrefix TryGetNewInput_Action_refSinglePrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(InputSystem.Action), typeof(float).MakeByRefType() }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(InputSystem.Action), typeof(float).MakeByRefType() }, null), value); }
             }
             #endregion
             #region Hooks_TryGetIsPressed
@@ -431,8 +431,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_TryGetNewInput_InputState_Action_refBoolean TryGetNewInput_InputState_Action_refBoolean
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(bool).MakeByRefType() }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(bool).MakeByRefType() }, null), value); }
             }
             #endregion
             #region Hooks_TryGetNewInput_InputState_Action_refBooleanPrefix
@@ -441,8 +441,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_TryGetNewInput_InputState_Action_refBooleanPrefix TryGetNewInput_InputState_Action_refBooleanPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(bool).MakeByRefType() }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(bool).MakeByRefType() }, null), value); }
             }
             #endregion
             #region Hooks_TryGetNewInput_Action_refBoolean
@@ -451,8 +451,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_TryGetNewInput_Action_refBoolean TryGetNewInput_Action_refBoolean
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(InputSystem.Action), typeof(bool).MakeByRefType() }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(InputSystem.Action), typeof(bool).MakeByRefType() }, null), value); }
             }
             #endregion
             #region Hooks_TryGetNewInput_Action_refBooleanPrefix
@@ -461,8 +461,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_TryGetNewInput_Action_refBooleanPrefix TryGetNewInput_Action_refBooleanPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(InputSystem.Action), typeof(bool).MakeByRefType() }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "TryGetNewInput", new System.Type[] { typeof(InputSystem.Action), typeof(bool).MakeByRefType() }, null), value); }
             }
             #endregion
             #region Hooks_TryGetNewInputUp
@@ -495,8 +495,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_GetInputActionFromName_InputState_Action GetInputActionFromName_InputState_Action
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }, null), value); }
             }
             #endregion
             #region Hooks_GetInputActionFromName_InputState_ActionPrefix
@@ -505,8 +505,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_GetInputActionFromName_InputState_ActionPrefix GetInputActionFromName_InputState_ActionPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }, null), value); }
             }
             #endregion
             #region Hooks_GetInputActionFromName_Action
@@ -515,8 +515,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_GetInputActionFromName_Action GetInputActionFromName_Action
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(InputSystem.Action) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(InputSystem.Action) }, null), value); }
             }
             #endregion
             #region Hooks_GetInputActionFromName_ActionPrefix
@@ -525,8 +525,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_GetInputActionFromName_ActionPrefix GetInputActionFromName_ActionPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(InputSystem.Action) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(InputSystem.Action) }, null), value); }
             }
             #endregion
             #region Hooks_GetInputActionFromName_string
@@ -535,8 +535,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_GetInputActionFromName_string GetInputActionFromName_string
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(string) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(string) }, null), value); }
             }
             #endregion
             #region Hooks_GetInputActionFromName_stringPrefix
@@ -545,8 +545,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_GetInputActionFromName_stringPrefix GetInputActionFromName_stringPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(string) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetInputActionFromName", new System.Type[] { typeof(string) }, null), value); }
             }
             #endregion
             #region Hooks_GetNewInputAction_InputState_Action
@@ -555,8 +555,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_GetNewInputAction_InputState_Action GetNewInputAction_InputState_Action
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "GetNewInputAction", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetNewInputAction", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "GetNewInputAction", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetNewInputAction", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }, null), value); }
             }
             #endregion
             #region Hooks_GetNewInputAction_InputState_ActionPrefix
@@ -565,8 +565,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_GetNewInputAction_InputState_ActionPrefix GetNewInputAction_InputState_ActionPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "GetNewInputAction", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetNewInputAction", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "GetNewInputAction", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "GetNewInputAction", new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }, null), value); }
             }
             #endregion
         }

@@ -244,8 +244,8 @@ namespace Sons.Input
 				}
 			}
 			/// <summary>
-			/// GetTimeoutCompletionPercentage is looked up by name only. The Action and
-			/// InputState_Action events therefore share one target.
+			/// GetTimeoutCompletionPercentage is looked up by name only here. The InputState_Action
+			/// events pass their parameter types.
 			/// </summary>
 			public static event hook_GetTimeoutCompletionPercentage_Action GetTimeoutCompletionPercentage_Action
 			{
@@ -270,29 +270,29 @@ namespace Sons.Input
 				}
 			}
 			/// <summary>
-			/// The same name-only lookup as GetTimeoutCompletionPercentage_Action is used here, so
-			/// both events reach whatever single method HarmonyLib resolves for that name.
+			/// Unlike GetTimeoutCompletionPercentage_Action, this lookup passes the parameter types,
+			/// so the event reaches its own overload.
 			/// </summary>
 			public static event hook_GetTimeoutCompletionPercentage_InputState_Action GetTimeoutCompletionPercentage_InputState_Action
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }), value);
 				}
 			}
 			public static event hook_GetTimeoutCompletionPercentage_InputState_ActionPrefix GetTimeoutCompletionPercentage_InputState_ActionPrefix
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action) }), value);
 				}
 			}
 			/// <summary>
@@ -374,55 +374,55 @@ namespace Sons.Input
 				}
 			}
 			/// <summary>
-			/// SetVRMapping is looked up by name only. Both of its event pairs attach to the same
-			/// resolved method.
+			/// SetVRMapping is looked up by name and parameter types. Each of its event pairs
+			/// attaches to its own overload.
 			/// </summary>
 			public static event hook_SetVRMapping_KeyMapCategory_bool SetVRMapping_KeyMapCategory_bool
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), new System.Type[] { typeof(TheForest.Utils.KeyMapCategory), typeof(bool) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), new System.Type[] { typeof(TheForest.Utils.KeyMapCategory), typeof(bool) }), value);
 				}
 			}
 			public static event hook_SetVRMapping_KeyMapCategory_boolPrefix SetVRMapping_KeyMapCategory_boolPrefix
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), new System.Type[] { typeof(TheForest.Utils.KeyMapCategory), typeof(bool) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), new System.Type[] { typeof(TheForest.Utils.KeyMapCategory), typeof(bool) }), value);
 				}
 			}
 			/// <summary>
-			/// The same name-only lookup as SetVRMapping_KeyMapCategory_bool is used here, so the
-			/// string_bool suffix does not steer which SetVRMapping is patched.
+			/// The same kind of lookup as SetVRMapping_KeyMapCategory_bool is used here, so the
+			/// string_bool parameter types steer which SetVRMapping is patched.
 			/// </summary>
 			public static event hook_SetVRMapping_string_bool SetVRMapping_string_bool
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), new System.Type[] { typeof(string), typeof(bool) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), new System.Type[] { typeof(string), typeof(bool) }), value);
 				}
 			}
 			public static event hook_SetVRMapping_string_boolPrefix SetVRMapping_string_boolPrefix
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), new System.Type[] { typeof(string), typeof(bool) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(SetVRMapping), new System.Type[] { typeof(string), typeof(bool) }), value);
 				}
 			}
 			/// <summary>

@@ -152,13 +152,13 @@ public partial class InputSystem
             public static event hook_Equals_Action Equals_Action
             {
                 // Subscribing attaches the handler as a postfix on Action's "Equals", so it runs
-                // after the game's own routine has finished. The target is looked up by name on
-                // every add and remove, never cached.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Equals"), value);
+                // after the game's own routine has finished. The target is looked up by name and
+                // parameter types on every add and remove, never cached.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Equals", new Type[] { typeof(Action) }), value);
                 // Removal is keyed on the same looked-up method plus the delegate passed in.
                 // Unsubscribing therefore needs the very delegate instance that was added; a fresh
                 // lambda with the same body will not match.
-                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Equals"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Equals", new Type[] { typeof(Action) }), value);
             }
 
             /// <inheritdoc cref="hook_Equals_ActionPrefix"/>
@@ -167,29 +167,28 @@ public partial class InputSystem
                 // Same target as the Equals_Action postfix, but attached as a prefix, so this
                 // handler runs before the game's routine. Its bool result is handed to HookManager
                 // along with the delegate.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Action), "Equals"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Action), "Equals", new Type[] { typeof(Action) }), value);
                 // Both prefix and postfix events for "Equals" remove through this one call. The
                 // delegate is what tells HookManager which handler to detach.
-                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Equals"), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Equals", new Type[] { typeof(Action) }), value);
             }
 
             /// <inheritdoc cref="hook_Equals_Object"/>
             public static event hook_Equals_Object Equals_Object
             {
-                // This resolves exactly the same name as Equals_Action, "Equals", with no
-                // parameter types given. Both events therefore depend on the same lookup result
-                // from AccessTools.Method.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Equals"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Equals"), value);
+                // This resolves the same name as Equals_Action, "Equals", with its own parameter
+                // types, so the two events reach different overloads.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
             }
 
             /// <inheritdoc cref="hook_Equals_ObjectPrefix"/>
             public static event hook_Equals_ObjectPrefix Equals_ObjectPrefix
             {
-                // The prefix counterpart of Equals_Object. It uses the same by-name lookup as the
-                // other three Equals events.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Action), "Equals"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Equals"), value);
+                // The prefix counterpart of Equals_Object. It uses the same lookup as
+                // Equals_Object.
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Action), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
             }
 
             /// <inheritdoc cref="hook_GetActionId"/>
@@ -282,26 +281,25 @@ public partial class InputSystem
             /// <inheritdoc cref="hook_Matches_ActionId"/>
             public static event hook_Matches_ActionId Matches_ActionId
             {
-                // Both Matches overloads resolve the single name "Matches". This event and
-                // Matches_string end up on whichever method that lookup returns.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Matches"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches"), value);
+                // This event passes the ActionId parameter type to the "Matches" lookup;
+                // Matches_string looks up the name alone.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(ActionId) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(ActionId) }), value);
             }
 
             /// <inheritdoc cref="hook_Matches_ActionIdPrefix"/>
             public static event hook_Matches_ActionIdPrefix Matches_ActionIdPrefix
             {
-                // Prefix on "Matches", resolved by the same name-only lookup as the other Matches
-                // events.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Action), "Matches"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches"), value);
+                // Prefix on "Matches", resolved by the same lookup as Matches_ActionId.
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(ActionId) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(ActionId) }), value);
             }
 
             /// <inheritdoc cref="hook_Matches_string"/>
             public static event hook_Matches_string Matches_string
             {
-                // The same method lookup as Matches_ActionId. The string-typed delegate is the
-                // only thing that differs between the two events.
+                // Unlike Matches_ActionId, this looks up "Matches" by name alone; only the
+                // string-typed delegate names the overload.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Matches"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches"), value);
             }

@@ -96,19 +96,19 @@ public partial class InputSystem
         /// <inheritdoc cref="hook_ClearInputBindingsSettings_StringArray"/>
         public static event hook_ClearInputBindingsSettings_StringArray ClearInputBindingsSettings_StringArray
         {
-            // The event name carries "_StringArray", but the lookup is by the name
-            // "ClearInputBindingsSettings" alone, with no parameter types.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings"), value);
+            // The event name carries "_StringArray", and the lookup passes that parameter type
+            // with the name "ClearInputBindingsSettings".
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", new System.Type[] { typeof(string[]) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", new System.Type[] { typeof(string[]) }), value);
         }
 
         /// <inheritdoc cref="hook_ClearInputBindingsSettings_StringArrayPrefix"/>
         public static event hook_ClearInputBindingsSettings_StringArrayPrefix ClearInputBindingsSettings_StringArrayPrefix
         {
             // Prefix on "ClearInputBindingsSettings". It is registered and removed through the
-            // same by-name lookup as the postfix.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings"), value);
+            // same lookup as the postfix.
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", new System.Type[] { typeof(string[]) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", new System.Type[] { typeof(string[]) }), value);
         }
 
         #endregion

@@ -95,8 +95,8 @@ public partial class InputSystem
             /// <inheritdoc cref="hook_Find_string"/>
             public static event hook_Find_string Find_string
             {
-                // Both Find overloads resolve the name "Find". The string and ActionId events
-                // therefore share whatever method AccessTools.Method returns.
+                // This resolves the name "Find" alone; the ActionId events also pass their
+                // parameter type.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(Actions), "Find"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find"), value);
             }
@@ -112,17 +112,17 @@ public partial class InputSystem
             /// <inheritdoc cref="hook_Find_ActionId"/>
             public static event hook_Find_ActionId Find_ActionId
             {
-                // Same by-name target as Find_string; only the delegate's parameter type differs.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Actions), "Find"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find"), value);
+                // Looks up "Find" by name and the ActionId parameter type, unlike Find_string.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(ActionId) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(ActionId) }), value);
             }
 
             /// <inheritdoc cref="hook_Find_ActionIdPrefix"/>
             public static event hook_Find_ActionIdPrefix Find_ActionIdPrefix
             {
                 // Prefix counterpart of Find_ActionId, on the same resolved "Find" method.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Actions), "Find"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(ActionId) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(ActionId) }), value);
             }
 
             #endregion
