@@ -177,16 +177,16 @@ public class CoopLobbyMember : Il2CppSystem.Object
 
         public static event hook_Equals Equals
         {
-            // Runs the handler after Equals. Removal looks the method up by the same name, so it
-            // matches the handler that was added.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyMember), nameof(CoopLobbyMember.Equals)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyMember), nameof(CoopLobbyMember.Equals)), value);
+            // Runs the handler after Equals. Removal looks the method up by the same name and
+            // parameter types, so it matches the handler that was added.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyMember), nameof(CoopLobbyMember.Equals), new Type[] { typeof(CoopLobbyMember) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyMember), nameof(CoopLobbyMember.Equals), new Type[] { typeof(CoopLobbyMember) }), value);
         }
 
         public static event hook_EqualsPrefix EqualsPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyMember), nameof(CoopLobbyMember.Equals)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyMember), nameof(CoopLobbyMember.Equals)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyMember), nameof(CoopLobbyMember.Equals), new Type[] { typeof(CoopLobbyMember) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyMember), nameof(CoopLobbyMember.Equals), new Type[] { typeof(CoopLobbyMember) }), value);
         }
 
         public static event hook_GetHashCode GetHashCode

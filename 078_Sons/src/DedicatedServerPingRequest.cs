@@ -447,8 +447,9 @@ public class DedicatedServerPingRequest : Il2CppSystem.Object
 	{
 		public static event hook_RunAsync_uint_ushort_Action1_Action RunAsync_uint_ushort_Action1_Action
 		{
-			// Every event here resolves its target by name alone, with null parameter types. The
-			// overload that HookManager receives is the one AccessTools picks for that name.
+			// Every event here but RunAsync_uint_ushort resolves its target by name alone, with
+			// null parameter types. The overload that HookManager receives is the one AccessTools
+			// picks for that name.
 			add { HookManager.AddPostfix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
 			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
 		}
@@ -463,14 +464,14 @@ public class DedicatedServerPingRequest : Il2CppSystem.Object
 
 		public static event hook_RunAsync_uint_ushort RunAsync_uint_ushort
 		{
-			add { HookManager.AddPostfix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
+			add { HookManager.AddPostfix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", new System.Type[] { typeof(uint), typeof(ushort) }, null), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", new System.Type[] { typeof(uint), typeof(ushort) }, null), value); }
 		}
 
 		public static event hook_RunAsync_uint_ushortPrefix RunAsync_uint_ushortPrefix
 		{
-			add { HookManager.AddPrefix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
+			add { HookManager.AddPrefix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", new System.Type[] { typeof(uint), typeof(ushort) }, null), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", new System.Type[] { typeof(uint), typeof(ushort) }, null), value); }
 		}
 
 		public static event hook_InternalRunAsync InternalRunAsync

@@ -315,18 +315,17 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
         }
 
         /// <summary>
-        /// IsInLobby is looked up by name alone, so if the game adds an overload, AccessTools may
-        /// resolve an ambiguous match and the patch can land on the wrong method.
+        /// IsInLobby is looked up by name and parameter types.
         /// </summary>
         public static event hook_IsInLobby_CSteamID IsInLobby_CSteamID
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), "IsInLobby"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), "IsInLobby", new Type[] { typeof(CSteamID) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), "IsInLobby"), value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), "IsInLobby", new Type[] { typeof(CSteamID) }), value);
             }
         }
 
@@ -334,11 +333,11 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), "IsInLobby"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), "IsInLobby", new Type[] { typeof(CSteamID) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), "IsInLobby"), value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), "IsInLobby", new Type[] { typeof(CSteamID) }), value);
             }
         }
 

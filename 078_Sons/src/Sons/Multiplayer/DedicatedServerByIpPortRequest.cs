@@ -743,17 +743,18 @@ public class DedicatedServerByIpPortRequest : Il2CppSystem.Object
 
     public static event DedicatedServerByIpPortRequest.Hooks.hook_RunAsync_string_Action1_Action RunAsync_string_Action1_Action
     {
-      // The target method is found by name through reflection on this wrapper class.
-      add => RedLoader.Utils.HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync"), (Delegate) value);
+      // The target method is found by name and parameter types through reflection on this
+      // wrapper class.
+      add => RedLoader.Utils.HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync", new Type[] { typeof(string), typeof(Il2CppSystem.Action<gameserveritem_t>), typeof(Il2CppSystem.Action) }), (Delegate) value);
       // Removal must pass the same delegate instance that was added; a new lambda with the same
       // body will not match.
-      remove => RedLoader.Utils.HookManager.Remove((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync"), (Delegate) value);
+      remove => RedLoader.Utils.HookManager.Remove((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync", new Type[] { typeof(string), typeof(Il2CppSystem.Action<gameserveritem_t>), typeof(Il2CppSystem.Action) }), (Delegate) value);
     }
 
     public static event DedicatedServerByIpPortRequest.Hooks.hook_RunAsync_string_Action1_ActionPrefix RunAsync_string_Action1_ActionPrefix
     {
-      add => RedLoader.Utils.HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync"), (Delegate) value);
-      remove => RedLoader.Utils.HookManager.Remove((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync"), (Delegate) value);
+      add => RedLoader.Utils.HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync", new Type[] { typeof(string), typeof(Il2CppSystem.Action<gameserveritem_t>), typeof(Il2CppSystem.Action) }), (Delegate) value);
+      remove => RedLoader.Utils.HookManager.Remove((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync", new Type[] { typeof(string), typeof(Il2CppSystem.Action<gameserveritem_t>), typeof(Il2CppSystem.Action) }), (Delegate) value);
     }
 
     [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -764,14 +765,14 @@ public class DedicatedServerByIpPortRequest : Il2CppSystem.Object
 
     public static event DedicatedServerByIpPortRequest.Hooks.hook_RunAsync_string RunAsync_string
     {
-      add => RedLoader.Utils.HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync"), (Delegate) value);
-      remove => RedLoader.Utils.HookManager.Remove((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync"), (Delegate) value);
+      add => RedLoader.Utils.HookManager.AddPostfix((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync", new Type[] { typeof(string) }), (Delegate) value);
+      remove => RedLoader.Utils.HookManager.Remove((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync", new Type[] { typeof(string) }), (Delegate) value);
     }
 
     public static event DedicatedServerByIpPortRequest.Hooks.hook_RunAsync_stringPrefix RunAsync_stringPrefix
     {
-      add => RedLoader.Utils.HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync"), (Delegate) value);
-      remove => RedLoader.Utils.HookManager.Remove((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync"), (Delegate) value);
+      add => RedLoader.Utils.HookManager.AddPrefix((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync", new Type[] { typeof(string) }), (Delegate) value);
+      remove => RedLoader.Utils.HookManager.Remove((MethodBase) AccessTools.Method(typeof (DedicatedServerByIpPortRequest), "RunAsync", new Type[] { typeof(string) }), (Delegate) value);
     }
 
     [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]

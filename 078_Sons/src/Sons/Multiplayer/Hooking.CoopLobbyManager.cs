@@ -17,16 +17,16 @@ public abstract partial class CoopLobbyManager
         public static event hook_Join_CoopLobby_Action_Action1Prefix Join_CoopLobby_Action_Action1Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(Join)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(Join)), (System.Delegate)value); }
 
         /// <summary>Called after FindLobby(...) executes.</summary>
-        public static event hook_FindLobby_ulong FindLobby_ulong { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby)), (System.Delegate)value); }
+        public static event hook_FindLobby_ulong FindLobby_ulong { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby), new System.Type[] { typeof(ulong) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby), new System.Type[] { typeof(ulong) }), (System.Delegate)value); }
 
         /// <summary>Called before FindLobby(...) executes. Can return false to skip original.</summary>
-        public static event hook_FindLobby_ulongPrefix FindLobby_ulongPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby)), (System.Delegate)value); }
+        public static event hook_FindLobby_ulongPrefix FindLobby_ulongPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby), new System.Type[] { typeof(ulong) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby), new System.Type[] { typeof(ulong) }), (System.Delegate)value); }
 
         /// <summary>Called after FindLobby(...) executes.</summary>
-        public static event hook_FindLobby_CSteamID FindLobby_CSteamID { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby)), (System.Delegate)value); }
+        public static event hook_FindLobby_CSteamID FindLobby_CSteamID { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby), new System.Type[] { typeof(Steamworks.CSteamID) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby), new System.Type[] { typeof(Steamworks.CSteamID) }), (System.Delegate)value); }
 
         /// <summary>Called before FindLobby(...) executes. Can return false to skip original.</summary>
-        public static event hook_FindLobby_CSteamIDPrefix FindLobby_CSteamIDPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby)), (System.Delegate)value); }
+        public static event hook_FindLobby_CSteamIDPrefix FindLobby_CSteamIDPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby), new System.Type[] { typeof(Steamworks.CSteamID) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(FindLobby), new System.Type[] { typeof(Steamworks.CSteamID) }), (System.Delegate)value); }
 
         /// <summary>Called after RemoveLobby(...) executes.</summary>
         public static event hook_RemoveLobby RemoveLobby { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(RemoveLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(RemoveLobby)), (System.Delegate)value); }
@@ -77,16 +77,16 @@ public abstract partial class CoopLobbyManager
         public static event hook_LobbyMatchListPrefix LobbyMatchListPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(LobbyMatchList)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(LobbyMatchList)), (System.Delegate)value); }
 
         /// <summary>Called after GetOrAddLobby(...) executes.</summary>
-        public static event hook_GetOrAddLobby_ulong_bool GetOrAddLobby_ulong_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby)), (System.Delegate)value); }
+        public static event hook_GetOrAddLobby_ulong_bool GetOrAddLobby_ulong_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby), new System.Type[] { typeof(ulong), typeof(bool) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby), new System.Type[] { typeof(ulong), typeof(bool) }), (System.Delegate)value); }
 
         /// <summary>Called before GetOrAddLobby(...) executes. Can return false to skip original.</summary>
-        public static event hook_GetOrAddLobby_ulong_boolPrefix GetOrAddLobby_ulong_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby)), (System.Delegate)value); }
+        public static event hook_GetOrAddLobby_ulong_boolPrefix GetOrAddLobby_ulong_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby), new System.Type[] { typeof(ulong), typeof(bool) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby), new System.Type[] { typeof(ulong), typeof(bool) }), (System.Delegate)value); }
 
         /// <summary>Called after GetOrAddLobby(...) executes.</summary>
-        public static event hook_GetOrAddLobby_CSteamID_bool GetOrAddLobby_CSteamID_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby)), (System.Delegate)value); }
+        public static event hook_GetOrAddLobby_CSteamID_bool GetOrAddLobby_CSteamID_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby), new System.Type[] { typeof(Steamworks.CSteamID), typeof(bool) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby), new System.Type[] { typeof(Steamworks.CSteamID), typeof(bool) }), (System.Delegate)value); }
 
         /// <summary>Called before GetOrAddLobby(...) executes. Can return false to skip original.</summary>
-        public static event hook_GetOrAddLobby_CSteamID_boolPrefix GetOrAddLobby_CSteamID_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby)), (System.Delegate)value); }
+        public static event hook_GetOrAddLobby_CSteamID_boolPrefix GetOrAddLobby_CSteamID_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby), new System.Type[] { typeof(Steamworks.CSteamID), typeof(bool) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(GetOrAddLobby), new System.Type[] { typeof(Steamworks.CSteamID), typeof(bool) }), (System.Delegate)value); }
 
         /// <summary>Called after Initialize(...) executes.</summary>
         public static event hook_Initialize Initialize { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(Initialize)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(Initialize)), (System.Delegate)value); }

@@ -1376,14 +1376,13 @@ public abstract unsafe class SteamDSConfig_DEPRECATED : Il2CppSystem.Object
         {
             add
             {
-                // All three defaultInt hook pairs look up the method by the name "defaultInt"
-                // alone. Each pair therefore resolves through the same name lookup, whichever
-                // overload its delegate signature describes.
-                HookManager.AddPostfix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                // All three defaultInt hook pairs look up the method by the name "defaultInt" and
+                // the parameter types of the overload their delegate signature describes.
+                HookManager.AddPostfix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int), typeof(int), typeof(int) }), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int), typeof(int), typeof(int) }), (Delegate)value);
             }
         }
 
@@ -1391,11 +1390,11 @@ public abstract unsafe class SteamDSConfig_DEPRECATED : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int), typeof(int), typeof(int) }), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int), typeof(int), typeof(int) }), (Delegate)value);
             }
         }
 
@@ -1403,11 +1402,11 @@ public abstract unsafe class SteamDSConfig_DEPRECATED : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int), typeof(int) }), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int), typeof(int) }), (Delegate)value);
             }
         }
 
@@ -1415,11 +1414,11 @@ public abstract unsafe class SteamDSConfig_DEPRECATED : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int), typeof(int) }), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int), typeof(int) }), (Delegate)value);
             }
         }
 
@@ -1427,11 +1426,11 @@ public abstract unsafe class SteamDSConfig_DEPRECATED : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int) }), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int) }), (Delegate)value);
             }
         }
 
@@ -1439,11 +1438,11 @@ public abstract unsafe class SteamDSConfig_DEPRECATED : Il2CppSystem.Object
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int) }), (Delegate)value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt"), (Delegate)value);
+                HookManager.Remove(AccessTools.Method(typeof(SteamDSConfig_DEPRECATED), "defaultInt", new Type[] { typeof(string), typeof(int) }), (Delegate)value);
             }
         }
 
