@@ -21,21 +21,20 @@ namespace Sons.Ragdoll
             /// </summary>
             public static event hook_SetEnabled_bool_RagdollState SetEnabled_bool_RagdollState
             {
-                // The target is looked up with AccessTools.Method by name only, since both
-                // argument arrays are null. This lookup runs again on every add and every remove.
+                // The target is looked up with AccessTools.Method by name and parameter types.
+                // This lookup runs again on every add and every remove.
                 add
                 {
-                    // The lookup finds the method by the name "SetEnabled" alone. The
-                    // bool/RagdollState signature in the event name plays no part in choosing the
-                    // target.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "SetEnabled", null, null), value);
+                    // The lookup finds the method by the name "SetEnabled" and the
+                    // bool/RagdollState signature in the event name.
+                    HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "SetEnabled", new System.Type[] { typeof(bool), typeof(RagdollState) }, null), value);
                 }
                 remove
                 {
                     // Removal passes the same lookup and delegate as the add. If the method name
                     // changes in one accessor, it must change in the other too, or the handler
                     // can't be found to take out.
-                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "SetEnabled", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "SetEnabled", new System.Type[] { typeof(bool), typeof(RagdollState) }, null), value);
                 }
             }
 
@@ -47,13 +46,13 @@ namespace Sons.Ragdoll
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(RagdollManager), "SetEnabled", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(RagdollManager), "SetEnabled", new System.Type[] { typeof(bool), typeof(RagdollState) }, null), value);
                 }
                 // HookManager.Remove takes no prefix or postfix flag. The delegate passed in is
                 // what ties this removal to the handler added above.
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "SetEnabled", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "SetEnabled", new System.Type[] { typeof(bool), typeof(RagdollState) }, null), value);
                 }
             }
 
@@ -171,39 +170,38 @@ namespace Sons.Ragdoll
             }
 
             /// <summary>
-            /// This uses the same "SetEnabled" name lookup as SetEnabled_bool_RagdollState. Both
-            /// event pairs therefore resolve through an identical AccessTools.Method call, whatever
-            /// the GameObject/bool/Vector3 part of the name says.
+            /// This looks up "SetEnabled" as SetEnabled_bool_RagdollState does, but with the
+            /// GameObject/bool/Vector3 parameter types in its name, so the two event pairs resolve
+            /// different overloads.
             /// </summary>
             public static event hook_SetEnabled_GameObject_bool_Vector3 SetEnabled_GameObject_bool_Vector3
             {
                 add
                 {
-                    // The argument list is null here as well, so the event's own signature doesn't
-                    // narrow the overload that is chosen.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "SetEnabled", null, null), value);
+                    // The argument list here is the event's own signature, which chooses the
+                    // overload.
+                    HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "SetEnabled", new System.Type[] { typeof(GameObject), typeof(bool), typeof(Vector3) }, null), value);
                 }
                 remove
                 {
-                    // Removal follows the same name-only lookup, so it only matches the handler if
-                    // that lookup gives the same method as the add did.
-                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "SetEnabled", null, null), value);
+                    // Removal follows the same lookup, so it reaches the method the add patched.
+                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "SetEnabled", new System.Type[] { typeof(GameObject), typeof(bool), typeof(Vector3) }, null), value);
                 }
             }
 
             /// <summary>
             /// This is the prefix twin of SetEnabled_GameObject_bool_Vector3, and it also looks up
-            /// the target by the "SetEnabled" name only.
+            /// the target by the "SetEnabled" name and parameter types.
             /// </summary>
             public static event hook_SetEnabled_GameObject_bool_Vector3Prefix SetEnabled_GameObject_bool_Vector3Prefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(RagdollManager), "SetEnabled", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(RagdollManager), "SetEnabled", new System.Type[] { typeof(GameObject), typeof(bool), typeof(Vector3) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "SetEnabled", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "SetEnabled", new System.Type[] { typeof(GameObject), typeof(bool), typeof(Vector3) }, null), value);
                 }
             }
 

@@ -129,14 +129,15 @@ namespace Sons.Ragdoll
             {
                 add
                 {
-                    // This and the CreateSyncJoint events further down both resolve the target by
-                    // the name "CreateSyncJoint" alone. The delegate shapes differ: one takes a
-                    // connected Rigidbody and the other does not.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint"), value);
+                    // This event resolves the target by the name "CreateSyncJoint" and its
+                    // Rigidbody parameter type; the CreateSyncJoint events further down use the name
+                    // alone. The delegate shapes differ: one takes a connected Rigidbody and the
+                    // other does not.
+                    HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", new System.Type[] { typeof(Rigidbody) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", new System.Type[] { typeof(Rigidbody) }), value);
                 }
             }
 
@@ -149,11 +150,11 @@ namespace Sons.Ragdoll
                 {
                     // The Rigidbody variant has a bool-returning prefix, and a false return skips
                     // the game's CreateSyncJoint.
-                    HookManager.AddPrefix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", new System.Type[] { typeof(Rigidbody) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", new System.Type[] { typeof(Rigidbody) }), value);
                 }
             }
 
