@@ -580,18 +580,18 @@ public partial class SaveGameManager : SingletonBehaviour<SaveGameManager>
 		}
 
 		/// <summary>
-		/// This event and LoadThumbnail_int below both resolve "LoadThumbnail" by name only. The
-		/// suffix in the event name is the only thing that tells the two overloads apart here.
+		/// This event and LoadThumbnail_int below both resolve "LoadThumbnail" by name and the
+		/// parameter types in the event name's suffix, which tells the two overloads apart.
 		/// </summary>
 		public static event hook_LoadThumbnail_SaveGameType_uint LoadThumbnail_SaveGameType_uint
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail", new System.Type[] { typeof(SaveGameType), typeof(uint) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail", new System.Type[] { typeof(SaveGameType), typeof(uint) }), value);
 			}
 		}
 
@@ -599,27 +599,27 @@ public partial class SaveGameManager : SingletonBehaviour<SaveGameManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail", new System.Type[] { typeof(SaveGameType), typeof(uint) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail", new System.Type[] { typeof(SaveGameType), typeof(uint) }), value);
 			}
 		}
 
 		/// <summary>
-		/// Uses the same by-name lookup as the event above, so adding and removing must go through
-		/// matching events.
+		/// Looks up its own LoadThumbnail overload by parameter types, so adding and removing must
+		/// go through matching events.
 		/// </summary>
 		public static event hook_LoadThumbnail_int LoadThumbnail_int
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail", new System.Type[] { typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail", new System.Type[] { typeof(int) }), value);
 			}
 		}
 
@@ -627,11 +627,11 @@ public partial class SaveGameManager : SingletonBehaviour<SaveGameManager>
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail", new System.Type[] { typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail"), value);
+				HookManager.Remove(AccessTools.Method(typeof(SaveGameManager), "LoadThumbnail", new System.Type[] { typeof(int) }), value);
 			}
 		}
 	}

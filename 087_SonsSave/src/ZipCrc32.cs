@@ -33,14 +33,14 @@ public abstract class ZipCrc32 : Il2CppSystem.Object
 		{
 			add
 			{
-				// Every hook event resolves "Compute" by name alone, while the class declares two
-				// Compute overloads, so the event name does not decide which overload receives the
-				// patch.
-				HookManager.AddPostfix(AccessTools.Method(typeof(ZipCrc32), "Compute"), value);
+				// These events resolve "Compute" by name and parameter types. The Compute_Stream
+				// events resolve it by name alone, while the class declares two Compute overloads,
+				// so their event name does not decide which overload receives the patch.
+				HookManager.AddPostfix(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppStructArray<byte>), typeof(int), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(ZipCrc32), "Compute"), value);
+				HookManager.Remove(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppStructArray<byte>), typeof(int), typeof(int) }), value);
 			}
 		}
 
@@ -50,11 +50,11 @@ public abstract class ZipCrc32 : Il2CppSystem.Object
 			{
 				// A prefix returning false is meant to stop the game's Compute from running;
 				// returning true lets it continue.
-				HookManager.AddPrefix(AccessTools.Method(typeof(ZipCrc32), "Compute"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppStructArray<byte>), typeof(int), typeof(int) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(ZipCrc32), "Compute"), value);
+				HookManager.Remove(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppStructArray<byte>), typeof(int), typeof(int) }), value);
 			}
 		}
 
