@@ -705,17 +705,17 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                // Every GetSetting event, whatever its key and value types, looks up the target by
-                // the bare name "GetSetting" with no parameter types. So the overload that gets
-                // patched does not depend on which event is used. The same applies to the
-                // TryGetSetting and SetSetting events further down.
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                // Every GetSetting event but GetSetting_string_string looks up the target by the
+                // name "GetSetting" and its key and value types. So each event patches its own
+                // overload. The same applies to the TryGetSetting and SetSetting events further
+                // down.
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(bool) }, null), value);
             }
             remove
             {
-                // Removal uses the same name-only lookup as the add, so a handler is taken off
-                // whatever method the add resolved to.
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                // Removal uses the same lookup as the add, so a handler is taken off the method
+                // the add resolved to.
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(bool) }), value);
             }
         }
 
@@ -723,11 +723,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(bool) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(bool) }), value);
             }
         }
 
@@ -735,11 +735,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(bool) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(bool) }), value);
             }
         }
 
@@ -747,11 +747,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(bool) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(bool) }), value);
             }
         }
 
@@ -759,11 +759,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(int) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(int) }), value);
             }
         }
 
@@ -771,11 +771,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(int) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(int) }), value);
             }
         }
 
@@ -783,11 +783,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(int) }), value);
             }
         }
 
@@ -795,11 +795,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(int) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(int) }), value);
             }
         }
 
@@ -807,11 +807,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(float) }), value);
             }
         }
 
@@ -819,11 +819,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(float) }), value);
             }
         }
 
@@ -831,11 +831,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(float) }), value);
             }
         }
 
@@ -843,11 +843,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(float) }), value);
             }
         }
 
@@ -879,11 +879,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(string) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(string) }), value);
             }
         }
 
@@ -891,11 +891,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(string) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(int), typeof(string) }), value);
             }
         }
 
@@ -903,13 +903,13 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                // TryGetSetting is looked up by name only, so all three TryGetSetting events go to
-                // the same lookup result whatever their key or SettingType arguments.
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", null, null), value);
+                // TryGetSetting is looked up by name and parameter types, so each of the three
+                // TryGetSetting events goes to the overload its key and SettingType arguments name.
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(string), typeof(PersistentValue).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(string), typeof(PersistentValue).MakeByRefType() }), value);
             }
         }
 
@@ -917,11 +917,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(string), typeof(PersistentValue).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(string), typeof(PersistentValue).MakeByRefType() }), value);
             }
         }
 
@@ -929,11 +929,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(int), typeof(SettingType), typeof(PersistentValue).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(int), typeof(SettingType), typeof(PersistentValue).MakeByRefType() }), value);
             }
         }
 
@@ -941,11 +941,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(int), typeof(SettingType), typeof(PersistentValue).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(int), typeof(SettingType), typeof(PersistentValue).MakeByRefType() }), value);
             }
         }
 
@@ -953,11 +953,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(string), typeof(SettingType), typeof(PersistentValue).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(string), typeof(SettingType), typeof(PersistentValue).MakeByRefType() }), value);
             }
         }
 
@@ -965,11 +965,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(string), typeof(SettingType), typeof(PersistentValue).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "TryGetSetting", new System.Type[] { typeof(string), typeof(SettingType), typeof(PersistentValue).MakeByRefType() }), value);
             }
         }
 
@@ -978,12 +978,12 @@ public class GameSettings : ScriptableObject
             add
             {
                 // All five SetSetting events, for bool, int, float, float array and string values,
-                // share this name-only lookup.
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                // look up "SetSetting" by name and their own parameter types.
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -991,11 +991,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -1003,11 +1003,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -1015,11 +1015,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -1027,11 +1027,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -1039,11 +1039,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -1051,11 +1051,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(Il2CppStructArray<float>), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(Il2CppStructArray<float>), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -1063,11 +1063,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(Il2CppStructArray<float>), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(Il2CppStructArray<float>), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -1124,11 +1124,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
             }
         }
 
@@ -1136,11 +1136,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "SetSetting", new System.Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
             }
         }
 

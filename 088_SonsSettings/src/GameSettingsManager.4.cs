@@ -21,9 +21,9 @@ namespace Sons.Settings
 			/// </summary>
 			public static event hook_PostAwake PostAwake
 			{
-				// The lookup passes only the method name, with no parameter types. The overload
-				// named in the event, such as string_bool, is therefore expressed only through the
-				// delegate's signature, not through the lookup itself.
+				// The lookup passes only the method name, with no parameter types. Most events
+				// named after an overload, such as GetSetting_string_bool, also pass its parameter
+				// types to the lookup.
 				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "PostAwake"), value);
 				// Removal is keyed on the resolved method plus the delegate. Pass the same
 				// delegate instance that was added, because a fresh lambda with the same body is a
@@ -43,14 +43,14 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// All GetSetting events, bool, int, float and string, and the int-keyed string form,
-			/// resolve "GetSetting" by name alone. The delegate signature is the only thing that
-			/// separates one overload's event from another's.
+			/// The GetSetting events, bool, int, float and the int-keyed string form, resolve
+			/// "GetSetting" by name and the parameter types of their overload. The string form
+			/// resolves it by name alone.
 			/// </summary>
 			public static event hook_GetSetting_string_bool GetSetting_string_bool
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }), value);
 			}
 
 			/// <summary>
@@ -59,32 +59,32 @@ namespace Sons.Settings
 			/// </summary>
 			public static event hook_GetSetting_string_boolPrefix GetSetting_string_boolPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }), value);
 			}
 
 			public static event hook_GetSetting_string_int GetSetting_string_int
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(int) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(int) }), value);
 			}
 
 			public static event hook_GetSetting_string_intPrefix GetSetting_string_intPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(int) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(int) }), value);
 			}
 
 			public static event hook_GetSetting_string_float GetSetting_string_float
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(float) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(float) }), value);
 			}
 
 			public static event hook_GetSetting_string_floatPrefix GetSetting_string_floatPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(float) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(float) }), value);
 			}
 
 			public static event hook_GetSetting_string_string GetSetting_string_string
@@ -105,30 +105,30 @@ namespace Sons.Settings
 			/// </summary>
 			public static event hook_GetSetting_int_string GetSetting_int_string
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(int), typeof(string) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(int), typeof(string) }), value);
 			}
 
 			public static event hook_GetSetting_int_stringPrefix GetSetting_int_stringPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(int), typeof(string) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(int), typeof(string) }), value);
 			}
 
 			/// <summary>
 			/// All SetSetting events, including the refBoolean and PersistentValue forms, resolve
-			/// "SetSetting" by name alone, the same way GetSetting does above.
+			/// "SetSetting" by name and parameter types, the same way GetSetting does above.
 			/// </summary>
 			public static event hook_SetSetting_string_bool SetSetting_string_bool
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }), value);
 			}
 
 			public static event hook_SetSetting_string_boolPrefix SetSetting_string_boolPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }), value);
 			}
 
 			/// <summary>
@@ -137,38 +137,38 @@ namespace Sons.Settings
 			/// </summary>
 			public static event hook_SetSetting_string_bool_refBoolean SetSetting_string_bool_refBoolean
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
 			}
 
 			public static event hook_SetSetting_string_bool_refBooleanPrefix SetSetting_string_bool_refBooleanPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(bool), typeof(bool).MakeByRefType() }), value);
 			}
 
 			public static event hook_SetSetting_string_int SetSetting_string_int
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(int) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(int) }), value);
 			}
 
 			public static event hook_SetSetting_string_intPrefix SetSetting_string_intPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(int) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(int) }), value);
 			}
 
 			public static event hook_SetSetting_string_int_refBoolean SetSetting_string_int_refBoolean
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
 			}
 
 			public static event hook_SetSetting_string_int_refBooleanPrefix SetSetting_string_int_refBooleanPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(int), typeof(bool).MakeByRefType() }), value);
 			}
 
 			/// <summary>
@@ -177,74 +177,74 @@ namespace Sons.Settings
 			/// </summary>
 			public static event hook_SetSetting_string_Il2CppStructArray1 SetSetting_string_Il2CppStructArray1
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }), value);
 			}
 
 			public static event hook_SetSetting_string_Il2CppStructArray1Prefix SetSetting_string_Il2CppStructArray1Prefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }), value);
 			}
 
 			public static event hook_SetSetting_string_Il2CppStructArray1_refBoolean SetSetting_string_Il2CppStructArray1_refBoolean
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>), typeof(bool).MakeByRefType() }), value);
 			}
 
 			public static event hook_SetSetting_string_Il2CppStructArray1_refBooleanPrefix SetSetting_string_Il2CppStructArray1_refBooleanPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>), typeof(bool).MakeByRefType() }), value);
 			}
 
 			public static event hook_SetSetting_string_float SetSetting_string_float
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(float) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(float) }), value);
 			}
 
 			public static event hook_SetSetting_string_floatPrefix SetSetting_string_floatPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(float) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(float) }), value);
 			}
 
 			public static event hook_SetSetting_string_float_refBoolean SetSetting_string_float_refBoolean
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
 			}
 
 			public static event hook_SetSetting_string_float_refBooleanPrefix SetSetting_string_float_refBooleanPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(float), typeof(bool).MakeByRefType() }), value);
 			}
 
 			public static event hook_SetSetting_string_string SetSetting_string_string
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(string) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(string) }), value);
 			}
 
 			public static event hook_SetSetting_string_stringPrefix SetSetting_string_stringPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(string) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(string) }), value);
 			}
 
 			public static event hook_SetSetting_string_string_refBoolean SetSetting_string_string_refBoolean
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
 			}
 
 			public static event hook_SetSetting_string_string_refBooleanPrefix SetSetting_string_string_refBooleanPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(string), typeof(string), typeof(bool).MakeByRefType() }), value);
 			}
 
 			/// <summary>
@@ -267,14 +267,14 @@ namespace Sons.Settings
 			/// </summary>
 			public static event hook_SetSetting_PersistentValue SetSetting_PersistentValue
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(PersistentValue) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(PersistentValue) }), value);
 			}
 
 			public static event hook_SetSetting_PersistentValuePrefix SetSetting_PersistentValuePrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(PersistentValue) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "SetSetting", new Type[] { typeof(PersistentValue) }), value);
 			}
 
 			/// <summary>
@@ -337,14 +337,14 @@ namespace Sons.Settings
 			/// </summary>
 			public static event hook_BuildKey_Il2CppStringArray BuildKey_Il2CppStringArray
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "BuildKey"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "BuildKey"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "BuildKey", new Type[] { typeof(Il2CppStringArray) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "BuildKey", new Type[] { typeof(Il2CppStringArray) }), value);
 			}
 
 			public static event hook_BuildKey_Il2CppStringArrayPrefix BuildKey_Il2CppStringArrayPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "BuildKey"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "BuildKey"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "BuildKey", new Type[] { typeof(Il2CppStringArray) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "BuildKey", new Type[] { typeof(Il2CppStringArray) }), value);
 			}
 
 			/// <summary>

@@ -140,50 +140,51 @@ namespace Sons.Settings
                     AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
             }
             /// <summary>
-            /// RegisterSettingChangeCallbackAndRun follows the SetupCallbackAndRun pattern. Its
-            /// four typed events all resolve the target by method name alone.
+            /// RegisterSettingChangeCallbackAndRun has four typed events like SetupCallbackAndRun.
+            /// The bool, int and float ones resolve the target by method name and parameter types,
+            /// the string one by method name alone.
             /// </summary>
             public static event hook_RegisterSettingChangeCallbackAndRun_string_BoolAction_bool RegisterSettingChangeCallbackAndRun_string_BoolAction_bool
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }), value);
             }
             public static event hook_RegisterSettingChangeCallbackAndRun_string_BoolAction_boolPrefix RegisterSettingChangeCallbackAndRun_string_BoolAction_boolPrefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool) }), value);
             }
             public static event hook_RegisterSettingChangeCallbackAndRun_string_IntAction_int RegisterSettingChangeCallbackAndRun_string_IntAction_int
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }), value);
             }
             public static event hook_RegisterSettingChangeCallbackAndRun_string_IntAction_intPrefix RegisterSettingChangeCallbackAndRun_string_IntAction_intPrefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int) }), value);
             }
             public static event hook_RegisterSettingChangeCallbackAndRun_string_FloatAction_float RegisterSettingChangeCallbackAndRun_string_FloatAction_float
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }), value);
             }
             public static event hook_RegisterSettingChangeCallbackAndRun_string_FloatAction_floatPrefix RegisterSettingChangeCallbackAndRun_string_FloatAction_floatPrefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float) }), value);
             }
             public static event hook_RegisterSettingChangeCallbackAndRun_string_StringAction_string RegisterSettingChangeCallbackAndRun_string_StringAction_string
             {
@@ -200,64 +201,64 @@ namespace Sons.Settings
                     AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
             }
             /// <summary>
-            /// UnregisterSettingChangeCallback follows the same pattern. The Bool, Int, Float and
-            /// String suffixes choose the delegate type, and the target is resolved by name only.
+            /// For UnregisterSettingChangeCallback, the Bool, Int, Float and String suffixes choose
+            /// the delegate type, and the target is resolved by name and those parameter types.
             /// </summary>
             public static event hook_UnregisterSettingChangeCallback_string_BoolAction UnregisterSettingChangeCallback_string_BoolAction
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction) }), value);
             }
             public static event hook_UnregisterSettingChangeCallback_string_BoolActionPrefix UnregisterSettingChangeCallback_string_BoolActionPrefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction) }), value);
             }
             public static event hook_UnregisterSettingChangeCallback_string_IntAction UnregisterSettingChangeCallback_string_IntAction
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction) }), value);
             }
             public static event hook_UnregisterSettingChangeCallback_string_IntActionPrefix UnregisterSettingChangeCallback_string_IntActionPrefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction) }), value);
             }
             public static event hook_UnregisterSettingChangeCallback_string_FloatAction UnregisterSettingChangeCallback_string_FloatAction
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction) }), value);
             }
             public static event hook_UnregisterSettingChangeCallback_string_FloatActionPrefix UnregisterSettingChangeCallback_string_FloatActionPrefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction) }), value);
             }
             public static event hook_UnregisterSettingChangeCallback_string_StringAction UnregisterSettingChangeCallback_string_StringAction
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }), value);
             }
             public static event hook_UnregisterSettingChangeCallback_string_StringActionPrefix UnregisterSettingChangeCallback_string_StringActionPrefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }), value);
             }
             /// <summary>
             /// The _1 to _4 suffixes number the UnregisterSettingChangeCallbacks variants. They

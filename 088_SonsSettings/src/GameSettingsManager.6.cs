@@ -66,35 +66,34 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
         }
         /// <summary>
         /// The game declares several ReplaceMatchingSetting overloads: float array, bool, int,
-        /// float and string. Every event in this group passes only the name to AccessTools.Method,
-        /// with no parameter types. Which overload is picked therefore does not depend on the
-        /// event's name or delegate type.
+        /// float and string. Every event in this group passes the name and its overload's parameter
+        /// types to AccessTools.Method, so the event's name picks the overload.
         /// </summary>
         public static event hook_ReplaceMatchingSetting_string_Il2CppStructArray1_Il2CppStructArray1 ReplaceMatchingSetting_string_Il2CppStructArray1_Il2CppStructArray1
         {
             // The delegate's parameters are the instance followed by the key, the value to match
             // and the replacement value. They follow the float-array overload's order.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(Il2CppStructArray<float>), typeof(Il2CppStructArray<float>) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(Il2CppStructArray<float>), typeof(Il2CppStructArray<float>) }), value);
         }
         public static event hook_ReplaceMatchingSetting_string_Il2CppStructArray1_Il2CppStructArray1Prefix ReplaceMatchingSetting_string_Il2CppStructArray1_Il2CppStructArray1Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(Il2CppStructArray<float>), typeof(Il2CppStructArray<float>) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(Il2CppStructArray<float>), typeof(Il2CppStructArray<float>) }), value);
         }
         /// <summary>
-        /// The bool variant uses the same name-only lookup as the other ReplaceMatchingSetting
-        /// events above and below.
+        /// The bool variant uses the same kind of lookup as the other ReplaceMatchingSetting
+        /// events above and below, with its own parameter types.
         /// </summary>
         public static event hook_ReplaceMatchingSetting_string_bool_bool ReplaceMatchingSetting_string_bool_bool
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(bool), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(bool), typeof(bool) }), value);
         }
         public static event hook_ReplaceMatchingSetting_string_bool_boolPrefix ReplaceMatchingSetting_string_bool_boolPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(bool), typeof(bool) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(bool), typeof(bool) }), value);
         }
         /// <summary>
         /// The int variant's prefix delegate, hook_..._int_intPrefix, is declared with the other
@@ -102,36 +101,36 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
         /// </summary>
         public static event hook_ReplaceMatchingSetting_string_int_int ReplaceMatchingSetting_string_int_int
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(int), typeof(int) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(int), typeof(int) }), value);
         }
         public static event hook_ReplaceMatchingSetting_string_int_intPrefix ReplaceMatchingSetting_string_int_intPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(int), typeof(int) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(int), typeof(int) }), value);
         }
         public static event hook_ReplaceMatchingSetting_string_float_float ReplaceMatchingSetting_string_float_float
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(float), typeof(float) }), value);
         }
         public static event hook_ReplaceMatchingSetting_string_float_floatPrefix ReplaceMatchingSetting_string_float_floatPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(float), typeof(float) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(float), typeof(float) }), value);
         }
         /// <summary>
         /// For the string variant, the key, matched value and replacement value are all strings.
         /// </summary>
         public static event hook_ReplaceMatchingSetting_string_string_string ReplaceMatchingSetting_string_string_string
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(string), typeof(string) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(string), typeof(string) }), value);
         }
         public static event hook_ReplaceMatchingSetting_string_string_stringPrefix ReplaceMatchingSetting_string_string_stringPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(string), typeof(string) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "ReplaceMatchingSetting", new System.Type[] { typeof(string), typeof(string), typeof(string) }), value);
         }
         /// <summary>
         /// This hooks SettingsVersionUpgrade, the step that upgrades stored settings between
@@ -186,7 +185,7 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
             remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "LoadUpgradeActions"), value);
         }
         /// <summary>
-        /// The names say StringArray, but the lookup is by name only, exactly as for
+        /// The names say StringArray, but the lookup is by name only, unlike
         /// ReplaceMatchingSetting. The string[] delegate shape is what gets handed to HookManager.
         /// </summary>
         public static event hook_BuildKey_StringArray BuildKey_StringArray

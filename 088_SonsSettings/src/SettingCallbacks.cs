@@ -23,48 +23,50 @@ namespace Sons.Settings
             public delegate void hook_RunCallbacks_string_bool(string nameKey, bool value);
             public static event hook_RunCallbacks_string_bool RunCallbacks_string_bool
             {
-                // AccessTools.Method is given only the name, so every overload event in a group
-                // resolves its target by that name alone.
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
+                // AccessTools.Method is given the name and parameter types here and in the other
+                // RunCallbacks and UnregisterSettingChangeCallback events, except
+                // RunCallbacks_string_string. The other overload events in a group are given only
+                // the name, so they resolve their target by that name alone.
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(bool) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(bool) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RunCallbacks_string_boolPrefix(string nameKey, bool value);
             public static event hook_RunCallbacks_string_boolPrefix RunCallbacks_string_boolPrefix
             {
                 // A prefix runs before the native call, and a postfix runs after it.
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(bool) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(bool) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RunCallbacks_string_int(string nameKey, int value);
             public static event hook_RunCallbacks_string_int RunCallbacks_string_int
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(int) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(int) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RunCallbacks_string_intPrefix(string nameKey, int value);
             public static event hook_RunCallbacks_string_intPrefix RunCallbacks_string_intPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(int) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(int) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RunCallbacks_string_float(string nameKey, float value);
             public static event hook_RunCallbacks_string_float RunCallbacks_string_float
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(float) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(float) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RunCallbacks_string_floatPrefix(string nameKey, float value);
             public static event hook_RunCallbacks_string_floatPrefix RunCallbacks_string_floatPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(float) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(float) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -150,15 +152,15 @@ namespace Sons.Settings
             public delegate void hook_UnregisterSettingChangeCallback_string_BoolAction(string nameKey, BoolAction action);
             public static event hook_UnregisterSettingChangeCallback_string_BoolAction UnregisterSettingChangeCallback_string_BoolAction
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(BoolAction) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(BoolAction) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallback_string_BoolActionPrefix(string nameKey, BoolAction action);
             public static event hook_UnregisterSettingChangeCallback_string_BoolActionPrefix UnregisterSettingChangeCallback_string_BoolActionPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(BoolAction) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(BoolAction) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -210,15 +212,15 @@ namespace Sons.Settings
             public delegate void hook_UnregisterSettingChangeCallback_string_IntAction(string nameKey, IntAction action);
             public static event hook_UnregisterSettingChangeCallback_string_IntAction UnregisterSettingChangeCallback_string_IntAction
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(IntAction) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(IntAction) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallback_string_IntActionPrefix(string nameKey, IntAction action);
             public static event hook_UnregisterSettingChangeCallback_string_IntActionPrefix UnregisterSettingChangeCallback_string_IntActionPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(IntAction) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(IntAction) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -270,15 +272,15 @@ namespace Sons.Settings
             public delegate void hook_UnregisterSettingChangeCallback_string_FloatAction(string nameKey, FloatAction action);
             public static event hook_UnregisterSettingChangeCallback_string_FloatAction UnregisterSettingChangeCallback_string_FloatAction
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(FloatAction) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(FloatAction) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallback_string_FloatActionPrefix(string nameKey, FloatAction action);
             public static event hook_UnregisterSettingChangeCallback_string_FloatActionPrefix UnregisterSettingChangeCallback_string_FloatActionPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(FloatAction) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(FloatAction) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -330,15 +332,15 @@ namespace Sons.Settings
             public delegate void hook_UnregisterSettingChangeCallback_string_StringAction(string nameKey, StringAction action);
             public static event hook_UnregisterSettingChangeCallback_string_StringAction UnregisterSettingChangeCallback_string_StringAction
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(StringAction) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(StringAction) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallback_string_StringActionPrefix(string nameKey, StringAction action);
             public static event hook_UnregisterSettingChangeCallback_string_StringActionPrefix UnregisterSettingChangeCallback_string_StringActionPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(StringAction) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallback", new Type[] { typeof(string), typeof(StringAction) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
