@@ -106,18 +106,18 @@ namespace Sons.StatSystem
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_GetStatPrefix(IStatsManager self, System.Object targetType);
             /// <summary>
-            /// The name GetStat covers both overloads, so which one gets hooked depends on the name
-            /// lookup alone.
+            /// The name GetStat covers both overloads, so the lookup also passes the parameter type
+            /// to pick the one that gets hooked.
             /// </summary>
             public static event hook_GetStat GetStat
             {
-                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.StatSystem.IStatsManager), "GetStat"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.StatSystem.IStatsManager), "GetStat"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.StatSystem.IStatsManager), "GetStat", new System.Type[] { typeof(Il2CppSystem.Type) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.StatSystem.IStatsManager), "GetStat", new System.Type[] { typeof(Il2CppSystem.Type) }), value);
             }
             public static event hook_GetStatPrefix GetStatPrefix
             {
-                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.StatSystem.IStatsManager), "GetStat"), value);
-                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.StatSystem.IStatsManager), "GetStat"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.StatSystem.IStatsManager), "GetStat", new System.Type[] { typeof(Il2CppSystem.Type) }), value);
+                remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.StatSystem.IStatsManager), "GetStat", new System.Type[] { typeof(Il2CppSystem.Type) }), value);
             }
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Apply_List1_float(IStatsManager self, System.Object adjustments, float multiplier);
