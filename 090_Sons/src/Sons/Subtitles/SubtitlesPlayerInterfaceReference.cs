@@ -411,11 +411,11 @@ namespace Sons.Subtitles
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", null, null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", new Type[] { typeof(SubtitlesPlayerInterfaceReference) }, null), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", null, null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", new Type[] { typeof(SubtitlesPlayerInterfaceReference) }, null), value);
 				}
 			}
 
@@ -423,11 +423,11 @@ namespace Sons.Subtitles
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", null, null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", new Type[] { typeof(SubtitlesPlayerInterfaceReference) }, null), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", null, null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", new Type[] { typeof(SubtitlesPlayerInterfaceReference) }, null), value);
 				}
 			}
 
@@ -435,11 +435,11 @@ namespace Sons.Subtitles
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", null, null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, null), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", null, null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, null), value);
 				}
 			}
 
@@ -447,11 +447,11 @@ namespace Sons.Subtitles
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", null, null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, null), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", null, null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SubtitlesPlayerInterfaceReference), "Equals", new Type[] { typeof(Il2CppSystem.Object) }, null), value);
 				}
 			}
 
