@@ -347,12 +347,12 @@ namespace Sons.Tests {
                 remove => RedLoader.Utils.HookManager.Remove(Target("AddSample"), value);
             }
             public static event hook_AddSample_Vector3_Quaternion AddSample_Vector3_Quaternion {
-                add => RedLoader.Utils.HookManager.AddPostfix(Target("AddSample"), value);
-                remove => RedLoader.Utils.HookManager.Remove(Target("AddSample"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion) }, null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion) }, null), value);
             }
             public static event hook_AddSample_Vector3_QuaternionPrefix AddSample_Vector3_QuaternionPrefix {
-                add => RedLoader.Utils.HookManager.AddPrefix(Target("AddSample"), value);
-                remove => RedLoader.Utils.HookManager.Remove(Target("AddSample"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion) }, null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion) }, null), value);
             }
             public static event hook_HasMovedFromPrevious HasMovedFromPrevious {
                 add => RedLoader.Utils.HookManager.AddPostfix(Target("HasMovedFromPrevious"), value);

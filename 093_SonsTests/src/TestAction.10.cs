@@ -164,54 +164,54 @@ namespace Sons.Tests
 				}
 			}
 			/// <summary>
-			/// The overload suffix in this event name only labels the handler signature. The patch
-			/// target is still resolved from the plain name "WaitForThenPressButton".
+			/// The overload suffix in this event name labels the handler signature. The patch
+			/// target is resolved from the name "WaitForThenPressButton" and those parameter types.
 			/// </summary>
 			public static event Hooks.hook_WaitForThenPressButton_string_ITestAction WaitForThenPressButton_string_ITestAction
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", new Type[] { typeof(string), typeof(ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", new Type[] { typeof(string), typeof(ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_WaitForThenPressButton_string_ITestActionPrefix WaitForThenPressButton_string_ITestActionPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", new Type[] { typeof(string), typeof(ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", new Type[] { typeof(string), typeof(ITestAction) }, null), value);
 				}
 			}
 			/// <summary>
-			/// Same target lookup as the event above: the name string carries no parameter types.
+			/// Same kind of lookup as the event above, with this overload's parameter types.
 			/// </summary>
 			public static event Hooks.hook_WaitForThenPressButton_string_float_ITestAction WaitForThenPressButton_string_float_ITestAction
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", new Type[] { typeof(string), typeof(float), typeof(ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", new Type[] { typeof(string), typeof(float), typeof(ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_WaitForThenPressButton_string_float_ITestActionPrefix WaitForThenPressButton_string_float_ITestActionPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", new Type[] { typeof(string), typeof(float), typeof(ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForThenPressButton", new Type[] { typeof(string), typeof(float), typeof(ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_FindObjectMatching FindObjectMatching
@@ -266,22 +266,22 @@ namespace Sons.Tests
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", new Type[] { typeof(string), typeof(float), typeof(ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", new Type[] { typeof(string), typeof(float), typeof(ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_WaitForSceneLoaded_string_float_ITestActionPrefix WaitForSceneLoaded_string_float_ITestActionPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", new Type[] { typeof(string), typeof(float), typeof(ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", new Type[] { typeof(string), typeof(float), typeof(ITestAction) }, null), value);
 				}
 			}
 			/// <summary>
@@ -337,8 +337,8 @@ namespace Sons.Tests
 				}
 			}
 			/// <summary>
-			/// Lookup is by the plain name "WaitForAllScenesLoadingComplete", the same as the float
-			/// variant below.
+			/// Lookup is by the plain name "WaitForAllScenesLoadingComplete"; the float variant below
+			/// also passes its parameter types.
 			/// </summary>
 			public static event Hooks.hook_WaitForAllScenesLoadingComplete_ITestAction WaitForAllScenesLoadingComplete_ITestAction
 			{
@@ -366,22 +366,22 @@ namespace Sons.Tests
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", new Type[] { typeof(float), typeof(ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", new Type[] { typeof(float), typeof(ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_WaitForAllScenesLoadingComplete_float_ITestActionPrefix WaitForAllScenesLoadingComplete_float_ITestActionPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", new Type[] { typeof(float), typeof(ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", new Type[] { typeof(float), typeof(ITestAction) }, null), value);
 				}
 			}
 			/// <summary>
@@ -555,18 +555,18 @@ namespace Sons.Tests
 				}
 			}
 			/// <summary>
-			/// The SetFailed events are split by handler signature, TestResponse or string. Both
-			/// resolve the target from the name "SetFailed" alone.
+			/// The SetFailed events are split by handler signature, TestResponse or string. Each
+			/// resolves the target from the name "SetFailed" and its own parameter type.
 			/// </summary>
 			public static event Hooks.hook_SetFailed_TestResponse SetFailed_TestResponse
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "SetFailed", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "SetFailed", new Type[] { typeof(TestResponse) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetFailed", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetFailed", new Type[] { typeof(TestResponse) }, null), value);
 				}
 			}
 
@@ -574,37 +574,37 @@ namespace Sons.Tests
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "SetFailed", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "SetFailed", new Type[] { typeof(TestResponse) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetFailed", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetFailed", new Type[] { typeof(TestResponse) }, null), value);
 				}
 			}
 			/// <summary>
-			/// A string-based failure handler attaches through the same name-only lookup as the
-			/// TestResponse one.
+			/// A string-based failure handler attaches through the same kind of lookup as the
+			/// TestResponse one, with the string parameter type.
 			/// </summary>
 			public static event Hooks.hook_SetFailed_string SetFailed_string
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "SetFailed", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "SetFailed", new Type[] { typeof(string) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetFailed", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetFailed", new Type[] { typeof(string) }, null), value);
 				}
 			}
 			public static event Hooks.hook_SetFailed_stringPrefix SetFailed_stringPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "SetFailed", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "SetFailed", new Type[] { typeof(string) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetFailed", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetFailed", new Type[] { typeof(string) }, null), value);
 				}
 			}
 			/// <summary>
@@ -615,11 +615,11 @@ namespace Sons.Tests
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "SetPassed", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "SetPassed", new Type[] { typeof(TestResponse) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetPassed", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "SetPassed", new Type[] { typeof(TestResponse) }, null), value);
 				}
 			}
 		}

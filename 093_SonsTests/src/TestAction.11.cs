@@ -48,52 +48,50 @@ public partial class TestAction : Il2CppSystem.Object
 
 		/// <summary>
 		/// This event and SetPassed_stringPrefix both call AddPrefix on the method named
-		/// "SetPassed". The suffix in the event name does not select an overload, because the
-		/// lookup passes no parameter types.
+		/// "SetPassed". The suffix in the event name selects the overload, because the lookup
+		/// passes its parameter types.
 		/// </summary>
 		public static event hook_SetPassed_TestResponsePrefix SetPassed_TestResponsePrefix
 		{
 			add
 			{
-				// The name-only lookup means the TestResponse and string variants resolve to
-				// whatever single method AccessTools returns for "SetPassed".
-				RedLoader.Utils.HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", (Type[])null, (Type[])null), (Delegate)value);
+				RedLoader.Utils.HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", new Type[] { typeof(TestResponse) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", (Type[])null, (Type[])null), (Delegate)value);
+				RedLoader.Utils.HookManager.Remove((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", new Type[] { typeof(TestResponse) }, (Type[])null), (Delegate)value);
 			}
 		}
 
 		/// <summary>
-		/// Postfix on "SetPassed", resolved by the same name-only lookup as the two prefix events
+		/// Postfix on "SetPassed", resolved by name and parameter types like the two prefix events
 		/// around it.
 		/// </summary>
 		public static event hook_SetPassed_string SetPassed_string
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", (Type[])null, (Type[])null), (Delegate)value);
+				RedLoader.Utils.HookManager.AddPostfix((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", new Type[] { typeof(string) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", (Type[])null, (Type[])null), (Delegate)value);
+				RedLoader.Utils.HookManager.Remove((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", new Type[] { typeof(string) }, (Type[])null), (Delegate)value);
 			}
 		}
 
 		/// <summary>
-		/// This attaches to the same target as SetPassed_TestResponsePrefix. A handler added here
-		/// runs alongside handlers added there.
+		/// This attaches to the same target as SetPassed_string, not to the one of
+		/// SetPassed_TestResponsePrefix.
 		/// </summary>
 		public static event hook_SetPassed_stringPrefix SetPassed_stringPrefix
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", (Type[])null, (Type[])null), (Delegate)value);
+				RedLoader.Utils.HookManager.AddPrefix((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", new Type[] { typeof(string) }, (Type[])null), (Delegate)value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", (Type[])null, (Type[])null), (Delegate)value);
+				RedLoader.Utils.HookManager.Remove((MethodBase)AccessTools.Method(typeof(TestAction), "SetPassed", new Type[] { typeof(string) }, (Type[])null), (Delegate)value);
 			}
 		}
 
