@@ -213,8 +213,8 @@ namespace Assemblies.Sons.VFX
                 remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ConvertTargetToList"), value);
             }
             /// <summary>
-            /// All four Setup event pairs look up the target by the bare name "Setup", and the
-            /// delegate type does not enter that lookup.
+            /// The Setup event pairs look up the target by the name "Setup" and the parameter types
+            /// of their delegate, except the IEnumerable1 pair, which uses the bare name.
             /// </summary>
             public static event hook_Setup_IEnumerable1_float_bool Setup_IEnumerable1_float_bool
             {
@@ -228,33 +228,33 @@ namespace Assemblies.Sons.VFX
             }
             public static event hook_Setup_Renderer_float_bool Setup_Renderer_float_bool
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(Renderer), typeof(float), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(Renderer), typeof(float), typeof(bool) }), value);
             }
             public static event hook_Setup_Renderer_float_boolPrefix Setup_Renderer_float_boolPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(Renderer), typeof(float), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(Renderer), typeof(float), typeof(bool) }), value);
             }
             public static event hook_Setup_List1_MapDistributionData Setup_List1_MapDistributionData
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(List<Renderer>), typeof(MapDistributionData) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(List<Renderer>), typeof(MapDistributionData) }), value);
             }
             public static event hook_Setup_List1_MapDistributionDataPrefix Setup_List1_MapDistributionDataPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(List<Renderer>), typeof(MapDistributionData) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(List<Renderer>), typeof(MapDistributionData) }), value);
             }
             public static event hook_Setup_Renderer_MapDistributionData Setup_Renderer_MapDistributionData
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(Renderer), typeof(MapDistributionData) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(Renderer), typeof(MapDistributionData) }), value);
             }
             public static event hook_Setup_Renderer_MapDistributionDataPrefix Setup_Renderer_MapDistributionDataPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(Renderer), typeof(MapDistributionData) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(Renderer), typeof(MapDistributionData) }), value);
             }
             public static event hook_AddTargets AddTargets
             {
@@ -397,27 +397,28 @@ namespace Assemblies.Sons.VFX
                 remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "UpdateFactor"), value);
             }
             /// <summary>
-            /// Both ApplyFactor event pairs look up the target by the name "ApplyFactor" alone.
+            /// Both ApplyFactor event pairs look up the target by the name "ApplyFactor" and their
+            /// parameter types.
             /// </summary>
             public static event hook_ApplyFactor_int ApplyFactor_int
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "ApplyFactor"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ApplyFactor"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "ApplyFactor", new Type[] { typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ApplyFactor", new Type[] { typeof(int) }), value);
             }
             public static event hook_ApplyFactor_intPrefix ApplyFactor_intPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "ApplyFactor"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ApplyFactor"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "ApplyFactor", new Type[] { typeof(int) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ApplyFactor", new Type[] { typeof(int) }), value);
             }
             public static event hook_ApplyFactor_Renderer_int_refBoolean ApplyFactor_Renderer_int_refBoolean
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "ApplyFactor"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ApplyFactor"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "ApplyFactor", new Type[] { typeof(Renderer), typeof(int), typeof(bool).MakeByRefType() }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ApplyFactor", new Type[] { typeof(Renderer), typeof(int), typeof(bool).MakeByRefType() }), value);
             }
             public static event hook_ApplyFactor_Renderer_int_refBooleanPrefix ApplyFactor_Renderer_int_refBooleanPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "ApplyFactor"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ApplyFactor"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "ApplyFactor", new Type[] { typeof(Renderer), typeof(int), typeof(bool).MakeByRefType() }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "ApplyFactor", new Type[] { typeof(Renderer), typeof(int), typeof(bool).MakeByRefType() }), value);
             }
             public static event hook_GetMossMaterialInstance GetMossMaterialInstance
             {
