@@ -520,14 +520,14 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                // Both AddAttachment overloads are looked up by the same name with no parameter
-                // types, so these events and the six-argument ones point at the same method
-                // lookup.
-                HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", null, null), value);
+                // Both AddAttachment overloads are looked up by the same name and their own
+                // parameter types, so these events and the six-argument ones target different
+                // overloads.
+                HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", new Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform), typeof(bool), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", new Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform), typeof(bool), typeof(float) }, null), value);
             }
         }
 
@@ -535,11 +535,11 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", new Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform), typeof(bool), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", new Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform), typeof(bool), typeof(float) }, null), value);
             }
         }
 
@@ -547,11 +547,11 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", new Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform), typeof(bool), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", new Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform), typeof(bool), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(float) }, null), value);
             }
         }
 
@@ -559,11 +559,11 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", new Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform), typeof(bool), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(float) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), "AddAttachment", new Type[] { typeof(UnityEngine.Transform), typeof(UnityEngine.Transform), typeof(bool), typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion), typeof(float) }, null), value);
             }
         }
 
@@ -619,13 +619,13 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                // The Transform and int overloads of RemoveAttachment are looked up by the same
-                // name with no parameter types, just like the Transform events above.
-                HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), null, null), value);
+                // The int overload of RemoveAttachment is looked up by name and parameter type;
+                // the Transform events above pass no parameter types.
+                HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(int) }, null), value);
             }
         }
 
@@ -633,11 +633,11 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(int) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(int) }, null), value);
             }
         }
 
