@@ -13,7 +13,6 @@ namespace TriangleNet
     {
         private static readonly int BLOCKSIZE;
         private int size;
-        private int count;
         private Triangle[][] pool;
         private Stack<Triangle> stack = new Stack<Triangle>();
         static TrianglePool()
@@ -53,7 +52,6 @@ namespace TriangleNet
         {
             stack.Clear();
             size = 0;
-            count = 0;
             return this;
         }
         public int Count => stack.Count;
