@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Collections.Concurrent;
 using RedLoader;
 using SonsSdk;
 using TheForest;
@@ -23,7 +24,7 @@ namespace CrowdControl {
     }
 
     public class Main : SonsMod {
-        public static Queue<Action> ActionQueue = new Queue<Action>();
+        public static ConcurrentQueue<Action> ActionQueue = new ConcurrentQueue<Action>();
         public static Random rnd = new Random();
         public static DebugConsole debugConsole = null;
         public static camFollowHead camFollowHead = null;
@@ -153,9 +154,9 @@ namespace CrowdControl {
             }
 
             // Only one queued action runs per frame. Actions queued faster than that wait their
-            // turn in order.
-            if (ActionQueue.Count > 0) {
-                Action act = ActionQueue.Dequeue();
+            // turn in order. The request thread queues while this thread takes, so the queue is a
+            // concurrent one.
+            if (ActionQueue.TryDequeue(out Action act)) {
                 act();
             }
             // The lock keeps other threads from changing the list while it is iterated; a change
