@@ -60,12 +60,8 @@ namespace g3 {
 
             Vector3f color = Vector3f.Zero;
             bool has_color = mesh.HasVertexColors;
-            if (has_color)
-                color = mesh.GetVertexColor(vID);
             Vector2f uv = Vector2f.Zero;
             bool has_uv = mesh.HasVertexUVs;
-            if (has_uv)
-                uv = mesh.GetVertexUV(vID);
 
             // sum must end up nonzero, so vID needs neighbours and no neighbour may coincide with
             // it.
