@@ -8,10 +8,10 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace g3;
 
 /// <summary>
-/// The fields end at byte 20 (8 + 8 + 4). Size 24 adds 4 trailing bytes, so every copy of this
-/// struct moves 24 bytes.
+/// The fields end at byte 20 (8 + 8 + 4). Size 20 adds no trailing bytes, so every copy of this
+/// struct moves 20 bytes.
 /// </summary>
-[StructLayout(LayoutKind.Explicit, Size = 24)]
+[StructLayout(LayoutKind.Explicit, Size = 20)]
 public struct Segment2f
 {
 	/// <summary>
