@@ -171,6 +171,14 @@ public unsafe class WrapperRuntimeTests
     }
 
     [Fact]
+    public void VectorArraysBuiltEmptyHoldNoElements()
+    {
+        Assert.Equal(0, new g3.VectorArray3d().size);
+        Assert.Equal(0, new g3.VectorArray3f().Length);
+        Assert.Equal(0, new g3.VectorArray3i().Length);
+    }
+
+    [Fact]
     public void BitField64ReadsAndWritesAllSixtyFourBits()
     {
         var field = new Unity.Collections.BitField64(0x8000_0000_0000_0001UL);

@@ -10,7 +10,7 @@ namespace g3
 	{
 		public VectorArray3d()
 		{
-
+			data = new double[0];
 		}
 
 		public VectorArray3d(int length)

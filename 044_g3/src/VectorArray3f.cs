@@ -10,7 +10,7 @@ namespace g3
 	{
 		public VectorArray3f()
 		{
-
+			data = new float[0];
 		}
 
 		public VectorArray3f( int length )

@@ -10,7 +10,7 @@ namespace g3
 	{
 		public VectorArray3i()
 		{
-
+			data = new int[0];
 		}
 
 		public VectorArray3i( int length )
