@@ -42,10 +42,20 @@ namespace g3
         public void InsertSegment(T value, Vector2d center, double extent)
         {
             Vector2i idx = Indexer.ToGrid(center);
-            // MaxExtent is written outside the lock, so concurrent inserts can race on it even
-            // though the dictionary update is locked.
-            if (extent > MaxExtent)
-                MaxExtent = extent;
+            // MaxExtent is compared and written under the lock, so concurrent inserts keep the
+            // largest extent.
+            bool lockTaken = false;
+            try
+            {
+                spinlock.Enter(ref lockTaken);
+                if (extent > MaxExtent)
+                    MaxExtent = extent;
+            }
+            finally
+            {
+                if (lockTaken)
+                    spinlock.Exit();
+            }
             insert_segment(value, idx, true);
         }
 
