@@ -215,10 +215,11 @@ public partial class CoopSteamVoicePlayer : MonoBehaviour
         IntPtr* args = stackalloc IntPtr[1];
         args[0] = IL2CPP.Il2CppObjectBaseToPtr(voiceBuffer);
         IntPtr exc;
-        // The value is unboxed before the exception check, so a native failure that returns a null
-        // box would be dereferenced before the exception is raised.
-        global::FMOD.ChannelGroup result = *(global::FMOD.ChannelGroup*)(nint)IL2CPP.il2cpp_object_unbox(IL2CPP.il2cpp_runtime_invoke(CoopSteamVoicePlayer.NativeMethodInfoPtr_GetChannelGroupFromPlayerLocation_Private_ChannelGroup_FmodVoiceBuffer_0, instance, (void**)args, out exc));
+        // The exception check runs before the value is unboxed, so a native failure is raised
+        // before the returned box is read.
+        IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CoopSteamVoicePlayer.NativeMethodInfoPtr_GetChannelGroupFromPlayerLocation_Private_ChannelGroup_FmodVoiceBuffer_0, instance, (void**)args, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
+        global::FMOD.ChannelGroup result = *(global::FMOD.ChannelGroup*)(nint)IL2CPP.il2cpp_object_unbox(intPtr);
         return result;
     }
 
