@@ -20,7 +20,7 @@ public class CoopAutoParent : EntityBehaviour<IHierarchyObjectState>, IEntityRep
         // The parent must carry a CoopAutoParent too; its readiness is polled once per frame.
         while (!parentEntity.GetComponent<CoopAutoParent>().Ready)
         {
-            for (var i = 0; i < entity.attachedEntities.Count; i++)
+            for (var i = entity.attachedEntities.Count - 1; i >= 0; i--)
             {
                 entity.DetachChild(entity.attachedEntities[i]);
             }
@@ -29,7 +29,7 @@ public class CoopAutoParent : EntityBehaviour<IHierarchyObjectState>, IEntityRep
         
         _ready = true;
         
-        for (var i = 0; i < parentEntity.attachedEntities.Count; i++)
+        for (var i = parentEntity.attachedEntities.Count - 1; i >= 0; i--)
         {
             var child = parentEntity.attachedEntities[i];
             parentEntity.DetachChild(child);
