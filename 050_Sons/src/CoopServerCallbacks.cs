@@ -217,7 +217,7 @@ public class CoopServerCallbacks : GlobalEventListener
 
     public override void OnEvent(debugCommand evnt)
     {
-        if (BoltNetwork.isServer)
+        if (BoltNetwork.isServer && evnt.RaisedBy == null)
         {
             Command.ExecuteAsHost(evnt.cmd);
         }
