@@ -315,13 +315,13 @@ public partial class CoopSteamVoicePlayer : MonoBehaviour
         }
         public static event hook_DumpChannels_Nullable1_int_int DumpChannels_Nullable1_int_int
         {
-            add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels"), value); }
-            remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels"), value); }
+            add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels", new[] { typeof(Il2CppSystem.Nullable<int>), typeof(int) }), value); }
+            remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels", new[] { typeof(Il2CppSystem.Nullable<int>), typeof(int) }), value); }
         }
         public static event hook_DumpChannels_Nullable1_int_intPrefix DumpChannels_Nullable1_int_intPrefix
         {
-            add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels"), value); }
-            remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels"), value); }
+            add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels", new[] { typeof(Il2CppSystem.Nullable<int>), typeof(int) }), value); }
+            remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels", new[] { typeof(Il2CppSystem.Nullable<int>), typeof(int) }), value); }
         }
         /// <summary>
         /// OnDestroy offers only a postfix event, so code cannot be attached to run before it
