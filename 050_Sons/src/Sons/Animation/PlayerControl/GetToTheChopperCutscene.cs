@@ -442,8 +442,6 @@ public partial class GetToTheChopperCutscene : EndGameCutscene
 		// EscapedIsland as they were before this choice.
 		TryUnlockCreativeMode();
 		PersistentPlayerData.AwaitingEscapeDecision = false;
-		// This clears the completed flag that TryUnlockCreativeMode may have just set.
-		SetCoreGameCompleted(false);
 		SetEscapedIsland(false);
 		SetStayedOnIsland(true);
 		_chopperExitCutscene.EndCutscene();
@@ -468,8 +466,9 @@ public partial class GetToTheChopperCutscene : EndGameCutscene
 
 	public void OnTriggerEnter(Collider other)
 	{
-		// Whatever collider enters is used as the warp target; the player is moved to that
-		// collider's transform.
-		Player.WarpPlayer(other.gameObject.transform.position, other.gameObject.transform.rotation, isRequested: true);
+		// Entering a continue trigger makes the continue choice; the triggers are switched off so
+		// it is made only once.
+		EnableContinueColliders(enable: false);
+		SelectContinueFromTimer();
 	}
 }
