@@ -84,6 +84,18 @@ namespace Sons.Characters
       if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
     }
 
+    [CallerCount(0)]
+    private unsafe Vector3 CalculateRattleOffset(float time, Vector3 frequency, Vector3 amplitude)
+    {
+      IntPtr* args = stackalloc IntPtr[3];
+      args[0] = (IntPtr)(&time);
+      args[1] = (IntPtr)(&frequency);
+      args[2] = (IntPtr)(&amplitude);
+      IntPtr result = IL2CPP.il2cpp_runtime_invoke(RattlingCaveBoards.NativeMethodInfoPtr_CalculateRattleOffset_Private_Vector3_Single_Vector3_Vector3_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out var exc);
+      if (exc != IntPtr.Zero) Il2CppException.RaiseExceptionIfNecessary(exc);
+      return *(Vector3*)IL2CPP.il2cpp_object_unbox(result);
+    }
+
     [CallerCount(1)]
     [CachedScanResults(RefRangeStart = 990355, RefRangeEnd = 990356, XrefRangeStart = 990306, XrefRangeEnd = 990355, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public unsafe void InitializedBaseTransforms()
@@ -132,8 +144,8 @@ namespace Sons.Characters
       RattlingCaveBoards.NativeMethodInfoPtr_ApplyRattle_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RattlingCaveBoards>.NativeClassPtr, 100677043);
       RattlingCaveBoards.NativeMethodInfoPtr_OnStartRattle_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RattlingCaveBoards>.NativeClassPtr, 100677044);
       RattlingCaveBoards.NativeMethodInfoPtr_OnStopRattle_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RattlingCaveBoards>.NativeClassPtr, 100677045);
-      // CalculateRattleOffset is resolved here and can be hooked below, but it has no direct call
-      // wrapper in this class.
+      // CalculateRattleOffset is resolved here, is called through a private wrapper in this class,
+      // and can be hooked below.
       RattlingCaveBoards.NativeMethodInfoPtr_CalculateRattleOffset_Private_Vector3_Single_Vector3_Vector3_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RattlingCaveBoards>.NativeClassPtr, 100677046);
       RattlingCaveBoards.NativeMethodInfoPtr_InitializedBaseTransforms_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RattlingCaveBoards>.NativeClassPtr, 100677047);
       RattlingCaveBoards.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<RattlingCaveBoards>.NativeClassPtr, 100677048);
