@@ -147,9 +147,8 @@ public class ScrewStructureWithStorageBase<TState> : ScrewStructureBase<TState> 
 
     public virtual unsafe bool IsBusy()
     {
-        // Called without virtual lookup, so only this class's native implementation runs, whatever
-        // a native subclass overrides.
-        return UnboxBool(InvokeNative(IsBusyMethod, null));
+        // Resolved against the object's runtime type, so a native override runs.
+        return UnboxBool(InvokeNative(VirtualMethod(IsBusyMethod), null));
     }
 
     public unsafe void StorageChangedOnHost()
