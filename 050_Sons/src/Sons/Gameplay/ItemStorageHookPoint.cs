@@ -145,7 +145,7 @@ namespace Sons.Gameplay
 			/// method produced.
 			/// </summary>
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroup(ItemStorageHookPoint self, int itemId, out InWorldLayoutItemGroup foundLayoutGroup);
+			public delegate void hook_HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroup(ItemStorageHookPoint self, int itemId, ref InWorldLayoutItemGroup foundLayoutGroup);
 
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_HasLayoutGroupTemplateForItem_int_refInWorldLayoutItemGroupPrefix(ItemStorageHookPoint self, int itemId, out InWorldLayoutItemGroup foundLayoutGroup);

@@ -324,7 +324,7 @@ public partial class PlayerLogSledAction : MonoBehaviour
 
         /// <inheritdoc cref="CalculateLogSledTargetPosition(Transform, out Vector3, out Vector3)"/>
         [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_CalculateLogSledTargetPosition(PlayerLogSledAction self, Transform raycastOriginTransform, out Vector3 position, out Vector3 normal);
+        public delegate void hook_CalculateLogSledTargetPosition(PlayerLogSledAction self, Transform raycastOriginTransform, ref Vector3 position, ref Vector3 normal);
         /// <inheritdoc cref="CalculateLogSledTargetPosition(Transform, out Vector3, out Vector3)"/>
         [global::Il2CppSystem.ComponentModel.EditorBrowsableAttribute(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_CalculateLogSledTargetPositionPrefix(PlayerLogSledAction self, Transform raycastOriginTransform, out Vector3 position, out Vector3 normal);

@@ -606,7 +606,7 @@ public unsafe class ArrowGrabBagLayoutItemGroup : GrabBagLayoutItemGroup
         /// Out parameters let a postfix read the counts the routine produced.
         /// </summary>
         [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-        public delegate void hook_GetNonUniqueCollectionValues(Sons.Gameplay.GrabBag.ArrowGrabBagLayoutItemGroup self,Sons.Inventory.ItemInstanceModule module, out int outCurrentVisualCount, out int outFinalVisualCount);
+        public delegate void hook_GetNonUniqueCollectionValues(Sons.Gameplay.GrabBag.ArrowGrabBagLayoutItemGroup self,Sons.Inventory.ItemInstanceModule module, ref int outCurrentVisualCount, ref int outFinalVisualCount);
 
         public static event hook_GetNonUniqueCollectionValuesPrefix GetNonUniqueCollectionValuesPrefix
         {

@@ -1007,7 +1007,7 @@ namespace Sons.Gameplay.GrabBag
 			/// runs.
 			/// </summary>
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
-			public delegate void hook_GetNonUniqueCollectionValues(GrabBagLayoutItemGroup self, ItemInstanceModule p1, out int outCurrentVisualCount, out int outFinalVisualCount);
+			public delegate void hook_GetNonUniqueCollectionValues(GrabBagLayoutItemGroup self, ItemInstanceModule p1, ref int outCurrentVisualCount, ref int outFinalVisualCount);
 
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_GetNonUniqueCollectionValuesPrefix(GrabBagLayoutItemGroup self, ItemInstanceModule p1, out int outCurrentVisualCount, out int outFinalVisualCount);
