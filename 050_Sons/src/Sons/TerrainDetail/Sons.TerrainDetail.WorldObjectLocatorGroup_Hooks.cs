@@ -65,67 +65,66 @@ namespace Sons.TerrainDetail
             /// <summary>
             /// The overloads of TryGetAllInstances are split into separate events by the suffix,
             /// one for the Il2CppStructArray form and one for the LodSettingsTypeEnum form. The
-            /// lookup here passes only the name and no parameter types, though, so the suffix does
-            /// not take part in choosing which overload is patched.
+            /// overload is chosen by its parameter types, so each event patches the form its
+            /// suffix names.
             /// </summary>
             public static event Sons.TerrainDetail.WorldObjectLocatorGroup.Hooks.hook_TryGetAllInstances_Il2CppStructArray1_refList1 TryGetAllInstances_Il2CppStructArray1_refList1
             {
                 add
                 {
-                    // This lookup is identical to the one in the LodSettingsTypeEnum events. If
-                    // the overload is to be told apart, parameter types must be passed in place of
-                    // the first null.
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", null, null), value);
+                    // This lookup names the Il2CppStructArray overload's parameter types, unlike
+                    // the one in the LodSettingsTypeEnum events.
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>), typeof(Il2CppSystem.Collections.Generic.List<WorldObjectLocator>).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>), typeof(Il2CppSystem.Collections.Generic.List<WorldObjectLocator>).MakeByRefType() }, null), value);
                 }
             }
             /// <summary>
             /// Prefix for the Il2CppStructArray form of TryGetAllInstances. It uses the same
-            /// name-only lookup, so it resolves exactly as the postfix event above does.
+            /// lookup, so it resolves exactly as the postfix event above does.
             /// </summary>
             public static event Sons.TerrainDetail.WorldObjectLocatorGroup.Hooks.hook_TryGetAllInstances_Il2CppStructArray1_refList1Prefix TryGetAllInstances_Il2CppStructArray1_refList1Prefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>), typeof(Il2CppSystem.Collections.Generic.List<WorldObjectLocator>).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", new Type[] { typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<Sons.Lodding.LodSettingsTypeEnum>), typeof(Il2CppSystem.Collections.Generic.List<WorldObjectLocator>).MakeByRefType() }, null), value);
                 }
             }
             /// <summary>
             /// Postfix event for the LodSettingsTypeEnum form of TryGetAllInstances. The delegate
-            /// type differs from the other overload's, but the reflected target is found by the
-            /// same name alone.
+            /// type differs from the other overload's, and the lookup names the overload that
+            /// takes a single LodSettingsTypeEnum.
             /// </summary>
             public static event Sons.TerrainDetail.WorldObjectLocatorGroup.Hooks.hook_TryGetAllInstances_LodSettingsTypeEnum_refList1 TryGetAllInstances_LodSettingsTypeEnum_refList1
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum), typeof(Il2CppSystem.Collections.Generic.List<WorldObjectLocator>).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum), typeof(Il2CppSystem.Collections.Generic.List<WorldObjectLocator>).MakeByRefType() }, null), value);
                 }
             }
             /// <summary>
-            /// Prefix event for the LodSettingsTypeEnum form. It shares its lookup with the three
-            /// other TryGetAllInstances events.
+            /// Prefix event for the LodSettingsTypeEnum form. It uses the same lookup as the
+            /// postfix event above.
             /// </summary>
             public static event Sons.TerrainDetail.WorldObjectLocatorGroup.Hooks.hook_TryGetAllInstances_LodSettingsTypeEnum_refList1Prefix TryGetAllInstances_LodSettingsTypeEnum_refList1Prefix
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum), typeof(Il2CppSystem.Collections.Generic.List<WorldObjectLocator>).MakeByRefType() }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldObjectLocatorGroup), "TryGetAllInstances", new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum), typeof(Il2CppSystem.Collections.Generic.List<WorldObjectLocator>).MakeByRefType() }, null), value);
                 }
             }
             /// <summary>
