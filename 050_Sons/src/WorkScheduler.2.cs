@@ -5,7 +5,7 @@ using Il2CppInterop.Runtime.InteropTypes;
 using Sons.Areas;
 using UnityEngine;
 
-public class WorkScheduler : MonoBehaviour
+public partial class WorkScheduler : MonoBehaviour
 {
 	public static int NearDistanceId { get; }
 
