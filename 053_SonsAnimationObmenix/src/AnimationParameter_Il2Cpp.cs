@@ -289,11 +289,11 @@ namespace Sons.Animation.Obmenix
             /// </summary>
             public static event hook_Equals_AnimationParameter Equals_AnimationParameter
             {
-                // Each add registers the delegate as a Harmony postfix on the method found by
-                // name and parameter types. Remove needs the same delegate instance to
-                // unregister it.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
+                // Each add registers the delegate as a Harmony postfix on the Equals(AnimationParameter)
+                // declared on AnimationParameter itself (the wrapper writes none, so this finds
+                // nothing and throws). Remove needs the same delegate instance to unregister it.
+                add => HookManager.AddPostfix(AccessTools.DeclaredMethod(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
+                remove => HookManager.Remove(AccessTools.DeclaredMethod(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
             }
             
             /// <summary>
@@ -303,24 +303,24 @@ namespace Sons.Animation.Obmenix
             public static event hook_Equals_AnimationParameterPrefix Equals_AnimationParameterPrefix
             {
                 // Registers as a prefix on the same method that the postfix event above uses.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
+                add => HookManager.AddPrefix(AccessTools.DeclaredMethod(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
+                remove => HookManager.Remove(AccessTools.DeclaredMethod(typeof(AnimationParameter), "Equals", new Type[] { typeof(AnimationParameter) }), value);
             }
             
             /// <summary>
-            /// This event and Equals_AnimationParameter both look up "Equals" by name and parameter
-            /// types, so each attaches to its own overload.
+            /// This event and Equals_AnimationParameter both look up "Equals" by parameter types among
+            /// the methods AnimationParameter declares itself, so neither lands on a base Equals.
             /// </summary>
             public static event hook_Equals_Object Equals_Object
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(object) }), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(object) }), value);
+                add => HookManager.AddPostfix(AccessTools.DeclaredMethod(typeof(AnimationParameter), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
+                remove => HookManager.Remove(AccessTools.DeclaredMethod(typeof(AnimationParameter), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
             }
             
             public static event hook_Equals_ObjectPrefix Equals_ObjectPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(object) }), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(AnimationParameter), "Equals", new Type[] { typeof(object) }), value);
+                add => HookManager.AddPrefix(AccessTools.DeclaredMethod(typeof(AnimationParameter), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
+                remove => HookManager.Remove(AccessTools.DeclaredMethod(typeof(AnimationParameter), "Equals", new Type[] { typeof(Il2CppSystem.Object) }), value);
             }
             
             /// <summary>
