@@ -264,56 +264,56 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
 
         /// <summary>
         /// The event name carries the parameter list (string, BoolAction, bool, List1) to tell the
-        /// SetupCallbackAndRun overloads apart. The accessor passes only the method name to
-        /// AccessTools.Method, with no parameter types.
+        /// SetupCallbackAndRun overloads apart. The accessors pass those parameter types to
+        /// AccessTools.Method, so each event patches the overload its name says.
         /// </summary>
         public static event hook_SetupCallbackAndRun_string_BoolAction_bool_List1 SetupCallbackAndRun_string_BoolAction_bool_List1
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
         }
 
         public static event hook_SetupCallbackAndRun_string_BoolAction_bool_List1Prefix SetupCallbackAndRun_string_BoolAction_bool_List1Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
         }
 
         /// <summary>
-        /// Int variant of SetupCallbackAndRun. Its patch target is resolved from the same name-only
-        /// lookup as the bool variant.
+        /// Int variant of SetupCallbackAndRun. Its patch target is looked up by its own parameter
+        /// types (string, IntAction, int, List1), as the bool variant's is.
         /// </summary>
         public static event hook_SetupCallbackAndRun_string_IntAction_int_List1 SetupCallbackAndRun_string_IntAction_int_List1
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
         }
 
         public static event hook_SetupCallbackAndRun_string_IntAction_int_List1Prefix SetupCallbackAndRun_string_IntAction_int_List1Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
         }
 
         /// <summary>
-        /// Float variant. The add and remove accessors use the same name-only lookup as the other
-        /// three variants.
+        /// Float variant. The add and remove accessors look the overload up by its parameter types
+        /// (string, FloatAction, float, List1).
         /// </summary>
         public static event hook_SetupCallbackAndRun_string_FloatAction_float_List1 SetupCallbackAndRun_string_FloatAction_float_List1
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
         }
 
         public static event hook_SetupCallbackAndRun_string_FloatAction_float_List1Prefix SetupCallbackAndRun_string_FloatAction_float_List1Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
         }
 
         /// <summary>
-        /// String variant, the last of the four SetupCallbackAndRun pairs. It is subscribed and
-        /// removed in the same way as the others.
+        /// String variant, the last of the four SetupCallbackAndRun pairs. Its lookup passes only the
+        /// method name; the StringAction overload is the only one written here, so it is the one found.
         /// </summary>
         public static event hook_SetupCallbackAndRun_string_StringAction_string_List1 SetupCallbackAndRun_string_StringAction_string_List1
         {
