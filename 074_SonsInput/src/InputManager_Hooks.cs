@@ -120,10 +120,10 @@ public static partial class Hooks
     public static event hook_AnyInputPrefix AnyInputPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "AnyInput"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput"), value); }
 
     /// <summary>Subscribe to InputManager.AnyInput as a <b>Postfix</b> hook.</summary>
-    public static event hook_AnyInput_refInputControl_bool AnyInput_refInputControl_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "AnyInput"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput"), value); }
+    public static event hook_AnyInput_refInputControl_bool AnyInput_refInputControl_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "AnyInput", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl).MakeByRefType(), typeof(bool) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl).MakeByRefType(), typeof(bool) }), value); }
 
     /// <summary>Subscribe to InputManager.AnyInput as a <b>Prefix</b> hook.</summary>
-    public static event hook_AnyInput_refInputControl_boolPrefix AnyInput_refInputControl_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "AnyInput"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput"), value); }
+    public static event hook_AnyInput_refInputControl_boolPrefix AnyInput_refInputControl_boolPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "AnyInput", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl).MakeByRefType(), typeof(bool) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl).MakeByRefType(), typeof(bool) }), value); }
 
     /// <summary>Subscribe to InputManager.AnyKeyboardInput as a <b>Postfix</b> hook.</summary>
     public static event hook_AnyKeyboardInput AnyKeyboardInput { add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "AnyKeyboardInput"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyKeyboardInput"), value); }

@@ -138,31 +138,30 @@ namespace Sons.Input
 				}
 			}
 			/// <summary>
-			/// The lookup passes null for the parameter types, so the method is found by name
-			/// alone. This event and RegisterActionUpdate_Action_Action1_Action1_Action1_Action
-			/// both resolve "RegisterActionUpdate" the same way, whatever overload their delegate
-			/// types name.
+			/// The lookup passes the InputState overload's parameter types, so it finds only that
+			/// overload of RegisterActionUpdate; while no wrapper method for it is written, it
+			/// finds none.
 			/// </summary>
 			public static event hook_RegisterActionUpdate_InputState_Action_Action1_Action1_Action1_Action RegisterActionUpdate_InputState_Action_Action1_Action1_Action1_Action
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action) }), value);
 				}
 			}
 			public static event hook_RegisterActionUpdate_InputState_Action_Action1_Action1_Action1_ActionPrefix RegisterActionUpdate_InputState_Action_Action1_Action1_Action1_ActionPrefix
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action) }), value);
 				}
 			}
 			/// <summary>
@@ -192,30 +191,30 @@ namespace Sons.Input
 				}
 			}
 			/// <summary>
-			/// The same name-only lookup as UnregisterActionUpdate_Action_Action1_Action1_Action1
-			/// is used here, so the InputState in the event name plays no part in choosing the
-			/// target.
+			/// The lookup passes the InputState overload's parameter types, so it finds only that
+			/// overload of UnregisterActionUpdate; while no wrapper method for it is written, it
+			/// finds none.
 			/// </summary>
 			public static event hook_UnregisterActionUpdate_InputState_Action_Action1_Action1_Action1 UnregisterActionUpdate_InputState_Action_Action1_Action1_Action1
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>) }), value);
 				}
 			}
 			public static event hook_UnregisterActionUpdate_InputState_Action_Action1_Action1_Action1Prefix UnregisterActionUpdate_InputState_Action_Action1_Action1_Action1Prefix
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), new System.Type[] { typeof(TheForest.Utils.InputState), typeof(InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>) }), value);
 				}
 			}
 			/// <summary>
