@@ -513,8 +513,8 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
         }
 
         /// <summary>
-        /// Only a postfix event is offered for Join, and the lookup ignores the parameter list, so
-        /// it relies on Join having a single overload.
+        /// The lookup names the Join(ulong, Action, Action&lt;string&gt;) overload by its parameter types; no
+        /// wrapper method for it is written, so subscribing finds none and throws (README, known gaps).
         /// </summary>
         public static event hook_Join_ulong_Action_Action1 Join_ulong_Action_Action1
         {
@@ -522,11 +522,11 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
             {
                 // The handler runs after Join returns, which may come before the join callbacks
                 // passed to Join have run.
-                HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), "Join"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), "Join", new Type[] { typeof(ulong), typeof(Il2CppSystem.Action), typeof(Il2CppSystem.Action<string>) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), "Join"), value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), "Join", new Type[] { typeof(ulong), typeof(Il2CppSystem.Action), typeof(Il2CppSystem.Action<string>) }), value);
             }
         }
     }

@@ -8,7 +8,7 @@ public abstract partial class CoopLobbyManager
     public static partial class Hooks
     {
         /// <summary>Called before Join(...) executes. Can return false to skip original.</summary>
-        public static event hook_Join_ulong_Action_Action1Prefix Join_ulong_Action_Action1Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(Join)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(Join)), (System.Delegate)value); }
+        public static event hook_Join_ulong_Action_Action1Prefix Join_ulong_Action_Action1Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyManager), nameof(Join), new System.Type[] { typeof(ulong), typeof(Il2CppSystem.Action), typeof(Il2CppSystem.Action<string>) }), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(Join), new System.Type[] { typeof(ulong), typeof(Il2CppSystem.Action), typeof(Il2CppSystem.Action<string>) }), (System.Delegate)value); }
 
         /// <summary>Called after Join(...) executes.</summary>
         public static event hook_Join_CoopLobby_Action_Action1 Join_CoopLobby_Action_Action1 { add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyManager), nameof(Join)), (System.Delegate)value); remove => HookManager.Remove(AccessTools.Method(typeof(CoopLobbyManager), nameof(Join)), (System.Delegate)value); }
