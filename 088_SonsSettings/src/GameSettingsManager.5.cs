@@ -67,63 +67,59 @@ namespace Sons.Settings
                     AccessTools.Method(typeof(GameSettingsManager), nameof(BatchResetSettingToDefaultValue)), value);
             }
             /// <summary>
-            /// The lookup passes only a name with no parameter types. So all four
-            /// SetupCallbackAndRun variants go through the same name-only lookup. The bool, int,
-            /// float and string parts of the event name choose the delegate type, not an overload.
+            /// The lookup passes the name and the parameter types the event name gives, so each
+            /// SetupCallbackAndRun variant resolves its own overload (the string one by name alone).
             /// </summary>
             public static event hook_SetupCallbackAndRun_string_BoolAction_bool_List1 SetupCallbackAndRun_string_BoolAction_bool_List1
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             public static event hook_SetupCallbackAndRun_string_BoolAction_bool_List1Prefix SetupCallbackAndRun_string_BoolAction_bool_List1Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             /// <summary>
-            /// The int variant uses the same name-only lookup as the bool variant above. The two
-            /// differ only in the delegate type the subscriber supplies.
+            /// The int variant looks up its overload by parameter types like the bool variant above.
             /// </summary>
             public static event hook_SetupCallbackAndRun_string_IntAction_int_List1 SetupCallbackAndRun_string_IntAction_int_List1
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             public static event hook_SetupCallbackAndRun_string_IntAction_int_List1Prefix SetupCallbackAndRun_string_IntAction_int_List1Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             /// <summary>
-            /// The float variant uses the same name-only target resolution as the other
-            /// SetupCallbackAndRun events.
+            /// The float variant looks up its overload by parameter types like the bool and int ones.
             /// </summary>
             public static event hook_SetupCallbackAndRun_string_FloatAction_float_List1 SetupCallbackAndRun_string_FloatAction_float_List1
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             public static event hook_SetupCallbackAndRun_string_FloatAction_float_List1Prefix SetupCallbackAndRun_string_FloatAction_float_List1Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             /// <summary>
-            /// The string variant uses the same name-only target resolution as the other
-            /// SetupCallbackAndRun events.
+            /// The string variant resolves by name alone, which lands on its StringAction overload.
             /// </summary>
             public static event hook_SetupCallbackAndRun_string_StringAction_string_List1 SetupCallbackAndRun_string_StringAction_string_List1
             {

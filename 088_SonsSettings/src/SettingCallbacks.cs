@@ -24,9 +24,11 @@ namespace Sons.Settings
             public static event hook_RunCallbacks_string_bool RunCallbacks_string_bool
             {
                 // AccessTools.Method is given the name and parameter types here and in the other
-                // RunCallbacks and UnregisterSettingChangeCallback events, except
-                // RunCallbacks_string_string. The other overload events in a group are given only
-                // the name, so they resolve their target by that name alone.
+                // RunCallbacks, UnregisterSettingChangeCallback, RegisterSettingChangeCallback,
+                // RegisterSettingChangeCallbackAndRunAction and SetupCallbackAndRunAction events,
+                // except RunCallbacks_string_string and the StringAction ones of the last three.
+                // The other overload events in a group are given only the name, so they resolve
+                // their target by that name alone.
                 add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(bool) } ), value); }
                 remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(bool) } ), value); }
             }
@@ -122,30 +124,30 @@ namespace Sons.Settings
             public delegate void hook_RegisterSettingChangeCallback_string_BoolAction_bool_Func3(string nameKey, BoolAction action, bool defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallback_string_BoolAction_bool_Func3 RegisterSettingChangeCallback_string_BoolAction_bool_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RegisterSettingChangeCallback_string_BoolAction_bool_Func3Prefix(string nameKey, BoolAction action, bool defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallback_string_BoolAction_bool_Func3Prefix RegisterSettingChangeCallback_string_BoolAction_bool_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RegisterSettingChangeCallbackAndRunAction_string_BoolAction_bool_Func3(string nameKey, BoolAction action, bool defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallbackAndRunAction_string_BoolAction_bool_Func3 RegisterSettingChangeCallbackAndRunAction_string_BoolAction_bool_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RegisterSettingChangeCallbackAndRunAction_string_BoolAction_bool_Func3Prefix(string nameKey, BoolAction action, bool defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallbackAndRunAction_string_BoolAction_bool_Func3Prefix RegisterSettingChangeCallbackAndRunAction_string_BoolAction_bool_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -167,45 +169,45 @@ namespace Sons.Settings
             public delegate void hook_SetupCallbackAndRunAction_string_BoolAction_bool_List1_Func3(string settingKey, BoolAction action, bool settingDefault, object registeredActionPairs, object getSettingAction);
             public static event hook_SetupCallbackAndRunAction_string_BoolAction_bool_List1_Func3 SetupCallbackAndRunAction_string_BoolAction_bool_List1_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_SetupCallbackAndRunAction_string_BoolAction_bool_List1_Func3Prefix(string settingKey, BoolAction action, bool settingDefault, object registeredActionPairs, object getSettingAction);
             public static event hook_SetupCallbackAndRunAction_string_BoolAction_bool_List1_Func3Prefix SetupCallbackAndRunAction_string_BoolAction_bool_List1_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(BoolAction), typeof(bool), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, bool, bool>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RegisterSettingChangeCallback_string_IntAction_int_Func3(string nameKey, IntAction action, int defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallback_string_IntAction_int_Func3 RegisterSettingChangeCallback_string_IntAction_int_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RegisterSettingChangeCallback_string_IntAction_int_Func3Prefix(string nameKey, IntAction action, int defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallback_string_IntAction_int_Func3Prefix RegisterSettingChangeCallback_string_IntAction_int_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RegisterSettingChangeCallbackAndRunAction_string_IntAction_int_Func3(string nameKey, IntAction action, int defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallbackAndRunAction_string_IntAction_int_Func3 RegisterSettingChangeCallbackAndRunAction_string_IntAction_int_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RegisterSettingChangeCallbackAndRunAction_string_IntAction_int_Func3Prefix(string nameKey, IntAction action, int defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallbackAndRunAction_string_IntAction_int_Func3Prefix RegisterSettingChangeCallbackAndRunAction_string_IntAction_int_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -227,45 +229,45 @@ namespace Sons.Settings
             public delegate void hook_SetupCallbackAndRunAction_string_IntAction_int_List1_Func3(string settingKey, IntAction action, int settingDefault, object registeredActionPairs, object getSettingAction);
             public static event hook_SetupCallbackAndRunAction_string_IntAction_int_List1_Func3 SetupCallbackAndRunAction_string_IntAction_int_List1_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_SetupCallbackAndRunAction_string_IntAction_int_List1_Func3Prefix(string settingKey, IntAction action, int settingDefault, object registeredActionPairs, object getSettingAction);
             public static event hook_SetupCallbackAndRunAction_string_IntAction_int_List1_Func3Prefix SetupCallbackAndRunAction_string_IntAction_int_List1_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(IntAction), typeof(int), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, int, int>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RegisterSettingChangeCallback_string_FloatAction_float_Func3(string nameKey, FloatAction action, float defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallback_string_FloatAction_float_Func3 RegisterSettingChangeCallback_string_FloatAction_float_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RegisterSettingChangeCallback_string_FloatAction_float_Func3Prefix(string nameKey, FloatAction action, float defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallback_string_FloatAction_float_Func3Prefix RegisterSettingChangeCallback_string_FloatAction_float_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RegisterSettingChangeCallbackAndRunAction_string_FloatAction_float_Func3(string nameKey, FloatAction action, float defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallbackAndRunAction_string_FloatAction_float_Func3 RegisterSettingChangeCallbackAndRunAction_string_FloatAction_float_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RegisterSettingChangeCallbackAndRunAction_string_FloatAction_float_Func3Prefix(string nameKey, FloatAction action, float defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallbackAndRunAction_string_FloatAction_float_Func3Prefix RegisterSettingChangeCallbackAndRunAction_string_FloatAction_float_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -287,15 +289,15 @@ namespace Sons.Settings
             public delegate void hook_SetupCallbackAndRunAction_string_FloatAction_float_List1_Func3(string settingKey, FloatAction action, float settingDefault, object registeredActionPairs, object getSettingAction);
             public static event hook_SetupCallbackAndRunAction_string_FloatAction_float_List1_Func3 SetupCallbackAndRunAction_string_FloatAction_float_List1_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_SetupCallbackAndRunAction_string_FloatAction_float_List1_Func3Prefix(string settingKey, FloatAction action, float settingDefault, object registeredActionPairs, object getSettingAction);
             public static event hook_SetupCallbackAndRunAction_string_FloatAction_float_List1_Func3Prefix SetupCallbackAndRunAction_string_FloatAction_float_List1_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, float, float>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
