@@ -8,9 +8,10 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
 
     /// <summary>
     /// Each event here resolves its target by reflection on every add and every remove, looking the
-    /// method up by name with no parameter types given, except the DebugRunEvent_int pair, which
-    /// also passes its int parameter type. The add and remove accessors must name the
-    /// same method, because removal matches a handler against the method it was attached to.
+    /// method up by name with no parameter types given, except the DebugRunEvent_int and
+    /// DebugRunEvent_List1_int pairs, which also pass their parameter types. The add and remove
+    /// accessors must name the same method, because removal matches a handler against the method
+    /// it was attached to.
     /// </summary>
     public static event VailWorldEvents.Hooks.hook_GetPlayerTargetPosPrefix GetPlayerTargetPosPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "GetPlayerTargetPos", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "GetPlayerTargetPos", null, null), value); }
 
@@ -214,7 +215,8 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
 
     /// <summary>
     /// The three DebugRunEvent event pairs differ in their delegate type. This pair looks up
-    /// "DebugRunEvent" with the int parameter type; the other two pass no parameter types.
+    /// "DebugRunEvent" with the int parameter type, the List1_int pair with its list and int
+    /// types, and the string pair by name alone.
     /// </summary>
     public static event VailWorldEvents.Hooks.hook_DebugRunEvent_int DebugRunEvent_int { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); }
 
@@ -224,19 +226,19 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
     public static event VailWorldEvents.Hooks.hook_DebugRunEvent_intPrefix DebugRunEvent_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); }
 
     /// <summary>
-    /// The _List1_int suffix is part of the delegate name. The lookup below is the same name-only
-    /// call as for the DebugRunEvent_string events.
+    /// The _List1_int suffix is part of the delegate name. The lookup below passes that overload's
+    /// list and int parameter types.
     /// </summary>
-    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_List1_int DebugRunEvent_List1_int { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
+    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_List1_int DebugRunEvent_List1_int { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<VailWorldEventData.SearchPartyEvent>), typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<VailWorldEventData.SearchPartyEvent>), typeof(int) }, null), value); }
 
     /// <summary>
     /// This prefix uses the same lookup as its postfix above.
     /// </summary>
-    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_List1_intPrefix DebugRunEvent_List1_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
+    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_List1_intPrefix DebugRunEvent_List1_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<VailWorldEventData.SearchPartyEvent>), typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<VailWorldEventData.SearchPartyEvent>), typeof(int) }, null), value); }
 
     /// <summary>
-    /// The _string suffix is part of the delegate name. The lookup below is the same name-only call
-    /// as for the DebugRunEvent_List1_int events.
+    /// The _string suffix is part of the delegate name. The lookup below is by name alone, which
+    /// finds the one string overload the wrapper writes.
     /// </summary>
     public static event VailWorldEvents.Hooks.hook_DebugRunEvent_string DebugRunEvent_string { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
 
