@@ -42,20 +42,7 @@ namespace g3
         public void InsertSegment(T value, Vector2d center, double extent)
         {
             Vector2i idx = Indexer.ToGrid(center);
-            // MaxExtent is compared and written under the lock, so concurrent inserts keep the
-            // largest extent.
-            bool lockTaken = false;
-            try
-            {
-                spinlock.Enter(ref lockTaken);
-                if (extent > MaxExtent)
-                    MaxExtent = extent;
-            }
-            finally
-            {
-                if (lockTaken)
-                    spinlock.Exit();
-            }
+            update_max_extent(extent, true);
             insert_segment(value, idx, true);
         }
 
@@ -106,8 +93,7 @@ namespace g3
         {
             // MaxExtent only ever grows. Removing or shrinking segments never lowers it, so
             // queries may scan more cells than they need to.
-            if (new_extent > MaxExtent)
-                MaxExtent = new_extent;
+            update_max_extent(new_extent, true);
             Vector2i old_idx = Indexer.ToGrid(old_center);
             Vector2i new_idx = Indexer.ToGrid(new_center);
             // A segment that stays in the same cell needs no rehash. The extent is still folded
@@ -236,6 +222,25 @@ namespace g3
             return new KeyValuePair<T, double>(nearest, minDist);
         }
 
+
+        // MaxExtent is compared and written under the lock when threadsafe, so concurrent
+        // inserts and updates keep the largest extent.
+        void update_max_extent(double extent, bool threadsafe)
+        {
+            bool lockTaken = false;
+            try
+            {
+                if (threadsafe)
+                    spinlock.Enter(ref lockTaken);
+                if (extent > MaxExtent)
+                    MaxExtent = extent;
+            }
+            finally
+            {
+                if (lockTaken)
+                    spinlock.Exit();
+            }
+        }
 
         /// <summary>
         /// Duplicates are not checked, so inserting the same value twice stores it twice.
