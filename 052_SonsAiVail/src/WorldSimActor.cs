@@ -478,10 +478,9 @@ public partial class WorldSimActor : Il2CppSystem.Object
 		get
 		{
 			nint statePtr = InvokeNativeGetter(NativeMethodInfoPtr_get_State_Public_get_State_0);
-			// Unlike Spawner and CurrentZone, there is no zero check here. A null native state
-			// still produces a wrapper, so callers cannot test this result against null to find
-			// out whether a state is set.
-			return new State(statePtr);
+			// Like Spawner and CurrentZone, a zero pointer maps to null, so callers can test this
+			// result against null to find out whether a state is set.
+			return statePtr == 0 ? null : new State(statePtr);
 		}
 	}
 
