@@ -81,29 +81,27 @@ namespace Sons.Animation.Obmenix
                 remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "InitializeAll"), value);
             }
             /// <summary>
-            /// Both GetTypeList events look the method up by name alone, without parameter types.
-            /// The hook name and delegate signature say which overload the handler expects; the
-            /// lookup string does not.
+            /// The GetTypeList events look the method up by name and parameter types, so each pair
+            /// lands on the overload that its name and delegate signature say.
             /// </summary>
             public static event hook_GetTypeList_List1_DataType GetTypeList_List1_DataType {
-                add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList"), value);
-                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList"), value);
+                add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<AnimationParameter>), typeof(DataType) }), value);
+                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<AnimationParameter>), typeof(DataType) }), value);
             }
             public static event hook_GetTypeList_List1_DataTypePrefix GetTypeList_List1_DataTypePrefix {
-                add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList"), value);
-                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList"), value);
+                add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<AnimationParameter>), typeof(DataType) }), value);
+                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<AnimationParameter>), typeof(DataType) }), value);
             }
             /// <summary>
-            /// This overload's delegate carries two DataType arguments. Its lookup string is
-            /// identical to the one above, so the reflection call is the same for both.
+            /// This overload's delegate carries two DataType arguments, and so does its lookup.
             /// </summary>
             public static event hook_GetTypeList_List1_DataType_DataType GetTypeList_List1_DataType_DataType {
-                add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList"), value);
-                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList"), value);
+                add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<AnimationParameter>), typeof(DataType), typeof(DataType) }), value);
+                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<AnimationParameter>), typeof(DataType), typeof(DataType) }), value);
             }
             public static event hook_GetTypeList_List1_DataType_DataTypePrefix GetTypeList_List1_DataType_DataTypePrefix {
-                add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList"), value);
-                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList"), value);
+                add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<AnimationParameter>), typeof(DataType), typeof(DataType) }), value);
+                remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetTypeList", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<AnimationParameter>), typeof(DataType), typeof(DataType) }), value);
             }
             public static event hook_GetAllParameters GetAllParameters {
                 add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(AnimationParameter), "GetAllParameters"), value);
