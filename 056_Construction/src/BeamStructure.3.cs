@@ -486,7 +486,7 @@ public partial class BeamStructure : Structure {
 			___args[0] = (void*) IL2CPP.Il2CppObjectBaseToPtr(foundSupport);
 			// stitchingData uses the NotNull conversion, so the wrapper has to point at a live
 			// native object; a missing one fails here, before any native code runs.
-			___args[1] = (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(stitchingData);
+			___args[1] = (void*) IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(stitchingData));
 			nint __5;
 			// The target is static, so no instance pointer is passed. The exception slot is filled
 			// when the game method throws instead of returning.
