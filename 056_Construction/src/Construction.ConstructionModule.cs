@@ -31,40 +31,40 @@ namespace Construction
 
 		public unsafe virtual bool TryBounceTo(ModuleState state)
 		{
-			return *(bool*)InvokeWithSingleArgument(NativeMethodInfoPtr_TryBounceTo_Public_Virtual_New_Boolean_ModuleState_0, true, state);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithSingleArgument(NativeMethodInfoPtr_TryBounceTo_Public_Virtual_New_Boolean_ModuleState_0, true, state));
 		}
 		
 		public unsafe virtual global::Construction.InputModes GetActivationInputMode(ModuleState state)
 		{
-			return *(global::Construction.InputModes*)InvokeWithSingleArgument(NativeMethodInfoPtr_GetActivationInputMode_Protected_Virtual_New_InputModes_ModuleState_0, true, state);
+			return *(global::Construction.InputModes*)IL2CPP.il2cpp_object_unbox(InvokeWithSingleArgument(NativeMethodInfoPtr_GetActivationInputMode_Protected_Virtual_New_InputModes_ModuleState_0, true, state));
 		}
 		
 		public unsafe virtual bool TryActivate(ModuleState state)
 		{
-			return *(bool*)InvokeWithSingleArgument(NativeMethodInfoPtr_TryActivate_Public_Virtual_New_Boolean_ModuleState_0, true, state);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithSingleArgument(NativeMethodInfoPtr_TryActivate_Public_Virtual_New_Boolean_ModuleState_0, true, state));
 		}
 		
 		public unsafe bool TryEnsureHeldItem(ModuleState state)
 		{
 			// No virtual lookup here because the native method is private and has no overrides.
-			return *(bool*)InvokeWithSingleArgument(NativeMethodInfoPtr_TryEnsureHeldItem_Private_Boolean_ModuleState_0, false, state);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithSingleArgument(NativeMethodInfoPtr_TryEnsureHeldItem_Private_Boolean_ModuleState_0, false, state));
 		}
 		
 		public unsafe virtual bool ValidateHeldItem(ModuleState state)
 		{
 			// The native method is final, so the direct method pointer is already the one that
 			// runs.
-			return *(bool*)InvokeWithSingleArgument(NativeMethodInfoPtr_ValidateHeldItem_Public_Virtual_Final_New_Boolean_ModuleState_0, false, state);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithSingleArgument(NativeMethodInfoPtr_ValidateHeldItem_Public_Virtual_Final_New_Boolean_ModuleState_0, false, state));
 		}
 		
 		public unsafe virtual bool TrySecondStepActivation(ModuleState state)
 		{
-			return *(bool*)InvokeWithSingleArgument(NativeMethodInfoPtr_TrySecondStepActivation_Public_Virtual_New_Boolean_ModuleState_0, true, state);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithSingleArgument(NativeMethodInfoPtr_TrySecondStepActivation_Public_Virtual_New_Boolean_ModuleState_0, true, state));
 		}
 		
 		public unsafe virtual bool CanPlayPlayerPlaceAnim(ModuleState state)
 		{
-			return *(bool*)InvokeWithSingleArgument(NativeMethodInfoPtr_CanPlayPlayerPlaceAnim_Protected_Virtual_New_Boolean_ModuleState_0, true, state);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(InvokeWithSingleArgument(NativeMethodInfoPtr_CanPlayPlayerPlaceAnim_Protected_Virtual_New_Boolean_ModuleState_0, true, state));
 		}
 		
 		public virtual void Activated(ModuleState state)
@@ -90,7 +90,7 @@ namespace Construction
 		
 		public unsafe virtual UnityEngine.Quaternion GetStructureRotation(TargetInfo targetInfo)
 		{
-			return *(UnityEngine.Quaternion*)InvokeWithSingleArgument(NativeMethodInfoPtr_GetStructureRotation_Protected_Virtual_New_Quaternion_TargetInfo_0, true, targetInfo);
+			return *(UnityEngine.Quaternion*)IL2CPP.il2cpp_object_unbox(InvokeWithSingleArgument(NativeMethodInfoPtr_GetStructureRotation_Protected_Virtual_New_Quaternion_TargetInfo_0, true, targetInfo));
 		}
 	}
 }
