@@ -220,7 +220,7 @@ namespace Construction {
             var ptr2 = stackalloc nint[1];
             // The pointer is passed as the only argument slot. Changes the native method makes are
             // seen through the same native object, not through the ref parameter.
-            ptr2[0] = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            ptr2[0] = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass7_0_PDM_0, (nint)0, (void**)ptr2, out var ex);
             Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(ex);
         }
