@@ -179,6 +179,17 @@ public unsafe class WrapperRuntimeTests
     }
 
     [Fact]
+    public void ValuesReturnedByNativeMethodsAreReadFromTheirBoxes()
+    {
+        var rotation = new Quaternion(0.1f, 0.2f, 0.3f, 0.9f);
+        NativeRuntime.SetBody(typeof(Construction.ConstructionModule), "GetStructureRotation", call => rotation);
+        NativeRuntime.SetBody(typeof(Construction.ConstructionModule), "TryBounceTo", call => false);
+        var module = NativeRuntime.New<Construction.ConstructionModule>();
+        Assert.Equal(rotation, module.GetStructureRotation(null));
+        Assert.False(module.TryBounceTo(null));
+    }
+
+    [Fact]
     public void BitField64ReadsAndWritesAllSixtyFourBits()
     {
         var field = new Unity.Collections.BitField64(0x8000_0000_0000_0001UL);
