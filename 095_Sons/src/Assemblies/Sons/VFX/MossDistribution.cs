@@ -214,17 +214,17 @@ namespace Assemblies.Sons.VFX
             }
             /// <summary>
             /// The Setup event pairs look up the target by the name "Setup" and the parameter types
-            /// of their delegate, except the IEnumerable1 pair, which uses the bare name.
+            /// of the native overload their event name spells.
             /// </summary>
             public static event hook_Setup_IEnumerable1_float_bool Setup_IEnumerable1_float_bool
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(IEnumerable<Renderer>), typeof(float), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(IEnumerable<Renderer>), typeof(float), typeof(bool) }), value);
             }
             public static event hook_Setup_IEnumerable1_float_boolPrefix Setup_IEnumerable1_float_boolPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(IEnumerable<Renderer>), typeof(float), typeof(bool) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(MossDistribution), "Setup", new Type[] { typeof(IEnumerable<Renderer>), typeof(float), typeof(bool) }), value);
             }
             public static event hook_Setup_Renderer_float_bool Setup_Renderer_float_bool
             {
