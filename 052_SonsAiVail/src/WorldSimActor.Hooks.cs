@@ -129,7 +129,7 @@ public partial class WorldSimActor
 
         /// <summary>
         /// The MonoBehaviourStimuli pair below gives AccessTools its parameter types; the Type pair
-        /// after it resolves the target by the bare name AddSentiment.
+        /// after it gives the Type, float and bool parameter types of its own overload.
         /// </summary>
         public static event hook_AddSentiment_MonoBehaviourStimuli_float_bool AddSentiment_MonoBehaviourStimuli_float_bool
         {
@@ -144,19 +144,19 @@ public partial class WorldSimActor
         }
 
         /// <summary>
-        /// This pair uses the same lookup string as the MonoBehaviourStimuli pair above, but no
-        /// parameter types.
+        /// This pair uses the same lookup string as the MonoBehaviourStimuli pair above, with the
+        /// Il2CppSystem.Type, float and bool parameter types of the Type overload.
         /// </summary>
         public static event hook_AddSentiment_Type_float_bool AddSentiment_Type_float_bool
         {
-            add { HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment"), value); }
-            remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment"), value); }
+            add { HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment", new System.Type[] { typeof(Il2CppSystem.Type), typeof(float), typeof(bool) }), value); }
+            remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment", new System.Type[] { typeof(Il2CppSystem.Type), typeof(float), typeof(bool) }), value); }
         }
 
         public static event hook_AddSentiment_Type_float_boolPrefix AddSentiment_Type_float_boolPrefix
         {
-            add { HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment"), value); }
-            remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment"), value); }
+            add { HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment", new System.Type[] { typeof(Il2CppSystem.Type), typeof(float), typeof(bool) }), value); }
+            remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldSimActor), "AddSentiment", new System.Type[] { typeof(Il2CppSystem.Type), typeof(float), typeof(bool) }), value); }
         }
 
         /// <summary>
