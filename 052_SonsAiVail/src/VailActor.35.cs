@@ -249,7 +249,7 @@ namespace Sons.Ai.Vail {
             /// <summary>
             /// The Color event and the string event below both target the game method named
             /// OpenColor. The Color events also pass the Color parameter type; the string events
-            /// pass the name alone.
+            /// pass the string parameter type.
             /// </summary>
             public static event VailActor.Hooks.hook_OpenColor_Color OpenColor_Color {
                 add {
@@ -274,27 +274,27 @@ namespace Sons.Ai.Vail {
 
             /// <summary>
             /// This is the string variant. Its lookup uses the same name string as the Color
-            /// variant.
+            /// variant, with the string parameter type.
             /// </summary>
             public static event VailActor.Hooks.hook_OpenColor_string OpenColor_string {
                 add {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor"), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor", new System.Type[] { typeof(string) }), value);
                 }
                 remove {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor"), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor", new System.Type[] { typeof(string) }), value);
                 }
             }
 
             /// <summary>
             /// This is the prefix form of the string variant and is looked up by the name
-            /// OpenColor.
+            /// OpenColor and the string parameter type.
             /// </summary>
             public static event VailActor.Hooks.hook_OpenColor_stringPrefix OpenColor_stringPrefix {
                 add {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor"), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor", new System.Type[] { typeof(string) }), value);
                 }
                 remove {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor"), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailActor), "OpenColor", new System.Type[] { typeof(string) }), value);
                 }
             }
 
