@@ -105,7 +105,7 @@ public partial class VailActor : MonoBehaviour
         }
         /// <summary>
         /// The lookup passes the int parameter type, so it resolves the int overload of
-        /// "GetEquippedObject", not the one the _string events below look up by name only.
+        /// "GetEquippedObject", not the string one the _string events below look up.
         /// </summary>
         public static event hook_GetEquippedObject_int GetEquippedObject_int
         {
@@ -131,21 +131,21 @@ public partial class VailActor : MonoBehaviour
             remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "InitEquippedItems", null, null), value);
         }
         /// <summary>
-        /// Resolves "GetEquippedObject" by name only, unlike the _int events above. The suffix
-        /// names the delegate type, not the patched overload.
+        /// Resolves the string overload of "GetEquippedObject" by its parameter type, as the _int
+        /// events above do for the int overload.
         /// </summary>
         public static event hook_GetEquippedObject_string GetEquippedObject_string
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "GetEquippedObject", new Type[] { typeof(string) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", new Type[] { typeof(string) }, null), value);
         }
         /// <summary>
         /// Shares the lookup of the _string postfix above.
         /// </summary>
         public static event hook_GetEquippedObject_stringPrefix GetEquippedObject_stringPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", null, null), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "GetEquippedObject", new Type[] { typeof(string) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetEquippedObject", new Type[] { typeof(string) }, null), value);
         }
         public static event hook_GetEquippedMask GetEquippedMask
         {
