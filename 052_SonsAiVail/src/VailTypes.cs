@@ -386,15 +386,15 @@ public abstract class VailTypes : Il2CppSystem.Object
         /// </summary>
         public static event hook_ToString ToString
         {
-            // AccessTools looks up the method by name only, so if VailTypes has several methods
-            // named ToString the lookup may be ambiguous or resolve to the wrong one.
-            add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailTypes), "ToString"), value); }
-            remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailTypes), "ToString"), value); }
+            // AccessTools is given the VailActorTypeId parameter type, so the lookup finds the static
+            // ToString(VailActorTypeId), not the inherited parameterless ToString().
+            add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VailTypes), "ToString", new System.Type[] { typeof(VailActorTypeId) }), value); }
+            remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailTypes), "ToString", new System.Type[] { typeof(VailActorTypeId) }), value); }
         }
         public static event hook_ToStringPrefix ToStringPrefix
         {
-            add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailTypes), "ToString"), value); }
-            remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailTypes), "ToString"), value); }
+            add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VailTypes), "ToString", new System.Type[] { typeof(VailActorTypeId) }), value); }
+            remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VailTypes), "ToString", new System.Type[] { typeof(VailActorTypeId) }), value); }
         }
     }
     private static readonly IntPtr NativeFieldInfoPtr__typeToClass;
