@@ -148,7 +148,7 @@ public partial class PowerGrid : Il2CppSystem.Object
 		// The by-ref closure argument is converted with the not-null variant, so a null closure
 		// throws here before the native call is made, while a null list is passed through as a
 		// null pointer.
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(l);
+		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(l));
 		// A generic method is invoked through the pointer cached per type argument T, so each
 		// distinct T resolves its own native method; passing a null static target is required for
 		// static methods.
@@ -176,7 +176,7 @@ public partial class PowerGrid : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(l);
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(l));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass51_0_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -187,7 +187,7 @@ public partial class PowerGrid : Il2CppSystem.Object
 	{
 		IntPtr intPtr = default(IntPtr);
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(l);
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(l));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass51_0_1, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -205,7 +205,7 @@ public partial class PowerGrid : Il2CppSystem.Object
 		ptr[2] = (void*)IL2CPP.Il2CppObjectBaseToPtr(currentWire);
 		// Only the closure is required to be non-null here; the queue, set and current wire are
 		// forwarded as null pointers if null.
-		ptr[3] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(l);
+		ptr[3] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(l));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_Queue_1_IPowerGridWire_HashSet_1_IPowerGridWire_IPowerGridWire_byref___c__DisplayClass51_0_0, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
@@ -218,7 +218,7 @@ public partial class PowerGrid : Il2CppSystem.Object
 		// Each numbered helper of the same closure is a separate native method, so the suffix
 		// picks which step runs and they are not interchangeable.
 		void** ptr = stackalloc void*[1];
-		*ptr = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(l);
+		*ptr = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(l));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass51_0_2, IntPtr.Zero, (void**)ptr, out intPtr);
 		Il2CppException.RaiseExceptionIfNecessary(intPtr);
 	}
