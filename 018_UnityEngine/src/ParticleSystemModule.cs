@@ -77,9 +77,9 @@ public sealed partial class ParticleSystem : Component
         // marshalled.
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         // The native call takes an array of argument pointers; one slot holds the pointer to the
-        // trail data object.
+        // trail data struct's fields (the box's data, not the box).
         IntPtr* intPtr = stackalloc IntPtr[1];
-        *intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(trailData);
+        *intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(trailData));
         IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SetTrails_Injected_Private_Void_byref_Trails_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out var exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
