@@ -55,19 +55,19 @@ public class ArrowUpgradeVisualUpdater : MonoBehaviour
         public delegate void hook_UpdateVisuals_UpgradeData(ArrowUpgradeVisualUpdater self, object data);
         
         /// <summary>
-        /// Both UpdateVisuals event pairs resolve the method by name only, and UpdateVisuals has
-        /// two overloads.
+        /// UpdateVisuals has two overloads; each UpdateVisuals event pair looks its own overload up
+        /// by its parameter types.
         /// </summary>
         public static event hook_UpdateVisuals_UpgradeData UpdateVisuals_UpgradeData
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals)), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals), new Type[] { typeof(Sons.Items.Core.ArrowUpgradeItemData.UpgradeData) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals), new Type[] { typeof(Sons.Items.Core.ArrowUpgradeItemData.UpgradeData) }), value);
         }
         
         public static event hook_UpdateVisuals_UpgradeDataPrefix UpdateVisuals_UpgradeDataPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals)), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals), new Type[] { typeof(Sons.Items.Core.ArrowUpgradeItemData.UpgradeData) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals), new Type[] { typeof(Sons.Items.Core.ArrowUpgradeItemData.UpgradeData) }), value);
         }
         
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -78,14 +78,14 @@ public class ArrowUpgradeVisualUpdater : MonoBehaviour
         
         public static event hook_UpdateVisuals_Type UpdateVisuals_Type
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals)), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals), new Type[] { typeof(Il2CppSystem.Type) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals), new Type[] { typeof(Il2CppSystem.Type) }), value);
         }
         
         public static event hook_UpdateVisuals_TypePrefix UpdateVisuals_TypePrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals)), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals)), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals), new Type[] { typeof(Il2CppSystem.Type) }), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ArrowUpgradeVisualUpdater), nameof(UpdateVisuals), new Type[] { typeof(Il2CppSystem.Type) }), value);
         }
         
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
