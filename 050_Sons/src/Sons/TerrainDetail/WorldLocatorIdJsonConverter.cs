@@ -107,11 +107,11 @@ public class WorldLocatorIdJsonConverter : JsonConverter<WorldLocatorId>
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "ReadJson"), value);
+                HookManager.AddPostfix(AccessTools.DeclaredMethod(typeof(WorldLocatorIdJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(WorldLocatorId), typeof(bool), typeof(JsonSerializer) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "ReadJson"), value);
+                HookManager.Remove(AccessTools.DeclaredMethod(typeof(WorldLocatorIdJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(WorldLocatorId), typeof(bool), typeof(JsonSerializer) }), value);
             }
         }
 
@@ -119,11 +119,11 @@ public class WorldLocatorIdJsonConverter : JsonConverter<WorldLocatorId>
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "ReadJson"), value);
+                HookManager.AddPrefix(AccessTools.DeclaredMethod(typeof(WorldLocatorIdJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(WorldLocatorId), typeof(bool), typeof(JsonSerializer) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(WorldLocatorIdJsonConverter), "ReadJson"), value);
+                HookManager.Remove(AccessTools.DeclaredMethod(typeof(WorldLocatorIdJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(WorldLocatorId), typeof(bool), typeof(JsonSerializer) }), value);
             }
         }
 
