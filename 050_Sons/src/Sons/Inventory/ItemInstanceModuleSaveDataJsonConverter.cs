@@ -121,13 +121,13 @@ namespace Sons.Inventory
             {
                 add
                 {
-                    // The method is looked up by name only, with no parameter types given. This
-                    // relies on "ReadJson" being the only method with that name on this type.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "ReadJson", null, null), value);
+                    // The method is looked up by its parameter types, on this type only, so the
+                    // lookup cannot land on a JsonConverter ReadJson of the base classes.
+                    HookManager.AddPostfix(AccessTools.DeclaredMethod(typeof(ItemInstanceModuleSaveDataJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(ItemInstanceModule.SaveData), typeof(bool), typeof(JsonSerializer) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "ReadJson", null, null), value);
+                    HookManager.Remove(AccessTools.DeclaredMethod(typeof(ItemInstanceModuleSaveDataJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(ItemInstanceModule.SaveData), typeof(bool), typeof(JsonSerializer) }, null), value);
                 }
             }
 
@@ -139,11 +139,11 @@ namespace Sons.Inventory
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "ReadJson", null, null), value);
+                    HookManager.AddPrefix(AccessTools.DeclaredMethod(typeof(ItemInstanceModuleSaveDataJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(ItemInstanceModule.SaveData), typeof(bool), typeof(JsonSerializer) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ItemInstanceModuleSaveDataJsonConverter), "ReadJson", null, null), value);
+                    HookManager.Remove(AccessTools.DeclaredMethod(typeof(ItemInstanceModuleSaveDataJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(ItemInstanceModule.SaveData), typeof(bool), typeof(JsonSerializer) }, null), value);
                 }
             }
 
