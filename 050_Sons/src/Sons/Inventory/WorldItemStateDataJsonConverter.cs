@@ -32,11 +32,11 @@ public class WorldItemStateDataJsonConverter : JsonConverter<WorldItemStateData>
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "ReadJson"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.DeclaredMethod(typeof(WorldItemStateDataJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(WorldItemStateData), typeof(bool), typeof(JsonSerializer) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "ReadJson"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.DeclaredMethod(typeof(WorldItemStateDataJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(WorldItemStateData), typeof(bool), typeof(JsonSerializer) }), value);
 			}
 		}
 
@@ -48,11 +48,11 @@ public class WorldItemStateDataJsonConverter : JsonConverter<WorldItemStateData>
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "ReadJson"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.DeclaredMethod(typeof(WorldItemStateDataJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(WorldItemStateData), typeof(bool), typeof(JsonSerializer) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WorldItemStateDataJsonConverter), "ReadJson"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.DeclaredMethod(typeof(WorldItemStateDataJsonConverter), "ReadJson", new Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(WorldItemStateData), typeof(bool), typeof(JsonSerializer) }), value);
 			}
 		}
 
