@@ -41,13 +41,13 @@ public class ScrewStructureModuleDataJsonConverter : JsonConverter<ScrewStructur
         {
             add
             {
-                // Name-only lookup with no parameter types; it depends on ReadJson having a single
-                // overload on this type.
-                HookManager.AddPostfix(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "ReadJson", null, null), value);
+                // Looked up by its parameter types on this type only, so it cannot land on a
+                // JsonConverter ReadJson of the base classes.
+                HookManager.AddPostfix(AccessTools.DeclaredMethod(typeof(ScrewStructureModuleDataJsonConverter), "ReadJson", new System.Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(ScrewStructureModuleData), typeof(bool), typeof(JsonSerializer) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "ReadJson", null, null), value);
+                HookManager.Remove(AccessTools.DeclaredMethod(typeof(ScrewStructureModuleDataJsonConverter), "ReadJson", new System.Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(ScrewStructureModuleData), typeof(bool), typeof(JsonSerializer) }, null), value);
             }
         }
 
@@ -59,11 +59,11 @@ public class ScrewStructureModuleDataJsonConverter : JsonConverter<ScrewStructur
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "ReadJson", null, null), value);
+                HookManager.AddPrefix(AccessTools.DeclaredMethod(typeof(ScrewStructureModuleDataJsonConverter), "ReadJson", new System.Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(ScrewStructureModuleData), typeof(bool), typeof(JsonSerializer) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(ScrewStructureModuleDataJsonConverter), "ReadJson", null, null), value);
+                HookManager.Remove(AccessTools.DeclaredMethod(typeof(ScrewStructureModuleDataJsonConverter), "ReadJson", new System.Type[] { typeof(JsonReader), typeof(Il2CppSystem.Type), typeof(ScrewStructureModuleData), typeof(bool), typeof(JsonSerializer) }, null), value);
             }
         }
 
