@@ -91,10 +91,10 @@ public class BreedingStructure : MonoBehaviour
     {
         IntPtr exc;
         // One-slot argument array on the stack: the native invoke takes an array of pointers to
-        // arguments, here just the pointer to the state object, valid only for the duration of
-        // this call.
+        // arguments, here just the pointer to the state struct's data, valid only for the
+        // duration of this call.
         IntPtr* ptr = stackalloc nint[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         IntPtr result = IL2CPP.il2cpp_runtime_invoke(BreedingStructure.NativeMethodInfoPtr_Method_Private_Boolean_byref___c__DisplayClass7_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
         // The native invoke returns the bool boxed as an object, so it is unboxed and read as a
@@ -112,7 +112,7 @@ public class BreedingStructure : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = stackalloc nint[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         IL2CPP.il2cpp_runtime_invoke(BreedingStructure.NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass7_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -126,7 +126,7 @@ public class BreedingStructure : MonoBehaviour
         IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         IntPtr exc;
         IntPtr* ptr = stackalloc nint[1];
-        *ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(state);
+        *ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(state));
         IL2CPP.il2cpp_runtime_invoke(BreedingStructure.NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass7_0_PDM_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
         Il2CppException.RaiseExceptionIfNecessary(exc);
     }
