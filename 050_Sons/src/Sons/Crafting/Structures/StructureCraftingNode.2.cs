@@ -200,7 +200,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 		intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(recipeIngredient);
 		// Unlike recipeIngredient, the closure must not be null, and this conversion throws if it
 		// is.
-		intPtr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+		intPtr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 		// The method is static, so zero is passed in place of an instance pointer.
 		nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_StructureCraftingRecipeIngredient_byref___c__DisplayClass69_0_0, 0, (void**)intPtr, out num);
 		if (num != 0)
