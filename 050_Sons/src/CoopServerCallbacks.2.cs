@@ -105,9 +105,9 @@ public partial class CoopServerCallbacks : Bolt.GlobalEventListener
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L, RefRangeEnd = 0, RefRangeStart = 0, XrefRangeEnd = 832021, XrefRangeStart = 832012)]
 	public unsafe static void Method_Internal_Static_Void_byref___c__DisplayClass29_0_PDM_0(ref __c__DisplayClass29_0 displayClass)
 	{
-		// The closure is converted to a native pointer and passed by address as the single
-		// argument slot; it must not be null.
-		nint argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass);
+		// The closure is converted to a pointer to its struct data and passed by address as the
+		// single argument slot; it must not be null.
+		nint argument = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass));
 		nint exception = default(nint);
 		// Static native call, so the instance pointer is zero.
 		Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CoopServerCallbacks.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass29_0_PDM_0, (nint)0, (void**)(&argument), out exception);
@@ -116,7 +116,7 @@ public partial class CoopServerCallbacks : Bolt.GlobalEventListener
 
 	/// <summary>
 	/// Returns the int that the native method produces, read by unboxing its result; the call
-	/// passes this instance and the closure object as its one argument.
+	/// passes this instance and the closure struct's data as its one argument.
 	/// </summary>
 	[Il2CppInterop.Common.Attributes.CallerCountAttribute(1)]
 	[Il2CppInterop.Common.Attributes.CachedScanResultsAttribute(MetadataInitFlagRva = 0L, MetadataInitTokenRva = 0L, RefRangeEnd = 832041, RefRangeStart = 832040, XrefRangeEnd = 832040, XrefRangeStart = 832032)]
@@ -125,7 +125,7 @@ public partial class CoopServerCallbacks : Bolt.GlobalEventListener
 		Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this);
 		// The closure must be non-null: the NotNull conversion throws before anything reaches
 		// native code, so a null displayClass never reaches the native method.
-		nint argument = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass);
+		nint argument = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)displayClass));
 		nint exception = default(nint);
 		nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(CoopServerCallbacks.NativeMethodInfoPtr_Method_Private_Int32_byref___c__DisplayClass55_0_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase)this), (void**)(&argument), out exception);
 		Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
