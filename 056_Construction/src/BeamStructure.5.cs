@@ -156,11 +156,11 @@ public partial class BeamStructure : Structure
 		[CachedScanResults(RefRangeStart = 773672, RefRangeEnd = 773673, XrefRangeStart = 773656, XrefRangeEnd = 773672, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static bool CheckCapturedCondition(ref __c__DisplayClass10_0 closure)
 		{
-			// The closure is passed by ref, but only its object pointer is sent. The native method
-			// receives the closure object itself, and the managed reference is never reassigned.
+			// The closure is passed by ref as a pointer to its data in the box. The native method
+			// works on the boxed closure itself, and the managed reference is never reassigned.
 			IntPtr exc;
 			IntPtr* intPtr = stackalloc IntPtr[1];
-			*intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+			*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_byref___c__DisplayClass10_0_0, IntPtr.Zero, (void**)intPtr, out exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(byte*)(IntPtr)IL2CPP.il2cpp_object_unbox(intPtr2) != 0;
