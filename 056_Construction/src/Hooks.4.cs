@@ -443,7 +443,7 @@ namespace Construction
                 IntPtr* args = stackalloc IntPtr[3];
                 args[0] = IL2CPP.Il2CppObjectBaseToPtr(beam1);
                 args[1] = (IntPtr)(&atBack1);
-                args[2] = IL2CPP.Il2CppObjectBaseToPtrNotNull(p2);
+                args[2] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p2));
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_BeamStructure_Boolean_byref___c__DisplayClass8_0_0, IntPtr.Zero, (void**)args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -453,7 +453,7 @@ namespace Construction
             public unsafe static bool Method_Internal_Static_Boolean_byref___c__DisplayClass10_0_0(ref __c__DisplayClass10_0 p0)
             {
                 IntPtr* args = stackalloc IntPtr[1];
-                args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(p0);
+                args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(p0));
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Boolean_byref___c__DisplayClass10_0_0, IntPtr.Zero, (void**)args, out var exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
                 return *(bool*)IL2CPP.il2cpp_object_unbox(result);
