@@ -50,7 +50,7 @@ public partial class ConstructionManager : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
             IL2CPP.il2cpp_runtime_invoke(ConstructionManager.PredictedSnapPointsLookup.NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass15_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -62,7 +62,7 @@ public partial class ConstructionManager : MonoBehaviour
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
-            *args = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+            *args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
             IL2CPP.il2cpp_runtime_invoke(ConstructionManager.PredictedSnapPointsLookup.NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass15_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
