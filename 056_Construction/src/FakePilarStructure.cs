@@ -245,8 +245,8 @@ namespace Construction {
         }
         
         /// <summary>
-        /// Takes the nested value by reference but passes its object pointer, so changes the native
-        /// side makes are visible through the same wrapper.
+        /// Takes the nested value by reference but passes a pointer to its data in the box, so changes
+        /// the native side makes are visible through the same wrapper.
         /// </summary>
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 790055, XrefRangeEnd = 790058)]
@@ -255,9 +255,9 @@ namespace Construction {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(__this);
             IntPtr exc = default;
             IntPtr* args = stackalloc IntPtr[1];
-            // The argument is passed as the object pointer of the wrapper; passing null for it
+            // The argument is passed as a pointer to the wrapper's boxed data; passing null for it
             // throws before the invoke because of the NotNull conversion.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
             var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Boolean_byref___c__DisplayClass6_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             // The result comes back boxed and is unboxed as a bool.
@@ -273,7 +273,7 @@ namespace Construction {
             IntPtr* args = stackalloc IntPtr[1];
             // Same argument rule as the bool variant: a null argument throws before the native
             // call.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
             var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass6_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(__this), (void**) args, out exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }
