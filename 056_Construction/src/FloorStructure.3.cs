@@ -20,12 +20,13 @@ public partial class FloorStructure : Structure
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr intPtr;
 		// Two native argument slots on the stack: slot 0 is the beam, slot 1 is the display-class
-		// object; the order must match the native signature.
+		// data; the order must match the native signature.
 		void** ptr = stackalloc void*[checked(unchecked(2) * sizeof(void*))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(beam).ToPointer();
-		// The display-class argument is passed as its object pointer, not the address of the
-		// managed ref, so reassigning the ref inside native code is never seen by the caller.
-		ptr[1] = (void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(a);
+		// The display-class argument is passed as a pointer to its data in the box, not the
+		// address of the managed ref, so reassigning the ref inside native code is never seen by
+		// the caller.
+		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 		// The instance goes in the separate this slot, not in the argument array; the exception
 		// pointer is filled in only if native code throws.
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(FloorStructure.NativeMethodInfoPtr_Method_Private_Void_BeamStructure_byref___c__DisplayClass63_0_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
