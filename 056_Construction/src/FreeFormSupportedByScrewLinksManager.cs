@@ -567,7 +567,7 @@ public class FreeFormSupportedByScrewLinksManager : SingletonBehaviour<FreeFormS
 	public unsafe static bool CanDeserializeClientBlob(ref ClientBlobReadyContext context)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr exception;
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CanDeserializeClientBlob, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -581,7 +581,7 @@ public class FreeFormSupportedByScrewLinksManager : SingletonBehaviour<FreeFormS
 	public unsafe static void ApplyClientBlob(ref ClientBlobDeserializeContext context)
 	{
 		IntPtr* ptr = stackalloc IntPtr[1];
-		*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
+		*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr exception;
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ApplyClientBlob, IntPtr.Zero, (void**)ptr, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
