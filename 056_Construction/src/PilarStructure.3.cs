@@ -73,9 +73,9 @@ namespace Construction
             // One stack slot per native argument; the array lives only for this call and must
             // match the native method's parameter count.
             IntPtr* args = stackalloc IntPtr[1];
-            // The display class is passed as its native object pointer; a null display class
-            // throws here before any native call is made.
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            // The display class is passed as a pointer to its data in the native box; a null
+            // display class throws here before any native call is made.
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass69_0_0, instance, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -87,7 +87,7 @@ namespace Construction
             IntPtr instance = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Private_Void_byref___c__DisplayClass69_0_1, instance, (void**)args, out exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
@@ -98,7 +98,7 @@ namespace Construction
         {
             IntPtr exception;
             IntPtr* args = stackalloc IntPtr[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
             // The method is static, so IntPtr.Zero is passed as the instance and only the display
             // class travels in the argument array.
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Vector3_byref___c__DisplayClass75_0_0, IntPtr.Zero, (void**)args, out exception);
