@@ -257,7 +257,7 @@ namespace Construction
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 			// Static native method: the instance pointer is passed as zero.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlaceCornerRampAndStairsStructureModule.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass4_0_PDM_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -269,7 +269,7 @@ namespace Construction
 		{
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+			*ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 			// This is the second helper over the same closure type, with a different native body;
 			// only the trailing index separates the two.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlaceCornerRampAndStairsStructureModule.NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass4_0_PDM_1, (IntPtr)0, (void**)ptr, out intPtr);
@@ -283,7 +283,7 @@ namespace Construction
 			IntPtr intPtr;
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(beam);
-			ptr[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+			ptr[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(PlaceCornerRampAndStairsStructureModule.NativeMethodInfoPtr_Method_Internal_Static_Boolean_BeamStructure_byref___c__DisplayClass14_0_PDM_0, (IntPtr)0, (void**)ptr, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result is unboxed as bool, matching the Boolean return of the native predicate.
