@@ -53,7 +53,7 @@ namespace Construction
             __args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)forwardSupport);
             // The closure is passed by address, so it must be non-null; the NotNull conversion
             // throws here rather than handing a null slot to native code.
-            __args[1] = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)displayClass);
+            __args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)displayClass));
             var __exception_ptr = default(IntPtr);
             var __retval = IL2CPP.il2cpp_runtime_invoke(PlaceCornerRampAndStairsStructureModule.NativeMethodInfoPtr_Method_Internal_Static_BeamStructure_BeamStructure_byref___c__DisplayClass14_0_PDM_0, IntPtr.Zero, (void**)__args, out __exception_ptr);
             Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
