@@ -242,7 +242,7 @@ namespace Construction
 		public static unsafe bool Method_Internal_Static_Boolean_byref___c__DisplayClass13_0_0(ref PlacePresetTarpModule.__c__DisplayClass13_0 locals)
 		{
 			nint* args = stackalloc nint[1];
-			args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(locals);
+			args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(locals));
 			nint result = InvokeNative(NativeMethodInfoPtr_Method_Internal_Static_Boolean_byref___c__DisplayClass13_0_0, 0, (void**)args);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
 		}
