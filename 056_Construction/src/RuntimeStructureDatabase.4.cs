@@ -341,21 +341,21 @@ namespace Construction
 		}
 
 		/// <summary>
-		/// Static helper that takes a GameObject and a closure by reference. Only the closure's
-		/// native pointer is passed, so native changes to the closure's fields are seen through
-		/// that same object, while the managed `ref` variable itself is never reassigned.
+		/// Static helper that takes a GameObject and a closure by reference. Only a pointer to the
+		/// closure's data in its native box is passed, so native changes to the closure's fields are
+		/// seen through that same box, while the managed `ref` variable itself is never reassigned.
 		/// </summary>
 		[CallerCount(1)]
 		[CachedScanResults(RefRangeStart = 750082, RefRangeEnd = 750083, XrefRangeStart = 750048, XrefRangeEnd = 750082, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		public unsafe static void Method_Internal_Static_Void_GameObject_byref___c__DisplayClass147_0_0(GameObject go, ref RuntimeStructureDatabase.__c__DisplayClass147_0 closure)
 		{
 			IntPtr ex;
-			// Slot 0 holds the GameObject and slot 1 holds the closure object; each slot is
+			// Slot 0 holds the GameObject and slot 1 a pointer to the closure's data; each slot is
 			// IntPtr.Size wide. Unlike `go`, the closure goes through the NotNull conversion, so
 			// it has to carry a live native object.
 			IntPtr* ptr = stackalloc IntPtr[2];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(go);
-			*(IntPtr*)((ulong)ptr + (ulong)(IntPtr.Size)) = IL2CPP.Il2CppObjectBaseToPtrNotNull(closure);
+			*(IntPtr*)((ulong)ptr + (ulong)(IntPtr.Size)) = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(closure));
 			IL2CPP.il2cpp_runtime_invoke(RuntimeStructureDatabase.NativeMethodInfoPtr_Method_Internal_Static_Void_GameObject_byref___c__DisplayClass147_0_0, IntPtr.Zero, (void**)ptr, out ex);
 			Il2CppException.RaiseExceptionIfNecessary(ex);
 		}
