@@ -273,7 +273,7 @@ namespace Construction
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr;
 			IntPtr* intPtr2 = stackalloc IntPtr[1];
-			*intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass);
+			*intPtr2 = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(displayClass));
 			IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(ScrewRaftStructureWireConnector.NativeMethodInfoPtr_Method_Private_Vector3_byref___c__DisplayClass15_0_PDM_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native call returns a boxed Vector3, so the result is unboxed and copied out by
