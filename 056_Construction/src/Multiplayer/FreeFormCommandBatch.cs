@@ -129,9 +129,9 @@ public class FreeFormCommandBatch : SingletonBehaviour<FreeFormCommandBatch>
 	[Il2CppInterop.Common.Attributes.CallerCount(1)]
 	public unsafe static void Method_Internal_Static_Void_byref___c__DisplayClass6_0_0(ref __c__DisplayClass6_0 closure)
 	{
-		// The closure is passed by its native pointer and must not be null, since the NotNull
-		// conversion throws first.
-		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)closure) };
+		// The closure is passed by a pointer to its data in the native box and must not be null,
+		// since the NotNull conversion throws first.
+		IntPtr* ptr = stackalloc IntPtr[1] { IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)closure)) };
 		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Static_Void_byref___c__DisplayClass6_0_0, IntPtr.Zero, (void**)ptr, out var exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}
