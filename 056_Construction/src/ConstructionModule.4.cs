@@ -35,66 +35,66 @@ namespace Construction
 
             /// <summary>
             /// Four events share the name ForeachProfile. The Action1 and Func2 suffixes name
-            /// different overloads, but all four resolve the method by name only.
+            /// different overloads, and each event looks its overload up by parameter types.
             /// </summary>
             public static event hook_ForeachProfile_Action1_int ForeachProfile_Action1_int
             {
                 add
                 {
                     // A postfix runs after the game method has returned.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile", new Type[] { typeof(Il2CppSystem.Action<ModuleProfile>), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile", new Type[] { typeof(Il2CppSystem.Action<ModuleProfile>), typeof(int) }), value);
                 }
             }
 
             /// <summary>
-            /// This is the prefix partner of the Action1 postfix above. Both attach to whatever
-            /// method the name lookup returns.
+            /// This is the prefix partner of the Action1 postfix above. Both attach to the
+            /// overload taking an Action of ModuleProfile and an int.
             /// </summary>
             public static event hook_ForeachProfile_Action1_intPrefix ForeachProfile_Action1_intPrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile", new Type[] { typeof(Il2CppSystem.Action<ModuleProfile>), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile", new Type[] { typeof(Il2CppSystem.Action<ModuleProfile>), typeof(int) }), value);
                 }
             }
 
             /// <summary>
-            /// This is the Func2 postfix. Its add and remove bodies are the same as the Action1
-            /// event apart from the delegate type.
+            /// This is the Func2 postfix. It looks up the overload taking a Func of ModuleProfile
+            /// and Loop and an int.
             /// </summary>
             public static event hook_ForeachProfile_Func2_int ForeachProfile_Func2_int
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile", new Type[] { typeof(Il2CppSystem.Func<ModuleProfile, Loop>), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile", new Type[] { typeof(Il2CppSystem.Func<ModuleProfile, Loop>), typeof(int) }), value);
                 }
             }
 
             /// <summary>
             /// This is the Func2 prefix. It attaches before the game method through the same
-            /// name-only lookup.
+            /// typed lookup.
             /// </summary>
             public static event hook_ForeachProfile_Func2_intPrefix ForeachProfile_Func2_intPrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile", new Type[] { typeof(Il2CppSystem.Func<ModuleProfile, Loop>), typeof(int) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionModule), "ForeachProfile", new Type[] { typeof(Il2CppSystem.Func<ModuleProfile, Loop>), typeof(int) }), value);
                 }
             }
 
