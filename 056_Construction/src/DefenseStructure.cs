@@ -23,8 +23,8 @@ namespace Construction
 				{
 					// AccessTools.Method is given the name and parameter types, so of the two
 					// AddElement overloads DefenseStructure declares, the Vector3 one receives the
-					// patch. The other AddElement events below pass only the name, which does not
-					// say which one receives theirs.
+					// patch. The AddElement_StructureElement events below pass their own types, so
+					// the single-argument overload receives theirs.
 					HookManager.AddPostfix(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement), typeof(Vector3) }, null), value);
 				}
 				remove
@@ -84,11 +84,11 @@ namespace Construction
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(DefenseStructure), "AddElement", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(DefenseStructure), "AddElement", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement) }, null), value);
 				}
 			}
 
@@ -96,11 +96,11 @@ namespace Construction
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(DefenseStructure), "AddElement", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(DefenseStructure), "AddElement", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(DefenseStructure), "AddElement", new Type[] { typeof(StructureElement) }, null), value);
 				}
 			}
 
