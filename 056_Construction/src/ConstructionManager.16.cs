@@ -162,7 +162,7 @@ public partial class ConstructionManager : MonoBehaviour
 			/// Hooks on PredictedSnapPointRepository, covering its lifecycle (Init, OnDestroy),
 			/// cache clearing, lookups, occlusion checks and snap point registration. The event and
 			/// delegate names below spell out the parameter list they are meant for; only the
-			/// RegisterSnapPoint and Vector3/Transform CheckOcclusionFree lookups also pass it.
+			/// RegisterSnapPoint and CheckOcclusionFree lookups also pass it.
 			/// </summary>
 			public static event hook_Init Init
 			{
@@ -310,31 +310,30 @@ public partial class ConstructionManager : MonoBehaviour
 				}
 			}
 			/// <summary>
-			/// The PredictedTarget CheckOcclusionFree events pass only the name "CheckOcclusionFree"
-			/// to AccessTools. Which overload they attach to is therefore decided by that name
-			/// lookup, not by the event's name. The Vector3/Transform events also pass their
-			/// parameter types.
+			/// The PredictedTarget CheckOcclusionFree events pass the name "CheckOcclusionFree" and
+			/// the PredictedTarget parameter type to AccessTools, so they attach to the overload the
+			/// event's name says. The Vector3/Transform events also pass their parameter types.
 			/// </summary>
 			public static event hook_CheckOcclusionFree_PredictedTarget CheckOcclusionFree_PredictedTarget
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree", new System.Type[] { typeof(PredictedTarget) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree", new System.Type[] { typeof(PredictedTarget) }), value);
 				}
 			}
 			public static event hook_CheckOcclusionFree_PredictedTargetPrefix CheckOcclusionFree_PredictedTargetPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree", new System.Type[] { typeof(PredictedTarget) }), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree"), value);
+					HookManager.Remove(AccessTools.Method(typeof(PredictedSnapPointRepository), "CheckOcclusionFree", new System.Type[] { typeof(PredictedTarget) }), value);
 				}
 			}
 			public static event hook_CheckOcclusionFree_Vector3_Transform CheckOcclusionFree_Vector3_Transform
