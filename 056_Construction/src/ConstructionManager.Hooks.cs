@@ -543,38 +543,38 @@ namespace Construction
             #region AddElementToStructure Structure IPlaceElementProfile
             /// <summary>
             /// The game has several AddElementToStructure overloads. This event pair passes the name
-            /// with null parameter types, so the parameter list in the event name does not narrow
-            /// its lookup. The other two pairs pass their parameter types.
+            /// with the Structure and IPlaceElementProfile parameter types from its event name, as
+            /// the other two pairs pass theirs.
             /// </summary>
             public static event hook_AddElementToStructure_Structure_IPlaceElementProfile AddElementToStructure_Structure_IPlaceElementProfile
             {
                 add
                 {
-                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.Structure), typeof(IPlaceElementProfile) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.Structure), typeof(IPlaceElementProfile) }, null), value);
                 }
             }
             /// <summary>
-            /// A prefix on the AddElementToStructure method found by the name-only lookup.
+            /// A prefix on the AddElementToStructure overload taking a Structure and an IPlaceElementProfile.
             /// </summary>
             public static event hook_AddElementToStructure_Structure_IPlaceElementProfilePrefix AddElementToStructure_Structure_IPlaceElementProfilePrefix
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.Structure), typeof(IPlaceElementProfile) }, null), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", null, null), value);
+                    HookManager.Remove(AccessTools.Method(typeof(ConstructionManager), "AddElementToStructure", new Type[] { typeof(Construction.Structure), typeof(IPlaceElementProfile) }, null), value);
                 }
             }
             #endregion AddElementToStructure Structure IPlaceElementProfile
             #region AddElementToStructure ITargetablePlacement Vector3 IPlaceElementProfile
             /// <summary>
-            /// The lookup passes this overload's parameter types, unlike the one in the event above.
+            /// The lookup passes this overload's parameter types, like the one in the event above.
             /// </summary>
             public static event hook_AddElementToStructure_ITargetablePlacement_Vector3_IPlaceElementProfile AddElementToStructure_ITargetablePlacement_Vector3_IPlaceElementProfile
             {
