@@ -119,30 +119,29 @@ namespace Construction
             {
                 add
                 {
-                    // This hook resolves its target by name alone; for an overloaded name like
-                    // Play, AccessTools.Method with no parameter types matches by name only and
-                    // can pick a different overload than the one the delegate's signature
-                    // describes.
+                    // This hook resolves its target by name and parameter types; for an overloaded
+                    // name like Play, passing the single Transform parameter picks the overload
+                    // the delegate's signature describes.
                     HookManager.AddPostfix(
-                        AccessTools.Method(typeof(AudioClipProfile), "Play", null, null),
+                        AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Transform) }),
                         value);
                 }
                 // Removal resolves the method the same way as adding, so the handler is detached
                 // from the same method it was attached to.
                 remove =>
                     HookManager.Remove(
-                        AccessTools.Method(typeof(AudioClipProfile), "Play"),
+                        AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Transform) }),
                         value);
             }
 
             public static event AudioClipProfile.Hooks.hook_Play_TransformPrefix Play_TransformPrefix
             {
                 add {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(AudioClipProfile), "Play"),
+                    HookManager.AddPrefix(AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Transform) }),
                         value);
                 }
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(AudioClipProfile), "Play"), value);
+                    AccessTools.Method(typeof(AudioClipProfile), "Play", new Type[] { typeof(Transform) }), value);
             }
 
             public static event AudioClipProfile.Hooks.hook_Play_Transform_bool Play_Transform_bool
