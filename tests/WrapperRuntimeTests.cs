@@ -190,6 +190,19 @@ public unsafe class WrapperRuntimeTests
     }
 
     [Fact]
+    public void ByRefStructArgumentReachesTheNativeMethodAsItsData()
+    {
+        var token = NativeRuntime.New<Sons.ConstructionBoltToken.CoopDelayedSwapFixerToken>();
+        var closure = NativeRuntime.New<Construction.DelayedSwapFixer.__c__DisplayClass7_0>();
+        // Native code finds a struct's field at its offset less the object header, from the struct's data.
+        var field = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Construction.DelayedSwapFixer.__c__DisplayClass7_0>.NativeClassPtr, "token");
+        long inData = IL2CPP.il2cpp_field_get_offset(field) - (IL2CPP.il2cpp_object_unbox(closure.Pointer) - closure.Pointer);
+        NativeRuntime.SetBody(typeof(Construction.DelayedSwapFixer), "Method", call => *(IntPtr*)((byte*)call.Args[0] + inData) = token.Pointer);
+        Construction.DelayedSwapFixer.Method_Internal_Static_Void_byref___c__DisplayClass7_0_PDM_0(ref closure);
+        Assert.Equal(token.Pointer, closure.token?.Pointer);
+    }
+
+    [Fact]
     public void BitField64ReadsAndWritesAllSixtyFourBits()
     {
         var field = new Unity.Collections.BitField64(0x8000_0000_0000_0001UL);
