@@ -147,7 +147,9 @@ namespace Construction
                 IntPtr* __args = stackalloc IntPtr[1];
                 // A null profile is passed as a zero pointer rather than rejected.
                 __args[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)profile);
-                Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlaceCornerRampAndStairsStructureModule.__c__DisplayClass12_0.NativeMethodInfoPtr__TryGetPredictedConvexCornerBeamSnapPointFromSupport_b__0_Internal_Void_ModuleProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)__args, out IntPtr _));
+                var __exception_ptr = default(IntPtr);
+                IL2CPP.il2cpp_runtime_invoke(PlaceCornerRampAndStairsStructureModule.__c__DisplayClass12_0.NativeMethodInfoPtr__TryGetPredictedConvexCornerBeamSnapPointFromSupport_b__0_Internal_Void_ModuleProfile_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)__args, out __exception_ptr);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             }
 
             static __c__DisplayClass12_0()
