@@ -38,7 +38,7 @@ public partial class SuperStructure
 		/// </summary>
 		public Vector3 CalcWorldCenterPos() => SuperStructure!.CalcWorldPosFromStruturrPos((Vector3)(To + From) / 2f);
 
-		public Vector3 CalcWorldBottomCenterPos() => CalcWorldCenterPos() + new Vector3(0, Scale.y / 2, 0);
+		public Vector3 CalcWorldBottomCenterPos() => CalcWorldCenterPos() - new Vector3(0, Scale.y / 2, 0);
 
 		public bool IsCoveredBy(Room otherRoom)
 		{
