@@ -134,7 +134,7 @@ public partial class Structure : MonoBehaviour
         // virtual, unlike its siblings.
         NativeMethodInfoPtr_TryGetStructureAtDir_Public_Boolean_Int32_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668419);
         NativeMethodInfoPtr_HasStructureAtDir_Public_Virtual_New_Boolean_Directions_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668420);
-        NativeMethodInfoPtr_HasStructureAtDir_Public_Virtual_New_Boolean_Directions_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668421);
+        NativeMethodInfoPtr_HasStructureAtDirNum = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668421);
         NativeMethodInfoPtr_GetStructureDir_Public_Virtual_Final_New_Directions_IStructure_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668422);
         NativeMethodInfoPtr_TryGetStructureDir_Public_Virtual_Final_New_Boolean_IStructure_byref_Directions_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668423);
         NativeMethodInfoPtr_TryGetStructureDirNum_Public_Virtual_Final_New_Boolean_IStructure_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668424);
