@@ -97,7 +97,23 @@ public partial class DebugUtils : MonoBehaviour
 
     private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_0;
 
-    public unsafe static DebugUtils _instance { get; set; }
+    public unsafe static DebugUtils _instance
+    {
+        get
+        {
+            IntPtr intPtr = IntPtr.Zero;
+            IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr__instance, &intPtr);
+            if (!(intPtr == IntPtr.Zero))
+            {
+                return new DebugUtils(intPtr);
+            }
+            return null;
+        }
+        set
+        {
+            IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr__instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+        }
+    }
 
     [CallerCount(0)]
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 818520, XrefRangeEnd = 818544, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
