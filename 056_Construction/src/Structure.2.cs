@@ -140,7 +140,7 @@ public partial class Structure : MonoBehaviour
         NativeMethodInfoPtr_TryGetStructureDirNum_Public_Virtual_Final_New_Boolean_IStructure_byref_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668424);
         NativeMethodInfoPtr_IsSupportedByAny_Public_Virtual_Final_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668425);
         NativeMethodInfoPtr_IsSupportingAny_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668426);
-        NativeMethodInfoPtr_IsSupportingAny_Public_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668427);
+        NativeMethodInfoPtr_SupportCheck = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668427);
         NativeMethodInfoPtr_TryGetFallbackSupport_Public_Virtual_New_Boolean_Directions_byref_IStructure_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668428);
         NativeMethodInfoPtr_IsSupportedBy_Public_Boolean_IStructure_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668429);
         // The extra byref Boolean is filled by the native method alongside the return value. The

@@ -69,7 +69,7 @@ public partial class WallStructure : Structure
         NativeMethodInfoPtr_TryGetStructureAtDir_Public_Boolean_WallDirections_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668873);
         NativeMethodInfoPtr_GetStructureAtDir_Public_T_WallDirections_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668874);
         NativeMethodInfoPtr_HasStructureAtDir_Public_Boolean_WallDirections_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668875);
-        NativeMethodInfoPtr_HasStructureAtDir_Public_Boolean_WallDirections_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668876);
+        NativeMethodInfoPtr_UnnamedMethod_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668876);
         NativeMethodInfoPtr_GetStructuralResistanceFactor_Public_Virtual_Single_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668877);
         NativeMethodInfoPtr_TryRepositionOnSupports_Public_Virtual_RepositionResults_ElementRepositionAnimationTool_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668878);
         NativeMethodInfoPtr_CalcMaxElements_Public_Virtual_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100668879);
