@@ -134,7 +134,8 @@ namespace Construction
                 // The wrapper object is allocated first by the chained constructor, then the
                 // native constructor runs on it; skipping this call leaves the closure's fields at
                 // their zeroed defaults.
-                Il2CppException.RaiseExceptionIfNecessary(Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlaceCornerRampAndStairsStructureModule.__c__DisplayClass12_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr _));
+                Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(PlaceCornerRampAndStairsStructureModule.__c__DisplayClass12_0.NativeMethodInfoPtr__ctor_Public_Void_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, out IntPtr __exception_ptr);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_ptr);
             }
 
             [Il2CppInterop.Common.Attributes.CallerCount(0)]

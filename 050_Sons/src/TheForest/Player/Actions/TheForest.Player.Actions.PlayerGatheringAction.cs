@@ -71,7 +71,8 @@ namespace TheForest.Player.Actions
 			IntPtr* param = null;
 			// Il2CppObjectBaseToPtrNotNull throws on a collected or null wrapper, so the call
 			// never reaches native code without a receiver.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_OnDestroy_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -83,7 +84,8 @@ namespace TheForest.Player.Actions
 			IntPtr* param = null;
 			// Runs the native OnItemActivated on this instance. Native exceptions surface as
 			// managed ones.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_OnItemActivated_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_OnItemActivated_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -112,7 +114,8 @@ namespace TheForest.Player.Actions
 			IntPtr* param = null;
 			// Runs the native ClearPlayerState. The value passed as the argument pointer is null
 			// because the method has no parameters.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_ClearPlayerState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_ClearPlayerState_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -127,7 +130,8 @@ namespace TheForest.Player.Actions
 			// The argument uses Il2CppObjectBaseToPtr, not the NotNull form, so a null
 			// heldInstance is passed as a zero pointer. Only the receiver is required to be
 			// non-null.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_DestroyHeldInstance_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_DestroyHeldInstance_Private_Void_GameObject_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -138,7 +142,8 @@ namespace TheForest.Player.Actions
 			IntPtr intPtr;
 			IntPtr* param = null;
 			// Runs the native DestroyAllHeldInstances with no arguments.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_DestroyAllHeldInstances_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_DestroyAllHeldInstances_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -150,7 +155,8 @@ namespace TheForest.Player.Actions
 			IntPtr* param = null;
 			// Calling this runs the native per-frame logic once more. It does not replace the
 			// engine's own call.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_Update_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(1)]
@@ -161,7 +167,8 @@ namespace TheForest.Player.Actions
 			IntPtr intPtr;
 			IntPtr* param = null;
 			// Runs the native UpdateHeldAnimator with no arguments.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_UpdateHeldAnimator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_UpdateHeldAnimator_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -171,7 +178,8 @@ namespace TheForest.Player.Actions
 			IntPtr intPtr;
 			IntPtr* param = null;
 			// Runs the native TriggerDisableItem with no arguments.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_TriggerDisableItem_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr_TriggerDisableItem_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -185,7 +193,8 @@ namespace TheForest.Player.Actions
 			// The chained constructor has already allocated a fresh native object. This line then
 			// runs the native constructor on that object, so fields hold their native defaults
 			// afterwards.
-			Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+			IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 		/// <summary>
 		/// Resolves the native class and every field and method handle once per process. Everything
@@ -537,7 +546,8 @@ namespace TheForest.Player.Actions
 				IntPtr* param = null;
 				// Invoke runs the native delegate. An exception thrown by any handler surfaces
 				// here as a managed exception.
-				Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(OnGatheringComplete.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+				IL2CPP.il2cpp_runtime_invoke(OnGatheringComplete.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -646,7 +656,8 @@ namespace TheForest.Player.Actions
 				IntPtr intPtr;
 				IntPtr* param = null;
 				// Runs the native Dispose on the iterator.
-				Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction._GatheringRoutine_d__26.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+				IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction._GatheringRoutine_d__26.NativeMethodInfoPtr_System_IDisposable_Dispose_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 
 			[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -690,7 +701,8 @@ namespace TheForest.Player.Actions
 				IntPtr intPtr;
 				IntPtr* param = null;
 				// Runs the native Reset on the iterator.
-				Il2CppException.RaiseExceptionIfNecessary(IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction._GatheringRoutine_d__26.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr));
+				IL2CPP.il2cpp_runtime_invoke(PlayerGatheringAction._GatheringRoutine_d__26.NativeMethodInfoPtr_System_Collections_IEnumerator_Reset_Private_Virtual_Final_New_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, out intPtr);
+				Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			}
 			public unsafe Il2CppSystem.Object System_Collections_IEnumerator_Current
 			{
