@@ -23,9 +23,8 @@ public partial class FloorStructure : Structure
 		// data; the order must match the native signature.
 		void** ptr = stackalloc void*[checked(unchecked(2) * sizeof(void*))];
 		*ptr = IL2CPP.Il2CppObjectBaseToPtr(beam).ToPointer();
-		// The display-class argument is passed as a pointer to its data in the box, not the
-		// address of the managed ref, so reassigning the ref inside native code is never seen by
-		// the caller.
+		// The display-class argument is passed as a pointer to its data in the box, so what
+		// native code writes through the ref lands in the box that `a` wraps.
 		ptr[1] = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(a));
 		// The instance goes in the separate this slot, not in the argument array; the exception
 		// pointer is filled in only if native code throws.
