@@ -10,7 +10,19 @@ public partial class GreebleZone : UnityEngine.MonoBehaviour
     /// <summary>
     /// Static, so one value is shared by every zone.
     /// </summary>
-    public static string PreviewSpawnedInstanceTag { get; set; }
+    public unsafe static string PreviewSpawnedInstanceTag
+    {
+        get
+        {
+            System.IntPtr value;
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_PreviewSpawnedInstanceTag, &value);
+            return Il2CppInterop.Runtime.IL2CPP.Il2CppStringToManaged(value);
+        }
+        set
+        {
+            Il2CppInterop.Runtime.IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_PreviewSpawnedInstanceTag, Il2CppInterop.Runtime.IL2CPP.ManagedStringToIl2Cpp(value).ToPointer());
+        }
+    }
 
     public bool _currentlyVisible { get; set; }
 
