@@ -51,6 +51,11 @@ public unsafe class WrapperRuntimeTests
         IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<LastUpdatePriorities>.NativeClassPtr, "UiManager"), &value);
         Assert.Equal(42, LastUpdatePriorities.UiManager);
         Assert.Equal(0, LastUpdatePriorities.RaftController);
+
+        var utils = NativeRuntime.New<Construction.Utils.DebugUtils>();
+        IntPtr instance = utils.Pointer;
+        IL2CPP.il2cpp_field_static_set_value(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Construction.Utils.DebugUtils>.NativeClassPtr, "_instance"), (void*)instance);
+        Assert.Equal(instance, Construction.Utils.DebugUtils._instance.Pointer);
     }
 
     [Fact]
@@ -83,6 +88,10 @@ public unsafe class WrapperRuntimeTests
         var camera = NativeRuntime.New<Camera>();
         var e = Assert.Throws<Il2CppException>(() => camera.farClipPlane);
         Assert.Contains("no far plane", e.Message);
+
+        NativeRuntime.SetBody(typeof(TheForest.Player.Actions.PlayerGatheringAction), "TriggerDisableItem", call => throw new InvalidOperationException("no item"));
+        var action = NativeRuntime.New<TheForest.Player.Actions.PlayerGatheringAction>();
+        Assert.Contains("no item", Assert.Throws<Il2CppException>(() => action.TriggerDisableItem()).Message);
     }
 
     [Fact]
