@@ -389,13 +389,13 @@ public class EnvironmentCleanupManager : MonoBehaviour
 		{
 			add
 			{
-				// The method is found by name alone, with no parameter types, so which overload
-				// gets patched depends on AccessTools.
-				HookManager.AddPostfix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
+				// The method is found by name and parameter types, so the StructureElement and
+				// Vector3 variants each patch their own overload.
+				HookManager.AddPostfix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", new Type[] { typeof(StructureElement) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", new Type[] { typeof(StructureElement) }, null), value);
 			}
 		}
 
@@ -403,11 +403,11 @@ public class EnvironmentCleanupManager : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", new Type[] { typeof(StructureElement) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(EnvironmentCleanupManager), "CleanupVegetation", new Type[] { typeof(StructureElement) }, null), value);
 			}
 		}
 

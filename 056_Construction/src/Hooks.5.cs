@@ -172,14 +172,13 @@ namespace Construction
             {
                 add
                 {
-                    // AddElement is overloaded, and lookup by name alone does not pick between the
-                    // one-argument and the Vector3 overload, so this and the Vector3 events may
-                    // target the same method.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(RockFloorStructure), "AddElement"), value);
+                    // AddElement is overloaded, so the parameter types select the one-argument
+                    // overload here rather than the Vector3 one.
+                    HookManager.AddPostfix(AccessTools.Method(typeof(RockFloorStructure), "AddElement", new Type[] { typeof(StructureElement) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RockFloorStructure), "AddElement"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RockFloorStructure), "AddElement", new Type[] { typeof(StructureElement) }), value);
                 }
             }
 
@@ -187,11 +186,11 @@ namespace Construction
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(RockFloorStructure), "AddElement"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(RockFloorStructure), "AddElement", new Type[] { typeof(StructureElement) }), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RockFloorStructure), "AddElement"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RockFloorStructure), "AddElement", new Type[] { typeof(StructureElement) }), value);
                 }
             }
 

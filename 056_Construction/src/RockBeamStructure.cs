@@ -497,13 +497,13 @@ namespace Construction
             {
                 add
                 {
-                    // Only the method name is given, with no parameter types, to pick the
-                    // AddElement target.
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", null, null), value);
+                    // The method name and its parameter types together pick the AddElement
+                    // target.
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", new Type[] { typeof(StructureElement) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", new Type[] { typeof(StructureElement) }, null), value);
                 }
             }
 
@@ -511,11 +511,11 @@ namespace Construction
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", new Type[] { typeof(StructureElement) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RockBeamStructure), "AddElement", new Type[] { typeof(StructureElement) }, null), value);
                 }
             }
 

@@ -430,12 +430,12 @@ public class RockPilarStructure : PilarStructure
 		{
 			add
 			{
-				// The lookup here passes only a name and no parameter types.
-				HookManager.AddPostfix(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", null, null), value);
+				// The lookup here passes the name and the single-element overload's parameter types.
+				HookManager.AddPostfix(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", new Type[] { typeof(StructureElement) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", new Type[] { typeof(StructureElement) }, null), value);
 			}
 		}
 
@@ -443,11 +443,11 @@ public class RockPilarStructure : PilarStructure
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", new Type[] { typeof(StructureElement) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(RockPilarStructure), "CalcElementPosition", new Type[] { typeof(StructureElement) }, null), value);
 			}
 		}
 

@@ -312,19 +312,19 @@ public partial class GameSetupManager : SingletonBehaviour<GameSetupManager>
         }
 
         /// <summary>
-        /// String variant, the last of the four SetupCallbackAndRun pairs. Its lookup passes only the
-        /// method name; the StringAction overload is the only one written here, so it is the one found.
+        /// String variant, the last of the four SetupCallbackAndRun pairs, looked up by its own
+        /// parameter types (string, StringAction, string, List1).
         /// </summary>
         public static event hook_SetupCallbackAndRun_string_StringAction_string_List1 SetupCallbackAndRun_string_StringAction_string_List1
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
         }
 
         public static event hook_SetupCallbackAndRun_string_StringAction_string_List1Prefix SetupCallbackAndRun_string_StringAction_string_List1Prefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun)), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), nameof(GameSetupManager.SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }, null), value);
         }
     }
 }
