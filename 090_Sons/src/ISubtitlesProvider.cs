@@ -153,9 +153,9 @@ public class ISubtitlesProvider : Il2CppObjectBase
 	private static readonly IntPtr NativeMethodInfoPtr_GetObject_Public_Abstract_Virtual_New_Object_0;
 
 	/// <summary>
-	/// The native GetMaxDistance takes a by-ref float and returns a bool; no managed wrapper calls
-	/// it here, so it can only be reached through the GetMaxDistance and GetMaxDistancePrefix
-	/// hooks.
+	/// The native GetMaxDistance takes a by-ref float and returns a bool; the managed GetMaxDistance
+	/// wrapper below calls it and is the method patched by the GetMaxDistance and
+	/// GetMaxDistancePrefix hooks.
 	/// </summary>
 	private static readonly IntPtr NativeMethodInfoPtr_GetMaxDistance_Public_Abstract_Virtual_New_Boolean_byref_Single_0;
 
@@ -189,6 +189,19 @@ public class ISubtitlesProvider : Il2CppObjectBase
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		IntPtr value = intPtr;
 		return (intPtr == IntPtr.Zero) ? null : new UnityEngine.Object(value);
+	}
+
+	[CallerCount(0)]
+	public unsafe virtual bool GetMaxDistance(out float maxDistance)
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		maxDistance = 0f;
+		IntPtr* ptr = stackalloc IntPtr[1];
+		*ptr = (IntPtr)Unsafe.AsPointer(ref maxDistance);
+		IntPtr exc = default(IntPtr);
+		IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_GetMaxDistance_Public_Abstract_Virtual_New_Boolean_byref_Single_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+		Il2CppException.RaiseExceptionIfNecessary(exc);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
