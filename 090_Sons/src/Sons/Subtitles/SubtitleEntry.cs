@@ -63,7 +63,7 @@ namespace Sons.Subtitles
         /// </summary>
         static SubtitleEntry()
         {
-            Il2CppClassPointerStore<SubtitleEntry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Subtitles.dll", string.Empty, "SubtitleEntry");
+            Il2CppClassPointerStore<SubtitleEntry>.NativeClassPtr = IL2CPP.GetIl2CppClass("Sons.Subtitles.dll", "Sons.Subtitles", "SubtitleEntry");
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SubtitleEntry>.NativeClassPtr);
             NativeFieldInfoPtr_Text = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SubtitleEntry>.NativeClassPtr, "Text");
             NativeFieldInfoPtr_NormalizedStartTime = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<SubtitleEntry>.NativeClassPtr, "NormalizedStartTime");
