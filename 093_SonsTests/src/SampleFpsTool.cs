@@ -341,6 +341,8 @@ namespace Sons.Tests
 
 		public string GetSampleResultsCsv()
 		{
+			// The buffer is cleared on each call, so only this call's text appears in the output.
+			this._stringBuilderBuffer.Clear();
 			Il2CppSystem.Collections.Generic.List<SampleResult> sampleResults = this.GetSampleResults();
 			List<KeyValuePair<string, int>> bars = new List<KeyValuePair<string, int>>();
 			foreach (SampleResult sampleResult in sampleResults)
@@ -365,9 +367,6 @@ namespace Sons.Tests
 					else
 					{
 						stringBuilder.Append("*");
-						// _stringBuilderBuffer is never cleared, so text from earlier calls also
-						// appears in the output.
-						this._stringBuilderBuffer.Add(i.ToString());
 					}
 				}
 				// The bar is padded to 75 characters with ":" and then "-". A value of 75 or more
@@ -381,7 +380,6 @@ namespace Sons.Tests
 					else
 					{
 						stringBuilder.Append("-");
-						this._stringBuilderBuffer.Add(j.ToString());
 					}
 				}
 				stringBuilder.Append("|");
