@@ -240,10 +240,10 @@ namespace Sons.Subtitles
 		/// </summary>
 		static SubtitlesPlayerInterfaceReference()
 		{
-			// The lookup uses the assembly file name, an empty namespace and the class name. All
+			// The lookup uses the assembly file name, the namespace and the class name. All
 			// three must match the native class exactly, or every later lookup works from a zero
 			// class pointer.
-			Il2CppClassPointerStore<SubtitlesPlayerInterfaceReference>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.Subtitles.dll", "", "SubtitlesPlayerInterfaceReference");
+			Il2CppClassPointerStore<SubtitlesPlayerInterfaceReference>.NativeClassPtr = global::Il2CppInterop.Runtime.IL2CPP.GetIl2CppClass("Sons.Subtitles.dll", "Sons.Subtitles", "SubtitlesPlayerInterfaceReference");
 			// Initializing the class here means native statics such as Interfaces and the Global
 			// and cinema-screen references are set up before the getters read them.
 			global::Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<SubtitlesPlayerInterfaceReference>.NativeClassPtr);
