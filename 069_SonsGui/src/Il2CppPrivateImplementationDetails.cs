@@ -57,7 +57,7 @@ public unsafe sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
     }
 
     /// <summary>
-    /// Explicit layout with no fields; the native size is carried only by the type name.
+    /// Explicit layout with no fields; the native size is set through the layout size.
     /// </summary>
     [ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=2921")]
     [StructLayout(LayoutKind.Explicit, Size = 2921)]

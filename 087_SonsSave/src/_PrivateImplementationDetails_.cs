@@ -90,7 +90,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	}
 
 	/// <summary>
-	/// Opaque storage type with no declared fields; its size is only known on the native side.
+	/// Opaque storage type with no declared fields; the layout size matches the native size.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit, Size = 778)]
 	[ObfuscatedName("<PrivateImplementationDetails>/__StaticArrayInitTypeSize=778")]
