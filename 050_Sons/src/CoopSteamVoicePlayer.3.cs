@@ -305,13 +305,13 @@ public partial class CoopSteamVoicePlayer : MonoBehaviour
         }
         public static event hook_DumpChannels DumpChannels
         {
-            add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels"), value); }
-            remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels"), value); }
+            add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels", Type.EmptyTypes), value); }
+            remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels", Type.EmptyTypes), value); }
         }
         public static event hook_DumpChannelsPrefix DumpChannelsPrefix
         {
-            add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels"), value); }
-            remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels"), value); }
+            add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels", Type.EmptyTypes), value); }
+            remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), "DumpChannels", Type.EmptyTypes), value); }
         }
         public static event hook_DumpChannels_Nullable1_int_int DumpChannels_Nullable1_int_int
         {

@@ -124,19 +124,19 @@ public partial class CoopSteamVoicePlayer : MonoBehaviour
 
         public static event hook_UpdatePlayedAudioSamples UpdatePlayedAudioSamples
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), (Delegate)value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), Type.EmptyTypes), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), Type.EmptyTypes), (Delegate)value);
         }
 
         public static event hook_UpdatePlayedAudioSamplesPrefix UpdatePlayedAudioSamplesPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples)), (Delegate)value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), Type.EmptyTypes), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdatePlayedAudioSamples), Type.EmptyTypes), (Delegate)value);
         }
 
         /// <summary>
         /// This event and the one below look up UpdatePlayedAudioSamples by name and parameter
-        /// types, unlike the plain UpdatePlayedAudioSamples event. The Dictionary2 suffix therefore
+        /// types, like the plain UpdatePlayedAudioSamples event. The Dictionary2 suffix therefore
         /// picks its own overload here.
         /// </summary>
         public static event hook_UpdatePlayedAudioSamples_Dictionary2 UpdatePlayedAudioSamples_Dictionary2
@@ -193,19 +193,19 @@ public partial class CoopSteamVoicePlayer : MonoBehaviour
 
         public static event hook_UpdateFMODChannel3D UpdateFMODChannel3D
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D)), (Delegate)value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D), Type.EmptyTypes), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D), Type.EmptyTypes), (Delegate)value);
         }
 
         public static event hook_UpdateFMODChannel3DPrefix UpdateFMODChannel3DPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D)), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D)), (Delegate)value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D), Type.EmptyTypes), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(CoopSteamVoicePlayer), nameof(UpdateFMODChannel3D), Type.EmptyTypes), (Delegate)value);
         }
 
         /// <summary>
-        /// Unlike the plain UpdateFMODChannel3D pair, the lookup passes the FmodVoiceBuffer
-        /// parameter type, so that overload receives the patch.
+        /// Like the plain UpdateFMODChannel3D pair, the lookup passes its overload's parameter
+        /// type, FmodVoiceBuffer, so that overload receives the patch.
         /// </summary>
         public static event hook_UpdateFMODChannel3D_FmodVoiceBuffer UpdateFMODChannel3D_FmodVoiceBuffer
         {

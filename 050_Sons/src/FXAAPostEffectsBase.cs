@@ -96,11 +96,11 @@ public class FXAAPostEffectsBase : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -108,11 +108,11 @@ public class FXAAPostEffectsBase : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(FXAAPostEffectsBase), "CheckSupport", Type.EmptyTypes, null), value);
 			}
 		}
 

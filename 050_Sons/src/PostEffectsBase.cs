@@ -123,8 +123,8 @@ public class PostEffectsBase : MonoBehaviour
 
         public static event hook_CheckSupport CheckSupport
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", Type.EmptyTypes), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", Type.EmptyTypes), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -132,15 +132,15 @@ public class PostEffectsBase : MonoBehaviour
 
         public static event hook_CheckSupportPrefix CheckSupportPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", Type.EmptyTypes), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PostEffectsBase), "CheckSupport", Type.EmptyTypes), value);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_CheckSupport_bool(PostEffectsBase self, bool needDepth);
 
         /// <summary>
-        /// Resolved by name and the bool parameter type, unlike the parameterless CheckSupport
+        /// Resolved by name and the bool parameter type, like the parameterless CheckSupport
         /// hooks, so it attaches to CheckSupport(bool).
         /// </summary>
         public static event hook_CheckSupport_bool CheckSupport_bool

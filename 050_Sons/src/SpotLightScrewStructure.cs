@@ -167,15 +167,14 @@ public class SpotLightScrewStructure : ScrewStructureBase<IElectricDeviceScrewSt
 		{
 			add
 			{
-				// The overload is not narrowed by parameter types here, so which native
-				// OnVectorBufferChangedClient gets the hook depends on how the name lookup
-				// resolves the two overloads.
-				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", null, null);
+				// The lookup passes this overload's parameter types, so the hook attaches to the
+				// IState, string, ArrayIndices OnVectorBufferChangedClient.
+				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", new Type[] { typeof(Bolt.IState), typeof(string), typeof(Bolt.ArrayIndices) }, null);
 				HookManager.AddPostfix(method, value);
 			}
 			remove
 			{
-				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", null, null);
+				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", new Type[] { typeof(Bolt.IState), typeof(string), typeof(Bolt.ArrayIndices) }, null);
 				HookManager.Remove(method, value);
 			}
 		}
@@ -184,12 +183,12 @@ public class SpotLightScrewStructure : ScrewStructureBase<IElectricDeviceScrewSt
 		{
 			add
 			{
-				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", null, null);
+				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", new Type[] { typeof(Bolt.IState), typeof(string), typeof(Bolt.ArrayIndices) }, null);
 				HookManager.AddPrefix(method, value);
 			}
 			remove
 			{
-				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", null, null);
+				MethodBase method = AccessTools.Method(typeof(SpotLightScrewStructure), "OnVectorBufferChangedClient", new Type[] { typeof(Bolt.IState), typeof(string), typeof(Bolt.ArrayIndices) }, null);
 				HookManager.Remove(method, value);
 			}
 		}

@@ -16,13 +16,13 @@ public partial class Condition : Il2CppSystem.Object {
         /// Fires after PassesByPlayer returns.
         /// </summary>
         public static event hook_PassesByPlayer_VailActor_Object PassesByPlayer_VailActor_Object {
-            // Passing null as the parameter types makes AccessTools look the method up by name
-            // alone. The delegate's parameters must still fit the one method it finds.
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), null), value);
+            // Passing the parameter types makes AccessTools pick the (VailActor, Object) overload.
+            // The delegate's parameters must still fit that method.
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), new Type[] { typeof(Sons.Ai.Vail.VailActor), typeof(Il2CppSystem.Object) }), value);
             // Removal looks up the same method and passes the handler to HookManager.
             // Unsubscribing therefore needs a delegate equal to the one that was added; a fresh
             // lambda with the same body will not match.
-            remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), null), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), new Type[] { typeof(Sons.Ai.Vail.VailActor), typeof(Il2CppSystem.Object) }), value);
         }
         /// <summary>
         /// Fires before PassesByPlayer runs.
@@ -30,8 +30,8 @@ public partial class Condition : Il2CppSystem.Object {
         public static event hook_PassesByPlayer_VailActor_ObjectPrefix PassesByPlayer_VailActor_ObjectPrefix {
             // The prefix and the postfix of one check resolve the same method. Only the
             // HookManager call (AddPrefix or AddPostfix) decides when the handler runs.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), null), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), new Type[] { typeof(Sons.Ai.Vail.VailActor), typeof(Il2CppSystem.Object) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByPlayer), new Type[] { typeof(Sons.Ai.Vail.VailActor), typeof(Il2CppSystem.Object) }), value);
         }
 
         // ============================================================================================================================================
@@ -41,15 +41,15 @@ public partial class Condition : Il2CppSystem.Object {
         /// The postfix for PassesByMutant can overwrite the check's outcome through the ref result.
         /// </summary>
         public static event hook_PassesByMutant_VailActor_Object PassesByMutant_VailActor_Object {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), null), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), new Type[] { typeof(Sons.Ai.Vail.VailActor), typeof(Il2CppSystem.Object) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), new Type[] { typeof(Sons.Ai.Vail.VailActor), typeof(Il2CppSystem.Object) }), value);
         }
         /// <summary>
         /// The prefix for PassesByMutant can replace the actor before the check reads it.
         /// </summary>
         public static event hook_PassesByMutant_VailActor_ObjectPrefix PassesByMutant_VailActor_ObjectPrefix {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), null), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), null), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), new Type[] { typeof(Sons.Ai.Vail.VailActor), typeof(Il2CppSystem.Object) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(Condition), nameof(PassesByMutant), new Type[] { typeof(Sons.Ai.Vail.VailActor), typeof(Il2CppSystem.Object) }), value);
         }
 
         // ============================================================================================================================================

@@ -1320,15 +1320,15 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Circle(HelicopterMover self);
         /// <summary>
-        /// The method is located by name only, and Circle has two overloads. Which one is patched
-        /// depends on how AccessTools resolves that name.
+        /// Locates Circle by name and an empty parameter list, so this event targets the
+        /// parameterless overload.
         /// </summary>
         public static event hook_Circle Circle
         {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Circle)), value);
+                                                            nameof(HelicopterMover.Circle), Type.EmptyTypes), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Circle)), value);
+                                                            nameof(HelicopterMover.Circle), Type.EmptyTypes), value);
         }
         /// <summary>
         /// <para>Safe managed delegate for the CirclePrefix hook.</para>
@@ -1338,14 +1338,14 @@ public partial class HelicopterMover : EntityEventListener<IChopperActorState>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_CirclePrefix(HelicopterMover self);
         /// <summary>
-        /// Prefix on the same name-based Circle lookup. Returning false skips the patched method.
+        /// Prefix on the parameterless Circle overload. Returning false skips the patched method.
         /// </summary>
         public static event hook_CirclePrefix CirclePrefix
         {
             add => HookManager.AddPrefix(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Circle)), value);
+                                                            nameof(HelicopterMover.Circle), Type.EmptyTypes), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(HelicopterMover),
-                                                            nameof(HelicopterMover.Circle)), value);
+                                                            nameof(HelicopterMover.Circle), Type.EmptyTypes), value);
         }
         #endregion
 

@@ -250,8 +250,8 @@ public class MaterialVariationSetter : Il2CppSystem.Object
 
         /// <summary>
         /// This event looks up ApplyMaterial by name and parameter types. The one for the instance
-        /// ApplyMaterial passes the name only, so it relies on the hook manager resolving that name
-        /// to the intended overload.
+        /// ApplyMaterial passes an empty parameter list, so it attaches to the parameterless
+        /// overload.
         /// </summary>
         public static event hook_ApplyMaterial_Renderer_int_Material ApplyMaterial_Renderer_int_Material
         {
@@ -289,11 +289,11 @@ public class MaterialVariationSetter : Il2CppSystem.Object
             {
                 // Postfix runs after the instance ApplyMaterial has finished, so the renderer
                 // already carries the new material.
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial", Type.EmptyTypes), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial", Type.EmptyTypes), value);
             }
         }
 
@@ -306,11 +306,11 @@ public class MaterialVariationSetter : Il2CppSystem.Object
             {
                 // Prefix sees the setter before its material is applied and can stop the call
                 // through its return value.
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial", Type.EmptyTypes), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MaterialVariationSetter), "ApplyMaterial", Type.EmptyTypes), value);
             }
         }
 

@@ -48,8 +48,7 @@ public partial class VailActor : MonoBehaviour
 	{
 		/// <summary>
 		/// Most events here resolve their target with AccessTools.Method by name only, passing null
-		/// for both parameter types and generics. A name shared by several overloads therefore
-		/// reaches whichever single method that lookup returns. The events noted below pass their
+		/// for both parameter types and generics. The events on overloaded methods pass their
 		/// overload's parameter types instead.
 		/// </summary>
 		public static event hook_AnimStateParameters AnimStateParameters
@@ -241,17 +240,17 @@ public partial class VailActor : MonoBehaviour
 		}
 
 		/// <summary>
-		/// This event looks PlayAnimationState up by name only, unlike the int_float pair.
+		/// This event looks PlayAnimationState up with its parameter types, like the int_float pair.
 		/// </summary>
 		public static event hook_PlayAnimationState_AnimationParameter_AnimationParameter PlayAnimationState_AnimationParameter_AnimationParameter
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "PlayAnimationState", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "PlayAnimationState", new Type[] { typeof(Sons.Animation.Obmenix.AnimationParameter), typeof(Sons.Animation.Obmenix.AnimationParameter) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "PlayAnimationState", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "PlayAnimationState", new Type[] { typeof(Sons.Animation.Obmenix.AnimationParameter), typeof(Sons.Animation.Obmenix.AnimationParameter) }, null), (Delegate)value);
 			}
 		}
 
@@ -259,11 +258,11 @@ public partial class VailActor : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "PlayAnimationState", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "PlayAnimationState", new Type[] { typeof(Sons.Animation.Obmenix.AnimationParameter), typeof(Sons.Animation.Obmenix.AnimationParameter) }, null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "PlayAnimationState", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "PlayAnimationState", new Type[] { typeof(Sons.Animation.Obmenix.AnimationParameter), typeof(Sons.Animation.Obmenix.AnimationParameter) }, null), (Delegate)value);
 			}
 		}
 
@@ -531,11 +530,11 @@ public partial class VailActor : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", Type.EmptyTypes, null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", Type.EmptyTypes, null), (Delegate)value);
 			}
 		}
 
@@ -543,11 +542,11 @@ public partial class VailActor : MonoBehaviour
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", Type.EmptyTypes, null), (Delegate)value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", (Type[])null, (Type[])null), (Delegate)value);
+				HookManager.Remove(AccessTools.Method(typeof(VailActor), "IsAnimOverrideLayerActive", Type.EmptyTypes, null), (Delegate)value);
 			}
 		}
 

@@ -119,17 +119,17 @@ namespace Sons.Ai.Vail
                 remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "GetCurrentVariationId"), value);
             }
             /// <summary>
-            /// This lookup also resolves purely by name.
+            /// This lookup passes an empty type list, so it patches the parameterless overload.
             /// </summary>
             public static event hook_ApplySeedToChildren ApplySeedToChildren
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren", System.Type.EmptyTypes), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren", System.Type.EmptyTypes), value);
             }
             public static event hook_ApplySeedToChildrenPrefix ApplySeedToChildrenPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren", System.Type.EmptyTypes), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "ApplySeedToChildren", System.Type.EmptyTypes), value);
             }
             /// <summary>
             /// The name string here is the same as for the plain ApplySeedToChildren events, but

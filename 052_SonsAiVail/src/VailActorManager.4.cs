@@ -42,13 +42,13 @@ public partial class VailActorManager : MonoBehaviour
 		}
 		public static event hook_Initialize Initialize
 		{
-			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
+			add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActorManager), nameof(Initialize), Type.EmptyTypes), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize), Type.EmptyTypes), value);
 		}
 		public static event hook_InitializePrefix InitializePrefix
 		{
-			add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
-			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize)), value);
+			add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActorManager), nameof(Initialize), Type.EmptyTypes), value);
+			remove => HookManager.Remove(AccessTools.Method(typeof(VailActorManager), nameof(Initialize), Type.EmptyTypes), value);
 		}
 		/// <summary>
 		/// This event passes the GameObject parameter type in its lookup, so it attaches to the

@@ -359,18 +359,18 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         }
 
         /// <summary>
-        /// This looks GetCannibalAngerLevel up by name only, unlike the
+        /// This looks GetCannibalAngerLevel up by name and its empty parameter list, like the
         /// GetCannibalAngerLevel_int_float_int_int pair.
         /// </summary>
         public static event hook_GetCannibalAngerLevel GetCannibalAngerLevel
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel), System.Type.EmptyTypes),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel), System.Type.EmptyTypes),
                     value);
         }
 
@@ -378,18 +378,17 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel), System.Type.EmptyTypes),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalAngerLevel), System.Type.EmptyTypes),
                     value);
         }
 
         /// <summary>
         /// Like the anger-level events, the GetCannibalArmorLevel_int_float pair passes its
-        /// parameter types and the plain GetCannibalArmorLevel pair resolves its target by name
-        /// only.
+        /// parameter types and the plain GetCannibalArmorLevel pair its empty parameter list.
         /// </summary>
         public static event hook_GetCannibalArmorLevel_int_float GetCannibalArmorLevel_int_float
         {
@@ -417,17 +416,17 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 
         /// <summary>
         /// Subscribing this and GetCannibalArmorLevel_int_float adds two separate handlers, this
-        /// one through a name-only lookup. Each one must be removed through its own event.
+        /// one on the parameterless overload. Each one must be removed through its own event.
         /// </summary>
         public static event hook_GetCannibalArmorLevel GetCannibalArmorLevel
         {
             add =>
                 HookManager.AddPostfix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel), System.Type.EmptyTypes),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel), System.Type.EmptyTypes),
                     value);
         }
 
@@ -435,11 +434,11 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
         {
             add =>
                 HookManager.AddPrefix(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel), System.Type.EmptyTypes),
                     value);
             remove =>
                 HookManager.Remove(
-                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel)),
+                    AccessTools.Method(typeof(VailWorldSimulation), nameof(VailWorldSimulation.GetCannibalArmorLevel), System.Type.EmptyTypes),
                     value);
         }
 

@@ -1262,11 +1262,11 @@ public class DefensiveWallStructure : Structure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement"), value);
+				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }), value);
 			}
 		}
 
@@ -1274,11 +1274,11 @@ public class DefensiveWallStructure : Structure
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement"), value);
+				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }), value);
 			}
 		}
 
@@ -1382,11 +1382,11 @@ public class DefensiveWallStructure : Structure
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements", Type.EmptyTypes), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements"), value);
+				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements", Type.EmptyTypes), value);
 			}
 		}
 
@@ -1394,11 +1394,11 @@ public class DefensiveWallStructure : Structure
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements", Type.EmptyTypes), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements"), value);
+				HookManager.Remove(AccessTools.Method(typeof(DefensiveWallStructure), "CalcMaxElements", Type.EmptyTypes), value);
 			}
 		}
 

@@ -724,13 +724,13 @@ public class FireStructure : Structure
         {
             add
             {
-                // A name-only lookup, unlike the Vector3 event above, so this event attaches to
-                // whichever AddElement the name resolves to.
-                HookManager.AddPostfix(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
+                // Like the Vector3 event above, the lookup passes parameter types, so this event
+                // attaches to the one-argument AddElement.
+                HookManager.AddPostfix(AccessTools.Method(typeof(FireStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(FireStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }, null), value);
             }
         }
 
@@ -738,11 +738,11 @@ public class FireStructure : Structure
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(FireStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(FireStructure), "AddElement", null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(FireStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }, null), value);
             }
         }
 

@@ -449,19 +449,18 @@ public class RockWallStructure : WallStructure
 		}
 
 		/// <summary>
-		/// The one-argument AddElement event pair looks the method up by the bare name "AddElement".
-		/// The one-argument and Vector3 overloads share that name, so the name alone does not tell
-		/// them apart; the Vector3 pair also passes its parameter types.
+		/// Like the Vector3 pair, the one-argument AddElement event pair passes its parameter types,
+		/// so it attaches to the one-argument overload.
 		/// </summary>
 		public static event hook_AddElement_StructureElement AddElement_StructureElement
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(RockWallStructure), "AddElement"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(RockWallStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RockWallStructure), "AddElement"), value);
+				HookManager.Remove(AccessTools.Method(typeof(RockWallStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }), value);
 			}
 		}
 
@@ -469,11 +468,11 @@ public class RockWallStructure : WallStructure
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(RockWallStructure), "AddElement"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(RockWallStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RockWallStructure), "AddElement"), value);
+				HookManager.Remove(AccessTools.Method(typeof(RockWallStructure), "AddElement", new Type[] { typeof(Construction.StructureElement) }), value);
 			}
 		}
 

@@ -398,36 +398,35 @@ namespace Construction {
           }
 
           /// <summary>
-          /// The IStructure suffix appears only in the event name and the handler type. The lookup
-          /// passes only "IsSupportedBy".
+          /// The lookup passes "IsSupportedBy" and the IStructure parameter type.
           /// </summary>
           public static event hook_IsSupportedBy_IStructure IsSupportedBy_IStructure {
             add {
               HookManager.AddPostfix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportedBy)), value);
+                nameof(global::Construction.Structure.IsSupportedBy), new System.Type[] { typeof(Construction.IStructure) }), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportedBy)), value);
+                nameof(global::Construction.Structure.IsSupportedBy), new System.Type[] { typeof(Construction.IStructure) }), value);
             }
           }
 
           public static event hook_IsSupportedBy_IStructurePrefix IsSupportedBy_IStructurePrefix {
             add {
               HookManager.AddPrefix(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportedBy)), value);
+                nameof(global::Construction.Structure.IsSupportedBy), new System.Type[] { typeof(Construction.IStructure) }), value);
             }
 
             remove {
               HookManager.Remove(AccessTools.Method(typeof(Structure),
-                nameof(global::Construction.Structure.IsSupportedBy)), value);
+                nameof(global::Construction.Structure.IsSupportedBy), new System.Type[] { typeof(Construction.IStructure) }), value);
             }
           }
 
           /// <summary>
           /// This event and IsSupportedBy_IStructure pass the same string, "IsSupportedBy", to the
-          /// lookup. This one also passes the IStructure and ref bool parameter types.
+          /// lookup. This one passes the IStructure and ref bool parameter types.
           /// </summary>
           public static event hook_IsSupportedBy_IStructure_refBoolean IsSupportedBy_IStructure_refBoolean {
             add {

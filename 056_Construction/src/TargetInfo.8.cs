@@ -95,9 +95,9 @@ public partial class TargetInfo : global::Il2CppSystem.Object
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_Set_intPrefix(Structures self, int direction);
             /// <summary>
-            /// Every Set event below resolves the target by the name "Set" and its parameter type,
-            /// except Set_IStructure, which uses the name alone. The delegate type chosen by the
-            /// subscriber is what tells the handlers apart on the mod side.
+            /// Every Set event below resolves the target by the name "Set" and its parameter type.
+            /// The delegate type chosen by the subscriber is what tells the handlers apart on the
+            /// mod side.
             /// </summary>
             public static event hook_Set_TarpDirections Set_TarpDirections
             {
@@ -159,13 +159,13 @@ public partial class TargetInfo : global::Il2CppSystem.Object
             /// </summary>
             public static event hook_Set_IStructure Set_IStructure
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(Construction.IStructure) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(Construction.IStructure) }), value); }
             }
             public static event hook_Set_IStructurePrefix Set_IStructurePrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set"), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set"), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(Construction.IStructure) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(Structures), "Set", new Type[] { typeof(Construction.IStructure) }), value); }
             }
         }
         /// <summary>

@@ -52,7 +52,7 @@ public class Tweener : Il2CppSystem.Object
 
 		/// <summary>
 		/// This event looks the method up by the name "Start" and its TweenTypes and float
-		/// parameter types; Start looks it up by the name alone.
+		/// parameter types; Start passes an empty list, so it hooks the parameterless Start.
 		/// </summary>
 		public static event hook_Start_TweenTypes_float Start_TweenTypes_float
 		{
@@ -84,11 +84,11 @@ public class Tweener : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(Tweener), "Start"), value);
+				global::RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(Tweener), "Start", System.Type.EmptyTypes), value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(Tweener), "Start"), value);
+				global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(Tweener), "Start", System.Type.EmptyTypes), value);
 			}
 		}
 
@@ -96,11 +96,11 @@ public class Tweener : Il2CppSystem.Object
 		{
 			add
 			{
-				global::RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(Tweener), "Start"), value);
+				global::RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(Tweener), "Start", System.Type.EmptyTypes), value);
 			}
 			remove
 			{
-				global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(Tweener), "Start"), value);
+				global::RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(Tweener), "Start", System.Type.EmptyTypes), value);
 			}
 		}
 

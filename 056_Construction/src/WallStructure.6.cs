@@ -262,14 +262,14 @@ namespace Construction
 
             public static event hook_CalcMaxElements CalcMaxElements
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements)), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements), System.Type.EmptyTypes), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements), System.Type.EmptyTypes), value);
             }
 
             public static event hook_CalcMaxElementsPrefix CalcMaxElementsPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements)), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements)), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements), System.Type.EmptyTypes), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(WallStructure), nameof(CalcMaxElements), System.Type.EmptyTypes), value);
             }
 
             public static event hook_CalcMaxElements_StructureElement CalcMaxElements_StructureElement

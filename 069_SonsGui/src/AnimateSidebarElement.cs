@@ -431,14 +431,14 @@ public class AnimateSidebarElement : MonoBehaviour
 
 		public static event hook_SlideOut SlideOut
 		{
-			add => HookManager.AddPostfix((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", null, null), (global::System.Delegate)value);
-			remove => HookManager.Remove((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", null, null), (global::System.Delegate)value);
+			add => HookManager.AddPostfix((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", Type.EmptyTypes, null), (global::System.Delegate)value);
+			remove => HookManager.Remove((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", Type.EmptyTypes, null), (global::System.Delegate)value);
 		}
 
 		public static event hook_SlideOutPrefix SlideOutPrefix
 		{
-			add => HookManager.AddPrefix((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", null, null), (global::System.Delegate)value);
-			remove => HookManager.Remove((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", null, null), (global::System.Delegate)value);
+			add => HookManager.AddPrefix((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", Type.EmptyTypes, null), (global::System.Delegate)value);
+			remove => HookManager.Remove((global::System.Reflection.MethodBase)AccessTools.Method(typeof(AnimateSidebarElement), "SlideOut", Type.EmptyTypes, null), (global::System.Delegate)value);
 		}
 
 		public static event hook_SlideOutRoutine SlideOutRoutine

@@ -71,32 +71,31 @@ public partial class CoopLobbyBrowser : MonoBehaviour
         }
 
         /// <summary>
-        /// The lookup uses the string "JoinLobby" with no parameter types, so the CoopLobby event
-        /// pairs attach to whichever JoinLobby method it returns. The suffix in the event name
-        /// does not choose an overload; the ulong event pairs pass their parameter types.
+        /// The lookup passes the CoopLobby parameter type, so the CoopLobby event pairs attach to
+        /// the JoinLobby overload their name says, like the ulong event pairs.
         /// </summary>
         public static event hook_JoinLobby_CoopLobby JoinLobby_CoopLobby
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby) }), value);
             }
             remove
             {
                 // Removing here passes the same method as the add, so only the delegate decides
                 // which handler is detached.
-                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby) }), value);
             }
         }
         public static event hook_JoinLobby_CoopLobbyPrefix JoinLobby_CoopLobbyPrefix
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby) }), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby"), value);
+                HookManager.Remove(AccessTools.Method(typeof(CoopLobbyBrowser), "JoinLobby", new System.Type[] { typeof(Sons.Multiplayer.CoopLobby) }), value);
             }
         }
         /// <summary>

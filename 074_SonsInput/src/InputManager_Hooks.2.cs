@@ -26,13 +26,13 @@ public partial class InputManager : global::Valdalin.Types.SingletonBehaviour<In
         ///</summary>
         public static event hook_MatchesPrefixPrefix MatchesPrefixPrefix
         {
-            // Add and remove look the method up by its name alone, with no parameter types, so the
-            // pair always resolves the same way for a given name. A listener added here can only
+            // Add and remove look the method up by name and its (InputControl, string) parameter
+            // types, so the pair always resolves to that overload. A listener added here can only
             // be taken off by passing the same delegate instance to remove.
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "MatchesPrefix"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "MatchesPrefix", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl), typeof(string) }), value);
             // Removal uses the same lookup as add. Renaming the string in one accessor but not the
             // other leaves a listener that can never be removed.
-            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "MatchesPrefix"), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "MatchesPrefix", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl), typeof(string) }), value);
         }
         ///<summary>
         /// Adds or Removes a listener for the postfix of <c><see cref="InputManager.GetLookSensitivityY"/></c>

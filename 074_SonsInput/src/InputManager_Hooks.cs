@@ -114,10 +114,10 @@ public static partial class Hooks
     public static event hook_UnregisterActiveGamepadPrefix UnregisterActiveGamepadPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "UnregisterActiveGamepad"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "UnregisterActiveGamepad"), value); }
 
     /// <summary>Subscribe to InputManager.AnyInput as a <b>Postfix</b> hook.</summary>
-    public static event hook_AnyInput AnyInput { add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "AnyInput"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput"), value); }
+    public static event hook_AnyInput AnyInput { add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "AnyInput", System.Type.EmptyTypes), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput", System.Type.EmptyTypes), value); }
 
     /// <summary>Subscribe to InputManager.AnyInput as a <b>Prefix</b> hook.</summary>
-    public static event hook_AnyInputPrefix AnyInputPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "AnyInput"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput"), value); }
+    public static event hook_AnyInputPrefix AnyInputPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "AnyInput", System.Type.EmptyTypes), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput", System.Type.EmptyTypes), value); }
 
     /// <summary>Subscribe to InputManager.AnyInput as a <b>Postfix</b> hook.</summary>
     public static event hook_AnyInput_refInputControl_bool AnyInput_refInputControl_bool { add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "AnyInput", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl).MakeByRefType(), typeof(bool) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "AnyInput", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl).MakeByRefType(), typeof(bool) }), value); }
@@ -150,5 +150,5 @@ public static partial class Hooks
     public static event hook_IgnorePathsPrefix IgnorePathsPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(InputManager), "IgnorePaths"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "IgnorePaths"), value); }
 
     /// <summary>Subscribe to InputManager.MatchesPrefix as a <b>Postfix</b> hook.</summary>
-    public static event hook_MatchesPrefix MatchesPrefix { add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "MatchesPrefix"), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "MatchesPrefix"), value); }
+    public static event hook_MatchesPrefix MatchesPrefix { add => HookManager.AddPostfix(AccessTools.Method(typeof(InputManager), "MatchesPrefix", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl), typeof(string) }), value); remove => HookManager.Remove(AccessTools.Method(typeof(InputManager), "MatchesPrefix", new System.Type[] { typeof(UnityEngine.InputSystem.InputControl), typeof(string) }), value); }
 }}

@@ -240,20 +240,19 @@ public partial class InputSystem : MonoBehaviour
 			}
 
 			/// <summary>
-			/// Matches_Action looks up the name "Matches" with no parameter types, while
-			/// Matches_VRActionState and Matches_SampleActionType pass theirs. A handler's parameter
-			/// types must match the game method the Matches_Action lookup lands on, not just the
-			/// event name.
+			/// Matches_Action looks up the name "Matches" with its parameter types, like
+			/// Matches_VRActionState and Matches_SampleActionType, so each attaches to the overload
+			/// its name says.
 			/// </summary>
 			public static event hook_Matches_Action Matches_Action
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(Sons.Input.InputSystem.Action) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(Sons.Input.InputSystem.Action) }, null), value);
 				}
 			}
 
@@ -261,11 +260,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(Sons.Input.InputSystem.Action) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "Matches", new Type[] { typeof(Sons.Input.InputSystem.Action) }, null), value);
 				}
 			}
 

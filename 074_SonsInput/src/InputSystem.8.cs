@@ -250,8 +250,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_ClearInputBindingsSettings ClearInputBindingsSettings
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", null, null), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", System.Type.EmptyTypes, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", System.Type.EmptyTypes, null), value); }
             }
             #endregion
             #region Hooks_ClearInputBindingsSettingsPrefix
@@ -260,8 +260,8 @@ namespace Sons.Input
             /// </summary>
             public static event hook_ClearInputBindingsSettingsPrefix ClearInputBindingsSettingsPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", null, null), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", null, null), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", System.Type.EmptyTypes, null), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(InputSystem), "ClearInputBindingsSettings", System.Type.EmptyTypes, null), value); }
             }
             #endregion
             #region Hooks_GetAxisDown

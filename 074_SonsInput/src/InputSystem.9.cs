@@ -29,14 +29,14 @@ namespace Sons.Input
 				{
 					// The method is resolved again on every add rather than cached, so each
 					// subscription repeats the reflection lookup.
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetNewInputAction), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetNewInputAction), new System.Type[] { typeof(Sons.Input.InputSystem.Action) }), value);
 				}
 				// Removal goes through HookManager.Remove with the same resolved method and the
 				// same delegate, so a handler detaches only when the instance passed to -= is the
 				// one passed to +=. A fresh lambda with the same body does not match.
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetNewInputAction), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetNewInputAction), new System.Type[] { typeof(Sons.Input.InputSystem.Action) }), value);
 				}
 			}
 			/// <summary>
@@ -47,13 +47,13 @@ namespace Sons.Input
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetNewInputAction), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetNewInputAction), new System.Type[] { typeof(Sons.Input.InputSystem.Action) }), value);
 				}
 				// Prefix and postfix events share one Remove call. Which patch is dropped depends
 				// only on the delegate given, not on the event it was attached through.
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetNewInputAction), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetNewInputAction), new System.Type[] { typeof(Sons.Input.InputSystem.Action) }), value);
 				}
 			}
 			/// <summary>
@@ -86,29 +86,29 @@ namespace Sons.Input
 				}
 			}
 			/// <summary>
-			/// RegisterActionUpdate has several overloads. Both events for it resolve by name only,
-			/// so the delegate type names the intended overload but does not choose it.
+			/// RegisterActionUpdate has several overloads. Both events for it pass this overload's
+			/// parameter types, so they attach to the overload their name says.
 			/// </summary>
 			public static event hook_RegisterActionUpdate_Action_Action1_Action1_Action1_Action RegisterActionUpdate_Action_Action1_Action1_Action1_Action
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), new System.Type[] { typeof(Sons.Input.InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), new System.Type[] { typeof(Sons.Input.InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action) }), value);
 				}
 			}
 			public static event hook_RegisterActionUpdate_Action_Action1_Action1_Action1_ActionPrefix RegisterActionUpdate_Action_Action1_Action1_Action1_ActionPrefix
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), new System.Type[] { typeof(Sons.Input.InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(RegisterActionUpdate), new System.Type[] { typeof(Sons.Input.InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action) }), value);
 				}
 			}
 			/// <summary>
@@ -165,29 +165,29 @@ namespace Sons.Input
 				}
 			}
 			/// <summary>
-			/// UnregisterActionUpdate is looked up by name only, the same as its Register
-			/// counterpart.
+			/// UnregisterActionUpdate is looked up by name and parameter types, the same as its
+			/// Register counterpart.
 			/// </summary>
 			public static event hook_UnregisterActionUpdate_Action_Action1_Action1_Action1 UnregisterActionUpdate_Action_Action1_Action1_Action1
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), new System.Type[] { typeof(Sons.Input.InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), new System.Type[] { typeof(Sons.Input.InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>) }), value);
 				}
 			}
 			public static event hook_UnregisterActionUpdate_Action_Action1_Action1_Action1Prefix UnregisterActionUpdate_Action_Action1_Action1_Action1Prefix
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), new System.Type[] { typeof(Sons.Input.InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(UnregisterActionUpdate), new System.Type[] { typeof(Sons.Input.InputSystem.Action), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>), typeof(Il2CppSystem.Action<UnityEngine.InputSystem.InputAction.CallbackContext>) }), value);
 				}
 			}
 			/// <summary>
@@ -243,33 +243,33 @@ namespace Sons.Input
 				}
 			}
 			/// <summary>
-			/// GetTimeoutCompletionPercentage is looked up by name only here. The InputState_Action
-			/// events pass their parameter types.
+			/// GetTimeoutCompletionPercentage is looked up with the Action parameter type here, as
+			/// the InputState_Action events pass theirs.
 			/// </summary>
 			public static event hook_GetTimeoutCompletionPercentage_Action GetTimeoutCompletionPercentage_Action
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), null), value);
+					RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), new System.Type[] { typeof(Sons.Input.InputSystem.Action) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), new System.Type[] { typeof(Sons.Input.InputSystem.Action) }), value);
 				}
 			}
 			public static event hook_GetTimeoutCompletionPercentage_ActionPrefix GetTimeoutCompletionPercentage_ActionPrefix
 			{
 				add
 				{
-					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), null), value);
+					RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), new System.Type[] { typeof(Sons.Input.InputSystem.Action) }), value);
 				}
 				remove
 				{
-					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), null), value);
+					RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InputSystem), nameof(GetTimeoutCompletionPercentage), new System.Type[] { typeof(Sons.Input.InputSystem.Action) }), value);
 				}
 			}
 			/// <summary>
-			/// Unlike GetTimeoutCompletionPercentage_Action, this lookup passes the parameter types,
+			/// Like GetTimeoutCompletionPercentage_Action, this lookup passes the parameter types,
 			/// so the event reaches its own overload.
 			/// </summary>
 			public static event hook_GetTimeoutCompletionPercentage_InputState_Action GetTimeoutCompletionPercentage_InputState_Action

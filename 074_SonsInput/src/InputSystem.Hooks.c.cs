@@ -282,7 +282,7 @@ public partial class InputSystem
             public static event hook_Matches_ActionId Matches_ActionId
             {
                 // This event passes the ActionId parameter type to the "Matches" lookup;
-                // Matches_string looks up the name alone.
+                // Matches_string passes its string type.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(ActionId) }), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(ActionId) }), value);
             }
@@ -298,10 +298,10 @@ public partial class InputSystem
             /// <inheritdoc cref="hook_Matches_string"/>
             public static event hook_Matches_string Matches_string
             {
-                // Unlike Matches_ActionId, this looks up "Matches" by name alone; only the
-                // string-typed delegate names the overload.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Matches"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches"), value);
+                // Like Matches_ActionId, this passes its parameter type to the "Matches" lookup,
+                // so it attaches to the string overload.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(string) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(string) }), value);
             }
 
             /// <inheritdoc cref="hook_Matches_stringPrefix"/>
@@ -309,8 +309,8 @@ public partial class InputSystem
             {
                 // Prefix counterpart of Matches_string, registered on the same resolved "Matches"
                 // method.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Action), "Matches"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(string) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Action), "Matches", new Type[] { typeof(string) }), value);
             }
 
             #endregion

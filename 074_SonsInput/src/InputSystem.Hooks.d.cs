@@ -95,24 +95,24 @@ public partial class InputSystem
             /// <inheritdoc cref="hook_Find_string"/>
             public static event hook_Find_string Find_string
             {
-                // This resolves the name "Find" alone; the ActionId events also pass their
-                // parameter type.
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(Actions), "Find"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find"), value);
+                // This passes the string parameter type to the "Find" lookup, like the ActionId
+                // events.
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(string) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(string) }), value);
             }
 
             /// <inheritdoc cref="hook_Find_stringPrefix"/>
             public static event hook_Find_stringPrefix Find_stringPrefix
             {
                 // Prefix on "Find"; the handler sees actionName before the lookup runs.
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(Actions), "Find"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(string) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(string) }), value);
             }
 
             /// <inheritdoc cref="hook_Find_ActionId"/>
             public static event hook_Find_ActionId Find_ActionId
             {
-                // Looks up "Find" by name and the ActionId parameter type, unlike Find_string.
+                // Looks up "Find" by name and the ActionId parameter type, like Find_string.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(ActionId) }), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(Actions), "Find", new Type[] { typeof(ActionId) }), value);
             }

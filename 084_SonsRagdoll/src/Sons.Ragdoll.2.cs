@@ -130,9 +130,9 @@ namespace Sons.Ragdoll
                 add
                 {
                     // This event resolves the target by the name "CreateSyncJoint" and its
-                    // Rigidbody parameter type; the CreateSyncJoint events further down use the name
-                    // alone. The delegate shapes differ: one takes a connected Rigidbody and the
-                    // other does not.
+                    // Rigidbody parameter type; the CreateSyncJoint events further down pass an
+                    // empty type list. The delegate shapes differ: one takes a connected Rigidbody
+                    // and the other does not.
                     HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", new System.Type[] { typeof(Rigidbody) }), value);
                 }
                 remove
@@ -197,11 +197,11 @@ namespace Sons.Ragdoll
                 {
                     // This is the parameterless counterpart of CreateSyncJoint_Rigidbody. Handlers
                     // get only the RagdollManager instance.
-                    HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint"), value);
+                    HookManager.AddPostfix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", System.Type.EmptyTypes), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", System.Type.EmptyTypes), value);
                 }
             }
 
@@ -212,11 +212,11 @@ namespace Sons.Ragdoll
             {
                 add
                 {
-                    HookManager.AddPrefix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint"), value);
+                    HookManager.AddPrefix(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", System.Type.EmptyTypes), value);
                 }
                 remove
                 {
-                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint"), value);
+                    HookManager.Remove(AccessTools.Method(typeof(RagdollManager), "CreateSyncJoint", System.Type.EmptyTypes), value);
                 }
             }
 

@@ -33,9 +33,8 @@ public abstract class ZipCrc32 : Il2CppSystem.Object
 		{
 			add
 			{
-				// These events resolve "Compute" by name and parameter types. The Compute_Stream
-				// events resolve it by name alone, while the class declares two Compute overloads,
-				// so their event name does not decide which overload receives the patch.
+				// These events resolve "Compute" by name and parameter types, like the
+				// Compute_Stream events, so each event patches the Compute overload its name says.
 				HookManager.AddPostfix(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppStructArray<byte>), typeof(int), typeof(int) }), value);
 			}
 			remove
@@ -62,11 +61,11 @@ public abstract class ZipCrc32 : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(ZipCrc32), "Compute"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppSystem.IO.Stream) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(ZipCrc32), "Compute"), value);
+				HookManager.Remove(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppSystem.IO.Stream) }), value);
 			}
 		}
 
@@ -74,11 +73,11 @@ public abstract class ZipCrc32 : Il2CppSystem.Object
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(ZipCrc32), "Compute"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppSystem.IO.Stream) }), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(ZipCrc32), "Compute"), value);
+				HookManager.Remove(AccessTools.Method(typeof(ZipCrc32), "Compute", new Type[] { typeof(Il2CppSystem.IO.Stream) }), value);
 			}
 		}
 	}

@@ -705,10 +705,9 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                // Every GetSetting event but GetSetting_string_string looks up the target by the
-                // name "GetSetting" and its key and value types. So each event patches its own
-                // overload. The same applies to the TryGetSetting and SetSetting events further
-                // down.
+                // Every GetSetting event looks up the target by the name "GetSetting" and its key
+                // and value types. So each event patches its own overload. The same applies to the
+                // TryGetSetting and SetSetting events further down.
                 HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(bool) }, null), value);
             }
             remove
@@ -855,11 +854,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(string) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(string) }), value);
             }
         }
 
@@ -867,11 +866,11 @@ public class GameSettings : ScriptableObject
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(string) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting"), value);
+                HookManager.Remove(AccessTools.Method(typeof(GameSettings), "GetSetting", new System.Type[] { typeof(string), typeof(string) }), value);
             }
         }
 

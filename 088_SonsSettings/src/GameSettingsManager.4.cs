@@ -43,9 +43,8 @@ namespace Sons.Settings
 			}
 
 			/// <summary>
-			/// The GetSetting events, bool, int, float and the int-keyed string form, resolve
-			/// "GetSetting" by name and the parameter types of their overload. The string form
-			/// resolves it by name alone.
+			/// The GetSetting events, bool, int, float, string and the int-keyed string form,
+			/// resolve "GetSetting" by name and the parameter types of their overload.
 			/// </summary>
 			public static event hook_GetSetting_string_bool GetSetting_string_bool
 			{
@@ -89,14 +88,14 @@ namespace Sons.Settings
 
 			public static event hook_GetSetting_string_string GetSetting_string_string
 			{
-				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(string) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(string) }), value);
 			}
 
 			public static event hook_GetSetting_string_stringPrefix GetSetting_string_stringPrefix
 			{
-				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
-				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting"), value);
+				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(string) }), value);
+				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSettingsManager), "GetSetting", new Type[] { typeof(string), typeof(string) }), value);
 			}
 
 			/// <summary>

@@ -68,7 +68,7 @@ namespace Sons.Settings
             }
             /// <summary>
             /// The lookup passes the name and the parameter types the event name gives, so each
-            /// SetupCallbackAndRun variant resolves its own overload (the string one by name alone).
+            /// SetupCallbackAndRun variant resolves its own overload.
             /// </summary>
             public static event hook_SetupCallbackAndRun_string_BoolAction_bool_List1 SetupCallbackAndRun_string_BoolAction_bool_List1
             {
@@ -119,26 +119,25 @@ namespace Sons.Settings
                     AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(SettingCallbacks.FloatAction), typeof(float), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             /// <summary>
-            /// The string variant resolves by name alone, which lands on its StringAction overload.
+            /// The string variant looks up its overload by parameter types like the other three.
             /// </summary>
             public static event hook_SetupCallbackAndRun_string_StringAction_string_List1 SetupCallbackAndRun_string_StringAction_string_List1
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             public static event hook_SetupCallbackAndRun_string_StringAction_string_List1Prefix SetupCallbackAndRun_string_StringAction_string_List1Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(SetupCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             /// <summary>
             /// RegisterSettingChangeCallbackAndRun has four typed events like SetupCallbackAndRun.
-            /// The bool, int and float ones resolve the target by method name and parameter types,
-            /// the string one by method name alone.
+            /// All four resolve the target by method name and parameter types.
             /// </summary>
             public static event hook_RegisterSettingChangeCallbackAndRun_string_BoolAction_bool RegisterSettingChangeCallbackAndRun_string_BoolAction_bool
             {
@@ -185,16 +184,16 @@ namespace Sons.Settings
             public static event hook_RegisterSettingChangeCallbackAndRun_string_StringAction_string RegisterSettingChangeCallbackAndRun_string_StringAction_string
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }), value);
             }
             public static event hook_RegisterSettingChangeCallbackAndRun_string_StringAction_stringPrefix RegisterSettingChangeCallbackAndRun_string_StringAction_stringPrefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(RegisterSettingChangeCallbackAndRun), new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }), value);
             }
             /// <summary>
             /// For UnregisterSettingChangeCallback, the Bool, Int, Float and String suffixes choose

@@ -185,18 +185,18 @@ public partial class GameSettingsManager : SingletonBehaviour<GameSettingsManage
             remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "LoadUpgradeActions"), value);
         }
         /// <summary>
-        /// The names say StringArray, but the lookup is by name only, unlike
+        /// The names say StringArray, and the lookup passes string[] as the parameter type, like
         /// ReplaceMatchingSetting. The string[] delegate shape is what gets handed to HookManager.
         /// </summary>
         public static event hook_BuildKey_StringArray BuildKey_StringArray
         {
-            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "BuildKey"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "BuildKey"), value);
+            add => HookManager.AddPostfix(AccessTools.Method(typeof(GameSettingsManager), "BuildKey", new System.Type[] { typeof(string[]) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "BuildKey", new System.Type[] { typeof(string[]) }), value);
         }
         public static event hook_BuildKey_StringArrayPrefix BuildKey_StringArrayPrefix
         {
-            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "BuildKey"), value);
-            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "BuildKey"), value);
+            add => HookManager.AddPrefix(AccessTools.Method(typeof(GameSettingsManager), "BuildKey", new System.Type[] { typeof(string[]) }), value);
+            remove => HookManager.Remove(AccessTools.Method(typeof(GameSettingsManager), "BuildKey", new System.Type[] { typeof(string[]) }), value);
         }
         /// <summary>
         /// Delegate types are hidden from editor completion with EditorBrowsableState.Never, so

@@ -26,9 +26,7 @@ namespace Sons.Settings
                 // AccessTools.Method is given the name and parameter types here and in the other
                 // RunCallbacks, UnregisterSettingChangeCallback, RegisterSettingChangeCallback,
                 // RegisterSettingChangeCallbackAndRunAction and SetupCallbackAndRunAction events,
-                // except RunCallbacks_string_string and the StringAction ones of the last three.
-                // The other overload events in a group are given only the name, so they resolve
-                // their target by that name alone.
+                // so each event attaches to the overload its name gives.
                 add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(bool) } ), value); }
                 remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(bool) } ), value); }
             }
@@ -75,15 +73,15 @@ namespace Sons.Settings
             public delegate void hook_RunCallbacks_string_string(string nameKey, string value);
             public static event hook_RunCallbacks_string_string RunCallbacks_string_string
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(string) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(string) }), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RunCallbacks_string_stringPrefix(string nameKey, string value);
             public static event hook_RunCallbacks_string_stringPrefix RunCallbacks_string_stringPrefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(string) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RunCallbacks", new Type[] { typeof(string), typeof(string) }), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -304,30 +302,30 @@ namespace Sons.Settings
             public delegate void hook_RegisterSettingChangeCallback_string_StringAction_string_Func3(string nameKey, StringAction action, string defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallback_string_StringAction_string_Func3 RegisterSettingChangeCallback_string_StringAction_string_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RegisterSettingChangeCallback_string_StringAction_string_Func3Prefix(string nameKey, StringAction action, string defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallback_string_StringAction_string_Func3Prefix RegisterSettingChangeCallback_string_StringAction_string_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallback", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_RegisterSettingChangeCallbackAndRunAction_string_StringAction_string_Func3(string nameKey, StringAction action, string defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallbackAndRunAction_string_StringAction_string_Func3 RegisterSettingChangeCallbackAndRunAction_string_StringAction_string_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_RegisterSettingChangeCallbackAndRunAction_string_StringAction_string_Func3Prefix(string nameKey, StringAction action, string defaultValue, object getSettingAction);
             public static event hook_RegisterSettingChangeCallbackAndRunAction_string_StringAction_string_Func3Prefix RegisterSettingChangeCallbackAndRunAction_string_StringAction_string_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "RegisterSettingChangeCallbackAndRunAction", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -349,15 +347,15 @@ namespace Sons.Settings
             public delegate void hook_SetupCallbackAndRunAction_string_StringAction_string_List1_Func3(string settingKey, StringAction action, string settingDefault, object registeredActionPairs, object getSettingAction);
             public static event hook_SetupCallbackAndRunAction_string_StringAction_string_List1_Func3 SetupCallbackAndRunAction_string_StringAction_string_List1_Func3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_SetupCallbackAndRunAction_string_StringAction_string_List1_Func3Prefix(string settingKey, StringAction action, string settingDefault, object registeredActionPairs, object getSettingAction);
             public static event hook_SetupCallbackAndRunAction_string_StringAction_string_List1_Func3Prefix SetupCallbackAndRunAction_string_StringAction_string_List1_Func3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "SetupCallbackAndRunAction", new Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string), typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>), typeof(Il2CppSystem.Func<string, string, string>) }), value); }
             }
 
             /// <summary>

@@ -339,12 +339,12 @@ namespace Sons.Tests {
                 remove => RedLoader.Utils.HookManager.Remove(Target("GetTransformSnapshots"), value);
             }
             public static event hook_AddSample_Transform AddSample_Transform {
-                add => RedLoader.Utils.HookManager.AddPostfix(Target("AddSample"), value);
-                remove => RedLoader.Utils.HookManager.Remove(Target("AddSample"), value);
+                add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Transform) }, null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Transform) }, null), value);
             }
             public static event hook_AddSample_TransformPrefix AddSample_TransformPrefix {
-                add => RedLoader.Utils.HookManager.AddPrefix(Target("AddSample"), value);
-                remove => RedLoader.Utils.HookManager.Remove(Target("AddSample"), value);
+                add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Transform) }, null), value);
+                remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Transform) }, null), value);
             }
             public static event hook_AddSample_Vector3_Quaternion AddSample_Vector3_Quaternion {
                 add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(SampleTransformSet), "AddSample", new Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Quaternion) }, null), value);

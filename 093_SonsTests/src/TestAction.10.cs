@@ -238,28 +238,28 @@ namespace Sons.Tests
 			}
 			/// <summary>
 			/// As with the button overloads, the suffixed name reflects the delegate type. The
-			/// lookup uses only "WaitForSceneLoaded".
+			/// lookup uses "WaitForSceneLoaded" and this overload's parameter types.
 			/// </summary>
 			public static event Hooks.hook_WaitForSceneLoaded_string_ITestAction WaitForSceneLoaded_string_ITestAction
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", new Type[] { typeof(string), typeof(Sons.Tests.ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", new Type[] { typeof(string), typeof(Sons.Tests.ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_WaitForSceneLoaded_string_ITestActionPrefix WaitForSceneLoaded_string_ITestActionPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", new Type[] { typeof(string), typeof(Sons.Tests.ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForSceneLoaded", new Type[] { typeof(string), typeof(Sons.Tests.ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_WaitForSceneLoaded_string_float_ITestAction WaitForSceneLoaded_string_float_ITestAction
@@ -337,29 +337,29 @@ namespace Sons.Tests
 				}
 			}
 			/// <summary>
-			/// Lookup is by the plain name "WaitForAllScenesLoadingComplete"; the float variant below
-			/// also passes its parameter types.
+			/// Lookup is by the name "WaitForAllScenesLoadingComplete" and this overload's
+			/// parameter types, like the float variant below.
 			/// </summary>
 			public static event Hooks.hook_WaitForAllScenesLoadingComplete_ITestAction WaitForAllScenesLoadingComplete_ITestAction
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", new Type[] { typeof(Sons.Tests.ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", new Type[] { typeof(Sons.Tests.ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_WaitForAllScenesLoadingComplete_ITestActionPrefix WaitForAllScenesLoadingComplete_ITestActionPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", new Type[] { typeof(Sons.Tests.ITestAction) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(TestAction), "WaitForAllScenesLoadingComplete", new Type[] { typeof(Sons.Tests.ITestAction) }, null), value);
 				}
 			}
 			public static event Hooks.hook_WaitForAllScenesLoadingComplete_float_ITestAction WaitForAllScenesLoadingComplete_float_ITestAction

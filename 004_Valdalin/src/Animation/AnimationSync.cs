@@ -353,7 +353,8 @@ namespace Valdalin.Animation
 		}
 		/// <summary>
 		/// Each method has a postfix event (plain name) and a prefix event (Prefix suffix). Both
-		/// are registered against the method that AccessTools finds by name on this type.
+		/// are registered against the method that AccessTools finds by name on this type, and by
+		/// parameter types for the FixedUpdateManaged overloads.
 		/// </summary>
 		public static class Hooks
 		{
@@ -460,22 +461,22 @@ namespace Valdalin.Animation
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged"), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged", Type.EmptyTypes), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged"), value);
+					HookManager.Remove(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged", Type.EmptyTypes), value);
 				}
 			}
 			public static event hook_FixedUpdateManagedPrefix FixedUpdateManagedPrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged"), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged", Type.EmptyTypes), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged"), value);
+					HookManager.Remove(AccessTools.Method(typeof(AnimationSync), "FixedUpdateManaged", Type.EmptyTypes), value);
 				}
 			}
 			/// <summary>

@@ -674,18 +674,18 @@ public class WaypointPath : global::PathBoundsList
         public delegate void hook_IsValid(WaypointPath self);
 
         /// <summary>
-        /// The lookup is by name only while there are two IsValid overloads. Whichever overload the
-        /// name lookup resolves to is the one that gets patched.
+        /// There are two IsValid overloads; the lookup passes the empty parameter list, so the
+        /// parameterless one is patched.
         /// </summary>
         public static event hook_IsValid IsValid
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(WaypointPath), "IsValid", (Type[])(null), (Type[])(null)), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(WaypointPath), "IsValid", Type.EmptyTypes, (Type[])(null)), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(WaypointPath), "IsValid", (Type[])(null), (Type[])(null)), value);
+                HookManager.Remove(AccessTools.Method(typeof(WaypointPath), "IsValid", Type.EmptyTypes, (Type[])(null)), value);
             }
         }
 
@@ -696,11 +696,11 @@ public class WaypointPath : global::PathBoundsList
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(WaypointPath), "IsValid", (Type[])(null), (Type[])(null)), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(WaypointPath), "IsValid", Type.EmptyTypes, (Type[])(null)), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(WaypointPath), "IsValid", (Type[])(null), (Type[])(null)), value);
+                HookManager.Remove(AccessTools.Method(typeof(WaypointPath), "IsValid", Type.EmptyTypes, (Type[])(null)), value);
             }
         }
 

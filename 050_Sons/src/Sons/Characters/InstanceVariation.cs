@@ -702,22 +702,22 @@ public class InstanceVariation : MonoBehaviour
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll"), value);
+                RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll", Type.EmptyTypes), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll", Type.EmptyTypes), value);
             }
         }
         public static event hook_ShowAllPrefix ShowAllPrefix
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll"), value);
+                RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll", Type.EmptyTypes), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll"), value);
+                RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(InstanceVariation), "ShowAll", Type.EmptyTypes), value);
             }
         }
         [EditorBrowsable(EditorBrowsableState.Never)]

@@ -8,10 +8,9 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
 
     /// <summary>
     /// Each event here resolves its target by reflection on every add and every remove, looking the
-    /// method up by name with no parameter types given, except the DebugRunEvent_int and
-    /// DebugRunEvent_List1_int pairs, which also pass their parameter types. The add and remove
-    /// accessors must name the same method, because removal matches a handler against the method
-    /// it was attached to.
+    /// method up by name with no parameter types given, except the three DebugRunEvent pairs, which
+    /// also pass their parameter types. The add and remove accessors must name the same method,
+    /// because removal matches a handler against the method it was attached to.
     /// </summary>
     public static event VailWorldEvents.Hooks.hook_GetPlayerTargetPosPrefix GetPlayerTargetPosPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "GetPlayerTargetPos", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "GetPlayerTargetPos", null, null), value); }
 
@@ -216,7 +215,7 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
     /// <summary>
     /// The three DebugRunEvent event pairs differ in their delegate type. This pair looks up
     /// "DebugRunEvent" with the int parameter type, the List1_int pair with its list and int
-    /// types, and the string pair by name alone.
+    /// types, and the string pair with the string type.
     /// </summary>
     public static event VailWorldEvents.Hooks.hook_DebugRunEvent_int DebugRunEvent_int { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(int) }, null), value); }
 
@@ -237,15 +236,15 @@ public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
     public static event VailWorldEvents.Hooks.hook_DebugRunEvent_List1_intPrefix DebugRunEvent_List1_intPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<VailWorldEventData.SearchPartyEvent>), typeof(int) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<VailWorldEventData.SearchPartyEvent>), typeof(int) }, null), value); }
 
     /// <summary>
-    /// The _string suffix is part of the delegate name. The lookup below is by name alone, which
-    /// finds the one string overload the wrapper writes.
+    /// The _string suffix is part of the delegate name. The lookup below passes that overload's
+    /// string parameter type.
     /// </summary>
-    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_string DebugRunEvent_string { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
+    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_string DebugRunEvent_string { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(string) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(string) }, null), value); }
 
     /// <summary>
     /// This prefix uses the same lookup as its postfix above.
     /// </summary>
-    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_stringPrefix DebugRunEvent_stringPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", null, null), value); }
+    public static event VailWorldEvents.Hooks.hook_DebugRunEvent_stringPrefix DebugRunEvent_stringPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(string) }, null), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Characters.VailWorldEvents), "DebugRunEvent", new System.Type[] { typeof(string) }, null), value); }
   }
 
 

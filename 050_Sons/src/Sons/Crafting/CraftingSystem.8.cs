@@ -182,29 +182,29 @@ namespace Sons.Crafting
 				}
 			}
 			/// <summary>
-			/// This resolves by name only, with no parameter types, unlike the ItemInstance_int event
-			/// above.
+			/// This resolves by name and the ItemInstance parameter type, like the ItemInstance_int
+			/// event above.
 			/// </summary>
 			public static event hook_RefreshRecipesEvent_ItemInstance RefreshRecipesEvent_ItemInstance
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", new Type[] { typeof(Sons.Inventory.ItemInstance) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", new Type[] { typeof(Sons.Inventory.ItemInstance) }, null), value);
 				}
 			}
 			public static event hook_RefreshRecipesEvent_ItemInstancePrefix RefreshRecipesEvent_ItemInstancePrefix
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", new Type[] { typeof(Sons.Inventory.ItemInstance) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(CraftingSystem), "RefreshRecipesEvent", new Type[] { typeof(Sons.Inventory.ItemInstance) }, null), value);
 				}
 			}
 			public static event hook_OnDisable OnDisable

@@ -230,13 +230,13 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
         public delegate bool hook_RefreshItemsPrefix(global::Sons.Inventory.InWorldLayoutItemGroup self);
         public static event hook_RefreshItems RefreshItems 
         { 
-            add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", null, null), value); } 
-            remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", null, null), value); } 
+            add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", Type.EmptyTypes, null), value); } 
+            remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", Type.EmptyTypes, null), value); } 
         }
         public static event hook_RefreshItemsPrefix RefreshItemsPrefix 
         { 
-            add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", null, null), value); } 
-            remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", null, null), value); } 
+            add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", Type.EmptyTypes, null), value); } 
+            remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", Type.EmptyTypes, null), value); } 
         }
         [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RefreshItems_int(global::Sons.Inventory.InWorldLayoutItemGroup self, global::System.Int32 itemId);
@@ -245,8 +245,8 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
         public static event hook_RefreshItems_int RefreshItems_int 
         { 
             // The explicit Int32 parameter list selects the RefreshItems overload that takes one
-            // int. The plain RefreshItems and RefreshItemsPrefix events pass null instead, so they
-            // look the method up by name alone.
+            // int. The plain RefreshItems and RefreshItemsPrefix events pass an empty list, so
+            // they take the parameterless overload.
             add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Inventory.InWorldLayoutItemGroup),"RefreshItems", new []{typeof(global::System.Int32)}, null), value); } 
             // Removal repeats the same lookup with the same parameter list so it finds the method
             // the handler was attached to. Change both lines together.

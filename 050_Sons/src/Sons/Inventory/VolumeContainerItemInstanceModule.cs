@@ -701,18 +701,18 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 		}
 
 		/// <summary>
-		/// This Refill hook pair looks up the method by name only; the Refill_float_StatRecipe pair
-		/// also passes its parameter types.
+		/// This Refill hook pair looks up the method by name and its StatRecipe parameter type, like
+		/// the Refill_float_StatRecipe pair.
 		/// </summary>
 		public static event VolumeContainerItemInstanceModule.Hooks.hook_Refill_StatRecipe Refill_StatRecipe
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill"), value);
+				RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill", new Type[] { typeof(Sons.Items.Core.StatRecipe) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill", new Type[] { typeof(Sons.Items.Core.StatRecipe) }), value);
 			}
 		}
 
@@ -720,11 +720,11 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill"), value);
+				RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill", new Type[] { typeof(Sons.Items.Core.StatRecipe) }), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill"), value);
+				RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(VolumeContainerItemInstanceModule), "Refill", new Type[] { typeof(Sons.Items.Core.StatRecipe) }), value);
 			}
 		}
 

@@ -817,7 +817,7 @@ namespace Sons.Player
 		/// <summary>
 		/// Events that register delegates on PlayerState's members through RedLoader. The plain
 		/// names add a postfix and the names ending in Prefix add a prefix. The target is found
-		/// with AccessTools.Method by name, with no generic arguments; most events on overloaded
+		/// with AccessTools.Method by name, with no generic arguments; all events on overloaded
 		/// names also pass their parameter types.
 		/// </summary>
 		public static class Hooks
@@ -956,9 +956,9 @@ namespace Sons.Player
 			}
 
 			/// <summary>
-			/// All Set events look up their target by the name "Set"; all but the float-array pair
-			/// also pass their parameter types. The delegate types differ by value type, but the
-			/// name passed to AccessTools.Method is the same for each.
+			/// All Set events look up their target by the name "Set" and pass their parameter
+			/// types. The delegate types differ by value type, but the name passed to
+			/// AccessTools.Method is the same for each.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_Set_string_int Set_string_int
 			{
@@ -1021,11 +1021,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 			}
 
@@ -1036,11 +1036,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Set", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 			}
 
@@ -1180,9 +1180,8 @@ namespace Sons.Player
 			}
 
 			/// <summary>
-			/// The AddEntry events, like the Set events, name their target "AddEntry" and, apart
-			/// from the float-array pair, pass their parameter types, so the value type picks the
-			/// overload.
+			/// The AddEntry events, like the Set events, name their target "AddEntry" and pass
+			/// their parameter types, so the value type picks the overload.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_AddEntry_string_float AddEntry_string_float
 			{
@@ -1215,11 +1214,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 			}
 
@@ -1227,11 +1226,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "AddEntry", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 			}
 
@@ -1318,8 +1317,8 @@ namespace Sons.Player
 			}
 
 			/// <summary>
-			/// The Get events resolve their target by the name "Get" and, apart from the float-array
-			/// pair, their parameter types. The delegate types differ by default-value type.
+			/// The Get events resolve their target by the name "Get" and their parameter types.
+			/// The delegate types differ by default-value type.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_Get_string_Vector2 Get_string_Vector2
 			{
@@ -1449,11 +1448,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 			}
 
@@ -1461,11 +1460,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "Get", new Type[] { typeof(string), typeof(Il2CppInterop.Runtime.InteropTypes.Arrays.Il2CppStructArray<float>) }, null), value);
 				}
 			}
 
@@ -1952,18 +1951,18 @@ namespace Sons.Player
 			}
 
 			/// <summary>
-			/// The two HasPerformedFirstLook events share one target name. The int form also passes
-			/// its parameter type; the ItemInstance form looks up the name alone.
+			/// The two HasPerformedFirstLook events share one target name. The ItemInstance and
+			/// int forms each pass their own parameter type, so each binds its own overload.
 			/// </summary>
 			public static event PlayerState.Hooks.hook_HasPerformedFirstLook_ItemInstance HasPerformedFirstLook_ItemInstance
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", null, null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", new Type[] { typeof(Sons.Inventory.ItemInstance) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", new Type[] { typeof(Sons.Inventory.ItemInstance) }, null), value);
 				}
 			}
 
@@ -1971,11 +1970,11 @@ namespace Sons.Player
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", null, null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", new Type[] { typeof(Sons.Inventory.ItemInstance) }, null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", null, null), value);
+					HookManager.Remove(AccessTools.Method(typeof(PlayerState), "HasPerformedFirstLook", new Type[] { typeof(Sons.Inventory.ItemInstance) }, null), value);
 				}
 			}
 

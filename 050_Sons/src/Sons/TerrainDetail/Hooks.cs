@@ -260,8 +260,7 @@ namespace Sons.TerrainDetail
 
 			/// <summary>
 			/// The GetAll overloads are told apart by the event and delegate names. AccessTools.Method
-			/// receives the parameter type for the Il2CppStructArray1 pair, but the bare name for the
-			/// LodSettingsTypeEnum pair, which does not choose an overload itself.
+			/// receives the parameter type for each pair, so each attaches to the overload it names.
 			/// </summary>
 			public static event hook_GetAll_Il2CppStructArray1 GetAll_Il2CppStructArray1
 			{
@@ -278,25 +277,24 @@ namespace Sons.TerrainDetail
 			}
 
 			/// <summary>
-			/// This pair passes the bare name, unlike the typed Il2CppStructArray1 pair above, so it
-			/// does not choose an overload itself.
+			/// This pair passes its parameter type, like the typed Il2CppStructArray1 pair above, so
+			/// it attaches to the LodSettingsTypeEnum overload.
 			/// </summary>
 			public static event hook_GetAll_LodSettingsTypeEnum GetAll_LodSettingsTypeEnum
 			{
-				add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll)), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll)), value);
+				add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
 			}
 
 			public static event hook_GetAll_LodSettingsTypeEnumPrefix GetAll_LodSettingsTypeEnumPrefix
 			{
-				add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll)), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll)), value);
+				add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAll), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
 			}
 
 			/// <summary>
-			/// GetAllIEnumerable follows the GetAll pattern: the Il2CppStructArray1 pair passes its
-			/// parameter type and the LodSettingsTypeEnum pair only the name. Any rule that holds
-			/// for GetAll holds here too.
+			/// GetAllIEnumerable follows the GetAll pattern: each pair passes its parameter type.
+			/// Any rule that holds for GetAll holds here too.
 			/// </summary>
 			public static event hook_GetAllIEnumerable_Il2CppStructArray1 GetAllIEnumerable_Il2CppStructArray1
 			{
@@ -311,19 +309,19 @@ namespace Sons.TerrainDetail
 			}
 
 			/// <summary>
-			/// This passes the bare name, unlike the typed GetAllIEnumerable_Il2CppStructArray1
-			/// events. Adding a parameter type array here would tie it to its own overload.
+			/// This passes its parameter type, like the typed GetAllIEnumerable_Il2CppStructArray1
+			/// events, so it is tied to its own overload.
 			/// </summary>
 			public static event hook_GetAllIEnumerable_LodSettingsTypeEnum GetAllIEnumerable_LodSettingsTypeEnum
 			{
-				add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable)), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable)), value);
+				add => HookManager.AddPostfix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
 			}
 
 			public static event hook_GetAllIEnumerable_LodSettingsTypeEnumPrefix GetAllIEnumerable_LodSettingsTypeEnumPrefix
 			{
-				add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable)), value);
-				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable)), value);
+				add => HookManager.AddPrefix(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
+				remove => HookManager.Remove(AccessTools.Method(typeof(WorldObjectLocatorGroup), nameof(WorldObjectLocatorGroup.GetAllIEnumerable), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
 			}
 
 			/// <summary>

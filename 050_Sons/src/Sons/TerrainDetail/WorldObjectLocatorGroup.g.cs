@@ -59,11 +59,11 @@ namespace Sons.TerrainDetail
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAll)), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAll), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAll)), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAll), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
                 }
             }
 
@@ -71,11 +71,11 @@ namespace Sons.TerrainDetail
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAll)), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAll), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAll)), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAll), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
                 }
             }
 
@@ -83,11 +83,11 @@ namespace Sons.TerrainDetail
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAllIEnumerable)), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAllIEnumerable), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAllIEnumerable)), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAllIEnumerable), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
                 }
             }
 
@@ -95,11 +95,11 @@ namespace Sons.TerrainDetail
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAllIEnumerable)), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAllIEnumerable), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAllIEnumerable)), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.TerrainDetail.WorldObjectLocatorGroup), nameof(GetAllIEnumerable), new Type[] { typeof(Sons.Lodding.LodSettingsTypeEnum[]) }), value);
                 }
             }
 

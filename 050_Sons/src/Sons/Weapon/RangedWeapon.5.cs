@@ -91,8 +91,9 @@ public partial class RangedWeapon : Ballistics.Weapon
         /// <summary>
         /// Each method gets two events: the unsuffixed one registers a Harmony postfix that runs
         /// after the game method, the Prefix one registers a prefix that runs before it. Both
-        /// resolve the target by name through AccessTools.Method, so a renamed or overloaded game
-        /// method would break the lookup.
+        /// resolve the target by name through AccessTools.Method, so a renamed game method would
+        /// break the lookup. An overloaded one would too, except SimulateTrajectory and Shoot,
+        /// which also pass Type.EmptyTypes and so attach to their parameterless overloads.
         /// </summary>
         public static event hook_GetAmmo GetAmmo
         {
@@ -304,14 +305,14 @@ public partial class RangedWeapon : Ballistics.Weapon
 
         public static event hook_SimulateTrajectory SimulateTrajectory
         {
-            add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.SimulateTrajectory)), value);
-            remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.SimulateTrajectory)), value);
+            add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.SimulateTrajectory), System.Type.EmptyTypes), value);
+            remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.SimulateTrajectory), System.Type.EmptyTypes), value);
         }
         
         public static event hook_SimulateTrajectoryPrefix SimulateTrajectoryPrefix
         {
-            add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.SimulateTrajectory)), value);
-            remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.SimulateTrajectory)), value);
+            add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.SimulateTrajectory), System.Type.EmptyTypes), value);
+            remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.SimulateTrajectory), System.Type.EmptyTypes), value);
         }
 
         /// <summary>
@@ -320,8 +321,8 @@ public partial class RangedWeapon : Ballistics.Weapon
         /// </summary>
         public static event hook_Shoot Shoot
         {
-            add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.Shoot)), value);
-            remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.Shoot)), value);
+            add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.Shoot), System.Type.EmptyTypes), value);
+            remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.Shoot), System.Type.EmptyTypes), value);
         }
         
         /// <summary>
@@ -330,8 +331,8 @@ public partial class RangedWeapon : Ballistics.Weapon
         /// </summary>
         public static event hook_ShootPrefix ShootPrefix
         {
-            add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.Shoot)), value);
-            remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.Shoot)), value);
+            add => HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.Shoot), System.Type.EmptyTypes), value);
+            remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RangedWeapon), nameof(RangedWeapon.Shoot), System.Type.EmptyTypes), value);
         }
 
         public static event hook_TryGetRangedWeaponController TryGetRangedWeaponController

@@ -239,13 +239,13 @@ public abstract class SaveSlotUtils : Il2CppSystem.Object
 
         public static event hook_GetLocalSlotPath GetLocalSlotPath
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", System.Type.EmptyTypes), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", System.Type.EmptyTypes), value);
         }
         public static event hook_GetLocalSlotPathPrefix GetLocalSlotPathPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", System.Type.EmptyTypes), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetLocalSlotPath", System.Type.EmptyTypes), value);
         }
 
         /// <summary>
@@ -259,8 +259,8 @@ public abstract class SaveSlotUtils : Il2CppSystem.Object
         public delegate bool hook_GetLocalSlotPath_SlotsPrefix(object slot);
 
         /// <summary>
-        /// This event looks up "GetLocalSlotPath" by name and its Slots parameter type, unlike the
-        /// name-only lookup the parameterless GetLocalSlotPath event uses.
+        /// This event looks up "GetLocalSlotPath" by name and its Slots parameter type, just as the
+        /// parameterless GetLocalSlotPath event passes Type.EmptyTypes.
         /// </summary>
         public static event hook_GetLocalSlotPath_Slots GetLocalSlotPath_Slots
         {
@@ -319,13 +319,13 @@ public abstract class SaveSlotUtils : Il2CppSystem.Object
 
         public static event hook_GetCloudSlotPath GetCloudSlotPath
         {
-            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", System.Type.EmptyTypes), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", System.Type.EmptyTypes), value);
         }
         public static event hook_GetCloudSlotPathPrefix GetCloudSlotPathPrefix
         {
-            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
-            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath"), value);
+            add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", System.Type.EmptyTypes), value);
+            remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SaveSlotUtils), "GetCloudSlotPath", System.Type.EmptyTypes), value);
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -335,8 +335,8 @@ public abstract class SaveSlotUtils : Il2CppSystem.Object
         public delegate bool hook_GetCloudSlotPath_SlotsPrefix(object slot);
 
         /// <summary>
-        /// This event looks up "GetCloudSlotPath" by name and its Slots parameter type, unlike the
-        /// name-only lookup the parameterless GetCloudSlotPath event uses.
+        /// This event looks up "GetCloudSlotPath" by name and its Slots parameter type, just as the
+        /// parameterless GetCloudSlotPath event passes Type.EmptyTypes.
         /// </summary>
         public static event hook_GetCloudSlotPath_Slots GetCloudSlotPath_Slots
         {

@@ -246,11 +246,11 @@ public partial class WeatherSystem : MonoBehaviour
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "TryRain", null, null), value);
+				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "TryRain", System.Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "TryRain", null, null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "TryRain", System.Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -258,11 +258,11 @@ public partial class WeatherSystem : MonoBehaviour
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "TryRain", null, null), value);
+				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "TryRain", System.Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "TryRain", null, null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "TryRain", System.Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -283,8 +283,8 @@ public partial class WeatherSystem : MonoBehaviour
 		}
 
 		/// <summary>
-		/// This prefix resolves "TryRain" by name and the bool parameter type, unlike the name-only
-		/// TryRainPrefix.
+		/// This prefix resolves "TryRain" by name and the bool parameter type, just as TryRainPrefix
+		/// passes Type.EmptyTypes.
 		/// </summary>
 		public static event hook_TryRain_boolPrefix TryRain_boolPrefix
 		{
@@ -326,11 +326,11 @@ public partial class WeatherSystem : MonoBehaviour
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "StartRaining", null, null), value);
+				RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "StartRaining", System.Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining", null, null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining", System.Type.EmptyTypes, null), value);
 			}
 		}
 
@@ -338,11 +338,11 @@ public partial class WeatherSystem : MonoBehaviour
 		{
 			add
 			{
-				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "StartRaining", null, null), value);
+				RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(WeatherSystem), "StartRaining", System.Type.EmptyTypes, null), value);
 			}
 			remove
 			{
-				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining", null, null), value);
+				RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(WeatherSystem), "StartRaining", System.Type.EmptyTypes, null), value);
 			}
 		}
 

@@ -15,9 +15,8 @@ namespace Sons.Gameplay.GameSetup
             /// <summary>
             /// Postfix hook for the bool overload of RegisterSettingChangeCallbackAndRun. The
             /// handler runs after the game method returns. The parameter-type argument to
-            /// AccessTools.Method names this overload, as in the int and float events below; the
-            /// string events pass null, so their target is found by name alone. The handler's
-            /// signature must fit the method Harmony patches.
+            /// AccessTools.Method names this overload, as in the int, float and string events
+            /// below. The handler's signature must fit the method Harmony patches.
             /// </summary>
             public static event Hooks.hook_RegisterSettingChangeCallbackAndRun_string_BoolAction_bool RegisterSettingChangeCallbackAndRun_string_BoolAction_bool
             {
@@ -122,11 +121,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }, null), value);
                 }
             }
             /// <summary>
@@ -136,18 +135,18 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallbackAndRun", new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }, null), value);
                 }
             }
             /// <summary>
             /// Hooks for RegisterSettingChangeCallback, the variant without "AndRun". The name
             /// string must match that variant exactly. A typo here would hook, or fail to find, a
             /// different method than the event name promises. The parameter types select the
-            /// overload, as above; the string events pass null and look up by name only.
+            /// overload, as above.
             /// </summary>
             public static event Hooks.hook_RegisterSettingChangeCallback_string_BoolAction_bool RegisterSettingChangeCallback_string_BoolAction_bool
             {
@@ -237,11 +236,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }, null), value);
                 }
             }
             /// <summary>
@@ -251,11 +250,11 @@ namespace Sons.Gameplay.GameSetup
             {
                 add
                 {
-                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }, null), value);
                 }
                 remove
                 {
-                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", null, null), value);
+                    RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GameSetupManager), "RegisterSettingChangeCallback", new System.Type[] { typeof(string), typeof(Sons.Settings.SettingCallbacks.StringAction), typeof(string) }, null), value);
                 }
             }
             /// <summary>

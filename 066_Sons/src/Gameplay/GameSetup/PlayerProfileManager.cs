@@ -269,18 +269,18 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         }
 
         /// <summary>
-        /// This event resolves its target by name only, with no parameter types given. The other
-        /// GetSettingInternal and SetSettingInternal events also give their parameter types.
+        /// This event resolves its target by name and parameter types, like the other
+        /// GetSettingInternal and SetSettingInternal events.
         /// </summary>
         public static event hook_GetSettingInternal_string_string GetSettingInternal_string_string
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(string) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(string) }), value);
             }
         }
 
@@ -288,11 +288,11 @@ public class PlayerProfileManager : SingletonBehaviour<PlayerProfileManager>
         {
             add
             {
-                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(string) }), value);
             }
             remove
             {
-                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal"), value);
+                RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerProfileManager), "GetSettingInternal", new Type[] { typeof(string), typeof(string) }), value);
             }
         }
 

@@ -58,19 +58,18 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSelectedSaveId", null, null), (Delegate) value); }
             }
             /// <summary>
-            /// This event looks up the name "SetMode" with no parameter types, so its _string suffix
-            /// comes only from the delegate type. SetMode_Mode below also passes its parameter types.
+            /// This event looks up "SetMode" by name and parameter types, like SetMode_Mode below.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetMode_string SetMode_string {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(string) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(string) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_SetMode_stringPrefix SetMode_stringPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetMode", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(string) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(string) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// Postfix on "SetMode", found by name and parameter types, unlike SetMode_string.
+            /// Postfix on "SetMode", found by name and parameter types, like SetMode_string.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetMode_Mode SetMode_Mode {
                 remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetMode", new Type[] { typeof(Mode) }, null), (Delegate) value); }
@@ -162,9 +161,8 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSaveGameType", null, null), (Delegate) value); }
             }
             /// <summary>
-            /// The bool, int and float SetSetting events resolve "SetSetting" by name and parameter
-            /// types. The string one passes no parameter types, so its suffix names only the
-            /// delegate type the subscriber supplies.
+            /// The bool, int, float and string SetSetting events resolve "SetSetting" by name and
+            /// parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetSetting_string_bool SetSetting_string_bool {
                 remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
@@ -186,16 +184,15 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(int) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// Looks up "SetSetting" by name alone, unlike the bool variant; only the delegate type
-            /// names the string overload.
+            /// Same "SetSetting" lookup as the bool variant, with this overload's parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_SetSetting_string_string SetSetting_string_string {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(string) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(string) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_SetSetting_string_stringPrefix SetSetting_string_stringPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(string) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(string) }, null), (Delegate) value); }
             }
             /// <summary>
             /// Same "SetSetting" lookup as the bool variant, with this overload's parameter types.
@@ -209,8 +206,7 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "SetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// The GetSetting events follow the SetSetting pattern: the bool, int and float events
-            /// pass their parameter types, and the string one looks up the name alone.
+            /// The GetSetting events follow the SetSetting pattern: each passes its parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_GetSetting_string_bool GetSetting_string_bool {
                 remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(bool) }, null), (Delegate) value); }
@@ -243,15 +239,15 @@ namespace Sons.Gameplay.GameSetup
                 add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(float) }, null), (Delegate) value); }
             }
             /// <summary>
-            /// Looks up "GetSetting" by name alone, unlike the bool variant.
+            /// Same "GetSetting" lookup as the bool variant, with this overload's parameter types.
             /// </summary>
             public static event GameSetupManager.Hooks.hook_GetSetting_string_string GetSetting_string_string {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(string) }, null), (Delegate) value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(string) }, null), (Delegate) value); }
             }
             public static event GameSetupManager.Hooks.hook_GetSetting_string_stringPrefix GetSetting_string_stringPrefix {
-                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", null, null), (Delegate) value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(string) }, null), (Delegate) value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(GameSetupManager), "GetSetting", new Type[] { typeof(string), typeof(string) }, null), (Delegate) value); }
             }
             /// <summary>
             /// Postfix on ClearSettingsMatching runs after the matching settings have been removed.

@@ -571,11 +571,11 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), null, null), value);
+                HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(UnityEngine.Transform) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(UnityEngine.Transform) }, null), value);
             }
         }
 
@@ -583,11 +583,11 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                HookManager.AddPostfix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), null, null), value);
+                HookManager.AddPostfix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(UnityEngine.Transform) }, null), value);
             }
             remove
             {
-                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), null, null), value);
+                HookManager.Remove(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(UnityEngine.Transform) }, null), value);
             }
         }
 
@@ -619,8 +619,8 @@ public class AttachmentManager : MonoBehaviour
         {
             add
             {
-                // The int overload of RemoveAttachment is looked up by name and parameter type;
-                // the Transform events above pass no parameter types.
+                // The int overload of RemoveAttachment is looked up by name and parameter type,
+                // like the Transform events above.
                 HookManager.AddPrefix(AccessTools.Method(typeof(AttachmentManager), nameof(RemoveAttachment), new Type[] { typeof(int) }, null), value);
             }
             remove

@@ -159,14 +159,14 @@ namespace Sons.Animation.PlayerControl
 
             public static event hook_CheckTimmyDialogCooldown CheckTimmyDialogCooldown
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown", System.Type.EmptyTypes), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown", System.Type.EmptyTypes), value);
             }
 
             public static event hook_CheckTimmyDialogCooldownPrefix CheckTimmyDialogCooldownPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown", System.Type.EmptyTypes), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(GetToTheChopperDecisionController), "CheckTimmyDialogCooldown", System.Type.EmptyTypes), value);
             }
 
             public static event hook_CheckTimmyDialogCooldown_AutoTimer CheckTimmyDialogCooldown_AutoTimer

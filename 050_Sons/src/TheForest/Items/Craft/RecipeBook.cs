@@ -517,13 +517,13 @@ public class RecipeBook : MonoBehaviour
 		{
 			add
 			{
-				// AddRecipe is looked up only by name, with no parameter types given. Which
-				// overload gets hooked depends on how AccessTools resolves that name.
-				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", null, null), value);
+				// AddRecipe is looked up with its Recipe parameter type, so the Recipe overload
+				// gets hooked.
+				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(TheForest.Items.Craft.Recipe) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "AddRecipe", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(TheForest.Items.Craft.Recipe) }, null), value);
 			}
 		}
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -532,11 +532,11 @@ public class RecipeBook : MonoBehaviour
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", null, null), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(TheForest.Items.Craft.Recipe) }, null), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "AddRecipe", null, null), value);
+			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(TheForest.Items.Craft.Recipe) }, null), value);
 		}
 	}
 	[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -545,8 +545,8 @@ public class RecipeBook : MonoBehaviour
 		{
 			add
 			{
-				// This looks up the same name as AddRecipe_Recipe but passes the int parameter
-				// type, so it resolves the int overload.
+				// This looks up the same name as AddRecipe_Recipe and likewise passes its
+				// parameter type, here int, so it resolves the int overload.
 				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "AddRecipe", new Type[] { typeof(int) }, null), value);
 			}
 			remove
@@ -573,12 +573,12 @@ public class RecipeBook : MonoBehaviour
 		{
 			add
 			{
-				// RemoveRecipe is looked up by name alone, just as AddRecipe is.
-				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", null, null), value);
+				// RemoveRecipe passes its Recipe parameter type, just as AddRecipe does.
+				HookManager.AddPostfix(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", new Type[] { typeof(TheForest.Items.Craft.Recipe) }, null), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", null, null), value);
+				HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", new Type[] { typeof(TheForest.Items.Craft.Recipe) }, null), value);
 			}
 		}
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -587,11 +587,11 @@ public class RecipeBook : MonoBehaviour
 	{
 		add
 		{
-			HookManager.AddPrefix(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", null, null), value);
+			HookManager.AddPrefix(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", new Type[] { typeof(TheForest.Items.Craft.Recipe) }, null), value);
 		}
 		remove
 		{
-			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", null, null), value);
+			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "RemoveRecipe", new Type[] { typeof(TheForest.Items.Craft.Recipe) }, null), value);
 		}
 	}
 	[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]

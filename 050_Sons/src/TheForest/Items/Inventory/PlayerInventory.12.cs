@@ -14,8 +14,8 @@ namespace TheForest.Items.Inventory
         {
             /// <summary>
             /// Every accessor looks the target up again with AccessTools.Method on each add or
-            /// remove, by name only and with no parameter types, except the IsItemInAQuickSlot_int
-            /// pair, which also passes its int parameter type. Renaming the game method breaks
+            /// remove, by name only and with no parameter types, except the two IsItemInAQuickSlot
+            /// pairs, which also pass their parameter type. Renaming the game method breaks
             /// both directions of the hook at run time, not at compile time.
             /// </summary>
             public static event hook_TryTransferToSlotEquip TryTransferToSlotEquip
@@ -51,20 +51,20 @@ namespace TheForest.Items.Inventory
             }
             
             /// <summary>
-            /// This pair and the IsItemInAQuickSlot_int pair pass the same name. This pair passes no
-            /// parameter types, so what it resolves to depends only on that name, not on the ItemData
-            /// in the event name; the int pair also passes its int parameter type.
+            /// This pair and the IsItemInAQuickSlot_int pair pass the same name. This pair also
+            /// passes its ItemData parameter type, so it attaches to the ItemData overload its name
+            /// says; the int pair passes its int parameter type.
             /// </summary>
             public static event hook_IsItemInAQuickSlot_ItemData IsItemInAQuickSlot_ItemData
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot"), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot", new System.Type[] { typeof(Sons.Items.Core.ItemData) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot", new System.Type[] { typeof(Sons.Items.Core.ItemData) }), value);
             }
             
             public static event hook_IsItemInAQuickSlot_ItemDataPrefix IsItemInAQuickSlot_ItemDataPrefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot"), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot"), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot", new System.Type[] { typeof(Sons.Items.Core.ItemData) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(PlayerInventory), "IsItemInAQuickSlot", new System.Type[] { typeof(Sons.Items.Core.ItemData) }), value);
             }
             
             public static event hook_GetQuickSlotItems GetQuickSlotItems
@@ -80,8 +80,8 @@ namespace TheForest.Items.Inventory
             }
             
             /// <summary>
-            /// Unlike the name-only ItemData pair, this passes the int parameter type, so the suffix
-            /// here picks the parameter list.
+            /// Like the ItemData pair, this passes its parameter type, here int, so the suffix here
+            /// picks the parameter list.
             /// </summary>
             public static event hook_IsItemInAQuickSlot_int IsItemInAQuickSlot_int
             {

@@ -329,17 +329,17 @@ public partial class HeldOnlyItemController : EntityBehaviour<IPlayerState>
 		}
 
 		/// <summary>
-		/// This resolves "GetCurrentHeldGo" by name with no parameter types.
+		/// This resolves the parameterless "GetCurrentHeldGo" by passing Type.EmptyTypes.
 		/// </summary>
 		public static event hook_GetCurrentHeldGoPrefix GetCurrentHeldGoPrefix
 		{
 			add
 			{
-				HookManager.AddPrefix(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo"), value);
+				HookManager.AddPrefix(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo", Type.EmptyTypes), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo"), value);
+				HookManager.Remove(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo", Type.EmptyTypes), value);
 			}
 		}
 
@@ -347,17 +347,17 @@ public partial class HeldOnlyItemController : EntityBehaviour<IPlayerState>
 		{
 			add
 			{
-				HookManager.AddPostfix(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo"), value);
+				HookManager.AddPostfix(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo", Type.EmptyTypes), value);
 			}
 			remove
 			{
-				HookManager.Remove(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo"), value);
+				HookManager.Remove(AccessTools.Method(typeof(HeldOnlyItemController), "GetCurrentHeldGo", Type.EmptyTypes), value);
 			}
 		}
 
 		/// <summary>
-		/// Unlike the name-only lookup of GetCurrentHeldGoPrefix, this passes the int parameter type
-		/// to AccessTools.Method, matching the int form the delegate is named for.
+		/// Like the lookup of GetCurrentHeldGoPrefix, this passes its parameter type, here int, to
+		/// AccessTools.Method, matching the int form the delegate is named for.
 		/// </summary>
 		public static event hook_GetCurrentHeldGo_intPrefix GetCurrentHeldGo_intPrefix
 		{
