@@ -447,19 +447,18 @@ public class DedicatedServerPingRequest : Il2CppSystem.Object
 	{
 		public static event hook_RunAsync_uint_ushort_Action1_Action RunAsync_uint_ushort_Action1_Action
 		{
-			// Every event here but RunAsync_uint_ushort resolves its target by name alone, with
-			// null parameter types. The overload that HookManager receives is the one AccessTools
-			// picks for that name.
-			add { HookManager.AddPostfix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
+			// Every event here resolves its target by name and the parameter types of the overload
+			// its name says.
+			add { HookManager.AddPostfix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", new System.Type[] { typeof(uint), typeof(ushort), typeof(Il2CppSystem.Action<gameserveritem_t>), typeof(Il2CppSystem.Action) }, null), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", new System.Type[] { typeof(uint), typeof(ushort), typeof(Il2CppSystem.Action<gameserveritem_t>), typeof(Il2CppSystem.Action) }, null), value); }
 		}
 
 		public static event hook_RunAsync_uint_ushort_Action1_ActionPrefix RunAsync_uint_ushort_Action1_ActionPrefix
 		{
 			// Prefix delegates return bool. This follows the HarmonyLib convention, where
 			// returning false skips the original method.
-			add { HookManager.AddPrefix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
-			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", null, null), value); }
+			add { HookManager.AddPrefix(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", new System.Type[] { typeof(uint), typeof(ushort), typeof(Il2CppSystem.Action<gameserveritem_t>), typeof(Il2CppSystem.Action) }, null), value); }
+			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "RunAsync", new System.Type[] { typeof(uint), typeof(ushort), typeof(Il2CppSystem.Action<gameserveritem_t>), typeof(Il2CppSystem.Action) }, null), value); }
 		}
 
 		public static event hook_RunAsync_uint_ushort RunAsync_uint_ushort
