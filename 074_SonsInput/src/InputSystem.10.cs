@@ -318,7 +318,7 @@ public partial class InputSystem : MonoBehaviour
 
 			/// <summary>
 			/// The ButtonMatches events look up "ButtonMatches" with the parameter lists their
-			/// suffixes describe, except the SteamVR one below, which looks up the name alone.
+			/// suffixes describe.
 			/// </summary>
 			public static event hook_ButtonMatches_VRActionState ButtonMatches_VRActionState
 			{
@@ -376,11 +376,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.AddPostfix(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(VRActionState), typeof(Valve.VR.SteamVR_Action_Boolean) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(VRActionState), typeof(Valve.VR.SteamVR_Action_Boolean) }, (Type[])null), value);
 				}
 			}
 
@@ -388,11 +388,11 @@ public partial class InputSystem : MonoBehaviour
 			{
 				add
 				{
-					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.AddPrefix(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(VRActionState), typeof(Valve.VR.SteamVR_Action_Boolean) }, (Type[])null), value);
 				}
 				remove
 				{
-					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", (Type[])null, (Type[])null), value);
+					HookManager.Remove(AccessTools.Method(typeof(VRAction), "ButtonMatches", new Type[] { typeof(VRActionState), typeof(Valve.VR.SteamVR_Action_Boolean) }, (Type[])null), value);
 				}
 			}
 
