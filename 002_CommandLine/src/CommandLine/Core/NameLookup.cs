@@ -18,8 +18,8 @@ public abstract class NameLookup
     /// </summary>
     public static NameLookupResult Contains(string name, IEnumerable<OptionSpecification> specifications, StringComparer comparer)
     {
-        // A specification is matched on its non-empty short name or on its long name. The comparer decides case
-        // sensitivity. An empty sequence yields no match.
+        // A specification is matched on its non-empty short name or on its long name. The comparer
+        // decides case sensitivity. An empty sequence yields no match.
         bool exists = specifications.FirstOrDefault(s => (s.ShortName.Length > 0 && comparer.Equals(s.ShortName, name)) || comparer.Equals(s.LongName, name)) is not null;
 
         // Any match reports HaveNameAndValue, whether or not the option has a separator.
