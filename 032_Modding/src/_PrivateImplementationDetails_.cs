@@ -10,7 +10,7 @@ using Il2CppInterop.Runtime;
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
     /// <summary>
-    /// These structs carry only the native block's type, by name. The size in the native name is
+    /// These structs carry the native block's type, by name, and declare the size in that name:
     /// the byte length of the data that the runtime copies into the value.
     /// </summary>
     [StructLayout(LayoutKind.Explicit, Size = 625)]

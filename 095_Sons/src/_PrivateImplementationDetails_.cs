@@ -25,7 +25,7 @@ using Object = UnityEngine.Object;
 public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 {
 	/// <summary>
-	/// Opaque fixed-size value type; the size in its native name is the only layout it carries, and
+	/// Opaque fixed-size value type; its declared size matches the size in its native name, and
 	/// no managed fields are declared.
 	/// </summary>
 	[StructLayout(LayoutKind.Explicit, Size = 1741)]
