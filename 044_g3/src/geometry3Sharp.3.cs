@@ -54,8 +54,7 @@ namespace g3
         public void InsertSegmentUnsafe(T value, Vector2d center, double extent)
         {
             Vector2i idx = Indexer.ToGrid(center);
-            if (extent > MaxExtent)
-                MaxExtent = extent;
+            update_max_extent(extent, false);
             insert_segment(value, idx, false);
         }
 
@@ -116,8 +115,7 @@ namespace g3
         /// </summary>
         public void UpdateSegmentUnsafe(T value, Vector2d old_center, Vector2d new_center, double new_extent)
         {
-            if (new_extent > MaxExtent)
-                MaxExtent = new_extent;
+            update_max_extent(new_extent, false);
             Vector2i old_idx = Indexer.ToGrid(old_center);
             Vector2i new_idx = Indexer.ToGrid(new_center);
             if (old_idx == new_idx)
