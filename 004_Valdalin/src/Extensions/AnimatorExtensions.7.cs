@@ -96,7 +96,7 @@ public static partial class AnimatorExtensions
         /// <summary>
         /// Hooks for the timeout callbacks. Game-time and realtime each get a prefix and a postfix.
         /// </summary>
-        public static class ao
+        public static class Lambdas
         {
             /// <summary>
             /// These hooks target members of AnimatorExtensions.__c, not AnimatorExtensions itself.
@@ -173,7 +173,7 @@ public static partial class AnimatorExtensions
         /// Hooks for the step methods of _DisableLayerOverTime_d__26, one prefix and one postfix
         /// per member.
         /// </summary>
-        public static class ap
+        public static class DisableLayerOverTimeIterator
         {
             /// <summary>
             /// Dispose postfix. It runs when the enumerator is disposed, which can happen before
@@ -278,10 +278,10 @@ public static partial class AnimatorExtensions
         }
 
         /// <summary>
-        /// The same set of hooks as ap, but targeting _EnableLayerOverTime_d__25. Mixing the two
+        /// The same set of hooks as DisableLayerOverTimeIterator, but targeting _EnableLayerOverTime_d__25. Mixing the two
         /// types between add and remove leaves a handler attached.
         /// </summary>
-        public static class aq
+        public static class EnableLayerOverTimeIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -373,7 +373,7 @@ public static partial class AnimatorExtensions
         /// Hooks for _WaitForStateOrTagStartWorker_d__19. The self argument is that worker
         /// instance.
         /// </summary>
-        public static class ar
+        public static class WaitForStateOrTagStartWorkerIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -461,7 +461,7 @@ public static partial class AnimatorExtensions
             public delegate bool hook_System_IDisposable_DisposePrefix(AnimatorExtensions._WaitForStateOrTagStartWorker_d__19 self);
         }
 
-        public static partial class at
+        public static partial class WaitForStateStartThenTransitionExitWorkerIterator
         {
             /// <summary>
             /// Hooks for _WaitForStateStartThenTransitionExitWorker_d__14. This class is partial,

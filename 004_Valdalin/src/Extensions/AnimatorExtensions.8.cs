@@ -7,7 +7,7 @@ public static partial class AnimatorExtensions
 {
     public static partial class Hooks
     {
-        public static partial class at
+        public static partial class WaitForStateStartThenTransitionExitWorkerIterator
         {
             /// <summary>
             /// Postfix hook on Reset: the handler runs after the game's Reset body and receives the
@@ -61,7 +61,7 @@ public static partial class AnimatorExtensions
         /// _WaitForStateStartWorker_d__16, and every event in the class must keep pointing at that
         /// same type.
         /// </summary>
-        public static class au
+        public static class WaitForStateStartWorkerIterator
         {
             /// <summary>
             /// Dispose hooks let a mod react when the worker is disposed. If the game's code
@@ -131,7 +131,7 @@ public static partial class AnimatorExtensions
         /// Hooks for _WaitForStateTransitionExitWorker_d__15, laid out the same way as the other
         /// worker classes: postfix and prefix pairs for Dispose, MoveNext and Reset.
         /// </summary>
-        public static class av
+        public static class WaitForStateTransitionExitWorkerIterator
         {
             /// <summary>
             /// This attaches to the worker's own Dispose and receives that specific worker instance
@@ -189,7 +189,7 @@ public static partial class AnimatorExtensions
         /// Hooks for _WaitForTagEndWorker_d__17. The structure matches the other worker classes,
         /// and only the target type differs.
         /// </summary>
-        public static class aw
+        public static class WaitForTagEndWorkerIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -244,7 +244,7 @@ public static partial class AnimatorExtensions
         /// worker classes, so one handler pattern can be reused across them by swapping the
         /// delegate type.
         /// </summary>
-        public static class ax
+        public static class WaitForTagStartWorkerIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {

@@ -659,7 +659,7 @@ public class RequestedMipmapLevelDef : Il2CppSystem.Object
         public delegate bool hook_ClearDebugPrefix();
 
         // Closure hooks
-        public static class ak
+        public static class Lambdas
         {
             /// <summary>
             /// eachItem is typed object because the native argument is a boxed KeyValuePair.

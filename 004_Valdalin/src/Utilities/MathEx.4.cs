@@ -17,7 +17,7 @@ public static partial class MathEx
 {
     public static partial class Hooks
 	{
-		public static partial class ac
+		public static partial class ErasureSpanHooks
 		{
 			/// <summary>
 			/// Hidden from editor completion so that only the events show up for modders. The hook_
@@ -78,7 +78,7 @@ public static partial class MathEx
 		/// Hooks for MergeSpan. Each routine gets a postfix event, which runs after the original,
 		/// and a Prefix event, which runs before it and can cancel it.
 		/// </summary>
-		public static class ad
+		public static class MergeSpanHooks
 		{
 			/// <summary>
 			/// Create has no self parameter, so it is hooked as a static method. The handler sees
@@ -244,7 +244,7 @@ public static partial class MathEx
 		/// Hooks for the Easing routines. All four share the parameters time, offset, range and
 		/// duration.
 		/// </summary>
-		public static class ae
+		public static class EasingHooks
 		{
 			/// <summary>
 			/// The four float arguments arrive by value. Changing them inside a handler does not

@@ -328,7 +328,7 @@ global::Il2CppSystem.Func<UnityEngine.Component, System.String> result;
 		/// Hooks for the two helper methods on the nested type; their handlers get the shared
 		/// instance as the first argument.
 		/// </summary>
-		public static class ah
+		public static class Lambdas
 		{
 			[global::System.ComponentModel.EditorBrowsableAttribute(global::System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__ProcessGameObject_b__1_0(global::Valdalin.Utilities.SceneComponentExporter.__c self, UnityEngine.Component comp);

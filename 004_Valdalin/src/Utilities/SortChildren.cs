@@ -189,7 +189,7 @@ namespace Valdalin.Utilities
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_SortPrefix(SortChildren self);
 
-            public static class ai
+            public static class Lambdas
             {
                 public static event hook__Sort_b__0_0 _Sort_b__0_0
                 {

@@ -6,7 +6,7 @@ namespace Valdalin.Utilities
     {
         public static partial class Hooks
         {
-            public static partial class ab
+            public static partial class ContourStateInstanceHooks
             {
                 /// <summary>
                 /// Hidden from IntelliSense so the delegate types stay out of completion lists. Mod
@@ -560,7 +560,7 @@ namespace Valdalin.Utilities
 
             }
 
-            public static partial class ac
+            public static partial class ErasureSpanHooks
             {
                 /// <summary>
                 /// These hooks target MathEx.ErasureSpan rather than ContourState. The pattern is

@@ -52,7 +52,7 @@ public static class TaskExtensions
 		/// Same pattern as the outer events, but targeting __c._LogExceptionIfFaulted_b__0_0, whose
 		/// handlers also receive the __c instance.
 		/// </summary>
-		public static class c
+		public static class Lambdas
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__LogExceptionIfFaulted_b__0_0(Sons.Multiplayer.TaskExtensions.__c self, System.Object t);

@@ -246,7 +246,7 @@ namespace Sons.Multiplayer
                 remove => HookManager.Remove(AccessTools.Method(typeof(TaskUtils), "CheckPredicateWithTimeout"), value);
             }
 
-            public static class d
+            public static class CheckPredicateWithTimeoutIterator
             {
                 /// <summary>
                 /// Event raised every time the hooked method is called.
