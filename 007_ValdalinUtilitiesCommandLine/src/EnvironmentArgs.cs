@@ -314,7 +314,7 @@ public sealed class EnvironmentArgs : Il2CppSystem.Object
         /// <summary>
         /// Provides hooking functionality for this Il2CPP nested type. Hooks are Harmony postfixes.
         /// </summary>
-        public static class b
+        public static class Lambdas
         {
             #region Public Events
 
