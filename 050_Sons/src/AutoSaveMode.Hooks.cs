@@ -171,7 +171,7 @@ public static class Hooks
 	/// <summary>
 	/// Hooks on the AutoSave iterator's wrapper methods.
 	/// </summary>
-	public static class bs
+	public static class AutoSaveIterator
 	{
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_System_IDisposable_Dispose(_AutoSave_d__6 self);
@@ -272,7 +272,7 @@ public static class Hooks
 	/// Hooks on the StartWhenready iterator's wrapper methods, laid out the same way as the
 	/// AutoSave set above.
 	/// </summary>
-	public static class bt
+	public static class StartWhenreadyIterator
 	{
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 		public delegate void hook_System_IDisposable_Dispose(_StartWhenready_d__5 self);

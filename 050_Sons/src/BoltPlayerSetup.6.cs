@@ -201,7 +201,7 @@ public partial class BoltPlayerSetup : EntityEventListener<IPlayerState>
         /// is that closure object, not the BoltPlayerSetup, so handlers cannot reach the player
         /// component through it directly.
         /// </summary>
-        public static class bc
+        public static class DisplayClass31_0
         {
 
             /// <summary>
@@ -356,7 +356,7 @@ public partial class BoltPlayerSetup : EntityEventListener<IPlayerState>
         /// Hooks for the coroutine state machine _WaitForInv_d__28. self is the iterator object,
         /// not the BoltPlayerSetup.
         /// </summary>
-        public static class be
+        public static class WaitForInvIterator
         {
             /// <summary>
             /// MoveNext runs once per coroutine step, so a handler fires once per step rather than

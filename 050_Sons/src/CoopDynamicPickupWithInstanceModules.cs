@@ -193,12 +193,12 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 		/// These events patch methods on _DestroyIn_d__9, not on the outer class. They fire each
 		/// time that enumerator is stepped, reset or disposed.
 		/// </summary>
-		public static class bi
+		public static class DestroyInIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9 self);
 
-			public static event CoopDynamicPickupWithInstanceModules.Hooks.bi.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+			public static event CoopDynamicPickupWithInstanceModules.Hooks.DestroyInIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
 				add
 				{
@@ -213,7 +213,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_System_IDisposable_DisposePrefix(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9 self);
 
-			public static event CoopDynamicPickupWithInstanceModules.Hooks.bi.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+			public static event CoopDynamicPickupWithInstanceModules.Hooks.DestroyInIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 			{
 				add
 				{
@@ -228,7 +228,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9 self);
 
-			public static event CoopDynamicPickupWithInstanceModules.Hooks.bi.hook_MoveNext MoveNext
+			public static event CoopDynamicPickupWithInstanceModules.Hooks.DestroyInIterator.hook_MoveNext MoveNext
 			{
 				add
 				{
@@ -245,7 +245,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_MoveNextPrefix(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9 self);
 
-			public static event CoopDynamicPickupWithInstanceModules.Hooks.bi.hook_MoveNextPrefix MoveNextPrefix
+			public static event CoopDynamicPickupWithInstanceModules.Hooks.DestroyInIterator.hook_MoveNextPrefix MoveNextPrefix
 			{
 				add
 				{
@@ -260,7 +260,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_System_Collections_IEnumerator_Reset(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9 self);
 
-			public static event CoopDynamicPickupWithInstanceModules.Hooks.bi.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+			public static event CoopDynamicPickupWithInstanceModules.Hooks.DestroyInIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 			{
 				add
 				{
@@ -275,7 +275,7 @@ public class CoopDynamicPickupWithInstanceModules : CoopBase<IDynamicPickupWithI
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(CoopDynamicPickupWithInstanceModules._DestroyIn_d__9 self);
 
-			public static event CoopDynamicPickupWithInstanceModules.Hooks.bi.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+			public static event CoopDynamicPickupWithInstanceModules.Hooks.DestroyInIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 			{
 				add
 				{

@@ -1274,7 +1274,7 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
             }
         }
 
-        public static class bp
+        public static class DisplayClass10_0
         {
             /// <summary>
             /// self is the nested object that holds the captured evnt field.
@@ -1312,7 +1312,7 @@ public unsafe class CoopPlayerCallbacks : Valdalin.Types.SingletonBoltListenerBe
         }
 
 
-        public static class bq
+        public static class DisplayClass13_0
         {
             /// <summary>
             /// This hook has no extra argument, since the nested method takes none beyond its

@@ -293,7 +293,7 @@ public partial class CoopServerCallbacks : GlobalEventListener
         /// These hooks patch a nested type rather than CoopServerCallbacks, so their handlers
         /// receive that type as self.
         /// </summary>
-        public static class am
+        public static class forceHighDragOnSpawnIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {

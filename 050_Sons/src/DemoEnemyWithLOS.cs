@@ -615,7 +615,7 @@ public class DemoEnemyWithLOS : MonoBehaviour
         /// Hooks for the coroutine iterator's own methods, found by their wrapper names on the
         /// nested type.
         /// </summary>
-        public static class ft
+        public static class UpdateStartWhileDetectedIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(DemoEnemyWithLOS._UpdateStartWhileDetected_d__9 self);

@@ -91,7 +91,7 @@ public partial class FirstPersonCharacter : MonoBehaviour
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_resetFauxJumpPrefix(FirstPersonCharacter self);
 
-        public static partial class eh
+        public static partial class DisableCrouchIterator
         {
             /// <summary>
             /// MoveNext runs once for every step of this enumerator, not once per routine, so a

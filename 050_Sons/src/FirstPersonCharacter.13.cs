@@ -4,7 +4,7 @@ using UnityEngine;
 
 public partial class FirstPersonCharacter : MonoBehaviour {
 	public static partial class Hooks {
-		public static partial class eh {
+		public static partial class DisableCrouchIterator {
 			/// <summary>
 			/// These delegates take _DisableCrouch_d__332 as "self". A bool-returning prefix type
 			/// and a void postfix type are declared for each hooked method.
@@ -28,7 +28,7 @@ public partial class FirstPersonCharacter : MonoBehaviour {
 		/// name no longer matches a method on that type, the lookup finds nothing and the hook
 		/// cannot attach.
 		/// </summary>
-		public static class ei {
+		public static class DisconnectedSledRoutineIterator {
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose {
 				// A postfix handler runs after the original method. Its delegate returns void, so
 				// it can observe the routine but cannot stop the original.
@@ -94,9 +94,9 @@ public partial class FirstPersonCharacter : MonoBehaviour {
 		}
 
 		/// <summary>
-		/// Same event and delegate set as ei, aimed at _DoForceStopRun_d__350.
+		/// Same event and delegate set as DisconnectedSledRoutineIterator, aimed at _DoForceStopRun_d__350.
 		/// </summary>
-		public static class ej {
+		public static class DoForceStopRunIterator {
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose {
 				// Dispose hooks run when the routine is disposed, which can come before its last
 				// step. A postfix here sees the routine stop whether or not it finished.
@@ -142,9 +142,9 @@ public partial class FirstPersonCharacter : MonoBehaviour {
 		}
 
 		/// <summary>
-		/// Same event and delegate set as ei, aimed at _EnableCrouch_d__331.
+		/// Same event and delegate set as DisconnectedSledRoutineIterator, aimed at _EnableCrouch_d__331.
 		/// </summary>
-		public static class ek {
+		public static class EnableCrouchIterator {
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose {
 				add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(_EnableCrouch_d__331), "System_IDisposable_Dispose"), value);
 				remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(_EnableCrouch_d__331), "System_IDisposable_Dispose"), value);
@@ -188,9 +188,9 @@ public partial class FirstPersonCharacter : MonoBehaviour {
 		}
 
 		/// <summary>
-		/// Same event and delegate set as ei, aimed at _clampInput_d__354.
+		/// Same event and delegate set as DisconnectedSledRoutineIterator, aimed at _clampInput_d__354.
 		/// </summary>
-		public static class el {
+		public static class clampInputIterator {
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose {
 				add => HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(_clampInput_d__354), "System_IDisposable_Dispose"), value);
 				remove => HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(_clampInput_d__354), "System_IDisposable_Dispose"), value);
@@ -233,7 +233,7 @@ public partial class FirstPersonCharacter : MonoBehaviour {
 			public delegate bool hook_System_IDisposable_DisposePrefix(_clampInput_d__354 self);
 		}
 
-		public static partial class em {
+		public static partial class smoothEnableSpineIterator {
 			/// <summary>
 			/// Hooks on _smoothEnableSpine_d__347 use the same add and remove pairing as the other
 			/// routines: a postfix or prefix on add, and Remove on the same method on remove.

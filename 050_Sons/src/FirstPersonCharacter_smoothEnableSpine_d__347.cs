@@ -9,7 +9,7 @@ public partial class FirstPersonCharacter
 {
 	public static partial class Hooks
 	{
-		public static partial class em
+		public static partial class smoothEnableSpineIterator
 		{
 			/// <summary>
 			/// These delegates target a generated enumerator type by its generated name. If that

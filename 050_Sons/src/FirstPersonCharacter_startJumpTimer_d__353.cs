@@ -17,7 +17,7 @@ public partial class FirstPersonCharacter
 		/// Unlike the delegate-only groups, this class also exposes events. Each event forwards add
 		/// and remove to HookManager for one method found by name.
 		/// </summary>
-		public static class en
+		public static class startJumpTimerIterator
 		{
 			/// <summary>
 			/// Void delegates attach as postfixes and bool delegates attach as prefixes, matching
@@ -46,7 +46,7 @@ public partial class FirstPersonCharacter
 			/// its name string, so a rename on the target type breaks the lookup rather than the
 			/// compile.
 			/// </summary>
-			public static event FirstPersonCharacter.Hooks.en.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+			public static event FirstPersonCharacter.Hooks.startJumpTimerIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
 				add
 				{
@@ -68,7 +68,7 @@ public partial class FirstPersonCharacter
 			/// The prefix and postfix events share one target method but use separate Add calls.
 			/// Both kinds can be attached at once, and the prefix runs first.
 			/// </summary>
-			public static event FirstPersonCharacter.Hooks.en.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+			public static event FirstPersonCharacter.Hooks.startJumpTimerIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 			{
 				add
 				{
@@ -87,7 +87,7 @@ public partial class FirstPersonCharacter
 			/// MoveNext runs on each step of the timed routine. A postfix here fires after every
 			/// step, not just once.
 			/// </summary>
-			public static event FirstPersonCharacter.Hooks.en.hook_MoveNext MoveNext
+			public static event FirstPersonCharacter.Hooks.startJumpTimerIterator.hook_MoveNext MoveNext
 			{
 				add
 				{
@@ -104,7 +104,7 @@ public partial class FirstPersonCharacter
 			/// Per the Harmony prefix convention, a prefix that returns false asks that this step
 			/// be skipped, which can hold the routine at its current point.
 			/// </summary>
-			public static event FirstPersonCharacter.Hooks.en.hook_MoveNextPrefix MoveNextPrefix
+			public static event FirstPersonCharacter.Hooks.startJumpTimerIterator.hook_MoveNextPrefix MoveNextPrefix
 			{
 				add
 				{
@@ -122,7 +122,7 @@ public partial class FirstPersonCharacter
 			/// underscores where the interface name has dots. The lookup only succeeds if the
 			/// target type's method carries that exact name.
 			/// </summary>
-			public static event FirstPersonCharacter.Hooks.en.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+			public static event FirstPersonCharacter.Hooks.startJumpTimerIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 			{
 				add
 				{
@@ -135,7 +135,7 @@ public partial class FirstPersonCharacter
 				}
 			}
 
-			public static event FirstPersonCharacter.Hooks.en.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+			public static event FirstPersonCharacter.Hooks.startJumpTimerIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 			{
 				add
 				{

@@ -265,7 +265,7 @@ public partial class GreebleZone : UnityEngine.MonoBehaviour
         /// because the patch target type differs. Both nested classes expose an event named
         /// BoxIl2CppObject.
         /// </summary>
-        public static class dy
+        public static class GreebleInstanceDataHooks
         {
             /// <summary>
             /// EditorBrowsable Never hides these delegate types from code completion. They stay
@@ -275,7 +275,7 @@ public partial class GreebleZone : UnityEngine.MonoBehaviour
             public delegate void hook_BoxIl2CppObject(ref GreebleZone.GreebleInstanceData self);
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate System.Boolean hook_BoxIl2CppObjectPrefix(ref GreebleZone.GreebleInstanceData self);
-            public static event GreebleZone.Hooks.dy.hook_BoxIl2CppObject BoxIl2CppObject
+            public static event GreebleZone.Hooks.GreebleInstanceDataHooks.hook_BoxIl2CppObject BoxIl2CppObject
             {
                 // The type passed to AccessTools.Method here is GreebleInstanceData, not
                 // GreebleZone. Copying this block for another nested type requires changing the
@@ -283,22 +283,22 @@ public partial class GreebleZone : UnityEngine.MonoBehaviour
                 add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GreebleZone.GreebleInstanceData), "BoxIl2CppObject"), value); }
                 remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GreebleZone.GreebleInstanceData), "BoxIl2CppObject"), value); }
             }
-            public static event GreebleZone.Hooks.dy.hook_BoxIl2CppObjectPrefix BoxIl2CppObjectPrefix
+            public static event GreebleZone.Hooks.GreebleInstanceDataHooks.hook_BoxIl2CppObjectPrefix BoxIl2CppObjectPrefix
             {
                 add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GreebleZone.GreebleInstanceData), "BoxIl2CppObject"), value); }
                 remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GreebleZone.GreebleInstanceData), "BoxIl2CppObject"), value); }
             }
         }
-        public static partial class dz
+        public static partial class PlacementResultsHooks
         {
-            public static event GreebleZone.Hooks.dz.hook_BoxIl2CppObject BoxIl2CppObject
+            public static event GreebleZone.Hooks.PlacementResultsHooks.hook_BoxIl2CppObject BoxIl2CppObject
             {
                 // This targets PlacementResults' own BoxIl2CppObject, a different method from the
-                // one patched in dy, even though the event names are identical.
+                // one patched in GreebleInstanceDataHooks, even though the event names are identical.
                 add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(GreebleZone.PlacementResults), "BoxIl2CppObject"), value); }
                 remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GreebleZone.PlacementResults), "BoxIl2CppObject"), value); }
             }
-            public static event GreebleZone.Hooks.dz.hook_BoxIl2CppObjectPrefix BoxIl2CppObjectPrefix
+            public static event GreebleZone.Hooks.PlacementResultsHooks.hook_BoxIl2CppObjectPrefix BoxIl2CppObjectPrefix
             {
                 add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(GreebleZone.PlacementResults), "BoxIl2CppObject"), value); }
                 remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(GreebleZone.PlacementResults), "BoxIl2CppObject"), value); }

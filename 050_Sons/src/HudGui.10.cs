@@ -13,7 +13,7 @@ public partial class HudGui : MonoBehaviour
         /// __c__DisplayClass193_1. The prefix and postfix events below both patch this same method
         /// and differ only in which HookManager call they use.
         /// </summary>
-        public static class fe
+        public static class DisplayClass193_1
         {
             /// <summary>
             /// The EditorBrowsable(Never) attribute hides these delegate types from IntelliSense.
@@ -33,7 +33,7 @@ public partial class HudGui : MonoBehaviour
             /// Adding a handler registers it as a postfix, so it runs after the original method
             /// each time that method executes.
             /// </summary>
-            public static event HudGui.Hooks.fe.hook__UpdateAmountDisplay_b__0 _UpdateAmountDisplay_b__0
+            public static event HudGui.Hooks.DisplayClass193_1.hook__UpdateAmountDisplay_b__0 _UpdateAmountDisplay_b__0
             {
                 add
                 {
@@ -57,7 +57,7 @@ public partial class HudGui : MonoBehaviour
             /// This is the prefix counterpart of the event above. It targets the same method, so
             /// one handler can be added as both prefix and postfix independently.
             /// </summary>
-            public static event HudGui.Hooks.fe.hook__UpdateAmountDisplay_b__0Prefix _UpdateAmountDisplay_b__0Prefix
+            public static event HudGui.Hooks.DisplayClass193_1.hook__UpdateAmountDisplay_b__0Prefix _UpdateAmountDisplay_b__0Prefix
             {
                 add
                 {
@@ -77,7 +77,7 @@ public partial class HudGui : MonoBehaviour
         /// Hooks on a lambda of the closure type __c__DisplayClass8_0. Its delegate parameter x is
         /// a single CookingRecipeView.
         /// </summary>
-        public static class ff
+        public static class DisplayClass8_0
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook__ShowValidCookingRecipes_b__1(HudGui.__c__DisplayClass8_0 self, CookingRecipeView x);
@@ -89,7 +89,7 @@ public partial class HudGui : MonoBehaviour
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook__ShowValidCookingRecipes_b__1Prefix(HudGui.__c__DisplayClass8_0 self, CookingRecipeView x);
 
-            public static event HudGui.Hooks.ff.hook__ShowValidCookingRecipes_b__1 _ShowValidCookingRecipes_b__1
+            public static event HudGui.Hooks.DisplayClass8_0.hook__ShowValidCookingRecipes_b__1 _ShowValidCookingRecipes_b__1
             {
                 add
                 {
@@ -101,7 +101,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.ff.hook__ShowValidCookingRecipes_b__1Prefix _ShowValidCookingRecipes_b__1Prefix
+            public static event HudGui.Hooks.DisplayClass8_0.hook__ShowValidCookingRecipes_b__1Prefix _ShowValidCookingRecipes_b__1Prefix
             {
                 add
                 {
@@ -119,7 +119,7 @@ public partial class HudGui : MonoBehaviour
         /// coroutine state machine. The hookable methods are MoveNext, Dispose and Reset on the
         /// iterator object.
         /// </summary>
-        public static class fg
+        public static class ForceBlackScreenIterator
         {
             /// <summary>
             /// Dispose runs when the iterator is disposed, for example when a foreach over it ends
@@ -159,7 +159,7 @@ public partial class HudGui : MonoBehaviour
             /// Event names keep the method names as they are written in the interop assembly, with
             /// dots replaced by underscores, because the lookup string must match exactly.
             /// </summary>
-            public static event HudGui.Hooks.fg.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+            public static event HudGui.Hooks.ForceBlackScreenIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
                 add
                 {
@@ -173,7 +173,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fg.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+            public static event HudGui.Hooks.ForceBlackScreenIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
             {
                 add
                 {
@@ -189,7 +189,7 @@ public partial class HudGui : MonoBehaviour
             /// This postfix sees the state machine after each step. Any state it reads reflects the
             /// point the coroutine has just reached.
             /// </summary>
-            public static event HudGui.Hooks.fg.hook_MoveNext MoveNext
+            public static event HudGui.Hooks.ForceBlackScreenIterator.hook_MoveNext MoveNext
             {
                 add
                 {
@@ -201,7 +201,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fg.hook_MoveNextPrefix MoveNextPrefix
+            public static event HudGui.Hooks.ForceBlackScreenIterator.hook_MoveNextPrefix MoveNextPrefix
             {
                 add
                 {
@@ -213,7 +213,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fg.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+            public static event HudGui.Hooks.ForceBlackScreenIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
             {
                 add
                 {
@@ -225,7 +225,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fg.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+            public static event HudGui.Hooks.ForceBlackScreenIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
             {
                 add
                 {
@@ -242,7 +242,7 @@ public partial class HudGui : MonoBehaviour
         /// This class has the same layout as the previous one, applied to the state machine
         /// _SlowTimeToZero_d__148.
         /// </summary>
-        public static class fh
+        public static class SlowTimeToZeroIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(HudGui._SlowTimeToZero_d__148 self);
@@ -262,7 +262,7 @@ public partial class HudGui : MonoBehaviour
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(HudGui._SlowTimeToZero_d__148 self);
 
-            public static event HudGui.Hooks.fh.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+            public static event HudGui.Hooks.SlowTimeToZeroIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
                 add
                 {
@@ -274,7 +274,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fh.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+            public static event HudGui.Hooks.SlowTimeToZeroIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
             {
                 add
                 {
@@ -286,7 +286,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fh.hook_MoveNext MoveNext
+            public static event HudGui.Hooks.SlowTimeToZeroIterator.hook_MoveNext MoveNext
             {
                 add
                 {
@@ -298,7 +298,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fh.hook_MoveNextPrefix MoveNextPrefix
+            public static event HudGui.Hooks.SlowTimeToZeroIterator.hook_MoveNextPrefix MoveNextPrefix
             {
                 add
                 {
@@ -310,7 +310,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fh.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+            public static event HudGui.Hooks.SlowTimeToZeroIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
             {
                 add
                 {
@@ -322,7 +322,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fh.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+            public static event HudGui.Hooks.SlowTimeToZeroIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
             {
                 add
                 {
@@ -338,7 +338,7 @@ public partial class HudGui : MonoBehaviour
         /// <summary>
         /// This class has the same layout again, for the state machine _WaitForGameStart_d__135.
         /// </summary>
-        public static class fi
+        public static class WaitForGameStartIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(HudGui._WaitForGameStart_d__135 self);
@@ -358,7 +358,7 @@ public partial class HudGui : MonoBehaviour
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(HudGui._WaitForGameStart_d__135 self);
 
-            public static event HudGui.Hooks.fi.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+            public static event HudGui.Hooks.WaitForGameStartIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
                 add
                 {
@@ -370,7 +370,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fi.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+            public static event HudGui.Hooks.WaitForGameStartIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
             {
                 add
                 {
@@ -382,7 +382,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fi.hook_MoveNext MoveNext
+            public static event HudGui.Hooks.WaitForGameStartIterator.hook_MoveNext MoveNext
             {
                 add
                 {
@@ -394,7 +394,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fi.hook_MoveNextPrefix MoveNextPrefix
+            public static event HudGui.Hooks.WaitForGameStartIterator.hook_MoveNextPrefix MoveNextPrefix
             {
                 add
                 {
@@ -406,7 +406,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fi.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+            public static event HudGui.Hooks.WaitForGameStartIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
             {
                 add
                 {
@@ -418,7 +418,7 @@ public partial class HudGui : MonoBehaviour
                 }
             }
 
-            public static event HudGui.Hooks.fi.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+            public static event HudGui.Hooks.WaitForGameStartIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
             {
                 add
                 {

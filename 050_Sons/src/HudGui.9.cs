@@ -102,7 +102,7 @@ public partial class HudGui : MonoBehaviour {
 		#endregion
 		#region HudGui.ModTimerView
 
-		public static class fa {
+		public static class ModTimerViewHooks {
 			#region Hook: Toggle
 			/// <summary>
 			/// EditorBrowsable(Never) only hides this delegate from code completion. It stays
@@ -208,7 +208,7 @@ public partial class HudGui : MonoBehaviour {
 		#endregion
 		#region HudGui.InventoryItemInfoView
 
-		public static class fb {
+		public static class InventoryItemInfoViewHooks {
 			#region Hook: ShowHotKey
 			/// <summary>
 			/// The index parameter is a plain Int32 with no range check here. Any bounds rule
@@ -239,7 +239,7 @@ public partial class HudGui : MonoBehaviour {
 		#endregion
 		#region HudGui.<>c
 
-		public static class fc {
+		public static class Lambdas {
 			#region Hook: _ShowValidCookingRecipes_b__8_0
 			/// <summary>
 			/// These targets are methods of HudGui.__c, so self is an instance of that type and
@@ -412,7 +412,7 @@ public partial class HudGui : MonoBehaviour {
 		#endregion
 		#region HudGui.<>c__DisplayClass193_0
 
-		public static class fd {
+		public static class DisplayClass193_0 {
 			#region Hook: _UpdateAmountDisplay_b__1
 			/// <summary>
 			/// self is the HudGui.__c__DisplayClass193_0 instance that holds this method. Each call

@@ -121,7 +121,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		/// Hooks on the state-machine type _FinalizeSledding_d__387, which backs an iterator
 		/// routine; MoveNext runs once per step of the routine, not once per call that starts it.
 		/// </summary>
-		public static class cq
+		public static class FinalizeSleddingIterator
 		{
 			/// <summary>
 			/// Hidden from editor completion so add-on authors use the events instead of the raw
@@ -187,10 +187,10 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			}
 		}
 		/// <summary>
-		/// Same set of hooks as cq, aimed at the state-machine type
+		/// Same set of hooks as FinalizeSleddingIterator, aimed at the state-machine type
 		/// _ScaleCapsuleForSledding_d__393.
 		/// </summary>
-		public static class cr
+		public static class ScaleCapsuleForSleddingIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(_ScaleCapsuleForSledding_d__393 self);
@@ -243,10 +243,10 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 			}
 		}
 		/// <summary>
-		/// Same set of hooks as cq, aimed at the camera-reset state-machine type
+		/// Same set of hooks as FinalizeSleddingIterator, aimed at the camera-reset state-machine type
 		/// _SmoothResetCameraYPositionRoutine_d__219.
 		/// </summary>
-		public static class ct
+		public static class SmoothResetCameraYPositionRoutineIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(_SmoothResetCameraYPositionRoutine_d__219 self);
@@ -298,12 +298,12 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 				remove => HookManager.Remove(AccessTools.Method(typeof(_SmoothResetCameraYPositionRoutine_d__219), "System_Collections_IEnumerator_Reset", null, null), value);
 			}
 		}
-		public static partial class cu
+		public static partial class StandUpFromCrashRoutineIterator
 		{
 			/// <summary>
 			/// This partial class declares no delegate types of its own;
 			/// hook_System_IDisposable_Dispose and its prefix variant have to resolve from another
-			/// part of cu, and must take a _StandUpFromCrashRoutine_d__323 argument for the patch
+			/// part of StandUpFromCrashRoutineIterator, and must take a _StandUpFromCrashRoutine_d__323 argument for the patch
 			/// to bind.
 			/// </summary>
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose

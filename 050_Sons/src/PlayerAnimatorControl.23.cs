@@ -7,7 +7,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class cu
+        public static partial class StandUpFromCrashRoutineIterator
         {
             /// <summary>
             /// Signature for postfix handlers on MoveNext. The handler gets the state machine
@@ -31,7 +31,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 
             /// <summary>
             /// This class declares the Dispose delegate types, but its shown part has no Dispose
-            /// events. Class cz uses these two Dispose delegate types by simple name, so they must
+            /// events. Class smoothEnableLayerIterator uses these two Dispose delegate types by simple name, so they must
             /// stay declared here.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -114,7 +114,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         /// Hook events for the coroutine state machine _fixExitClimbPosition_d__256, covering
         /// MoveNext, Reset and Dispose, each with a postfix event and a prefix event.
         /// </summary>
-        public static class cv
+        public static class fixExitClimbPositionIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(PlayerAnimatorControl._fixExitClimbPosition_d__256 self);
@@ -229,9 +229,9 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 
         /// <summary>
         /// Hook events for the coroutine state machine _smoothDisableLayer_d__279, with the same
-        /// MoveNext, Reset and Dispose pairs as cv.
+        /// MoveNext, Reset and Dispose pairs as fixExitClimbPositionIterator.
         /// </summary>
-        public static class cw
+        public static class smoothDisableLayerIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(PlayerAnimatorControl._smoothDisableLayer_d__279 self);
@@ -345,11 +345,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
         }
 
         /// <summary>
-        /// Hook events for _smoothDisableLayerNew_d__291. Class cy targets
+        /// Hook events for _smoothDisableLayerNew_d__291. Class smoothDisableLayerNewIterator292 targets
         /// _smoothDisableLayerNew_d__292, a different generated type that shares this base name, so
         /// keep each class pointed at its own numbered type.
         /// </summary>
-        public static class cx
+        public static class smoothDisableLayerNewIterator291
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(PlayerAnimatorControl._smoothDisableLayerNew_d__291 self);
@@ -462,9 +462,9 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 
         /// <summary>
         /// Hook events for _smoothDisableLayerNew_d__292. The suffix number is the only thing that
-        /// sets this target apart from cx.
+        /// sets this target apart from smoothDisableLayerNewIterator291.
         /// </summary>
-        public static class cy
+        public static class smoothDisableLayerNewIterator292
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(PlayerAnimatorControl._smoothDisableLayerNew_d__292 self);
@@ -575,7 +575,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
             }
         }
 
-        public static partial class cz
+        public static partial class smoothEnableLayerIterator
         {
             /// <summary>
             /// Dispose postfix for _smoothEnableLayer_d__278. The delegate type is written without

@@ -148,7 +148,7 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_GetTreeCorePositionPrefix(PlayerAnimatorControl self);
 
-		public static partial class cz
+		public static partial class smoothEnableLayerIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_smoothEnableLayer_d__278 self);
@@ -214,9 +214,9 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		}
 
 		/// <summary>
-		/// Same set of hooks as cz, aimed at the iterator type _smoothEnableLayerNew_d__280.
+		/// Same set of hooks as smoothEnableLayerIterator, aimed at the iterator type _smoothEnableLayerNew_d__280.
 		/// </summary>
-		public static class da
+		public static class smoothEnableLayerNewIterator280
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_smoothEnableLayerNew_d__280 self);
@@ -276,11 +276,11 @@ public partial class PlayerAnimatorControl : MonoBehaviour
 		}
 
 		/// <summary>
-		/// Same set of hooks as da, aimed at the iterator type _smoothEnableLayerNew_d__281. The
+		/// Same set of hooks as smoothEnableLayerNewIterator280, aimed at the iterator type _smoothEnableLayerNew_d__281. The
 		/// two types are hooked separately, so a handler attached here does not fire for the __280
 		/// coroutine.
 		/// </summary>
-		public static class db
+		public static class smoothEnableLayerNewIterator281
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_smoothEnableLayerNew_d__281 self);

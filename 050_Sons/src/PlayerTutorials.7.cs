@@ -99,7 +99,7 @@ using UnityEngine.VFX;
             /// <summary>
             /// WaitUntilInTheDark is an iterator whose body is _WaitUntilInTheDark_d__95. This
             /// postfix sees only the call that builds it. To react while the darkness check is
-            /// polling, subscribe to ey.MoveNext instead.
+            /// polling, subscribe to WaitUntilInTheDarkIterator.MoveNext instead.
             /// </summary>
             public static event hook_WaitUntilInTheDark WaitUntilInTheDark
             {
@@ -234,11 +234,11 @@ using UnityEngine.VFX;
             #endregion
 
             /// <summary>
-            /// ew holds the hooks on the compiler-generated state machine for
+            /// DelayEquipBuildingTutorialBookIterator holds the hooks on the compiler-generated state machine for
             /// DelayEquipBuildingTutorialBook. Every member targets
             /// _DelayEquipBuildingTutorialBook_d__92 rather than PlayerTutorials.
             /// </summary>
-            public static class ew
+            public static class DelayEquipBuildingTutorialBookIterator
             {
                 #region _DelayEquipBuildingTutorialBook_d__92 Hooks
 
@@ -324,11 +324,11 @@ using UnityEngine.VFX;
             }
 
             /// <summary>
-            /// ex mirrors ew, but for the DelayEquipGpsTracker state machine
+            /// DelayEquipGpsTrackerIterator mirrors DelayEquipBuildingTutorialBookIterator, but for the DelayEquipGpsTracker state machine
             /// _DelayEquipGpsTracker_d__93. Its delegates take that type, so handlers cannot be
             /// shared across the two classes.
             /// </summary>
-            public static class ex
+            public static class DelayEquipGpsTrackerIterator
             {
                 #region _DelayEquipGpsTracker_d__93 Hooks
 
@@ -398,12 +398,12 @@ using UnityEngine.VFX;
                 #endregion
             }
 
-            public static partial class ey
+            public static partial class WaitUntilInTheDarkIterator
             {
                 #region _WaitUntilInTheDark_d__95 Hooks
 
                 /// <summary>
-                /// ey targets _WaitUntilInTheDark_d__95 and is declared partial, so its members may
+                /// WaitUntilInTheDarkIterator targets _WaitUntilInTheDark_d__95 and is declared partial, so its members may
                 /// be split across files.
                 /// </summary>
                 public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose

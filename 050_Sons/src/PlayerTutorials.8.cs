@@ -13,7 +13,7 @@ public partial class PlayerTutorials : MonoBehaviour{
 
 	public static partial class Hooks
     {
-        public static partial class ey
+        public static partial class WaitUntilInTheDarkIterator
         {
 
             /// <summary>

@@ -457,7 +457,7 @@ public class RopeSetGroundHeight : MonoBehaviour
         public static event hook_Start Start
         {
             // Postfix: runs after Start returns, when the coroutine enumerator exists but its body
-            // has not run. To act on the body, use the MoveNext hooks in dg. The add and remove
+            // has not run. To act on the body, use the MoveNext hooks in StartIterator. The add and remove
             // accessors must resolve the same method so that removal finds the patch that was
             // added.
             add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RopeSetGroundHeight), nameof(RopeSetGroundHeight.Start)), value);
@@ -533,7 +533,7 @@ public class RopeSetGroundHeight : MonoBehaviour
         /// Hooks on the Start coroutine's enumerator, whose self is the enumerator object. The
         /// owning component is reachable through __4__this.
         /// </summary>
-        public static class dg
+        public static class StartIterator
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(RopeSetGroundHeight._Start_d__10 self);

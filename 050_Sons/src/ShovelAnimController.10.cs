@@ -10,7 +10,7 @@ public partial class ShovelAnimController : HeldControllerBase
 {
 	public static partial class Hooks
 	{
-		public static partial class dh
+		public static partial class AlignPlayerToTileRoutineIterator
 		{
 			/// <summary>
 			/// These delegates only supply the handler type for each event, and they are hidden
@@ -70,7 +70,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		/// This class holds the hooks for the general digging worker routine, with a before and an
 		/// after event for each of MoveNext, Reset and Dispose.
 		/// </summary>
-		public static class di
+		public static class DiggingGeneralizedWorkerIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_DiggingGeneralizedWorker_d__139 self);
@@ -205,7 +205,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		/// the class above. Each event targets only its own routine type, so a handler added here
 		/// does not see the other digging routines.
 		/// </summary>
-		public static class dj
+		public static class DiggingGroupRoutineIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_DiggingGroupRoutine_d__155 self);
@@ -314,7 +314,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		/// This class holds the hooks for the terrain digging routine. It has the same six events,
 		/// each one bound to this routine's own MoveNext, Reset or Dispose.
 		/// </summary>
-		public static class dk
+		public static class DiggingTerrainRoutineIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_DiggingTerrainRoutine_d__138 self);
@@ -423,7 +423,7 @@ public partial class ShovelAnimController : HeldControllerBase
 		/// This class holds the hooks for the routine that finishes earlier work. It has the same
 		/// six events as the digging classes.
 		/// </summary>
-		public static class dl
+		public static class FinalizePreviousIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_FinalizePrevious_d__154 self);
@@ -528,7 +528,7 @@ public partial class ShovelAnimController : HeldControllerBase
 			}
 		}
 
-		public static partial class dm
+		public static partial class ShovelAttackRoutineIterator
 		{
 			/// <summary>
 			/// This class holds the hooks for the attack routine. Like every event in this file,

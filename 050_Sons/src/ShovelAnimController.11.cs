@@ -9,7 +9,7 @@ public partial class ShovelAnimController : HeldControllerBase
 {
 	public static partial class Hooks
 	{
-		public static partial class dm
+		public static partial class ShovelAttackRoutineIterator
 		{
         	/// <summary>
         	/// This event is the only registration point shown here; every delegate type below is
@@ -30,7 +30,7 @@ public partial class ShovelAnimController : HeldControllerBase
         	}
         	
 			/// <summary>
-			/// The types in dm describe the attack-routine enumerator, not the controller, so self
+			/// The types in ShovelAttackRoutineIterator describe the attack-routine enumerator, not the controller, so self
 			/// is the enumerator object. The EditorBrowsable(Never) attribute on each type only
 			/// hides it from IDE completion; the type stays public and usable.
 			/// </summary>

@@ -284,7 +284,7 @@ public partial class ShovelAnimController : HeldControllerBase
 			add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ShovelAnimController), "OnMeleeAttackEvent"), value);
 			remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ShovelAnimController), "OnMeleeAttackEvent"), value);
 		}
-		public static partial class dh
+		public static partial class AlignPlayerToTileRoutineIterator
 		{
 			/// <summary>
 			/// The Dispose hooks fire when the routine is disposed, which can happen before

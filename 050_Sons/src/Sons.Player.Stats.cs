@@ -9,7 +9,7 @@ public partial class PlayerStats : MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class au
+        public static partial class ResetPlayerFromHealIterator
         {
             /// <summary>
             /// Only the delegate shapes for the heal-reset sequence's Dispose are declared here.
@@ -30,7 +30,7 @@ public partial class PlayerStats : MonoBehaviour
         /// Events for the beach wake-up sequence. Every event attaches to a method of its state
         /// machine, not of PlayerStats.
         /// </summary>
-        public static class av
+        public static class WakeUpOnBeachCutSceneIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -162,7 +162,7 @@ public partial class PlayerStats : MonoBehaviour
         /// Events for the item-reset sequence. They follow the same rules as the wake-up sequence:
         /// keyed by delegate instance, with prefix results able to skip the original.
         /// </summary>
-        public static class aw
+        public static class resetCheckItemIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {

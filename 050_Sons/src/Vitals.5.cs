@@ -15,7 +15,7 @@ public partial class Vitals : MonoBehaviour
 		/// name on __c, so the names must match the game build exactly or AccessTools.Method finds
 		/// nothing.
 		/// </summary>
-		public static class ax
+		public static class Lambdas
 		{
 			/// <summary>
 			/// Hidden from IntelliSense because these delegate types exist only to give the events
@@ -127,7 +127,7 @@ public partial class Vitals : MonoBehaviour
 			}
 		}
 
-		public static partial class ay
+		public static partial class AdjustStrengthWorkerIterator
 		{
 			/// <summary>
 			/// Hooks on the iterator state machine that the compiler builds for the
@@ -591,7 +591,7 @@ public partial class Vitals : MonoBehaviour
 
 		/// <summary>
 		/// This patches the method that creates the coroutine, not its body. Work done inside the
-		/// coroutine is reached only through the state-machine hooks in ay above.
+		/// coroutine is reached only through the state-machine hooks in AdjustStrengthWorkerIterator above.
 		/// </summary>
 		public static event hook_AdjustStrengthWorker AdjustStrengthWorker
 		{

@@ -7,7 +7,7 @@ public partial class Vitals : MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class ay
+        public static partial class AdjustStrengthWorkerIterator
         {
             /// <summary>
             /// Only the prefix form of MoveNext is wired up here; hook_MoveNext exists as a

@@ -331,11 +331,11 @@ public partial class animEventsManager : EntityEventListener
 			}
 		}
 		/// <summary>
-		/// bx targets methods on the nested __c type rather than on animEventsManager. The names
+		/// Lambdas targets methods on the nested __c type rather than on animEventsManager. The names
 		/// embed indices that can change whenever the game is rebuilt, so these hooks need to be
 		/// checked again after every game update.
 		/// </summary>
-		public static class bx
+		public static class Lambdas
 		{
 			public static event hook__FixedUpdate_b__80_0 _FixedUpdate_b__80_0
 			{
@@ -451,11 +451,11 @@ public partial class animEventsManager : EntityEventListener
 			public delegate bool hook__UpdateCommonWeaponColliders_b__91_1Prefix(__c self, Collider eachCollider);
 		}
 		/// <summary>
-		/// bz hooks the state machine behind the tree-chopping coroutine, not the method that
+		/// axeHitTreeIterator hooks the state machine behind the tree-chopping coroutine, not the method that
 		/// starts it. MoveNext runs once per coroutine step, so a MoveNext handler fires several
 		/// times for one chop.
 		/// </summary>
-		public static class bz
+		public static class axeHitTreeIterator
 		{
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{

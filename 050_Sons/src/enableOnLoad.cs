@@ -392,7 +392,7 @@ public class enableOnLoad : UnityEngine.MonoBehaviour
         /// Hooks on the doEnable iterator's own methods, for code that needs to act on each
         /// coroutine step rather than on its start.
         /// </summary>
-        public static class ci
+        public static class doEnableIterator
         {
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(enableOnLoad._doEnable_d__5 self);
@@ -412,7 +412,7 @@ public class enableOnLoad : UnityEngine.MonoBehaviour
             [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate System.Boolean hook_System_IDisposable_DisposePrefix(enableOnLoad._doEnable_d__5 self);
             
-            public static event ci.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+            public static event doEnableIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
                 add
                 {
@@ -424,7 +424,7 @@ public class enableOnLoad : UnityEngine.MonoBehaviour
                 }
             }
             
-            public static event ci.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+            public static event doEnableIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
             {
                 add
                 {
@@ -436,7 +436,7 @@ public class enableOnLoad : UnityEngine.MonoBehaviour
                 }
             }
             
-            public static event ci.hook_MoveNext MoveNext
+            public static event doEnableIterator.hook_MoveNext MoveNext
             {
                 add
                 {
@@ -450,7 +450,7 @@ public class enableOnLoad : UnityEngine.MonoBehaviour
                 }
             }
             
-            public static event ci.hook_MoveNextPrefix MoveNextPrefix
+            public static event doEnableIterator.hook_MoveNextPrefix MoveNextPrefix
             {
                 add
                 {
@@ -462,7 +462,7 @@ public class enableOnLoad : UnityEngine.MonoBehaviour
                 }
             }
             
-            public static event ci.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+            public static event doEnableIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
             {
                 add
                 {
@@ -474,7 +474,7 @@ public class enableOnLoad : UnityEngine.MonoBehaviour
                 }
             }
             
-            public static event ci.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+            public static event doEnableIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
             {
                 add
                 {

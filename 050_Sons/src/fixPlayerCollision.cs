@@ -328,42 +328,42 @@ public class fixPlayerCollision : MonoBehaviour
 			remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(fixPlayerCollision), "switchCollisionLayerDelayed"), value); }
 		}
 
-		// Nested type: fixPlayerCollision.Hooks.cl
-		public static class cl
+		// Nested type: fixPlayerCollision.Hooks.switchCollisionLayerDelayedIterator
+		public static class switchCollisionLayerDelayedIterator
 		{
-			// Nested type: fixPlayerCollision.Hooks.cl.hook_System_Collections_IEnumerator_Reset
+			// Nested type: fixPlayerCollision.Hooks.switchCollisionLayerDelayedIterator.hook_System_Collections_IEnumerator_Reset
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_System_Collections_IEnumerator_Reset(fixPlayerCollision._switchCollisionLayerDelayed_d__2 self);
 
-			// Nested type: fixPlayerCollision.Hooks.cl.hook_System_Collections_IEnumerator_ResetPrefix
+			// Nested type: fixPlayerCollision.Hooks.switchCollisionLayerDelayedIterator.hook_System_Collections_IEnumerator_ResetPrefix
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(fixPlayerCollision._switchCollisionLayerDelayed_d__2 self);
 
-			// Nested type: fixPlayerCollision.Hooks.cl.hook_System_IDisposable_Dispose
+			// Nested type: fixPlayerCollision.Hooks.switchCollisionLayerDelayedIterator.hook_System_IDisposable_Dispose
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(fixPlayerCollision._switchCollisionLayerDelayed_d__2 self);
 
-			// Nested type: fixPlayerCollision.Hooks.cl.hook_System_IDisposable_DisposePrefix
+			// Nested type: fixPlayerCollision.Hooks.switchCollisionLayerDelayedIterator.hook_System_IDisposable_DisposePrefix
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_System_IDisposable_DisposePrefix(fixPlayerCollision._switchCollisionLayerDelayed_d__2 self);
 
-			// Nested type: fixPlayerCollision.Hooks.cl.hook_MoveNext
+			// Nested type: fixPlayerCollision.Hooks.switchCollisionLayerDelayedIterator.hook_MoveNext
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(fixPlayerCollision._switchCollisionLayerDelayed_d__2 self);
 
-			// Nested type: fixPlayerCollision.Hooks.cl.hook_MoveNextPrefix
+			// Nested type: fixPlayerCollision.Hooks.switchCollisionLayerDelayedIterator.hook_MoveNextPrefix
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_MoveNextPrefix(fixPlayerCollision._switchCollisionLayerDelayed_d__2 self);
 
 			// Event
-			public static event Hooks.cl.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+			public static event Hooks.switchCollisionLayerDelayedIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 			{
 				add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(fixPlayerCollision._switchCollisionLayerDelayed_d__2), "System_Collections_IEnumerator_Reset"), value); }
 				remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(fixPlayerCollision._switchCollisionLayerDelayed_d__2), "System_Collections_IEnumerator_Reset"), value); }
 			}
 
 			// Event
-			public static event Hooks.cl.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+			public static event Hooks.switchCollisionLayerDelayedIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 			{
 				// Returning false here skips the native Reset call on the enumerator.
 				add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(fixPlayerCollision._switchCollisionLayerDelayed_d__2), "System_Collections_IEnumerator_Reset"), value); }
@@ -371,14 +371,14 @@ public class fixPlayerCollision : MonoBehaviour
 			}
 
 			// Event
-			public static event Hooks.cl.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+			public static event Hooks.switchCollisionLayerDelayedIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
 				add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(fixPlayerCollision._switchCollisionLayerDelayed_d__2), "System_IDisposable_Dispose"), value); }
 				remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(fixPlayerCollision._switchCollisionLayerDelayed_d__2), "System_IDisposable_Dispose"), value); }
 			}
 
 			// Event
-			public static event Hooks.cl.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+			public static event Hooks.switchCollisionLayerDelayedIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 			{
 				// Returning false skips the native Dispose, so the coroutine's cleanup step is not
 				// run.
@@ -387,7 +387,7 @@ public class fixPlayerCollision : MonoBehaviour
 			}
 
 			// Event
-			public static event Hooks.cl.hook_MoveNext MoveNext
+			public static event Hooks.switchCollisionLayerDelayedIterator.hook_MoveNext MoveNext
 			{
 				// A postfix on MoveNext runs after every step. It sees the state field already
 				// advanced by that step.
@@ -396,7 +396,7 @@ public class fixPlayerCollision : MonoBehaviour
 			}
 
 			// Event
-			public static event Hooks.cl.hook_MoveNextPrefix MoveNextPrefix
+			public static event Hooks.switchCollisionLayerDelayedIterator.hook_MoveNextPrefix MoveNextPrefix
 			{
 				// Returning false from this prefix skips the step. The state is then left
 				// unchanged, so the coroutine does not advance.
@@ -404,7 +404,7 @@ public class fixPlayerCollision : MonoBehaviour
 				remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(fixPlayerCollision._switchCollisionLayerDelayed_d__2), "MoveNext"), value); }
 			}
 
-		} // end of nested type: fixPlayerCollision.Hooks.cl
+		} // end of nested type: fixPlayerCollision.Hooks.switchCollisionLayerDelayedIterator
 
 		// Nested type: fixPlayerCollision.Hooks.hook_Start
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]

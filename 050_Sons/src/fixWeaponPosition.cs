@@ -144,7 +144,7 @@ public class fixWeaponPosition : MonoBehaviour
 		/// The same hooks for the compiler-generated enumerator behind FixPosition. MoveNext runs
 		/// once for each step of the routine, so its handlers fire on every step.
 		/// </summary>
-		public static class cm
+		public static class FixPositionIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(_FixPosition_d__5 self);

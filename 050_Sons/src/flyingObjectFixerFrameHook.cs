@@ -56,7 +56,7 @@ public partial class flyingObjectFixerFrame {
 
         /// <summary>
         /// Patches only the method that builds the iterator. The per-tick work is reached through
-        /// co.MoveNext instead.
+        /// dampRigidBodyIterator.MoveNext instead.
         /// </summary>
         public static event hook_dampRigidBody dampRigidBody {
             add => HookManager.AddPostfix(AccessTools.Method(typeof(flyingObjectFixerFrame), "dampRigidBody"), value);
@@ -72,7 +72,7 @@ public partial class flyingObjectFixerFrame {
         /// Hooks on the iterator class. The iterator type name must match _dampRigidBody_d__6
         /// exactly, or the type reference no longer compiles.
         /// </summary>
-        public static class co {
+        public static class dampRigidBodyIterator {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_MoveNextPrefix(flyingObjectFixerFrame._dampRigidBody_d__6 self);
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -238,7 +238,7 @@ public class logChecker : MonoBehaviour
         /// Hooks for the compiler-generated setDrag enumerator. The method names passed to
         /// AccessTools are the wrapper's own member names, not the native explicit interface names.
         /// </summary>
-        public static class cp
+        public static class setDragIterator
         {
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(_setDrag_d__7 self);

@@ -27,7 +27,7 @@ public partial class weaponInfo : Bolt.EntityEventListener {
         
 		/// <summary>
 		/// Postfix on weaponInfo.CleanUpSpearedFish itself. The method on weaponInfo.__c whose name
-		/// includes CleanUpSpearedFish is hooked separately, through dr.
+		/// includes CleanUpSpearedFish is hooked separately, through Lambdas.
 		/// </summary>
 		public static event hook_CleanUpSpearedFish CleanUpSpearedFish { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(weaponInfo), "CleanUpSpearedFish"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(weaponInfo), "CleanUpSpearedFish"), value); }
         
@@ -69,13 +69,13 @@ public partial class weaponInfo : Bolt.EntityEventListener {
         
         
         /// <summary>
-        /// Nested classes dr, ds and du hook methods declared on types nested inside weaponInfo
+        /// Nested classes Lambdas, DisplayClass68_0 and DelayedAwakeIterator hook methods declared on types nested inside weaponInfo
         /// (weaponInfo.__c, weaponInfo.__c__DisplayClass68_0 and weaponInfo._DelayedAwake_d__54),
         /// not on weaponInfo itself. AccessTools.Method looks the name up on exactly the type
         /// passed in typeof, so each event must keep pairing that nested type with that member
         /// name.
         /// </summary>
-        public static class dr {
+        public static class Lambdas {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook__CleanUpSpearedFish_b__79_0(weaponInfo.__c self, UnityEngine.GameObject go);
 			/// <summary>
@@ -92,7 +92,7 @@ public partial class weaponInfo : Bolt.EntityEventListener {
 			/// </summary>
 			public static event hook__CleanUpSpearedFish_b__79_0Prefix _CleanUpSpearedFish_b__79_0Prefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(weaponInfo.__c), "_CleanUpSpearedFish_b__79_0"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(weaponInfo.__c), "_CleanUpSpearedFish_b__79_0"), value); }
 		}
-        public static class ds {
+        public static class DisplayClass68_0 {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook__CheckTreeImpact_b__0(weaponInfo.__c__DisplayClass68_0 self, object eachItem);
 			/// <summary>
@@ -169,9 +169,9 @@ public partial class weaponInfo : Bolt.EntityEventListener {
         
         
         
-        public static partial class du {
+        public static partial class DelayedAwakeIterator {
 			/// <summary>
-			/// Every member in du targets weaponInfo._DelayedAwake_d__54 rather than weaponInfo.
+			/// Every member in DelayedAwakeIterator targets weaponInfo._DelayedAwake_d__54 rather than weaponInfo.
 			/// This event attaches a postfix to its System_IDisposable_Dispose member.
 			/// </summary>
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(weaponInfo._DelayedAwake_d__54), "System_IDisposable_Dispose"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(weaponInfo._DelayedAwake_d__54), "System_IDisposable_Dispose"), value); }

@@ -7,7 +7,7 @@ public partial class PlayerStats : MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class ao
+        public static partial class AdrenalineRushIterator
         {
             /// <summary>
             /// Hidden from IntelliSense so that the delegate types used only in event signatures do
@@ -38,7 +38,7 @@ public partial class PlayerStats : MonoBehaviour
         /// AccessTools.Method on every add and remove, so a renamed state-machine class or method
         /// breaks both subscribing and unsubscribing at that point.
         /// </summary>
-        public static class ap
+        public static class CheckArmsRoutineIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -126,7 +126,7 @@ public partial class PlayerStats : MonoBehaviour
         /// postfix and prefix events for Dispose, MoveNext and Reset, each bound to the type given
         /// in its typeof.
         /// </summary>
-        public static class aq
+        public static class DyingMpAudioIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -188,7 +188,7 @@ public partial class PlayerStats : MonoBehaviour
         /// Hooks for the multiplayer-respawn coroutine. The events are static, so a handler stays
         /// attached across every PlayerStats instance until it is removed.
         /// </summary>
-        public static class ar
+        public static class MultiplayerRespawnWorkerIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -250,7 +250,7 @@ public partial class PlayerStats : MonoBehaviour
         /// Hooks for the coroutine that runs after deserialization. Its MoveNext steps can run
         /// across several frames, so a postfix may see the state part way through restoring.
         /// </summary>
-        public static class at
+        public static class OnDeserializedIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -306,7 +306,7 @@ public partial class PlayerStats : MonoBehaviour
             public delegate bool hook_System_IDisposable_DisposePrefix(PlayerStats._OnDeserialized_d__108 self);
         }
 
-        public static partial class au
+        public static partial class ResetPlayerFromHealIterator
         {
             /// <summary>
             /// Events bound to Dispose fire when the enumerator is disposed, which can happen when

@@ -341,7 +341,7 @@ public partial class AnimatorLayersController : MonoBehaviour
 			}
 		}
 
-		public static partial class zj
+		public static partial class LayerDataHooks
 		{
 			/// <summary>
 			/// Hooks here target LayerData methods, not the controller. The per-layer methods are

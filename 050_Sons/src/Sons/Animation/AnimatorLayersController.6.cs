@@ -21,7 +21,7 @@ public partial class AnimatorLayersController : MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class zj
+        public static partial class LayerDataHooks
         {
             /// <summary>
             /// Each hook shape comes in two forms. The plain one is attached as a postfix and
@@ -394,7 +394,7 @@ public partial class AnimatorLayersController : MonoBehaviour
         /// <summary>
         /// These hooks target the late-update coroutine's state object, not the controller itself.
         /// </summary>
-        public static class zk
+        public static class LateCoroutineUpdateIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(_LateCoroutineUpdate_d__24 self);

@@ -121,13 +121,13 @@ namespace Sons.Animation
             /// resolves to the event in this class, so it must stay identical to the IkOperation
             /// method it patches.
             /// </summary>
-            public static class zd
+            public static class IkOperationHooks
             {
                 public static event hook_Init Init
                 {
                     add
                     {
-                        // Inside zd, nameof(Init) gives "Init" from this event. AccessTools.Method
+                        // Inside IkOperationHooks, nameof(Init) gives "Init" from this event. AccessTools.Method
                         // then finds IkOperation.Init by that string.
                         HookManager.AddPostfix(AccessTools.Method(typeof(IkOperation), nameof(Init)), value);
                     }
@@ -295,7 +295,7 @@ namespace Sons.Animation
                 {
                     add
                     {
-                        // This targets IkOperation.UpdateIK. ze, zf and zg hook UpdateIK on their
+                        // This targets IkOperation.UpdateIK. IkOperationOffFakeBoneHooks, IkOperationAimHooks and IkOperationWeaponHooks hook UpdateIK on their
                         // own types, so each subscription patches a different method.
                         HookManager.AddPostfix(AccessTools.Method(typeof(IkOperation), nameof(UpdateIK)), value);
                     }
@@ -446,7 +446,7 @@ namespace Sons.Animation
             /// The events in this class target IkOperationOffFakeBone. Its nested hook_UpdateIK
             /// types are distinct from zd's, even though they share the same names.
             /// </summary>
-            public static class ze
+            public static class IkOperationOffFakeBoneHooks
             {
                 public static event hook_UpdateIK UpdateIK
                 {
@@ -483,7 +483,7 @@ namespace Sons.Animation
             /// <summary>
             /// The events in this class target IkOperationAim. Only UpdateIK is hooked here.
             /// </summary>
-            public static class zf
+            public static class IkOperationAimHooks
             {
                 public static event hook_UpdateIK UpdateIK
                 {
@@ -516,12 +516,12 @@ namespace Sons.Animation
                 public delegate bool hook_UpdateIKPrefix(IkOperationAim self);
             }
 
-            public static partial class zg
+            public static partial class IkOperationWeaponHooks
             {
                 /// <summary>
                 /// The events in this class target IkOperationWeapon. They patch its own
                 /// ApplyWeight, UpdateIK and OnPostShutdown rather than the IkOperation versions
-                /// hooked in zd.
+                /// hooked in IkOperationHooks.
                 /// </summary>
                 public static event hook_ApplyWeight ApplyWeight
                 {
@@ -536,7 +536,7 @@ namespace Sons.Animation
                     }
                 }
                 /// <summary>
-                /// This signature differs from zd.hook_ApplyWeight only in the type of self.
+                /// This signature differs from IkOperationHooks.hook_ApplyWeight only in the type of self.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_ApplyWeight(IkOperationWeapon self, float weight);
@@ -559,8 +559,8 @@ namespace Sons.Animation
                 {
                     add
                     {
-                        // This class is partial, and hook_UpdateIK here resolves within zg, not to
-                        // the zd or zf types of the same name.
+                        // This class is partial, and hook_UpdateIK here resolves within IkOperationWeaponHooks, not to
+                        // the IkOperationHooks or IkOperationAimHooks types of the same name.
                         HookManager.AddPostfix(AccessTools.Method(typeof(IkOperationWeapon), nameof(UpdateIK)), value);
                     }
                     remove

@@ -12,7 +12,7 @@ namespace Sons.Animation
 	{
 		public static partial class Hooks
 		{
-			public static partial class zg
+			public static partial class IkOperationWeaponHooks
 			{
 				/// <summary>
 				/// EditorBrowsable(Never) keeps these delegate types out of IntelliSense. They
@@ -39,14 +39,14 @@ namespace Sons.Animation
 			/// Events for IkOperationHeldRenderer. Each add call patches the method named in the
 			/// string. Each remove call detaches only the handler passed in.
 			/// </summary>
-			public static class zh
+			public static class IkOperationHeldRendererHooks
 			{
 				/// <summary>
 				/// Each target method gets a pair of events: the plain one attaches a postfix and
 				/// the Prefix one attaches a prefix. Both events lean on the same name string, so
 				/// keep the pair's strings identical.
 				/// </summary>
-				public static event zh.hook_Init Init
+				public static event IkOperationHeldRendererHooks.hook_Init Init
 				{
 					// Subscribing patches IkOperationHeldRenderer.Init after it runs. The method
 					// is looked up by its name string, so the string must match the game method
@@ -58,7 +58,7 @@ namespace Sons.Animation
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "Init"), value); }
 				}
 
-				public static event zh.hook_InitPrefix InitPrefix
+				public static event IkOperationHeldRendererHooks.hook_InitPrefix InitPrefix
 				{
 					// Prefix subscription runs the handler before Init. Add and remove both go
 					// through HookManager, so a handler attached here must be detached through
@@ -67,7 +67,7 @@ namespace Sons.Animation
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "Init"), value); }
 				}
 
-				public static event zh.hook_ApplyWeight ApplyWeight
+				public static event IkOperationHeldRendererHooks.hook_ApplyWeight ApplyWeight
 				{
 					// The weight argument reaches the handler unchanged as the float in
 					// hook_ApplyWeight. The handler's parameter names and order mirror the target
@@ -76,55 +76,55 @@ namespace Sons.Animation
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "ApplyWeight"), value); }
 				}
 
-				public static event zh.hook_ApplyWeightPrefix ApplyWeightPrefix
+				public static event IkOperationHeldRendererHooks.hook_ApplyWeightPrefix ApplyWeightPrefix
 				{
 					add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "ApplyWeight"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "ApplyWeight"), value); }
 				}
 
-				public static event zh.hook_UpdateIK UpdateIK
+				public static event IkOperationHeldRendererHooks.hook_UpdateIK UpdateIK
 				{
 					add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "UpdateIK"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "UpdateIK"), value); }
 				}
 
-				public static event zh.hook_UpdateIKPrefix UpdateIKPrefix
+				public static event IkOperationHeldRendererHooks.hook_UpdateIKPrefix UpdateIKPrefix
 				{
 					add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "UpdateIK"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "UpdateIK"), value); }
 				}
 
-				public static event zh.hook_OnBegin OnBegin
+				public static event IkOperationHeldRendererHooks.hook_OnBegin OnBegin
 				{
 					add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "OnBegin"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "OnBegin"), value); }
 				}
 
-				public static event zh.hook_OnBeginPrefix OnBeginPrefix
+				public static event IkOperationHeldRendererHooks.hook_OnBeginPrefix OnBeginPrefix
 				{
 					add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "OnBegin"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "OnBegin"), value); }
 				}
 
-				public static event zh.hook_OnPostShutdown OnPostShutdown
+				public static event IkOperationHeldRendererHooks.hook_OnPostShutdown OnPostShutdown
 				{
 					add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "OnPostShutdown"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "OnPostShutdown"), value); }
 				}
 
-				public static event zh.hook_OnPostShutdownPrefix OnPostShutdownPrefix
+				public static event IkOperationHeldRendererHooks.hook_OnPostShutdownPrefix OnPostShutdownPrefix
 				{
 					add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "OnPostShutdown"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "OnPostShutdown"), value); }
 				}
 
-				public static event zh.hook_ClearHeldRenderer ClearHeldRenderer
+				public static event IkOperationHeldRendererHooks.hook_ClearHeldRenderer ClearHeldRenderer
 				{
 					add { RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "ClearHeldRenderer"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "ClearHeldRenderer"), value); }
 				}
 
-				public static event zh.hook_ClearHeldRendererPrefix ClearHeldRendererPrefix
+				public static event IkOperationHeldRendererHooks.hook_ClearHeldRendererPrefix ClearHeldRendererPrefix
 				{
 					add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "ClearHeldRenderer"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.IkOperationHeldRenderer), "ClearHeldRenderer"), value); }
@@ -176,9 +176,9 @@ namespace Sons.Animation
 			/// Hooks for the member of IkTargetsController.__c named in the strings below. The
 			/// handler receives the IkOperation argument passed to that member.
 			/// </summary>
-			public static class zi
+			public static class Lambdas
 			{
-				public static event zi.hook__IsSmoothTransitioning_b__62_0 _IsSmoothTransitioning_b__62_0
+				public static event Lambdas.hook__IsSmoothTransitioning_b__62_0 _IsSmoothTransitioning_b__62_0
 				{
 					// The target is found by this exact member name on __c. If the game's member
 					// name differs, the lookup finds nothing to patch.
@@ -186,7 +186,7 @@ namespace Sons.Animation
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.__c), "_IsSmoothTransitioning_b__62_0"), value); }
 				}
 
-				public static event zi.hook__IsSmoothTransitioning_b__62_0Prefix _IsSmoothTransitioning_b__62_0Prefix
+				public static event Lambdas.hook__IsSmoothTransitioning_b__62_0Prefix _IsSmoothTransitioning_b__62_0Prefix
 				{
 					add { RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(IkTargetsController.__c), "_IsSmoothTransitioning_b__62_0"), value); }
 					remove { RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(IkTargetsController.__c), "_IsSmoothTransitioning_b__62_0"), value); }
@@ -295,7 +295,7 @@ namespace Sons.Animation
 
 			/// <summary>
 			/// Takes an existing IkOperationHeldRenderer as well as the timing and pose values. The
-			/// same operation type is hooked through zh above.
+			/// same operation type is hooked through IkOperationHeldRendererHooks above.
 			/// </summary>
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_BeginHeldRendererOnlyIK_IkOperationHeldRenderer_float_float_Vector3_Quaternion_Vector3_IkFilters(IkTargetsController self, IkTargetsController.IkOperationHeldRenderer operation, float delay, float smoothDuration, Vector3 pos, Quaternion rot, Vector3 worldScale, IkFilters filter);

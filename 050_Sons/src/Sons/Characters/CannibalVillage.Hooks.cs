@@ -471,13 +471,13 @@ namespace Sons.Characters
 			/// Hooks in this nested class target CannibalVillage.VillageEvent rather than
 			/// CannibalVillage, so their self argument is the event instance, not the settlement.
 			/// </summary>
-			public static class tk
+			public static class VillageEventHooks
 			{
 				/// <summary>
 				/// ScheduleNextEvent receives a day and a time of day in hours; a prefix that
 				/// returns false keeps the event from being rescheduled by the original.
 				/// </summary>
-				public static event CannibalVillage.Hooks.tk.hook_ScheduleNextEvent ScheduleNextEvent
+				public static event CannibalVillage.Hooks.VillageEventHooks.hook_ScheduleNextEvent ScheduleNextEvent
 				{
 					add
 					{
@@ -489,7 +489,7 @@ namespace Sons.Characters
 					}
 				}
 
-				public static event CannibalVillage.Hooks.tk.hook_ScheduleNextEventPrefix ScheduleNextEventPrefix
+				public static event CannibalVillage.Hooks.VillageEventHooks.hook_ScheduleNextEventPrefix ScheduleNextEventPrefix
 				{
 					add
 					{
@@ -505,7 +505,7 @@ namespace Sons.Characters
 				/// VillageEvent.Update takes the world simulation as an object, so handlers must
 				/// cast it themselves.
 				/// </summary>
-				public static event CannibalVillage.Hooks.tk.hook_Update Update
+				public static event CannibalVillage.Hooks.VillageEventHooks.hook_Update Update
 				{
 					add
 					{
@@ -517,7 +517,7 @@ namespace Sons.Characters
 					}
 				}
 
-				public static event CannibalVillage.Hooks.tk.hook_UpdatePrefix UpdatePrefix
+				public static event CannibalVillage.Hooks.VillageEventHooks.hook_UpdatePrefix UpdatePrefix
 				{
 					add
 					{
@@ -533,7 +533,7 @@ namespace Sons.Characters
 				/// ShouldRun decides whether an event runs; a postfix sees the call after the
 				/// original has finished and cannot stop it.
 				/// </summary>
-				public static event CannibalVillage.Hooks.tk.hook_ShouldRun ShouldRun
+				public static event CannibalVillage.Hooks.VillageEventHooks.hook_ShouldRun ShouldRun
 				{
 					add
 					{
@@ -545,7 +545,7 @@ namespace Sons.Characters
 					}
 				}
 
-				public static event CannibalVillage.Hooks.tk.hook_ShouldRunPrefix ShouldRunPrefix
+				public static event CannibalVillage.Hooks.VillageEventHooks.hook_ShouldRunPrefix ShouldRunPrefix
 				{
 					add
 					{
@@ -560,7 +560,7 @@ namespace Sons.Characters
 				/// <summary>
 				/// Log receives its string builder as an object; handlers cast it before appending.
 				/// </summary>
-				public static event CannibalVillage.Hooks.tk.hook_Log Log
+				public static event CannibalVillage.Hooks.VillageEventHooks.hook_Log Log
 				{
 					add
 					{
@@ -572,7 +572,7 @@ namespace Sons.Characters
 					}
 				}
 
-				public static event CannibalVillage.Hooks.tk.hook_LogPrefix LogPrefix
+				public static event CannibalVillage.Hooks.VillageEventHooks.hook_LogPrefix LogPrefix
 				{
 					add
 					{

@@ -112,7 +112,7 @@ namespace Sons.Characters
             /// Hooks for the nested SpawnPoint type are grouped here, so their names don't clash
             /// with the VailSpawner hooks of the outer class.
             /// </summary>
-            public static class sx
+            public static class SpawnPointHooks
             {
                 public static event hook_BoxIl2CppObject BoxIl2CppObject {
                     // This targets SpawnPoint, not VailSpawner, so it resolves against the nested

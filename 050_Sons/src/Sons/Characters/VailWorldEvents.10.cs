@@ -9,13 +9,13 @@ namespace Sons.Characters
 {
 	public partial class VailWorldEvents : SingletonBehaviour<VailWorldEvents> {
 		public static partial class Hooks {
-			public static partial class td {
+			public static partial class RunningEventHooks {
 				/// <summary>
 				/// Postfix hook: the handler runs after RunningEvent.UpdateStimuli returns. The
 				/// method is looked up by name with null argument types, so an overload of that
 				/// name makes AccessTools report the match as ambiguous instead of choosing one.
 				/// </summary>
-				public static event VailWorldEvents.Hooks.td.hook_UpdateStimuli UpdateStimuli {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_UpdateStimuli UpdateStimuli {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "UpdateStimuli", null, null), value); }
 					// Removal looks the method up by name again and has to be given the same
 					// delegate instance that was added. A new lambda with the same body won't
@@ -26,44 +26,44 @@ namespace Sons.Characters
 				/// Prefix hook on the same method. The handler's delegate returns bool, which
 				/// HookManager gets to decide whether the game's own UpdateStimuli runs after it.
 				/// </summary>
-				public static event VailWorldEvents.Hooks.td.hook_UpdateStimuliPrefix UpdateStimuliPrefix {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_UpdateStimuliPrefix UpdateStimuliPrefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "UpdateStimuli", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "UpdateStimuli", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.td.hook_OnActorReachedStimuli OnActorReachedStimuli {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_OnActorReachedStimuli OnActorReachedStimuli {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "OnActorReachedStimuli", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "OnActorReachedStimuli", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.td.hook_OnActorReachedStimuliPrefix OnActorReachedStimuliPrefix {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_OnActorReachedStimuliPrefix OnActorReachedStimuliPrefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "OnActorReachedStimuli", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "OnActorReachedStimuli", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.td.hook_SetInitialRetreatPos SetInitialRetreatPos {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_SetInitialRetreatPos SetInitialRetreatPos {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "SetInitialRetreatPos", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "SetInitialRetreatPos", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.td.hook_SetInitialRetreatPosPrefix SetInitialRetreatPosPrefix {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_SetInitialRetreatPosPrefix SetInitialRetreatPosPrefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "SetInitialRetreatPos", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "SetInitialRetreatPos", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.td.hook_ChooseNewRetreatPositionIfNearPlayer ChooseNewRetreatPositionIfNearPlayer {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_ChooseNewRetreatPositionIfNearPlayer ChooseNewRetreatPositionIfNearPlayer {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "ChooseNewRetreatPositionIfNearPlayer", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "ChooseNewRetreatPositionIfNearPlayer", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.td.hook_ChooseNewRetreatPositionIfNearPlayerPrefix ChooseNewRetreatPositionIfNearPlayerPrefix {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_ChooseNewRetreatPositionIfNearPlayerPrefix ChooseNewRetreatPositionIfNearPlayerPrefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "ChooseNewRetreatPositionIfNearPlayer", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "ChooseNewRetreatPositionIfNearPlayer", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.td.hook_UpdateRetreatStimuli UpdateRetreatStimuli {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_UpdateRetreatStimuli UpdateRetreatStimuli {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "UpdateRetreatStimuli", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "UpdateRetreatStimuli", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.td.hook_UpdateRetreatStimuliPrefix UpdateRetreatStimuliPrefix {
+				public static event VailWorldEvents.Hooks.RunningEventHooks.hook_UpdateRetreatStimuliPrefix UpdateRetreatStimuliPrefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "UpdateRetreatStimuli", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent), "UpdateRetreatStimuli", null, null), value); }
 				}
 				/// <summary>
-				/// A nested class named Hooks inside td, distinct from the outer
+				/// A nested class named Hooks inside RunningEventHooks, distinct from the outer
 				/// VailWorldEvents.Hooks. Its targets are methods of RunningEvent.__c, not of
 				/// RunningEvent.
 				/// </summary>
@@ -73,11 +73,11 @@ namespace Sons.Characters
 					/// has to match the game's member exactly, including the number, or the lookup
 					/// finds nothing.
 					/// </summary>
-					public static event VailWorldEvents.Hooks.td.Hooks.hook__UpdateStimuli_b__18_0 _UpdateStimuli_b__18_0 {
+					public static event VailWorldEvents.Hooks.RunningEventHooks.Hooks.hook__UpdateStimuli_b__18_0 _UpdateStimuli_b__18_0 {
 						add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent.__c), "_UpdateStimuli_b__18_0", null, null), value); }
 						remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent.__c), "_UpdateStimuli_b__18_0", null, null), value); }
 					}
-					public static event VailWorldEvents.Hooks.td.Hooks.hook__UpdateStimuli_b__18_0Prefix _UpdateStimuli_b__18_0Prefix {
+					public static event VailWorldEvents.Hooks.RunningEventHooks.Hooks.hook__UpdateStimuli_b__18_0Prefix _UpdateStimuli_b__18_0Prefix {
 						add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.RunningEvent.__c), "_UpdateStimuli_b__18_0", null, null), value); }
 						remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.RunningEvent.__c), "_UpdateStimuli_b__18_0", null, null), value); }
 					}
@@ -127,12 +127,12 @@ namespace Sons.Characters
 			/// Hooks on EventChoiceData.CalculateExtraData. The post and pre variants share the
 			/// lookup, and only the HookManager call differs.
 			/// </summary>
-			public static class te {
-				public static event VailWorldEvents.Hooks.te.hook_CalculateExtraData CalculateExtraData {
+			public static class EventChoiceDataHooks {
+				public static event VailWorldEvents.Hooks.EventChoiceDataHooks.hook_CalculateExtraData CalculateExtraData {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.EventChoiceData), "CalculateExtraData", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.EventChoiceData), "CalculateExtraData", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.te.hook_CalculateExtraDataPrefix CalculateExtraDataPrefix {
+				public static event VailWorldEvents.Hooks.EventChoiceDataHooks.hook_CalculateExtraDataPrefix CalculateExtraDataPrefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.EventChoiceData), "CalculateExtraData", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.EventChoiceData), "CalculateExtraData", null, null), value); }
 				}
@@ -145,20 +145,20 @@ namespace Sons.Characters
 			/// Hooks on methods of VailWorldEvents.__c, reached by their exact member names. Each
 			/// name carries a number that has to match the game's member exactly.
 			/// </summary>
-			public static class tf {
-				public static event VailWorldEvents.Hooks.tf.hook__Update_b__41_0 _Update_b__41_0 {
+			public static class Lambdas {
+				public static event VailWorldEvents.Hooks.Lambdas.hook__Update_b__41_0 _Update_b__41_0 {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.__c), "_Update_b__41_0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c), "_Update_b__41_0", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.tf.hook__Update_b__41_0Prefix _Update_b__41_0Prefix {
+				public static event VailWorldEvents.Hooks.Lambdas.hook__Update_b__41_0Prefix _Update_b__41_0Prefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.__c), "_Update_b__41_0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c), "_Update_b__41_0", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.tf.hook__TryChooseAttractShrineTarget_b__55_0 _TryChooseAttractShrineTarget_b__55_0 {
+				public static event VailWorldEvents.Hooks.Lambdas.hook__TryChooseAttractShrineTarget_b__55_0 _TryChooseAttractShrineTarget_b__55_0 {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.__c), "_TryChooseAttractShrineTarget_b__55_0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c), "_TryChooseAttractShrineTarget_b__55_0", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.tf.hook__TryChooseAttractShrineTarget_b__55_0Prefix _TryChooseAttractShrineTarget_b__55_0Prefix {
+				public static event VailWorldEvents.Hooks.Lambdas.hook__TryChooseAttractShrineTarget_b__55_0Prefix _TryChooseAttractShrineTarget_b__55_0Prefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.__c), "_TryChooseAttractShrineTarget_b__55_0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c), "_TryChooseAttractShrineTarget_b__55_0", null, null), value); }
 				}
@@ -166,11 +166,11 @@ namespace Sons.Characters
 				/// The handler receives each QueuedEvent the game passes to this method, with ev
 				/// typed as QueuedEvent rather than object.
 				/// </summary>
-				public static event VailWorldEvents.Hooks.tf.hook__OnWorldEventsGUIInternal_b__79_0 _OnWorldEventsGUIInternal_b__79_0 {
+				public static event VailWorldEvents.Hooks.Lambdas.hook__OnWorldEventsGUIInternal_b__79_0 _OnWorldEventsGUIInternal_b__79_0 {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.__c), "_OnWorldEventsGUIInternal_b__79_0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c), "_OnWorldEventsGUIInternal_b__79_0", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.tf.hook__OnWorldEventsGUIInternal_b__79_0Prefix _OnWorldEventsGUIInternal_b__79_0Prefix {
+				public static event VailWorldEvents.Hooks.Lambdas.hook__OnWorldEventsGUIInternal_b__79_0Prefix _OnWorldEventsGUIInternal_b__79_0Prefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.__c), "_OnWorldEventsGUIInternal_b__79_0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c), "_OnWorldEventsGUIInternal_b__79_0", null, null), value); }
 				}
@@ -192,12 +192,12 @@ namespace Sons.Characters
 			/// "_ChooseCreepyStartPosition_b__0" takes two Vector3 values. A handler added here
 			/// runs on every call the game makes to that method.
 			/// </summary>
-			public static class tg {
-				public static event VailWorldEvents.Hooks.tg.hook__ChooseCreepyStartPosition_b__0 _ChooseCreepyStartPosition_b__0 {
+			public static class DisplayClass60_0 {
+				public static event VailWorldEvents.Hooks.DisplayClass60_0.hook__ChooseCreepyStartPosition_b__0 _ChooseCreepyStartPosition_b__0 {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.__c__DisplayClass60_0), "_ChooseCreepyStartPosition_b__0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c__DisplayClass60_0), "_ChooseCreepyStartPosition_b__0", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.tg.hook__ChooseCreepyStartPosition_b__0Prefix _ChooseCreepyStartPosition_b__0Prefix {
+				public static event VailWorldEvents.Hooks.DisplayClass60_0.hook__ChooseCreepyStartPosition_b__0Prefix _ChooseCreepyStartPosition_b__0Prefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.__c__DisplayClass60_0), "_ChooseCreepyStartPosition_b__0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c__DisplayClass60_0), "_ChooseCreepyStartPosition_b__0", null, null), value); }
 				}
@@ -210,12 +210,12 @@ namespace Sons.Characters
 			/// Same event pattern for VailWorldEvents.__c__DisplayClass72_0. Handlers receive the
 			/// QueuedEvent item the game passes in.
 			/// </summary>
-			public static class th {
-				public static event VailWorldEvents.Hooks.th.hook__SleepInterruptEvent_b__0 _SleepInterruptEvent_b__0 {
+			public static class DisplayClass72_0 {
+				public static event VailWorldEvents.Hooks.DisplayClass72_0.hook__SleepInterruptEvent_b__0 _SleepInterruptEvent_b__0 {
 					add { HookManager.AddPostfix(AccessTools.Method(typeof(VailWorldEvents.__c__DisplayClass72_0), "_SleepInterruptEvent_b__0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c__DisplayClass72_0), "_SleepInterruptEvent_b__0", null, null), value); }
 				}
-				public static event VailWorldEvents.Hooks.th.hook__SleepInterruptEvent_b__0Prefix _SleepInterruptEvent_b__0Prefix {
+				public static event VailWorldEvents.Hooks.DisplayClass72_0.hook__SleepInterruptEvent_b__0Prefix _SleepInterruptEvent_b__0Prefix {
 					add { HookManager.AddPrefix(AccessTools.Method(typeof(VailWorldEvents.__c__DisplayClass72_0), "_SleepInterruptEvent_b__0", null, null), value); }
 					remove { HookManager.Remove(AccessTools.Method(typeof(VailWorldEvents.__c__DisplayClass72_0), "_SleepInterruptEvent_b__0", null, null), value); }
 				}

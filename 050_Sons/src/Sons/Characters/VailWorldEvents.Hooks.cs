@@ -151,7 +151,7 @@ public partial class VailWorldEvents : Valdalin.Types.SingletonBehaviour<VailWor
         /// Hooks on EventStatsDictionary methods. Each method has a postfix event and a "Prefix"
         /// event, and the same method name is used for adding and removing.
         /// </summary>
-        public static class tb
+        public static class EventStatsDictionaryHooks
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_IncEvent(EventStatsDictionary self, VailWorldEventData.EventBase evt, int day);
@@ -388,11 +388,11 @@ public partial class VailWorldEvents : Valdalin.Types.SingletonBehaviour<VailWor
         /// <summary>
         /// Hooks on QueuedEvent's string getters. The delegates take only self.
         /// </summary>
-        public static class tc
+        public static class QueuedEventHooks
         {
             /// <summary>
             /// Postfix on QueuedEvent.GetTimeString. RunningEvent has an event with the same name
-            /// under td, and the two are told apart only by the type passed to AccessTools.
+            /// under RunningEventHooks, and the two are told apart only by the type passed to AccessTools.
             /// </summary>
             public static event hook_GetTimeString GetTimeString
             {
@@ -453,11 +453,11 @@ public partial class VailWorldEvents : Valdalin.Types.SingletonBehaviour<VailWor
             public delegate bool hook_GetTimeStringPrefix(QueuedEvent self);
         }
 
-        public static partial class td
+        public static partial class RunningEventHooks
         {
             /// <summary>
             /// Postfix on RunningEvent.GetTimeString. Its delegate types are referenced here but
-            /// not declared in this part of td.
+            /// not declared in this part of RunningEventHooks.
             /// </summary>
             public static event hook_GetTimeString GetTimeString
             {

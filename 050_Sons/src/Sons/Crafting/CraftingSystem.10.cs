@@ -18,7 +18,7 @@ namespace Sons.Crafting
         /// </summary>
         public static partial class Hooks
         {
-            public static class rm
+            public static class DisplayClass105_0
             {
                 /// <summary>
                 /// Hidden from editor completion because these delegate types only exist to give
@@ -64,7 +64,7 @@ namespace Sons.Crafting
             /// IngredientLayoutItemGroup, so each needs its own delegate pair rather than sharing
             /// one.
             /// </summary>
-            public static class rn
+            public static class DisplayClass79_0
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__AddIngredient_b__0(CraftingSystem.__c__DisplayClass79_0 self, CraftingIngredient x);
@@ -111,7 +111,7 @@ namespace Sons.Crafting
             /// Only one helper of the GetIngredientCount closure is exposed, so counting hooks see
             /// CraftingIngredient elements only.
             /// </summary>
-            public static class ro
+            public static class DisplayClass81_0
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__GetIngredientCount_b__0(CraftingSystem.__c__DisplayClass81_0 self, CraftingIngredient x);
@@ -136,7 +136,7 @@ namespace Sons.Crafting
             /// Same split as the AddIngredient hooks: _b__0 receives CraftingIngredient and _b__1
             /// receives IngredientLayoutItemGroup, both on DisplayClass82_0.
             /// </summary>
-            public static class rp
+            public static class DisplayClass82_0
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__RemoveIngredient_b__0(CraftingSystem.__c__DisplayClass82_0 self, CraftingIngredient x);
@@ -179,7 +179,7 @@ namespace Sons.Crafting
             /// The stash helper receives layout item groups, not ingredients, so handlers here see
             /// UI-side groups.
             /// </summary>
-            public static class rq
+            public static class DisplayClass83_0
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__StashAllIngredients_b__0(CraftingSystem.__c__DisplayClass83_0 self, Sons.Inventory.IngredientLayoutItemGroup x);
@@ -204,7 +204,7 @@ namespace Sons.Crafting
             /// Only helper _b__2 of this closure is hooked, so the other helpers of the recipe
             /// check run with no handlers attached.
             /// </summary>
-            public static class rr
+            public static class DisplayClass86_0
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__HasSatisfiedRecipeWithCurrentIngredients_b__2(CraftingSystem.__c__DisplayClass86_0 self, CraftingIngredient x);
@@ -229,7 +229,7 @@ namespace Sons.Crafting
             /// Crafting exposes three helpers on the same closure, one per element type:
             /// ingredients, ingredient layout groups and result layout groups.
             /// </summary>
-            public static class rs
+            public static class DisplayClass93_0
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__CraftResultingItem_b__0(CraftingSystem.__c__DisplayClass93_0 self, CraftingIngredient ingredient);
@@ -295,7 +295,7 @@ namespace Sons.Crafting
             /// Dismantling mirrors crafting's first two helpers: ingredients first, then ingredient
             /// layout groups, both on DisplayClass94_0.
             /// </summary>
-            public static class ru
+            public static class DisplayClass94_0
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__DismantleWeaponMods_b__0(CraftingSystem.__c__DisplayClass94_0 self, CraftingIngredient ingredient);
@@ -338,7 +338,7 @@ namespace Sons.Crafting
             /// This helper works on CraftingRecipe.ResultingItem entries, unlike the ingredient or
             /// layout-group helpers elsewhere, and only _b__1 is hooked.
             /// </summary>
-            public static class rv
+            public static class DisplayClass97_0
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook__GetSatisfiedIngredientFactorAmountForRecipe_b__1(CraftingSystem.__c__DisplayClass97_0 self, CraftingRecipe.ResultingItem x);

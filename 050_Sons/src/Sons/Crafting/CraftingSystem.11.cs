@@ -209,7 +209,7 @@ namespace Sons.Crafting
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_OnMouseExitCogProgressPrefix(CraftingSystem self);
 
-			public static class rw
+			public static class DisplayClass97_1
 			{
 				/// <summary>
 				/// This hook targets a member of CraftingSystem.__c__DisplayClass97_1 rather than
@@ -227,7 +227,7 @@ namespace Sons.Crafting
 				/// same delegate back off. Unsubscribing only works with the same delegate instance
 				/// that was added.
 				/// </summary>
-				public static event CraftingSystem.Hooks.rw.hook__GetSatisfiedIngredientFactorAmountForRecipe_b__2 _GetSatisfiedIngredientFactorAmountForRecipe_b__2
+				public static event CraftingSystem.Hooks.DisplayClass97_1.hook__GetSatisfiedIngredientFactorAmountForRecipe_b__2 _GetSatisfiedIngredientFactorAmountForRecipe_b__2
 				{
 					add
 					{
@@ -245,7 +245,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.rw.hook__GetSatisfiedIngredientFactorAmountForRecipe_b__2Prefix _GetSatisfiedIngredientFactorAmountForRecipe_b__2Prefix
+				public static event CraftingSystem.Hooks.DisplayClass97_1.hook__GetSatisfiedIngredientFactorAmountForRecipe_b__2Prefix _GetSatisfiedIngredientFactorAmountForRecipe_b__2Prefix
 				{
 					add
 					{
@@ -258,7 +258,7 @@ namespace Sons.Crafting
 				}
 			}
 
-			public static class rx
+			public static class DisplayClass98_0
 			{
 				/// <summary>
 				/// Here self is the CraftingSystem.__c__DisplayClass98_0 instance, and x is the
@@ -270,7 +270,7 @@ namespace Sons.Crafting
 				[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook__GetMostCompleteArrowUpgradeRecipe_b__2Prefix(CraftingSystem.__c__DisplayClass98_0 self, ItemInstance x);
 
-				public static event CraftingSystem.Hooks.rx.hook__GetMostCompleteArrowUpgradeRecipe_b__2 _GetMostCompleteArrowUpgradeRecipe_b__2
+				public static event CraftingSystem.Hooks.DisplayClass98_0.hook__GetMostCompleteArrowUpgradeRecipe_b__2 _GetMostCompleteArrowUpgradeRecipe_b__2
 				{
 					add
 					{
@@ -282,7 +282,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.rx.hook__GetMostCompleteArrowUpgradeRecipe_b__2Prefix _GetMostCompleteArrowUpgradeRecipe_b__2Prefix
+				public static event CraftingSystem.Hooks.DisplayClass98_0.hook__GetMostCompleteArrowUpgradeRecipe_b__2Prefix _GetMostCompleteArrowUpgradeRecipe_b__2Prefix
 				{
 					add
 					{
@@ -295,7 +295,7 @@ namespace Sons.Crafting
 				}
 			}
 
-			public static class ry
+			public static class StopCogWhenTutorialIsCompleteIterator
 			{
 				/// <summary>
 				/// MoveNext runs once per step of the enumerator, not once per call. A handler
@@ -330,7 +330,7 @@ namespace Sons.Crafting
 				/// CraftingSystem._StopCogWhenTutorialIsComplete_d__80. If that type is not loaded,
 				/// the lookup fails when a handler is added.
 				/// </summary>
-				public static event CraftingSystem.Hooks.ry.hook_MoveNext MoveNext
+				public static event CraftingSystem.Hooks.StopCogWhenTutorialIsCompleteIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -346,7 +346,7 @@ namespace Sons.Crafting
 				/// Patching before and after MoveNext lets a handler inspect self both before and
 				/// after each step of the sequence.
 				/// </summary>
-				public static event CraftingSystem.Hooks.ry.hook_MoveNextPrefix MoveNextPrefix
+				public static event CraftingSystem.Hooks.StopCogWhenTutorialIsCompleteIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -358,7 +358,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.ry.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event CraftingSystem.Hooks.StopCogWhenTutorialIsCompleteIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -370,7 +370,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.ry.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event CraftingSystem.Hooks.StopCogWhenTutorialIsCompleteIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{
@@ -382,7 +382,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.ry.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event CraftingSystem.Hooks.StopCogWhenTutorialIsCompleteIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -394,7 +394,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.ry.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event CraftingSystem.Hooks.StopCogWhenTutorialIsCompleteIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{
@@ -407,10 +407,10 @@ namespace Sons.Crafting
 				}
 			}
 
-			public static class rz
+			public static class TriggerFlashIterator
 			{
 				/// <summary>
-				/// The rz hooks mirror the ry hooks but target CraftingSystem._TriggerFlash_d__107.
+				/// The TriggerFlashIterator hooks mirror the StopCogWhenTutorialIsCompleteIterator hooks but target CraftingSystem._TriggerFlash_d__107.
 				/// Handlers therefore receive that enumerator as self, not the crafting system.
 				/// </summary>
 				[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -432,10 +432,10 @@ namespace Sons.Crafting
 				public delegate bool hook_System_IDisposable_DisposePrefix(CraftingSystem._TriggerFlash_d__107 self);
 
 				/// <summary>
-				/// As with ry, this postfix runs after each MoveNext step of the flash sequence, so
+				/// As with StopCogWhenTutorialIsCompleteIterator, this postfix runs after each MoveNext step of the flash sequence, so
 				/// it can fire many times per flash.
 				/// </summary>
-				public static event CraftingSystem.Hooks.rz.hook_MoveNext MoveNext
+				public static event CraftingSystem.Hooks.TriggerFlashIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -447,7 +447,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.rz.hook_MoveNextPrefix MoveNextPrefix
+				public static event CraftingSystem.Hooks.TriggerFlashIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -459,7 +459,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.rz.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event CraftingSystem.Hooks.TriggerFlashIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -471,7 +471,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.rz.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event CraftingSystem.Hooks.TriggerFlashIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{
@@ -483,7 +483,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.rz.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event CraftingSystem.Hooks.TriggerFlashIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -495,7 +495,7 @@ namespace Sons.Crafting
 					}
 				}
 
-				public static event CraftingSystem.Hooks.rz.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event CraftingSystem.Hooks.TriggerFlashIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{

@@ -84,7 +84,7 @@ public partial class CraftingSystem : MonoBehaviour
 
 		/// <summary>
 		/// Postfix on GetCountOfResultingItemWithId; that method's own item test is the separate
-		/// _GetCountOfResultingItemWithId_b__105_1 hook in the rl block.
+		/// _GetCountOfResultingItemWithId_b__105_1 hook in the Lambdas block.
 		/// </summary>
 		public static event hook_GetCountOfResultingItemWithId GetCountOfResultingItemWithId
 		{
@@ -143,7 +143,7 @@ public partial class CraftingSystem : MonoBehaviour
 
 		/// <summary>
 		/// This lambda is looked up on CraftingSystem itself, unlike its siblings
-		/// _UpdateNewRecipes_b__102_0, _2 and _3, which live on __c; moving it to the rl block
+		/// _UpdateNewRecipes_b__102_0, _2 and _3, which live on __c; moving it to the Lambdas block
 		/// would make the lookup miss.
 		/// </summary>
 		public static event hook__UpdateNewRecipes_b__102_1 _UpdateNewRecipes_b__102_1
@@ -170,7 +170,7 @@ public partial class CraftingSystem : MonoBehaviour
 		/// no state; events in this block resolve their target through typeof(__c), not
 		/// CraftingSystem, so a target missing from __c is not found here.
 		/// </summary>
-		public static class rl
+		public static class Lambdas
 		{
 			#region CraftingSystem._c._HasSatisfiedRecipeWithCurrentIngredients_b__86_0
 

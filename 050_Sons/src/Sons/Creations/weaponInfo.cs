@@ -37,7 +37,7 @@ public partial class weaponInfo : EntityEventListener
 {
     public static partial class Hooks
     {
-        public static partial class du
+        public static partial class DelayedAwakeIterator
         {
             /// <summary>
             /// Postfix hook on the Reset method of the compiler-generated iterator behind the

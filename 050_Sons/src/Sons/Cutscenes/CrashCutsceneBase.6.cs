@@ -19,7 +19,7 @@ public partial class CrashCutsceneBase : Cutscene
 	{
 		/// <summary>
 		/// This hooks the call that creates the ScaleHack routine, not the routine's steps. The
-		/// steps run later, inside MoveNext on _ScaleHack_d__77, and are hooked through ps.
+		/// steps run later, inside MoveNext on _ScaleHack_d__77, and are hooked through ScaleHackIterator.
 		/// </summary>
 		public static event hook_ScaleHackPrefix ScaleHackPrefix
 		{
@@ -42,7 +42,7 @@ public partial class CrashCutsceneBase : Cutscene
 		/// Hooks on the routine object behind ScaleHack. Each target member has a postfix event
 		/// named after the member and a prefix event with the "Prefix" suffix.
 		/// </summary>
-		public static class ps
+		public static class ScaleHackIterator
 		{
 			/// <summary>
 			/// Prefix delegates return bool and postfix delegates return nothing. Both kinds for
@@ -158,10 +158,10 @@ public partial class CrashCutsceneBase : Cutscene
 		}
 
 		/// <summary>
-		/// Same set of six events as ps, but targeting _BadGuyIntroWorker_d__66. The delegate types
+		/// Same set of six events as ScaleHackIterator, but targeting _BadGuyIntroWorker_d__66. The delegate types
 		/// are declared again here so that self is typed as this routine.
 		/// </summary>
-		public static class pq
+		public static class BadGuyIntroWorkerIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_MoveNextPrefix(_BadGuyIntroWorker_d__66 self);
@@ -259,7 +259,7 @@ public partial class CrashCutsceneBase : Cutscene
 		/// in step with the delegate's self type, or handlers receive a different type than the
 		/// hooked method.
 		/// </summary>
-		public static class pr
+		public static class CrashWakeUpWorkerIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_MoveNextPrefix(_CrashWakeUpWorker_d__65 self);
@@ -356,7 +356,7 @@ public partial class CrashCutsceneBase : Cutscene
 		/// Same pattern, targeting _WaitForPlayerProxyAnimations_d__63. MoveNext handlers here run
 		/// on each step while the routine waits, so they should stay cheap.
 		/// </summary>
-		public static class pt
+		public static class WaitForPlayerProxyAnimationsIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_MoveNextPrefix(_WaitForPlayerProxyAnimations_d__63 self);
@@ -449,10 +449,10 @@ public partial class CrashCutsceneBase : Cutscene
 			}
 		}
 
-		public static partial class pu
+		public static partial class WaitForPlayerProxyOrSkipIterator
 		{
 			/// <summary>
-			/// pu targets _WaitForPlayerProxyOrSkip_d__62. Its events are listed in a different
+			/// WaitForPlayerProxyOrSkipIterator targets _WaitForPlayerProxyOrSkip_d__62. Its events are listed in a different
 			/// order from the other classes, which has no effect, because each add or remove is an
 			/// independent registration.
 			/// </summary>

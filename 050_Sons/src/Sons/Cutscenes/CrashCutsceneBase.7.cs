@@ -7,7 +7,7 @@ public partial class CrashCutsceneBase : Cutscene
 {
 	public static partial class Hooks
 	{
-		public static partial class pu
+		public static partial class WaitForPlayerProxyOrSkipIterator
 		{
 			/// <summary>
 			/// Each hook comes as a pair: the void form runs after the original method, and the
@@ -244,7 +244,7 @@ public partial class CrashCutsceneBase : Cutscene
 
 		/// <summary>
 		/// This is the call that creates the coroutine, not its body. To act on each step of the
-		/// wait, use the pu.hook_MoveNext pair above.
+		/// wait, use the WaitForPlayerProxyOrSkipIterator.hook_MoveNext pair above.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_WaitForPlayerProxyOrSkip(CrashCutsceneBase self);

@@ -50,7 +50,7 @@ public partial class Cutscene : MonoBehaviour
         public static event hook_Matches Matches { add { HookManager.AddPostfix(AccessTools.Method(typeof(Sons.Cutscenes.Cutscene), "Matches"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(Sons.Cutscenes.Cutscene), "Matches"), value); } }
         public static event hook_MatchesPrefix MatchesPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(Sons.Cutscenes.Cutscene), "Matches"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(Sons.Cutscenes.Cutscene), "Matches"), value); } }
 
-        public static partial class pv
+        public static partial class CameraUtilityHooks
         {
             public static event hook_SetOwner SetOwner { add { HookManager.AddPostfix(AccessTools.Method(typeof(Sons.Cutscenes.Cutscene.CameraUtility), "SetOwner"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(Sons.Cutscenes.Cutscene.CameraUtility), "SetOwner"), value); } }
             public static event hook_SetOwnerPrefix SetOwnerPrefix { add { HookManager.AddPrefix(AccessTools.Method(typeof(Sons.Cutscenes.Cutscene.CameraUtility), "SetOwner"), value); } remove { HookManager.Remove(AccessTools.Method(typeof(Sons.Cutscenes.Cutscene.CameraUtility), "SetOwner"), value); } }

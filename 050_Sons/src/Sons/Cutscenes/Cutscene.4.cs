@@ -179,7 +179,7 @@ public partial class Cutscene : MonoBehaviour
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_WaitForPlayerHandsEmptyPrefix();
 
-		public static partial class pw
+		public static partial class PlayerUtilityHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_SnapToTransform(PlayerUtility self, Transform snapTransform);
@@ -216,7 +216,7 @@ public partial class Cutscene : MonoBehaviour
 		/// missing member on _WaitForPlayerHandsEmpty_d__48 surfaces only when a handler is
 		/// attached.
 		/// </summary>
-		public static class px
+		public static class WaitForPlayerHandsEmptyIterator
 		{
 			/// <summary>
 			/// The self parameter is the compiler-generated iterator state object, not a Cutscene,

@@ -7,7 +7,7 @@ public partial class Cutscene : UnityEngine.MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class pv
+        public static partial class CameraUtilityHooks
         {
             public static partial class Hooks
             {
@@ -143,7 +143,7 @@ public partial class Cutscene : UnityEngine.MonoBehaviour
             public delegate bool hook_SetOwnerPrefix(global::Sons.Cutscenes.Cutscene.CameraUtility self, global::Sons.Cutscenes.Cutscene owner);
         }
 
-        public static partial class pw
+        public static partial class PlayerUtilityHooks
         {
             /// <summary>
             /// Events in this class patch PlayerUtility methods; each pair gives a postfix (plain

@@ -936,9 +936,9 @@ namespace Sons.Cutscenes
             /// Hooks for the marker-to-string functions in the nested "&lt;&gt;c" type. These patch
             /// that nested type and not DeathMarkerGroup.
             /// </summary>
-            public static class py
+            public static class Lambdas
             {
-                public static event DeathMarkerGroup.Hooks.py.hook__FindMarkers_b__13_0 _FindMarkers_b__13_0
+                public static event DeathMarkerGroup.Hooks.Lambdas.hook__FindMarkers_b__13_0 _FindMarkers_b__13_0
                 {
                     add
                     {
@@ -950,7 +950,7 @@ namespace Sons.Cutscenes
                     }
                 }
 
-                public static event DeathMarkerGroup.Hooks.py.hook__FindMarkers_b__13_0Prefix _FindMarkers_b__13_0Prefix
+                public static event DeathMarkerGroup.Hooks.Lambdas.hook__FindMarkers_b__13_0Prefix _FindMarkers_b__13_0Prefix
                 {
                     add
                     {
@@ -962,7 +962,7 @@ namespace Sons.Cutscenes
                     }
                 }
 
-                public static event DeathMarkerGroup.Hooks.py.hook__FindChildMarkers_b__14_0 _FindChildMarkers_b__14_0
+                public static event DeathMarkerGroup.Hooks.Lambdas.hook__FindChildMarkers_b__14_0 _FindChildMarkers_b__14_0
                 {
                     add
                     {
@@ -974,7 +974,7 @@ namespace Sons.Cutscenes
                     }
                 }
 
-                public static event DeathMarkerGroup.Hooks.py.hook__FindChildMarkers_b__14_0Prefix _FindChildMarkers_b__14_0Prefix
+                public static event DeathMarkerGroup.Hooks.Lambdas.hook__FindChildMarkers_b__14_0Prefix _FindChildMarkers_b__14_0Prefix
                 {
                     add
                     {

@@ -110,7 +110,7 @@ namespace Sons.Cutscenes
             /// <summary>
             /// Hook Manager for type '_SetupLocalPlayerProps_d__81'
             /// </summary>
-            public static partial class qt
+            public static partial class SetupLocalPlayerPropsIterator
             {
                 //// Public Events 
 
@@ -148,7 +148,7 @@ namespace Sons.Cutscenes
             /// <summary>
             /// Hook Manager for type '_SetupUniqueCutsceneProps_d__64'
             /// </summary>
-            public static class qu
+            public static class SetupUniqueCutscenePropsIterator
             {
                 //// Public Events (6) 
 
@@ -217,7 +217,7 @@ namespace Sons.Cutscenes
             /// <summary>
             /// Hook Manager for type '_WaitForIntroOrIdle_d__37'
             /// </summary>
-            public static class qv
+            public static class WaitForIntroOrIdleIterator
             {
                 //// Public Events (6) 
 
@@ -276,7 +276,7 @@ namespace Sons.Cutscenes
             /// <summary>
             /// Hook Manager for type '_Worker_d__36'
             /// </summary>
-            public static class qw
+            public static class WorkerIterator
             {
                 //// Public Events (6) 
 

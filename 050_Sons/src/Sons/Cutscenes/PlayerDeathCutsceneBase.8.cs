@@ -506,7 +506,7 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 		/// by their generated names, so if the game is rebuilt and those names change,
 		/// AccessTools.Method finds nothing and the hook cannot attach.
 		/// </summary>
-		public static class qh
+		public static class DisplayClass40_0
 		{
 			public static event hook__DoWaitForOutroAnimFinish_b__0 _DoWaitForOutroAnimFinish_b__0
 			{
@@ -546,7 +546,7 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 			public delegate bool hook__DoWaitForOutroAnimFinish_b__0Prefix(__c__DisplayClass40_0 self);
 		}
 
-		public static class qi
+		public static class DisplayClass84_0
 		{
 			public static event hook__DoLocalPlayerOutroPhase_b__0 _DoLocalPlayerOutroPhase_b__0
 			{
@@ -582,7 +582,7 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 			public delegate bool hook__DoLocalPlayerOutroPhase_b__0Prefix(__c__DisplayClass84_0 self);
 		}
 
-		public static partial class qj
+		public static partial class DoCoopWaitForOutroAnimStartIterator
 		{
 			/// <summary>
 			/// Hooks on the coroutine state machine behind DoCoopWaitForOutroAnimStart. MoveNext

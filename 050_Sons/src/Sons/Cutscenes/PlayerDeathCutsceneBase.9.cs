@@ -16,7 +16,7 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 {
 	public static partial class Hooks
 	{
-		public static partial class qj
+		public static partial class DoCoopWaitForOutroAnimStartIterator
 		{
 			/// <summary>
 			/// Each nested class here groups hooks for one iterator type. Events whose names end in
@@ -93,7 +93,7 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 		/// events for MoveNext, System_IDisposable_Dispose and
 		/// System_Collections_IEnumerator_Reset.
 		/// </summary>
-		public static class qk
+		public static class DoLocalPlayerOutroPhaseIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_DoLocalPlayerOutroPhase_d__84 self);
@@ -171,7 +171,7 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 		/// This class holds hooks for _DoOutroPhase_d__38, with the same six events and the same
 		/// prefix and postfix rules as the class above.
 		/// </summary>
-		public static class ql
+		public static class DoOutroPhaseIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_DoOutroPhase_d__38 self);
@@ -240,7 +240,7 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 		/// resumes on many frames, so MoveNext handlers here may run far more often than in the
 		/// other groups.
 		/// </summary>
-		public static class qm
+		public static class DoWaitForOutroAnimFinishIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_DoWaitForOutroAnimFinish_d__40 self);
@@ -309,7 +309,7 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 		/// This class holds hooks for _InitializeLocalPlayer_d__79, with the same six events and
 		/// rules as the other groups.
 		/// </summary>
-		public static class qn
+		public static class InitializeLocalPlayerIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_InitializeLocalPlayer_d__79 self);

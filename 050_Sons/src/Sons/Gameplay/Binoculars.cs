@@ -532,7 +532,7 @@ public class Binoculars : MonoBehaviour
         /// Hooks for the Fade iterator's own methods. These fire on each step of a fade rather than
         /// once for each call to Fade.
         /// </summary>
-        public static class wd
+        public static class FadeIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {

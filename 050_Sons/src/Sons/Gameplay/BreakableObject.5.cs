@@ -248,7 +248,7 @@ public partial class BreakableObject
             add => HookManager.AddPrefix(AccessTools.Method(typeof(BreakableObject), nameof(BreakableObject.SetWorldObjectLocatorHolder)), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(BreakableObject), nameof(BreakableObject.SetWorldObjectLocatorHolder)), value);
         }
-        public static partial class tn
+        public static partial class SpawnDefinitionHooks
         {
             public static event hook_GetPrefab GetPrefab
             {

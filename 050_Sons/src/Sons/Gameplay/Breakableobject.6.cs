@@ -142,7 +142,7 @@ namespace Sons.Gameplay
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_VirtualTriggerBreakPrefix(BreakableObject self);
 
-			public static partial class tn
+			public static partial class SpawnDefinitionHooks
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_AddExplosiveForceRigidBodies(BreakableObject.SpawnDefinition self, Vector3 hitVelocity, GameObject newSpawn);

@@ -959,7 +959,7 @@ namespace Sons.Gameplay
             /// These hooks target the lambda methods on __c, not on the controller, so self here is
             /// the shared __c instance and not the component.
             /// </summary>
-            public static class tu
+            public static class Lambdas
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook__StopFlareParticles_b__28_0Prefix(DyingTacticoolController.__c self, UnityEngine.ParticleSystem p);

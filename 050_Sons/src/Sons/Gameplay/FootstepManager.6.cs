@@ -15,7 +15,7 @@ public partial class FootstepManager : MonoBehaviour
 		/// look the method up by name on every call, so renaming the target method breaks both
 		/// directions at run time, not at compile time.
 		/// </summary>
-		public static class tv
+		public static class IFootstepMaterialHooks
 		{
 			/// <summary>
 			/// Postfix handlers return nothing, so they can only react after the target method has
@@ -154,7 +154,7 @@ public partial class FootstepManager : MonoBehaviour
 		/// interface method and a concrete override are separate patches, so a handler added to one
 		/// does not fire for calls that land only in the other.
 		/// </summary>
-		public static class tw
+		public static class PlayerFootstepMaterialHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_SetToDefaults(PlayerFootstepMaterial self, string prefixStep, string prefixLand);
@@ -270,7 +270,7 @@ public partial class FootstepManager : MonoBehaviour
 		/// Same pattern again, aimed at the creature material type, with the same name-matching
 		/// rules for prefixStep and type.
 		/// </summary>
-		public static class tx
+		public static class MutantFootstepMaterialHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_SetToDefaults(MutantFootstepMaterial self, string prefixStep, string prefixLand);
@@ -382,7 +382,7 @@ public partial class FootstepManager : MonoBehaviour
 		/// Hooks for the footstep list interface rather than a single material. Its lookup
 		/// additionally takes a surface.
 		/// </summary>
-		public static class ty
+		public static class IFootstepListHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_PreloadEvents(IFootstepList self);
@@ -467,7 +467,7 @@ public partial class FootstepManager : MonoBehaviour
 			}
 		}
 
-		public static partial class tz
+		public static partial class PlayerFootstepListHooks
 		{
 			/// <summary>
 			/// This partial class uses hook_PreloadEvents and the related delegate names without

@@ -112,14 +112,14 @@ public partial class FootstepManager : MonoBehaviour
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_TraceUnderfootSurfacePrefix(FootstepManager self, Vector3 footPos, out float snowDepth);
 
-        public static partial class tz
+        public static partial class PlayerFootstepListHooks
         {
             /// <summary>
             /// Attaching a handler registers it as a Harmony prefix on
             /// PlayerFootstepList.UnloadEvents, not on a FootstepManager method. The method is
             /// looked up by name each time, so renaming it breaks both add and remove.
             /// </summary>
-            public static event FootstepManager.Hooks.tz.hook_UnloadEventsPrefix UnloadEventsPrefix
+            public static event FootstepManager.Hooks.PlayerFootstepListHooks.hook_UnloadEventsPrefix UnloadEventsPrefix
             {
                 add
                 {
@@ -138,7 +138,7 @@ public partial class FootstepManager : MonoBehaviour
             /// no result parameter, so it can observe the call but cannot change the returned
             /// event.
             /// </summary>
-            public static event FootstepManager.Hooks.tz.hook_GetEvent GetEvent
+            public static event FootstepManager.Hooks.PlayerFootstepListHooks.hook_GetEvent GetEvent
             {
                 add
                 {
@@ -154,7 +154,7 @@ public partial class FootstepManager : MonoBehaviour
             /// Same target method as GetEvent, but as a prefix. Subscribing to both attaches two
             /// separate patches to one method.
             /// </summary>
-            public static event FootstepManager.Hooks.tz.hook_GetEventPrefix GetEventPrefix
+            public static event FootstepManager.Hooks.PlayerFootstepListHooks.hook_GetEventPrefix GetEventPrefix
             {
                 add
                 {

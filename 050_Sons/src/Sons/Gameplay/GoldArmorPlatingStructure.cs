@@ -309,7 +309,7 @@ public class GoldArmorPlatingStructure : ItemPlatingStructure
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_PlateItemPrefix(GoldArmorPlatingStructure self);
 
-		public static class uf
+		public static class Lambdas
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__PlateItem_b__9_0(GoldArmorPlatingStructure.__c self, object item);

@@ -12,7 +12,7 @@ public partial class GoldenArmourPickup
         /// Hook events for the collapse iterator, registered through HookManager on the managed
         /// wrapper methods found by name.
         /// </summary>
-        public static class uc
+        public static class SkeletonCollapseIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(_SkeletonCollapse_d__9 self);

@@ -160,7 +160,7 @@ public partial class GolfCartController {
 		/// GolfCartController.__c and not the cart itself. The generated member name is used as it
 		/// stands, and it changes whenever the enclosing method's lambdas change.
 		/// </summary>
-		public static class vz {
+		public static class Lambdas {
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__HasAnyLocalConnected_b__125_0(GolfCartController.__c self, bool x);
 			/// <summary>
@@ -206,7 +206,7 @@ public partial class GolfCartController {
 		/// Hooks on the enumerator behind the cart's delayed driver-setup routine. MoveNext runs
 		/// once per resumption of the routine, not once per call that starts it.
 		/// </summary>
-		public static class wa {
+		public static class DelayedConnectDriverIkIterator {
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(GolfCartController._DelayedConnectDriverIk_d__190 self);
 			/// <summary>
@@ -324,7 +324,7 @@ public partial class GolfCartController {
 		/// Same set of hooks as the previous class, aimed at the enumerator of the delayed
 		/// rotation-fix routine.
 		/// </summary>
-		public static class wb {
+		public static class DelayedFixPlayerProxyRotationIterator {
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(GolfCartController._DelayedFixPlayerProxyRotation_d__270 self);
 			public static event hook_MoveNext MoveNext {
@@ -425,7 +425,7 @@ public partial class GolfCartController {
 		/// <summary>
 		/// Same set of hooks again, for the enumerator of the lights routine.
 		/// </summary>
-		public static class wc {
+		public static class SetLightsIterator {
 			[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(GolfCartController._SetLights_d__99 self);
 			public static event hook_MoveNext MoveNext {

@@ -251,7 +251,7 @@ using Sons.Gameplay;
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_TryPlaceInstanceBox(GreebleZone self, ref float distance, out Vector3 worldSpacePoint, out Vector3 worldSpaceDirection);
 
-            public static partial class dz
+            public static partial class PlacementResultsHooks
             {
                 /// <summary>
                 /// The struct is passed by ref, so a handler can change the caller's copy in place

@@ -228,7 +228,7 @@ namespace Sons.Gameplay
             /// Hooks for the compiler-generated predicate on the nested type, kept apart from the
             /// outer class's hooks.
             /// </summary>
-            public static class ug
+            public static class Lambdas
             {
                 /// <summary>
                 /// Patches the predicate itself, so it runs once for each renderer it is called on,

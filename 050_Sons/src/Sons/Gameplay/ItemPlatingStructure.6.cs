@@ -404,11 +404,11 @@ namespace Sons.Gameplay
 			public delegate void hook_SetInteractionState(ItemPlatingStructure self, bool enable);
 
 			/// <summary>
-			/// The hooks in uh target methods on the nested type ItemPlatingStructure.__c, not on
+			/// The hooks in Lambdas target methods on the nested type ItemPlatingStructure.__c, not on
 			/// ItemPlatingStructure itself. Their self argument is therefore an
 			/// ItemPlatingStructure.__c instance, not the structure.
 			/// </summary>
-			public static class uh
+			public static class Lambdas
 			{
 				/// <summary>
 				/// The name _PlateItem_b__46_0 is used as it stands, and the lookup depends on it

@@ -48,7 +48,7 @@ namespace Sons.Gameplay
 			/// method of ItemStorageHookPoint itself. It is called once per group that is tested
 			/// against the captured itemId.
 			/// </summary>
-			public static class um
+			public static class DisplayClass29_0
 			{
 				/// <summary>
 				/// The handler receives the display-class instance, which holds the captured

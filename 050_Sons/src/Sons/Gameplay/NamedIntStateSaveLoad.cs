@@ -447,7 +447,7 @@ public class NamedIntStateSaveLoad : MonoBehaviour
 		/// Hooks for the SetupStateSync iterator object itself, so mods can run code on each step
 		/// of the coroutine rather than only when it is created.
 		/// </summary>
-		public static class uo
+		public static class SetupStateSyncIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(_SetupStateSync_d__12 self);

@@ -320,7 +320,7 @@ namespace Sons.Gameplay
             /// Hooks for a method on the nested display class of PickUp. The receiver is that
             /// nested instance, not the PickUp itself.
             /// </summary>
-            public static class uw
+            public static class DisplayClass126_0
             {
                 /// <summary>
                 /// p1 is the Transform passed to the nested method. Keep the type matching that
@@ -382,7 +382,7 @@ namespace Sons.Gameplay
             /// Hooks for a method on a second nested display class, reached from the SeasonChanged
             /// path.
             /// </summary>
-            public static class ux
+            public static class DisplayClass139_0
             {
                 /// <summary>
                 /// The validator is typed as object, so handlers must cast it themselves. A cast to
@@ -595,7 +595,7 @@ namespace Sons.Gameplay
             {
                 add
                 {
-                    // Attached as a postfix, so any nested season-change hooks in ux have already
+                    // Attached as a postfix, so any nested season-change hooks in DisplayClass139_0 have already
                     // run by the time this handler runs.
                     RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(Sons.Gameplay.PickUp), "SeasonChanged"), value);
                 }

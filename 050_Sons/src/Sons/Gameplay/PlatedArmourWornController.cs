@@ -620,9 +620,9 @@ namespace Sons.Gameplay
 			/// <summary>
 			/// Hooks on the first-look state machine. The Current getters have no hooks here.
 			/// </summary>
-			public static class ui
+			public static class WaitToStartFirstLookIterator
 			{
-				public static event PlatedArmourWornController.Hooks.ui.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event PlatedArmourWornController.Hooks.WaitToStartFirstLookIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -634,7 +634,7 @@ namespace Sons.Gameplay
 					}
 				}
 
-				public static event PlatedArmourWornController.Hooks.ui.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event PlatedArmourWornController.Hooks.WaitToStartFirstLookIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{
@@ -646,7 +646,7 @@ namespace Sons.Gameplay
 					}
 				}
 
-				public static event PlatedArmourWornController.Hooks.ui.hook_MoveNext MoveNext
+				public static event PlatedArmourWornController.Hooks.WaitToStartFirstLookIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -659,7 +659,7 @@ namespace Sons.Gameplay
 					}
 				}
 
-				public static event PlatedArmourWornController.Hooks.ui.hook_MoveNextPrefix MoveNextPrefix
+				public static event PlatedArmourWornController.Hooks.WaitToStartFirstLookIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -671,7 +671,7 @@ namespace Sons.Gameplay
 					}
 				}
 
-				public static event PlatedArmourWornController.Hooks.ui.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event PlatedArmourWornController.Hooks.WaitToStartFirstLookIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -683,7 +683,7 @@ namespace Sons.Gameplay
 					}
 				}
 
-				public static event PlatedArmourWornController.Hooks.ui.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event PlatedArmourWornController.Hooks.WaitToStartFirstLookIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{

@@ -16,7 +16,7 @@ namespace Sons.Gameplay
 			/// for the parameter types, so no overload is singled out. If the game renames the
 			/// method, the lookup fails only at run time, when a handler is attached.
 			/// </summary>
-			public static class vl
+			public static class RobbyGetOrderHooks
 			{
 				/// <summary>
 				/// Runs after GetItemTypes. The handler takes no arguments at all: no instance and
@@ -102,7 +102,7 @@ namespace Sons.Gameplay
 			/// These hooks target RunningRobbyOrder. Every handler receives the running order as
 			/// self, followed by the target method's own arguments in the same order.
 			/// </summary>
-			public static class vm
+			public static class RunningRobbyOrderHooks
 			{
 				/// <summary>
 				/// The actor is passed as object, so a handler must cast it before using it as a
@@ -437,7 +437,7 @@ namespace Sons.Gameplay
 			/// places in __c__DisplayClass180_0. Its name and class number come from that lowering,
 			/// so they are tied to this exact build of the game.
 			/// </summary>
-			public static class vn
+			public static class DisplayClass180_0
 			{
 				/// <summary>
 				/// The handler receives the closure instance as self, plus the two
@@ -475,10 +475,10 @@ namespace Sons.Gameplay
 			}
 
 			/// <summary>
-			/// Same pattern as vn, but for the lambda in FindClearStumpStimuli, which lives in
+			/// Same pattern as DisplayClass180_0, but for the lambda in FindClearStumpStimuli, which lives in
 			/// __c__DisplayClass181_0.
 			/// </summary>
-			public static class vo
+			public static class DisplayClass181_0
 			{
 				public static event hook__FindClearStumpStimuli_b__0 _FindClearStumpStimuli_b__0
 				{
@@ -515,7 +515,7 @@ namespace Sons.Gameplay
 			/// Same pattern again, for the lambda in FindBushClearStimuli. This one takes two
 			/// Vector3 positions instead of locators.
 			/// </summary>
-			public static class vq
+			public static class DisplayClass182_0
 			{
 				public static event hook__FindBushClearStimuli_b__0 _FindBushClearStimuli_b__0
 				{
@@ -548,7 +548,7 @@ namespace Sons.Gameplay
 				public delegate bool hook__FindBushClearStimuli_b__0Prefix(__c__DisplayClass182_0 self, Vector3 a, Vector3 b);
 			}
 
-			public static partial class vr
+			public static partial class ResetFovIterator
 			{
 				/// <summary>
 				/// The method name System_IDisposable_Dispose is the interop form of the explicit

@@ -12,7 +12,7 @@ namespace Sons.Gameplay
 	{
 		public static partial class Hooks
 		{
-			public static partial class vr
+			public static partial class ResetFovIterator
 			{
 				/// <summary>
 				/// The bool return follows the Harmony prefix convention: returning true lets the
@@ -43,7 +43,7 @@ namespace Sons.Gameplay
 				/// call. The handler therefore decides whether the field-of-view reset advances at
 				/// all.
 				/// </summary>
-				public static event vr.hook_MoveNextPrefix MoveNextPrefix
+				public static event ResetFovIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -61,7 +61,7 @@ namespace Sons.Gameplay
 					}
 				}
 
-				public static event vr.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event ResetFovIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{
@@ -76,7 +76,7 @@ namespace Sons.Gameplay
 					}
 				}
 
-				public static event vr.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event ResetFovIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{

@@ -2127,7 +2127,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
 
         /// <summary>
         /// This hook targets the manager's own StartInterruptCheck, not the ones on the nested
-        /// checks. Those are hooked under vs and vt.
+        /// checks. Those are hooked under NearEnemyCheckHooks and WorldEventCheckHooks.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_StartInterruptCheckPrefix(SleepingManager self, float sleepHours);
@@ -2142,9 +2142,9 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
         /// Hooks for methods of NearEnemyCheck. The delegates take the nested check object as self,
         /// not the manager.
         /// </summary>
-        public static class vs
+        public static class NearEnemyCheckHooks
         {
-            public static event SleepingManager.Hooks.vs.hook_Clear Clear {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_Clear Clear {
                 add
                 {
                     // The target type is the nested class. A handler added here fires for every
@@ -2157,7 +2157,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_ClearPrefix ClearPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_ClearPrefix ClearPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "Clear", null, null), value);
@@ -2168,7 +2168,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_StartInterruptCheck StartInterruptCheck {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_StartInterruptCheck StartInterruptCheck {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "StartInterruptCheck", null, null), value);
@@ -2179,7 +2179,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_StartInterruptCheckPrefix StartInterruptCheckPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_StartInterruptCheckPrefix StartInterruptCheckPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "StartInterruptCheck", null, null), value);
@@ -2190,7 +2190,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_OnEnemyPathFound OnEnemyPathFound {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_OnEnemyPathFound OnEnemyPathFound {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "OnEnemyPathFound", null, null), value);
@@ -2201,7 +2201,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_OnEnemyPathFoundPrefix OnEnemyPathFoundPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_OnEnemyPathFoundPrefix OnEnemyPathFoundPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "OnEnemyPathFound", null, null), value);
@@ -2212,7 +2212,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_MoveActors MoveActors {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_MoveActors MoveActors {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "MoveActors", null, null), value);
@@ -2223,7 +2223,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_MoveActorsPrefix MoveActorsPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_MoveActorsPrefix MoveActorsPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "MoveActors", null, null), value);
@@ -2234,7 +2234,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_GetPlayerFacingRotation GetPlayerFacingRotation {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_GetPlayerFacingRotation GetPlayerFacingRotation {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "GetPlayerFacingRotation", null, null), value);
@@ -2245,7 +2245,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_GetPlayerFacingRotationPrefix GetPlayerFacingRotationPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_GetPlayerFacingRotationPrefix GetPlayerFacingRotationPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "GetPlayerFacingRotation", null, null), value);
@@ -2256,7 +2256,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_MoveWorldActor MoveWorldActor {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_MoveWorldActor MoveWorldActor {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "MoveWorldActor", null, null), value);
@@ -2267,7 +2267,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_MoveWorldActorPrefix MoveWorldActorPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_MoveWorldActorPrefix MoveWorldActorPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "MoveWorldActor", null, null), value);
@@ -2278,7 +2278,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_MoveToNearbySpotOnNav MoveToNearbySpotOnNav {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_MoveToNearbySpotOnNav MoveToNearbySpotOnNav {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "MoveToNearbySpotOnNav", null, null), value);
@@ -2289,7 +2289,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_MoveToNearbySpotOnNavPrefix MoveToNearbySpotOnNavPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_MoveToNearbySpotOnNavPrefix MoveToNearbySpotOnNavPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "MoveToNearbySpotOnNav", null, null), value);
@@ -2300,7 +2300,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_ChooseClosestActor ChooseClosestActor {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_ChooseClosestActor ChooseClosestActor {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "ChooseClosestActor", null, null), value);
@@ -2311,7 +2311,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_ChooseClosestActorPrefix ChooseClosestActorPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_ChooseClosestActorPrefix ChooseClosestActorPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "ChooseClosestActor", null, null), value);
@@ -2322,7 +2322,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_DrawGizmos DrawGizmos {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_DrawGizmos DrawGizmos {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "DrawGizmos", null, null), value);
@@ -2333,7 +2333,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vs.hook_DrawGizmosPrefix DrawGizmosPrefix {
+            public static event SleepingManager.Hooks.NearEnemyCheckHooks.hook_DrawGizmosPrefix DrawGizmosPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.NearEnemyCheck), "DrawGizmos", null, null), value);
@@ -2410,9 +2410,9 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
         /// <summary>
         /// Hooks for methods of WorldEventCheck. self is the world event check object.
         /// </summary>
-        public static class vt
+        public static class WorldEventCheckHooks
         {
-            public static event SleepingManager.Hooks.vt.hook_ClearReferences ClearReferences {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_ClearReferences ClearReferences {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "ClearReferences", null, null), value);
@@ -2423,7 +2423,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_ClearReferencesPrefix ClearReferencesPrefix {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_ClearReferencesPrefix ClearReferencesPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "ClearReferences", null, null), value);
@@ -2434,7 +2434,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_StartInterruptCheck StartInterruptCheck {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_StartInterruptCheck StartInterruptCheck {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "StartInterruptCheck", null, null), value);
@@ -2445,7 +2445,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_StartInterruptCheckPrefix StartInterruptCheckPrefix {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_StartInterruptCheckPrefix StartInterruptCheckPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "StartInterruptCheck", null, null), value);
@@ -2456,7 +2456,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_DrawGizmos DrawGizmos {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_DrawGizmos DrawGizmos {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "DrawGizmos", null, null), value);
@@ -2467,7 +2467,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_DrawGizmosPrefix DrawGizmosPrefix {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_DrawGizmosPrefix DrawGizmosPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "DrawGizmos", null, null), value);
@@ -2478,7 +2478,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_RunSleepInterruptEvent RunSleepInterruptEvent {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_RunSleepInterruptEvent RunSleepInterruptEvent {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "RunSleepInterruptEvent", null, null), value);
@@ -2489,7 +2489,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_RunSleepInterruptEventPrefix RunSleepInterruptEventPrefix {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_RunSleepInterruptEventPrefix RunSleepInterruptEventPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "RunSleepInterruptEvent", null, null), value);
@@ -2500,7 +2500,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_OnPartyPathFound OnPartyPathFound {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_OnPartyPathFound OnPartyPathFound {
                 add
                 {
                     HookManager.AddPostfix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "OnPartyPathFound", null, null), value);
@@ -2511,7 +2511,7 @@ public class SleepingManager : SingletonBehaviour<SleepingManager>
                 }
             }
 
-            public static event SleepingManager.Hooks.vt.hook_OnPartyPathFoundPrefix OnPartyPathFoundPrefix {
+            public static event SleepingManager.Hooks.WorldEventCheckHooks.hook_OnPartyPathFoundPrefix OnPartyPathFoundPrefix {
                 add
                 {
                     HookManager.AddPrefix(AccessTools.Method(typeof(SleepingManager.WorldEventCheck), "OnPartyPathFound", null, null), value);

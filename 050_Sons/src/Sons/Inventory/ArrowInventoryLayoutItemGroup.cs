@@ -895,7 +895,7 @@ public partial class ArrowInventoryLayoutItemGroup : InventoryLayoutItemGroup
         /// The nested hook classes target the predicate holders, not the group itself. Their self
         /// parameter is that holder instance.
         /// </summary>
-        public static class ok
+        public static class DisplayClass10_0
         {
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook__RefreshItems_b__0(ArrowInventoryLayoutItemGroup.__c__DisplayClass10_0 self, Sons.Inventory.ItemInstance x);
@@ -909,7 +909,7 @@ public partial class ArrowInventoryLayoutItemGroup : InventoryLayoutItemGroup
             public static event hook__RefreshItems_b__0Prefix _RefreshItems_b__0Prefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(__c__DisplayClass10_0), nameof(__c__DisplayClass10_0._RefreshItems_b__0)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(__c__DisplayClass10_0), nameof(__c__DisplayClass10_0._RefreshItems_b__0)), value); }
         }
 
-        public static class ol
+        public static class DisplayClass13_0
         {
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook__GetNonUniqueCollectionValues_b__0(ArrowInventoryLayoutItemGroup.__c__DisplayClass13_0 self, ArrowInventoryLayoutItemGroup.ArrowTypeLayoutItems x);
@@ -923,7 +923,7 @@ public partial class ArrowInventoryLayoutItemGroup : InventoryLayoutItemGroup
             public static event hook__GetNonUniqueCollectionValues_b__0Prefix _GetNonUniqueCollectionValues_b__0Prefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(__c__DisplayClass13_0), nameof(__c__DisplayClass13_0._GetNonUniqueCollectionValues_b__0)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(__c__DisplayClass13_0), nameof(__c__DisplayClass13_0._GetNonUniqueCollectionValues_b__0)), value); }
         }
 
-        public static class om
+        public static class DisplayClass14_0
         {
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook__OnAddItemToMat_b__0(ArrowInventoryLayoutItemGroup.__c__DisplayClass14_0 self, Sons.Inventory.ItemInstance x);
@@ -936,7 +936,7 @@ public partial class ArrowInventoryLayoutItemGroup : InventoryLayoutItemGroup
             public static event hook__OnAddItemToMat_b__0Prefix _OnAddItemToMat_b__0Prefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(__c__DisplayClass14_0), nameof(__c__DisplayClass14_0._OnAddItemToMat_b__0)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(__c__DisplayClass14_0), nameof(__c__DisplayClass14_0._OnAddItemToMat_b__0)), value); }
         }
 
-        public static class oo
+        public static class DisplayClass15_0
         {
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook__OnDropItemFromInventory_b__0(ArrowInventoryLayoutItemGroup.__c__DisplayClass15_0 self, Sons.Inventory.ItemInstance x);
@@ -949,7 +949,7 @@ public partial class ArrowInventoryLayoutItemGroup : InventoryLayoutItemGroup
             public static event hook__OnDropItemFromInventory_b__0Prefix _OnDropItemFromInventory_b__0Prefix { add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(__c__DisplayClass15_0), nameof(__c__DisplayClass15_0._OnDropItemFromInventory_b__0)), value); remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(__c__DisplayClass15_0), nameof(__c__DisplayClass15_0._OnDropItemFromInventory_b__0)), value); }
         }
 
-        public static class oq
+        public static class DisplayClass8_0
         {
             [ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook__TryAddItem_b__0(ArrowInventoryLayoutItemGroup.__c__DisplayClass8_0 self, ArrowInventoryLayoutItemGroup.ArrowTypeLayoutItems x);

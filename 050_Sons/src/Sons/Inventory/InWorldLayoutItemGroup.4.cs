@@ -408,7 +408,7 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
         /// This class gathers the hooks for the nested __c type, because those methods live on a
         /// different type from the group.
         /// </summary>
-        public static class ow
+        public static class Lambdas
         {
             /// <summary>
             /// The self argument here is an instance of InWorldLayoutItemGroup.__c, not the group
@@ -434,7 +434,7 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
         /// <summary>
         /// This class holds the hooks whose methods live on __c__DisplayClass39_0.
         /// </summary>
-        public static class ox
+        public static class DisplayClass39_0
         {
             /// <summary>
             /// The self argument is an instance of the nested __c__DisplayClass39_0 type, and x is
@@ -460,7 +460,7 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
         /// <summary>
         /// This class holds the hooks whose methods live on __c__DisplayClass43_0.
         /// </summary>
-        public static class oy
+        public static class DisplayClass43_0
         {
             /// <summary>
             /// The self argument is an instance of __c__DisplayClass43_0, and x is one
@@ -486,7 +486,7 @@ public partial class InWorldLayoutItemGroup : LayoutItemGroup<Sons.Inventory.InW
         /// <summary>
         /// This class holds the hooks whose methods live on __c__DisplayClass49_0.
         /// </summary>
-        public static class oz
+        public static class DisplayClass49_0
         {
             /// <summary>
             /// The self argument is an instance of __c__DisplayClass49_0, and x is one

@@ -812,7 +812,7 @@ public class InWorldAutoStorage : MonoBehaviour
     /// Hooks for the tween enumerator's own members. MoveNext hooks run once per tween step, so
     /// they fire many times for each item moved.
     /// </summary>
-    public static class ov
+    public static class TweenInPositionIterator
     {
       #region Hooks Events
 

@@ -521,7 +521,7 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 		/// Patch points for the lambda built inside SetFromUdpPacket. It captures recipeId and
 		/// tests each StatRecipe.
 		/// </summary>
-		public static class ph
+		public static class DisplayClass29_0
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__SetFromUdpPacket_b__0(VolumeContainerItemInstanceModule.__c__DisplayClass29_0 self, object x);
@@ -533,7 +533,7 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 			/// Targets the wrapper method on the closure class by name, not SetFromUdpPacket
 			/// itself.
 			/// </summary>
-			public static event VolumeContainerItemInstanceModule.Hooks.ph.hook__SetFromUdpPacket_b__0 _SetFromUdpPacket_b__0
+			public static event VolumeContainerItemInstanceModule.Hooks.DisplayClass29_0.hook__SetFromUdpPacket_b__0 _SetFromUdpPacket_b__0
 			{
 				add
 				{
@@ -546,7 +546,7 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 				}
 			}
 
-			public static event VolumeContainerItemInstanceModule.Hooks.ph.hook__SetFromUdpPacket_b__0Prefix _SetFromUdpPacket_b__0Prefix
+			public static event VolumeContainerItemInstanceModule.Hooks.DisplayClass29_0.hook__SetFromUdpPacket_b__0Prefix _SetFromUdpPacket_b__0Prefix
 			{
 				add
 				{
@@ -563,7 +563,7 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 		/// Patch points for the lambda inside LoadFromSave. It captures the save data and tests
 		/// each StatRecipe.
 		/// </summary>
-		public static class pi
+		public static class DisplayClass32_0
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__LoadFromSave_b__0(VolumeContainerItemInstanceModule.__c__DisplayClass32_0 self, object x);
@@ -571,7 +571,7 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook__LoadFromSave_b__0Prefix(VolumeContainerItemInstanceModule.__c__DisplayClass32_0 self, object x);
 
-			public static event VolumeContainerItemInstanceModule.Hooks.pi.hook__LoadFromSave_b__0 _LoadFromSave_b__0
+			public static event VolumeContainerItemInstanceModule.Hooks.DisplayClass32_0.hook__LoadFromSave_b__0 _LoadFromSave_b__0
 			{
 				add
 				{
@@ -583,7 +583,7 @@ public class VolumeContainerItemInstanceModule : ItemInstanceModule
 				}
 			}
 
-			public static event VolumeContainerItemInstanceModule.Hooks.pi.hook__LoadFromSave_b__0Prefix _LoadFromSave_b__0Prefix
+			public static event VolumeContainerItemInstanceModule.Hooks.DisplayClass32_0.hook__LoadFromSave_b__0Prefix _LoadFromSave_b__0Prefix
 			{
 				add
 				{

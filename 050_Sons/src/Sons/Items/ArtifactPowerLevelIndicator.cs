@@ -718,7 +718,7 @@ public class ArtifactPowerLevelIndicator : MonoBehaviour
         /// These events patch methods on the nested compiler-made class rather than on the
         /// component itself.
         /// </summary>
-        public static class xx
+        public static class Lambdas
         {
             public static event hook__OnValidate_b__21_1 _OnValidate_b__21_1
             {

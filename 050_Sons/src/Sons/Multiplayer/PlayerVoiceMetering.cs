@@ -251,7 +251,7 @@ public static class Hooks
 	/// These hooks target the nested data struct rather than the tracker. The struct is passed by
 	/// ref, so a handler can change the value being boxed.
 	/// </summary>
-	public static class ms
+	public static class PlayerVoiceMeteringDataHooks
 	{
 		[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 		public unsafe delegate void hook_BoxIl2CppObject(ref PlayerVoiceMetering.PlayerVoiceMeteringData self);

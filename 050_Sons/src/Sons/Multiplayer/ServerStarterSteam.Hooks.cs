@@ -95,7 +95,7 @@ public partial class ServerStarterSteam
         /// Hooks on the nested coroutine type; patching MoveNext is the way to observe each actual
         /// step of the startup.
         /// </summary>
-        public static class mt
+        public static class DoStartIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(_DoStart_d__2 self);

@@ -428,7 +428,7 @@ public class PlayerStateData : Il2CppSystem.Object
 		/// <summary>
 		/// Hooks for the nested helper type's method, set up the same way as the hooks above.
 		/// </summary>
-		public static class pp
+		public static class DisplayClass7_0
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__RemoveEntry_b__0(__c__DisplayClass7_0 self, object eachEntry);

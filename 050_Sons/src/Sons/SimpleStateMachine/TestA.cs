@@ -418,13 +418,13 @@ public class TestA : TestSimpleState
 			}
 		}
 
-		public static class mm
+		public static class DisplayClass4_0
 		{
 			/// <summary>
 			/// These events hook the closure class rather than TestA, so their delegates receive
 			/// the closure instance as self.
 			/// </summary>
-			public static event TestA.Hooks.mm.hook___ctor_b__0 __ctor_b__0
+			public static event TestA.Hooks.DisplayClass4_0.hook___ctor_b__0 __ctor_b__0
 			{
 				add
 				{
@@ -436,7 +436,7 @@ public class TestA : TestSimpleState
 				}
 			}
 
-			public static event TestA.Hooks.mm.hook___ctor_b__0Prefix __ctor_b__0Prefix
+			public static event TestA.Hooks.DisplayClass4_0.hook___ctor_b__0Prefix __ctor_b__0Prefix
 			{
 				add
 				{
@@ -448,7 +448,7 @@ public class TestA : TestSimpleState
 				}
 			}
 
-			public static event TestA.Hooks.mm.hook___ctor_b__1 __ctor_b__1
+			public static event TestA.Hooks.DisplayClass4_0.hook___ctor_b__1 __ctor_b__1
 			{
 				add
 				{
@@ -460,7 +460,7 @@ public class TestA : TestSimpleState
 				}
 			}
 
-			public static event TestA.Hooks.mm.hook___ctor_b__1Prefix __ctor_b__1Prefix
+			public static event TestA.Hooks.DisplayClass4_0.hook___ctor_b__1Prefix __ctor_b__1Prefix
 			{
 				add
 				{

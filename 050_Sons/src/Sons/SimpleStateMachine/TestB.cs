@@ -359,7 +359,7 @@ public class TestB : TestSimpleState
 		/// Hooks for the nested display-class methods, kept apart so their names do not clash with
 		/// TestB's own hooks.
 		/// </summary>
-		public static class mn
+		public static class DisplayClass4_0
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook___ctor_b__0(__c__DisplayClass4_0 self);

@@ -127,7 +127,7 @@ public class TestC : TestSimpleState
 		/// <summary>
 		/// Hooks for the lambdas on the nested closure class rather than on TestC itself.
 		/// </summary>
-		public static class mo
+		public static class DisplayClass4_0
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook___ctor_b__0(__c__DisplayClass4_0 self);

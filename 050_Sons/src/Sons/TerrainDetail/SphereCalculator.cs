@@ -92,7 +92,7 @@ public class SphereCalculator : Il2CppSystem.Object
 			}
 		}
 
-		public static class lz
+		public static class PointHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_BoxIl2CppObject(ref Point self);
@@ -125,7 +125,7 @@ public class SphereCalculator : Il2CppSystem.Object
 			}
 		}
 
-		public static class ma
+		public static class SphereHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_Contains(Sphere self, Point point);

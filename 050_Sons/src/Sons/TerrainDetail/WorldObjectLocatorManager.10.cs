@@ -372,13 +372,13 @@ namespace Sons.TerrainDetail
                 }
             }
             /// <summary>
-            /// Hooks in mi target the nested WorldObjectLocatorManager._DelayedActivation_d__59
+            /// Hooks in DelayedActivationIterator target the nested WorldObjectLocatorManager._DelayedActivation_d__59
             /// type rather than the manager itself. That is why their delegates take that type as
             /// self.
             /// </summary>
-            public static class mi
+            public static class DelayedActivationIterator
             {
-                public static event WorldObjectLocatorManager.Hooks.mi.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+                public static event WorldObjectLocatorManager.Hooks.DelayedActivationIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
                     add
                     {
@@ -394,7 +394,7 @@ namespace Sons.TerrainDetail
                         RedLoader.Utils.HookManager.Remove(info, value);
                     }
                 }
-                public static event WorldObjectLocatorManager.Hooks.mi.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+                public static event WorldObjectLocatorManager.Hooks.DelayedActivationIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
                 {
                     add
                     {
@@ -411,7 +411,7 @@ namespace Sons.TerrainDetail
                 /// MoveNext advances the delayed activation routine by one step. A postfix here
                 /// runs after each step.
                 /// </summary>
-                public static event WorldObjectLocatorManager.Hooks.mi.hook_MoveNext MoveNext
+                public static event WorldObjectLocatorManager.Hooks.DelayedActivationIterator.hook_MoveNext MoveNext
                 {
                     add
                     {
@@ -428,7 +428,7 @@ namespace Sons.TerrainDetail
                 /// A MoveNext prefix runs before each step of the routine. Its bool return follows
                 /// the Harmony prefix shape.
                 /// </summary>
-                public static event WorldObjectLocatorManager.Hooks.mi.hook_MoveNextPrefix MoveNextPrefix
+                public static event WorldObjectLocatorManager.Hooks.DelayedActivationIterator.hook_MoveNextPrefix MoveNextPrefix
                 {
                     add
                     {
@@ -445,7 +445,7 @@ namespace Sons.TerrainDetail
                 /// Postfix on System_Collections_IEnumerator_Reset of the delayed activation type,
                 /// found by that exact name.
                 /// </summary>
-                public static event WorldObjectLocatorManager.Hooks.mi.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+                public static event WorldObjectLocatorManager.Hooks.DelayedActivationIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
                 {
                     add
                     {
@@ -458,7 +458,7 @@ namespace Sons.TerrainDetail
                         RedLoader.Utils.HookManager.Remove(info, value);
                     }
                 }
-                public static event WorldObjectLocatorManager.Hooks.mi.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event WorldObjectLocatorManager.Hooks.DelayedActivationIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {
@@ -472,7 +472,7 @@ namespace Sons.TerrainDetail
                     }
                 }
                 /// <summary>
-                /// These delegates set the shape each mi handler must have. Postfixes return void,
+                /// These delegates set the shape each DelayedActivationIterator handler must have. Postfixes return void,
                 /// and prefixes take the same parameters but return bool.
                 /// </summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]

@@ -511,7 +511,7 @@ public partial class BlueprintBookController : HeldControllerBase
 			}
 		}
 
-		public static class xz
+		public static class DisplayClass56_0
 		{
 			/// <summary>
 			/// Hidden from editor completion. The delegate takes the __c__DisplayClass56_0 instance
@@ -594,7 +594,7 @@ public partial class BlueprintBookController : HeldControllerBase
 			}
 		}
 
-		public static partial class ya
+		public static partial class DisplayClass70_0
 		{
 			/// <summary>
 			/// Targets BlueprintBookController.__c__DisplayClass70_0. The delegate type is declared

@@ -231,7 +231,7 @@ namespace Sons.Weapon
             ///<param name="lockTabs">The lockTabs passed to LockTabs.</param>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_LockTabs(BlueprintBookController self, bool lockTabs);
-            public static partial class ya
+            public static partial class DisplayClass70_0
             {
                 ///<summary>
                 /// Represents a method hook invoked when the _UpdatePageLocalization_b__0 method is called, allowing interception and observation.
@@ -322,7 +322,7 @@ namespace Sons.Weapon
             /// Every event in this class targets the same closure type, so a renamed closure in the
             /// game breaks all of them together.
             /// </summary>
-            public static class yb
+            public static class DisplayClass71_0
             {
                 ///<summary>
                 /// Represents a method hook invoked when the _UpdateCurrentCategoryPagesReadout_b__0 method is called, allowing interception and observation.
@@ -375,7 +375,7 @@ namespace Sons.Weapon
             /// FlipPageBackward call itself, so these hooks fire as the iteration advances rather
             /// than once per flip request.
             /// </summary>
-            public static class yc
+            public static class FlipPageBackwardIterator
             {
                 ///<summary>
                 /// Represents a method hook invoked when the MoveNext method is called, allowing interception and observation.
@@ -503,7 +503,7 @@ namespace Sons.Weapon
             /// Same layout as the backward class above, but every event targets the iterator behind
             /// FlipPageForward; subscribing here has no effect on backward flips.
             /// </summary>
-            public static class yd
+            public static class FlipPageForwardIterator
             {
                 ///<summary>
                 /// Represents a method hook invoked when the MoveNext method is called, allowing interception and observation.

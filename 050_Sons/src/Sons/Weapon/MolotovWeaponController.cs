@@ -696,13 +696,13 @@ namespace Sons.Weapon
             /// The events here patch the iterator object's methods, so handlers receive the
             /// iterator, not the controller.
             /// </summary>
-            public static class yo
+            public static class LightHeldItemRoutineIterator
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_System_IDisposable_Dispose(MolotovWeaponController._LightHeldItemRoutine_d__12 self);
                 [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_System_IDisposable_DisposePrefix(MolotovWeaponController._LightHeldItemRoutine_d__12 self);
-                public static event Hooks.yo.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+                public static event Hooks.LightHeldItemRoutineIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
                     add
                     {
@@ -713,7 +713,7 @@ namespace Sons.Weapon
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MolotovWeaponController._LightHeldItemRoutine_d__12), nameof(MolotovWeaponController._LightHeldItemRoutine_d__12.System_IDisposable_Dispose)), value);
                     }
                 }
-                public static event Hooks.yo.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+                public static event Hooks.LightHeldItemRoutineIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
                 {
                     add
                     {
@@ -728,7 +728,7 @@ namespace Sons.Weapon
                 public delegate void hook_MoveNext(MolotovWeaponController._LightHeldItemRoutine_d__12 self);
                 [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_MoveNextPrefix(MolotovWeaponController._LightHeldItemRoutine_d__12 self);
-                public static event Hooks.yo.hook_MoveNext MoveNext
+                public static event Hooks.LightHeldItemRoutineIterator.hook_MoveNext MoveNext
                 {
                     add
                     {
@@ -739,7 +739,7 @@ namespace Sons.Weapon
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MolotovWeaponController._LightHeldItemRoutine_d__12), nameof(MolotovWeaponController._LightHeldItemRoutine_d__12.MoveNext)), value);
                     }
                 }
-                public static event Hooks.yo.hook_MoveNextPrefix MoveNextPrefix
+                public static event Hooks.LightHeldItemRoutineIterator.hook_MoveNextPrefix MoveNextPrefix
                 {
                     add
                     {
@@ -754,7 +754,7 @@ namespace Sons.Weapon
                 public delegate void hook_System_Collections_IEnumerator_Reset(MolotovWeaponController._LightHeldItemRoutine_d__12 self);
                 [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(MolotovWeaponController._LightHeldItemRoutine_d__12 self);
-                public static event Hooks.yo.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+                public static event Hooks.LightHeldItemRoutineIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
                 {
                     add
                     {
@@ -765,7 +765,7 @@ namespace Sons.Weapon
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(MolotovWeaponController._LightHeldItemRoutine_d__12), nameof(MolotovWeaponController._LightHeldItemRoutine_d__12.System_Collections_IEnumerator_Reset)), value);
                     }
                 }
-                public static event Hooks.yo.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event Hooks.LightHeldItemRoutineIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {

@@ -319,7 +319,7 @@ namespace Sons.Weapon
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UpdateImpactLocationPrefix(RangedWeapon self);
 
-            public static partial class za
+            public static partial class AmmoHooks
             {
                 /// <summary>
                 /// Prefix Il2Cpp delegate for <see cref="RangedWeapon.Ammo.Remove"/> method.

@@ -185,7 +185,7 @@ namespace Sons.Weapon
 					HookManager.Remove(AccessTools.Method(typeof(RangedWeapon), nameof(SimulateTrajectory), new System.Type[] { typeof(UnityEngine.Vector3), typeof(UnityEngine.Vector3) }), value);
 				}
 			}
-			public static partial class za
+			public static partial class AmmoHooks
 			{
 				/// <summary>
 				/// Hidden from editor completion so that the delegate types do not clutter

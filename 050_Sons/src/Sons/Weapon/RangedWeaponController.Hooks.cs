@@ -29,7 +29,7 @@ public partial class RangedWeaponController
         /// These hooks target a helper type rather than the controller. The self parameter is that
         /// helper instance, not the RangedWeaponController.
         /// </summary>
-        public static class yq
+        public static class DisplayClass84_0
         {
             /// <summary>
             /// Occurs before Sons.Weapon.RangedWeaponController.<_CanCycleAmmo>b__84_0. Returns a value determining whether the original method should be called.
@@ -74,7 +74,7 @@ public partial class RangedWeaponController
         /// Same pattern as the class above, but for the ammo-type cycling helper. Its self
         /// parameter is also the helper instance.
         /// </summary>
-        public static class yr
+        public static class DisplayClass85_0
         {
             /// <summary>
             /// Occurs before Sons.Weapon.RangedWeaponController.<_CycleAmmoType>b__85_0. Returns a value determining whether the original method should be called.
@@ -111,7 +111,7 @@ public partial class RangedWeaponController
         /// Only a before-hook event is exposed here. The after-hook delegate type further down has
         /// no matching event.
         /// </summary>
-        public static partial class yp
+        public static partial class Lambdas
         {
             /// <summary>
             /// Occurs before Sons.Weapon.RangedWeaponController.<_DelayedDestroyProjectileVisuals>b__111_0. Returns a value determining whether the original method should be called.
@@ -143,7 +143,7 @@ public partial class RangedWeaponController
         /// These hooks target the reload-delay routine type. MoveNext runs once for each step of
         /// the routine, so a hook on it fires many times during a single reload.
         /// </summary>
-        public static class ys
+        public static class ReloadDelayRoutineIterator
         {
             /// <summary>
             /// Occurs before Sons.Weapon.RangedWeaponController.<_ReloadDelayRoutine>d__87.Dispose. Returns a value determining whether the original method should be called.

@@ -355,7 +355,7 @@ namespace Sons.Weapon
             /// <summary>
             /// UpdateLoadedAmmoVisuals and DelayedDestroyProjectileVisuals get their own events.
             /// The inner method of DelayedDestroyProjectileVisuals is hooked on its own further
-            /// down, under yp.
+            /// down, under Lambdas.
             /// </summary>
             public static event hook_UpdateLoadedAmmoVisuals UpdateLoadedAmmoVisuals
             {
@@ -572,7 +572,7 @@ namespace Sons.Weapon
                     HookManager.Remove(AccessTools.Method(typeof(RangedWeaponController), "UpdateAimStimuliState"), value);
                 }
             }
-            public static partial class yp
+            public static partial class Lambdas
             {
                 /// <summary>
                 /// This event targets a method on __c, not on RangedWeaponController. Its name and

@@ -466,7 +466,7 @@ public class BowWeaponController : RangedWeaponController
 			remove => HookManager.Remove(AccessTools.Method(typeof(BowWeaponController), "_ReloadAmmo_b__17_0"), value);
 		}
 
-		public static class ye
+		public static class DisplayClass10_0
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__GetArrowInstanceOfTypeIfInInventory_b__0(__c__DisplayClass10_0 self, Sons.Inventory.ItemInstance x);
@@ -487,7 +487,7 @@ public class BowWeaponController : RangedWeaponController
 			}
 		}
 
-		public static class yf
+		public static class DisplayClass18_0
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__CanCycleAmmo_b__0(__c__DisplayClass18_0 self, object x);
@@ -508,7 +508,7 @@ public class BowWeaponController : RangedWeaponController
 			}
 		}
 
-		public static class yg
+		public static class DisplayClass20_0
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__CycleAmmoTypeInternal_b__0(__c__DisplayClass20_0 self, object x);
@@ -547,7 +547,7 @@ public class BowWeaponController : RangedWeaponController
 			}
 		}
 
-		public static class yh
+		public static class LightHeldItemRoutineIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(_LightHeldItemRoutine_d__7 self);

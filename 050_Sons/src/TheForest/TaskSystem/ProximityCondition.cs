@@ -436,7 +436,7 @@ public unsafe class ProximityCondition : ACondition
         public static event hook_CheckProximityRoutine CheckProximityRoutine
         {
             // A postfix here fires when the enumerator is returned, not while the routine runs.
-            // Hook MoveNext in jh to act on each step.
+            // Hook MoveNext in CheckProximityRoutineIterator to act on each step.
             add => HookManager.AddPostfix(AccessTools.Method(typeof(ProximityCondition), "CheckProximityRoutine"), value);
             remove => HookManager.Remove(AccessTools.Method(typeof(ProximityCondition), "CheckProximityRoutine"), value);
         }
@@ -470,7 +470,7 @@ public unsafe class ProximityCondition : ACondition
         /// Hooks for the iterator wrapper, kept apart because their target is the nested type
         /// rather than ProximityCondition.
         /// </summary>
-        public static class jh
+        public static class CheckProximityRoutineIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(_CheckProximityRoutine_d__9 self);

@@ -724,9 +724,9 @@ namespace TheForest.Utils
 			/// Hooks for the Start state machine; patching MoveNext affects every step of every
 			/// running Start coroutine, not just one instance.
 			/// </summary>
-			public static class iv
+			public static class StartIterator
 			{
-				public static event Hooks.iv.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event Hooks.StartIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					 add
 					{
@@ -738,7 +738,7 @@ namespace TheForest.Utils
 					}
 				}
 
-				public static event Hooks.iv.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event Hooks.StartIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					 add
 					{
@@ -753,7 +753,7 @@ namespace TheForest.Utils
 				/// <summary>
 				/// The postfix delegate returns void and does not see MoveNext's bool result.
 				/// </summary>
-				public static event Hooks.iv.hook_MoveNext MoveNext
+				public static event Hooks.StartIterator.hook_MoveNext MoveNext
 				{
 					 add
 					{
@@ -765,7 +765,7 @@ namespace TheForest.Utils
 					}
 				}
 
-				public static event Hooks.iv.hook_MoveNextPrefix MoveNextPrefix
+				public static event Hooks.StartIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					 add
 					{
@@ -777,7 +777,7 @@ namespace TheForest.Utils
 					}
 				}
 
-				public static event Hooks.iv.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event Hooks.StartIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					 add
 					{
@@ -789,7 +789,7 @@ namespace TheForest.Utils
 					}
 				}
 
-				public static event Hooks.iv.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event Hooks.StartIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					 add
 					{

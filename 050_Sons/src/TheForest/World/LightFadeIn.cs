@@ -571,7 +571,7 @@ public class LightFadeIn : MonoBehaviour
 		/// Hooks for the fade-in state machine's MoveNext, Reset and Dispose; each method has a
 		/// postfix event and a prefix event.
 		/// </summary>
-		public static class hw
+		public static class FadeInRoutineIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(LightFadeIn._FadeInRoutine_d__19 self);
@@ -580,7 +580,7 @@ public class LightFadeIn : MonoBehaviour
 			/// Postfix: the handler runs after MoveNext has returned, so it sees the state already
 			/// advanced by that step.
 			/// </summary>
-			public static event LightFadeIn.Hooks.hw.hook_MoveNext MoveNext
+			public static event LightFadeIn.Hooks.FadeInRoutineIterator.hook_MoveNext MoveNext
 			{
 				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "MoveNext", (Type[]) null, (Type[]) null), value);
 				// Removal repeats the same method lookup and needs the same delegate instance that
@@ -591,7 +591,7 @@ public class LightFadeIn : MonoBehaviour
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_MoveNextPrefix(LightFadeIn._FadeInRoutine_d__19 self);
 			
-			public static event LightFadeIn.Hooks.hw.hook_MoveNextPrefix MoveNextPrefix
+			public static event LightFadeIn.Hooks.FadeInRoutineIterator.hook_MoveNextPrefix MoveNextPrefix
 			{
 				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "MoveNext", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "MoveNext", (Type[]) null, (Type[]) null), value);
@@ -600,7 +600,7 @@ public class LightFadeIn : MonoBehaviour
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_System_Collections_IEnumerator_Reset(LightFadeIn._FadeInRoutine_d__19 self);
 			
-			public static event LightFadeIn.Hooks.hw.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+			public static event LightFadeIn.Hooks.FadeInRoutineIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 			{
 				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "System_Collections_IEnumerator_Reset", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "System_Collections_IEnumerator_Reset", (Type[]) null, (Type[]) null), value);
@@ -609,7 +609,7 @@ public class LightFadeIn : MonoBehaviour
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(LightFadeIn._FadeInRoutine_d__19 self);
 			
-			public static event LightFadeIn.Hooks.hw.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+			public static event LightFadeIn.Hooks.FadeInRoutineIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 			{
 				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "System_Collections_IEnumerator_Reset", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "System_Collections_IEnumerator_Reset", (Type[]) null, (Type[]) null), value);
@@ -618,7 +618,7 @@ public class LightFadeIn : MonoBehaviour
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(LightFadeIn._FadeInRoutine_d__19 self);
 			
-			public static event LightFadeIn.Hooks.hw.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+			public static event LightFadeIn.Hooks.FadeInRoutineIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
 				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "System_IDisposable_Dispose", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "System_IDisposable_Dispose", (Type[]) null, (Type[]) null), value);
@@ -627,7 +627,7 @@ public class LightFadeIn : MonoBehaviour
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_System_IDisposable_DisposePrefix(LightFadeIn._FadeInRoutine_d__19 self);
 			
-			public static event LightFadeIn.Hooks.hw.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+			public static event LightFadeIn.Hooks.FadeInRoutineIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 			{
 				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "System_IDisposable_Dispose", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeInRoutine_d__19), "System_IDisposable_Dispose", (Type[]) null, (Type[]) null), value);
@@ -638,12 +638,12 @@ public class LightFadeIn : MonoBehaviour
 		/// <summary>
 		/// Same set of hooks as above, bound to the fade-out state machine instead.
 		/// </summary>
-		public static class hx
+		public static class FadeOutRoutineIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(LightFadeIn._FadeOutRoutine_d__20 self);
 			
-			public static event LightFadeIn.Hooks.hx.hook_MoveNext MoveNext
+			public static event LightFadeIn.Hooks.FadeOutRoutineIterator.hook_MoveNext MoveNext
 			{
 				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "MoveNext", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "MoveNext", (Type[]) null, (Type[]) null), value);
@@ -652,7 +652,7 @@ public class LightFadeIn : MonoBehaviour
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_MoveNextPrefix(LightFadeIn._FadeOutRoutine_d__20 self);
 			
-			public static event LightFadeIn.Hooks.hx.hook_MoveNextPrefix MoveNextPrefix
+			public static event LightFadeIn.Hooks.FadeOutRoutineIterator.hook_MoveNextPrefix MoveNextPrefix
 			{
 				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "MoveNext", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "MoveNext", (Type[]) null, (Type[]) null), value);
@@ -661,7 +661,7 @@ public class LightFadeIn : MonoBehaviour
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_System_Collections_IEnumerator_Reset(LightFadeIn._FadeOutRoutine_d__20 self);
 			
-			public static event LightFadeIn.Hooks.hx.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+			public static event LightFadeIn.Hooks.FadeOutRoutineIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 			{
 				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "System_Collections_IEnumerator_Reset", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "System_Collections_IEnumerator_Reset", (Type[]) null, (Type[]) null), value);
@@ -670,7 +670,7 @@ public class LightFadeIn : MonoBehaviour
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(LightFadeIn._FadeOutRoutine_d__20 self);
 			
-			public static event LightFadeIn.Hooks.hx.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+			public static event LightFadeIn.Hooks.FadeOutRoutineIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 			{
 				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "System_Collections_IEnumerator_Reset", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "System_Collections_IEnumerator_Reset", (Type[]) null, (Type[]) null), value);
@@ -679,7 +679,7 @@ public class LightFadeIn : MonoBehaviour
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_System_IDisposable_Dispose(LightFadeIn._FadeOutRoutine_d__20 self);
 			
-			public static event LightFadeIn.Hooks.hx.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+			public static event LightFadeIn.Hooks.FadeOutRoutineIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
 				add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "System_IDisposable_Dispose", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "System_IDisposable_Dispose", (Type[]) null, (Type[]) null), value);
@@ -688,7 +688,7 @@ public class LightFadeIn : MonoBehaviour
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook_System_IDisposable_DisposePrefix(LightFadeIn._FadeOutRoutine_d__20 self);
 			
-			public static event LightFadeIn.Hooks.hx.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+			public static event LightFadeIn.Hooks.FadeOutRoutineIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 			{
 				add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "System_IDisposable_Dispose", (Type[]) null, (Type[]) null), value);
 				remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(LightFadeIn._FadeOutRoutine_d__20), "System_IDisposable_Dispose", (Type[]) null, (Type[]) null), value);

@@ -4,7 +4,7 @@ public partial class WeatherSystem : UnityEngine.MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class ij
+        public static partial class WatchCleanInRainIterator
         {
             /// <summary>
             /// Subscribing runs a Harmony lookup for the method named "MoveNext" on the

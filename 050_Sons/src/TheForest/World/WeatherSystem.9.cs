@@ -101,7 +101,7 @@ namespace TheForest.World
 
 			/// <summary>
 			/// The Add and Remove wetness override hooks wrap the public methods. The lambdas those
-			/// methods use internally are hooked separately in ie and ig.
+			/// methods use internally are hooked separately in DisplayClass152_0 and DisplayClass153_0.
 			/// </summary>
 			public static event hook_AddWetnessOverride AddWetnessOverride {
 				add => HookManager.AddPostfix(AccessTools.Method(typeof(WeatherSystem), "AddWetnessOverride"), value);
@@ -124,10 +124,10 @@ namespace TheForest.World
 			}
 
 			/// <summary>
-			/// The ie class hooks the lambda body inside AddWetnessOverride, which is held in its
+			/// The DisplayClass152_0 class hooks the lambda body inside AddWetnessOverride, which is held in its
 			/// closure class. The self parameter is that closure object, not the WeatherSystem.
 			/// </summary>
-			public static class ie
+			public static class DisplayClass152_0
 			{
 				/// <summary>
 				/// EditorBrowsable Never hides these delegate types from IDE completion. It has no
@@ -153,10 +153,10 @@ namespace TheForest.World
 			}
 
 			/// <summary>
-			/// The ig class mirrors ie for the lambda inside RemoveWetnessOverride, with its own
+			/// The DisplayClass153_0 class mirrors DisplayClass152_0 for the lambda inside RemoveWetnessOverride, with its own
 			/// closure class. The parameter x is the override the lambda is called with.
 			/// </summary>
-			public static class ig
+			public static class DisplayClass153_0
 			{
 				[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook__RemoveWetnessOverride_b__0(TheForest.World.WeatherSystem.__c__DisplayClass153_0 self, WeatherSystemWetnessOverride x);
@@ -174,11 +174,11 @@ namespace TheForest.World
 			}
 
 			/// <summary>
-			/// The ih class hooks the compiler-built iterator behind the PlayFarThunderRumbles
+			/// The PlayFarThunderRumblesIterator class hooks the compiler-built iterator behind the PlayFarThunderRumbles
 			/// coroutine. Unity calls MoveNext once per resume, so these handlers fire on every
 			/// step of the coroutine, not once per call.
 			/// </summary>
-			public static class ih
+			public static class PlayFarThunderRumblesIterator
 			{
 				[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_System_IDisposable_Dispose(TheForest.World.WeatherSystem._PlayFarThunderRumbles_d__105 self);
@@ -233,11 +233,11 @@ namespace TheForest.World
 			}
 
 			/// <summary>
-			/// The ii class matches ih member for member but targets the near-thunder iterator.
+			/// The PlayNearThunderRumblesIterator class matches PlayFarThunderRumblesIterator member for member but targets the near-thunder iterator.
 			/// Each class declares its own delegate types because self is a different iterator type
 			/// in each.
 			/// </summary>
-			public static class ii
+			public static class PlayNearThunderRumblesIterator
 			{
 				[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 				public delegate void hook_System_IDisposable_Dispose(TheForest.World.WeatherSystem._PlayNearThunderRumbles_d__106 self);
@@ -282,7 +282,7 @@ namespace TheForest.World
 				}
 			}
 
-			public static partial class ij
+			public static partial class WatchCleanInRainIterator
 			{
 				/// <summary>
 				/// This hooks the iterator behind WatchCleanInRain. Only Dispose and MoveNext are

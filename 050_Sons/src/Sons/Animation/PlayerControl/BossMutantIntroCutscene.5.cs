@@ -603,7 +603,7 @@ namespace Sons.Animation.PlayerControl
             }
 
 
-            public static partial class zr
+            public static partial class WaitForBossSpawnIterator
             {
                 
                 /// <summary>

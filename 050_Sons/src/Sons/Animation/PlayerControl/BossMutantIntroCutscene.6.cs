@@ -172,7 +172,7 @@ public partial class BossMutantIntroCutscene : EndGameCutscene
         /// per patched member. Each event resolves its target by reflection on every add and
         /// remove.
         /// </summary>
-        public static class zs
+        public static class WaitForPlayerViewIterator
         {
             // _WaitForPlayerView_d__62 (state machine hooks)
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -246,7 +246,7 @@ public partial class BossMutantIntroCutscene : EndGameCutscene
                 remove => HookManager.Remove(AccessTools.Method(typeof(BossMutantIntroCutscene._WaitForPlayerView_d__62), nameof(System_Collections_IEnumerator_Reset)), value);
             }
         }
-        public static partial class zr
+        public static partial class WaitForBossSpawnIterator
         {
             // _WaitForBossSpawn_d__57 (state machine hooks)
             [EditorBrowsable(EditorBrowsableState.Never)]
@@ -263,12 +263,12 @@ public partial class BossMutantIntroCutscene : EndGameCutscene
             public delegate bool hook_System_IDisposable_DisposePrefix(BossMutantIntroCutscene._WaitForBossSpawn_d__57 self);
 
             /// <summary>
-            /// Hooks for the _WaitForBossSpawn_d__57 state machine. As in zs, the event name
+            /// Hooks for the _WaitForBossSpawn_d__57 state machine. As in WaitForPlayerViewIterator, the event name
             /// doubles as the target method name through nameof.
             /// </summary>
             public static event hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
             {
-                // The lookup is against _WaitForBossSpawn_d__57, not the zs type, even though the
+                // The lookup is against _WaitForBossSpawn_d__57, not the WaitForPlayerViewIterator type, even though the
                 // member name is the same.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(BossMutantIntroCutscene._WaitForBossSpawn_d__57), nameof(System_Collections_IEnumerator_Reset)), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(BossMutantIntroCutscene._WaitForBossSpawn_d__57), nameof(System_Collections_IEnumerator_Reset)), value);

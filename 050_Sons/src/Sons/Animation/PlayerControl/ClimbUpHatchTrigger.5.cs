@@ -97,7 +97,7 @@ namespace Sons.Animation.PlayerControl
 
             /// <summary>
             /// A postfix on ClimbLadderWorker fires when the method returns, not when the climb
-            /// finishes; per-step completion needs zy instead.
+            /// finishes; per-step completion needs ClimbLadderWorkerIterator instead.
             /// </summary>
             public static event hook_ClimbLadderWorker ClimbLadderWorker
             {
@@ -327,14 +327,14 @@ namespace Sons.Animation.PlayerControl
                 remove => HookManager.Remove(AccessTools.Method(typeof(ClimbUpHatchTrigger), "OnPlayerAnimatorMove"), value);
             }
 
-            public static partial class zy
+            public static partial class ClimbLadderWorkerIterator
             {
                 /// <summary>
                 /// This patches the compiler-generated iterator class for ClimbLadderWorker; its
                 /// type name and the explicit-interface method name are tied to the current game
                 /// build and fail lookup if either changes.
                 /// </summary>
-                public static event zy.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+                public static event ClimbLadderWorkerIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
                     // The postfix runs after the iterator's Dispose has executed.
                     add => HookManager.AddPostfix(AccessTools.Method(typeof(ClimbUpHatchTrigger._ClimbLadderWorker_d__40), "System_IDisposable_Dispose"), value);
@@ -344,7 +344,7 @@ namespace Sons.Animation.PlayerControl
                 /// <summary>
                 /// The prefix runs before Dispose.
                 /// </summary>
-                public static event zy.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+                public static event ClimbLadderWorkerIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
                 {
                     add => HookManager.AddPrefix(AccessTools.Method(typeof(ClimbUpHatchTrigger._ClimbLadderWorker_d__40), "System_IDisposable_Dispose"), value);
                     remove => HookManager.Remove(AccessTools.Method(typeof(ClimbUpHatchTrigger._ClimbLadderWorker_d__40), "System_IDisposable_Dispose"), value);

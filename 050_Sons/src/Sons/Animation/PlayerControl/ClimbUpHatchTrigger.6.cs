@@ -6,7 +6,7 @@ public partial class ClimbUpHatchTrigger : Cutscene
 {
     public static partial class Hooks
     {
-        public static partial class zy
+        public static partial class ClimbLadderWorkerIterator
         {
             /// <summary>
             /// The attribute hides these delegate types from editor completion. It has no effect at
@@ -56,7 +56,7 @@ public partial class ClimbUpHatchTrigger : Cutscene
         /// Each nested class holds hooks for one coroutine state machine. The suffix number in the
         /// state machine's type name is part of the name that the type lookup depends on.
         /// </summary>
-        public static class zz
+        public static class DelayCameraLockIterator
         {
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(ClimbUpHatchTrigger._DelayCameraLock_d__52 self);
@@ -107,7 +107,7 @@ public partial class ClimbUpHatchTrigger : Cutscene
         /// <summary>
         /// Hooks for the dismount coroutine's state machine.
         /// </summary>
-        public static class aaa
+        public static class DismountLadderWorkerIterator
         {
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(ClimbUpHatchTrigger._DismountLadderWorker_d__45 self);
@@ -155,7 +155,7 @@ public partial class ClimbUpHatchTrigger : Cutscene
         /// <summary>
         /// Hooks for the state machine of the coroutine that waits for empty hands.
         /// </summary>
-        public static class aab
+        public static class WaitForEmptyHandsWorkerIterator
         {
             [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(ClimbUpHatchTrigger._WaitForEmptyHandsWorker_d__39 self);
@@ -233,7 +233,7 @@ public partial class ClimbUpHatchTrigger : Cutscene
 
         /// <summary>
         /// Delegate for the method that starts the climb coroutine. To hook the coroutine's steps
-        /// rather than its start, use the events in zy.
+        /// rather than its start, use the events in ClimbLadderWorkerIterator.
         /// </summary>
         [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_ClimbLadderWorker(ClimbUpHatchTrigger self);
@@ -243,7 +243,7 @@ public partial class ClimbUpHatchTrigger : Cutscene
 
         /// <summary>
         /// Delegate for the method that starts the delayed camera lock. The events for its steps
-        /// are in zz.
+        /// are in DelayCameraLockIterator.
         /// </summary>
         [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DelayCameraLock(ClimbUpHatchTrigger self);
@@ -252,7 +252,7 @@ public partial class ClimbUpHatchTrigger : Cutscene
         public delegate bool hook_DelayCameraLockPrefix(ClimbUpHatchTrigger self);
 
         /// <summary>
-        /// Delegate for the method that starts the dismount. The events for its steps are in aaa.
+        /// Delegate for the method that starts the dismount. The events for its steps are in DismountLadderWorkerIterator.
         /// </summary>
         [global::Il2CppSystem.ComponentModel.EditorBrowsable(global::Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_DismountLadderWorker(ClimbUpHatchTrigger self);

@@ -27,14 +27,14 @@ namespace Sons.Animation.PlayerControl
     {
         public static partial class Hooks
         {
-            public static partial class aad
+            public static partial class AcquireNetworkPermissionIterator
             {
                 /// <summary>
                 /// Runs the handler after each call of MoveNext on the network-permission routine.
                 /// MoveNext runs once per step of the routine, so the handler fires on every step
                 /// and not once per sequence.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aad.hook_MoveNext MoveNext
+                public static event DoorTriggerCutsceneBase.Hooks.AcquireNetworkPermissionIterator.hook_MoveNext MoveNext
                 {
                     // There is no backing field: += and -= go straight to HookManager, so the
                     // event can't be raised or listed from here.
@@ -59,7 +59,7 @@ namespace Sons.Animation.PlayerControl
                 /// The prefix form of the MoveNext hook. For one call the order is prefix handlers,
                 /// then the game's MoveNext, then postfix handlers.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aad.hook_MoveNextPrefix MoveNextPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.AcquireNetworkPermissionIterator.hook_MoveNextPrefix MoveNextPrefix
                 {
                     add
                     {
@@ -78,7 +78,7 @@ namespace Sons.Animation.PlayerControl
                 /// on the interop type, with underscores in place of the dots of an explicit
                 /// interface member. It must be kept in step with that type.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aad.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+                public static event DoorTriggerCutsceneBase.Hooks.AcquireNetworkPermissionIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
                 {
                     add
                     {
@@ -90,7 +90,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aad.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.AcquireNetworkPermissionIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {
@@ -133,13 +133,13 @@ namespace Sons.Animation.PlayerControl
             /// Same hook set for the camera-lock delay routine. Every event resolves its method on
             /// _DelayCameraLock_d__95, so handlers here never fire for the door sequences.
             /// </summary>
-            public static class aae
+            public static class DelayCameraLockIterator
             {
                 /// <summary>
                 /// Runs after the enumerator's Dispose. This is separate from the MoveNext steps
                 /// and is not tied to any one step.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aae.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+                public static event DoorTriggerCutsceneBase.Hooks.DelayCameraLockIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
                     add
                     {
@@ -155,7 +155,7 @@ namespace Sons.Animation.PlayerControl
                 /// Runs before Dispose, on the same target as the postfix above. Removal is told
                 /// apart by the handler alone.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aae.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+                public static event DoorTriggerCutsceneBase.Hooks.DelayCameraLockIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
                 {
                     add
                     {
@@ -171,7 +171,7 @@ namespace Sons.Animation.PlayerControl
                 /// Fires after every step of the camera-lock delay, so a handler that should act
                 /// once must track for itself whether it has already run.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aae.hook_MoveNext MoveNext
+                public static event DoorTriggerCutsceneBase.Hooks.DelayCameraLockIterator.hook_MoveNext MoveNext
                 {
                     add
                     {
@@ -183,7 +183,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aae.hook_MoveNextPrefix MoveNextPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.DelayCameraLockIterator.hook_MoveNextPrefix MoveNextPrefix
                 {
                     add
                     {
@@ -195,7 +195,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aae.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+                public static event DoorTriggerCutsceneBase.Hooks.DelayCameraLockIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
                 {
                     add
                     {
@@ -207,7 +207,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aae.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.DelayCameraLockIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {
@@ -245,9 +245,9 @@ namespace Sons.Animation.PlayerControl
             /// <summary>
             /// Hooks for the routine that plays the denied-entry door sequence.
             /// </summary>
-            public static class aaf
+            public static class PlayDenyEntryDoorSequenceIterator
             {
-                public static event DoorTriggerCutsceneBase.Hooks.aaf.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
                     add
                     {
@@ -259,7 +259,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aaf.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
                 {
                     add
                     {
@@ -275,7 +275,7 @@ namespace Sons.Animation.PlayerControl
                 /// A postfix on each step of the denied-entry sequence. The handler sees the
                 /// enumerator after the game's code for that step has run.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aaf.hook_MoveNext MoveNext
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceIterator.hook_MoveNext MoveNext
                 {
                     add
                     {
@@ -287,7 +287,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aaf.hook_MoveNextPrefix MoveNextPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceIterator.hook_MoveNextPrefix MoveNextPrefix
                 {
                     add
                     {
@@ -299,7 +299,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aaf.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
                 {
                     add
                     {
@@ -311,7 +311,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aaf.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {
@@ -344,13 +344,13 @@ namespace Sons.Animation.PlayerControl
 
             /// <summary>
             /// The synced denied-entry routine is its own type,
-            /// _PlayDenyEntryDoorSequenceSynced_d__62, and is separate from the one in aaf. A
-            /// handler attached in aaf does not see these steps, so attach to both to cover either
+            /// _PlayDenyEntryDoorSequenceSynced_d__62, and is separate from the one in PlayDenyEntryDoorSequenceIterator. A
+            /// handler attached in PlayDenyEntryDoorSequenceIterator does not see these steps, so attach to both to cover either
             /// path.
             /// </summary>
-            public static class aag
+            public static class PlayDenyEntryDoorSequenceSyncedIterator
             {
-                public static event DoorTriggerCutsceneBase.Hooks.aag.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceSyncedIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
                     add
                     {
@@ -362,7 +362,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aag.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceSyncedIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
                 {
                     add
                     {
@@ -378,7 +378,7 @@ namespace Sons.Animation.PlayerControl
                 /// Fires after every step of the synced routine. The same per-step rule as MoveNext
                 /// elsewhere applies.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aag.hook_MoveNext MoveNext
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceSyncedIterator.hook_MoveNext MoveNext
                 {
                     add
                     {
@@ -394,7 +394,7 @@ namespace Sons.Animation.PlayerControl
                 /// A prefix on the synced routine's steps. It runs before each step, ahead of any
                 /// postfix handler on the same call.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aag.hook_MoveNextPrefix MoveNextPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceSyncedIterator.hook_MoveNextPrefix MoveNextPrefix
                 {
                     add
                     {
@@ -406,7 +406,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aag.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceSyncedIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
                 {
                     add
                     {
@@ -418,7 +418,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aag.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayDenyEntryDoorSequenceSyncedIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {
@@ -449,13 +449,13 @@ namespace Sons.Animation.PlayerControl
                 public delegate bool hook_System_IDisposable_DisposePrefix(_PlayDenyEntryDoorSequenceSynced_d__62 self);
             }
 
-            public static partial class aah
+            public static partial class PlayOpenDoorSequenceIterator
             {
                 /// <summary>
                 /// Hooks for the routine that plays the open-door sequence, starting with its
-                /// Dispose. The delegate types named here are declared in the aah class.
+                /// Dispose. The delegate types named here are declared in the PlayOpenDoorSequenceIterator class.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aah.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+                public static event DoorTriggerCutsceneBase.Hooks.PlayOpenDoorSequenceIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
                     add
                     {
@@ -467,7 +467,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aah.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayOpenDoorSequenceIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
                 {
                     add
                     {
@@ -483,7 +483,7 @@ namespace Sons.Animation.PlayerControl
                 /// Fires after each step of the open-door sequence, not once when the door has
                 /// opened.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aah.hook_MoveNext MoveNext
+                public static event DoorTriggerCutsceneBase.Hooks.PlayOpenDoorSequenceIterator.hook_MoveNext MoveNext
                 {
                     add
                     {
@@ -499,7 +499,7 @@ namespace Sons.Animation.PlayerControl
                 /// Runs before each step of the open-door sequence, with the same bool prefix shape
                 /// as the other MoveNextPrefix hooks.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aah.hook_MoveNextPrefix MoveNextPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayOpenDoorSequenceIterator.hook_MoveNextPrefix MoveNextPrefix
                 {
                     add
                     {
@@ -515,7 +515,7 @@ namespace Sons.Animation.PlayerControl
                 /// The member name string follows the same interop form as the other Reset hooks
                 /// and has to match it exactly, or the lookup finds nothing.
                 /// </summary>
-                public static event DoorTriggerCutsceneBase.Hooks.aah.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+                public static event DoorTriggerCutsceneBase.Hooks.PlayOpenDoorSequenceIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
                 {
                     add
                     {
@@ -527,7 +527,7 @@ namespace Sons.Animation.PlayerControl
                     }
                 }
 
-                public static event DoorTriggerCutsceneBase.Hooks.aah.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event DoorTriggerCutsceneBase.Hooks.PlayOpenDoorSequenceIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {

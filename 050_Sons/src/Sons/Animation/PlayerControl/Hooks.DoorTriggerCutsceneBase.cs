@@ -12,7 +12,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 {
     public static partial class Hooks
     {
-        public static partial class aah
+        public static partial class PlayOpenDoorSequenceIterator
         {
             /// <summary>
             /// Handlers receive the coroutine's state object, not the DoorTriggerCutsceneBase that
@@ -32,7 +32,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
         /// Hooks for _PlayOpenDoorSequenceSynced_d__61. Every event here targets only that type, so
         /// other door coroutines are unaffected.
         /// </summary>
-        public static class aai
+        public static class PlayOpenDoorSequenceSyncedIterator
         {
             /// <summary>
             /// "System_IDisposable_Dispose" is the name Il2CppInterop gives the explicit
@@ -92,7 +92,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
             }
 
             /// <summary>
-            /// The same delegate names appear in each class from aah to aam, and each event
+            /// The same delegate names appear in each class from PlayOpenDoorSequenceIterator to WaitForStateStartToggleBoolIterator, and each event
             /// resolves to the delegate nested in its own class. Moving an event to another class
             /// would bind it to that class's delegate, which has a different self type.
             /// EditorBrowsable hides the delegates from IntelliSense, but they must stay public
@@ -119,9 +119,9 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 
         /// <summary>
         /// Hooks for _PostDenyEntryPlayerSequence_d__65, the player's follow-up after entry is
-        /// refused. These hooks follow the same add and remove rules as aai.
+        /// refused. These hooks follow the same add and remove rules as PlayOpenDoorSequenceSyncedIterator.
         /// </summary>
-        public static class aaj
+        public static class PostDenyEntryPlayerSequenceIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -182,7 +182,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
         /// Hooks for _PostOpenPlayerSequence_d__64, the player's follow-up after a door opens. The
         /// member names looked up must match those of this type exactly.
         /// </summary>
-        public static class aak
+        public static class PostOpenPlayerSequenceIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -244,7 +244,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
         /// step while the wait lasts, the MoveNext hooks here fire repeatedly until the sequence
         /// completes.
         /// </summary>
-        public static class aal
+        public static class WaitForDoorSequenceCompletedIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
@@ -301,10 +301,10 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
             public delegate bool hook_System_IDisposable_DisposePrefix(_WaitForDoorSequenceCompleted_d__72 self);
         }
 
-        public static partial class aam
+        public static partial class WaitForStateStartToggleBoolIterator
         {
             /// <summary>
-            /// aam exposes only Dispose and MoveNext hooks for _WaitForStateStartToggleBool_d__71.
+            /// WaitForStateStartToggleBoolIterator exposes only Dispose and MoveNext hooks for _WaitForStateStartToggleBool_d__71.
             /// It has no Reset events.
             /// </summary>
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose

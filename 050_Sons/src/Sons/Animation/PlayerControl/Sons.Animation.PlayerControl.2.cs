@@ -220,7 +220,7 @@ namespace Sons.Animation.PlayerControl {
 				add { HookManager.AddPrefix(AccessTools.Method(typeof(EndGameCutscene), "StashHeldItems"), value); }
 				remove { HookManager.Remove(AccessTools.Method(typeof(EndGameCutscene), "StashHeldItems"), value); }
 			}
-			public static partial class aan {
+			public static partial class CutsceneReadyCheckerIterator {
 				/// <summary>
 				/// The target is resolved on _CutsceneReadyChecker_d__109 by the name
 				/// System_IDisposable_Dispose, so hooks attach to that type's dispose method rather

@@ -407,7 +407,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
         /// DoorTriggerCutsceneBase itself. Their names carry numeric suffixes, so any change to
         /// those names in the game means the name lookup here no longer matches.
         /// </summary>
-        public static class aac 
+        public static class Lambdas 
         {
             /// <summary>
             /// Postfix delegates here return void and receive the __c instance rather than a
@@ -556,7 +556,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
             }
         }
 
-        public static partial class aad 
+        public static partial class AcquireNetworkPermissionIterator 
         {
             /// <summary>
             /// Targets the Dispose of the AcquireNetworkPermission state-machine type, not a method

@@ -12,7 +12,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
 {
     public static partial class Hooks
     {
-        public static partial class aam
+        public static partial class WaitForStateStartToggleBoolIterator
         {
             /// <summary>
             /// Called before <see cref="DoorTriggerCutsceneBase._WaitForStateStartToggleBool_d__71.MoveNext"/>.
@@ -562,7 +562,7 @@ public partial class DoorTriggerCutsceneBase : GameStateSyncedCutscene
         /// <summary>
         /// This is static and receives the Animator and the three ints passed to
         /// WaitForStateStartToggleBool. The iterator it returns is hooked separately through the
-        /// aam class, so this hook covers only creating the iterator, not each of its steps.
+        /// WaitForStateStartToggleBoolIterator class, so this hook covers only creating the iterator, not each of its steps.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_WaitForStateStartToggleBool(UnityEngine.Animator animator, int layerIndex, int stateHash, int boolHash);

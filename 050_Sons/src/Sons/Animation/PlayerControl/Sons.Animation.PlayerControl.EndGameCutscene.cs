@@ -12,17 +12,17 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
         /// This class provides hook events for methods in Sons.Animation.PlayerControl.EndGameCutscene+_CutsceneReadyChecker_d__109.
         /// You can subscribe (+) to these events.
         /// </summary>
-        public static partial class aan
+        public static partial class CutsceneReadyCheckerIterator
         {
             /// <summary>
             /// This event provides a way to inject managed code around the MoveNext method.
-            /// The underlying method signature is void aan.MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is void CutsceneReadyCheckerIterator.MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self);
             /// <summary>
             /// This event provides a way to inject managed code around the MoveNext method.
-            /// The underlying method signature is void aan.MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is void CutsceneReadyCheckerIterator.MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             public static event hook_MoveNext MoveNext
             {
@@ -40,13 +40,13 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 
             /// <summary>
             /// This event provides a way to inject managed code before the MoveNext method, and optionally skip the original method.
-            /// The underlying method signature is bool aan.MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is bool CutsceneReadyCheckerIterator.MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_MoveNextPrefix(EndGameCutscene._CutsceneReadyChecker_d__109 self);
             /// <summary>
             /// This event provides a way to inject managed code before the MoveNext method, and optionally skip the original method.
-            /// The underlying method signature is bool aan.MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is bool CutsceneReadyCheckerIterator.MoveNext(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             public static event hook_MoveNextPrefix MoveNextPrefix
             {
@@ -63,13 +63,13 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 
             /// <summary>
             /// This event provides a way to inject managed code around the System_Collections_IEnumerator_Reset method.
-            /// The underlying method signature is void aan.System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is void CutsceneReadyCheckerIterator.System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self);
             /// <summary>
             /// This event provides a way to inject managed code around the System_Collections_IEnumerator_Reset method.
-            /// The underlying method signature is void aan.System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is void CutsceneReadyCheckerIterator.System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             public static event hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
             {
@@ -85,13 +85,13 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 
             /// <summary>
             /// This event provides a way to inject managed code before the System_Collections_IEnumerator_Reset method, and optionally skip the original method.
-            /// The underlying method signature is bool aan.System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is bool CutsceneReadyCheckerIterator.System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(EndGameCutscene._CutsceneReadyChecker_d__109 self);
             /// <summary>
             /// This event provides a way to inject managed code before the System_Collections_IEnumerator_Reset method, and optionally skip the original method.
-            /// The underlying method signature is bool aan.System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is bool CutsceneReadyCheckerIterator.System_Collections_IEnumerator_Reset(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             public static event hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
             {
@@ -106,13 +106,13 @@ public partial class EndGameCutscene : PlayerStateSyncedCutscene
 
             /// <summary>
             /// This event provides a way to inject managed code around the System_IDisposable_Dispose method.
-            /// The underlying method signature is void aan.System_IDisposable_Dispose(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is void CutsceneReadyCheckerIterator.System_IDisposable_Dispose(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(EndGameCutscene._CutsceneReadyChecker_d__109 self);
             /// <summary>
             /// This event provides a way to inject managed code before the System_IDisposable_Dispose method, and optionally skip the original method.
-            /// The underlying method signature is bool aan.System_IDisposable_Dispose(EndGameCutscene._CutsceneReadyChecker_d__109 self).
+            /// The underlying method signature is bool CutsceneReadyCheckerIterator.System_IDisposable_Dispose(EndGameCutscene._CutsceneReadyChecker_d__109 self).
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_System_IDisposable_DisposePrefix(EndGameCutscene._CutsceneReadyChecker_d__109 self);

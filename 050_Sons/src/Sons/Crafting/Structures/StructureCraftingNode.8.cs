@@ -508,7 +508,7 @@ public partial class StructureCraftingNode : BoltEntityBehaviourWrapper<IStructu
 			}
 		}
 
-		public static partial class si
+		public static partial class CraftingIngredientLinkHooks
 		{
 			/// <summary>
 			/// Events in this nested class patch StructureCraftingNode.CraftingIngredientLink, not

@@ -15,7 +15,7 @@ namespace Sons.Crafting.Structures
     {
         public static partial class Hooks
         {
-            public static partial class si
+            public static partial class CraftingIngredientLinkHooks
             {
                 /// <summary>
                 /// Subscribing attaches the handler as a prefix on
@@ -209,7 +209,7 @@ namespace Sons.Crafting.Structures
                 }
 
                 /// <summary>
-                /// This nested Hooks class shadows the outer Hooks class inside si. Inside si, a
+                /// This nested Hooks class shadows the outer Hooks class inside CraftingIngredientLinkHooks. Inside CraftingIngredientLinkHooks, a
                 /// plain reference to Hooks means this one.
                 /// </summary>
                 public static class Hooks
@@ -333,7 +333,7 @@ namespace Sons.Crafting.Structures
             /// The events in this class hook _IsStructureComplete_b__53_0 on __c, which is called
             /// once per CraftingIngredientLink.
             /// </summary>
-            public static class sj
+            public static class Lambdas
             {
                 public static event hook__IsStructureComplete_b__53_0 _IsStructureComplete_b__53_0
                 {
@@ -376,7 +376,7 @@ namespace Sons.Crafting.Structures
             /// The events in this class hook _TryGetCraftingIngredientLink_b__0 on
             /// __c__DisplayClass51_0. The handler receives that instance and the link being tested.
             /// </summary>
-            public static class sk
+            public static class DisplayClass51_0
             {
                 public static event hook__TryGetCraftingIngredientLink_b__0 _TryGetCraftingIngredientLink_b__0
                 {
@@ -415,7 +415,7 @@ namespace Sons.Crafting.Structures
             /// The events in this class hook _CancelStructure_b__0 on __c__DisplayClass55_0, which
             /// is called once per StructureCraftingRecipeIngredient.
             /// </summary>
-            public static class sl
+            public static class DisplayClass55_0
             {
                 public static event hook__CancelStructure_b__0 _CancelStructure_b__0
                 {
@@ -452,7 +452,7 @@ namespace Sons.Crafting.Structures
             /// The events in this class hook _GetIngredientsList_b__0 on __c__DisplayClass70_0,
             /// which is called once per StructureCraftingRecipeIngredient.
             /// </summary>
-            public static class sm
+            public static class DisplayClass70_0
             {
                 public static event hook__GetIngredientsList_b__0 _GetIngredientsList_b__0
                 {

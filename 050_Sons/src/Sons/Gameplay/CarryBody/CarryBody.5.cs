@@ -8,13 +8,13 @@ namespace Sons.Gameplay.CarryBody
     {
         public static partial class Hooks
         {
-            public static partial class xt
+            public static partial class StartPickupBodyLocalIterator
             {
                 /// <summary>
                 /// Only Reset on the pickup coroutine gets an event in this class; MoveNext and
                 /// Dispose have delegate types below but no event wired to them here.
                 /// </summary>
-                public static event xt.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event StartPickupBodyLocalIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {

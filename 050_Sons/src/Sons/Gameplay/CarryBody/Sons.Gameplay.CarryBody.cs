@@ -122,7 +122,7 @@ namespace Sons.Gameplay.CarryBody {
 
             /// <summary>
             /// Postfix on DoDropBodyLocal. This hooks only the call that creates the routine. The
-            /// per-step work happens in _DoDropBodyLocal_d__44, which xr hooks. A handler here
+            /// per-step work happens in _DoDropBodyLocal_d__44, which DoDropBodyLocalIterator hooks. A handler here
             /// therefore runs before any of the drop's steps have executed.
             /// </summary>
             public static event hook_DoDropBodyLocal DoDropBodyLocal {
@@ -132,7 +132,7 @@ namespace Sons.Gameplay.CarryBody {
 
             /// <summary>
             /// Prefix on DoDropBodyLocal. Skipping it means the routine is never created, so none
-            /// of the xr hooks will fire for that drop.
+            /// of the DoDropBodyLocalIterator hooks will fire for that drop.
             /// </summary>
             public static event hook_DoDropBodyLocalPrefix DoDropBodyLocalPrefix {
                 add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(Sons.Gameplay.CarryBody.CarryBody), nameof(DoDropBodyLocal), null), value); }
@@ -228,7 +228,7 @@ namespace Sons.Gameplay.CarryBody {
             /// string. That string must match the game's member name exactly, or the lookup finds
             /// nothing.
             /// </summary>
-            public static class xq {
+            public static class DisplayClass27_0 {
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook__StartPickupBodyLocal_b__0(Sons.Gameplay.CarryBody.CarryBody.__c__DisplayClass27_0 self);
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate bool hook__StartPickupBodyLocal_b__0Prefix(Sons.Gameplay.CarryBody.CarryBody.__c__DisplayClass27_0 self);
 
@@ -243,7 +243,7 @@ namespace Sons.Gameplay.CarryBody {
                 }
             }
 
-            public static class xr {
+            public static class DoDropBodyLocalIterator {
                 /// <summary>
                 /// Delegates for hooks on the type _DoDropBodyLocal_d__44. Each one receives that
                 /// type's instance, not the CarryBody, as self. The Prefix variants return bool
@@ -305,9 +305,9 @@ namespace Sons.Gameplay.CarryBody {
                 }
             }
 
-            public static class xs {
+            public static class DoPickupBodyLocalIterator {
                 /// <summary>
-                /// Same delegate set as xr, but bound to _DoPickupBodyLocal_d__28. Handlers written
+                /// Same delegate set as DoDropBodyLocalIterator, but bound to _DoPickupBodyLocal_d__28. Handlers written
                 /// for one are not interchangeable with the other, because the self type differs.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)] public delegate void hook_System_IDisposable_Dispose(Sons.Gameplay.CarryBody.CarryBody._DoPickupBodyLocal_d__28 self);
@@ -328,7 +328,7 @@ namespace Sons.Gameplay.CarryBody {
                 }
 
                 /// <summary>
-                /// Same nameof rule as xr: the event name supplies "MoveNext", so renaming the
+                /// Same nameof rule as DoDropBodyLocalIterator: the event name supplies "MoveNext", so renaming the
                 /// event changes the target. A postfix runs after each step of the pickup sequence.
                 /// </summary>
                 public static event hook_MoveNext MoveNext {
@@ -355,7 +355,7 @@ namespace Sons.Gameplay.CarryBody {
                 }
             }
 
-            public static partial class xt {
+            public static partial class StartPickupBodyLocalIterator {
                 /// <summary>
                 /// Targets _StartPickupBodyLocal_d__27. The delegate types used here are declared
                 /// with the other part of this partial class, not in this file.

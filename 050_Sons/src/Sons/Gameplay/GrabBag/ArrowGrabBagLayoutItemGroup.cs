@@ -725,7 +725,7 @@ public unsafe class ArrowGrabBagLayoutItemGroup : GrabBagLayoutItemGroup
         /// Hooks for the predicates defined on the closure classes, grouped by the class they are
         /// declared on.
         /// </summary>
-        public static class wp
+        public static class DisplayClass10_0
         {
             public static event hook__GetNonUniqueCollectionValues_b__0 _GetNonUniqueCollectionValues_b__0
             {
@@ -767,7 +767,7 @@ public unsafe class ArrowGrabBagLayoutItemGroup : GrabBagLayoutItemGroup
 
         }
 
-        public static class wq
+        public static class DisplayClass11_0
         {
             public static event hook__OnInteractWithItem_b__0 _OnInteractWithItem_b__0
             {
@@ -790,7 +790,7 @@ public unsafe class ArrowGrabBagLayoutItemGroup : GrabBagLayoutItemGroup
 
         }
 
-        public static class wr
+        public static class DisplayClass7_0
         {
             public static event hook__TryAddItem_b__0 _TryAddItem_b__0
             {
@@ -832,7 +832,7 @@ public unsafe class ArrowGrabBagLayoutItemGroup : GrabBagLayoutItemGroup
 
         }
 
-        public static class ws
+        public static class DisplayClass9_0
         {
             public static event hook__RefreshItems_b__0 _RefreshItems_b__0
             {

@@ -392,7 +392,7 @@ namespace Sons.Gameplay.GrabBag
             /// These hooks patch methods declared on GrabBagController.__c, not on
             /// GrabBagController. That is why their self parameter is a __c instance.
             /// </summary>
-            public static class wu
+            public static class Lambdas
             {
                 /// <summary>
                 /// The first parameter is GrabBagController.__c, so a handler does not receive the

@@ -1522,9 +1522,9 @@ namespace Sons.Gameplay.Traps
 			/// InitializeIsTriggeredFromStateDelayed. MoveNext runs once per resume, so handlers
 			/// can fire more than once per call.
 			/// </summary>
-			public static class wl
+			public static class InitializeIsTriggeredFromStateDelayedIterator
 			{
-				public static event BaseTrapController.Hooks.wl.hook_MoveNext MoveNext
+				public static event BaseTrapController.Hooks.InitializeIsTriggeredFromStateDelayedIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -1539,7 +1539,7 @@ namespace Sons.Gameplay.Traps
 					}
 				}
 
-				public static event BaseTrapController.Hooks.wl.hook_MoveNextPrefix MoveNextPrefix
+				public static event BaseTrapController.Hooks.InitializeIsTriggeredFromStateDelayedIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -1551,7 +1551,7 @@ namespace Sons.Gameplay.Traps
 					}
 				}
 
-				public static event BaseTrapController.Hooks.wl.hook_SetStateMachine SetStateMachine
+				public static event BaseTrapController.Hooks.InitializeIsTriggeredFromStateDelayedIterator.hook_SetStateMachine SetStateMachine
 				{
 					add
 					{
@@ -1563,7 +1563,7 @@ namespace Sons.Gameplay.Traps
 					}
 				}
 
-				public static event BaseTrapController.Hooks.wl.hook_SetStateMachinePrefix SetStateMachinePrefix
+				public static event BaseTrapController.Hooks.InitializeIsTriggeredFromStateDelayedIterator.hook_SetStateMachinePrefix SetStateMachinePrefix
 				{
 					add
 					{

@@ -243,7 +243,7 @@ public partial class TreeCutManager : MonoBehaviour
 		/// <summary>
 		/// Holds the hooks for __c__DisplayClass67_0, one level below the manager's own methods.
 		/// </summary>
-		public static class wi
+		public static class DisplayClass67_0
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__SetupMoss_b__0(__c__DisplayClass67_0 self, MossMaterialSetup s);
@@ -295,7 +295,7 @@ public partial class TreeCutManager : MonoBehaviour
 		/// Hooks on _DelayedActivateBreakableStumpGroup_d__109. Its MoveNext runs once per resume
 		/// of the delayed routine, not once per call to DelayedActivateBreakableStumpGroup.
 		/// </summary>
-		public static class wj
+		public static class DelayedActivateBreakableStumpGroupIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_DelayedActivateBreakableStumpGroup_d__109 self);
@@ -409,7 +409,7 @@ public partial class TreeCutManager : MonoBehaviour
 		/// Hooks on _DelayedClearStaticBrokenTree_d__99. These follow the same per-step rules as
 		/// the stump-group routine above.
 		/// </summary>
-		public static class wk
+		public static class DelayedClearStaticBrokenTreeIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_DelayedClearStaticBrokenTree_d__99 self);

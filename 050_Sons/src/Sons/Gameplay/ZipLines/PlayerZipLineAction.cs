@@ -850,9 +850,9 @@ namespace Sons.Gameplay.ZipLines
 			/// Hook events for the coroutine state machine's own methods, following the same add
 			/// and remove rules as the outer events.
 			/// </summary>
-			public static class we
+			public static class PreserveExitVelocityIterator
 			{
-				public static event PlayerZipLineAction.Hooks.we.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event PlayerZipLineAction.Hooks.PreserveExitVelocityIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -864,7 +864,7 @@ namespace Sons.Gameplay.ZipLines
 					}
 				}
 
-				public static event PlayerZipLineAction.Hooks.we.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event PlayerZipLineAction.Hooks.PreserveExitVelocityIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{
@@ -876,7 +876,7 @@ namespace Sons.Gameplay.ZipLines
 					}
 				}
 
-				public static event PlayerZipLineAction.Hooks.we.hook_MoveNext MoveNext
+				public static event PlayerZipLineAction.Hooks.PreserveExitVelocityIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -890,7 +890,7 @@ namespace Sons.Gameplay.ZipLines
 					}
 				}
 
-				public static event PlayerZipLineAction.Hooks.we.hook_MoveNextPrefix MoveNextPrefix
+				public static event PlayerZipLineAction.Hooks.PreserveExitVelocityIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -902,7 +902,7 @@ namespace Sons.Gameplay.ZipLines
 					}
 				}
 
-				public static event PlayerZipLineAction.Hooks.we.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event PlayerZipLineAction.Hooks.PreserveExitVelocityIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -914,7 +914,7 @@ namespace Sons.Gameplay.ZipLines
 					}
 				}
 
-				public static event PlayerZipLineAction.Hooks.we.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event PlayerZipLineAction.Hooks.PreserveExitVelocityIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{

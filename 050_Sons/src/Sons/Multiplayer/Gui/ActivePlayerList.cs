@@ -589,7 +589,7 @@ public class ActivePlayerList : PlayerListBase
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate bool hook_RefreshPlayerCountTextPrefix(ActivePlayerList self);
 
-		public static class nb
+		public static class Lambdas
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__RefreshList_b__10_0(__c self, object id);
@@ -719,7 +719,7 @@ public class ActivePlayerList : PlayerListBase
 			}
 		}
 
-		public static class nc
+		public static class DisplayClass10_0
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__RefreshList_b__4(__c__DisplayClass10_0 self, ulong id);
@@ -782,7 +782,7 @@ public class ActivePlayerList : PlayerListBase
 			}
 		}
 
-		public static class nd
+		public static class RefreshListIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_RefreshList_d__10 self);

@@ -200,7 +200,7 @@ public class AdminPlayerList : PlayerListBase
 		/// Hooks for the async state machine of RefreshList, which run on each resumption step, not
 		/// once per refresh.
 		/// </summary>
-		public static class ne
+		public static class RefreshListIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_SetStateMachine(AdminPlayerList._RefreshList_d__0 self, object stateMachine);

@@ -195,7 +195,7 @@ public class BannedPlayerList : PlayerListBase
 		/// MoveNext runs once per resume of the refresh, so its handlers can fire several times for
 		/// one refresh.
 		/// </summary>
-		public static class nf
+		public static class RefreshListIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_RefreshList_d__2 self);

@@ -124,10 +124,10 @@ public partial class PlayerListBase : MonoBehaviour
         public delegate bool hook_BanPlayerButtonPressedPrefix(PlayerListBase self, ulong steamId);
 
         /// <summary>
-        /// Events in ng patch methods of PlayerListBase.__c__DisplayClass35_0 rather than
+        /// Events in DisplayClass35_0 patch methods of PlayerListBase.__c__DisplayClass35_0 rather than
         /// PlayerListBase. Their self is therefore that type, not the player list.
         /// </summary>
-        public static class ng
+        public static class DisplayClass35_0
         {
             /// <summary>
             /// The method name is taken with nameof on the target type itself, so the name only has
@@ -192,10 +192,10 @@ public partial class PlayerListBase : MonoBehaviour
         public delegate bool hook_CreatePlayerListElementPrefix(PlayerListBase self, string dummy, string playerName, ulong steamId, bool adminControl, bool showProfileButton, bool showKickButton, bool showBanButton, bool showRoles, bool enableRoles, string playerRole);
 
         /// <summary>
-        /// nh patches methods on PlayerListBase._DelayedRefreshAsync_d__49. Hooking
+        /// DelayedRefreshAsyncIterator patches methods on PlayerListBase._DelayedRefreshAsync_d__49. Hooking
         /// DelayedRefreshAsync above patches a different method.
         /// </summary>
-        public static class nh
+        public static class DelayedRefreshAsyncIterator
         {
             /// <summary>
             /// MoveNext can run many times for one call of the method it belongs to, so a handler
@@ -237,9 +237,9 @@ public partial class PlayerListBase : MonoBehaviour
         }
 
         /// <summary>
-        /// ni follows the same pattern as nh but targets PlayerListBase._Refresh_d__9.
+        /// RefreshIterator follows the same pattern as DelayedRefreshAsyncIterator but targets PlayerListBase._Refresh_d__9.
         /// </summary>
-        public static class ni
+        public static class RefreshIterator
         {
             /// <summary>
             /// This MoveNext is resolved on _Refresh_d__9, so it is a separate patch from the
@@ -277,9 +277,9 @@ public partial class PlayerListBase : MonoBehaviour
         }
 
         /// <summary>
-        /// nj follows the same pattern, targeting PlayerListBase._RefreshList_d__15.
+        /// RefreshListIterator follows the same pattern, targeting PlayerListBase._RefreshList_d__15.
         /// </summary>
-        public static class nj
+        public static class RefreshListIterator
         {
             public static event hook_MoveNext MoveNext
             {
@@ -313,9 +313,9 @@ public partial class PlayerListBase : MonoBehaviour
         }
 
         /// <summary>
-        /// nk follows the same pattern, targeting PlayerListBase._SetupNavigationDelayed_d__11.
+        /// SetupNavigationDelayedIterator follows the same pattern, targeting PlayerListBase._SetupNavigationDelayed_d__11.
         /// </summary>
-        public static class nk
+        public static class SetupNavigationDelayedIterator
         {
             /// <summary>
             /// As with the other MoveNext hooks, a postfix may run several times before the work as

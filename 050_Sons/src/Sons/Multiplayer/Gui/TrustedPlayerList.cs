@@ -173,7 +173,7 @@ public class TrustedPlayerList : PlayerListBase
         /// Hooks for the compiler-generated state machine behind the async RefreshList, so mods can
         /// run code at each resumption step.
         /// </summary>
-        public static class nl
+        public static class RefreshListIterator
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_MoveNextPrefix(_RefreshList_d__0 self);

@@ -379,7 +379,7 @@ namespace Sons.Wearable.Armour
                 remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(PlayerArmourSystem), "Method_Internal_Static_Void_GameObject_ShadowCastingMode_0"), value); }
             }
 
-            public static class oc
+            public static class PlayerArmourSaveDataHooks
             {
                 public static class Hooks
                 {
@@ -435,7 +435,7 @@ namespace Sons.Wearable.Armour
                 }
             }
 
-            public static class od
+            public static class Lambdas
             {
                 /// <summary>
                 /// The first parameter is PlayerArmourSystem.__c, not the armour system. Handlers
@@ -464,7 +464,7 @@ namespace Sons.Wearable.Armour
                 }
             }
 
-            public static class oe
+            public static class DisplayClass24_0
             {
                 /// <summary>
                 /// The handler gets the candidate ArmourPiece x that is tested during the id
@@ -489,7 +489,7 @@ namespace Sons.Wearable.Armour
                 }
             }
 
-            public static class of
+            public static class DisplayClass29_0
             {
                 /// <summary>
                 /// The handler gets each WearableSlots value x that is tested while damage is

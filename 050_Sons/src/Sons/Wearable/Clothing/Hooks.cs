@@ -248,7 +248,7 @@ namespace Sons.Wearable.Clothing
             /// These hooks attach to methods of PlayerClothingSaveData rather than
             /// PlayerClothingSystem, so every lookup in this class uses that nested type.
             /// </summary>
-            public static class nw
+            public static class PlayerClothingSaveDataHooks
             {
                 /// <summary>
                 /// GetVersion hooks attach to PlayerClothingSaveData.GetVersion. This hook type
@@ -310,7 +310,7 @@ namespace Sons.Wearable.Clothing
                 public delegate bool hook_SetVersionPrefix(PlayerClothingSystem.PlayerClothingSaveData self, string version);
             }
 
-            public static partial class nx
+            public static partial class Lambdas
             {
                 /// <summary>
                 /// This event targets a method on PlayerClothingSystem.__c by its exact name. The

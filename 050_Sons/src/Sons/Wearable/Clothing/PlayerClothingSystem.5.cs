@@ -168,7 +168,7 @@ namespace Sons.Wearable.Clothing
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_WearDefaultClothingIfNeeded(PlayerClothingSystem self);
 
-        public static partial class nx
+        public static partial class Lambdas
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)] 
             public delegate bool hook__Sons_Save_ISaveGameSerializer_Sons_Wearable_Clothing_PlayerClothingSystem_PlayerClothingSaveData__OnDeserialize_b__50_0Prefix(Sons.Wearable.Clothing.PlayerClothingSystem.__c self, Sons.Wearable.Clothing.PlayerClothingSystem.ClothingHookupData x);
@@ -211,7 +211,7 @@ namespace Sons.Wearable.Clothing
                 remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c._VersionUpdate_0_0_0__1_0_0_b__54_0)), value);
             }
         }
-        public static class ny
+        public static class DisplayClass23_0
         {
             /// <summary>
             /// The self here is the holder type that owns the lookup, not the clothing system, so
@@ -237,7 +237,7 @@ namespace Sons.Wearable.Clothing
                 remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass23_0._GetClothingPiece_b__0)), value);
             }
         }
-        public static class nz
+        public static class DisplayClass25_0
         {
             /// <summary>
             /// x is one hookup entry passed to the check, so a handler can run once for each entry
@@ -258,7 +258,7 @@ namespace Sons.Wearable.Clothing
                 remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0), nameof(Sons.Wearable.Clothing.PlayerClothingSystem.__c__DisplayClass25_0._TryWearClothingPiece_b__0)), value);
             }
         }
-        public static class oa
+        public static class DisplayClass30_0
         {
             /// <summary>
             /// This one receives the clothing piece being processed, while the two below receive a

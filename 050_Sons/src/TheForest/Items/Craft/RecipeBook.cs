@@ -700,7 +700,7 @@ public class RecipeBook : MonoBehaviour
 			HookManager.Remove(AccessTools.Method(typeof(RecipeBook), "_RefreshCache_b__8_1", null, null), value);
 		}
 	}
-		public static class lj
+		public static class Lambdas
 {
 	[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 	public delegate void hook__Start_b__2_0(RecipeBook.__c self, Recipe r);

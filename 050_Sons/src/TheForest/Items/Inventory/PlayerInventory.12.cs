@@ -229,7 +229,7 @@ namespace TheForest.Items.Inventory
             /// Unlike the events above, these target PlayerInventory.QuickSlot, so self in the
             /// delegates is a QuickSlot, not a PlayerInventory.
             /// </summary>
-            public static class kx
+            public static class QuickSlotHooks
             {
                 public static event hook_SetItemId SetItemId
                 {
@@ -259,7 +259,7 @@ namespace TheForest.Items.Inventory
                 public delegate bool hook_SetItemIdPrefix(PlayerInventory.QuickSlot self, int itemId, float age);
             }
             
-            public static partial class ky
+            public static partial class PlayerInventorySaveDataHooks
             {
                 /// <summary>
                 /// These target PlayerInventory.PlayerInventorySaveData rather than

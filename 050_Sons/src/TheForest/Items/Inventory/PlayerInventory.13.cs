@@ -23,7 +23,7 @@ public partial class PlayerInventory : MonoBehaviour
 {
 	public static partial class Hooks
 	{
-		public static partial class le
+		public static partial class EquipPreviousHeldIterator
 		{
 			/// <summary>
 			/// The delegate types in this class have no events shown alongside them. They describe
@@ -39,7 +39,7 @@ public partial class PlayerInventory : MonoBehaviour
 			public delegate bool hook_System_IDisposable_DisposePrefix(_EquipPreviousHeld_d__192 self);
 		}
 
-		public static class lf
+		public static class EquipSequenceIterator
 		{
 			/// <summary>
 			/// Postfix form for the MoveNext hook. It receives only the routine object, so a

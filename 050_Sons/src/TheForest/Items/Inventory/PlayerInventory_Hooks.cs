@@ -12,7 +12,7 @@ namespace TheForest.Items.Inventory
     {
         public static partial class Hooks
         {
-            public static partial class ky
+            public static partial class PlayerInventorySaveDataHooks
             {
                 public static partial class Hooks
                 {
@@ -98,7 +98,7 @@ namespace TheForest.Items.Inventory
                 /// <summary>
                 /// Only delegate types are declared for GetProjectVersion, GetVersion, RemoveItem
                 /// and SetVersion in this part; any events for them must live in another part of
-                /// the partial class ky.
+                /// the partial class PlayerInventorySaveDataHooks.
                 /// </summary>
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_GetProjectVersion(PlayerInventorySaveData self);
@@ -140,11 +140,11 @@ namespace TheForest.Items.Inventory
             }
 
             /// <summary>
-            /// Every hook in kz targets the shared compiler-generated __c type, so self is that
+            /// Every hook in Lambdas targets the shared compiler-generated __c type, so self is that
             /// shared instance and carries no per-call state; the recipe, itemInstance or slot
             /// argument is the only per-call input.
             /// </summary>
-            public static class kz
+            public static class Lambdas
             {
                 #region _CheckForNewCraftingRecipeNotification_b__121_0
 
@@ -220,10 +220,10 @@ namespace TheForest.Items.Inventory
             }
 
             /// <summary>
-            /// Hooks in la, lb, lc and ld target per-call closure classes (__c__DisplayClass...),
+            /// Hooks in DisplayClass256_0, DisplayClass257_0, DisplayClass258_0 and DisplayClass259_0 target per-call closure classes (__c__DisplayClass...),
             /// so self holds the variables the enclosing method captured for that one invocation.
             /// </summary>
-            public static class la
+            public static class DisplayClass256_0
             {
                 #region _IsItemInAQuickSlot_b__0
 
@@ -247,7 +247,7 @@ namespace TheForest.Items.Inventory
                 #endregion _IsItemInAQuickSlot_b__0
             }
 
-            public static class lb
+            public static class DisplayClass257_0
             {
                 #region _TryAddItemToQuickSlot_b__0
 
@@ -296,7 +296,7 @@ namespace TheForest.Items.Inventory
                 #endregion _TryAddItemToQuickSlot_b__1
             }
 
-            public static class lc
+            public static class DisplayClass258_0
             {
                 #region _ClearItemFromQuickSlotList_b__0
 
@@ -324,7 +324,7 @@ namespace TheForest.Items.Inventory
                 #endregion _ClearItemFromQuickSlotList_b__0
             }
 
-            public static class ld
+            public static class DisplayClass259_0
             {
                 #region _TryRemoveItemFromQuickSlot_b__0
 
@@ -348,13 +348,13 @@ namespace TheForest.Items.Inventory
                 #endregion _TryRemoveItemFromQuickSlot_b__0
             }
 
-            public static partial class le
+            public static partial class EquipPreviousHeldIterator
             {
                 #region System_IDisposable_Dispose
 
                 /// <summary>
                 /// The delegate types for Dispose and the Reset prefix are not declared in this
-                /// part; they come from elsewhere in the partial class le.
+                /// part; they come from elsewhere in the partial class EquipPreviousHeldIterator.
                 /// </summary>
                 public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {

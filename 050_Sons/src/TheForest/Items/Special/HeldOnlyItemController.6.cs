@@ -23,7 +23,7 @@ namespace TheForest.Items.Special
                 public delegate bool hook_GetItemCachePrefix(ControllerItemData self);
             }
 
-            public static class kr
+            public static class Lambdas
             {
                 /// <summary>
                 /// Postfix signature for the restore callback. `self` is the __c instance and `go`
@@ -65,7 +65,7 @@ namespace TheForest.Items.Special
                 }
             }
 
-            public static class kt
+            public static class DisplayClass32_0
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Method_Internal_IEnumerator_GameObject_PDM_0(__c__DisplayClass32_0 self, GameObject currentHeld);
@@ -148,7 +148,7 @@ namespace TheForest.Items.Special
                 }
             }
 
-            public static class ku
+            public static class DelaySetActiveIterator
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_MoveNext(_DelaySetActive_d__36 self);
@@ -208,7 +208,7 @@ namespace TheForest.Items.Special
                 }
             }
 
-            public static class kv
+            public static class SpawnDropItemDelayedIterator
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_MoveNext(_SpawnDropItemDelayed_d__39 self);

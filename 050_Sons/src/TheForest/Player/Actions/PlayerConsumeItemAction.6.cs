@@ -13,14 +13,14 @@ namespace TheForest.Player.Actions
 			/// callback of the consume action. Each target method has two events: the plain name
 			/// attaches a postfix and the "Prefix" name attaches a prefix.
 			/// </summary>
-			public static class ju
+			public static class OnConsumeCompleteHooks
 			{
 				/// <summary>
 				/// Adding the same delegate twice calls HookManager.AddPostfix twice. Whether that
 				/// attaches the handler twice depends on HookManager, so avoid duplicate
 				/// subscriptions.
 				/// </summary>
-				public static event PlayerConsumeItemAction.Hooks.ju.hook_Invoke Invoke
+				public static event PlayerConsumeItemAction.Hooks.OnConsumeCompleteHooks.hook_Invoke Invoke
 				{
 					add
 					{
@@ -39,7 +39,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.ju.hook_InvokePrefix InvokePrefix
+				public static event PlayerConsumeItemAction.Hooks.OnConsumeCompleteHooks.hook_InvokePrefix InvokePrefix
 				{
 					add
 					{
@@ -62,7 +62,7 @@ namespace TheForest.Player.Actions
 				/// delegate type. Hooking them only has an effect if something actually calls the
 				/// delegate asynchronously; the Invoke events cover the synchronous path.
 				/// </summary>
-				public static event PlayerConsumeItemAction.Hooks.ju.hook_BeginInvoke BeginInvoke
+				public static event PlayerConsumeItemAction.Hooks.OnConsumeCompleteHooks.hook_BeginInvoke BeginInvoke
 				{
 					add
 					{
@@ -74,7 +74,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.ju.hook_BeginInvokePrefix BeginInvokePrefix
+				public static event PlayerConsumeItemAction.Hooks.OnConsumeCompleteHooks.hook_BeginInvokePrefix BeginInvokePrefix
 				{
 					add
 					{
@@ -90,7 +90,7 @@ namespace TheForest.Player.Actions
 				/// This is the postfix on EndInvoke. Its handler receives the async result object
 				/// that is passed to EndInvoke.
 				/// </summary>
-				public static event PlayerConsumeItemAction.Hooks.ju.hook_EndInvoke EndInvoke
+				public static event PlayerConsumeItemAction.Hooks.OnConsumeCompleteHooks.hook_EndInvoke EndInvoke
 				{
 					add
 					{
@@ -102,7 +102,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.ju.hook_EndInvokePrefix EndInvokePrefix
+				public static event PlayerConsumeItemAction.Hooks.OnConsumeCompleteHooks.hook_EndInvokePrefix EndInvokePrefix
 				{
 					add
 					{
@@ -147,9 +147,9 @@ namespace TheForest.Player.Actions
 			/// state-machine class behind the coroutine, so these hooks fire once per step of the
 			/// routine, not once per call of the routine.
 			/// </summary>
-			public static class jv
+			public static class ConsumeItemRoutineIterator
 			{
-				public static event PlayerConsumeItemAction.Hooks.jv.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event PlayerConsumeItemAction.Hooks.ConsumeItemRoutineIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -164,7 +164,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jv.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event PlayerConsumeItemAction.Hooks.ConsumeItemRoutineIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{
@@ -181,7 +181,7 @@ namespace TheForest.Player.Actions
 				/// after each yield, not only when the routine finishes, so handlers must tolerate
 				/// being called many times per consume action.
 				/// </summary>
-				public static event PlayerConsumeItemAction.Hooks.jv.hook_MoveNext MoveNext
+				public static event PlayerConsumeItemAction.Hooks.ConsumeItemRoutineIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -193,7 +193,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jv.hook_MoveNextPrefix MoveNextPrefix
+				public static event PlayerConsumeItemAction.Hooks.ConsumeItemRoutineIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -209,7 +209,7 @@ namespace TheForest.Player.Actions
 				/// Reset is the IEnumerator member of the iterator. It is hooked here like Dispose
 				/// and MoveNext, and it uses the same flattened-name rule.
 				/// </summary>
-				public static event PlayerConsumeItemAction.Hooks.jv.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event PlayerConsumeItemAction.Hooks.ConsumeItemRoutineIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -221,7 +221,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jv.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event PlayerConsumeItemAction.Hooks.ConsumeItemRoutineIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{
@@ -256,12 +256,12 @@ namespace TheForest.Player.Actions
 			}
 			/// <summary>
 			/// Hook events for the FadeInLayer iterator, which raises an animation layer's weight.
-			/// These follow the same Dispose/MoveNext/Reset layout as jv, with the hooks placed on
+			/// These follow the same Dispose/MoveNext/Reset layout as ConsumeItemRoutineIterator, with the hooks placed on
 			/// the state-machine type.
 			/// </summary>
-			public static class jw
+			public static class FadeInLayerIterator
 			{
-				public static event PlayerConsumeItemAction.Hooks.jw.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event PlayerConsumeItemAction.Hooks.FadeInLayerIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -273,7 +273,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jw.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event PlayerConsumeItemAction.Hooks.FadeInLayerIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{
@@ -285,7 +285,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jw.hook_MoveNext MoveNext
+				public static event PlayerConsumeItemAction.Hooks.FadeInLayerIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -297,7 +297,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jw.hook_MoveNextPrefix MoveNextPrefix
+				public static event PlayerConsumeItemAction.Hooks.FadeInLayerIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -309,7 +309,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jw.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event PlayerConsumeItemAction.Hooks.FadeInLayerIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -321,7 +321,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jw.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event PlayerConsumeItemAction.Hooks.FadeInLayerIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{
@@ -351,13 +351,13 @@ namespace TheForest.Player.Actions
 				public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(PlayerConsumeItemAction._FadeInLayer_d__22 self);
 			}
 			/// <summary>
-			/// Hook events for the FadeOutLayer iterator. The member layout is identical to jw;
+			/// Hook events for the FadeOutLayer iterator. The member layout is identical to FadeInLayerIterator;
 			/// only the target type differs, so a change to one class should normally be mirrored
 			/// in the other.
 			/// </summary>
-			public static class jx
+			public static class FadeOutLayerIterator
 			{
-				public static event PlayerConsumeItemAction.Hooks.jx.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event PlayerConsumeItemAction.Hooks.FadeOutLayerIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -369,7 +369,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jx.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event PlayerConsumeItemAction.Hooks.FadeOutLayerIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{
@@ -381,7 +381,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jx.hook_MoveNext MoveNext
+				public static event PlayerConsumeItemAction.Hooks.FadeOutLayerIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -393,7 +393,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jx.hook_MoveNextPrefix MoveNextPrefix
+				public static event PlayerConsumeItemAction.Hooks.FadeOutLayerIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -405,7 +405,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jx.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event PlayerConsumeItemAction.Hooks.FadeOutLayerIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -417,7 +417,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jx.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event PlayerConsumeItemAction.Hooks.FadeOutLayerIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{
@@ -446,14 +446,14 @@ namespace TheForest.Player.Actions
 				[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 				public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(PlayerConsumeItemAction._FadeOutLayer_d__21 self);
 			}
-			public static partial class jy
+			public static partial class WaitForAnimationEndIterator
 			{
 				/// <summary>
 				/// Hook events for the WaitForAnimationEnd iterator. Here MoveNext is called on
 				/// each step while the routine is waiting, so a postfix on it runs repeatedly until
 				/// the wait ends.
 				/// </summary>
-				public static event PlayerConsumeItemAction.Hooks.jy.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event PlayerConsumeItemAction.Hooks.WaitForAnimationEndIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -465,7 +465,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jy.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event PlayerConsumeItemAction.Hooks.WaitForAnimationEndIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{
@@ -477,7 +477,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jy.hook_MoveNext MoveNext
+				public static event PlayerConsumeItemAction.Hooks.WaitForAnimationEndIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -489,7 +489,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jy.hook_MoveNextPrefix MoveNextPrefix
+				public static event PlayerConsumeItemAction.Hooks.WaitForAnimationEndIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -501,7 +501,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jy.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event PlayerConsumeItemAction.Hooks.WaitForAnimationEndIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -513,7 +513,7 @@ namespace TheForest.Player.Actions
 					}
 				}
 
-				public static event PlayerConsumeItemAction.Hooks.jy.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event PlayerConsumeItemAction.Hooks.WaitForAnimationEndIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{

@@ -163,7 +163,7 @@ namespace TheForest.Player.Actions
 			/// AccessTools.allDeclared, so the lookup also finds non-public members declared on
 			/// that type.
 			/// </summary>
-			public static class jz
+			public static class WaitForIdleIterator
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_MoveNext(PlayerConsumeItemAction._WaitForIdle_d__27 self);
@@ -210,7 +210,7 @@ namespace TheForest.Player.Actions
 				/// </summary>
 				public static event hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix { add { HookManager.AddPrefix(typeof(PlayerConsumeItemAction._WaitForIdle_d__27).GetMethod(nameof(PlayerConsumeItemAction._WaitForIdle_d__27.System_IDisposable_Dispose), AccessTools.allDeclared), value); } remove { HookManager.Remove(typeof(PlayerConsumeItemAction._WaitForIdle_d__27).GetMethod(nameof(PlayerConsumeItemAction._WaitForIdle_d__27.System_IDisposable_Dispose), AccessTools.allDeclared), value); } }
 			}
-			public static partial class jy
+			public static partial class WaitForAnimationEndIterator
 			{
 				[EditorBrowsable(EditorBrowsableState.Never)]
 				public delegate void hook_System_IDisposable_Dispose(PlayerConsumeItemAction._WaitForAnimationEnd_d__29 self);

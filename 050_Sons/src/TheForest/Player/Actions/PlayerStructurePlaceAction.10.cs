@@ -162,7 +162,7 @@ namespace TheForest.Player.Actions
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction), "_LateUpdate_b__20_0"), value);
             }
 
-            public static partial class kl
+            public static partial class MultiplePlaceOperationHooks
             {
                 /// <summary>
                 /// Every event in this class patches

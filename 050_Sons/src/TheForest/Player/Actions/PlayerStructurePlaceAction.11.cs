@@ -13,7 +13,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class kn
+        public static partial class SinglePlaceOperationHooks
         {
             #region Hooks
             #region PassesAreaMask
@@ -37,7 +37,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// A prefix handler returns a bool. Under Harmony's prefix convention, returning false
             /// skips the game's PassesAreaMask for that call, and true lets it run as usual.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_PassesAreaMaskPrefix PassesAreaMaskPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_PassesAreaMaskPrefix PassesAreaMaskPrefix
             {
                 // Resolves the target by name on every add, so the string must match the game
                 // method exactly. A rename in the game makes the lookup fail at subscribe time,
@@ -56,14 +56,14 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             public delegate void hook_ProcessRotationAndAlignment(PlayerStructurePlaceAction.SinglePlaceOperation self, Vector3 hitNormal);
             #endregion
             #region Install/Uninstall
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_ProcessRotationAndAlignment ProcessRotationAndAlignment
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_ProcessRotationAndAlignment ProcessRotationAndAlignment
             {
                 // The postfix runs after the game has finished rotating and aligning, so it sees
                 // the values the game just computed and can override them.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "ProcessRotationAndAlignment"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "ProcessRotationAndAlignment"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_ProcessRotationAndAlignmentPrefix ProcessRotationAndAlignmentPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_ProcessRotationAndAlignmentPrefix ProcessRotationAndAlignmentPrefix
             {
                 // The prefix runs before the game's rotation step. Returning false leaves the
                 // operation with whatever rotation it had before this call.
@@ -90,14 +90,14 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             public delegate bool hook_PhysicsPlacementLookupPrefix(PlayerStructurePlaceAction.SinglePlaceOperation self, Vector3 actorPosition, out Vector3 hitNormal);
             #endregion
             #region Install/Uninstall
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_PhysicsPlacementLookup PhysicsPlacementLookup
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_PhysicsPlacementLookup PhysicsPlacementLookup
             {
                 // Subscribing attaches to the game method itself, so the handler fires for every
                 // SinglePlaceOperation, not for one instance.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "PhysicsPlacementLookup"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "PhysicsPlacementLookup"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_PhysicsPlacementLookupPrefix PhysicsPlacementLookupPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_PhysicsPlacementLookupPrefix PhysicsPlacementLookupPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "PhysicsPlacementLookup"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "PhysicsPlacementLookup"), value);
@@ -122,12 +122,12 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             public delegate bool hook_LookupTargetInFrontPrefix(PlayerStructurePlaceAction.SinglePlaceOperation self, Vector3 actorPosition, bool isBackAnchor, bool isTopAnchor, out Vector3 hitNormal, out Vector3 placementPosition);
             #endregion
             #region Install/Uninstall
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_LookupTargetInFront LookupTargetInFront
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_LookupTargetInFront LookupTargetInFront
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "LookupTargetInFront"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "LookupTargetInFront"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_LookupTargetInFrontPrefix LookupTargetInFrontPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_LookupTargetInFrontPrefix LookupTargetInFrontPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "LookupTargetInFront"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "LookupTargetInFront"), value);
@@ -151,12 +151,12 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             public delegate bool hook_IgnoreTreeCastTargetValidationPrefix(PlayerStructurePlaceAction.SinglePlaceOperation self, Ray r, Collider c);
             #endregion
             #region Install/Uninstall
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_IgnoreTreeCastTargetValidation IgnoreTreeCastTargetValidation
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_IgnoreTreeCastTargetValidation IgnoreTreeCastTargetValidation
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "IgnoreTreeCastTargetValidation"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "IgnoreTreeCastTargetValidation"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_IgnoreTreeCastTargetValidationPrefix IgnoreTreeCastTargetValidationPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_IgnoreTreeCastTargetValidationPrefix IgnoreTreeCastTargetValidationPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "IgnoreTreeCastTargetValidation"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "IgnoreTreeCastTargetValidation"), value);
@@ -176,12 +176,12 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             public delegate bool hook_IgnoreDynamicButAllowTreeTargetValidationPrefix(PlayerStructurePlaceAction.SinglePlaceOperation self, Ray r, Collider c);
             #endregion
             #region Install/Uninstall
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_IgnoreDynamicButAllowTreeTargetValidation IgnoreDynamicButAllowTreeTargetValidation
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_IgnoreDynamicButAllowTreeTargetValidation IgnoreDynamicButAllowTreeTargetValidation
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "IgnoreDynamicButAllowTreeTargetValidation"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "IgnoreDynamicButAllowTreeTargetValidation"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_IgnoreDynamicButAllowTreeTargetValidationPrefix IgnoreDynamicButAllowTreeTargetValidationPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_IgnoreDynamicButAllowTreeTargetValidationPrefix IgnoreDynamicButAllowTreeTargetValidationPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "IgnoreDynamicButAllowTreeTargetValidation"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "IgnoreDynamicButAllowTreeTargetValidation"), value);
@@ -205,12 +205,12 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             public delegate bool hook_CheckIfPlacementSpaceIsValidPrefix(PlayerStructurePlaceAction.SinglePlaceOperation self, StructureCraftingNode previewNode, float foundationHeight);
             #endregion
             #region Install/Uninstall
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_CheckIfPlacementSpaceIsValid CheckIfPlacementSpaceIsValid
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_CheckIfPlacementSpaceIsValid CheckIfPlacementSpaceIsValid
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CheckIfPlacementSpaceIsValid"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CheckIfPlacementSpaceIsValid"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_CheckIfPlacementSpaceIsValidPrefix CheckIfPlacementSpaceIsValidPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_CheckIfPlacementSpaceIsValidPrefix CheckIfPlacementSpaceIsValidPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CheckIfPlacementSpaceIsValid"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CheckIfPlacementSpaceIsValid"), value);
@@ -234,14 +234,14 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             public delegate bool hook_CancelPlacementPrefix(PlayerStructurePlaceAction.SinglePlaceOperation self, object ctx);
             #endregion
             #region Install/Uninstall
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_CancelPlacement CancelPlacement
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_CancelPlacement CancelPlacement
             {
                 // The postfix runs only after the cancel logic has completed. It does not run for
                 // calls that a prefix skipped, per Harmony's usual behaviour.
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CancelPlacement"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CancelPlacement"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_CancelPlacementPrefix CancelPlacementPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_CancelPlacementPrefix CancelPlacementPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CancelPlacement"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CancelPlacement"), value);
@@ -254,7 +254,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// Targets ValidatePlacement by name like the other events. The add and remove strings
             /// must stay identical.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_ValidatePlacement ValidatePlacement
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_ValidatePlacement ValidatePlacement
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "ValidatePlacement"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "ValidatePlacement"), value);
@@ -263,7 +263,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// A prefix on ValidatePlacement that returns false bypasses the game's placement
             /// validation for that call.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_ValidatePlacementPrefix ValidatePlacementPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_ValidatePlacementPrefix ValidatePlacementPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "ValidatePlacement"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "ValidatePlacement"), value);
@@ -321,12 +321,12 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// The postfix runs once the preview exists, which makes it the point at which a
             /// handler can adjust the preview.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_InitPreviewStructure InitPreviewStructure
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_InitPreviewStructure InitPreviewStructure
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "InitPreviewStructure"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "InitPreviewStructure"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_InitPreviewStructurePrefix InitPreviewStructurePrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_InitPreviewStructurePrefix InitPreviewStructurePrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "InitPreviewStructure"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "InitPreviewStructure"), value);
@@ -352,12 +352,12 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// <summary>
             /// Fires after the game's preview cleanup, once per call on each operation.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_CleanUpPreviewStructure CleanUpPreviewStructure
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_CleanUpPreviewStructure CleanUpPreviewStructure
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CleanUpPreviewStructure"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CleanUpPreviewStructure"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_CleanUpPreviewStructurePrefix CleanUpPreviewStructurePrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_CleanUpPreviewStructurePrefix CleanUpPreviewStructurePrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CleanUpPreviewStructure"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CleanUpPreviewStructure"), value);
@@ -383,12 +383,12 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// <summary>
             /// The postfix runs after the game's CleanUp has finished.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_CleanUp CleanUp
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_CleanUp CleanUp
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CleanUp"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CleanUp"), value);
             }
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_CleanUpPrefix CleanUpPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_CleanUpPrefix CleanUpPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CleanUp"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "CleanUp"), value);
@@ -402,7 +402,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient. The
             /// lookup string has to carry that full name, not a short form.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient"), value);
@@ -411,7 +411,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// A prefix here runs before the game handles the added ingredient. Returning false
             /// skips that handling.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredientPrefix TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredientPrefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredientPrefix TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredientPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "TheForest_Player_Actions_IRuntimeNodeIngredientsProcessor_AddedIngredient"), value);
@@ -441,7 +441,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// That name changes if the game's method signature or order changes, and the lookup
             /// then fails.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_Method_Private_Boolean_Collider_Boolean_0 Method_Private_Boolean_Collider_Boolean_0
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_Method_Private_Boolean_Collider_Boolean_0 Method_Private_Boolean_Collider_Boolean_0
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "Method_Private_Boolean_Collider_Boolean_0"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "Method_Private_Boolean_Collider_Boolean_0"), value);
@@ -450,7 +450,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
             /// The add and remove lookups must use the same string so that a handler is detached
             /// from the method it was attached to.
             /// </summary>
-            public static event PlayerStructurePlaceAction.Hooks.kn.hook_Method_Private_Boolean_Collider_Boolean_0Prefix Method_Private_Boolean_Collider_Boolean_0Prefix
+            public static event PlayerStructurePlaceAction.Hooks.SinglePlaceOperationHooks.hook_Method_Private_Boolean_Collider_Boolean_0Prefix Method_Private_Boolean_Collider_Boolean_0Prefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "Method_Private_Boolean_Collider_Boolean_0"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PlayerStructurePlaceAction.SinglePlaceOperation), "Method_Private_Boolean_Collider_Boolean_0"), value);

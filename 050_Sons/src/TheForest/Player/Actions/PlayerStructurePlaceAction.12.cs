@@ -10,7 +10,7 @@ namespace TheForest.Player.Actions
         // Nested types
         public static partial class Hooks
         {
-            public static partial class kn
+            public static partial class SinglePlaceOperationHooks
             {
                 // Custom delegate types
 
@@ -91,11 +91,11 @@ namespace TheForest.Player.Actions
                 public delegate bool hook_ValidatePlacementPrefix(PlayerStructurePlaceAction.SinglePlaceOperation self, object ctx);
             }
 
-            public static partial class ko
+            public static partial class TreeStructurePlaceOperationHooks
             {
                 // Events
 
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_Init Init
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_Init Init
                 {
                     // Adding a handler patches TreeStructurePlaceOperation.Init so that the
                     // handler runs after the original.
@@ -121,7 +121,7 @@ namespace TheForest.Player.Actions
                 /// The prefix runs before Init. A false return skips Init, so later steps in the
                 /// operation may run on uninitialised state.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_InitPrefix InitPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_InitPrefix InitPrefix
                 {
                     add
                     {
@@ -138,7 +138,7 @@ namespace TheForest.Player.Actions
                 /// Postfix on InitPlacementObjects. Its handlers see the objects only after the
                 /// original has created them.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_InitPlacementObjects InitPlacementObjects
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_InitPlacementObjects InitPlacementObjects
                 {
                     add
                     {
@@ -152,7 +152,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// A false return from this prefix skips creating the placement objects.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_InitPlacementObjectsPrefix InitPlacementObjectsPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_InitPlacementObjectsPrefix InitPlacementObjectsPrefix
                 {
                     add
                     {
@@ -167,7 +167,7 @@ namespace TheForest.Player.Actions
                 /// The string names the explicit interface implementation of Begin. A plain "Begin"
                 /// would not match this member.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin
                 {
                     add
                     {
@@ -182,7 +182,7 @@ namespace TheForest.Player.Actions
                 /// The prefix for Begin can veto the start of a tree placement before any of its
                 /// setup runs.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_BeginPrefix TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_BeginPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_BeginPrefix TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_BeginPrefix
                 {
                     add
                     {
@@ -196,7 +196,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Postfix on Stop, which runs after the operation's own teardown.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop
                 {
                     add
                     {
@@ -210,7 +210,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Returning false here skips the teardown in Stop.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_StopPrefix TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_StopPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_StopPrefix TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_StopPrefix
                 {
                     add
                     {
@@ -224,7 +224,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Postfix on OnPlace. It runs only if no prefix cancelled the placement.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace
                 {
                     add
                     {
@@ -239,7 +239,7 @@ namespace TheForest.Player.Actions
                 /// Returning false from this prefix stops the structure from being placed for that
                 /// call.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlacePrefix TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlacePrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlacePrefix TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlacePrefix
                 {
                     add
                     {
@@ -253,7 +253,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Update is hooked by its interface name, in the same way as Begin and Stop.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update
                 {
                     add
                     {
@@ -267,7 +267,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// This prefix runs on every Update call. Returning false suppresses that update.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_UpdatePrefix TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_UpdatePrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_UpdatePrefix TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_UpdatePrefix
                 {
                     add
                     {
@@ -281,7 +281,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Postfix on TryGetHitPoint. It runs after the original has computed its result.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TryGetHitPoint TryGetHitPoint
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TryGetHitPoint TryGetHitPoint
                 {
                     add
                     {
@@ -296,7 +296,7 @@ namespace TheForest.Player.Actions
                 /// A prefix that returns false skips the hit test, so the original never computes
                 /// the hit.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TryGetHitPointPrefix TryGetHitPointPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TryGetHitPointPrefix TryGetHitPointPrefix
                 {
                     add
                     {
@@ -311,7 +311,7 @@ namespace TheForest.Player.Actions
                 /// Postfix on ProcessRotationAndAlignment for the tree mode. It is separate from
                 /// the SinglePlaceOperation delegate of the same name.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_ProcessRotationAndAlignment ProcessRotationAndAlignment
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_ProcessRotationAndAlignment ProcessRotationAndAlignment
                 {
                     add
                     {
@@ -326,7 +326,7 @@ namespace TheForest.Player.Actions
                 /// Returning false keeps the original rotation and alignment logic from running on
                 /// that call.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_ProcessRotationAndAlignmentPrefix ProcessRotationAndAlignmentPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_ProcessRotationAndAlignmentPrefix ProcessRotationAndAlignmentPrefix
                 {
                     add
                     {
@@ -340,7 +340,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Postfix on CalcMaxPlaceDistance. It runs after the distance is computed.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_CalcMaxPlaceDistance CalcMaxPlaceDistance
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_CalcMaxPlaceDistance CalcMaxPlaceDistance
                 {
                     add
                     {
@@ -354,7 +354,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// A false return skips the distance calculation entirely.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_CalcMaxPlaceDistancePrefix CalcMaxPlaceDistancePrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_CalcMaxPlaceDistancePrefix CalcMaxPlaceDistancePrefix
                 {
                     add
                     {
@@ -368,7 +368,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Postfix on the space check, which runs after the original's own check.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_CheckIfPlacementSpaceIsValid CheckIfPlacementSpaceIsValid
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_CheckIfPlacementSpaceIsValid CheckIfPlacementSpaceIsValid
                 {
                     add
                     {
@@ -382,7 +382,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Returning false from this prefix skips the original space check.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_CheckIfPlacementSpaceIsValidPrefix CheckIfPlacementSpaceIsValidPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_CheckIfPlacementSpaceIsValidPrefix CheckIfPlacementSpaceIsValidPrefix
                 {
                     add
                     {
@@ -396,7 +396,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Postfix on TryFindTree. It runs once the tree search is done.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TryFindTree TryFindTree
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TryFindTree TryFindTree
                 {
                     add
                     {
@@ -410,7 +410,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// A false return here skips the tree search.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TryFindTreePrefix TryFindTreePrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TryFindTreePrefix TryFindTreePrefix
                 {
                     add
                     {
@@ -424,7 +424,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Postfix on TrySnapToTree. It runs after the snap attempt.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TrySnapToTree TrySnapToTree
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TrySnapToTree TrySnapToTree
                 {
                     add
                     {
@@ -439,7 +439,7 @@ namespace TheForest.Player.Actions
                 /// Returning false skips the snap, so the original's attempt to snap to the tree
                 /// does not happen.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_TrySnapToTreePrefix TrySnapToTreePrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_TrySnapToTreePrefix TrySnapToTreePrefix
                 {
                     add
                     {
@@ -453,7 +453,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Postfix on CancelPlacement. It runs after the cancellation has finished.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_CancelPlacement CancelPlacement
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_CancelPlacement CancelPlacement
                 {
                     add
                     {
@@ -467,7 +467,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Returning false from this prefix stops the cancellation from running.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_CancelPlacementPrefix CancelPlacementPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_CancelPlacementPrefix CancelPlacementPrefix
                 {
                     add
                     {
@@ -482,7 +482,7 @@ namespace TheForest.Player.Actions
                 /// Postfix on ValidatePlacement for the tree mode. It hooks only
                 /// TreeStructurePlaceOperation, not SinglePlaceOperation.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_ValidatePlacement ValidatePlacement
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_ValidatePlacement ValidatePlacement
                 {
                     add
                     {
@@ -496,7 +496,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// Returning false skips the original validation for that call.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_ValidatePlacementPrefix ValidatePlacementPrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_ValidatePlacementPrefix ValidatePlacementPrefix
                 {
                     add
                     {
@@ -511,7 +511,7 @@ namespace TheForest.Player.Actions
                 /// Postfix on InitPreviewStructure. Its handlers run after the preview has been set
                 /// up.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_InitPreviewStructure InitPreviewStructure
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_InitPreviewStructure InitPreviewStructure
                 {
                     add
                     {
@@ -525,7 +525,7 @@ namespace TheForest.Player.Actions
                 /// <summary>
                 /// A false return skips setting up the preview structure.
                 /// </summary>
-                public static event PlayerStructurePlaceAction.Hooks.ko.hook_InitPreviewStructurePrefix InitPreviewStructurePrefix
+                public static event PlayerStructurePlaceAction.Hooks.TreeStructurePlaceOperationHooks.hook_InitPreviewStructurePrefix InitPreviewStructurePrefix
                 {
                     add
                     {

@@ -44,7 +44,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
 		/// takes a StructureGhostSwapper, so handlers here receive the __c instance rather than the
 		/// placement action itself.
 		/// </summary>
-		public static class kp
+		public static class Lambdas
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__ExitPlacementMode_b__22_0(PlayerStructurePlaceAction.__c self, StructureGhostSwapper gs);
@@ -57,7 +57,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
 			/// and generic lists, so the name must match exactly one method on the type; a rename
 			/// or an overload breaks the lookup.
 			/// </summary>
-			public static event kp.hook__ExitPlacementMode_b__22_0 _ExitPlacementMode_b__22_0
+			public static event Lambdas.hook__ExitPlacementMode_b__22_0 _ExitPlacementMode_b__22_0
 			{
 				add
 				{
@@ -76,7 +76,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
 			/// Same target method as the postfix event above but registered through AddPrefix, so
 			/// both events may be attached at once and run on either side of the call.
 			/// </summary>
-			public static event kp.hook__ExitPlacementMode_b__22_0Prefix _ExitPlacementMode_b__22_0Prefix
+			public static event Lambdas.hook__ExitPlacementMode_b__22_0Prefix _ExitPlacementMode_b__22_0Prefix
 			{
 				add
 				{
@@ -89,7 +89,7 @@ public partial class PlayerStructurePlaceAction : MonoBehaviour
 			}
 		}
 
-		public static partial class ko
+		public static partial class TreeStructurePlaceOperationHooks
 		{
 			/// <summary>
 			/// Hooks for PlayerStructurePlaceAction.TreeStructurePlaceOperation, the tree-mounted

@@ -17,7 +17,7 @@ namespace TheForest.Player.Actions
         public static partial class Hooks
         {
 
-            public static partial class kl
+            public static partial class MultiplePlaceOperationHooks
             {
 
                 /// <summary>
@@ -37,7 +37,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.kl.Method_Private_Void_0Prefix += (self) =>
+                /// Hooks.MultiplePlaceOperationHooks.Method_Private_Void_0Prefix += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -75,7 +75,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.kl.Method_Private_Void_Single_0 += (self, distanceBetweenPoints) =>
+                /// Hooks.MultiplePlaceOperationHooks.Method_Private_Void_Single_0 += (self, distanceBetweenPoints) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -111,7 +111,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.kl.Method_Private_Void_Single_0Prefix += (self, distanceBetweenPoints) =>
+                /// Hooks.MultiplePlaceOperationHooks.Method_Private_Void_Single_0Prefix += (self, distanceBetweenPoints) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -280,10 +280,10 @@ namespace TheForest.Player.Actions
 
             /// <summary>
             /// These events target members declared on the IPlaceOperation interface type itself,
-            /// not on either operation class. They differ from the kn events, which target
+            /// not on either operation class. They differ from the SinglePlaceOperationHooks events, which target
             /// SinglePlaceOperation's explicit implementations.
             /// </summary>
-            public static class km
+            public static class IPlaceOperationHooks
             {
 
                 /// <summary>
@@ -302,7 +302,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.km.Begin += (self, recipe, placeBuilt) =>
+                /// Hooks.IPlaceOperationHooks.Begin += (self, recipe, placeBuilt) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -332,7 +332,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.km.BeginPrefix += (self, recipe, placeBuilt) =>
+                /// Hooks.IPlaceOperationHooks.BeginPrefix += (self, recipe, placeBuilt) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -369,7 +369,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.km.Stop += (self) =>
+                /// Hooks.IPlaceOperationHooks.Stop += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -395,7 +395,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.km.StopPrefix += (self) =>
+                /// Hooks.IPlaceOperationHooks.StopPrefix += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -432,7 +432,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.km.OnPlace += (self, structureCraftingSystem) =>
+                /// Hooks.IPlaceOperationHooks.OnPlace += (self, structureCraftingSystem) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -459,7 +459,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.km.OnPlacePrefix += (self, structureCraftingSystem) =>
+                /// Hooks.IPlaceOperationHooks.OnPlacePrefix += (self, structureCraftingSystem) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -495,7 +495,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.km.Update += (self) =>
+                /// Hooks.IPlaceOperationHooks.Update += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -522,7 +522,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.km.UpdatePrefix += (self) =>
+                /// Hooks.IPlaceOperationHooks.UpdatePrefix += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -545,7 +545,7 @@ namespace TheForest.Player.Actions
 
             }
 
-            public static partial class kn
+            public static partial class SinglePlaceOperationHooks
             {
 
                 /// <summary>Managed: add void TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin(StructureRecipe recipe, bool placeBuilt)</summary>
@@ -554,7 +554,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.kn.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin += (self, recipe, placeBuilt) =>
+                /// Hooks.SinglePlaceOperationHooks.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Begin += (self, recipe, placeBuilt) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -581,7 +581,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.kn.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_BeginPrefix += (self, recipe, placeBuilt) =>
+                /// Hooks.SinglePlaceOperationHooks.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_BeginPrefix += (self, recipe, placeBuilt) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -607,7 +607,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.kn.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop += (self) =>
+                /// Hooks.SinglePlaceOperationHooks.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Stop += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -633,7 +633,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.kn.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_StopPrefix += (self) =>
+                /// Hooks.SinglePlaceOperationHooks.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_StopPrefix += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -659,7 +659,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.kn.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace += (self, structureCraftingSystem) =>
+                /// Hooks.SinglePlaceOperationHooks.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlace += (self, structureCraftingSystem) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -685,7 +685,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.kn.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlacePrefix += (self, structureCraftingSystem) =>
+                /// Hooks.SinglePlaceOperationHooks.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_OnPlacePrefix += (self, structureCraftingSystem) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -711,7 +711,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.kn.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update += (self) =>
+                /// Hooks.SinglePlaceOperationHooks.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_Update += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -738,7 +738,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.kn.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_UpdatePrefix += (self) =>
+                /// Hooks.SinglePlaceOperationHooks.TheForest_Player_Actions_PlayerStructurePlaceAction_IPlaceOperation_UpdatePrefix += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -764,7 +764,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.kn.Init += (self, recipe, placeAction, primaryAction, secondaryAction, onPlace, onCancel) =>
+                /// Hooks.SinglePlaceOperationHooks.Init += (self, recipe, placeAction, primaryAction, secondaryAction, onPlace, onCancel) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -792,7 +792,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.kn.InitPrefix += (self, recipe, placeAction, primaryAction, secondaryAction, onPlace, onCancel) =>
+                /// Hooks.SinglePlaceOperationHooks.InitPrefix += (self, recipe, placeAction, primaryAction, secondaryAction, onPlace, onCancel) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -818,7 +818,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.kn.InitPlacementObjects += (self) =>
+                /// Hooks.SinglePlaceOperationHooks.InitPlacementObjects += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -844,7 +844,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPrefix(value) auto-detected:
-                /// Hooks.kn.InitPlacementObjectsPrefix += (self) =>
+                /// Hooks.SinglePlaceOperationHooks.InitPlacementObjectsPrefix += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
@@ -870,7 +870,7 @@ namespace TheForest.Player.Actions
                 /// using TheForest.Player.Actions.PlayerStructurePlaceAction.SinglePlaceOperation;
                 ///
                 /// // HookManager.AddPostfix(value) auto-detected:
-                /// Hooks.kn.PassesAreaMask += (self) =>
+                /// Hooks.SinglePlaceOperationHooks.PassesAreaMask += (self) =>
                 /// {
                 ///   // ... your code here ...
                 /// };
