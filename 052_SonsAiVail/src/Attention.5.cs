@@ -269,7 +269,7 @@ namespace Sons.Ai.Vail
             /// This nested class only carries events for ExpressionBlends methods. Every lookup
             /// inside it uses typeof(ExpressionBlends), not typeof(Attention).
             /// </summary>
-            public static class e
+            public static class ExpressionBlendsHooks
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_GetWeight(ExpressionBlends self);

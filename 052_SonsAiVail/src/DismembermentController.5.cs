@@ -11,7 +11,7 @@ namespace Sons.Ai.Vail
     {
         public static partial class Hooks
         {
-            public static partial class an
+            public static partial class DismembermentDefinitionHooks
             {
                 #region ActivateTargets
 
@@ -512,7 +512,7 @@ namespace Sons.Ai.Vail
                 #endregion
             }
 
-            public static partial class ao
+            public static partial class Lambdas
             {
                 #region _GibClosest_b__19_0
 

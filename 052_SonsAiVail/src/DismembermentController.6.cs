@@ -25,7 +25,7 @@ namespace Sons.Ai.Vail
         }
         public static partial class Hooks
         {
-            public static partial class ao
+            public static partial class Lambdas
             {
                 /// <summary>
                 /// Prefix form of a hook taken from the sort comparison used by GibClosest; a and b

@@ -3,7 +3,7 @@ using RedLoader.Utils;
 
 namespace Sons.Ai.Vail;
 
-public partial class VailActor : UnityEngine.MonoBehaviour { public static partial class Hooks { public static partial class v {
+public partial class VailActor : UnityEngine.MonoBehaviour { public static partial class Hooks { public static partial class MoveStateHooks {
     /// <summary>
     /// This is the only routine in the class with a prefix event and no postfix event, so code that
     /// needs to run after snapping has no subscription point here.

@@ -258,7 +258,7 @@ public partial class DismembermentController : MonoBehaviour
             }
         }
 
-        public static partial class an
+        public static partial class DismembermentDefinitionHooks
         {
             /// <summary>
             /// Nested hooks for DismembermentDefinition follow the same add and remove pattern, but

@@ -278,7 +278,7 @@ public partial class MonoBehaviourStimuli : UnityEngine.MonoBehaviour
         /// These events target the nested ReservableLocation type, not MonoBehaviourStimuli.
         /// Handlers receive a ReservableLocation as self.
         /// </summary>
-        public static class be
+        public static class ReservableLocationHooks
         {
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_IsOpen(MonoBehaviourStimuli.ReservableLocation self);

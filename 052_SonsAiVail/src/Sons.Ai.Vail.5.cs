@@ -706,9 +706,9 @@ namespace Sons.Ai.Vail
 			/// Hook events for the nested Deformation type, with the same prefix and postfix
 			/// pairing as the outer hooks.
 			/// </summary>
-			public static class ac
+			public static class DeformationHooks
 			{
-				public static event VailActorDeformations.Hooks.ac.hook_Show Show
+				public static event VailActorDeformations.Hooks.DeformationHooks.hook_Show Show
 				{
 					add
 					{
@@ -721,7 +721,7 @@ namespace Sons.Ai.Vail
 					}
 				}
 
-				public static event VailActorDeformations.Hooks.ac.hook_ShowPrefix ShowPrefix
+				public static event VailActorDeformations.Hooks.DeformationHooks.hook_ShowPrefix ShowPrefix
 				{
 					add
 					{
@@ -733,7 +733,7 @@ namespace Sons.Ai.Vail
 					}
 				}
 
-				public static event VailActorDeformations.Hooks.ac.hook_SetMaterialPropertyBlock SetMaterialPropertyBlock
+				public static event VailActorDeformations.Hooks.DeformationHooks.hook_SetMaterialPropertyBlock SetMaterialPropertyBlock
 				{
 					add
 					{
@@ -745,7 +745,7 @@ namespace Sons.Ai.Vail
 					}
 				}
 
-				public static event VailActorDeformations.Hooks.ac.hook_SetMaterialPropertyBlockPrefix SetMaterialPropertyBlockPrefix
+				public static event VailActorDeformations.Hooks.DeformationHooks.hook_SetMaterialPropertyBlockPrefix SetMaterialPropertyBlockPrefix
 				{
 					add
 					{

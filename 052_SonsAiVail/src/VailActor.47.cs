@@ -10,7 +10,7 @@ public partial class VailActor : MonoBehaviour
 {
 	public static partial class Hooks
 	{
-		public static partial class v
+		public static partial class MoveStateHooks
 		{
 			/// <summary>
 			/// Postfix hook for MoveState.AddFallingVelocity: it receives the same instance and
@@ -242,7 +242,7 @@ public partial class VailActor : MonoBehaviour
 			/// null parameter and generic arguments select the method by name alone, so an overload
 			/// of RetainRootVelocity would make the lookup ambiguous.
 			/// </summary>
-			public static event v.hook_RetainRootVelocity RetainRootVelocity
+			public static event MoveStateHooks.hook_RetainRootVelocity RetainRootVelocity
 			{
 				add
 				{
@@ -263,7 +263,7 @@ public partial class VailActor : MonoBehaviour
 			/// Telling them apart therefore depends on the delegate passed in, not on which event
 			/// is used.
 			/// </summary>
-			public static event v.hook_RetainRootVelocityPrefix RetainRootVelocityPrefix
+			public static event MoveStateHooks.hook_RetainRootVelocityPrefix RetainRootVelocityPrefix
 			{
 				add
 				{
@@ -279,7 +279,7 @@ public partial class VailActor : MonoBehaviour
 			/// Tick runs every frame, so a postfix handler here runs once per frame for every actor
 			/// that moves.
 			/// </summary>
-			public static event v.hook_Tick Tick
+			public static event MoveStateHooks.hook_Tick Tick
 			{
 				add
 				{
@@ -295,7 +295,7 @@ public partial class VailActor : MonoBehaviour
 			/// Returning false from a TickPrefix handler skips the whole Tick body for that actor
 			/// on that frame.
 			/// </summary>
-			public static event v.hook_TickPrefix TickPrefix
+			public static event MoveStateHooks.hook_TickPrefix TickPrefix
 			{
 				add
 				{
@@ -307,7 +307,7 @@ public partial class VailActor : MonoBehaviour
 				}
 			}
 
-			public static event v.hook_Move Move
+			public static event MoveStateHooks.hook_Move Move
 			{
 				add
 				{
@@ -323,7 +323,7 @@ public partial class VailActor : MonoBehaviour
 			/// A Move prefix that returns false stops the movement delta from being applied; only
 			/// the handler's own side effects remain.
 			/// </summary>
-			public static event v.hook_MovePrefix MovePrefix
+			public static event MoveStateHooks.hook_MovePrefix MovePrefix
 			{
 				add
 				{
@@ -339,7 +339,7 @@ public partial class VailActor : MonoBehaviour
 			/// The KeepAboveTerrain postfix runs after the terrain correction, so positions read
 			/// here are the corrected ones.
 			/// </summary>
-			public static event v.hook_KeepAboveTerrain KeepAboveTerrain
+			public static event MoveStateHooks.hook_KeepAboveTerrain KeepAboveTerrain
 			{
 				add
 				{
@@ -355,7 +355,7 @@ public partial class VailActor : MonoBehaviour
 			/// Skipping KeepAboveTerrain through the prefix also skips the terrain correction for
 			/// that call.
 			/// </summary>
-			public static event v.hook_KeepAboveTerrainPrefix KeepAboveTerrainPrefix
+			public static event MoveStateHooks.hook_KeepAboveTerrainPrefix KeepAboveTerrainPrefix
 			{
 				add
 				{
@@ -368,7 +368,7 @@ public partial class VailActor : MonoBehaviour
 			}
 		}
 
-		public static partial class w
+		public static partial class ActiveStimuliInfoHooks
 		{
 			/// <summary>
 			/// Hooks in this class target ActiveStimuliInfo, the per-stimulus record, and not
@@ -410,9 +410,9 @@ public partial class VailActor : MonoBehaviour
 
 			/// <summary>
 			/// The Init, Clear and Position events in this class follow the same add and remove
-			/// pattern as the movement hooks in v.
+			/// pattern as the movement hooks in MoveStateHooks.
 			/// </summary>
-			public static event w.hook_Init Init
+			public static event ActiveStimuliInfoHooks.hook_Init Init
 			{
 				add
 				{
@@ -424,7 +424,7 @@ public partial class VailActor : MonoBehaviour
 				}
 			}
 
-			public static event w.hook_InitPrefix InitPrefix
+			public static event ActiveStimuliInfoHooks.hook_InitPrefix InitPrefix
 			{
 				add
 				{
@@ -439,7 +439,7 @@ public partial class VailActor : MonoBehaviour
 			/// <summary>
 			/// The Clear postfix runs after the record has been reset by the original method.
 			/// </summary>
-			public static event w.hook_Clear Clear
+			public static event ActiveStimuliInfoHooks.hook_Clear Clear
 			{
 				add
 				{
@@ -454,7 +454,7 @@ public partial class VailActor : MonoBehaviour
 			/// <summary>
 			/// A Clear prefix returning false leaves the record's state in place.
 			/// </summary>
-			public static event w.hook_ClearPrefix ClearPrefix
+			public static event ActiveStimuliInfoHooks.hook_ClearPrefix ClearPrefix
 			{
 				add
 				{
@@ -466,7 +466,7 @@ public partial class VailActor : MonoBehaviour
 				}
 			}
 
-			public static event w.hook_Position Position
+			public static event ActiveStimuliInfoHooks.hook_Position Position
 			{
 				add
 				{
@@ -478,7 +478,7 @@ public partial class VailActor : MonoBehaviour
 				}
 			}
 
-			public static event w.hook_PositionPrefix PositionPrefix
+			public static event ActiveStimuliInfoHooks.hook_PositionPrefix PositionPrefix
 			{
 				add
 				{
@@ -494,7 +494,7 @@ public partial class VailActor : MonoBehaviour
 			/// The Validate and TransferOrClear events use delegate types declared in another part
 			/// of this partial class.
 			/// </summary>
-			public static event w.hook_Validate Validate
+			public static event ActiveStimuliInfoHooks.hook_Validate Validate
 			{
 				add
 				{
@@ -506,7 +506,7 @@ public partial class VailActor : MonoBehaviour
 				}
 			}
 
-			public static event w.hook_ValidatePrefix ValidatePrefix
+			public static event ActiveStimuliInfoHooks.hook_ValidatePrefix ValidatePrefix
 			{
 				add
 				{
@@ -522,7 +522,7 @@ public partial class VailActor : MonoBehaviour
 			/// The TransferOrClear postfix runs after the original has either transferred or
 			/// cleared the record. The hook does not pass on which of the two happened.
 			/// </summary>
-			public static event w.hook_TransferOrClear TransferOrClear
+			public static event ActiveStimuliInfoHooks.hook_TransferOrClear TransferOrClear
 			{
 				add
 				{
@@ -534,7 +534,7 @@ public partial class VailActor : MonoBehaviour
 				}
 			}
 
-			public static event w.hook_TransferOrClearPrefix TransferOrClearPrefix
+			public static event ActiveStimuliInfoHooks.hook_TransferOrClearPrefix TransferOrClearPrefix
 			{
 				add
 				{
@@ -550,7 +550,7 @@ public partial class VailActor : MonoBehaviour
 			/// A GetLog postfix cannot change the returned log, because the delegate has no result
 			/// parameter.
 			/// </summary>
-			public static event w.hook_GetLog GetLog
+			public static event ActiveStimuliInfoHooks.hook_GetLog GetLog
 			{
 				add
 				{
@@ -565,7 +565,7 @@ public partial class VailActor : MonoBehaviour
 			/// <summary>
 			/// Like the other prefixes, returning false here skips GetLog itself.
 			/// </summary>
-			public static event w.hook_GetLogPrefix GetLogPrefix
+			public static event ActiveStimuliInfoHooks.hook_GetLogPrefix GetLogPrefix
 			{
 				add
 				{

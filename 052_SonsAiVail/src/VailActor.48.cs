@@ -12,7 +12,7 @@ namespace Sons.Ai.Vail
     {
         public static partial class Hooks
         {
-            public static partial class w
+            public static partial class ActiveStimuliInfoHooks
             {
                 /// <summary>
                 /// Postfix signature for ActiveStimuliInfo.Validate. The struct comes first as
@@ -48,7 +48,7 @@ namespace Sons.Ai.Vail
             /// __c__DisplayClass676_0. The method is looked up by name when a handler is added or
             /// removed, so a rename in the game's build makes AccessTools.Method find nothing.
             /// </summary>
-            public static class aa
+            public static class DisplayClass676_0
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook__GetEquipItem_b__0(VailActor.__c__DisplayClass676_0 self, VailActor.EquipItem x);
@@ -84,7 +84,7 @@ namespace Sons.Ai.Vail
             /// delegates take self by ref, so a handler works on the struct itself rather than on a
             /// copy.
             /// </summary>
-            public static class ab
+            public static class DisplayClass699_0
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_BoxIl2CppObject(ref VailActor.__c__DisplayClass699_0 self);

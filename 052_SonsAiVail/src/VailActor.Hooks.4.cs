@@ -149,10 +149,10 @@ namespace Sons.Ai.Vail
 			/// </summary>
 			public static event hook_Method_Internal_Static_Boolean_Single_byref_Vector3_Single_byref___c__DisplayClass699_0_0Prefix Method_Internal_Static_Boolean_Single_byref_Vector3_Single_byref___c__DisplayClass699_0_0Prefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), "Method_Internal_Static_Boolean_Single_byref_Vector3_Single_byref___c__DisplayClass699_0_0", null, null), value);  remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), "Method_Internal_Static_Boolean_Single_byref_Vector3_Single_byref___c__DisplayClass699_0_0", null, null), value);  }
 
-	public static partial class l
+	public static partial class StateAnimSettingsHooks
     {
 	/// <summary>
-	/// The class l hooks StateAnimSettings, not VailActor, and it offers only a postfix on
+	/// The class StateAnimSettingsHooks hooks StateAnimSettings, not VailActor, and it offers only a postfix on
 	/// GetStateButtonColor. It has no Prefix twin, so running code before the original needs a
 	/// separate AddPrefix call on the same method.
 	/// </summary>

@@ -16,7 +16,7 @@ namespace Sons.Ai.Vail
 			/// postfix and the prefix event both patch that one method, so adding both runs the
 			/// subscriber's code on each side of it.
 			/// </summary>
-			public static class ae
+			public static class Lambdas
 			{
 				/// <summary>
 				/// The postfix receives the same VailActor that the helper was called with. The
@@ -24,7 +24,7 @@ namespace Sons.Ai.Vail
 				/// found, AccessTools.Method returns null, and that null is passed on to
 				/// HookManager.
 				/// </summary>
-				public static event VailActorManager.Hooks.ae.hook__RemoveDead_b__44_0 _RemoveDead_b__44_0
+				public static event VailActorManager.Hooks.Lambdas.hook__RemoveDead_b__44_0 _RemoveDead_b__44_0
 				{
 					add
 					{
@@ -43,7 +43,7 @@ namespace Sons.Ai.Vail
 				/// The remove path is the same as the postfix's, so HookManager.Remove serves both
 				/// kinds.
 				/// </summary>
-				public static event VailActorManager.Hooks.ae.hook__RemoveDead_b__44_0Prefix _RemoveDead_b__44_0Prefix
+				public static event VailActorManager.Hooks.Lambdas.hook__RemoveDead_b__44_0Prefix _RemoveDead_b__44_0Prefix
 				{
 					add
 					{
@@ -72,9 +72,9 @@ namespace Sons.Ai.Vail
 			/// takes an AuraData, so these hooks belong with aura unregistration rather than event
 			/// unregistration.
 			/// </summary>
-			public static class af
+			public static class DisplayClass191_0
 			{
-				public static event VailActorManager.Hooks.af.hook__Unregister_b__0 _Unregister_b__0
+				public static event VailActorManager.Hooks.DisplayClass191_0.hook__Unregister_b__0 _Unregister_b__0
 				{
 					add
 					{
@@ -89,7 +89,7 @@ namespace Sons.Ai.Vail
 					}
 				}
 
-				public static event VailActorManager.Hooks.af.hook__Unregister_b__0Prefix _Unregister_b__0Prefix
+				public static event VailActorManager.Hooks.DisplayClass191_0.hook__Unregister_b__0Prefix _Unregister_b__0Prefix
 				{
 					add
 					{
@@ -112,9 +112,9 @@ namespace Sons.Ai.Vail
 			/// Hooks on "_FindActiveActor_b__0" of VailActorManager.__c__DisplayClass51_0. That
 			/// method is called with one VailActor at a time.
 			/// </summary>
-			public static class ag
+			public static class DisplayClass51_0
 			{
-				public static event VailActorManager.Hooks.ag.hook__FindActiveActor_b__0 _FindActiveActor_b__0
+				public static event VailActorManager.Hooks.DisplayClass51_0.hook__FindActiveActor_b__0 _FindActiveActor_b__0
 				{
 					add
 					{
@@ -126,7 +126,7 @@ namespace Sons.Ai.Vail
 					}
 				}
 
-				public static event VailActorManager.Hooks.ag.hook__FindActiveActor_b__0Prefix _FindActiveActor_b__0Prefix
+				public static event VailActorManager.Hooks.DisplayClass51_0.hook__FindActiveActor_b__0Prefix _FindActiveActor_b__0Prefix
 				{
 					add
 					{

@@ -9,7 +9,7 @@ public partial class VailActor : MonoBehaviour
 {
 	public static partial class Hooks
 	{
-		public static partial class l
+		public static partial class StateAnimSettingsHooks
 		{
 			/// <summary>
 			/// Prefix delegates return bool; under Harmony's prefix rules, returning false skips

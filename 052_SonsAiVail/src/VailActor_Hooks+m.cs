@@ -13,7 +13,7 @@ public partial class VailActor : MonoBehaviour
 		/// Hooks for the AnimParam struct. Because AnimParam is a value type, the delegates take it
 		/// by ref so a hook works on the instance itself and not on a copy.
 		/// </summary>
-		public static class m
+		public static class AnimParamHooks
 		{
 			/// <summary>
 			/// The value and animator arguments must match the patched method's parameter names and

@@ -14,7 +14,7 @@ public partial class VailActor : MonoBehaviour
 		/// IFootstepInterface, and a patch made there reaches only the code that actually runs that
 		/// method body.
 		/// </summary>
-		public static class o
+		public static class IFootstepInterfaceHooks
 		{
 			/// <summary>
 			/// The position and fallSpeed parameters are passed through unchanged. A prefix

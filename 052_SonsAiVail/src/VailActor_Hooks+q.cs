@@ -13,7 +13,7 @@ public partial class VailActor : MonoBehaviour
 		/// AnimVarParameters on AutoJump is a different method from the one of the same name on
 		/// StateAnimSettings and EquipItem. The nested class keeps the names apart.
 		/// </summary>
-		public static class q
+		public static class AutoJumpHooks
 		{
 			/// <summary>
 			/// Returning false skips AutoJump.AnimVarParameters and any later prefixes on it.

@@ -12,7 +12,7 @@ public partial class VailActor : MonoBehaviour
 		/// <summary>
 		/// Hooks for drawing debug gizmos on SphereCastDebug.
 		/// </summary>
-		public static class r
+		public static class SphereCastDebugHooks
 		{
 			/// <summary>
 			/// A prefix that returns false stops SphereCastDebug from drawing its gizmos, while

@@ -12,7 +12,7 @@ public partial class VailActor : MonoBehaviour
 		/// <summary>
 		/// Hooks for EquipItem, covering AnimVarParameters and SetActive.
 		/// </summary>
-		public static class u
+		public static class EquipItemHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate bool hook_AnimVarParametersPrefix(EquipItem self);

@@ -8,7 +8,7 @@ public partial class VailActor : MonoBehaviour
 {
 	public static partial class Hooks
 	{
-		public static partial class v
+		public static partial class MoveStateHooks
 		{
 			/// <summary>
 			/// The delegate types for this class are declared in another part of the partial class

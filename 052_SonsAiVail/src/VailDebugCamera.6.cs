@@ -385,7 +385,7 @@ namespace Sons.Ai.Vail
             /// VailDebugCamera, so the target type in the lookup differs from every other event in
             /// this class.
             /// </summary>
-            public static class bk
+            public static class Lambdas
             {
                 /// <summary>
                 /// The handler's self argument is the VailDebugCamera.__c instance, not the camera.

@@ -26,7 +26,7 @@ namespace Sons.Ai.Vail
 			/// type to one target method, postfix for the plain name and prefix for the "Prefix"
 			/// name.
 			/// </summary>
-			public static class bq
+			public static class VailSaveDataHooks
 			{
 				public static event hook_SetVersion SetVersion
 				{
@@ -103,7 +103,7 @@ namespace Sons.Ai.Vail
 			/// <summary>
 			/// Hooks on PlayerSighting.BoxIl2CppObject.
 			/// </summary>
-			public static class br
+			public static class PlayerSightingHooks
 			{
 				public static event hook_BoxIl2CppObject BoxIl2CppObject
 				{
@@ -131,7 +131,7 @@ namespace Sons.Ai.Vail
 			/// Hooks on compiler-generated lambda bodies held in the nested __c class, which holds
 			/// the lambdas that capture nothing.
 			/// </summary>
-			public static class bs
+			public static class Lambdas
 			{
 				/// <summary>
 				/// The event member keeps the generated method name as it stands, so the name must
@@ -209,7 +209,7 @@ namespace Sons.Ai.Vail
 			/// __c__DisplayClass263_0. The self argument is the closure instance, not the
 			/// VailWorldSimulation.
 			/// </summary>
-			public static class bt
+			public static class DisplayClass263_0
 			{
 				public static event hook__OnZoneStatsGUI_b__1 _OnZoneStatsGUI_b__1
 				{
@@ -234,7 +234,7 @@ namespace Sons.Ai.Vail
 			/// Hooks on two OnZoneStatsGUI lambdas that share closure class __c__DisplayClass263_1.
 			/// Both take one VailZoneBase per call.
 			/// </summary>
-			public static class bu
+			public static class DisplayClass263_1
 			{
 				public static event hook__OnZoneStatsGUI_b__0 _OnZoneStatsGUI_b__0
 				{
@@ -276,7 +276,7 @@ namespace Sons.Ai.Vail
 			/// <summary>
 			/// Hooks on the GetClosestZones lambda that takes two zones, a and b.
 			/// </summary>
-			public static class bv
+			public static class DisplayClass397_0
 			{
 				public static event hook__GetClosestZones_b__0 _GetClosestZones_b__0
 				{
@@ -299,7 +299,7 @@ namespace Sons.Ai.Vail
 				public delegate bool hook__GetClosestZones_b__0Prefix(__c__DisplayClass397_0 self, VailZoneBase a, VailZoneBase b);
 			}
 
-			public static partial class bw
+			public static partial class DisplayClass55_0
 			{
 				/// <summary>
 				/// Only a postfix event is declared here, with no Prefix counterpart in this part

@@ -9,7 +9,7 @@ public partial class VailWorldSimulation : EntityEventListener<IVailWorldState>
 {
     public static partial class Hooks
     {
-        public static partial class bw
+        public static partial class DisplayClass55_0
         {
             /// <summary>
             /// Hooks for a lambda nested inside UnRegisterButterflyArea get their own class so that

@@ -311,7 +311,7 @@ public partial class EnemyWeaponChooser : MonoBehaviour
 
 		public static event hook_ChooseWeaponPrefix ChooseWeaponPrefix { add { HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EnemyWeaponChooser), "ChooseWeapon"), value); } remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EnemyWeaponChooser), "ChooseWeapon"), value); } }
 
-		public static class g
+		public static class WeaponInfoHooks
 		{
 			[ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_Hide(WeaponInfo self);
@@ -338,7 +338,7 @@ public partial class EnemyWeaponChooser : MonoBehaviour
 			public static event hook_ShowPrefix ShowPrefix { add { HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(WeaponInfo), "Show"), value); } remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(WeaponInfo), "Show"), value); } }
 		}
 
-		public static class h
+		public static class Lambdas
 		{
 			[ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__ChooseWeapon_b__2_1(__c self, WeaponInfo a);
@@ -355,7 +355,7 @@ public partial class EnemyWeaponChooser : MonoBehaviour
 			public static event hook__ChooseWeapon_b__2_1Prefix _ChooseWeapon_b__2_1Prefix { add { HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(__c), "_ChooseWeapon_b__2_1"), value); } remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(__c), "_ChooseWeapon_b__2_1"), value); } }
 		}
 
-		public static class j
+		public static class DisplayClass2_0
 		{
 			[ComponentModel.EditorBrowsable(ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__ChooseWeapon_b__0(__c__DisplayClass2_0 self, WeaponInfo a);

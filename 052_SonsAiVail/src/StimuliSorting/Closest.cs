@@ -114,7 +114,7 @@ public class Closest : StimuliSortAction
 	/// </summary>
 	public static class Hooks
 	{
-		public static class bx
+		public static class Lambdas
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook___cctor_b__3_0(__c self, VailActor actor, MonoBehaviourStimuli stimuli);

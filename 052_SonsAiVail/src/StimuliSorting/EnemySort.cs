@@ -107,7 +107,7 @@ public class EnemySort : StimuliSortAction
 	/// </summary>
 	public static class Hooks
 	{
-		public static class bz
+		public static class Lambdas
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook___cctor_b__3_0(__c self, VailActor actor, MonoBehaviourStimuli stimuli);

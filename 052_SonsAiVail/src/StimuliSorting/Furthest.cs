@@ -65,7 +65,7 @@ public class Furthest : StimuliSortAction
             }
         }
 
-        public static class ca
+        public static class Lambdas
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook___cctor_b__3_0(Sons.Ai.Vail.StimuliSorting.Furthest.__c self, VailActor actor, MonoBehaviourStimuli stimuli);

@@ -64,7 +64,7 @@ public class LookAtSort : StimuliSortAction
             }
         }
 
-        public static class cb
+        public static class Lambdas
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook___cctor_b__3_0(Sons.Ai.Vail.StimuliSorting.LookAtSort.__c self, VailActor actor, MonoBehaviourStimuli stimuli);

@@ -54,7 +54,7 @@ public class Preferred : StimuliSortAction
 		/// Hooks for the scoring lambda held in the compiler-generated &lt;&gt;c class, the actual
 		/// target to patch to change Preferred scoring.
 		/// </summary>
-		public static class cc
+		public static class Lambdas
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook___cctor_b__3_0(__c self, VailActor actor, MonoBehaviourStimuli stimuli);

@@ -216,7 +216,7 @@ public class Random : StimuliSortAction
 		/// <summary>
 		/// These hooks target the nested __c method, not a method of Random itself.
 		/// </summary>
-		public static class cd
+		public static class Lambdas
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate bool hook___cctor_b__3_0Prefix(__c self, VailActor actor, MonoBehaviourStimuli stimuli);

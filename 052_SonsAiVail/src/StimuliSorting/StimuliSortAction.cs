@@ -159,7 +159,7 @@ public class StimuliSortAction : Il2CppSystem.Object
 			}
 		}
 
-		public static class ce
+		public static class DisplayClass1_0
 		{
 			/// <summary>
 			/// The prefix and postfix delegates take p as object, even though the wrapped method's

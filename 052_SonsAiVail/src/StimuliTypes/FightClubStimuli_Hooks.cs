@@ -199,7 +199,7 @@ public partial class FightClubStimuli
 
 		/// <summary>
 		/// Patches the call that creates the iterator, not the fight steps; to act on each step,
-		/// hook MoveNext under cf.
+		/// hook MoveNext under PerformFightIterator.
 		/// </summary>
 		public static event hook_PerformFight PerformFight
 		{
@@ -341,7 +341,7 @@ public partial class FightClubStimuli
 		/// Hooks for the PerformFight iterator's own methods; they fire for every running fight
 		/// coroutine, not for one instance.
 		/// </summary>
-		public static class cf
+		public static class PerformFightIterator
 		{
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{

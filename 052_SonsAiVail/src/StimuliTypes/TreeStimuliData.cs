@@ -415,7 +415,7 @@ namespace Sons.Ai.Vail.StimuliTypes
             /// These events hook TreeRing.BoxIl2CppObject. The delegates take the struct by ref, so
             /// a handler can change the ring value before or after boxing.
             /// </summary>
-            public static class cg
+            public static class TreeRingHooks
             {
                 // Events
                 public static event hook_BoxIl2CppObject BoxIl2CppObject
@@ -447,7 +447,7 @@ namespace Sons.Ai.Vail.StimuliTypes
                 public delegate bool hook_BoxIl2CppObjectPrefix(ref TreeStimuliData.TreeRing self);
             }
 
-            public static class ch
+            public static class Lambdas
             {
                 // Events
                 public static event hook__SortTreeRings_b__4_0 _SortTreeRings_b__4_0
