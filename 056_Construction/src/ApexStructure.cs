@@ -877,7 +877,7 @@ namespace Construction
             /// Hooks for the static method on Utils. These handlers get no self argument because
             /// the target method is static.
             /// </summary>
-            public static class ch
+            public static class UtilsHooks
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_CalcApexOnBeamSnapPos(StructureElement beamElement, StructureElement apexPrefab);

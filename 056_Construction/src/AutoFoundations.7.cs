@@ -12,7 +12,7 @@ public partial class AutoFoundations : GroundOffsetProviderBase
 {
     public static partial class Hooks
     {
-        public static partial class bz
+        public static partial class PillarRuntimeDataHooks
         {
             /// <summary>
             /// Prefix and postfix events come in pairs on the same game method. The Prefix event
@@ -117,7 +117,7 @@ public partial class AutoFoundations : GroundOffsetProviderBase
             }
 
             /// <summary>
-            /// This nested class reuses the name Hooks inside bz. Inside this
+            /// This nested class reuses the name Hooks inside PillarRuntimeDataHooks. Inside this
             /// scope, an unqualified Hooks refers to this class and not to the enclosing
             /// AutoFoundations.Hooks.
             /// </summary>
@@ -400,7 +400,7 @@ public partial class AutoFoundations : GroundOffsetProviderBase
                 Collider col);
         }
 
-        public static partial class cd
+        public static partial class DisplayClass9_0
         {
             /// <summary>
             /// The target returns an IEnumerator. A postfix here runs when the enumerator is

@@ -293,7 +293,7 @@ public partial class AutoFoundations : GroundOffsetProviderBase
 		[Il2CppSystem.ComponentModel.EditorBrowsable((Il2CppSystem.ComponentModel.EditorBrowsableState)1)]
 		public delegate bool hook_TryLookupMinMaxHeightFromPhysicsPrefix(AutoFoundations self, out float minPlaceHeight, out float maxPlaceHeight, out float lowestGroundHeight, out SuperStructure superStructure, out float supportingStructureHeight);
 
-		public static partial class cd
+		public static partial class DisplayClass9_0
 		{
 			/// <summary>
 			/// self is the __c__DisplayClass9_0 instance, not the AutoFoundations component. A

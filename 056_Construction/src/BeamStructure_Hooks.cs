@@ -211,7 +211,7 @@ namespace Construction
             /// field, so it can never be raised from here. Subscribing hands the handler to
             /// HookManager, and unsubscribing takes it back out.
             /// </summary>
-            public static class co
+            public static class DisplayClass64_0
             {
                 /// <summary>
                 /// Postfix form: the handler runs after the helper and gets the same arguments,

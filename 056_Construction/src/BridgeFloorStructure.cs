@@ -941,7 +941,7 @@ namespace Construction {
 			/// <summary>
 			/// Hooks for the static helper on Utils. The lookup is made against the nested type.
 			/// </summary>
-			public static class cu {
+			public static class UtilsHooks {
 				public static event hook_CalcMaxElementsFromSupport CalcMaxElementsFromSupport {
 					add => HookManager.AddPostfix(AccessTools.Method(typeof(Utils), "CalcMaxElementsFromSupport"), value);
 					remove => HookManager.Remove(AccessTools.Method(typeof(Utils), "CalcMaxElementsFromSupport"), value);

@@ -282,10 +282,10 @@ namespace Construction
             }
 
 
-                public static partial class fq
+                public static partial class UtilsHooks
                 {
                 /// <summary>
-                /// Members of fq patch WallStructure.Utils, not WallStructure. A handler subscribed
+                /// Members of UtilsHooks patch WallStructure.Utils, not WallStructure. A handler subscribed
                 /// here never fires for the WallStructure methods hooked above.
                 /// </summary>
                 public static event hook_GetWallDirectionFromWall GetWallDirectionFromWall {

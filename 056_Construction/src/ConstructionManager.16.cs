@@ -9,7 +9,7 @@ public partial class ConstructionManager : MonoBehaviour
 {
 	public static partial class Hooks
 	{
-		public static partial class bf
+		public static partial class NonPredictedTargetsLookupHooks
 		{
 			/// <summary>
 			/// These delegate types are hidden from IntelliSense so that callers subscribe through
@@ -52,7 +52,7 @@ public partial class ConstructionManager : MonoBehaviour
 		/// AccessTools on every call, so renaming the game method only fails at subscription time,
 		/// not at compile time.
 		/// </summary>
-		public static class bg
+		public static class PredictedSnapPointGridHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_AreaToCenterInWorld(PredictedSnapPointGrid self, Vector3Int area);
@@ -156,7 +156,7 @@ public partial class ConstructionManager : MonoBehaviour
 				}
 			}
 		}
-		public static partial class bh
+		public static partial class PredictedSnapPointRepositoryHooks
 		{
 			/// <summary>
 			/// Hooks on PredictedSnapPointRepository, covering its lifecycle (Init, OnDestroy),

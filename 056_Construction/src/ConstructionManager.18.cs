@@ -24,7 +24,7 @@ public partial class ConstructionManager : UnityEngine.MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class bl
+        public static partial class ActiveModuleInfoHooks
         {
             /// <summary>
             /// Hooks for the coroutine object behind ActiveModuleInfo.DelayedResetAll. These patch
@@ -152,7 +152,7 @@ public partial class ConstructionManager : UnityEngine.MonoBehaviour
             public static event hook_DelayedResetAllPrefix DelayedResetAllPrefix { add => HookManager.AddPrefix(AccessTools.Method(typeof(ActiveModuleInfo), "DelayedResetAll"), value);  remove => HookManager.Remove(AccessTools.Method(typeof(ActiveModuleInfo), "DelayedResetAll"), value); }
         }
 
-        public static partial class bm
+        public static partial class BlockingRoutineManagerHooks
         {
             public static partial class Hooks
             {

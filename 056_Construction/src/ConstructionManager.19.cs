@@ -12,7 +12,7 @@ namespace Construction
       /// after the method, and a prefix event with the suffix "Prefix". Subscribing with += patches
       /// the method through RedLoader's HookManager, and -= removes that handler.
       /// </summary>
-      public static class bn
+      public static class ItemManagerHooks
       {
         /// <summary>
         /// EditorBrowsable(Never) hides these delegate types from IDE completion. Callers still use
@@ -130,7 +130,7 @@ namespace Construction
       /// These hooks are for ModuleStateManager. Init takes the ConstructionSystem it is set up
       /// with, and GetState takes the module being queried.
       /// </summary>
-      public static class bo
+      public static class ModuleStateManagerHooks
       {
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_Init(ConstructionManager.ModuleStateManager self, ConstructionSystem constructionSystem);
@@ -154,7 +154,7 @@ namespace Construction
         public static event hook_GetStatePrefix GetStatePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ModuleStateManager), "GetState"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.ModuleStateManager), "GetState"), value); }
       }
       
-      public static partial class bp
+      public static partial class PlayerInfoHooks
       {
         /// <summary>
         /// The delegate types for these events are not declared in this class. This partial class
@@ -173,7 +173,7 @@ namespace Construction
         public static event hook_SetIsDismantleAction SetIsDismantleAction { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.PlayerInfo), "SetIsDismantleAction"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(ConstructionManager.PlayerInfo), "SetIsDismantleAction"), value); }
       }
       
-      public static partial class bm
+      public static partial class BlockingRoutineManagerHooks
       {
         public static partial class Hooks
         {

@@ -8,7 +8,7 @@ public partial class ConstructionManager : UnityEngine.MonoBehaviour
 {
     public static partial class Hooks
     {
-        public static partial class bp
+        public static partial class PlayerInfoHooks
         {
             /// <summary>
             /// Postfix handler signature for BeginRelocate. The first parameter receives the
@@ -156,7 +156,7 @@ public partial class ConstructionManager : UnityEngine.MonoBehaviour
         /// Hooks on StagedModuleInfo methods. Every event here resolves its target against
         /// typeof(StagedModuleInfo).
         /// </summary>
-        public static class bq
+        public static class StagedModuleInfoHooks
         {
             /// <summary>
             /// Reset takes no arguments, so the handler receives only the StagedModuleInfo
@@ -289,7 +289,7 @@ public partial class ConstructionManager : UnityEngine.MonoBehaviour
         /// Hooks on the enumerator type named below. The target methods are resolved by their exact
         /// names on that type.
         /// </summary>
-        public static class br
+        public static class ObjectCompilerGeneratedNPrivateSealedIEnumerator1ObjectIEnumeratorIDisposableInObCoObObUniqueHooks
         {
             /// <summary>
             /// MoveNext is hooked on the instance. The handler receives the enumerator object, not
@@ -418,7 +418,7 @@ public partial class ConstructionManager : UnityEngine.MonoBehaviour
         /// Hooks on a method of the __c type. The handler receives the __c instance and the
         /// Structure argument.
         /// </summary>
-        public static class bs
+        public static class Lambdas
         {
             /// <summary>
             /// ls is the Structure passed into the hooked method for each call.

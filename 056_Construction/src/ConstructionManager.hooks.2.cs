@@ -122,11 +122,11 @@ namespace Construction
                 }
             }
             /// <summary>
-            /// Hooks in bd target ConstructionManager.DirtyAreasOperation, not ConstructionManager
+            /// Hooks in DirtyAreasOperationHooks target ConstructionManager.DirtyAreasOperation, not ConstructionManager
             /// itself. Each delegate takes the operation instance as self, followed by the target's
             /// own parameters.
             /// </summary>
-            public static class bd
+            public static class DirtyAreasOperationHooks
             {
                 /// <summary>
                 /// The attribute hides these delegate types from editor completion. It has no
@@ -226,12 +226,12 @@ namespace Construction
             /// <summary>
             /// Hooks in be target ConstructionManager.LookupMissingGridAreasOperation. This class
             /// declares its own hook_Init and hook_Construction_IAreaProcessor_ProcessArea, which
-            /// are separate types from those in bd even though the names are the same.
+            /// are separate types from those in DirtyAreasOperationHooks even though the names are the same.
             /// </summary>
-            public static class be
+            public static class LookupMissingGridAreasOperationHooks
             {
                 /// <summary>
-                /// Same shape as in bd, but self is a LookupMissingGridAreasOperation, so a handler
+                /// Same shape as in DirtyAreasOperationHooks, but self is a LookupMissingGridAreasOperation, so a handler
                 /// written for bd's delegate is not assignable here.
                 /// </summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -364,7 +364,7 @@ namespace Construction
 
                 /// <summary>
                 /// Init here takes the owning ConstructionManager. This is not the repository
-                /// overload hooked in bd.
+                /// overload hooked in DirtyAreasOperationHooks.
                 /// </summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Init(ConstructionManager.LookupMissingGridAreasOperation self, ConstructionManager manager);
@@ -406,12 +406,12 @@ namespace Construction
                 }
             }
 
-            public static partial class bf
+            public static partial class NonPredictedTargetsLookupHooks
             {
                 /// <summary>
-                /// bf targets ConstructionManager.NonPredictedTargetsLookup. It is partial, so the
+                /// NonPredictedTargetsLookupHooks targets ConstructionManager.NonPredictedTargetsLookup. It is partial, so the
                 /// delegate types used below without a declaration here must come from another part
-                /// of bf or from the enclosing scope.
+                /// of NonPredictedTargetsLookupHooks or from the enclosing scope.
                 /// </summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Init(ConstructionManager.NonPredictedTargetsLookup self, ConstructionManager constructionManager);

@@ -9,7 +9,7 @@ namespace Construction
     {
         public static partial class Hooks
         {
-            public static partial class ef
+            public static partial class FlameVisualControllerHooks
             {
                 /// <summary>
                 /// Every delegate in these classes is hidden from editor completion by
@@ -73,16 +73,16 @@ namespace Construction
 
             /// <summary>
             /// Hook events for CookingFireNew.FuelController. The delegate types named here, such
-            /// as eg.hook_Init, are nested in this class and are separate from the same-named
-            /// delegates in ef and in Hooks, so handlers must match the FuelController signatures.
+            /// as FuelControllerHooks.hook_Init, are nested in this class and are separate from the same-named
+            /// delegates in FlameVisualControllerHooks and in Hooks, so handlers must match the FuelController signatures.
             /// </summary>
-            public static class eg
+            public static class FuelControllerHooks
             {
                 /// <summary>
                 /// Subscribing attaches the handler as a Harmony postfix, so it runs after
                 /// FuelController.Init has finished and receives the same fire argument.
                 /// </summary>
-                public static event eg.hook_Init Init
+                public static event FuelControllerHooks.hook_Init Init
                 {
                     // The target method is looked up by name on every add and remove, so
                     // subscribing and unsubscribing must name the same method to meet the same
@@ -104,7 +104,7 @@ namespace Construction
                 /// A prefix handler returns bool. Under Harmony's prefix rules, returning false
                 /// skips the game's Init, and any postfix handler still runs afterwards.
                 /// </summary>
-                public static event eg.hook_InitPrefix InitPrefix
+                public static event FuelControllerHooks.hook_InitPrefix InitPrefix
                 {
                     add
                     {
@@ -120,7 +120,7 @@ namespace Construction
                 /// This postfix runs after every UpdateDrain call, so a handler here is on the fuel
                 /// drain path and should stay cheap.
                 /// </summary>
-                public static event eg.hook_UpdateDrain UpdateDrain
+                public static event FuelControllerHooks.hook_UpdateDrain UpdateDrain
                 {
                     add
                     {
@@ -135,7 +135,7 @@ namespace Construction
                 /// <summary>
                 /// Returning false from this prefix skips that call's drain step.
                 /// </summary>
-                public static event eg.hook_UpdateDrainPrefix UpdateDrainPrefix
+                public static event FuelControllerHooks.hook_UpdateDrainPrefix UpdateDrainPrefix
                 {
                     add
                     {
@@ -151,7 +151,7 @@ namespace Construction
                 /// This postfix sees the amount as it was passed to Add, not any value the original
                 /// method may have clamped it to.
                 /// </summary>
-                public static event eg.hook_Add Add
+                public static event FuelControllerHooks.hook_Add Add
                 {
                     add
                     {
@@ -167,7 +167,7 @@ namespace Construction
                 /// A prefix on Add that returns false stops that amount from reaching the game's
                 /// Add logic.
                 /// </summary>
-                public static event eg.hook_AddPrefix AddPrefix
+                public static event FuelControllerHooks.hook_AddPrefix AddPrefix
                 {
                     add
                     {
@@ -183,7 +183,7 @@ namespace Construction
                 /// This postfix runs after the fuel controller has handled a change in its fuel
                 /// sources.
                 /// </summary>
-                public static event eg.hook_OnFuelSourcesChanged OnFuelSourcesChanged
+                public static event FuelControllerHooks.hook_OnFuelSourcesChanged OnFuelSourcesChanged
                 {
                     add
                     {
@@ -199,7 +199,7 @@ namespace Construction
                 /// A prefix returning false here skips the controller's own reaction to the fuel
                 /// source change.
                 /// </summary>
-                public static event eg.hook_OnFuelSourcesChangedPrefix OnFuelSourcesChangedPrefix
+                public static event FuelControllerHooks.hook_OnFuelSourcesChangedPrefix OnFuelSourcesChangedPrefix
                 {
                     add
                     {

@@ -342,7 +342,7 @@ namespace Construction
             /// self, not the fire. Its delegate types are declared inside this class, so hook_Init
             /// here is a different type from hook_Init in the flame class.
             /// </summary>
-            public static class ee {
+            public static class FireSaveDataHooks {
                 /// <summary>
                 /// Patches:void Construction_CookingFireNew.FireSaveData::Init(Construction_CookingFireNew fire)<br></br>
                 /// Patch type:mixed<br></br>
@@ -549,7 +549,7 @@ namespace Construction
 
             }
 
-            public static partial class ef {
+            public static partial class FlameVisualControllerHooks {
                 /// <summary>
                 /// Patches:void Construction_CookingFireNew.FlameVisualController::Init(Construction_CookingFireNew firePlace)<br></br>
                 /// Patch type:mixed<br></br>

@@ -286,7 +286,7 @@ public class DefensiveWallGateControl : MonoBehaviour
 
     /// <summary>
     /// Nested native type that holds the two sound profiles. Its Init method is hooked through
-    /// Hooks.cw.
+    /// Hooks.InitializerHooks.
     /// </summary>
     [Serializable]
     public class Initializer : Il2CppSystem.Object
@@ -533,12 +533,12 @@ public class DefensiveWallGateControl : MonoBehaviour
     /// </summary>
     public static class Hooks
     {
-        public static class cw
+        public static class InitializerHooks
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Init(DefensiveWallGateControl.Initializer self);
 
-            public static event Hooks.cw.hook_Init Init
+            public static event Hooks.InitializerHooks.hook_Init Init
             {
                 add
                 {
@@ -555,7 +555,7 @@ public class DefensiveWallGateControl : MonoBehaviour
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_InitPrefix(DefensiveWallGateControl.Initializer self);
 
-            public static event Hooks.cw.hook_InitPrefix InitPrefix
+            public static event Hooks.InitializerHooks.hook_InitPrefix InitPrefix
             {
                 add
                 {
@@ -692,12 +692,12 @@ public class DefensiveWallGateControl : MonoBehaviour
             }
         }
 
-        public static class cx
+        public static class ToggleGateRoutineIterator
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(DefensiveWallGateControl._ToggleGateRoutine_d__15 self);
 
-            public static event Hooks.cx.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+            public static event Hooks.ToggleGateRoutineIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {
                 add
                 {
@@ -712,7 +712,7 @@ public class DefensiveWallGateControl : MonoBehaviour
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_System_IDisposable_DisposePrefix(DefensiveWallGateControl._ToggleGateRoutine_d__15 self);
 
-            public static event Hooks.cx.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+            public static event Hooks.ToggleGateRoutineIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
             {
                 add
                 {
@@ -731,7 +731,7 @@ public class DefensiveWallGateControl : MonoBehaviour
             /// Runs after each step of the routine, once per MoveNext call, and not just once at
             /// the end.
             /// </summary>
-            public static event Hooks.cx.hook_MoveNext MoveNext
+            public static event Hooks.ToggleGateRoutineIterator.hook_MoveNext MoveNext
             {
                 add
                 {
@@ -746,7 +746,7 @@ public class DefensiveWallGateControl : MonoBehaviour
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_MoveNextPrefix(DefensiveWallGateControl._ToggleGateRoutine_d__15 self);
 
-            public static event Hooks.cx.hook_MoveNextPrefix MoveNextPrefix
+            public static event Hooks.ToggleGateRoutineIterator.hook_MoveNextPrefix MoveNextPrefix
             {
                 add
                 {
@@ -761,7 +761,7 @@ public class DefensiveWallGateControl : MonoBehaviour
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_Collections_IEnumerator_Reset(DefensiveWallGateControl._ToggleGateRoutine_d__15 self);
 
-            public static event Hooks.cx.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+            public static event Hooks.ToggleGateRoutineIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
             {
                 add
                 {
@@ -776,7 +776,7 @@ public class DefensiveWallGateControl : MonoBehaviour
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_System_Collections_IEnumerator_ResetPrefix(DefensiveWallGateControl._ToggleGateRoutine_d__15 self);
 
-            public static event Hooks.cx.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+            public static event Hooks.ToggleGateRoutineIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
             {
                 add
                 {

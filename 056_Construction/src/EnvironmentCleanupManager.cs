@@ -491,9 +491,9 @@ public class EnvironmentCleanupManager : MonoBehaviour
 		/// These hooks patch the members of the ClearGrassRoutine state machine rather than the
 		/// manager itself.
 		/// </summary>
-		public static class y
+		public static class ClearGrassRoutineIterator
 		{
-			public static event EnvironmentCleanupManager.Hooks.y.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+			public static event EnvironmentCleanupManager.Hooks.ClearGrassRoutineIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
 				add
 				{
@@ -505,7 +505,7 @@ public class EnvironmentCleanupManager : MonoBehaviour
 				}
 			}
 
-			public static event EnvironmentCleanupManager.Hooks.y.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+			public static event EnvironmentCleanupManager.Hooks.ClearGrassRoutineIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 			{
 				add
 				{
@@ -517,7 +517,7 @@ public class EnvironmentCleanupManager : MonoBehaviour
 				}
 			}
 
-			public static event EnvironmentCleanupManager.Hooks.y.hook_MoveNext MoveNext
+			public static event EnvironmentCleanupManager.Hooks.ClearGrassRoutineIterator.hook_MoveNext MoveNext
 			{
 				add
 				{
@@ -531,7 +531,7 @@ public class EnvironmentCleanupManager : MonoBehaviour
 				}
 			}
 
-			public static event EnvironmentCleanupManager.Hooks.y.hook_MoveNextPrefix MoveNextPrefix
+			public static event EnvironmentCleanupManager.Hooks.ClearGrassRoutineIterator.hook_MoveNextPrefix MoveNextPrefix
 			{
 				add
 				{
@@ -543,7 +543,7 @@ public class EnvironmentCleanupManager : MonoBehaviour
 				}
 			}
 
-			public static event EnvironmentCleanupManager.Hooks.y.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+			public static event EnvironmentCleanupManager.Hooks.ClearGrassRoutineIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 			{
 				add
 				{
@@ -555,7 +555,7 @@ public class EnvironmentCleanupManager : MonoBehaviour
 				}
 			}
 
-			public static event EnvironmentCleanupManager.Hooks.y.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+			public static event EnvironmentCleanupManager.Hooks.ClearGrassRoutineIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 			{
 				add
 				{

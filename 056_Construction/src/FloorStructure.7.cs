@@ -14,7 +14,7 @@ public partial class FloorStructure : Structure
 {
     public static partial class Hooks
     {
-        public static partial class dm
+        public static partial class UtilsHooks
         {
             /// <summary>
             /// Postfix signature for CalcClosestElements. The three results are out parameters, so
@@ -85,12 +85,12 @@ public partial class FloorStructure : Structure
             public delegate void hook_GetElementHeightDistanceFromSupportTop(StructureElement floorElementPrefab);
 
             /// <summary>
-            /// Events in dm patch methods found on Utils, while the events further down, directly
+            /// Events in UtilsHooks patch methods found on Utils, while the events further down, directly
             /// in Hooks, target FloorStructure itself.
             /// </summary>
             public static event hook_CalcFloorElementsOrientationAxis CalcFloorElementsOrientationAxis
             {
-                // Inside dm, nameof(CalcFloorElementsOrientationAxis) binds to this event rather
+                // Inside UtilsHooks, nameof(CalcFloorElementsOrientationAxis) binds to this event rather
                 // than to any game method, so the string handed to AccessTools is the event's own
                 // name. Renaming the event changes the method name being looked up, and the lookup
                 // on Utils will no longer find the target.
@@ -251,7 +251,7 @@ public partial class FloorStructure : Structure
 
         /// <summary>
         /// These events sit directly in Hooks and look up members on FloorStructure instead of
-        /// Utils. Here nameof binds to the event in Hooks, so, as in dm, each event's name must
+        /// Utils. Here nameof binds to the event in Hooks, so, as in UtilsHooks, each event's name must
         /// stay spelled exactly like the FloorStructure member it patches.
         /// </summary>
         public static event hook_IMonoBehaviour_get_transform IMonoBehaviour_get_transform

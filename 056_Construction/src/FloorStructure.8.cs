@@ -7,7 +7,7 @@ public partial class FloorStructure : Structure
     #region  Hooks
     new public static partial class Hooks
     {
-        public static partial class dm
+        public static partial class UtilsHooks
         {
             /// <summary>
             /// EditorBrowsable(Never) only hides this delegate from IDE completion lists. Its
@@ -26,7 +26,7 @@ public partial class FloorStructure : Structure
             public delegate bool hook_GetFloorHeightDistanceFromSupportPrefix(StructureElement floorElementPrefab);
 
             /// <summary>
-            /// The delegates in dm have no self parameter because they mirror static members. A
+            /// The delegates in UtilsHooks have no self parameter because they mirror static members. A
             /// handler here gets only the arguments and no FloorStructure instance.
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]

@@ -75,7 +75,7 @@ namespace Construction
                 // zero class.
                 Il2CppClassPointerStore<IDelayedCommandBatchProcessor>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FreeFormGhostPrefab>.NativeClassPtr, "IDelayedCommandBatchProcessor");
                 // The method is resolved by token only; this type exposes no managed call for it.
-                // The hooks in Hooks.ce patch it by name.
+                // The hooks in Hooks.IDelayedCommandBatchProcessorHooks patch it by name.
                 NativeMethodInfoPtr_RegisterBatchDependentObject = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<IDelayedCommandBatchProcessor>.NativeClassPtr, 100665640);
             }
 
@@ -244,7 +244,7 @@ namespace Construction
                 remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(FreeFormGhostPrefab), "SetEnvironmentCleanupManager"), value); }
             }
             
-            public static class ce
+            public static class IDelayedCommandBatchProcessorHooks
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_RegisterBatchDependentObject(IDelayedCommandBatchProcessor self, int dbVersion, UnityEngine.GameObject rootGo);
@@ -267,7 +267,7 @@ namespace Construction
                 }
             }
             
-            public static class cf
+            public static class Lambdas
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook__Detached_b__5_0(__c self, object gs);

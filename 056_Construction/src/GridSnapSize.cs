@@ -401,7 +401,7 @@ namespace Construction
         /// </summary>
         public static class Hooks
         {
-            public static class ar
+            public static class InitializerHooks
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Init(GridSnapSize.Initializer self);
@@ -409,7 +409,7 @@ namespace Construction
                 /// Postfix: handlers run after the game's Init, when the static sizes have been set
                 /// by it.
                 /// </summary>
-                public static event ar.hook_Init Init
+                public static event InitializerHooks.hook_Init Init
                 {
                     add
                     {
@@ -430,7 +430,7 @@ namespace Construction
                 /// Prefix: handlers run before the game's Init. Returning false skips the game's
                 /// own Init, so the static sizes stay as they were unless the handler sets them.
                 /// </summary>
-                public static event ar.hook_InitPrefix InitPrefix
+                public static event InitializerHooks.hook_InitPrefix InitPrefix
                 {
                     add
                     {

@@ -14,7 +14,7 @@ public partial class ConstructionManager : MonoBehaviour
 
     public static partial class Hooks
     {
-        public static partial class bj
+        public static partial class PredictedSnapPointsLookupHooks
         {
             /// <summary>
             /// This postfix delegate has no event in this class. Only the prefix form of
@@ -34,7 +34,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// onStructurePredictingModules is typed as object, so a handler has to cast it before
             /// it can use it.
             /// </summary>
-            public static event ConstructionManager.Hooks.bj.hook_LookupPredictedSnapPointsPrefix LookupPredictedSnapPointsPrefix
+            public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.hook_LookupPredictedSnapPointsPrefix LookupPredictedSnapPointsPrefix
             {
                 // The target is resolved by name alone through AccessTools.Method. Renaming the
                 // method, or giving it an overload with the same name, breaks this lookup, so keep
@@ -52,7 +52,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_GetAreaTargetsInstance(ConstructionManager.PredictedSnapPointsLookup self, Vector3Int area);
-            public static event ConstructionManager.Hooks.bj.hook_GetAreaTargetsInstance GetAreaTargetsInstance
+            public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.hook_GetAreaTargetsInstance GetAreaTargetsInstance
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "GetAreaTargetsInstance"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "GetAreaTargetsInstance"), value);
@@ -60,7 +60,7 @@ public partial class ConstructionManager : MonoBehaviour
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_GetAreaTargetsInstancePrefix(ConstructionManager.PredictedSnapPointsLookup self, Vector3Int area);
-            public static event ConstructionManager.Hooks.bj.hook_GetAreaTargetsInstancePrefix GetAreaTargetsInstancePrefix
+            public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.hook_GetAreaTargetsInstancePrefix GetAreaTargetsInstancePrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "GetAreaTargetsInstance"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "GetAreaTargetsInstance"), value);
@@ -73,7 +73,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Method_Private_Void_byref___c__DisplayClass15_0_PDM_0(ConstructionManager.PredictedSnapPointsLookup self, ref ConstructionManager.PredictedSnapPointsLookup.__c__DisplayClass15_0 p1);
-            public static event ConstructionManager.Hooks.bj.hook_Method_Private_Void_byref___c__DisplayClass15_0_PDM_0 Method_Private_Void_byref___c__DisplayClass15_0_PDM_0
+            public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.hook_Method_Private_Void_byref___c__DisplayClass15_0_PDM_0 Method_Private_Void_byref___c__DisplayClass15_0_PDM_0
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "Method_Private_Void_byref___c__DisplayClass15_0_PDM_0"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "Method_Private_Void_byref___c__DisplayClass15_0_PDM_0"), value);
@@ -85,7 +85,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_Method_Private_Void_byref___c__DisplayClass15_0_PDM_0Prefix(ConstructionManager.PredictedSnapPointsLookup self, ref ConstructionManager.PredictedSnapPointsLookup.__c__DisplayClass15_0 p1);
-            public static event ConstructionManager.Hooks.bj.hook_Method_Private_Void_byref___c__DisplayClass15_0_PDM_0Prefix Method_Private_Void_byref___c__DisplayClass15_0_PDM_0Prefix
+            public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.hook_Method_Private_Void_byref___c__DisplayClass15_0_PDM_0Prefix Method_Private_Void_byref___c__DisplayClass15_0_PDM_0Prefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "Method_Private_Void_byref___c__DisplayClass15_0_PDM_0"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "Method_Private_Void_byref___c__DisplayClass15_0_PDM_0"), value);
@@ -97,7 +97,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Method_Private_Void_byref___c__DisplayClass15_0_0(ConstructionManager.PredictedSnapPointsLookup self, ref ConstructionManager.PredictedSnapPointsLookup.__c__DisplayClass15_0 p1);
-            public static event ConstructionManager.Hooks.bj.hook_Method_Private_Void_byref___c__DisplayClass15_0_0 Method_Private_Void_byref___c__DisplayClass15_0_0
+            public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.hook_Method_Private_Void_byref___c__DisplayClass15_0_0 Method_Private_Void_byref___c__DisplayClass15_0_0
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "Method_Private_Void_byref___c__DisplayClass15_0_0"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "Method_Private_Void_byref___c__DisplayClass15_0_0"), value);
@@ -105,7 +105,7 @@ public partial class ConstructionManager : MonoBehaviour
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_Method_Private_Void_byref___c__DisplayClass15_0_0Prefix(ConstructionManager.PredictedSnapPointsLookup self, ref ConstructionManager.PredictedSnapPointsLookup.__c__DisplayClass15_0 p1);
-            public static event ConstructionManager.Hooks.bj.hook_Method_Private_Void_byref___c__DisplayClass15_0_0Prefix Method_Private_Void_byref___c__DisplayClass15_0_0Prefix
+            public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.hook_Method_Private_Void_byref___c__DisplayClass15_0_0Prefix Method_Private_Void_byref___c__DisplayClass15_0_0Prefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "Method_Private_Void_byref___c__DisplayClass15_0_0"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup), "Method_Private_Void_byref___c__DisplayClass15_0_0"), value);
@@ -114,13 +114,13 @@ public partial class ConstructionManager : MonoBehaviour
             /// <summary>
             /// This nested class holds the hooks for the AreaTargets type rather than for
             /// PredictedSnapPointsLookup itself. It repeats the outer name Hooks, so references
-            /// need the full path ConstructionManager.Hooks.bj.Hooks.
+            /// need the full path ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.Hooks.
             /// </summary>
             public static class Hooks
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_Add(ConstructionManager.PredictedSnapPointsLookup.AreaTargets self, TargetInfo targetInfo);
-                public static event ConstructionManager.Hooks.bj.Hooks.hook_Add Add
+                public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.Hooks.hook_Add Add
                 {
                     // Add is resolved on AreaTargets, not on the outer lookup, so self in this
                     // delegate is the AreaTargets instance.
@@ -130,7 +130,7 @@ public partial class ConstructionManager : MonoBehaviour
 
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_AddPrefix(ConstructionManager.PredictedSnapPointsLookup.AreaTargets self, TargetInfo targetInfo);
-                public static event ConstructionManager.Hooks.bj.Hooks.hook_AddPrefix AddPrefix
+                public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.Hooks.hook_AddPrefix AddPrefix
                 {
                     add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup.AreaTargets), "Add"), value);
                     remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup.AreaTargets), "Add"), value);
@@ -142,7 +142,7 @@ public partial class ConstructionManager : MonoBehaviour
                 /// This event runs after AreaTargets.Dispose. A handler should treat self as
                 /// already disposed at that point.
                 /// </summary>
-                public static event ConstructionManager.Hooks.bj.Hooks.hook_Dispose Dispose
+                public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.Hooks.hook_Dispose Dispose
                 {
                     add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup.AreaTargets), "Dispose"), value);
                     remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup.AreaTargets), "Dispose"), value);
@@ -154,7 +154,7 @@ public partial class ConstructionManager : MonoBehaviour
                 /// This prefix runs before Dispose, so it is the last point at which the
                 /// AreaTargets contents can still be read.
                 /// </summary>
-                public static event ConstructionManager.Hooks.bj.Hooks.hook_DisposePrefix DisposePrefix
+                public static event ConstructionManager.Hooks.PredictedSnapPointsLookupHooks.Hooks.hook_DisposePrefix DisposePrefix
                 {
                     add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup.AreaTargets), "Dispose"), value);
                     remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.PredictedSnapPointsLookup.AreaTargets), "Dispose"), value);
@@ -182,7 +182,7 @@ public partial class ConstructionManager : MonoBehaviour
         /// These hooks target SnapPointLookupOperation. Each step has a prefix (bool) and a postfix
         /// (void) event, and both events of a pair resolve the same method name.
         /// </summary>
-        public static class bk
+        public static class SnapPointLookupOperationHooks
         {
             /// <summary>
             /// logLookup is passed through unchanged. Prefix and postfix handlers see the same
@@ -190,7 +190,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_InitPrefix(ConstructionManager.SnapPointLookupOperation self, ConstructionManager.PredictedSnapPointRepository repository, bool logLookup);
-            public static event ConstructionManager.Hooks.bk.hook_InitPrefix InitPrefix
+            public static event ConstructionManager.Hooks.SnapPointLookupOperationHooks.hook_InitPrefix InitPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "Init"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "Init"), value);
@@ -198,7 +198,7 @@ public partial class ConstructionManager : MonoBehaviour
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Init(ConstructionManager.SnapPointLookupOperation self, ConstructionManager.PredictedSnapPointRepository repository, bool logLookup);
-            public static event ConstructionManager.Hooks.bk.hook_Init Init
+            public static event ConstructionManager.Hooks.SnapPointLookupOperationHooks.hook_Init Init
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "Init"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "Init"), value);
@@ -206,7 +206,7 @@ public partial class ConstructionManager : MonoBehaviour
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_LookupOccludingStructureAndCalcMaxDistancePrefix(ConstructionManager.SnapPointLookupOperation self);
-            public static event ConstructionManager.Hooks.bk.hook_LookupOccludingStructureAndCalcMaxDistancePrefix LookupOccludingStructureAndCalcMaxDistancePrefix
+            public static event ConstructionManager.Hooks.SnapPointLookupOperationHooks.hook_LookupOccludingStructureAndCalcMaxDistancePrefix LookupOccludingStructureAndCalcMaxDistancePrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "LookupOccludingStructureAndCalcMaxDistance"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "LookupOccludingStructureAndCalcMaxDistance"), value);
@@ -214,7 +214,7 @@ public partial class ConstructionManager : MonoBehaviour
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_LookupOccludingStructureAndCalcMaxDistance(ConstructionManager.SnapPointLookupOperation self);
-            public static event ConstructionManager.Hooks.bk.hook_LookupOccludingStructureAndCalcMaxDistance LookupOccludingStructureAndCalcMaxDistance
+            public static event ConstructionManager.Hooks.SnapPointLookupOperationHooks.hook_LookupOccludingStructureAndCalcMaxDistance LookupOccludingStructureAndCalcMaxDistance
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "LookupOccludingStructureAndCalcMaxDistance"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "LookupOccludingStructureAndCalcMaxDistance"), value);
@@ -226,7 +226,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_TryFindPredictedTargetPrefix(ConstructionManager.SnapPointLookupOperation self, object targetList, bool validateHeldItem, out PredictedTarget target);
-            public static event ConstructionManager.Hooks.bk.hook_TryFindPredictedTargetPrefix TryFindPredictedTargetPrefix
+            public static event ConstructionManager.Hooks.SnapPointLookupOperationHooks.hook_TryFindPredictedTargetPrefix TryFindPredictedTargetPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "TryFindPredictedTarget"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "TryFindPredictedTarget"), value);
@@ -238,7 +238,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_TryFindPredictedTarget(ConstructionManager.SnapPointLookupOperation self, object targetList, bool validateHeldItem, out PredictedTarget target);
-            public static event ConstructionManager.Hooks.bk.hook_TryFindPredictedTarget TryFindPredictedTarget
+            public static event ConstructionManager.Hooks.SnapPointLookupOperationHooks.hook_TryFindPredictedTarget TryFindPredictedTarget
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "TryFindPredictedTarget"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "TryFindPredictedTarget"), value);
@@ -250,7 +250,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// </summary>
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_Construction_IAreaProcessor_ProcessAreaPrefix(ConstructionManager.SnapPointLookupOperation self, Vector3Int area);
-            public static event ConstructionManager.Hooks.bk.hook_Construction_IAreaProcessor_ProcessAreaPrefix Construction_IAreaProcessor_ProcessAreaPrefix
+            public static event ConstructionManager.Hooks.SnapPointLookupOperationHooks.hook_Construction_IAreaProcessor_ProcessAreaPrefix Construction_IAreaProcessor_ProcessAreaPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "Construction_IAreaProcessor_ProcessArea"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "Construction_IAreaProcessor_ProcessArea"), value);
@@ -258,26 +258,26 @@ public partial class ConstructionManager : MonoBehaviour
 
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate void hook_Construction_IAreaProcessor_ProcessArea(ConstructionManager.SnapPointLookupOperation self, Vector3Int area);
-            public static event ConstructionManager.Hooks.bk.hook_Construction_IAreaProcessor_ProcessArea Construction_IAreaProcessor_ProcessArea
+            public static event ConstructionManager.Hooks.SnapPointLookupOperationHooks.hook_Construction_IAreaProcessor_ProcessArea Construction_IAreaProcessor_ProcessArea
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "Construction_IAreaProcessor_ProcessArea"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.SnapPointLookupOperation), "Construction_IAreaProcessor_ProcessArea"), value);
             }
         }
 
-        public static partial class bl
+        public static partial class ActiveModuleInfoHooks
         {
             /// <summary>
-            /// The bl events hook ActiveModuleInfo. Their delegate types are referenced through
-            /// ConstructionManager.Hooks.bl, so a delegate and its event must keep matching names.
+            /// The ActiveModuleInfoHooks events hook ActiveModuleInfo. Their delegate types are referenced through
+            /// ConstructionManager.Hooks.ActiveModuleInfoHooks, so a delegate and its event must keep matching names.
             /// </summary>
-            public static event ConstructionManager.Hooks.bl.hook_ActivateModulePrefix ActivateModulePrefix
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_ActivateModulePrefix ActivateModulePrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "ActivateModule"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "ActivateModule"), value);
             }
 
-            public static event ConstructionManager.Hooks.bl.hook_ActivateModule ActivateModule
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_ActivateModule ActivateModule
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "ActivateModule"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "ActivateModule"), value);
@@ -287,13 +287,13 @@ public partial class ConstructionManager : MonoBehaviour
             /// Reset has both a prefix and a postfix. The prefix sees the module state before it is
             /// reset, and the postfix sees it after.
             /// </summary>
-            public static event ConstructionManager.Hooks.bl.hook_ResetPrefix ResetPrefix
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_ResetPrefix ResetPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "Reset"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "Reset"), value);
             }
 
-            public static event ConstructionManager.Hooks.bl.hook_Reset Reset
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_Reset Reset
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "Reset"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "Reset"), value);
@@ -303,13 +303,13 @@ public partial class ConstructionManager : MonoBehaviour
             /// Update hooks attach to ActiveModuleInfo.Update by name, so every handler runs on
             /// each call of that method. Keep handler work small.
             /// </summary>
-            public static event ConstructionManager.Hooks.bl.hook_UpdatePrefix UpdatePrefix
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_UpdatePrefix UpdatePrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "Update"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "Update"), value);
             }
 
-            public static event ConstructionManager.Hooks.bl.hook_Update Update
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_Update Update
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "Update"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "Update"), value);
@@ -319,25 +319,25 @@ public partial class ConstructionManager : MonoBehaviour
             /// IsPerformingAnimation is hooked with both a prefix and a postfix, like the other
             /// lifecycle steps in this class.
             /// </summary>
-            public static event ConstructionManager.Hooks.bl.hook_IsPerformingAnimationPrefix IsPerformingAnimationPrefix
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_IsPerformingAnimationPrefix IsPerformingAnimationPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "IsPerformingAnimation"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "IsPerformingAnimation"), value);
             }
 
-            public static event ConstructionManager.Hooks.bl.hook_IsPerformingAnimation IsPerformingAnimation
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_IsPerformingAnimation IsPerformingAnimation
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "IsPerformingAnimation"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "IsPerformingAnimation"), value);
             }
 
-            public static event ConstructionManager.Hooks.bl.hook_GrabPlayerPositionPrefix GrabPlayerPositionPrefix
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_GrabPlayerPositionPrefix GrabPlayerPositionPrefix
             {
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "GrabPlayerPosition"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "GrabPlayerPosition"), value);
             }
 
-            public static event ConstructionManager.Hooks.bl.hook_GrabPlayerPosition GrabPlayerPosition
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_GrabPlayerPosition GrabPlayerPosition
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "GrabPlayerPosition"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "GrabPlayerPosition"), value);
@@ -347,7 +347,7 @@ public partial class ConstructionManager : MonoBehaviour
             /// CheckDistanceBasedAutoCancelFailSafe is offered only as a postfix event, so handlers
             /// can only run after the check and cannot run before it.
             /// </summary>
-            public static event ConstructionManager.Hooks.bl.hook_CheckDistanceBasedAutoCancelFailSafe CheckDistanceBasedAutoCancelFailSafe
+            public static event ConstructionManager.Hooks.ActiveModuleInfoHooks.hook_CheckDistanceBasedAutoCancelFailSafe CheckDistanceBasedAutoCancelFailSafe
             {
                 add => HookManager.AddPostfix(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "CheckDistanceBasedAutoCancelFailSafe"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(ConstructionManager.ActiveModuleInfo), "CheckDistanceBasedAutoCancelFailSafe"), value);

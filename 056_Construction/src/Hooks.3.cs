@@ -95,7 +95,7 @@ namespace Construction
                 }
             }
 
-            public static class bx
+            public static class PillarDefinitionHooks
             {
 
                 /// <summary>
@@ -216,7 +216,7 @@ namespace Construction
                 }
             }
 
-            public static partial class bz
+            public static partial class PillarRuntimeDataHooks
             {
 
                 /// <summary>

@@ -15,7 +15,7 @@ namespace Construction
     {
         public static partial class Hooks
         {
-            public static partial class cn
+            public static partial class UtilsHooks
             {
                 /// <summary>
                 /// Each event attaches its handler as a postfix or prefix on one helper in
@@ -312,7 +312,7 @@ namespace Construction
         }
 
         /// <summary>
-        /// The static helpers the cn events above hook, each a call into the native static method.
+        /// The static helpers the UtilsHooks events above hook, each a call into the native static method.
         /// </summary>
         public abstract partial class Utils
         {

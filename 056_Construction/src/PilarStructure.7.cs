@@ -211,7 +211,7 @@ namespace Construction
                 add => HookManager.AddPrefix(AccessTools.Method(typeof(PilarStructure), "IMonoBehaviour_get_transform"), value);
                 remove => HookManager.Remove(AccessTools.Method(typeof(PilarStructure), "IMonoBehaviour_get_transform"), value);
             }
-            public static partial class dx
+            public static partial class UtilsHooks
             {
                 /// <summary>
                 /// The events in this nested class target PilarStructure.Utils, not PilarStructure.

@@ -12,7 +12,7 @@ public partial class PilarStructure : Structure
 {
     public static partial class Hooks
     {
-        public static partial class dx
+        public static partial class UtilsHooks
         {
             #region Hooks
             /// <summary>

@@ -683,9 +683,9 @@ namespace Construction
 			/// Hooks on the closure lambda rather than on the module. The target type is the inner
 			/// closure class.
 			/// </summary>
-			public static class cl
+			public static class DisplayClass10_1
 			{
-				public static event Place45DegreeBeamModule.Hooks.cl.hook__TryGetBeamPredictedSnapPointFrom90DegreeBeams_b__0 _TryGetBeamPredictedSnapPointFrom90DegreeBeams_b__0
+				public static event Place45DegreeBeamModule.Hooks.DisplayClass10_1.hook__TryGetBeamPredictedSnapPointFrom90DegreeBeams_b__0 _TryGetBeamPredictedSnapPointFrom90DegreeBeams_b__0
 				{
 					add
 					{
@@ -697,7 +697,7 @@ namespace Construction
 					}
 				}
 
-				public static event Place45DegreeBeamModule.Hooks.cl.hook__TryGetBeamPredictedSnapPointFrom90DegreeBeams_b__0Prefix _TryGetBeamPredictedSnapPointFrom90DegreeBeams_b__0Prefix
+				public static event Place45DegreeBeamModule.Hooks.DisplayClass10_1.hook__TryGetBeamPredictedSnapPointFrom90DegreeBeams_b__0Prefix _TryGetBeamPredictedSnapPointFrom90DegreeBeams_b__0Prefix
 				{
 					add
 					{

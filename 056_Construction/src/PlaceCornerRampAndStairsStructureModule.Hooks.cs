@@ -170,7 +170,7 @@ namespace Construction {
             /// Holds the hooks for the lambda inside __c__DisplayClass12_0, which is called once
             /// per profile. Its name is spelled with leading underscores as it stands.
             /// </summary>
-            public static class ep {
+            public static class DisplayClass12_0 {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook__TryGetPredictedConvexCornerBeamSnapPointFromSupport_b__0(__c__DisplayClass12_0 self, ModuleProfile profile);
                 /// <summary>
@@ -191,7 +191,7 @@ namespace Construction {
             /// Holds the hooks for the concave-corner lambda inside __c__DisplayClass15_0. Only the
             /// lambda is hooked here, not the outer method.
             /// </summary>
-            public static class eq {
+            public static class DisplayClass15_0 {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook__TryGetPredictedConcaveCornerBeamSnapPointFromSupport_b__0(__c__DisplayClass15_0 self, ModuleProfile profile);
                 /// <summary>
@@ -219,7 +219,7 @@ namespace Construction {
             /// a different display class from any _0 variant, so the type and the name must match
             /// together.
             /// </summary>
-            public static class er {
+            public static class DisplayClass17_1 {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook__TryGetPredictedCornerRampSnapPointFromCornerRampBeam_b__0(__c__DisplayClass17_1 self, ModuleProfile profile);
                 /// <summary>
@@ -246,7 +246,7 @@ namespace Construction {
             /// Holds the hooks for the lambda inside __c__DisplayClass18_0, the one that predicts
             /// ramp snap points from a corner ramp.
             /// </summary>
-            public static class es {
+            public static class DisplayClass18_0 {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook__TryGetPredictedRampSnapPointFromCornerRamp_b__0(__c__DisplayClass18_0 self, ModuleProfile profile);
                 /// <summary>

@@ -462,7 +462,7 @@ public class PlaceElectricBatteryStructureModule : ConstructionModule
 		/// Events for the code held in __c__DisplayClass12_1. They patch that nested type rather
 		/// than the module itself.
 		/// </summary>
-		public static class dd
+		public static class DisplayClass12_1
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__TryGetElectricBatteryPredictedSnapPointFromSupport_b__0(__c__DisplayClass12_1 self, ModuleProfile profile);

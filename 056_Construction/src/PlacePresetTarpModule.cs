@@ -1349,9 +1349,9 @@ namespace Construction
 			/// <summary>
 			/// Hooks on the floor-support lambda body, which is declared on DisplayClass17_1.
 			/// </summary>
-			public static class fb
+			public static class DisplayClass17_1
 			{
-				public static event PlacePresetTarpModule.Hooks.fb.hook__TryGetTarpPredictedSnapPointFromFloorSupport_b__0 _TryGetTarpPredictedSnapPointFromFloorSupport_b__0
+				public static event PlacePresetTarpModule.Hooks.DisplayClass17_1.hook__TryGetTarpPredictedSnapPointFromFloorSupport_b__0 _TryGetTarpPredictedSnapPointFromFloorSupport_b__0
 				{
 					// The type is named explicitly because the method does not live on the module
 					// class.
@@ -1359,7 +1359,7 @@ namespace Construction
 					remove { HookManager.Remove(Target(typeof(PlacePresetTarpModule.__c__DisplayClass17_1), "_TryGetTarpPredictedSnapPointFromFloorSupport_b__0"), value); }
 				}
 
-				public static event PlacePresetTarpModule.Hooks.fb.hook__TryGetTarpPredictedSnapPointFromFloorSupport_b__0Prefix _TryGetTarpPredictedSnapPointFromFloorSupport_b__0Prefix
+				public static event PlacePresetTarpModule.Hooks.DisplayClass17_1.hook__TryGetTarpPredictedSnapPointFromFloorSupport_b__0Prefix _TryGetTarpPredictedSnapPointFromFloorSupport_b__0Prefix
 				{
 					add { HookManager.AddPrefix(Target(typeof(PlacePresetTarpModule.__c__DisplayClass17_1), "_TryGetTarpPredictedSnapPointFromFloorSupport_b__0"), value); }
 					remove { HookManager.Remove(Target(typeof(PlacePresetTarpModule.__c__DisplayClass17_1), "_TryGetTarpPredictedSnapPointFromFloorSupport_b__0"), value); }
@@ -1375,9 +1375,9 @@ namespace Construction
 			/// <summary>
 			/// Hooks on the support-based lambda body, which is declared on DisplayClass18_1.
 			/// </summary>
-			public static class fc
+			public static class DisplayClass18_1
 			{
-				public static event PlacePresetTarpModule.Hooks.fc.hook__TryGetTarpPredictedSnapPointFromSupport_b__0 _TryGetTarpPredictedSnapPointFromSupport_b__0
+				public static event PlacePresetTarpModule.Hooks.DisplayClass18_1.hook__TryGetTarpPredictedSnapPointFromSupport_b__0 _TryGetTarpPredictedSnapPointFromSupport_b__0
 				{
 					// The type is named explicitly because the method does not live on the module
 					// class.
@@ -1385,7 +1385,7 @@ namespace Construction
 					remove { HookManager.Remove(Target(typeof(PlacePresetTarpModule.__c__DisplayClass18_1), "_TryGetTarpPredictedSnapPointFromSupport_b__0"), value); }
 				}
 
-				public static event PlacePresetTarpModule.Hooks.fc.hook__TryGetTarpPredictedSnapPointFromSupport_b__0Prefix _TryGetTarpPredictedSnapPointFromSupport_b__0Prefix
+				public static event PlacePresetTarpModule.Hooks.DisplayClass18_1.hook__TryGetTarpPredictedSnapPointFromSupport_b__0Prefix _TryGetTarpPredictedSnapPointFromSupport_b__0Prefix
 				{
 					add { HookManager.AddPrefix(Target(typeof(PlacePresetTarpModule.__c__DisplayClass18_1), "_TryGetTarpPredictedSnapPointFromSupport_b__0"), value); }
 					remove { HookManager.Remove(Target(typeof(PlacePresetTarpModule.__c__DisplayClass18_1), "_TryGetTarpPredictedSnapPointFromSupport_b__0"), value); }

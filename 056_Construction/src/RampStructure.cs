@@ -907,7 +907,7 @@ public class RampStructure : FloorStructure
         /// <summary>
         /// Events to add prefix and postfix methods to the methods of <see cref="RampStructure.Utils"/>.
         /// </summary>
-        public static class ev
+        public static class UtilsHooks
         {
             /// <summary>Exposes a <see cref="delegate"/> for use with events.&lt;br&gt;The <see cref="events.Postfix"/> method is preferred over this, but this is provided if you need to use it.</summary>
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -917,7 +917,7 @@ public class RampStructure : FloorStructure
             /// <para><c>public static void CalcRampOnSupportAxis(IRampSupport support);</c>
             /// <para>Your method is called after the original method is executed in game.</para></para>
             /// </summary>
-            public static event RampStructure.Hooks.ev.hook_CalcRampOnSupportAxis CalcRampOnSupportAxis {
+            public static event RampStructure.Hooks.UtilsHooks.hook_CalcRampOnSupportAxis CalcRampOnSupportAxis {
                 // These hooks target the nested Utils type, not RampStructure.
                 add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RampStructure.Utils), "CalcRampOnSupportAxis"), value); }
                 // Removal needs the same delegate instance that was added.
@@ -932,7 +932,7 @@ public class RampStructure : FloorStructure
             /// <para>Your method is called before the original method is executed in game.
             /// <para>If any added Prefix method returns false, the original method is not called, and only the added Postfix methods are called.</para></para></para>
             /// </summary>
-            public static event RampStructure.Hooks.ev.hook_CalcRampOnSupportAxisPrefix CalcRampOnSupportAxisPrefix {
+            public static event RampStructure.Hooks.UtilsHooks.hook_CalcRampOnSupportAxisPrefix CalcRampOnSupportAxisPrefix {
                 // Prefix on the static helper. There is no self parameter because the method is
                 // static.
                 add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RampStructure.Utils), "CalcRampOnSupportAxis"), value); }
@@ -946,7 +946,7 @@ public class RampStructure : FloorStructure
             /// <para><c>public static void CalcRampPosFromSupports(IRampSupport support1, IRampSupport support2, StructureElement floorElementPrefab);</c>
             /// <para>Your method is called after the original method is executed in game.</para></para>
             /// </summary>
-            public static event RampStructure.Hooks.ev.hook_CalcRampPosFromSupports CalcRampPosFromSupports {
+            public static event RampStructure.Hooks.UtilsHooks.hook_CalcRampPosFromSupports CalcRampPosFromSupports {
                 // Postfix on the two-support position helper.
                 add { RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(RampStructure.Utils), "CalcRampPosFromSupports"), value); }
                 remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RampStructure.Utils), "CalcRampPosFromSupports"), value); }
@@ -960,7 +960,7 @@ public class RampStructure : FloorStructure
             /// <para>Your method is called before the original method is executed in game.
             /// <para>If any added Prefix method returns false, the original method is not called, and only the added Postfix methods are called.</para></para></para>
             /// </summary>
-            public static event RampStructure.Hooks.ev.hook_CalcRampPosFromSupportsPrefix CalcRampPosFromSupportsPrefix {
+            public static event RampStructure.Hooks.UtilsHooks.hook_CalcRampPosFromSupportsPrefix CalcRampPosFromSupportsPrefix {
                 // A false return skips the native position calculation.
                 add { RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(RampStructure.Utils), "CalcRampPosFromSupports"), value); }
                 remove { RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(RampStructure.Utils), "CalcRampPosFromSupports"), value); }

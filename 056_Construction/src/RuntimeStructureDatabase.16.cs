@@ -333,7 +333,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
         /// This class hooks the StructureGenerator delegate type itself, so Invoke, BeginInvoke and
         /// EndInvoke are the delegate's invoke methods, not database methods.
         /// </summary>
-        public static class aa
+        public static class StructureGeneratorHooks
         {
             public static event hook_Invoke Invoke
             {
@@ -440,7 +440,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
         /// MethodInfo only takes effect if the runtime dispatches through that method, so calls
         /// that go straight to an implementing class may not reach these handlers.
         /// </summary>
-        public static class ab
+        public static class IVersionControllerHooks
         {
             public static event hook_Init Init
             {
@@ -507,11 +507,11 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
                     RuntimeStructureDatabase.IVersionController self);
         }
 
-        public static partial class ac
+        public static partial class VersionControllerAutoHooks
         {
             /// <summary>
             /// Hooks VersionControllerAuto.Init directly, which covers the concrete class whether
-            /// or not the interface hooks in ab reach it.
+            /// or not the interface hooks in IVersionControllerHooks reach it.
             /// </summary>
             public static event hook_Init Init
             {

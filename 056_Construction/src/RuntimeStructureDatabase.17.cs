@@ -9,7 +9,7 @@ namespace Construction
     {
         public static partial class Hooks
         {
-            public static partial class ac
+            public static partial class VersionControllerAutoHooks
             {
                 /// <summary>
                 /// EditorBrowsable Never hides these delegate types from IntelliSense. Mod code is
@@ -65,7 +65,7 @@ namespace Construction
             /// hooked method has a void delegate for after the call and a bool delegate for before
             /// it.
             /// </summary>
-            public static class ad
+            public static class VersionControllerManualHooks
             {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_Set(VersionControllerManual self, int version);
@@ -129,7 +129,7 @@ namespace Construction
             /// These events cover CustomCallbackAction, and each of its methods can be hooked both
             /// before and after the call.
             /// </summary>
-            public static class ae
+            public static class CustomCallbackActionHooks
             {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_Dispose(CustomCallbackAction self);
@@ -238,7 +238,7 @@ namespace Construction
             /// These events cover RegisterStructureAction with the same before-and-after pairs as
             /// CustomCallbackAction.
             /// </summary>
-            public static class af
+            public static class RegisterStructureActionHooks
             {
                 [EditorBrowsableAttribute(EditorBrowsableState.Never)]
                 public delegate void hook_Dispose(RegisterStructureAction self);
@@ -313,7 +313,7 @@ namespace Construction
                     remove { HookManager.Remove(AccessTools.Method(typeof(RegisterStructureAction), nameof(RegisterStructureAction.GetVersionLog)), value); }
                 }
             }
-            public static partial class ag
+            public static partial class RegisterSwapIdActionHooks
             {
                 public static event hook_ShouldFlushFor ShouldFlushFor
                 {

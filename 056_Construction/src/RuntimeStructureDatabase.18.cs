@@ -8,7 +8,7 @@ namespace Construction
     {
         public static partial class Hooks
         {
-            public static partial class ag
+            public static partial class RegisterSwapIdActionHooks
             {
                 /// <summary>
                 /// Postfix hook on RegisterSwapIdAction.GetVersionLog. The target is found by its
@@ -62,7 +62,7 @@ namespace Construction
             /// groups, this one also nests a Hooks class that targets the helper type
             /// __c__DisplayClass4_0 inside that action.
             /// </summary>
-            public static class ah
+            public static class CascadeRepositionSupportedStructuresActionHooks
             {
                 public static class Hooks
                 {
@@ -93,7 +93,7 @@ namespace Construction
                     public delegate bool hook__ShouldFlushFor_b__0Prefix(RuntimeStructureDatabase.CascadeRepositionSupportedStructuresAction.__c__DisplayClass4_0 self, Structure s);
                 }
                 /// <summary>
-                /// The rest of this class mirrors ag method for method: GetVersionLog, Dispose,
+                /// The rest of this class mirrors RegisterSwapIdActionHooks method for method: GetVersionLog, Dispose,
                 /// Execute and ShouldFlushFor, each with a postfix and a prefix event. Only the
                 /// target type differs.
                 /// </summary>
@@ -183,7 +183,7 @@ namespace Construction
             /// Hooks for EditedStructureTransformAction, with the same eight events and eight
             /// delegates as the other action groups, in the same order.
             /// </summary>
-            public static class ai
+            public static class EditedStructureTransformActionHooks
             {
                 /// <summary>
                 /// All accessors in this class resolve EditedStructureTransformAction members by
@@ -260,9 +260,9 @@ namespace Construction
                 public delegate bool hook_ShouldFlushForPrefix(RuntimeStructureDatabase.EditedStructureTransformAction self, Structure structure);
             }
             /// <summary>
-            /// Hooks for EditedStructureElementsAction, matching ai member for member.
+            /// Hooks for EditedStructureElementsAction, matching EditedStructureTransformActionHooks member for member.
             /// </summary>
-            public static class aj
+            public static class EditedStructureElementsActionHooks
             {
                 public static event hook_GetVersionLog GetVersionLog
                 {

@@ -22,7 +22,7 @@ namespace Construction
         public static partial class Hooks
         {
             // InsertedStructureElementAction
-            public static class ak {
+            public static class InsertedStructureElementActionHooks {
                 /// <summary>
                 /// Each event's add registers the handler with HookManager against the method found
                 /// by name through AccessTools.Method. Remove passes the same method and the
@@ -86,7 +86,7 @@ namespace Construction
                 public delegate bool hook_ShouldFlushForPrefix(InsertedStructureElementAction self, Structure structure);
             }
             // DestroyStructureAction
-            public static class am {
+            public static class DestroyStructureActionHooks {
                 /// <summary>
                 /// Dispose is hooked after the destroy action releases itself. Handlers should not
                 /// expect the action's state to be usable.
@@ -130,7 +130,7 @@ namespace Construction
                 public delegate bool hook_ShouldFlushForPrefix(DestroyStructureAction self, Structure structure);
             }
             // EditedStructureLinksAction
-            public static class al {
+            public static class EditedStructureLinksActionHooks {
                 public static event hook_Dispose Dispose { add => RedLoader.Utils.HookManager.AddPostfix(HarmonyLib.AccessTools.Method(typeof(EditedStructureLinksAction), "Dispose"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditedStructureLinksAction), "Dispose"), value); }
                 public static event hook_DisposePrefix DisposePrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(EditedStructureLinksAction), "Dispose"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(EditedStructureLinksAction), "Dispose"), value); }
                 /// <summary>
@@ -166,7 +166,7 @@ namespace Construction
                 public delegate bool hook_ShouldFlushForPrefix(EditedStructureLinksAction self, Structure structure);
             }
             // IPendingAction
-            public static partial class an {
+            public static partial class IPendingActionHooks {
                 /// <summary>
                 /// Looked up on the interface type by name. A handler here depends on how Harmony
                 /// binds an interface member, not on any one action class.

@@ -15,7 +15,7 @@ namespace Construction {
 
         public static partial class Hooks {
 
-            public static partial class an {
+            public static partial class IPendingActionHooks {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate bool hook_GetVersionLogPrefix(RuntimeStructureDatabase.IPendingAction self);
                 [EditorBrowsable(EditorBrowsableState.Never)]
@@ -29,7 +29,7 @@ namespace Construction {
             /// the lambdas used by ExportToSaveData; each Target call resolves the method by name
             /// at the moment of subscribing or unsubscribing.
             /// </summary>
-            public static class ao {
+            public static class Lambdas {
                 /// <summary>
                 /// AccessTools.Method returns null when no method of that name exists on the type,
                 /// so a renamed lambda surfaces as a null target in HookManager rather than as an
@@ -115,7 +115,7 @@ namespace Construction {
             /// Hooks on the closure class __c__DisplayClass60_0, which carries captured state for
             /// one of the database's routines; self is the closure instance, not the database.
             /// </summary>
-            public static class ap {
+            public static class DisplayClass60_0 {
                 private static MethodBase Target(string methodName) {
                     return AccessTools.Method(typeof(RuntimeStructureDatabase.__c__DisplayClass60_0), methodName);
                 }

@@ -102,7 +102,7 @@ namespace Construction
             /// Hooks on the routine's state-machine methods; these patch the managed wrapper
             /// methods of _ToggleShutterRoutine_d__12 by their managed names.
             /// </summary>
-            public static class en
+            public static class ToggleShutterRoutineIterator
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_System_IDisposable_Dispose( ShutterControl._ToggleShutterRoutine_d__12 self);

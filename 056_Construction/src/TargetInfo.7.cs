@@ -286,7 +286,7 @@ public partial class TargetInfo : Il2CppSystem.Object
             remove => HookManager.Remove(AccessTools.Method(typeof(TargetInfo), "GetSupport", new System.Type[] { typeof(Directions) }), value);
         }
 
-        public static partial class au
+        public static partial class StructuresHooks
         {
             /// <summary>
             /// Structures hooks look up "Set" on the nested type TargetInfo.Structures, not on

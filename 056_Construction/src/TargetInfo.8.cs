@@ -10,7 +10,7 @@ public partial class TargetInfo : global::Il2CppSystem.Object
 {
     public static partial class Hooks
     {
-        public static partial class au
+        public static partial class StructuresHooks
         {
             /// <summary>
             /// The delegate is hidden from editor completion, so mods see the event rather than the

@@ -316,7 +316,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour
 			remove { HookManager.Remove(AccessTools.Method(typeof(PlayerBuildingModeAction), "Method_Private_Void_PDM_0"), value); }
 		}
 
-		public static partial class gh
+		public static partial class DisplayClass78_0
 		{
 			/// <summary>
 			/// Handler runs after the method that returns an IEnumerator. It fires when that method

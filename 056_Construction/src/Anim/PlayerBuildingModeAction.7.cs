@@ -136,7 +136,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour {
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_MakeRightHeldRendererFinishPerfect_TargetInfo_float_floatPrefix(PlayerBuildingModeAction self, TargetInfo targetInfo, float ikDelay, float ikSmoothDuration);
 
-        public static partial class gh {
+        public static partial class DisplayClass78_0 {
             /// <summary>
             /// These hooks target the enumerator nested in __c__DisplayClass78_0, not the display
             /// class's own methods. The delegates' first parameter is therefore that enumerator
@@ -283,7 +283,7 @@ public partial class PlayerBuildingModeAction : MonoBehaviour {
         /// Events in this class patch the _StashLeftHandItem_d__88 coroutine enumerator. Their self
         /// parameter is that enumerator, not PlayerBuildingModeAction.
         /// </summary>
-        public static class gi {
+        public static class StashLeftHandItemIterator {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(_StashLeftHandItem_d__88 self);
             /// <summary>

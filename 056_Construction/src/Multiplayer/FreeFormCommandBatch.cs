@@ -570,7 +570,7 @@ public class FreeFormCommandBatch : SingletonBehaviour<FreeFormCommandBatch>
 		/// <summary>
 		/// Hooks on the nested batch info type rather than on the singleton.
 		/// </summary>
-		public static class ga
+		public static class CommandBatchInfoHooks
 		{
 			public static event hook_GetInstance GetInstance
 			{

@@ -495,7 +495,7 @@ namespace Construction.Traps
             /// Hooks for the OnTriggerEnter coroutine state machine. Patching MoveNext sees each
             /// step of the coroutine rather than only the call that creates it.
             /// </summary>
-            public static class gf
+            public static class OnTriggerEnterIterator
             {
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_MoveNext(TrapTrigger._OnTriggerEnter_d__3 self);
@@ -515,7 +515,7 @@ namespace Construction.Traps
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_System_IDisposable_DisposePrefix(TrapTrigger._OnTriggerEnter_d__3 self);
 
-                public static event Hooks.gf.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+                public static event Hooks.OnTriggerEnterIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
                     add
                     {
@@ -528,7 +528,7 @@ namespace Construction.Traps
                     }
                 }
 
-                public static event Hooks.gf.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+                public static event Hooks.OnTriggerEnterIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
                 {
                     add
                     {
@@ -545,7 +545,7 @@ namespace Construction.Traps
                 /// With a postfix on MoveNext, __1__state and __2__current can be inspected after
                 /// every step.
                 /// </summary>
-                public static event Hooks.gf.hook_MoveNext MoveNext
+                public static event Hooks.OnTriggerEnterIterator.hook_MoveNext MoveNext
                 {
                     add
                     {
@@ -562,7 +562,7 @@ namespace Construction.Traps
                 /// Returning false from this prefix skips the step, which can leave the coroutine
                 /// stalled.
                 /// </summary>
-                public static event Hooks.gf.hook_MoveNextPrefix MoveNextPrefix
+                public static event Hooks.OnTriggerEnterIterator.hook_MoveNextPrefix MoveNextPrefix
                 {
                     add
                     {
@@ -575,7 +575,7 @@ namespace Construction.Traps
                     }
                 }
 
-                public static event Hooks.gf.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+                public static event Hooks.OnTriggerEnterIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
                 {
                     add
                     {
@@ -588,7 +588,7 @@ namespace Construction.Traps
                     }
                 }
 
-                public static event Hooks.gf.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+                public static event Hooks.OnTriggerEnterIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
                 {
                     add
                     {

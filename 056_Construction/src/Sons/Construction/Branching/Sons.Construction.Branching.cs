@@ -178,10 +178,10 @@ namespace Sons.Construction.Branching
             }
 
             /// <summary>
-            /// f holds hooks for the closure tied to the item-instance lookup, and h holds hooks
+            /// DisplayClass2_0 holds hooks for the closure tied to the item-instance lookup, and DisplayClass3_0 holds hooks
             /// for the closure tied to the prefab lookup.
             /// </summary>
-            public static class f
+            public static class DisplayClass2_0
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook__TryGet_b__0(BranchingElementDatabase.__c__DisplayClass2_0 self, BranchingElementDataAsset i);
@@ -214,7 +214,7 @@ namespace Sons.Construction.Branching
                 }
             }
 
-            public static class h
+            public static class DisplayClass3_0
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook__TryGet_b__0(BranchingElementDatabase.__c__DisplayClass3_0 self, BranchingElementDataAsset i);
