@@ -21,7 +21,7 @@ public partial class PowerGrid : Il2CppSystem.Object
         /// recalculation. Each one is resolved by its exact method name on __c, so the string must
         /// match that name.
         /// </summary>
-        public static class b
+        public static class Lambdas
         {
             /// <summary>
             /// Hiding the delegate types from IntelliSense keeps them out of completion lists while
@@ -94,7 +94,7 @@ public partial class PowerGrid : Il2CppSystem.Object
         /// These events target the compiler-built state machine behind the power up/down sound
         /// routine, not the routine's outer call.
         /// </summary>
-        public static class c
+        public static class PlayPowerUpOrDownAudioEventIterator
         {
             /// <summary>
             /// MoveNext runs once per resumption of the coroutine, so a handler here fires on every
