@@ -293,7 +293,7 @@ public class EventRegistry : Object
 		/// Hooks for the three __c methods. Each hook receives the __c instance and the
 		/// subscription entry typed as object.
 		/// </summary>
-		public static class b
+		public static class Lambdas
 		{
 			public static event hook__Clear_b__14_0 _Clear_b__14_0
 			{
@@ -396,7 +396,7 @@ public class EventRegistry : Object
 		/// Hooks for SubscriberCallback's methods. Inside this class, hook_Invoke means the nested
 		/// delegate with a self parameter, not Hooks.hook_Invoke.
 		/// </summary>
-		public static class a
+		public static class SubscriberCallbackHooks
 		{
 			public static event hook_Invoke Invoke
 			{
@@ -539,7 +539,7 @@ public class EventRegistry : Object
 
 		/// <summary>
 		/// Targets the static EventRegistry.Invoke, not SubscriberCallback.Invoke, which is hooked
-		/// through Hooks.a.
+		/// through Hooks.SubscriberCallbackHooks.
 		/// </summary>
 		public static event hook_Invoke Invoke
 		{
