@@ -24,17 +24,17 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 	public static class Hooks
 	{
 		/// <summary>
-		/// Hooks for BoxIl2CppObject. Class c targets ValueTypeNPrivateSealed0 and class d targets
+		/// Hooks for BoxIl2CppObject. Class ValueTypeNPrivateSealed0Hooks targets ValueTypeNPrivateSealed0 and class ValueTypeNPrivateSealed1Hooks targets
 		/// ValueTypeNPrivateSealed1. As with the other prefixes, returning false skips the original
 		/// method.
 		/// </summary>
-		public static class c
+		public static class ValueTypeNPrivateSealed0Hooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Advanced)]
 			public delegate bool hook_BoxIl2CppObjectPrefix(ref _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 self);
 			[EditorBrowsable(EditorBrowsableState.Advanced)]
 			public delegate void hook_BoxIl2CppObject(ref _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 self);
-			public static event _PrivateImplementationDetails_.Hooks.c.hook_BoxIl2CppObject BoxIl2CppObject
+			public static event _PrivateImplementationDetails_.Hooks.ValueTypeNPrivateSealed0Hooks.hook_BoxIl2CppObject BoxIl2CppObject
 			{
 				add { 
 					HookManager.AddPostfix(AccessTools.Method(typeof(ValueTypeNPrivateSealed0), "BoxIl2CppObject"), value);
@@ -43,7 +43,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 					HookManager.Remove(AccessTools.Method(typeof(ValueTypeNPrivateSealed0), "BoxIl2CppObject"), value);
 				}
 			}
-			public static event _PrivateImplementationDetails_.Hooks.c.hook_BoxIl2CppObjectPrefix BoxIl2CppObjectPrefix
+			public static event _PrivateImplementationDetails_.Hooks.ValueTypeNPrivateSealed0Hooks.hook_BoxIl2CppObjectPrefix BoxIl2CppObjectPrefix
 			{
 				add { 
 					HookManager.AddPrefix(AccessTools.Method(typeof(ValueTypeNPrivateSealed0), "BoxIl2CppObject"), value);
@@ -53,13 +53,13 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 				}
 			}
 		}
-		public static class d
+		public static class ValueTypeNPrivateSealed1Hooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Advanced)]
 			public delegate bool hook_BoxIl2CppObjectPrefix(ref _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 self);
 			[EditorBrowsable(EditorBrowsableState.Advanced)]
 			public delegate void hook_BoxIl2CppObject(ref _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 self);
-			public static event _PrivateImplementationDetails_.Hooks.d.hook_BoxIl2CppObject BoxIl2CppObject
+			public static event _PrivateImplementationDetails_.Hooks.ValueTypeNPrivateSealed1Hooks.hook_BoxIl2CppObject BoxIl2CppObject
 			{
 				add { 
 					HookManager.AddPostfix(AccessTools.Method(typeof(ValueTypeNPrivateSealed1), "BoxIl2CppObject"), value);
@@ -68,7 +68,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 					HookManager.Remove(AccessTools.Method(typeof(ValueTypeNPrivateSealed1), "BoxIl2CppObject"), value);
 				}
 			}
-			public static event _PrivateImplementationDetails_.Hooks.d.hook_BoxIl2CppObjectPrefix BoxIl2CppObjectPrefix
+			public static event _PrivateImplementationDetails_.Hooks.ValueTypeNPrivateSealed1Hooks.hook_BoxIl2CppObjectPrefix BoxIl2CppObjectPrefix
 			{
 				add { 
 					HookManager.AddPrefix(AccessTools.Method(typeof(ValueTypeNPrivateSealed1), "BoxIl2CppObject"), value);

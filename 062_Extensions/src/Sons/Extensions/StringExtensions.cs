@@ -64,13 +64,13 @@ namespace Sons.Extensions
 			/// Hooks on the display class's _Matches_b__0 method. The self parameter is the
 			/// instance that holds the captured search and comparisonType fields.
 			/// </summary>
-			public static class b
+			public static class DisplayClass0_0
 			{
 				[EditorBrowsable(EditorBrowsableState.Advanced)]
 				public delegate bool hook__Matches_b__0Prefix(StringExtensions.__c__DisplayClass0_0 self, string eachLabel);
 				[EditorBrowsable(EditorBrowsableState.Advanced)]
 				public delegate void hook__Matches_b__0(StringExtensions.__c__DisplayClass0_0 self, string eachLabel);
-				public static event StringExtensions.Hooks.b.hook__Matches_b__0 _Matches_b__0
+				public static event StringExtensions.Hooks.DisplayClass0_0.hook__Matches_b__0 _Matches_b__0
 				{
 					add {
 						HookManager.AddPostfix(AccessTools.Method(typeof(__c__DisplayClass0_0), "_Matches_b__0"), value);
@@ -79,7 +79,7 @@ namespace Sons.Extensions
 						HookManager.Remove(AccessTools.Method(typeof(__c__DisplayClass0_0), "_Matches_b__0"), value);
 					}
 				}
-				public static event StringExtensions.Hooks.b.hook__Matches_b__0Prefix _Matches_b__0Prefix
+				public static event StringExtensions.Hooks.DisplayClass0_0.hook__Matches_b__0Prefix _Matches_b__0Prefix
 				{
 					add {
 						HookManager.AddPrefix(AccessTools.Method(typeof(__c__DisplayClass0_0), "_Matches_b__0"), value);
