@@ -26,7 +26,7 @@ public partial class LinearEmitter : UnityEngine.MonoBehaviour
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_AddSegmentToGridPrefix(global::LinearEmitter self, System.Int32 segmentIndex);
 
-        public static partial class j
+        public static partial class SegmentHooks
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_BoxIl2CppObject(ref global::LinearEmitter.Segment self);
@@ -59,7 +59,7 @@ public partial class LinearEmitter : UnityEngine.MonoBehaviour
         /// Unlike the class above, this one offers both the postfix and prefix events for
         /// Source.BoxIl2CppObject.
         /// </summary>
-        public static class k
+        public static class SourceHooks
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_BoxIl2CppObject(ref global::LinearEmitter.Source self);
@@ -102,7 +102,7 @@ public partial class LinearEmitter : UnityEngine.MonoBehaviour
         /// Offers both postfix and prefix events for GridPosition.BoxIl2CppObject, in the same
         /// shape as the Source class above.
         /// </summary>
-        public static class l
+        public static class GridPositionHooks
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_BoxIl2CppObject(ref global::LinearEmitter.GridPosition self);
@@ -145,7 +145,7 @@ public partial class LinearEmitter : UnityEngine.MonoBehaviour
         /// These events target _DrawDebug_b__0 on __c__DisplayClass40_0, the nested type that holds
         /// that method. self is that nested instance, not the LinearEmitter.
         /// </summary>
-        public static class m
+        public static class DisplayClass40_0
         {
             /// <summary>
             /// The method takes one Source per call, so the hook fires once for each source it is

@@ -810,7 +810,7 @@ public partial class LinearEmitter : MonoBehaviour
             }
         }
         
-        public static partial class j
+        public static partial class SegmentHooks
         {
             /// <summary>
             /// Represents the postfix handler for the <c>BoxIl2CppObject</c> method.<br/><br/>
@@ -820,7 +820,7 @@ public partial class LinearEmitter : MonoBehaviour
             {
                 // Unlike every other event in Hooks, this one targets the nested type
                 // LinearEmitter.Segment, not LinearEmitter. It therefore sits in its own nested
-                // class j.
+                // class SegmentHooks.
                 add
                 {
                     // The lookup type is typeof(LinearEmitter.Segment). Writing

@@ -272,7 +272,7 @@ namespace FMOD
             /// SonsStudioListener. That is why every lookup in this class uses
             /// typeof(ILinearEmitter).
             /// </summary>
-            public static class n
+            public static class ILinearEmitterHooks
             {
                 /// <summary>
                 /// The parameters after self mirror DrawDebug's own signature: centre, radius and
@@ -340,7 +340,7 @@ namespace FMOD
             /// This class has the same layout as the ILinearEmitter hooks, but targets
             /// IAreaEmitter. Handlers for one emitter kind never fire for the other.
             /// </summary>
-            public static class o
+            public static class IAreaEmitterHooks
             {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate bool hook_DrawDebugPrefix(global::FMOD.SonsStudioListener.IAreaEmitter self,
@@ -409,7 +409,7 @@ namespace FMOD
             /// These hooks target ParameterInfo.CompareTo, which takes another ParameterInfo as its
             /// only argument.
             /// </summary>
-            public static class p
+            public static class ParameterInfoHooks
             {
                 /// <summary>
                 /// A prefix returning false skips the original comparison. Any ordering that relies
@@ -449,7 +449,7 @@ namespace FMOD
             /// _UpdateEventInfoList_b__49_0. That name must match the method on __c exactly, or
             /// AccessTools finds nothing.
             /// </summary>
-            public static class q
+            public static class Lambdas
             {
                 /// <summary>
                 /// The method compares two EventInfo values, a and b, and the hook receives the __c
