@@ -319,7 +319,7 @@ public abstract class Geometry : Il2CppSystem.Object
         /// Hooks for the comparison method that lives in the nested __c class rather than on
         /// Geometry itself.
         /// </summary>
-        public static class a
+        public static class Lambdas
         {
             /// <summary>
             /// This event is triggered by the actual function Geometry.&lt;&gt;c._RaycastMesh_b__4_0(UnityEngine.RaycastHit,UnityEngine.RaycastHit)
