@@ -781,7 +781,7 @@ public class FreeCameraController : MonoBehaviour
         /// Hook events for the nested camera pose type. They patch methods on the pose class, not
         /// on the controller.
         /// </summary>
-        public static class e
+        public static class CameraStateHooks
         {
             /// <summary>
             /// The handler gets the pose instance plus the transform argument, which may be null.

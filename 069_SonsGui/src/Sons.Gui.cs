@@ -420,7 +420,7 @@ public class LoadMenu : SaveLoadMenuBase
 		/// Hooks for Method_Internal_Void_PDM_0 on __c__DisplayClass5_0, using the same add/remove
 		/// pattern as above.
 		/// </summary>
-		public static class o
+		public static class DisplayClass5_0
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(EditorBrowsableState.Never)]
 			public delegate void hook_Method_Internal_Void_PDM_0(__c__DisplayClass5_0 self);

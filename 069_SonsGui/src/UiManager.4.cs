@@ -486,7 +486,7 @@ public partial class UiManager : MonoBehaviour
             remove => HookManager.Remove(AccessTools.Method(typeof(UiManager), "RefreshHudScale"), value);
         }
 
-        public static class u
+        public static class Lambdas
         {
             #region _SortElements_b__46_0
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
