@@ -37,7 +37,7 @@ namespace Sons.Gui.Multiplayer
 			}
 
 			/// <summary>
-			/// Postfix on ApplyLobbySearch. Several members of nested class f hook steps whose
+			/// Postfix on ApplyLobbySearch. Several members of nested class DisplayClass51_0 hook steps whose
 			/// names also contain ApplyLobbySearch. Subscribing here does not attach anything to
 			/// those.
 			/// </summary>
@@ -65,11 +65,11 @@ namespace Sons.Gui.Multiplayer
 			/// These events target CoopLobbyBrowser.LobbyComparer, not CoopLobbyBrowser itself.
 			/// That is why they sit in their own nested class.
 			/// </summary>
-			public static class c
+			public static class LobbyComparerHooks
 			{
 				/// <summary>
 				/// This event is declared with new-less hiding of object.Equals on the static
-				/// class. Callers must write Hooks.c.Equals += handler; an Equals call made without
+				/// class. Callers must write Hooks.LobbyComparerHooks.Equals += handler; an Equals call made without
 				/// the class prefix resolves to the object method.
 				/// </summary>
 				public static event hook_Equals Equals
@@ -95,7 +95,7 @@ namespace Sons.Gui.Multiplayer
 
 				/// <summary>
 				/// This event shares its name with object.GetHashCode, just as Equals does above.
-				/// It has to be reached through Hooks.c.
+				/// It has to be reached through Hooks.LobbyComparerHooks.
 				/// </summary>
 				public static event hook_GetHashCode GetHashCode
 				{
@@ -130,7 +130,7 @@ namespace Sons.Gui.Multiplayer
 			/// Every event in this class targets methods of CoopLobbyBrowser.__c. The names are
 			/// matched verbatim, including the leading underscore and the numeric suffixes.
 			/// </summary>
-			public static class d
+			public static class Lambdas
 			{
 				public static event hook__RequestFriendsLobbiesAsync_b__44_0 _RequestFriendsLobbiesAsync_b__44_0
 				{
@@ -209,7 +209,7 @@ namespace Sons.Gui.Multiplayer
 
 				/// <summary>
 				/// The suffix _51_4 lives on __c, while the _ApplyLobbySearch_b__0 through _3 hooks
-				/// live on __c__DisplayClass51_0 in class f. Attaching to the wrong class makes the
+				/// live on __c__DisplayClass51_0 in class DisplayClass51_0. Attaching to the wrong class makes the
 				/// name lookup fail.
 				/// </summary>
 				public static event hook__ApplyLobbySearch_b__51_4 _ApplyLobbySearch_b__51_4
@@ -259,7 +259,7 @@ namespace Sons.Gui.Multiplayer
 			/// These events target CoopLobbyBrowser.__c__DisplayClass30_0. The self argument is
 			/// that object, not the CoopLobbyBrowser instance.
 			/// </summary>
-			public static class e
+			public static class DisplayClass30_0
 			{
 				/// <summary>
 				/// _JoinLobby_b__0 takes no arguments besides self, so its handlers receive only
@@ -318,7 +318,7 @@ namespace Sons.Gui.Multiplayer
 			/// These events target CoopLobbyBrowser.__c__DisplayClass51_0. Four names,
 			/// _ApplyLobbySearch_b__0 through _3, each hooked separately.
 			/// </summary>
-			public static class f
+			public static class DisplayClass51_0
 			{
 				public static event hook__ApplyLobbySearch_b__0 _ApplyLobbySearch_b__0
 				{

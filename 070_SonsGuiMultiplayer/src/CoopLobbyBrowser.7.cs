@@ -13,7 +13,7 @@ public partial class CoopLobbyBrowser : MonoBehaviour
 		/// Each nested class groups the hooks for one compiler-generated type of CoopLobbyBrowser,
 		/// so its events patch that type's methods rather than the browser itself.
 		/// </summary>
-		public static class g
+		public static class DisplayClass51_1
 		{
 			/// <summary>
 			/// The delegate types are hidden from IntelliSense because mods use them only through
@@ -59,7 +59,7 @@ public partial class CoopLobbyBrowser : MonoBehaviour
 		/// These hooks patch the async state machine behind RefreshLobbiesListAsync, so MoveNext
 		/// fires on every resume of the refresh, not once per call.
 		/// </summary>
-		public static class h
+		public static class RefreshLobbiesListAsyncIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_RefreshLobbiesListAsync_d__40 self);
@@ -123,7 +123,7 @@ public partial class CoopLobbyBrowser : MonoBehaviour
 		/// Same shape as the RefreshLobbiesListAsync hooks, applied to the state machine behind
 		/// RequestFriendsLobbiesAsync.
 		/// </summary>
-		public static class i
+		public static class RequestFriendsLobbiesAsyncIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_RequestFriendsLobbiesAsync_d__44 self);
@@ -181,7 +181,7 @@ public partial class CoopLobbyBrowser : MonoBehaviour
 		/// <summary>
 		/// Same shape again, for the state machine behind SetLobbyNameFilterAsync.
 		/// </summary>
-		public static class j
+		public static class SetLobbyNameFilterAsyncIterator
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_SetLobbyNameFilterAsync_d__35 self);
@@ -324,7 +324,7 @@ public partial class CoopLobbyBrowser : MonoBehaviour
 		public delegate bool hook_PassesAllFiltersPrefix(CoopLobbyBrowser self, object serverInfo);
 		/// <summary>
 		/// These delegates take the arguments of the outer async method; stepping into its body is
-		/// hooked through the state machine events in h.
+		/// hooked through the state machine events in RefreshLobbiesListAsyncIterator.
 		/// </summary>
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public delegate void hook_RefreshLobbiesListAsync(CoopLobbyBrowser self, object refreshType);
