@@ -15,7 +15,7 @@ namespace Sons.Input
             /// method) and a prefix event (runs before it), registered through HookManager and
             /// looked up by method name with AccessTools.
             /// </summary>
-            public static class aa
+            public static class FreeCameraActionsHooks
             {
                 /// <summary>
                 /// Prefix delegates return bool, unlike the postfix ones, which return void, so a
@@ -133,7 +133,7 @@ namespace Sons.Input
                     remove => HookManager.Remove(AccessTools.Method(typeof(SonsInputMapping.FreeCameraActions), "SetCallbacks"), value);
                 }
             }
-            public static partial class ab
+            public static partial class IDefaultActionsHooks
             {
                 /// <summary>
                 /// Hook events for the IDefaultActions interface; the hook_ delegate types used

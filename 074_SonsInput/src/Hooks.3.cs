@@ -9,7 +9,7 @@ public partial class SonsInputMapping
 {
 	public static partial class Hooks
 	{
-		public static partial class al
+		public static partial class IStructureCraftingActionsHooks
 		{
 			/// <summary>
 			/// Each delegate takes the acting instance as self plus the input context as object.

@@ -8,7 +8,7 @@ namespace Sons.Input
     {
         public static partial class Hooks
         {
-            public static partial class d
+            public static partial class ActionsHooks
             {
                 /// <summary>
                 /// EditorBrowsable Never hides these delegate types from IntelliSense. They stay
@@ -31,7 +31,7 @@ namespace Sons.Input
                 public delegate bool hook_RegisterPrefix(Action action);
             }
 
-            public static partial class e
+            public static partial class SoftwareCursorHooks
             {
                 /// <summary>
                 /// Each accessor here forwards to HookManager instead of storing a delegate, so
@@ -251,7 +251,7 @@ namespace Sons.Input
                 /// This class has the same layout as the one above, but it targets
                 /// OnSetCursorEnabled, whose argument is a bool named enabled.
                 /// </summary>
-                public static class f
+                public static class OnSetCursorEnabledHooks
                 {
                     public static event hook_Invoke Invoke
                     {
@@ -314,7 +314,7 @@ namespace Sons.Input
                 /// argument is a UnityEngine.Vector3, so handlers receive a copy of the position
                 /// value.
                 /// </summary>
-                public static class g
+                public static class OnSetCursorScreenPositionHooks
                 {
                     public static event hook_Invoke Invoke
                     {

@@ -18,7 +18,7 @@ namespace Sons.Input
 	{
 		public static partial class Hooks
 		{
-			public static partial class ac
+			public static partial class IItemHotkeyActionsHooks
 			{
 				/// <summary>
 				/// Hidden from editor completion by EditorBrowsable Never, as is every hook
@@ -305,11 +305,11 @@ namespace Sons.Input
 				}
 			}
 
-			public static partial class ad
+			public static partial class IMenuActionsHooks
 			{
 				/// <summary>
 				/// This patches IMenuActions.OnNextPage, found by name on the interface type in the
-				/// same way as the hotkey hooks in ac.
+				/// same way as the hotkey hooks in IItemHotkeyActionsHooks.
 				/// </summary>
 				public static event hook_OnNextPage OnNextPage
 				{

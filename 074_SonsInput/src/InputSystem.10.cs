@@ -11,7 +11,7 @@ public partial class InputSystem : MonoBehaviour
 {
 	public static partial class Hooks
 	{
-		public static partial class e
+		public static partial class SoftwareCursorHooks
 		{
 			/// <summary>
 			/// Prefix delegates return bool to match the Harmony prefix form, in which returning
@@ -75,7 +75,7 @@ public partial class InputSystem : MonoBehaviour
 		/// game method, and the Prefix event runs it before. Both events for a method look it up
 		/// the same way.
 		/// </summary>
-		public static class h
+		public static class VRActionHooks
 		{
 			[global::Il2CppSystem.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_BuildPaths(VRAction self);

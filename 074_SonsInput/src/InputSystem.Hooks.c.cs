@@ -14,7 +14,7 @@ public partial class InputSystem
     public static partial class Hooks
     {
         /// <summary>Events for the <see cref="Action"/> class.</summary>
-        public static class c
+        public static class ActionHooks
         {
             #region Event Default Definitions
 

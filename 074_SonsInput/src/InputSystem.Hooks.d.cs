@@ -14,7 +14,7 @@ public partial class InputSystem
     public static partial class Hooks
     {
         /// <summary>Events for the <see cref="Actions"/> class.</summary>
-        public static partial class d
+        public static partial class ActionsHooks
         {
             #region Event Default Definitions
 

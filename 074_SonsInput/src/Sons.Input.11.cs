@@ -24,7 +24,7 @@ namespace Sons.Input;
 public unsafe partial class SonsInputMapping : Il2CppSystem.Object
 {
   public static partial class Hooks {
-    public static partial class ad
+    public static partial class IMenuActionsHooks
     {
       /// <summary>
       /// Postfix handlers receive the interface instance whose callback fired and the input context
@@ -316,7 +316,7 @@ public unsafe partial class SonsInputMapping : Il2CppSystem.Object
           remove => RedLoader.Utils.HookManager.Remove(typeof(SonsInputMapping.IMenuActions).GetMethod(nameof(SonsInputMapping.IMenuActions.OnVertical)), value);
       }
     }
-    public static partial class ae
+    public static partial class IInventoryActionsHooks
     {
       /// <summary>
       /// These hooks target IInventoryActions rather than IMenuActions. A handler subscribed here

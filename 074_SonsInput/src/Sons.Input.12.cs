@@ -9,7 +9,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 		/// a postfix event and a prefix event, and both patch the interface method named after the
 		/// action.
 		/// </summary>
-		public static class aj
+		public static class ITextInputActionsHooks
 		{
 #pragma warning disable CS0067
 			/// <summary>
@@ -69,7 +69,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 		/// These hooks target the developer console actions interface (IConsoleActions). Each
 		/// action has one postfix/prefix pair, and both events of a pair patch the same method.
 		/// </summary>
-		public static class ak
+		public static class IConsoleActionsHooks
 		{
 #pragma warning disable CS0067
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -207,7 +207,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 				remove => global::RedLoader.Utils.HookManager.Remove(global::HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.IConsoleActions), "OnClearLogs"), value);
 			}
 		}
-		public static partial class al
+		public static partial class IStructureCraftingActionsHooks
 		{
 			/// <summary>
 			/// These hooks target the structure-crafting actions interface

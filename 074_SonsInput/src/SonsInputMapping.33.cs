@@ -20,7 +20,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 		/// Hooks on the nested DefaultActions type. Each pair of events attaches the same handler
 		/// either after the target method (the plain name) or before it (the Prefix name).
 		/// </summary>
-		public static class i
+		public static class DefaultActionsHooks
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_Get(DefaultActions self);

@@ -14,7 +14,7 @@ namespace Sons.Input
             /// Enable, Get, SetCallbacks) gets a pair of events. The event named with a "Prefix"
             /// suffix runs before the game method, and the plain-named event runs after it.
             /// </summary>
-            public static class j
+            public static class ItemHotkeyActionsHooks
             {
                 /// <summary>
                 /// A prefix delegate returns bool. Under Harmony prefix rules, returning false
@@ -54,7 +54,7 @@ namespace Sons.Input
                 /// arguments mean no parameter list is given, so the lookup depends only on the
                 /// name "Disable" on this type.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.j.hook_DisablePrefix DisablePrefix
+                public static event SonsInputMapping.Hooks.ItemHotkeyActionsHooks.hook_DisablePrefix DisablePrefix
                 {
                     add
                     {
@@ -76,7 +76,7 @@ namespace Sons.Input
                 /// This is the postfix for Disable. It is registered with AddPostfix, so it runs
                 /// after the game method rather than before it.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.j.hook_Disable Disable
+                public static event SonsInputMapping.Hooks.ItemHotkeyActionsHooks.hook_Disable Disable
                 {
                     add
                     {
@@ -91,7 +91,7 @@ namespace Sons.Input
                 /// Returning false from an Enable prefix leaves the action group in whatever state
                 /// it was in before the call.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.j.hook_EnablePrefix EnablePrefix
+                public static event SonsInputMapping.Hooks.ItemHotkeyActionsHooks.hook_EnablePrefix EnablePrefix
                 {
                     add
                     {
@@ -102,7 +102,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ItemHotkeyActions), "Enable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.j.hook_Enable Enable
+                public static event SonsInputMapping.Hooks.ItemHotkeyActionsHooks.hook_Enable Enable
                 {
                     add
                     {
@@ -113,7 +113,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ItemHotkeyActions), "Enable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.j.hook_GetPrefix GetPrefix
+                public static event SonsInputMapping.Hooks.ItemHotkeyActionsHooks.hook_GetPrefix GetPrefix
                 {
                     add
                     {
@@ -124,7 +124,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ItemHotkeyActions), "Get", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.j.hook_Get Get
+                public static event SonsInputMapping.Hooks.ItemHotkeyActionsHooks.hook_Get Get
                 {
                     add
                     {
@@ -139,7 +139,7 @@ namespace Sons.Input
                 /// The prefix and postfix events for SetCallbacks both receive the same
                 /// IItemHotkeyActions instance that the game passed in.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.j.hook_SetCallbacksPrefix SetCallbacksPrefix
+                public static event SonsInputMapping.Hooks.ItemHotkeyActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
                 {
                     add
                     {
@@ -150,7 +150,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ItemHotkeyActions), "SetCallbacks", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.j.hook_SetCallbacks SetCallbacks
+                public static event SonsInputMapping.Hooks.ItemHotkeyActionsHooks.hook_SetCallbacks SetCallbacks
                 {
                     add
                     {
@@ -166,7 +166,7 @@ namespace Sons.Input
             /// Hooks on SonsInputMapping.MenuActions. These use the same prefix and postfix layout
             /// and the same cancel rule as the ItemHotkeyActions hooks above.
             /// </summary>
-            public static class k
+            public static class MenuActionsHooks
             {
                 /// <summary>
                 /// Returning false from this prefix skips MenuActions.Disable.
@@ -198,7 +198,7 @@ namespace Sons.Input
                 /// The method is looked up by name on MenuActions on every add and remove, so the
                 /// handler affects every MenuActions instance.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.k.hook_DisablePrefix DisablePrefix
+                public static event SonsInputMapping.Hooks.MenuActionsHooks.hook_DisablePrefix DisablePrefix
                 {
                     add
                     {
@@ -211,7 +211,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.MenuActions), "Disable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.k.hook_Disable Disable
+                public static event SonsInputMapping.Hooks.MenuActionsHooks.hook_Disable Disable
                 {
                     add
                     {
@@ -222,7 +222,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.MenuActions), "Disable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.k.hook_EnablePrefix EnablePrefix
+                public static event SonsInputMapping.Hooks.MenuActionsHooks.hook_EnablePrefix EnablePrefix
                 {
                     add
                     {
@@ -233,7 +233,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.MenuActions), "Enable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.k.hook_Enable Enable
+                public static event SonsInputMapping.Hooks.MenuActionsHooks.hook_Enable Enable
                 {
                     add
                     {
@@ -244,7 +244,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.MenuActions), "Enable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.k.hook_GetPrefix GetPrefix
+                public static event SonsInputMapping.Hooks.MenuActionsHooks.hook_GetPrefix GetPrefix
                 {
                     add
                     {
@@ -255,7 +255,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.MenuActions), "Get", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.k.hook_Get Get
+                public static event SonsInputMapping.Hooks.MenuActionsHooks.hook_Get Get
                 {
                     add
                     {
@@ -266,7 +266,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.MenuActions), "Get", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.k.hook_SetCallbacksPrefix SetCallbacksPrefix
+                public static event SonsInputMapping.Hooks.MenuActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
                 {
                     add
                     {
@@ -277,7 +277,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.MenuActions), "SetCallbacks", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.k.hook_SetCallbacks SetCallbacks
+                public static event SonsInputMapping.Hooks.MenuActionsHooks.hook_SetCallbacks SetCallbacks
                 {
                     add
                     {
@@ -294,7 +294,7 @@ namespace Sons.Input
             /// bool-returning prefix that can cancel the call, and a void postfix that runs
             /// afterwards.
             /// </summary>
-            public static class l
+            public static class InventoryActionsHooks
             {
                 /// <summary>
                 /// Returning false from this prefix skips InventoryActions.Disable.
@@ -323,7 +323,7 @@ namespace Sons.Input
                 /// Each add looks up InventoryActions.Disable by name and hands the handler to
                 /// HookManager as a prefix.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.l.hook_DisablePrefix DisablePrefix
+                public static event SonsInputMapping.Hooks.InventoryActionsHooks.hook_DisablePrefix DisablePrefix
                 {
                     add
                     {
@@ -336,7 +336,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.InventoryActions), "Disable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.l.hook_Disable Disable
+                public static event SonsInputMapping.Hooks.InventoryActionsHooks.hook_Disable Disable
                 {
                     add
                     {
@@ -347,7 +347,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.InventoryActions), "Disable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.l.hook_EnablePrefix EnablePrefix
+                public static event SonsInputMapping.Hooks.InventoryActionsHooks.hook_EnablePrefix EnablePrefix
                 {
                     add
                     {
@@ -358,7 +358,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.InventoryActions), "Enable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.l.hook_Enable Enable
+                public static event SonsInputMapping.Hooks.InventoryActionsHooks.hook_Enable Enable
                 {
                     add
                     {
@@ -369,7 +369,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.InventoryActions), "Enable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.l.hook_GetPrefix GetPrefix
+                public static event SonsInputMapping.Hooks.InventoryActionsHooks.hook_GetPrefix GetPrefix
                 {
                     add
                     {
@@ -380,7 +380,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.InventoryActions), "Get", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.l.hook_Get Get
+                public static event SonsInputMapping.Hooks.InventoryActionsHooks.hook_Get Get
                 {
                     add
                     {
@@ -391,7 +391,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.InventoryActions), "Get", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.l.hook_SetCallbacksPrefix SetCallbacksPrefix
+                public static event SonsInputMapping.Hooks.InventoryActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
                 {
                     add
                     {
@@ -402,7 +402,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.InventoryActions), "SetCallbacks", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.l.hook_SetCallbacks SetCallbacks
+                public static event SonsInputMapping.Hooks.InventoryActionsHooks.hook_SetCallbacks SetCallbacks
                 {
                     add
                     {
@@ -418,7 +418,7 @@ namespace Sons.Input
             /// Hooks on SonsInputMapping.ConstructionActions. These follow the same prefix and
             /// postfix rules as the groups above.
             /// </summary>
-            public static class m
+            public static class ConstructionActionsHooks
             {
                 /// <summary>
                 /// Returning false from this prefix skips ConstructionActions.Disable.
@@ -447,7 +447,7 @@ namespace Sons.Input
                 /// The handler applies to every ConstructionActions instance, because the target is
                 /// resolved by type and method name, not by object.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.m.hook_DisablePrefix DisablePrefix
+                public static event SonsInputMapping.Hooks.ConstructionActionsHooks.hook_DisablePrefix DisablePrefix
                 {
                     add
                     {
@@ -460,7 +460,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ConstructionActions), "Disable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.m.hook_Disable Disable
+                public static event SonsInputMapping.Hooks.ConstructionActionsHooks.hook_Disable Disable
                 {
                     add
                     {
@@ -471,7 +471,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ConstructionActions), "Disable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.m.hook_EnablePrefix EnablePrefix
+                public static event SonsInputMapping.Hooks.ConstructionActionsHooks.hook_EnablePrefix EnablePrefix
                 {
                     add
                     {
@@ -482,7 +482,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ConstructionActions), "Enable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.m.hook_Enable Enable
+                public static event SonsInputMapping.Hooks.ConstructionActionsHooks.hook_Enable Enable
                 {
                     add
                     {
@@ -493,7 +493,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ConstructionActions), "Enable", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.m.hook_GetPrefix GetPrefix
+                public static event SonsInputMapping.Hooks.ConstructionActionsHooks.hook_GetPrefix GetPrefix
                 {
                     add
                     {
@@ -504,7 +504,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ConstructionActions), "Get", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.m.hook_Get Get
+                public static event SonsInputMapping.Hooks.ConstructionActionsHooks.hook_Get Get
                 {
                     add
                     {
@@ -515,7 +515,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ConstructionActions), "Get", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.m.hook_SetCallbacksPrefix SetCallbacksPrefix
+                public static event SonsInputMapping.Hooks.ConstructionActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
                 {
                     add
                     {
@@ -526,7 +526,7 @@ namespace Sons.Input
                         RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.ConstructionActions), "SetCallbacks", null, null), value);
                     }
                 }
-                public static event SonsInputMapping.Hooks.m.hook_SetCallbacks SetCallbacks
+                public static event SonsInputMapping.Hooks.ConstructionActionsHooks.hook_SetCallbacks SetCallbacks
                 {
                     add
                     {
@@ -538,14 +538,14 @@ namespace Sons.Input
                     }
                 }
             }
-            public static partial class n
+            public static partial class DebugActionsHooks
             {
                 /// <summary>
                 /// Hooks on SonsInputMapping.DebugActions. In this file, the class offers a prefix
                 /// and a postfix for Get but only a postfix for Enable. There are no Disable or
                 /// SetCallbacks events here.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.n.hook_GetPrefix GetPrefix
+                public static event SonsInputMapping.Hooks.DebugActionsHooks.hook_GetPrefix GetPrefix
                 {
                     add
                     {
@@ -561,7 +561,7 @@ namespace Sons.Input
                 /// <summary>
                 /// This postfix runs after DebugActions.Get, or after Get was skipped by a prefix.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.n.hook_Get Get
+                public static event SonsInputMapping.Hooks.DebugActionsHooks.hook_Get Get
                 {
                     add
                     {
@@ -576,7 +576,7 @@ namespace Sons.Input
                 /// Enable has only a postfix here, so handlers can observe DebugActions.Enable but
                 /// cannot cancel it through this class.
                 /// </summary>
-                public static event SonsInputMapping.Hooks.n.hook_Enable Enable
+                public static event SonsInputMapping.Hooks.DebugActionsHooks.hook_Enable Enable
                 {
                     add
                     {

@@ -4,7 +4,7 @@ namespace Sons.Input
     {
         public static partial class Hooks
         {
-            public static partial class n
+            public static partial class DebugActionsHooks
             {
                 /// <summary>
                 /// Hidden from IntelliSense but still public, so mods can name the type when they
@@ -95,7 +95,7 @@ namespace Sons.Input
             /// prefix event, and each event resolves the target method by name through
             /// HarmonyLib.AccessTools every time a handler is added or removed.
             /// </summary>
-            public static class o
+            public static class GrabBagActionsHooks
             {
                 /// <summary>
                 /// Postfix shape for Disable on the grab bag group.
@@ -169,7 +169,7 @@ namespace Sons.Input
             /// Hooks on the multiplayer action group. Every event here follows the same add and
             /// remove pattern as the other groups.
             /// </summary>
-            public static class p
+            public static class MultiplayerActionsHooks
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Disable(global::Sons.Input.SonsInputMapping.MultiplayerActions self);
@@ -232,7 +232,7 @@ namespace Sons.Input
             /// Hooks on the text entry action group, with the same event pattern and cancellation
             /// rules.
             /// </summary>
-            public static class q
+            public static class TextInputActionsHooks
             {
                 [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Disable(global::Sons.Input.SonsInputMapping.TextInputActions self);
@@ -291,7 +291,7 @@ namespace Sons.Input
                 public static event hook_SetCallbacksPrefix SetCallbacksPrefix { add => RedLoader.Utils.HookManager.AddPrefix(HarmonyLib.AccessTools.Method(typeof(global::Sons.Input.SonsInputMapping.TextInputActions), "SetCallbacks"), value); remove => RedLoader.Utils.HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(global::Sons.Input.SonsInputMapping.TextInputActions), "SetCallbacks"), value); }
             }
 
-            public static partial class r
+            public static partial class ConsoleActionsHooks
             {
                 /// <summary>
                 /// Postfix on the console action group's Disable. The delegate type is resolved

@@ -4,7 +4,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 {
     public static partial class Hooks
     {
-        public static partial class r
+        public static partial class ConsoleActionsHooks
         {
             /// <summary>
             /// Delegate types for hooks on SonsInputMapping.ConsoleActions. A plain delegate has
@@ -42,7 +42,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// RedLoader's HookManager. Unlike a normal C# event, nothing is stored in this class;
             /// the patch itself holds the handler.
             /// </summary>
-            public static event SonsInputMapping.Hooks.r.hook_SetCallbacks SetCallbacks
+            public static event SonsInputMapping.Hooks.ConsoleActionsHooks.hook_SetCallbacks SetCallbacks
             {
                 add
                 {
@@ -63,7 +63,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// This registers a prefix on the same SetCallbacks method that the SetCallbacks event
             /// patches. Prefix and postfix handlers share one target.
             /// </summary>
-            public static event SonsInputMapping.Hooks.r.hook_SetCallbacksPrefix SetCallbacksPrefix
+            public static event SonsInputMapping.Hooks.ConsoleActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
             {
                 add
                 {
@@ -84,7 +84,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         /// Disable and SetCallbacks there is a postfix event and a "Prefix" event, as in the other
         /// action groups.
         /// </summary>
-        public static class s
+        public static class StructureCraftingActionsHooks
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Disable(SonsInputMapping.StructureCraftingActions self);
@@ -109,7 +109,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// Runs after StructureCraftingActions.Get. Each add or remove repeats the reflection
             /// lookup, because no MethodBase is cached.
             /// </summary>
-            public static event SonsInputMapping.Hooks.s.hook_Get Get
+            public static event SonsInputMapping.Hooks.StructureCraftingActionsHooks.hook_Get Get
             {
                 add
                 {
@@ -124,7 +124,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// Runs before StructureCraftingActions.Get. The handler returns bool, following
             /// HarmonyLib's prefix convention for whether the original method proceeds.
             /// </summary>
-            public static event SonsInputMapping.Hooks.s.hook_GetPrefix GetPrefix
+            public static event SonsInputMapping.Hooks.StructureCraftingActionsHooks.hook_GetPrefix GetPrefix
             {
                 add
                 {
@@ -138,7 +138,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Runs after StructureCraftingActions.Enable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.s.hook_Enable Enable
+            public static event SonsInputMapping.Hooks.StructureCraftingActionsHooks.hook_Enable Enable
             {
                 add
                 {
@@ -152,7 +152,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Runs before StructureCraftingActions.Enable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.s.hook_EnablePrefix EnablePrefix
+            public static event SonsInputMapping.Hooks.StructureCraftingActionsHooks.hook_EnablePrefix EnablePrefix
             {
                 add
                 {
@@ -166,7 +166,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Runs after StructureCraftingActions.Disable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.s.hook_Disable Disable
+            public static event SonsInputMapping.Hooks.StructureCraftingActionsHooks.hook_Disable Disable
             {
                 add
                 {
@@ -180,7 +180,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Runs before StructureCraftingActions.Disable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.s.hook_DisablePrefix DisablePrefix
+            public static event SonsInputMapping.Hooks.StructureCraftingActionsHooks.hook_DisablePrefix DisablePrefix
             {
                 add
                 {
@@ -195,7 +195,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// Runs after StructureCraftingActions.SetCallbacks and sees the interface instance
             /// that was passed.
             /// </summary>
-            public static event SonsInputMapping.Hooks.s.hook_SetCallbacks SetCallbacks
+            public static event SonsInputMapping.Hooks.StructureCraftingActionsHooks.hook_SetCallbacks SetCallbacks
             {
                 add
                 {
@@ -209,7 +209,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Runs before StructureCraftingActions.SetCallbacks.
             /// </summary>
-            public static event SonsInputMapping.Hooks.s.hook_SetCallbacksPrefix SetCallbacksPrefix
+            public static event SonsInputMapping.Hooks.StructureCraftingActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
             {
                 add
                 {
@@ -227,7 +227,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         /// StructureCraftingActions hooks. Only the target type and the SetCallbacks interface
         /// differ.
         /// </summary>
-        public static class t
+        public static class GameOverActionsHooks
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Disable(SonsInputMapping.GameOverActions self);
@@ -251,7 +251,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on GameOverActions.Get.
             /// </summary>
-            public static event SonsInputMapping.Hooks.t.hook_Get Get
+            public static event SonsInputMapping.Hooks.GameOverActionsHooks.hook_Get Get
             {
                 add
                 {
@@ -265,7 +265,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on GameOverActions.Get.
             /// </summary>
-            public static event SonsInputMapping.Hooks.t.hook_GetPrefix GetPrefix
+            public static event SonsInputMapping.Hooks.GameOverActionsHooks.hook_GetPrefix GetPrefix
             {
                 add
                 {
@@ -279,7 +279,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on GameOverActions.Enable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.t.hook_Enable Enable
+            public static event SonsInputMapping.Hooks.GameOverActionsHooks.hook_Enable Enable
             {
                 add
                 {
@@ -293,7 +293,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on GameOverActions.Enable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.t.hook_EnablePrefix EnablePrefix
+            public static event SonsInputMapping.Hooks.GameOverActionsHooks.hook_EnablePrefix EnablePrefix
             {
                 add
                 {
@@ -307,7 +307,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on GameOverActions.Disable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.t.hook_Disable Disable
+            public static event SonsInputMapping.Hooks.GameOverActionsHooks.hook_Disable Disable
             {
                 add
                 {
@@ -321,7 +321,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on GameOverActions.Disable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.t.hook_DisablePrefix DisablePrefix
+            public static event SonsInputMapping.Hooks.GameOverActionsHooks.hook_DisablePrefix DisablePrefix
             {
                 add
                 {
@@ -335,7 +335,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on GameOverActions.SetCallbacks.
             /// </summary>
-            public static event SonsInputMapping.Hooks.t.hook_SetCallbacks SetCallbacks
+            public static event SonsInputMapping.Hooks.GameOverActionsHooks.hook_SetCallbacks SetCallbacks
             {
                 add
                 {
@@ -349,7 +349,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on GameOverActions.SetCallbacks.
             /// </summary>
-            public static event SonsInputMapping.Hooks.t.hook_SetCallbacksPrefix SetCallbacksPrefix
+            public static event SonsInputMapping.Hooks.GameOverActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
             {
                 add
                 {
@@ -366,7 +366,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         /// Hook points for SonsInputMapping.FirstDeathActions, with the same eight events as the
         /// other groups.
         /// </summary>
-        public static class u
+        public static class FirstDeathActionsHooks
         {
             [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_Disable(SonsInputMapping.FirstDeathActions self);
@@ -390,7 +390,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on FirstDeathActions.Get.
             /// </summary>
-            public static event SonsInputMapping.Hooks.u.hook_Get Get
+            public static event SonsInputMapping.Hooks.FirstDeathActionsHooks.hook_Get Get
             {
                 add
                 {
@@ -404,7 +404,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on FirstDeathActions.Get.
             /// </summary>
-            public static event SonsInputMapping.Hooks.u.hook_GetPrefix GetPrefix
+            public static event SonsInputMapping.Hooks.FirstDeathActionsHooks.hook_GetPrefix GetPrefix
             {
                 add
                 {
@@ -418,7 +418,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on FirstDeathActions.Enable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.u.hook_Enable Enable
+            public static event SonsInputMapping.Hooks.FirstDeathActionsHooks.hook_Enable Enable
             {
                 add
                 {
@@ -432,7 +432,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on FirstDeathActions.Enable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.u.hook_EnablePrefix EnablePrefix
+            public static event SonsInputMapping.Hooks.FirstDeathActionsHooks.hook_EnablePrefix EnablePrefix
             {
                 add
                 {
@@ -446,7 +446,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on FirstDeathActions.Disable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.u.hook_Disable Disable
+            public static event SonsInputMapping.Hooks.FirstDeathActionsHooks.hook_Disable Disable
             {
                 add
                 {
@@ -460,7 +460,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on FirstDeathActions.Disable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.u.hook_DisablePrefix DisablePrefix
+            public static event SonsInputMapping.Hooks.FirstDeathActionsHooks.hook_DisablePrefix DisablePrefix
             {
                 add
                 {
@@ -474,7 +474,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on FirstDeathActions.SetCallbacks.
             /// </summary>
-            public static event SonsInputMapping.Hooks.u.hook_SetCallbacks SetCallbacks
+            public static event SonsInputMapping.Hooks.FirstDeathActionsHooks.hook_SetCallbacks SetCallbacks
             {
                 add
                 {
@@ -488,7 +488,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on FirstDeathActions.SetCallbacks.
             /// </summary>
-            public static event SonsInputMapping.Hooks.u.hook_SetCallbacksPrefix SetCallbacksPrefix
+            public static event SonsInputMapping.Hooks.FirstDeathActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
             {
                 add
                 {
@@ -501,7 +501,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             }
         }
 
-        public static partial class v
+        public static partial class InputBindingActionsHooks
         {
             /// <summary>
             /// Hooks for SonsInputMapping.InputBindingActions. This delegate is the postfix shape
@@ -513,7 +513,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// Postfix on InputBindingActions.Get. As with every event here, the target is resolved
             /// by name each time a handler is added.
             /// </summary>
-            public static event SonsInputMapping.Hooks.v.hook_Get Get
+            public static event SonsInputMapping.Hooks.InputBindingActionsHooks.hook_Get Get
             {
                 add
                 {
@@ -527,7 +527,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on InputBindingActions.Get.
             /// </summary>
-            public static event SonsInputMapping.Hooks.v.hook_GetPrefix GetPrefix
+            public static event SonsInputMapping.Hooks.InputBindingActionsHooks.hook_GetPrefix GetPrefix
             {
                 add
                 {
@@ -541,7 +541,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on InputBindingActions.Enable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.v.hook_Enable Enable
+            public static event SonsInputMapping.Hooks.InputBindingActionsHooks.hook_Enable Enable
             {
                 add
                 {
@@ -555,7 +555,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on InputBindingActions.Enable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.v.hook_EnablePrefix EnablePrefix
+            public static event SonsInputMapping.Hooks.InputBindingActionsHooks.hook_EnablePrefix EnablePrefix
             {
                 add
                 {
@@ -569,7 +569,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on InputBindingActions.Disable, typed by the hook_Disable delegate above.
             /// </summary>
-            public static event SonsInputMapping.Hooks.v.hook_Disable Disable
+            public static event SonsInputMapping.Hooks.InputBindingActionsHooks.hook_Disable Disable
             {
                 add
                 {
@@ -583,7 +583,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Prefix on InputBindingActions.Disable.
             /// </summary>
-            public static event SonsInputMapping.Hooks.v.hook_DisablePrefix DisablePrefix
+            public static event SonsInputMapping.Hooks.InputBindingActionsHooks.hook_DisablePrefix DisablePrefix
             {
                 add
                 {
@@ -597,7 +597,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// <summary>
             /// Postfix on InputBindingActions.SetCallbacks.
             /// </summary>
-            public static event SonsInputMapping.Hooks.v.hook_SetCallbacks SetCallbacks
+            public static event SonsInputMapping.Hooks.InputBindingActionsHooks.hook_SetCallbacks SetCallbacks
             {
                 add
                 {
@@ -612,7 +612,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             /// Prefix on InputBindingActions.SetCallbacks. Remove it with the same delegate
             /// instance that was added.
             /// </summary>
-            public static event SonsInputMapping.Hooks.v.hook_SetCallbacksPrefix SetCallbacksPrefix
+            public static event SonsInputMapping.Hooks.InputBindingActionsHooks.hook_SetCallbacksPrefix SetCallbacksPrefix
             {
                 add
                 {

@@ -7,7 +7,7 @@ using Il2CppInterop.Runtime.InteropTypes.Arrays;
 namespace Sons.Input {
     public partial class SonsInputMapping : Il2CppSystem.Object {
         public static partial class Hooks {
-            public static partial class v {
+            public static partial class InputBindingActionsHooks {
                 /// <summary>
                 /// The prefix delegate returns bool because Harmony treats a false return from a
                 /// prefix as a request to skip the original call. Return true to let Disable run as
@@ -52,7 +52,7 @@ namespace Sons.Input {
             /// of the same name, and remove detaches it. Postfix events run after that method and
             /// prefix events run before it.
             /// </summary>
-            public static class w {
+            public static class ModalDialogActionsHooks {
                 /// <summary>
                 /// EditorBrowsable Never hides the delegate types from editor completion. The
                 /// events that use them stay visible, so mods subscribe through the events instead
@@ -139,7 +139,7 @@ namespace Sons.Input {
             /// Hooks for CutsceneActions. This class follows the same add and remove rules as the
             /// modal dialog hooks, with the same lookup by method name.
             /// </summary>
-            public static class x {
+            public static class CutsceneActionsHooks {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Disable(CutsceneActions self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -202,7 +202,7 @@ namespace Sons.Input {
             /// Hooks for VehicleActions. This class uses the same pattern: postfix events run after
             /// the named method, and prefix events can cancel it by returning false.
             /// </summary>
-            public static class y {
+            public static class VehicleActionsHooks {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Disable(VehicleActions self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -260,7 +260,7 @@ namespace Sons.Input {
             /// Hooks for VirtualKeyboardActions. This class uses the same add and remove rules,
             /// with lookup by method name on every call.
             /// </summary>
-            public static class z {
+            public static class VirtualKeyboardActionsHooks {
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
                 public delegate void hook_Disable(VirtualKeyboardActions self);
                 [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -9,7 +9,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 {
 	public static partial class Hooks
 	{
-		public static partial class ab
+		public static partial class IDefaultActionsHooks
 		{
 			/// <summary>
 			/// Postfix hook: the handler runs after the game's own OnTake body has finished, so it

@@ -19,7 +19,7 @@ namespace Sons.Input
         /// of user input action, and provides events that are triggered when a particular action occurs.</remarks>
         public static partial class Hooks
         {
-            public static partial class ab
+            public static partial class IDefaultActionsHooks
             {
                 /// <summary>
                 /// The prefix and postfix events for one action both resolve the same method
@@ -219,7 +219,7 @@ namespace Sons.Input
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_OnVoiceChat(SonsInputMapping.IDefaultActions self, object context);
             }
-            public static partial class ac
+            public static partial class IItemHotkeyActionsHooks
             {
                 /// <summary>
                 /// Hotkeys one to seven each get a prefix and a postfix event with the same shape;

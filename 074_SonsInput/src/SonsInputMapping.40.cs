@@ -13,7 +13,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         /// name through HarmonyLib.AccessTools. The patch is applied when a mod subscribes and
         /// taken off when it unsubscribes.
         /// </summary>
-        public static class af
+        public static class IConstructionActionsHooks
         {
             /// <summary>
             /// This is the postfix signature. It receives the interface instance as self and the
@@ -295,7 +295,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             }
         }
 
-        public static partial class ag
+        public static partial class IDebugActionsHooks
         {
             /// <summary>
             /// These hooks target IDebugActions rather than the construction interface, so the
@@ -350,7 +350,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
             }
         }
 
-        public static partial class ae
+        public static partial class IInventoryActionsHooks
         {
             /// <summary>
             /// The events in this class patch IInventoryActions methods. Every delegate here takes

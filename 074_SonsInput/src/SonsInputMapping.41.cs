@@ -23,7 +23,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 		/// @PUBLIC
 		/// </summary>
 		/// <exclude />
-		public static partial class ag
+		public static partial class IDebugActionsHooks
 		{
 			/// <summary>
 			/// @PUBLIC
@@ -343,7 +343,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 		/// @PUBLIC
 		/// </summary>
 		/// <exclude />
-		public static class ah
+		public static class IGrabBagActionsHooks
 		{
 			/// <summary>
 			/// @PUBLIC
@@ -754,7 +754,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
 		/// @PUBLIC
 		/// </summary>
 		/// <exclude />
-		public static class ai
+		public static class IMultiplayerActionsHooks
 		{
 			/// <summary>
 			/// @PUBLIC

@@ -19,7 +19,7 @@ namespace Sons.Input
             /// Handlers on IFirstDeathActions. Each callback has a postfix event that only observes
             /// and a Prefix event whose handler returns false to stop the game's own response.
             /// </summary>
-            public static class an
+            public static class IFirstDeathActionsHooks
             {
                 /// <summary>Invoked after the game's OnUse has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -107,7 +107,7 @@ namespace Sons.Input
                 }
             }
 
-            public static partial class al
+            public static partial class IStructureCraftingActionsHooks
             {
                 /// <summary>Invoked after the game's OnGoToTutorials has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -151,7 +151,7 @@ namespace Sons.Input
             /// Handlers on IGameOverActions. As elsewhere, each callback has a postfix and a Prefix
             /// whose false return suppresses the game's response.
             /// </summary>
-            public static class am
+            public static class IGameOverActionsHooks
             {
                 /// <summary>Invoked after the game's OnBack has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -210,7 +210,7 @@ namespace Sons.Input
             /// <summary>
             /// Handlers on IInputBindingActions, which has the single OnCancel callback here.
             /// </summary>
-            public static class ao
+            public static class IInputBindingActionsHooks
             {
                 /// <summary>Invoked after the game's OnCancel has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -245,7 +245,7 @@ namespace Sons.Input
             /// Handlers on IModalDialogActions for confirm and cancel. A prefix returning false
             /// keeps the dialog's own confirm or cancel response from running.
             /// </summary>
-            public static class ap
+            public static class IModalDialogActionsHooks
             {
                 /// <summary>Invoked after the game's OnConfirmModal has finished.</summary>
                 [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
@@ -297,7 +297,7 @@ namespace Sons.Input
                 }
             }
 
-            public static partial class aq
+            public static partial class ICutsceneActionsHooks
             {
                 /// <summary>Subscribe a postfix that runs after the game's OnBack has finished.</summary>
                 public static event hook_OnBack OnBack

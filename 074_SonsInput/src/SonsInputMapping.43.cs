@@ -24,7 +24,7 @@ namespace Sons.Input
     {
         public static partial class Hooks
         {
-            public static partial class aq
+            public static partial class ICutsceneActionsHooks
             {
                 /// <summary>
                 /// Handler delegates are hidden from editor completion so mod authors see the
@@ -129,7 +129,7 @@ namespace Sons.Input
             /// Hooks on the vehicle input callbacks. Every event here patches a method of
             /// IVehicleActions, looked up by name the same way as the cutscene hooks.
             /// </summary>
-            public static class ar
+            public static class IVehicleActionsHooks
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_OnBoost(SonsInputMapping.IVehicleActions self, object context);
@@ -265,7 +265,7 @@ namespace Sons.Input
                     remove { HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(SonsInputMapping.IVehicleActions), "OnTurn"), value); }
                 }
             }
-            public static partial class at
+            public static partial class IFreeCameraActionsHooks
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public delegate void hook_OnHorizontal(SonsInputMapping.IFreeCameraActions self, object context);

@@ -82,7 +82,7 @@ public partial class SonsInputMapping : Il2CppSystem.Object
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_System_Collections_IEnumerable_GetEnumeratorPrefix(SonsInputMapping self);
 
-        public static partial class at
+        public static partial class IFreeCameraActionsHooks
         {
             /// <summary>
             /// These delegates take the free-camera actions interface as self, not the mapping. The
