@@ -252,7 +252,7 @@ public class ArrowUpgradeItemData : UnityEngine.ScriptableObject
 		/// The same hooks as above, but placed on the per-entry match predicate instead of on the
 		/// lookup itself.
 		/// </summary>
-		public static class c
+		public static class DisplayClass2_0
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook__GetUpgradeData_b__0(Sons.Items.Core.ArrowUpgradeItemData.__c__DisplayClass2_0 self, Sons.Items.Core.ArrowUpgradeItemData.UpgradeData data);
