@@ -521,7 +521,7 @@ public class DedicatedServerPingRequest : Il2CppSystem.Object
 			remove { HookManager.Remove(AccessTools.Method(typeof(DedicatedServerPingRequest), "Cleanup", null, null), value); }
 		}
 
-		public static class d
+		public static class InternalRunAsyncIterator
 		{
 			public static event hook_MoveNext MoveNext
 			{
@@ -561,7 +561,7 @@ public class DedicatedServerPingRequest : Il2CppSystem.Object
 			public delegate bool hook_SetStateMachinePrefix(_InternalRunAsync_d__5 self, object stateMachine);
 		}
 
-		public static class f
+		public static class RunAsyncIterator
 		{
 			public static event hook_MoveNext MoveNext
 			{

@@ -130,7 +130,7 @@ public partial class CoopLobby : Il2CppSystem.Object
         /// Hooks on compiler-generated helpers are grouped in nested classes. Their targets are
         /// closure and state-machine types that belong to CoopLobby, not to CoopLobby itself.
         /// </summary>
-        public static class j
+        public static class DisplayClass82_0
         {
             /// <summary>
             /// Keeps this delegate out of IDE completion lists. The same attribute on the other
@@ -161,7 +161,7 @@ public partial class CoopLobby : Il2CppSystem.Object
         /// Targets the iterator state machine behind GetMembersData. The hooks fire per step of an
         /// enumeration, not once per call to GetMembersData.
         /// </summary>
-        public static class k
+        public static class GetMembersDataIterator
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_System_IDisposable_Dispose(_GetMembersData_d__51 self);
@@ -272,7 +272,7 @@ public partial class CoopLobby : Il2CppSystem.Object
         /// await, so these hooks can fire several times for one RequestDataAsync call, and possibly
         /// off the calling thread.
         /// </summary>
-        public static class l
+        public static class RequestDataAsyncIterator
         {
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_MoveNext(_RequestDataAsync_d__82 self);
@@ -307,7 +307,7 @@ public partial class CoopLobby : Il2CppSystem.Object
             }
         }
 
-        public static partial class m
+        public static partial class get_AllMembersIterator
         {
             public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
             {

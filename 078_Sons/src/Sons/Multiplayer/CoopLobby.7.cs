@@ -10,7 +10,7 @@ namespace Sons.Multiplayer
     {
         public static partial class Hooks
         {
-            public static partial class m
+            public static partial class get_AllMembersIterator
             {
                 /// <summary>
                 /// These delegates take the member enumerator object itself as self, not the

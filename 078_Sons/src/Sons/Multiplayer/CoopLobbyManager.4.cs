@@ -53,7 +53,7 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
         }
         /// <summary>
         /// A prefix runs before the game method. The bool its delegate returns decides whether the
-        /// original body still runs; the Prefix delegate types nested in n show that signature.
+        /// original body still runs; the Prefix delegate types nested in Lambdas show that signature.
         /// </summary>
         public static event CoopLobbyManager.Hooks.hook_ActiveLobbyIdPrefix ActiveLobbyIdPrefix
         {
@@ -488,9 +488,9 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
         /// the game assembly; the numeric suffixes are part of those names, so the string lookups
         /// fail if the game renames them.
         /// </summary>
-        public static class n
+        public static class Lambdas
         {
-            public static event CoopLobbyManager.Hooks.n.hook__QueryList_b__54_0 _QueryList_b__54_0
+            public static event CoopLobbyManager.Hooks.Lambdas.hook__QueryList_b__54_0 _QueryList_b__54_0
             {
                 add
                 {
@@ -505,7 +505,7 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
                     HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyManager.__c), "_QueryList_b__54_0", null, null), value);
                 }
             }
-            public static event CoopLobbyManager.Hooks.n.hook__QueryList_b__54_0Prefix _QueryList_b__54_0Prefix
+            public static event CoopLobbyManager.Hooks.Lambdas.hook__QueryList_b__54_0Prefix _QueryList_b__54_0Prefix
             {
                 add
                 {
@@ -516,7 +516,7 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
                     HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyManager.__c), "_QueryList_b__54_0", null, null), value);
                 }
             }
-            public static event CoopLobbyManager.Hooks.n.hook__GetActiveMembersDetails_b__92_0 _GetActiveMembersDetails_b__92_0
+            public static event CoopLobbyManager.Hooks.Lambdas.hook__GetActiveMembersDetails_b__92_0 _GetActiveMembersDetails_b__92_0
             {
                 add
                 {
@@ -527,7 +527,7 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
                     HookManager.Remove(HarmonyLib.AccessTools.Method(typeof(CoopLobbyManager.__c), "_GetActiveMembersDetails_b__92_0", null, null), value);
                 }
             }
-            public static event CoopLobbyManager.Hooks.n.hook__GetActiveMembersDetails_b__92_0Prefix _GetActiveMembersDetails_b__92_0Prefix
+            public static event CoopLobbyManager.Hooks.Lambdas.hook__GetActiveMembersDetails_b__92_0Prefix _GetActiveMembersDetails_b__92_0Prefix
             {
                 add
                 {
@@ -562,13 +562,13 @@ public abstract partial class CoopLobbyManager : Il2CppSystem.Object
             [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook__QueryList_b__54_0Prefix(CoopLobbyManager.__c self, CoopLobby x);
         }
-        public static partial class o
+        public static partial class DisplayClass59_0
         {
             /// <summary>
             /// Here the target is the nested __c__DisplayClass59_0 type, not __c; the declaring
             /// type and method name must match the game assembly exactly.
             /// </summary>
-            public static event CoopLobbyManager.Hooks.o.hook__FindLobby_b__0 _FindLobby_b__0
+            public static event CoopLobbyManager.Hooks.DisplayClass59_0.hook__FindLobby_b__0 _FindLobby_b__0
             {
                 add
                 {

@@ -126,8 +126,8 @@ public abstract partial class CoopLobbyManager: Il2CppSystem.Object
         public delegate void hook_ClearHostGuid();
 
         /// <summary>
-        /// RemoveLobby calls the lambda hooked in p once per lobby, so a hook here runs once per
-        /// removal while the p hooks may run many times.
+        /// RemoveLobby calls the lambda hooked in DisplayClass60_0 once per lobby, so a hook here runs once per
+        /// removal while the DisplayClass60_0 hooks may run many times.
         /// </summary>
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate void hook_RemoveLobby(object id);
@@ -478,7 +478,7 @@ public abstract partial class CoopLobbyManager: Il2CppSystem.Object
         [Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
         public delegate bool hook_ToUInt64Prefix(Il2CppStructArray<byte> buffer, int index);
 
-        public static partial class o
+        public static partial class DisplayClass59_0
         {
             /// <summary>
             /// self is the closure object that holds the FindLobby call's captured locals; the
@@ -513,7 +513,7 @@ public abstract partial class CoopLobbyManager: Il2CppSystem.Object
             }
         }
 
-        public static class p
+        public static class DisplayClass60_0
         {
             /// <summary>
             /// The shape matches the closure's instance method: the closure instance comes first,
