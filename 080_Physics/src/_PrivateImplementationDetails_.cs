@@ -91,7 +91,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 
 	public static class Hooks
 	{
-		public static class h
+		public static class ValueTypeNPrivateSealed0Hooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_BoxIl2CppObject(ref ValueTypeNPrivateSealed0 self);
@@ -131,9 +131,9 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Same hook pair as h, but for the 1860-byte block.
+		/// Same hook pair as ValueTypeNPrivateSealed0Hooks, but for the 1860-byte block.
 		/// </summary>
-		public static class i
+		public static class ValueTypeNPrivateSealed1Hooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_BoxIl2CppObject(ref ValueTypeNPrivateSealed1 self);

@@ -275,7 +275,7 @@ public class ExplosionEffect : MonoBehaviour
 		/// Hooks on the nested struct's boxing helper; the struct is passed by ref so a hook can
 		/// read or change the value being boxed.
 		/// </summary>
-		public static class g
+		public static class PositionRotationHooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_BoxIl2CppObject(ref PositionRotation self);
