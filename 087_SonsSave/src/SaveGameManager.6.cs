@@ -13,7 +13,7 @@ public partial class SaveGameManager : SingletonBehaviour<SaveGameManager>
 		/// Hooks on the per-file callback that deletes old backups; handlers get the closure
 		/// instance as self plus the file path being handled.
 		/// </summary>
-		public static class d
+		public static class DisplayClass108_0
 		{
 			/// <summary>
 			/// Hidden from IntelliSense so the raw delegate types do not clutter completion lists;
@@ -68,7 +68,7 @@ public partial class SaveGameManager : SingletonBehaviour<SaveGameManager>
 		/// The backup restore callbacks live on two closure classes. The _b__0 and _b__2 callbacks
 		/// are on __c__DisplayClass75_0, and _b__1 is on __c__DisplayClass75_1 in the next class.
 		/// </summary>
-		public static class e
+		public static class DisplayClass75_0
 		{
 			/// <summary>
 			/// Handlers receive the closure instance rather than the SaveGameManager.
@@ -145,7 +145,7 @@ public partial class SaveGameManager : SingletonBehaviour<SaveGameManager>
 		/// Holds the one restore callback that lives on __c__DisplayClass75_1, kept apart from the
 		/// class above.
 		/// </summary>
-		public static class f
+		public static class DisplayClass75_1
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook__RestoreSaveBackup_b__1(__c__DisplayClass75_1 self);
@@ -178,7 +178,7 @@ public partial class SaveGameManager : SingletonBehaviour<SaveGameManager>
 			}
 		}
 
-		public static partial class g
+		public static partial class DisplayClass76_0
 		{
 			/// <summary>
 			/// Hooks the lookup callback used when checking for a backup. Only a postfix event is

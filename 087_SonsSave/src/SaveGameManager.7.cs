@@ -15,7 +15,7 @@ namespace Sons.Save
   {
     public static partial class Hooks
     {
-      public static partial class g
+      public static partial class DisplayClass76_0
       {
         /// <summary>
         /// Matches the compiler-generated lambda that SaveHasAvailableBackup runs for each file it
@@ -41,7 +41,7 @@ namespace Sons.Save
         /// removes it again, so each add should be paired with a remove using the same delegate
         /// instance.
         /// </summary>
-        public static event SaveGameManager.Hooks.g.hook__SaveHasAvailableBackup_b__0Prefix _SaveHasAvailableBackup_b__0Prefix
+        public static event SaveGameManager.Hooks.DisplayClass76_0.hook__SaveHasAvailableBackup_b__0Prefix _SaveHasAvailableBackup_b__0Prefix
         {
           // The target method is looked up by name on every add. Passing null for parameter and
           // generic types means the name alone selects the method.

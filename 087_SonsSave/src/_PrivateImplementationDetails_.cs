@@ -19,7 +19,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		/// <summary>
 		/// Hooks for the 778-byte storage struct, grouped under h.
 		/// </summary>
-		public static class h
+		public static class ValueTypeNPrivateSealed0Hooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_BoxIl2CppObject(ref _PrivateImplementationDetails_.ValueTypeNPrivateSealed0 self);
@@ -55,7 +55,7 @@ public sealed class _PrivateImplementationDetails_ : Il2CppSystem.Object
 		/// <summary>
 		/// Hooks for the 838-byte storage struct, grouped under i.
 		/// </summary>
-		public static class i
+		public static class ValueTypeNPrivateSealed1Hooks
 		{
 			[EditorBrowsable(EditorBrowsableState.Never)]
 			public delegate void hook_BoxIl2CppObject(ref _PrivateImplementationDetails_.ValueTypeNPrivateSealed1 self);
