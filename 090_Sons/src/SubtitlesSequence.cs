@@ -342,7 +342,7 @@ public class SubtitlesSequence : UnityEngine.ScriptableObject
 		/// Hooks for the comparison method on the nested class, which SortAndAutoFill uses to order
 		/// entries.
 		/// </summary>
-		public static class c
+		public static class Lambdas
 		{
 
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
