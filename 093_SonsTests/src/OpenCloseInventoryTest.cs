@@ -214,9 +214,9 @@ namespace Sons.Tests
 			/// Hooks on the coroutine's own methods, so mods can act on each step of the inventory
 			/// test rather than only on its start.
 			/// </summary>
-			public static class h
+			public static class RunWorkerIterator
 			{
-				public static event OpenCloseInventoryTest.Hooks.h.hook_System_IDisposable_Dispose System_IDisposable_Dispose
+				public static event OpenCloseInventoryTest.Hooks.RunWorkerIterator.hook_System_IDisposable_Dispose System_IDisposable_Dispose
 				{
 					add
 					{
@@ -230,7 +230,7 @@ namespace Sons.Tests
 					}
 				}
 
-				public static event OpenCloseInventoryTest.Hooks.h.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
+				public static event OpenCloseInventoryTest.Hooks.RunWorkerIterator.hook_System_IDisposable_DisposePrefix System_IDisposable_DisposePrefix
 				{
 					add
 					{
@@ -244,7 +244,7 @@ namespace Sons.Tests
 					}
 				}
 
-				public static event OpenCloseInventoryTest.Hooks.h.hook_MoveNext MoveNext
+				public static event OpenCloseInventoryTest.Hooks.RunWorkerIterator.hook_MoveNext MoveNext
 				{
 					add
 					{
@@ -258,7 +258,7 @@ namespace Sons.Tests
 					}
 				}
 
-				public static event OpenCloseInventoryTest.Hooks.h.hook_MoveNextPrefix MoveNextPrefix
+				public static event OpenCloseInventoryTest.Hooks.RunWorkerIterator.hook_MoveNextPrefix MoveNextPrefix
 				{
 					add
 					{
@@ -272,7 +272,7 @@ namespace Sons.Tests
 					}
 				}
 
-				public static event OpenCloseInventoryTest.Hooks.h.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
+				public static event OpenCloseInventoryTest.Hooks.RunWorkerIterator.hook_System_Collections_IEnumerator_Reset System_Collections_IEnumerator_Reset
 				{
 					add
 					{
@@ -286,7 +286,7 @@ namespace Sons.Tests
 					}
 				}
 
-				public static event OpenCloseInventoryTest.Hooks.h.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
+				public static event OpenCloseInventoryTest.Hooks.RunWorkerIterator.hook_System_Collections_IEnumerator_ResetPrefix System_Collections_IEnumerator_ResetPrefix
 				{
 					add
 					{

@@ -129,7 +129,7 @@ public partial class SampleFpsTool : MonoBehaviour
 		/// Each nested class gathers the hooks for one compiler-generated iterator type. The names
 		/// used in a class must all refer to that same type.
 		/// </summary>
-		public static class k
+		public static class PlayWorkerIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_PlayWorker_d__66 self);
@@ -240,7 +240,7 @@ public partial class SampleFpsTool : MonoBehaviour
 			}
 		}
 
-		public static class l
+		public static class RecordWorkerIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_RecordWorker_d__61 self);
@@ -342,7 +342,7 @@ public partial class SampleFpsTool : MonoBehaviour
 			}
 		}
 
-		public static class n
+		public static class SampleFpsWorkerIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_SampleFpsWorker_d__40 self);
@@ -443,7 +443,7 @@ public partial class SampleFpsTool : MonoBehaviour
 			}
 		}
 
-		public static class o
+		public static class SampleMovingFpsWorkerIterator
 		{
 			[Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_SampleMovingFpsWorker_d__41 self);

@@ -140,7 +140,7 @@ namespace Sons.Tests
             /// <summary>
             /// Hooks on the compiler-built enumerator that runs the RunWorker coroutine.
             /// </summary>
-            public static class d
+            public static class RunWorkerIterator
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public unsafe delegate void hook_System_IDisposable_Dispose(_RunWorker_d__7 self);
@@ -224,7 +224,7 @@ namespace Sons.Tests
             /// <summary>
             /// Hooks on the lambdas that ParseArgs uses. The parameters are typed as object.
             /// </summary>
-            public static class b
+            public static class Lambdas
             {
                 [EditorBrowsable(EditorBrowsableState.Never)]
                 public unsafe delegate void hook__ParseArgs_b__8_0(__c self, object m);

@@ -434,7 +434,7 @@ namespace Sons.Tests
 
 			// Nested types
 
-			public static class q
+			public static class RunWorkerIterator
 			{
 				// Events
 

@@ -38,7 +38,7 @@ public partial class TestAction : Il2CppSystem.Object
 		/// Every event in this class targets _OpenInventory_d__55. The delegate types it uses are
 		/// nested here, not taken from v, so each handler receives that exact type.
 		/// </summary>
-		public static class w
+		public static class OpenInventoryIterator
 		{
 			/// <summary>
 			/// Each event's add and remove accessors must name the same target method. Otherwise a
@@ -172,10 +172,10 @@ public partial class TestAction : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Class x follows the same pattern as w, but its target type is
+		/// Class RunSubTestActionWorkerIterator follows the same pattern as OpenInventoryIterator, but its target type is
 		/// _RunSubTestActionWorker_d__72.
 		/// </summary>
-		public static class x
+		public static class RunSubTestActionWorkerIterator
 		{
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
@@ -271,9 +271,9 @@ public partial class TestAction : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Class y targets _SkipAllCutScenes_d__66. Its members mirror w one for one.
+		/// Class SkipAllCutScenesIterator targets _SkipAllCutScenes_d__66. Its members mirror OpenInventoryIterator one for one.
 		/// </summary>
-		public static class y
+		public static class SkipAllCutScenesIterator
 		{
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
@@ -367,15 +367,15 @@ public partial class TestAction : Il2CppSystem.Object
 		}
 
 		/// <summary>
-		/// Class z targets _WaitForAllScenesLoadingComplete_d__52, and aa targets
+		/// Class WaitForAllScenesLoadingCompleteIterator52 targets _WaitForAllScenesLoadingComplete_d__52, and WaitForAllScenesLoadingCompleteIterator53 targets
 		/// _WaitForAllScenesLoadingComplete_d__53. These are separate types despite the shared
 		/// prefix, so merging the two classes would hook only one of them.
 		/// </summary>
-		public static class z
+		public static class WaitForAllScenesLoadingCompleteIterator52
 		{
 			/// <summary>
 			/// This event hooks Dispose on the __52 state machine only. Handlers for __53 must be
-			/// attached through aa.
+			/// attached through WaitForAllScenesLoadingCompleteIterator53.
 			/// </summary>
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
@@ -468,11 +468,11 @@ public partial class TestAction : Il2CppSystem.Object
 			public delegate bool hook_System_IDisposable_DisposePrefix(_WaitForAllScenesLoadingComplete_d__52 self);
 		}
 
-		public static partial class aa
+		public static partial class WaitForAllScenesLoadingCompleteIterator53
 		{
 			/// <summary>
-			/// aa is partial, so it can be extended elsewhere. The events below refer to delegate
-			/// names that must resolve in the scope of aa.
+			/// WaitForAllScenesLoadingCompleteIterator53 is partial, so it can be extended elsewhere. The events below refer to delegate
+			/// names that must resolve in the scope of WaitForAllScenesLoadingCompleteIterator53.
 			/// </summary>
 			public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
 			{
@@ -549,7 +549,7 @@ public partial class TestAction : Il2CppSystem.Object
 			}
 
 			/// <summary>
-			/// The delegate parameter is __53, matching the type every event in aa targets.
+			/// The delegate parameter is __53, matching the type every event in WaitForAllScenesLoadingCompleteIterator53 targets.
 			/// </summary>
 			[Il2CppSystem.ComponentModel.EditorBrowsable(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
 			public delegate void hook_MoveNext(_WaitForAllScenesLoadingComplete_d__53 self);

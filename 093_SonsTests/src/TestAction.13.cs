@@ -14,7 +14,7 @@ namespace Sons.Tests
     {
         public static partial class Hooks
         {
-            public static partial class aa
+            public static partial class WaitForAllScenesLoadingCompleteIterator53
             {
                 /// <summary>
                 /// Delegates for the _WaitForAllScenesLoadingComplete_d__53 routine. They use the
@@ -36,7 +36,7 @@ namespace Sons.Tests
             /// with AccessTools.Method by name, so renaming a wrapper member breaks the hook when
             /// it is attached, not when it is compiled.
             /// </summary>
-            public static class ab
+            public static class WaitForMainSceneAndSkipCutscenesIterator
             {
                 /// <summary>
                 /// The postfix form runs after Dispose has finished. The name
@@ -97,7 +97,7 @@ namespace Sons.Tests
                 }
                 /// <summary>
                 /// The delegate types are hidden from IntelliSense. They exist only to type the
-                /// events above and are nested per class. The hook_MoveNext in ab and the one in ac
+                /// events above and are nested per class. The hook_MoveNext in WaitForMainSceneAndSkipCutscenesIterator and the one in WaitForSceneLoadedIterator48
                 /// are distinct types, so a handler written for one routine cannot be attached to
                 /// another.
                 /// </summary>
@@ -120,11 +120,11 @@ namespace Sons.Tests
                 public delegate bool hook_System_IDisposable_DisposePrefix(TestAction._WaitForMainSceneAndSkipCutscenes_d__57 self);
             }
             /// <summary>
-            /// Same pattern as ab, targeting _WaitForSceneLoaded_d__48. It is kept separate from
-            /// ad, whose _d__49 is a different generated routine type, so hooks attached here never
+            /// Same pattern as WaitForMainSceneAndSkipCutscenesIterator, targeting _WaitForSceneLoaded_d__48. It is kept separate from
+            /// WaitForSceneLoadedIterator49, whose _d__49 is a different generated routine type, so hooks attached here never
             /// fire for _d__49.
             /// </summary>
-            public static class ac
+            public static class WaitForSceneLoadedIterator48
             {
                 public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
@@ -176,7 +176,7 @@ namespace Sons.Tests
             /// <summary>
             /// Same pattern, targeting _WaitForSceneLoaded_d__49.
             /// </summary>
-            public static class ad
+            public static class WaitForSceneLoadedIterator49
             {
                 public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
@@ -224,7 +224,7 @@ namespace Sons.Tests
             /// <summary>
             /// Same pattern, targeting the _WaitForSeconds_d__51 routine.
             /// </summary>
-            public static class ae
+            public static class WaitForSecondsIterator
             {
                 public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
@@ -276,7 +276,7 @@ namespace Sons.Tests
             /// <summary>
             /// Same pattern, targeting the _WaitForThenPressButton_d__45 routine.
             /// </summary>
-            public static class af
+            public static class WaitForThenPressButtonIterator46
             {
                 public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
