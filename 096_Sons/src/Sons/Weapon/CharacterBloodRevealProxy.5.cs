@@ -12,7 +12,7 @@ namespace Sons.Weapon
     {
         public static partial class Hooks
         {
-            public static partial class e
+            public static partial class BloodAreaHooks
             {
                 public static event hook_UpdateMaterial UpdateMaterial
                 {
@@ -327,7 +327,7 @@ namespace Sons.Weapon
                 public delegate bool hook_OnValidatePrefix(BloodArea self, Renderer defaultRenderer);
             }
 
-            public static partial class d
+            public static partial class BloodRenderSectionHooks
             {
                 /// <summary>
                 /// Only the delegate type is declared here. No event in this class subscribes with

@@ -36,7 +36,7 @@ namespace Sons.Weapon
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_CleanBloodPrefix(CharacterBloodRevealProxy self, float delta);
 
-            public static partial class e
+            public static partial class BloodAreaHooks
             {
                 /// <summary>
                 /// This hook targets BloodArea.UpdateMaterial, so "self" is the nested BloodArea
@@ -67,7 +67,7 @@ namespace Sons.Weapon
             [EditorBrowsable(EditorBrowsableState.Never)]
             public delegate bool hook_GetMaterialInstanceWithIndexPrefix(int materialIndex, Renderer targetRenderer, string nameSuffix, out bool existingInstance);
 
-            public static class f
+            public static class Lambdas
             {
                 /// <summary>
                 /// Adding a handler registers it to run after the compiler-generated lambda

@@ -485,13 +485,13 @@ namespace Sons.Weapon
 				}
 			}
 
-			public static partial class d
+			public static partial class BloodRenderSectionHooks
 			{
 				/// <summary>
 				/// Postfix on BloodRenderSection.InitMaterial. Moving this event to the outer class
 				/// without changing the typeof would look the method up on the wrong type.
 				/// </summary>
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_InitMaterial InitMaterial
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_InitMaterial InitMaterial
 				{
 					add
 					{
@@ -506,7 +506,7 @@ namespace Sons.Weapon
 					}
 				}
 
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_InitMaterialPrefix InitMaterialPrefix
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_InitMaterialPrefix InitMaterialPrefix
 				{
 					add
 					{
@@ -521,7 +521,7 @@ namespace Sons.Weapon
 				/// <summary>
 				/// Hooks the routine that evaluates a section's addressable.
 				/// </summary>
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_EvaluateAddressable EvaluateAddressable
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_EvaluateAddressable EvaluateAddressable
 				{
 					add
 					{
@@ -533,7 +533,7 @@ namespace Sons.Weapon
 					}
 				}
 
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_EvaluateAddressablePrefix EvaluateAddressablePrefix
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_EvaluateAddressablePrefix EvaluateAddressablePrefix
 				{
 					add
 					{
@@ -548,7 +548,7 @@ namespace Sons.Weapon
 				/// <summary>
 				/// Runs after a section is initialised from a loaded addressable.
 				/// </summary>
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_InitializeFromAddressableLoaded InitializeFromAddressableLoaded
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_InitializeFromAddressableLoaded InitializeFromAddressableLoaded
 				{
 					add
 					{
@@ -560,7 +560,7 @@ namespace Sons.Weapon
 					}
 				}
 
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_InitializeFromAddressableLoadedPrefix InitializeFromAddressableLoadedPrefix
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_InitializeFromAddressableLoadedPrefix InitializeFromAddressableLoadedPrefix
 				{
 					add
 					{
@@ -576,7 +576,7 @@ namespace Sons.Weapon
 				/// UpdateMaterial is the per-section material update. A postfix here sees the
 				/// material after the game has changed it.
 				/// </summary>
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_UpdateMaterial UpdateMaterial
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_UpdateMaterial UpdateMaterial
 				{
 					add
 					{
@@ -588,7 +588,7 @@ namespace Sons.Weapon
 					}
 				}
 
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_UpdateMaterialPrefix UpdateMaterialPrefix
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_UpdateMaterialPrefix UpdateMaterialPrefix
 				{
 					add
 					{
@@ -605,7 +605,7 @@ namespace Sons.Weapon
 				/// HasInstanceMaterials (plural) on the outer class. The names differ by one
 				/// letter.
 				/// </summary>
-				public static event CharacterBloodRevealProxy.Hooks.d.hook_HasInstanceMaterial HasInstanceMaterial
+				public static event CharacterBloodRevealProxy.Hooks.BloodRenderSectionHooks.hook_HasInstanceMaterial HasInstanceMaterial
 				{
 					add
 					{
