@@ -19,10 +19,10 @@ public unsafe class WrapperRuntimeTests
     [Fact]
     public void StaticMethodGetsItsArgumentAndReturnsTheResult()
     {
-        var structure = NativeRuntime.New<IMonoBehaviour>();
-        NativeRuntime.SetBody(typeof(MonoBehaviourExtensions), "IsNullOrDestroyed", call => call.ArgObject(0) == structure.Pointer);
+        var behaviour = NativeRuntime.New<IMonoBehaviour>();
+        NativeRuntime.SetBody(typeof(MonoBehaviourExtensions), "IsNullOrDestroyed", call => call.ArgObject(0) == behaviour.Pointer);
 
-        Assert.True(MonoBehaviourExtensions.IsNullOrDestroyed(structure));
+        Assert.True(MonoBehaviourExtensions.IsNullOrDestroyed(behaviour));
         Assert.False(MonoBehaviourExtensions.IsNullOrDestroyed(NativeRuntime.New<IMonoBehaviour>()));
     }
 
