@@ -48,8 +48,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse FullHealth(ControlClient client, CrowdRequest req)
         {
@@ -77,8 +76,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse LowHealth(ControlClient client, CrowdRequest req)
         {
@@ -107,8 +105,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse KillPlayer(ControlClient client, CrowdRequest req)
         {
@@ -137,8 +134,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse RevivePlayer(ControlClient client, CrowdRequest req)
         {
@@ -167,8 +163,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse HitPlayer(ControlClient client, CrowdRequest req)
         {
@@ -197,8 +192,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse DropTreeOnPlayer(ControlClient client, CrowdRequest req)
         {
@@ -220,8 +214,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse Fullness100(ControlClient client, CrowdRequest req)
         {
@@ -249,8 +242,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse Fullness0(ControlClient client, CrowdRequest req)
         {
@@ -278,8 +270,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse Thirst100(ControlClient client, CrowdRequest req)
         {
@@ -307,8 +298,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse Thirst0(ControlClient client, CrowdRequest req)
         {
@@ -336,8 +326,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse IncreaseDifficulty(ControlClient client, CrowdRequest req)
         {
@@ -376,8 +365,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse DecreaseDifficulty(ControlClient client, CrowdRequest req)
         {
@@ -412,8 +400,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse KnockPlayerDown(ControlClient client, CrowdRequest req)
         {
@@ -441,8 +428,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnMusicRadio(ControlClient client, CrowdRequest req)
         {
@@ -464,8 +450,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse Daytime(ControlClient client, CrowdRequest req)
         {
@@ -486,8 +471,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse Nighttime(ControlClient client, CrowdRequest req)
         {
@@ -508,8 +492,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse KillNearbyEnemies(ControlClient client, CrowdRequest req)
         {
@@ -530,8 +513,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnWeakCannibal(ControlClient client, CrowdRequest req)
         {
@@ -556,8 +538,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnStrongCannibal(ControlClient client, CrowdRequest req)
         {
@@ -581,8 +562,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnCannibalFamily(ControlClient client, CrowdRequest req)
         {
@@ -605,8 +585,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnFingersMutant(ControlClient client, CrowdRequest req)
         {
@@ -628,8 +607,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnTwinsMutant(ControlClient client, CrowdRequest req)
         {
@@ -651,8 +629,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnSlugMutant(ControlClient client, CrowdRequest req)
         {
@@ -674,8 +651,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnArmsyMutant(ControlClient client, CrowdRequest req)
         {
@@ -697,8 +673,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnWormMutant(ControlClient client, CrowdRequest req)
         {
@@ -720,8 +695,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnCreepyVirginiaMutant(ControlClient client, CrowdRequest req)
         {
@@ -743,8 +717,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnPufftonsBoss(ControlClient client, CrowdRequest req)
         {
@@ -775,8 +748,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnDemon(ControlClient client, CrowdRequest req)
         {
@@ -798,8 +770,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnDemonBoss(ControlClient client, CrowdRequest req)
         {
@@ -821,8 +792,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnFinalMutantBoss(ControlClient client, CrowdRequest req)
         {
@@ -849,8 +819,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnGreatWhiteShark(ControlClient client, CrowdRequest req)
         {
@@ -872,8 +841,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnKillerWhale(ControlClient client, CrowdRequest req)
         {
@@ -895,8 +863,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnAnimals(ControlClient client, CrowdRequest req)
         {
@@ -929,8 +896,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveCraftedClub(ControlClient client, CrowdRequest req)
         {
@@ -961,8 +927,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveModernAxe(ControlClient client, CrowdRequest req)
         {
@@ -991,8 +956,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveTacticalAxe(ControlClient client, CrowdRequest req)
         {
@@ -1021,8 +985,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveGolfPutter(ControlClient client, CrowdRequest req)
         {
@@ -1051,8 +1014,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveGuitar(ControlClient client, CrowdRequest req)
         {
@@ -1081,8 +1043,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveStunBaton(ControlClient client, CrowdRequest req)
         {
@@ -1111,8 +1072,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveCraftedSpear(ControlClient client, CrowdRequest req)
         {
@@ -1141,8 +1101,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveFirefighterAxe(ControlClient client, CrowdRequest req)
         {
@@ -1171,8 +1130,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveChainsaw(ControlClient client, CrowdRequest req)
         {
@@ -1201,8 +1159,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveMachete(ControlClient client, CrowdRequest req)
         {
@@ -1231,8 +1188,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveKatana(ControlClient client, CrowdRequest req)
         {
@@ -1261,8 +1217,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveCraftedBow(ControlClient client, CrowdRequest req)
         {
@@ -1293,8 +1248,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveCompoundBow(ControlClient client, CrowdRequest req)
         {
@@ -1324,8 +1278,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveCrossbow(ControlClient client, CrowdRequest req)
         {
@@ -1355,8 +1308,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveGrenades(ControlClient client, CrowdRequest req)
         {
@@ -1388,8 +1340,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveMolotovs(ControlClient client, CrowdRequest req)
         {
@@ -1420,8 +1371,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveStickyBomb(ControlClient client, CrowdRequest req)
         {
@@ -1450,8 +1400,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GivePistol(ControlClient client, CrowdRequest req)
         {
@@ -1482,8 +1431,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveRevolver(ControlClient client, CrowdRequest req)
         {
@@ -1513,8 +1461,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveShotgun(ControlClient client, CrowdRequest req)
         {
@@ -1546,8 +1493,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveRifle(ControlClient client, CrowdRequest req)
         {
@@ -1577,8 +1523,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeCraftedClub(ControlClient client, CrowdRequest req)
         {
@@ -1608,8 +1553,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeModernAxe(ControlClient client, CrowdRequest req)
         {
@@ -1638,8 +1582,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeTacticalAxe(ControlClient client, CrowdRequest req)
         {
@@ -1668,8 +1611,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeGolfPutter(ControlClient client, CrowdRequest req)
         {
@@ -1698,8 +1640,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeGuitar(ControlClient client, CrowdRequest req)
         {
@@ -1728,8 +1669,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeStunBaton(ControlClient client, CrowdRequest req)
         {
@@ -1758,8 +1698,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeCraftedSpear(ControlClient client, CrowdRequest req)
         {
@@ -1788,8 +1727,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeFirefighterAxe(ControlClient client, CrowdRequest req)
         {
@@ -1818,8 +1756,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeChainsaw(ControlClient client, CrowdRequest req)
         {
@@ -1848,8 +1785,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeMachete(ControlClient client, CrowdRequest req)
         {
@@ -1878,8 +1814,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeKatana(ControlClient client, CrowdRequest req)
         {
@@ -1908,8 +1843,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeCraftedBow(ControlClient client, CrowdRequest req)
         {
@@ -1938,8 +1872,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeCompoundBow(ControlClient client, CrowdRequest req)
         {
@@ -1968,8 +1901,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeCrossbow(ControlClient client, CrowdRequest req)
         {
@@ -1998,8 +1930,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeGrenades(ControlClient client, CrowdRequest req)
         {
@@ -2028,8 +1959,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeMolotovs(ControlClient client, CrowdRequest req)
         {
@@ -2058,8 +1988,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeStickyBomb(ControlClient client, CrowdRequest req)
         {
@@ -2088,8 +2017,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakePistol(ControlClient client, CrowdRequest req)
         {
@@ -2118,8 +2046,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeRevolver(ControlClient client, CrowdRequest req)
         {
@@ -2148,8 +2075,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeShotgun(ControlClient client, CrowdRequest req)
         {
@@ -2178,8 +2104,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeRifle(ControlClient client, CrowdRequest req)
         {
@@ -2208,8 +2133,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveFood(ControlClient client, CrowdRequest req)
         {
@@ -2262,8 +2186,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeFood(ControlClient client, CrowdRequest req)
         {
@@ -2326,8 +2249,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveMeds(ControlClient client, CrowdRequest req)
         {
@@ -2367,8 +2289,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeMeds(ControlClient client, CrowdRequest req)
         {
@@ -2419,8 +2340,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveGPS(ControlClient client, CrowdRequest req)
         {
@@ -2449,8 +2369,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeGPS(ControlClient client, CrowdRequest req)
         {
@@ -2479,8 +2398,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveRebreather(ControlClient client, CrowdRequest req)
         {
@@ -2509,8 +2427,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeRebreather(ControlClient client, CrowdRequest req)
         {
@@ -2539,8 +2456,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveSticks(ControlClient client, CrowdRequest req)
         {
@@ -2564,8 +2480,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeSticks(ControlClient client, CrowdRequest req)
         {
@@ -2594,8 +2509,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveRocks(ControlClient client, CrowdRequest req)
         {
@@ -2618,8 +2532,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TakeRocks(ControlClient client, CrowdRequest req)
         {
@@ -2648,8 +2561,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse GiveCash(ControlClient client, CrowdRequest req)
         {
@@ -2672,8 +2584,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnGlider(ControlClient client, CrowdRequest req)
         {
@@ -2696,8 +2607,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse SpawnKnightV(ControlClient client, CrowdRequest req)
         {
@@ -2719,8 +2629,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
 
         // teleports
@@ -2761,8 +2670,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TPCave(ControlClient client, CrowdRequest req)
         {
@@ -2795,8 +2703,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TPGrave(ControlClient client, CrowdRequest req)
         {
@@ -2829,8 +2736,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TPVillage(ControlClient client, CrowdRequest req)
         {
@@ -2865,8 +2771,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
         public static CrowdResponse TPSharkRaft(ControlClient client, CrowdRequest req)
         {
@@ -2898,8 +2803,7 @@ namespace BepinControl
                 RLog.Msg("Crowd Control Error: " + e.ToString());
             }
 
-            CrowdResponse resp = new CrowdResponse(req.GetReqID(), resultStatus, message);
-            return resp;
+            return new CrowdResponse(req.GetReqID(), resultStatus, message);
         }
 
         // timed effects
