@@ -3040,77 +3040,77 @@ namespace BepinControl
         /// fields declared on the runtime type are searched. A public field, a static field, or a
         /// private field declared on a base class is not found, and the null FieldInfo then throws.
         /// </summary>
-        public static void setProperty(object a, string prop, object val)
+        public static void setProperty(object obj, string prop, object val)
         {
-            FieldInfo field = a.GetType().GetField(prop, BindingFlags.NonPublic | BindingFlags.Instance);
-            field.SetValue(a, val);
+            FieldInfo field = obj.GetType().GetField(prop, BindingFlags.NonPublic | BindingFlags.Instance);
+            field.SetValue(obj, val);
         }
         /// <summary>
         /// Reads a private instance field by name. It uses the same lookup rules as setProperty, so
         /// a name that does not match throws instead of returning null.
         /// </summary>
-        public static object getProperty(object a, string prop)
+        public static object getProperty(object obj, string prop)
         {
-            FieldInfo field = a.GetType().GetField(prop, BindingFlags.NonPublic | BindingFlags.Instance);
-            return field.GetValue(a);
+            FieldInfo field = obj.GetType().GetField(prop, BindingFlags.NonPublic | BindingFlags.Instance);
+            return field.GetValue(obj);
         }
         /// <summary>
-        /// Sets a private field on the object held in another private field of a. Both lookups are
-        /// non-public instance only. If the outer field holds null, sub.GetType() throws.
+        /// Sets a private field on the object held in another private field of obj. Both lookups
+        /// are non-public instance only. If the outer field holds null, sub.GetType() throws.
         /// </summary>
-        public static void setSubProperty(object a, string prop, string prop2, object val)
+        public static void setSubProperty(object obj, string prop, string prop2, object val)
         {
-            FieldInfo field = a.GetType().GetField(prop, BindingFlags.NonPublic | BindingFlags.Instance);
-            object sub = field.GetValue(a);
-            FieldInfo field2 = sub.GetType().GetField(prop2, BindingFlags.NonPublic | BindingFlags.Instance);
-            field2.SetValue(sub, val);
+            FieldInfo field = obj.GetType().GetField(prop, BindingFlags.NonPublic | BindingFlags.Instance);
+            object sub = field.GetValue(obj);
+            FieldInfo subField = sub.GetType().GetField(prop2, BindingFlags.NonPublic | BindingFlags.Instance);
+            subField.SetValue(sub, val);
         }
         /// <summary>
         /// Convenience overload that wraps a single argument in an array, so the call targets a
         /// one-parameter method.
         /// </summary>
-        public static void callSubFunc(object a, string prop, string func, object val)
+        public static void callSubFunc(object obj, string prop, string func, object val)
         {
-            callSubFunc(a, prop, func, new object[] { val });
+            callSubFunc(obj, prop, func, new object[] { val });
         }
         /// <summary>
-        /// Calls a method on the object held in private field prop of a. Unlike the other helpers,
-        /// the method lookup also includes public members, and vals must match the method's
-        /// parameter list. GetMethod throws AmbiguousMatchException when several overloads share
-        /// the name.
+        /// Calls a method on the object held in private field prop of obj. Unlike the other
+        /// helpers, the method lookup also includes public members, and vals must match the
+        /// method's parameter list. GetMethod throws AmbiguousMatchException when several
+        /// overloads share the name.
         /// </summary>
-        public static void callSubFunc(object a, string prop, string func, object[] vals)
+        public static void callSubFunc(object obj, string prop, string func, object[] vals)
         {
-            FieldInfo field = a.GetType().GetField(prop, BindingFlags.NonPublic | BindingFlags.Instance);
-            object sub = field.GetValue(a);
-            MethodInfo func2 = sub.GetType().GetMethod(func, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.FlattenHierarchy);
-            func2.Invoke(sub, vals);
+            FieldInfo field = obj.GetType().GetField(prop, BindingFlags.NonPublic | BindingFlags.Instance);
+            object sub = field.GetValue(obj);
+            MethodInfo method = sub.GetType().GetMethod(func, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.FlattenHierarchy);
+            method.Invoke(sub, vals);
         }
-        public static void callFunc(object a, string func, object val)
+        public static void callFunc(object obj, string func, object val)
         {
-            callFunc(a, func, new object[] { val });
+            callFunc(obj, func, new object[] { val });
         }
         /// <summary>
         /// Invokes a private instance method by name and discards its result. Public methods are
         /// not found here, unlike in callSubFunc.
         /// </summary>
-        public static void callFunc(object a, string func, object[] vals)
+        public static void callFunc(object obj, string func, object[] vals)
         {
-            MethodInfo func2 = a.GetType().GetMethod(func, BindingFlags.NonPublic | BindingFlags.Instance);
-            func2.Invoke(a, vals);
+            MethodInfo method = obj.GetType().GetMethod(func, BindingFlags.NonPublic | BindingFlags.Instance);
+            method.Invoke(obj, vals);
         }
-        public static object callAndReturnFunc(object a, string func, object val)
+        public static object callAndReturnFunc(object obj, string func, object val)
         {
-            return callAndReturnFunc(a, func, new object[] { val });
+            return callAndReturnFunc(obj, func, new object[] { val });
         }
         /// <summary>
         /// Invokes a private instance method and returns its result, boxed when it is a value type,
         /// or null for a void method.
         /// </summary>
-        public static object callAndReturnFunc(object a, string func, object[] vals)
+        public static object callAndReturnFunc(object obj, string func, object[] vals)
         {
-            MethodInfo func2 = a.GetType().GetMethod(func, BindingFlags.NonPublic | BindingFlags.Instance);
-            return func2.Invoke(a, vals);
+            MethodInfo method = obj.GetType().GetMethod(func, BindingFlags.NonPublic | BindingFlags.Instance);
+            return method.Invoke(obj, vals);
         }
     }
 }
