@@ -276,7 +276,7 @@ namespace Sons.Tests
             /// <summary>
             /// Same pattern, targeting the _WaitForThenPressButton_d__45 routine.
             /// </summary>
-            public static class WaitForThenPressButtonIterator46
+            public static class WaitForThenPressButtonIterator45
             {
                 public static event hook_System_IDisposable_Dispose System_IDisposable_Dispose
                 {
