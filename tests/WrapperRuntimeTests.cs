@@ -228,4 +228,21 @@ public unsafe class WrapperRuntimeTests
     {
         Assert.Equal(0f, NativeRuntime.New<Camera>().orthographicSize);
     }
+
+    [Fact]
+    public void DenseMatrixTimesVectorReplacesWhatTheOutputHeld()
+    {
+        var matrix = new g3.DenseMatrix(2, 2);
+        matrix.Set(new double[] { 1, 3, 2, 4 });
+        var result = new double[] { 5, 5 };
+        matrix.Multiply(new double[] { 1, 1 }, result);
+        Assert.Equal(new double[] { 3, 7 }, result);
+        NativeRuntime.SetBody(typeof(g3.DenseVector), "get_Length", call => 2);
+        var x = NativeRuntime.New<g3.DenseVector>();
+        var r = NativeRuntime.New<g3.DenseVector>();
+        x.d = new double[] { 1, 1 };
+        r.d = new double[] { 5, 5 };
+        matrix.Multiply(x, r);
+        Assert.Equal(new double[] { 3, 7 }, r.d.ToArray());
+    }
 }

@@ -209,15 +209,17 @@ namespace g3
 		/// </summary>
 		public void Multiply(DenseVector X, DenseVector R)
 		{
-			// R is neither cleared nor size-checked. Results are added to what R already holds, so
-			// the caller must pass a zeroed vector of length N to get a plain M*X.
+			// R is not size-checked, so it must hold N values. Its own native array (a double[]
+			// would be a copy) is cleared, then the results are added into it.
 			if (M != X.Length)
 				throw new ArgumentException("DenseMatrix.Multiply: dimensions do not match: MxN is " + M + "x" + N + " and X is " + X.Length);
 
 			double[] mBuf = d;
 			double[] xBuf = X.d;
-			double[] rBuf = R.d;
+			var rBuf = R.d;
 			int cols = M, rows = N;
+			for (int j = 0; j < N; ++j)
+				rBuf[j] = 0;
 			for (int i = 0; i < M; ++i) {
 				int bOffset = i * rows;
 				for (int j = 0; j < N; ++j)
@@ -230,8 +232,8 @@ namespace g3
 		/// </summary>
 		public unsafe void Multiply(double[] X, double[] Result)
 		{
-			// As above, Result is added into rather than overwritten, and its length is not
-			// checked against N.
+			// As above, Result is cleared and then added into, and its length is not checked
+			// against N.
 			if (M != X.Length)
 				throw new ArgumentException("DenseMatrix.Multiply: dimensions do not match: MxN is " + M + "x" + N + " and X is " + X.Length);
 
@@ -239,6 +241,7 @@ namespace g3
 			double[] xBuf = X;
 			double[] rBuf = Result;
 			int cols = M, rows = N;
+			Array.Clear(rBuf, 0, N);
 			for (int i = 0; i < M; ++i) {
 				int bOffset = i * rows;
 				for (int j = 0; j < N; ++j)
