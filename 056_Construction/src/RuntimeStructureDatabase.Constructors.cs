@@ -362,7 +362,7 @@ public partial class RuntimeStructureDatabase : SingletonBehaviour<RuntimeStruct
 		*(ptr + 1) = (IntPtr)(&num2);
 		*(ptr + 2) = (IntPtr)(&structurePtr);
 		IntPtr exc = default(IntPtr);
-		IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_TryGetStructure_Public_Static_Boolean_Int32_Int32_byref_T_0, IntPtr.Zero, (void**)ptr, out exc);
+		IntPtr result = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TryGetStructure_Public_Static_Boolean_Int32_Int32_byref_T_0<T>.Pointer, IntPtr.Zero, (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The bool below comes from the native call and is read on its own; it is not derived from
 		// whether the cast succeeded.
