@@ -42,20 +42,21 @@ namespace Sons.Ai.Vail
             }
 
             /// <summary>
-            /// This is a third prefix event, with the same lookup as the List1 prefix above.
+            /// This prefix looks up the overload taking a list of AnimationParameter, not the list of
+            /// int that the List1 prefix above takes.
             /// </summary>
             public static event hook_IsAnimTagActive_Animator_List1_1Prefix IsAnimTagActive_Animator_List1_1Prefix
             {
-                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
+                add => HookManager.AddPrefix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<Sons.Animation.Obmenix.AnimationParameter>) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<Sons.Animation.Obmenix.AnimationParameter>) }), value);
             }
             /// <summary>
             /// This postfix shares its lookup with the List1_1 prefix above.
             /// </summary>
             public static event hook_IsAnimTagActive_Animator_List1_1 IsAnimTagActive_Animator_List1_1
             {
-                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
-                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<int>) }), value);
+                add => HookManager.AddPostfix(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<Sons.Animation.Obmenix.AnimationParameter>) }), value);
+                remove => HookManager.Remove(AccessTools.Method(typeof(VailActor), nameof(VailActor.IsAnimTagActive), new System.Type[] { typeof(UnityEngine.Animator), typeof(Il2CppSystem.Collections.Generic.List<Sons.Animation.Obmenix.AnimationParameter>) }), value);
             }
 
             /// <summary>

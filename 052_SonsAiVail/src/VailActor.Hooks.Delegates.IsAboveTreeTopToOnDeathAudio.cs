@@ -75,18 +75,17 @@ public partial class VailActor : MonoBehaviour
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_IsAnimStateActivePrefix(UnityEngine.Animator animator, int stateHashId);
         /// <summary>
-        /// These two hooks have identical signatures, and only the "_1" suffix tells them apart.
-        /// Keep each name bound to the same target, or a mod will attach to the other method
-        /// without any compile error.
+        /// The hooks without the "_1" suffix are for the overload taking a list of int, the "_1"
+        /// ones for the overload taking a list of AnimationParameter.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate void hook_IsAnimTagActive_Animator_List1(UnityEngine.Animator animator, Il2CppSystem.Collections.Generic.List<int> tagHashes);
         [EditorBrowsable(EditorBrowsableState.Never)]
         public delegate bool hook_IsAnimTagActive_Animator_List1Prefix(UnityEngine.Animator animator, Il2CppSystem.Collections.Generic.List<int> tagHashes);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate void hook_IsAnimTagActive_Animator_List1_1(UnityEngine.Animator animator, Il2CppSystem.Collections.Generic.List<int> tagHashes);
+        public delegate void hook_IsAnimTagActive_Animator_List1_1(UnityEngine.Animator animator, Il2CppSystem.Collections.Generic.List<AnimationParameter> tagHashes);
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public delegate bool hook_IsAnimTagActive_Animator_List1_1Prefix(UnityEngine.Animator animator, Il2CppSystem.Collections.Generic.List<int> tagHashes);
+        public delegate bool hook_IsAnimTagActive_Animator_List1_1Prefix(UnityEngine.Animator animator, Il2CppSystem.Collections.Generic.List<AnimationParameter> tagHashes);
         /// <summary>
         /// The nextTransition flag is passed through unchanged. A "before" hook that returns false
         /// must itself cover both the current-state and next-transition cases it is asked about.
