@@ -228,4 +228,33 @@ public unsafe class WrapperRuntimeTests
     {
         Assert.Equal(0f, NativeRuntime.New<Camera>().orthographicSize);
     }
+
+    [Fact]
+    public void VailActorSettingsAreTheActorsNativeFields()
+    {
+        var actor = NativeRuntime.New<Sons.Ai.Vail.VailActor>();
+        byte* Field(string name) => (byte*)actor.Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Sons.Ai.Vail.VailActor>.NativeClassPtr, name));
+        *(float*)Field("_staggerPerHit") = 0.25f;
+        *(float*)Field("_staggerLevel") = 0.5f;
+        actor._knockdownEnabled = true;
+
+        Assert.Equal(0.25f, actor._staggerPerHit);
+        Assert.Equal(0.5f, actor._staggerLevel);
+        Assert.True(*(bool*)Field("_knockdownEnabled"));
+    }
+
+    [Fact]
+    public void HookOnTheAnimationParameterListOverloadOfIsAnimTagActiveRunsForThatOverload()
+    {
+        int seen = 0;
+        Sons.Ai.Vail.VailActor.Hooks.hook_IsAnimTagActive_Animator_List1_1 after = (animator, tagHashes) => seen++;
+
+        Sons.Ai.Vail.VailActor.Hooks.IsAnimTagActive_Animator_List1_1 += after;
+        Sons.Ai.Vail.VailActor.IsAnimTagActive(null, (Il2CppSystem.Collections.Generic.List<Sons.Animation.Obmenix.AnimationParameter>)null);
+        int afterItsOverload = seen;
+        Sons.Ai.Vail.VailActor.IsAnimTagActive(null, (Il2CppSystem.Collections.Generic.List<int>)null);
+        Sons.Ai.Vail.VailActor.Hooks.IsAnimTagActive_Animator_List1_1 -= after;
+
+        Assert.Equal((1, 1), (afterItsOverload, seen));
+    }
 }
