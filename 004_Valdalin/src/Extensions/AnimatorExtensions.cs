@@ -154,9 +154,9 @@ namespace Valdalin.Extensions
         }
 
         /// <summary>
-        /// Three cases: another state plays from the current normalized time plus t, measured in
-        /// seconds; the same state far from the target restarts at the target; the same state near
-        /// the target cross-fades. Inside a transition on the same state it does nothing.
+        /// Three cases: another state cross-fades in over t seconds, starting at the target; the
+        /// same state far from the target restarts at the target; the same state near the target
+        /// cross-fades. Inside a transition on the same state it does nothing.
         /// </summary>
         public static void DoCrossFadeFixed(Animator animator, int nameHash, int layer = 0, float t = 0.25f,
             float targetNormalizedTime = 0)
@@ -164,9 +164,7 @@ namespace Valdalin.Extensions
             AnimatorStateInfo currentAnimatorStateInfo = animator.GetCurrentAnimatorStateInfo(layer);
             if (currentAnimatorStateInfo.shortNameHash != nameHash)
             {
-                // For example, leaving a state at normalizedTime 0.6 with t = 0.25 starts the new
-                // state at 0.85 seconds in.
-                animator.PlayInFixedTime(nameHash, layer, currentAnimatorStateInfo.normalizedTime + t);
+                animator.CrossFadeInFixedTime(nameHash, t, layer, targetNormalizedTime);
             }
             else if (!animator.IsInTransition(layer))
             {

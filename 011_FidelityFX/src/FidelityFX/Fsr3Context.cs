@@ -283,7 +283,7 @@ namespace FidelityFX
 
                     // This call also stores the current projection's depth parameters in
                     // Constants.deviceToViewDepth. The returned vector comes from
-                    // InverseViewProjection * PreviousViewProjection.
+                    // PreviousViewProjection * InverseViewProjection.
                     Vector4 clipToPrevClip = SetupDeviceDepthToViewSpaceDepthParams(dispatchParams);
 
                     _commandBuffer.SetComputeTextureParam(
@@ -518,8 +518,8 @@ namespace FidelityFX
                                                                                               p21,
                                                                                               infiniteDepth,
                                                                                               invDepth);
-            Matrix4x4     clipToPrevClip        = dispatchParams.ProjectionParameters.InverseViewProjection
-                                               * dispatchParams.ProjectionParameters.PreviousViewProjection;
+            Matrix4x4     clipToPrevClip        = dispatchParams.ProjectionParameters.PreviousViewProjection
+                                               * dispatchParams.ProjectionParameters.InverseViewProjection;
             Vector4 clipToPrevClipParams = Fsr3.SetupDeviceDepthToViewSpaceDepthParams(clipToPrevClip.m00,
                                                                                        clipToPrevClip.m20,
                                                                                        clipToPrevClip.m10,
