@@ -168,42 +168,43 @@ public partial class PlayerDeathCutsceneBase : MonoBehaviour
 
 		/// <summary>
 		/// This is the postfix for the FindClosestMarkerFrom overload that takes a position, a
-		/// type, a sequence of candidates, a bool and a ref marker. It is looked up by name only.
+		/// type, a sequence of candidates, a bool and a ref marker. It is looked up by name and
+		/// parameter types.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_FindClosestMarkerFrom_Vector3_DeathCutsceneType_IEnumerable1_bool_refPlayerDeathCutsceneMarker FindClosestMarkerFrom_Vector3_DeathCutsceneType_IEnumerable1_bool_refPlayerDeathCutsceneMarker
 		{
-			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(Il2CppSystem.Collections.Generic.IEnumerable<DeathMarkerGroup>), typeof(bool), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(Il2CppSystem.Collections.Generic.IEnumerable<DeathMarkerGroup>), typeof(bool), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
 		/// This is the prefix for the same FindClosestMarkerFrom overload. It is looked up by name
-		/// only.
+		/// and parameter types.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_FindClosestMarkerFrom_Vector3_DeathCutsceneType_IEnumerable1_bool_refPlayerDeathCutsceneMarkerPrefix FindClosestMarkerFrom_Vector3_DeathCutsceneType_IEnumerable1_bool_refPlayerDeathCutsceneMarkerPrefix
 		{
-			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(Il2CppSystem.Collections.Generic.IEnumerable<DeathMarkerGroup>), typeof(bool), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(Il2CppSystem.Collections.Generic.IEnumerable<DeathMarkerGroup>), typeof(bool), typeof(PlayerDeathCutsceneMarker).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
 		/// This is the postfix for the FindClosestMarkerFrom overload that returns the marker and a
-		/// float through ref parameters. It is looked up by name only.
+		/// float through ref parameters. It is looked up by name and parameter types.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_FindClosestMarkerFrom_Vector3_DeathCutsceneType_IEnumerable1_refPlayerDeathCutsceneMarker_refSingle FindClosestMarkerFrom_Vector3_DeathCutsceneType_IEnumerable1_refPlayerDeathCutsceneMarker_refSingle
 		{
-			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPostfix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(Il2CppSystem.Collections.Generic.IEnumerable<PlayerDeathCutsceneMarker>), typeof(PlayerDeathCutsceneMarker).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(Il2CppSystem.Collections.Generic.IEnumerable<PlayerDeathCutsceneMarker>), typeof(PlayerDeathCutsceneMarker).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
 		/// This is the prefix for the FindClosestMarkerFrom overload that has the ref float. It is
-		/// looked up by name only.
+		/// looked up by name and parameter types.
 		/// </summary>
 		public static event PlayerDeathCutsceneBase.Hooks.hook_FindClosestMarkerFrom_Vector3_DeathCutsceneType_IEnumerable1_refPlayerDeathCutsceneMarker_refSinglePrefix FindClosestMarkerFrom_Vector3_DeathCutsceneType_IEnumerable1_refPlayerDeathCutsceneMarker_refSinglePrefix
 		{
-			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", null, null), value);
-			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", null, null), value);
+			add => RedLoader.Utils.HookManager.AddPrefix(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(Il2CppSystem.Collections.Generic.IEnumerable<PlayerDeathCutsceneMarker>), typeof(PlayerDeathCutsceneMarker).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
+			remove => RedLoader.Utils.HookManager.Remove(AccessTools.Method(typeof(PlayerDeathCutsceneBase), "FindClosestMarkerFrom", new Type[] { typeof(Vector3), typeof(DeathCutsceneType), typeof(Il2CppSystem.Collections.Generic.IEnumerable<PlayerDeathCutsceneMarker>), typeof(PlayerDeathCutsceneMarker).MakeByRefType(), typeof(float).MakeByRefType() }, null), value);
 		}
 
 		/// <summary>
