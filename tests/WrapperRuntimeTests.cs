@@ -274,4 +274,23 @@ public unsafe class WrapperRuntimeTests
 
         Assert.Equal((1, 1), (afterItsOverload, seen));
     }
+
+    [Fact]
+    public void HookOnTheKeyStringActionPairListOverloadOfUnregisterSettingChangeCallbacksRunsForThatOverload()
+    {
+        int seen = 0;
+        Sons.Settings.SettingCallbacks.Hooks.hook_UnregisterSettingChangeCallbacks_List1_2 after = pairs => seen++;
+        Sons.Settings.GameSettingsManager.Hooks.hook_UnregisterSettingChangeCallbacks_List1_4 afterManager = pairs => seen += 10;
+
+        Sons.Settings.SettingCallbacks.Hooks.UnregisterSettingChangeCallbacks_List1_2 += after;
+        Sons.Settings.GameSettingsManager.Hooks.UnregisterSettingChangeCallbacks_List1_4 += afterManager;
+        Sons.Settings.SettingCallbacks.UnregisterSettingChangeCallbacks((Il2CppSystem.Collections.Generic.List<Sons.Settings.SettingCallbacks.KeyStringActionPair>)null);
+        Sons.Settings.GameSettingsManager.UnregisterSettingChangeCallbacks((Il2CppSystem.Collections.Generic.List<Sons.Settings.SettingCallbacks.KeyStringActionPair>)null);
+        Sons.Settings.SettingCallbacks.UnregisterSettingChangeCallbacks((Il2CppSystem.Collections.Generic.List<Sons.Settings.SettingCallbacks.KeyIntActionPair>)null);
+        Sons.Settings.GameSettingsManager.UnregisterSettingChangeCallbacks((Il2CppSystem.Collections.Generic.List<Sons.Settings.SettingCallbacks.KeyIntActionPair>)null);
+        Sons.Settings.SettingCallbacks.Hooks.UnregisterSettingChangeCallbacks_List1_2 -= after;
+        Sons.Settings.GameSettingsManager.Hooks.UnregisterSettingChangeCallbacks_List1_4 -= afterManager;
+
+        Assert.Equal(11, seen);
+    }
 }

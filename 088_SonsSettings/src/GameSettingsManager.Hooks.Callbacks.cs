@@ -256,79 +256,79 @@ namespace Sons.Settings
                     AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallback), new System.Type[] { typeof(string), typeof(SettingCallbacks.StringAction) }), value);
             }
             /// <summary>
-            /// The _1 to _4 suffixes number the UnregisterSettingChangeCallbacks variants. They
-            /// differ only in their delegate types, because each add and remove passes just the
-            /// method name.
+            /// The _1 to _4 suffixes number the UnregisterSettingChangeCallbacks overloads in their
+            /// declared order (lists of Object, KeyBoolActionPair, KeyIntActionPair,
+            /// KeyFloatActionPair, KeyStringActionPair); each add and remove passes that list type.
             /// </summary>
             public static event hook_UnregisterSettingChangeCallbacks_List1 UnregisterSettingChangeCallbacks_List1
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1Prefix UnregisterSettingChangeCallbacks_List1Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1_1 UnregisterSettingChangeCallbacks_List1_1
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyBoolActionPair>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyBoolActionPair>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1_1Prefix UnregisterSettingChangeCallbacks_List1_1Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyBoolActionPair>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyBoolActionPair>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1_2 UnregisterSettingChangeCallbacks_List1_2
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyIntActionPair>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyIntActionPair>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1_2Prefix UnregisterSettingChangeCallbacks_List1_2Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyIntActionPair>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyIntActionPair>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1_3 UnregisterSettingChangeCallbacks_List1_3
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyFloatActionPair>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyFloatActionPair>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1_3Prefix UnregisterSettingChangeCallbacks_List1_3Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyFloatActionPair>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyFloatActionPair>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1_4 UnregisterSettingChangeCallbacks_List1_4
             {
                 add => HookManager.AddPostfix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyStringActionPair>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyStringActionPair>) }), value);
             }
             public static event hook_UnregisterSettingChangeCallbacks_List1_4Prefix UnregisterSettingChangeCallbacks_List1_4Prefix
             {
                 add => HookManager.AddPrefix(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyStringActionPair>) }), value);
                 remove => HookManager.Remove(
-                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks)), value);
+                    AccessTools.Method(typeof(GameSettingsManager), nameof(UnregisterSettingChangeCallbacks), new System.Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyStringActionPair>) }), value);
             }
             /// <summary>
             /// GetSettingVersion has the same nameof situation as ClearSetting. The event has the

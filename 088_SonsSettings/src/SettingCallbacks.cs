@@ -359,82 +359,83 @@ namespace Sons.Settings
             }
 
             /// <summary>
-            /// The List1 variants differ only in their suffix, and all of them name
-            /// UnregisterSettingChangeCallbacks.
+            /// The List1 variants number the UnregisterSettingChangeCallbacks overloads in their
+            /// declared order (lists of Object, KeyBoolActionPair, KeyStringActionPair,
+            /// KeyIntActionPair, KeyFloatActionPair), and each looks up its own by that list type.
             /// </summary>
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_UnregisterSettingChangeCallbacks_List1(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1 UnregisterSettingChangeCallbacks_List1
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallbacks_List1Prefix(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1Prefix UnregisterSettingChangeCallbacks_List1Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<Il2CppSystem.Object>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_UnregisterSettingChangeCallbacks_List1_1(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1_1 UnregisterSettingChangeCallbacks_List1_1
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyBoolActionPair>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyBoolActionPair>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallbacks_List1_1Prefix(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1_1Prefix UnregisterSettingChangeCallbacks_List1_1Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyBoolActionPair>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyBoolActionPair>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_UnregisterSettingChangeCallbacks_List1_2(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1_2 UnregisterSettingChangeCallbacks_List1_2
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyStringActionPair>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyStringActionPair>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallbacks_List1_2Prefix(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1_2Prefix UnregisterSettingChangeCallbacks_List1_2Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyStringActionPair>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyStringActionPair>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_UnregisterSettingChangeCallbacks_List1_3(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1_3 UnregisterSettingChangeCallbacks_List1_3
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyIntActionPair>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyIntActionPair>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallbacks_List1_3Prefix(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1_3Prefix UnregisterSettingChangeCallbacks_List1_3Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyIntActionPair>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyIntActionPair>) } ), value); }
             }
 
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate void hook_UnregisterSettingChangeCallbacks_List1_4(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1_4 UnregisterSettingChangeCallbacks_List1_4
             {
-                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPostfix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyFloatActionPair>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyFloatActionPair>) } ), value); }
             }
             [Il2CppSystem.ComponentModel.EditorBrowsableAttribute(Il2CppSystem.ComponentModel.EditorBrowsableState.Never)]
             public delegate bool hook_UnregisterSettingChangeCallbacks_List1_4Prefix(object pairs);
             public static event hook_UnregisterSettingChangeCallbacks_List1_4Prefix UnregisterSettingChangeCallbacks_List1_4Prefix
             {
-                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
-                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks" ), value); }
+                add { HookManager.AddPrefix(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyFloatActionPair>) } ), value); }
+                remove { HookManager.Remove(AccessTools.Method(typeof(SettingCallbacks), "UnregisterSettingChangeCallbacks", new Type[] { typeof(Il2CppSystem.Collections.Generic.List<SettingCallbacks.KeyFloatActionPair>) } ), value); }
             }
 
             /// <summary>
